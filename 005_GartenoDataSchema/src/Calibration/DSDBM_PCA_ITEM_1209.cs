@@ -1,0 +1,34 @@
+using Types.Vector;
+using Types.Matrix;
+using Types;
+
+namespace Garteno.DataSchema.Calibration
+{
+    /// <summary>
+    /// The item number 1209 passed to the base selects this item's data in the partition.
+    /// </summary>
+    public class DSDBM_PCA_ITEM_1209 : DataSchemaItem<DSDBM_PCA_ITEM_1209Row>
+    {
+        public readonly IDbField DSDBM_PCA_FIELD_MUTE_INSTRUCTIONS = null;
+
+        public DSDBM_PCA_ITEM_1209(IDbPartition partition)
+            : base(1209, partition)
+        {
+            // Binds the readonly field by its database name; it is null until this line runs.
+            this.DSDBM_PCA_FIELD_MUTE_INSTRUCTIONS = this.GetField("MUTE_INSTRUCTIONS");
+        }
+    }
+
+    public class DSDBM_PCA_ITEM_1209Row : Row<DSDBM_PCA_ITEM_1209>
+    {
+        /// <summary>
+        /// Unimplemented parsing of 'LARGETEXT'
+        /// </summary>
+        public string DSDBM_PCA_FIELD_MUTE_INSTRUCTIONS
+        {
+            // Large text is passed through as a plain string with no parsing.
+            get { return Parent.DSDBM_PCA_FIELD_MUTE_INSTRUCTIONS.get_ValueStringUnsafe(this.RecordNumber); }
+            set { Parent.DSDBM_PCA_FIELD_MUTE_INSTRUCTIONS.set_ValueStringUnsafe(this.RecordNumber, value); }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace Garteno.DataSchema.Calibration
+{
+	public enum uichum_pinEntryKey_t
+	{
+		/// <summary>
+		/// Digit keys 0 to 9 take values equal to their digit. STAR is 10 and SHIFT is 21.
+		/// </summary>
+		UICHUM_PIN_KEY0,
+		UICHUM_PIN_KEY1,
+		UICHUM_PIN_KEY2,
+		UICHUM_PIN_KEY3,
+		UICHUM_PIN_KEY4,
+		UICHUM_PIN_KEY5,
+		UICHUM_PIN_KEY6,
+		UICHUM_PIN_KEY7,
+		UICHUM_PIN_KEY8,
+		UICHUM_PIN_KEY9,
+		UICHUM_PIN_STAR_KEY,
+		UICHUM_PIN_HASH_KEY,
+		UICHUM_PIN_LEFT_SOFT_KEY,
+		UICHUM_PIN_RIGHT_SOFT_KEY,
+		UICHUM_PIN_UP_KEY,
+		UICHUM_PIN_DOWN_KEY,
+		UICHUM_PIN_F1_KEY,
+		UICHUM_PIN_F2_KEY,
+		UICHUM_PIN_F3_KEY,
+		UICHUM_PIN_F4_KEY,
+		UICHUM_PIN_CANCEL_KEY,
+		UICHUM_PIN_SHIFT_KEY
+	}
+}

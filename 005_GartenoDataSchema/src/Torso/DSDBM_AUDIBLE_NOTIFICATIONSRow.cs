@@ -1,0 +1,112 @@
+using Types;
+
+// ReSharper disable once CheckNamespace
+namespace Garteno.DataSchema.Torso
+{
+    /// <summary>
+    /// Audible notification row; these accessors use the Parent item's fields.
+    /// </summary>
+    public class DSDBM_AUDIBLE_NOTIFICATIONSRow : Row<DSDBM_AUDIBLE_NOTIFICATIONS>
+    {
+        public string ToUserText()
+        {
+            // An empty or missing file name adds nothing; otherwise the text is like "4
+            // (alarm.wav)".
+            var fileName = string.IsNullOrEmpty(DSDBM_AUDIBLE_NOTIFICATION_VA_FILENAME) ? string.Empty : string.Format(" ({0})", DSDBM_AUDIBLE_NOTIFICATION_VA_FILENAME);
+
+            // Uses the record number, not the slot number, as the visible index.
+            return string.Format("{0}{1}", RecordNumber, fileName);
+        }
+
+        public int DSDBM_AUDIBLE_NOTIFICATION_SLOT_NUMBER
+        {
+            get
+            {
+                // Read as stored, with no range check.
+                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_SLOT_NUMBER.ValueLongUnsafe[this.RecordNumber];
+                return v;
+            }
+            set
+            {
+                Parent.DSDBM_AUDIBLE_NOTIFICATION_SLOT_NUMBER.ValueLongUnsafe[this.RecordNumber] = value;
+            }
+        }
+
+        public dsdbm_enable_t DSDBM_AUDIBLE_NOTIFICATION_CONTINUOUS
+        {
+            get
+            {
+                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_CONTINUOUS.ValueLongUnsafe[this.RecordNumber];
+                return (dsdbm_enable_t)v;
+            }
+            set
+            {
+                Parent.DSDBM_AUDIBLE_NOTIFICATION_CONTINUOUS.ValueLongUnsafe[this.RecordNumber] = (int)value;
+            }
+        }
+
+        public int DSDBM_AUDIBLE_NOTIFICATION_PLAY_COUNT
+        {
+            get
+            {
+                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_PLAY_COUNT.ValueLongUnsafe[this.RecordNumber];
+                return v;
+            }
+            set
+            {
+                Parent.DSDBM_AUDIBLE_NOTIFICATION_PLAY_COUNT.ValueLongUnsafe[this.RecordNumber] = value;
+            }
+        }
+
+        public int DSDBM_AUDIBLE_NOTIFICATION_DURATION
+        {
+            get
+            {
+                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_DURATION.ValueLongUnsafe[this.RecordNumber];
+                return v;
+            }
+            set
+            {
+                Parent.DSDBM_AUDIBLE_NOTIFICATION_DURATION.ValueLongUnsafe[this.RecordNumber] = value;
+            }
+        }
+
+        public dsdbm_enable_t DSDBM_AUDIBLE_NOTIFICATION_UNINTERRUPTIBLE
+        {
+            get
+            {
+                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_UNINTERRUPTIBLE.ValueLongUnsafe[this.RecordNumber];
+                return (dsdbm_enable_t)v;
+            }
+            set
+            {
+                Parent.DSDBM_AUDIBLE_NOTIFICATION_UNINTERRUPTIBLE.ValueLongUnsafe[this.RecordNumber] = (int)value;
+            }
+        }
+
+        public dsdbm_rxAudioOverrideOption_t DSDBM_AUDIBLE_NOTIFICATION_RXD_AUDIO_OVERRIDE
+        {
+            get
+            {
+                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_RXD_AUDIO_OVERRIDE.ValueLongUnsafe[this.RecordNumber];
+                return (dsdbm_rxAudioOverrideOption_t)v;
+            }
+            set
+            {
+                Parent.DSDBM_AUDIBLE_NOTIFICATION_RXD_AUDIO_OVERRIDE.ValueLongUnsafe[this.RecordNumber] = (int)value;
+            }
+        }
+
+        public string DSDBM_AUDIBLE_NOTIFICATION_VA_FILENAME
+        {
+            get
+            {
+                return Parent.DSDBM_AUDIBLE_NOTIFICATION_VA_FILENAME.ValueStringUnsafe[this.RecordNumber];
+            }
+            set
+            {
+                Parent.DSDBM_AUDIBLE_NOTIFICATION_VA_FILENAME.ValueStringUnsafe[this.RecordNumber] = value;
+            }
+        }
+    }
+}

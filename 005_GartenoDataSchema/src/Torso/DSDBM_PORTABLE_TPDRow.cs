@@ -1,0 +1,21 @@
+namespace Garteno.DataSchema.Torso
+{
+    /// <summary>
+    /// One record of table 240. The enable value is cast in both directions without any range
+    /// check.
+    /// </summary>
+    public class DSDBM_PORTABLE_TPDRow : Garteno.DataSchema.Row<DSDBM_PORTABLE_TPD>
+    {
+        public Garteno.DataSchema.Torso.dsdbm_enable_t DSDBM_GRAPHIC_EQUALIZER_ENABLED
+        {
+            get
+            {
+                return ((Torso.dsdbm_enable_t)(Parent.DSDBM_GRAPHIC_EQUALIZER_ENABLED.get_ValueLongUnsafe(RecordNumber)));
+            }
+            set
+            {
+                Parent.DSDBM_GRAPHIC_EQUALIZER_ENABLED.set_ValueLongUnsafe(RecordNumber, ((int)(value)));
+            }
+        }
+    }
+}

@@ -1,0 +1,49 @@
+namespace Garteno.DataSchema
+{
+    /// <summary>
+    /// Values are stored as ints, so each explicit number is the identity of the command;
+    /// renumbering a member changes what existing data means.
+    /// </summary>
+    public enum rdclcm_controlType_t: int
+    {
+        RDCLCM_CONTROL_STATUS_PRIORITY_CALL = 0,
+        RDCLCM_CONTROL_STATUS_QUIET_INTERROGATION = 1,
+        RDCLCM_CONTROL_STATUS_ACTIVATE_DIG_OUT_1 = 2,
+        RDCLCM_CONTROL_STATUS_ACTIVATE_DIG_OUT_2 = 3,
+        RDCLCM_CONTROL_STATUS_ACTIVATE_DIG_OUT_3 = 4,
+        RDCLCM_CONTROL_STATUS_DEACTIVATE_DIG_OUT_1 = 5,
+        RDCLCM_CONTROL_STATUS_DEACTIVATE_DIG_OUT_2 = 6,
+        RDCLCM_CONTROL_STATUS_DEACTIVATE_DIG_OUT_3 = 7,
+        RDCLCM_CONTROL_STATUS_FULL_STUN = 8,
+        RDCLCM_CONTROL_STATUS_TRANSMITTER_STUN = 9,
+        RDCLCM_CONTROL_STATUS_REVIVE = 10,
+        RDCLCM_CONTROL_STATUS_EMERGENCY = 11,
+        RDCLCM_CONTROL_STATUS_CALL_DIVERSION = 12,
+        RDCLCM_CONTROL_STATUS_NON_CONTROL = 13,
+        RDCLCM_CONTROL_STATUS_UNDEFINED_OR_NONE = 14,
+        /// <summary>
+        /// The play notifications take 16 to 21 while stop-all keeps 15, so declaration order does
+        /// not follow numeric order; match by value, not position.
+        /// </summary>
+        RDCLCM_CONTROL_STATUS_PLAY_AUDIBLE_NOTIFICATION_1 = 16,
+        RDCLCM_CONTROL_STATUS_PLAY_AUDIBLE_NOTIFICATION_2 = 17,
+        RDCLCM_CONTROL_STATUS_PLAY_AUDIBLE_NOTIFICATION_3 = 18,
+        RDCLCM_CONTROL_STATUS_PLAY_AUDIBLE_NOTIFICATION_4 = 19,
+        RDCLCM_CONTROL_STATUS_PLAY_AUDIBLE_NOTIFICATION_5 = 20,
+        RDCLCM_CONTROL_STATUS_PLAY_AUDIBLE_NOTIFICATION_6 = 21,
+        RDCLCM_CONTROL_STATUS_STOP_AUDIBLE_NOTIFICATIONS = 15,
+        /// <summary>
+        /// Stop for notification N is play value plus 6, e.g. notification 3 plays as 18 and stops
+        /// as 24.
+        /// </summary>
+        RDCLCM_CONTROL_STATUS_STOP_AUDIBLE_NOTIFICATION_1 = 22,
+        RDCLCM_CONTROL_STATUS_STOP_AUDIBLE_NOTIFICATION_2 = 23,
+        RDCLCM_CONTROL_STATUS_STOP_AUDIBLE_NOTIFICATION_3 = 24,
+        RDCLCM_CONTROL_STATUS_STOP_AUDIBLE_NOTIFICATION_4 = 25,
+        RDCLCM_CONTROL_STATUS_STOP_AUDIBLE_NOTIFICATION_5 = 26,
+        RDCLCM_CONTROL_STATUS_STOP_AUDIBLE_NOTIFICATION_6 = 27,
+        RDCLCM_CONTROL_STATUS_LONEWORKER_ENABLE = 28,
+        RDCLCM_CONTROL_STATUS_LONEWORKER_DISABLE = 29,
+        RDCLCM_CONTROL_STATUS_LONEWORKER_POLL = 30,
+    }
+}

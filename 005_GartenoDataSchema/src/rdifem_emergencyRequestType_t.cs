@@ -1,0 +1,12 @@
+namespace Garteno.DataSchema
+{
+    /// <summary>
+    /// Values 0 and 1 raise an emergency; only 2 ends one.
+    /// </summary>
+    public enum rdifem_emergencyRequestType_t: int
+    {
+        RDIFEM_NON_STEALTH_EMERGENCY_REQUEST = 0,
+        RDIFEM_STEALTH_EMERGENCY_REQUEST = 1,
+        RDIFEM_DEACTIVATE_EMERGENCY_REQUEST = 2,
+    }
+}

@@ -1,0 +1,12 @@
+namespace Garteno.DataSchema
+{
+    /// <summary>
+    /// Zero is disabled, so a default value leaves the mode off.
+    /// </summary>
+    public enum tr_dcaMode_t: int
+    {
+        TR_DCA_DISABLED_MODE = 0,
+        TR_DCA_AUTOMATIC_MODE = 1,
+        TR_DCA_MANUAL_MODE = 2,
+    }
+}

@@ -1,0 +1,25 @@
+using System.Diagnostics.CodeAnalysis;
+using Garteno.Core;
+
+namespace Garteno.DataSchema
+{
+    #region Possible and supported values
+    /// <summary>
+    /// Values rise with priority from 0 (undefined) to 4 (very high), so ordering comparisons
+    /// follow the enum values.
+    /// </summary>
+    public enum uicmau_indicatorPriority_t
+    {
+        [Description("Undefined Priority")]
+        UICMAU_UNDEFINED_PRIORITY = 0,
+        [Description("Low Priority")]
+        UICMAU_LOW_PRIORITY,
+        [Description("Medium Priority")]
+        UICMAU_MEDIUM_PRIORITY,
+        [Description("High Priority")]
+        UICMAU_HIGH_PRIORITY,
+        [Description("Very High Priority")]
+        UICMAU_VERY_HIGH_PRIORITY
+    }
+    #endregion
+}

@@ -1,0 +1,28 @@
+using System.Diagnostics.CodeAnalysis;
+using Garteno.Core;
+
+namespace Garteno.DataSchema
+{
+    #region Possible and supported values
+    /// <summary>
+    /// The first value is zero, so an uninitialised setting selects the first microphone.
+    /// </summary>
+    public enum uicmem_emergencyAudioSrc_t
+    {
+        [Description("Fist Mic")]
+        UICMEM_FIST_MIC = 0,
+        [Description("Aux Mic")]
+        UICMEM_AUX_MIC,
+        [Description("Covert Mic")]
+        UICMEM_COVERT_MIC,
+        [Description("Tap In")]
+        UICMEM_TAP_IN,
+        [Description("Internal Option")]
+        UICMEM_INTERNAL_OPTIONS_MIC,
+        [Description("Automatic Mic")]
+        UICMEM_AUTOMATIC_MIC,
+        [Description("Bluetooth Mic")]
+        UICMEM_BLUETOOTH_MIC
+    }
+    #endregion
+}

@@ -1,0 +1,18 @@
+using System.Diagnostics.CodeAnalysis;
+using Garteno.Core;
+
+namespace Garteno.DataSchema
+{
+    #region Possible and supported values
+    public enum uicmin_audibleIndicatorLevel_t
+    {
+        /// <summary>
+        /// Low is zero and therefore the default.
+        /// </summary>
+        [Description("Audible Low")]
+        UICMIN_AUDIBLE_INDICATORS_LOW = 0,
+        [Description("Audible High")]
+        UICMIN_AUDIBLE_INDICATORS_HIGH
+    }
+    #endregion
+}

@@ -1,0 +1,66 @@
+namespace Garteno.DataSchema
+{
+    /// <summary>
+    /// String identifiers numbered from zero in declaration order, so inserting a member anywhere
+    /// but just before the count shifts every later value.
+    /// </summary>
+    public enum uifmwm_stringId_t
+    {
+        UIFMWM_DISPLAY_TEST_OVERRIDE = 0,
+        UIFMWM_DISPLAY_TEST_MOMENTARY,
+        UIFMWM_DISPLAY_TEST_FAST,
+        UIFMWM_DISPLAY_TEST_SLOW,
+        UIFMWM_DISPLAY_TEST_CONTINUOUS,
+        UIFMWM_DISPLAY_COMPUTER_CONTROL_MODE,
+        UIFMWM_DISPLAY_TEST_MODE,
+        UIFMWM_DISPLAY_TEMPORARY_CHANNEL,
+        UIFMWM_DISPLAY_EMERGENCY_CALLOUT,
+        UIFMWM_DISPLAY_EMERGENCY_CYCLING,
+        UIFMWM_DISPLAY_EMERGENCY_INTERRUPT,
+        UIFMWM_DISPLAY_PIN_ENTRY,
+        UIFMWM_DISPLAY_PROGRAMMING_MODE,
+        UIFMWM_DISPLAY_STUNNED,
+        UIFMWM_DISPLAY_OUT_OF_LOCK,
+        UIFMWM_DISPLAY_CAPTURED_CHANNEL,
+        UIFMWM_DISPLAY_SCANNING_STRING,
+        UIFMWM_UNDISPLAYABLE_CALL_STR,
+        UIFMWM_PABX_CALL_STR,
+        UIFMWM_PSTN_CALL_STR,
+        UIFMWM_OUT_OF_FLEET_STR,
+        UIFMWM_MPT_DIVERT_TO_STR,
+        UIFMWM_MPT_DIVERT_VOICE_TO_STR,
+        UIFMWM_MPT_DIVERT_DATA_TO_STR,
+        UIFMWM_DO_NOT_DISTURB_STR,
+        UIFMWM_CALL_QUEUED_BY_SYSTEM_STR,
+        UIFMWM_CALL_CANCELLED_STR,
+        UIFMWM_NUMBER_UNOBTAINABLE_STR,
+        UIFMWM_CALLED_PARTY_UNAVAILABLE_STR,
+        UIFMWM_REQUEST_DENIED_STR,
+        UIFMWM_CALL_DIVERTED_STR,
+        UIFMWM_CALL_QUEUED_BY_PARTY_STR,
+        UIFMWM_CALLED_PARTY_BUSY_STR,
+        UIFMWM_NETWORK_ID_1_STR,
+        UIFMWM_NETWORK_ID_2_STR,
+        UIFMWM_NETWORK_ID_3_STR,
+        UIFMWM_NETWORK_ID_4_STR,
+        UIFMWM_MPT_DATA_CALL_STR,
+        UIFMWM_MPT_ALL_USERS_CALL_STR,
+        UIFMWM_MPT_DATA_CALL_TO_STR,
+        UIFMWM_MPT_SITE_SELECT_ACTIVE_STR,
+        UIFMWM_MPT_DIAGNOSTICS_OPERATIONAL_STR,
+        UIFMWM_MPT_CHECK_ANTENNA_STR,
+        UIFMWM_MPT_GPS_STR,
+        UICMIN_DISPLAY_KEYLOAD_MODE,
+        UIFMWM_PRIORITY_OVERRIDE_STR,
+        UIFMWM_DECRYPT_FAIL_STR,
+        UIFMWM_ENCRYPTION_KEY_FAIL_STR,
+        UIFMWM_NO_REPEATER_STR,
+        UIFMWM_RETURN_CALL_STR,
+        UIFMWM_DISPLAY_UPGRADE_MODE,
+        /// <summary>
+        /// Equals the number of real identifiers (51), so it can size a table indexed by string id;
+        /// new ids go above it.
+        /// </summary>
+        MAX_NUMBER_OF_STRING_IDS // This must be last
+    }
+}

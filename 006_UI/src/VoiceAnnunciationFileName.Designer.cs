@@ -1,0 +1,6 @@
+namespace UI
+{
+    public partial class VoiceAnnunciationFileName
+    {
+    }
+}

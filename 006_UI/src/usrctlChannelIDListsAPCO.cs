@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Garteno.TSS.GeneratedLabels;
+using static Garteno.TSS.Translator.TranslationEngine; //used for XLATE statement
+
+
+namespace UI
+{
+	/// <summary>
+	/// TSS control for Channel ID List
+	/// </summary>
+	internal partial class usrctlChannelIDListsAPCO : XPAUserControlBase
+	{
+		#region Constructor
+
+		/// <summary>
+		/// Initialises a new instance of this control
+		/// </summary>
+		[System.Diagnostics.DebuggerNonUserCode]
+		public usrctlChannelIDListsAPCO()
+		{
+			// The list grid drives the entries grid as its child, and the navigator pages through
+			// the list grid, so all three are created together here.
+			InitializeComponent();
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+
+namespace Garteno.DirectSerialBearer.Messages
+{
+	/// <summary>
+	/// Values are the on-wire speed codes sent in LinkSetUp.
+	/// </summary>
+	public enum LinkSpeed
+	{
+		Baud19200 = 0,
+		Baud115200 = 1,
+		Baud460800 = 2,
+	}
+
+	public static class LinkSpeeds
+	{
+		public static IEnumerable<LinkSpeed> All =>
+			(LinkSpeed[])Enum.GetValues(typeof(LinkSpeed));
+
+		/// <summary>
+		/// Unknown codes, such as a value cast from a received byte, throw rather than guessing a
+		/// rate.
+		/// </summary>
+		public static int ToBaudRate(this LinkSpeed linkSpeed)
+		{
+			switch (linkSpeed)
+			{
+				case LinkSpeed.Baud19200:
+					return 19200;
+				case LinkSpeed.Baud115200:
+					return 115200;
+				case LinkSpeed.Baud460800:
+					return 460800;
+				default:
+					throw new ArgumentOutOfRangeException(nameof(linkSpeed));
+			}
+		}
+	}
+}

@@ -1,0 +1,14 @@
+using Garteno.Terminals.RemoteUpdate.ConfigurationService;
+
+using Throw = Garteno.Utilities.Standard.Throw;
+
+namespace Garteno.Terminals.RemoteUpdate.StateManagement
+{
+    /// <summary>
+    /// Builds per-transfer state for a given number of receivers.
+    /// </summary>
+    public interface IDataTransmissionStateFactory
+    {
+        IDataTransmissionState CreateDataTransmissionState(ushort numberOfReceivers);
+    }
+}

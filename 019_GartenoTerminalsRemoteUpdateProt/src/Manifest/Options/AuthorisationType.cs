@@ -1,0 +1,11 @@
+namespace Garteno.Terminals.RemoteUpdate.Protocol.Manifest.Options
+{
+    /// <summary>
+    /// How a SUFI is authorised: by a SHA-256 digest or by a DSA signature.
+    /// </summary>
+    public enum AuthorisationType
+    {
+        Sha256 = 0x00,
+        DsaSignature = 0x01
+    }
+}

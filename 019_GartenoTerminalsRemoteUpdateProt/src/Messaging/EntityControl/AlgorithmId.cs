@@ -1,0 +1,11 @@
+namespace Garteno.Terminals.RemoteUpdate.Protocol.Messaging.EntityControl
+{
+    /// <summary>
+    /// Entity control authentication algorithms. The values start at 0x01.
+    /// </summary>
+    public enum AlgorithmId
+    {
+        HmacSha256 = 0x01
+        ,EcdsaSha256 = 0x02
+    }
+}

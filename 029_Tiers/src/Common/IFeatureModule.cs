@@ -1,0 +1,10 @@
+namespace Tiers.Common
+{
+    /// <summary>
+    /// Every feature module receives the tier hooks through Initialize before use.
+    /// </summary>
+    public interface IFeatureModule
+    {
+        void Initialize(ITierHooks tierHooks);
+    }
+}

@@ -1,0 +1,43 @@
+using Garteno.Utilities;
+using TerminalSupportSoftwareResources.GeneratedLabels;
+using Types;
+
+//====================================================================================================================
+namespace Tiers.Common
+//====================================================================================================================
+{
+    /// <summary>
+    /// Lets a tier accept or refuse adding a record, given the current record count.
+    /// </summary>
+    public delegate bool AddRecordHandler(IProvider provider, IMessenger messenger, int recordCount);
+
+    public delegate bool FieldEnableHandler(IProvider provider, int recordNumber);
+
+    /// <summary>
+    /// Called after a field passes validation, with the value it held before the change.
+    /// </summary>
+    public delegate void FieldValidatedHandler<T>(IProvider provider, IMessenger messenger, T oldValue, int recordNumber);
+
+    public delegate bool FinalValidationHandler(IProvider provider, IMessenger messenger);
+
+    public delegate bool FormValidationByFormNameHandler(IProvider provider, IMessenger messenger, FormValidationType validateType);
+
+    public delegate IForeignKeyRelationship GetRelationshipsByUiidHandler(IProvider provider, int foreignKeyRecordNumber);
+
+    public delegate bool PostAddProcessingHandler(IProvider provider);
+
+    /// <summary>
+    /// The available tier types.
+    /// </summary>
+    public enum TierType
+    {
+        /// <summary>
+        /// The numeric values are fixed explicitly, so reordering members does not change them.
+        /// </summary>
+        Tx9300                  = 0,
+        Tx9100                  = 1,
+        Tx9400                  = 2,
+        Tx9480                  = 3,
+        Tx8200                  = 4,
+    }
+}

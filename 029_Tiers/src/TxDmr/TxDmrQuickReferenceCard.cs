@@ -1,0 +1,21 @@
+using Tiers.T8200;
+using TerminalSupportSoftwareResources.Properties;
+
+namespace Tiers.TxDmr
+{
+    /// <summary>
+    /// Supplies the TxDmr range's portable, mobile and hand-held control head reference cards to
+    /// the base card.
+    /// </summary>
+    public class TxDmrQuickReferenceCard : PDFQuickReferenceCard
+    {
+        public TxDmrQuickReferenceCard() :
+            base(
+                Resources.TP9300_PortableControls,
+                Resources.TM9300_Mobile_Controls_Information,
+                Resources.TM9300HandHeldControlHeadInfo
+            )
+        {
+        }
+    }
+}

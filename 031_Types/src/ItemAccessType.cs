@@ -1,0 +1,11 @@
+namespace Types
+{
+    /// <summary>
+    /// ReadWrite is the first member, so it is the default value.
+    /// </summary>
+    public enum ItemAccessType
+    {
+        ReadWrite,
+        ReadOnly
+    }
+}

@@ -1,0 +1,10 @@
+namespace XpaCore.XslFoGenerator
+{
+    public class FoTableCell : FoObject
+    {
+        public FoTableCell()
+            : base("table-cell")
+        {
+        }
+    }
+}
