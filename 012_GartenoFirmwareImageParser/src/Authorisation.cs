@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Linq;
+using HexFormat = Garteno.Utilities.HexFormat;
 using Garteno.Utilities.Standard;
 
 namespace Garteno.FirmwareImageParser

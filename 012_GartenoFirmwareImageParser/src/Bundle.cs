@@ -4,6 +4,7 @@ using System.Dynamic;
 using System.Linq;
 using System.Xml.Linq;
 using Garteno.FirmwareImageParser.Properties;
+using HexFormat = Garteno.Utilities.HexFormat;
 using Garteno.Utilities.Standard;
 
 namespace Garteno.FirmwareImageParser

@@ -24,6 +24,11 @@ namespace Garteno.FirmwareImageParser
         /// No joy - this hardware is not supported at all
         /// </summary>
         HardwareMismatch,
+        /// <summary>
+        /// The legacy package's components do not fit the device's hardware, boot code or radio
+        /// application (used by the upload checks; bundle matching never returns it)
+        /// </summary>
+        LegacyHardwareMismatch,
     }
 
     /// <summary>
@@ -47,6 +52,7 @@ namespace Garteno.FirmwareImageParser
                 case BundleMatch.VariantMismatch:
                     return Resources.PackageDoesNotSupportVariant;
                 case BundleMatch.HardwareMismatch:
+                case BundleMatch.LegacyHardwareMismatch:
                     return Resources.PackageDoesNotSupportHardware;
                 default:
                     // Any value outside the declared members throws.

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using GulliversBitConverter = Garteno.Utilities.GulliversBitConverter;
 using Garteno.Utilities.Standard;
 
 

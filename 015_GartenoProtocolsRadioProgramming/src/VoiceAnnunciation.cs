@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using HexFormat = Garteno.Utilities.HexFormat;
 using Garteno.Utilities.Standard;
 
 namespace Garteno.Protocols.RadioProgrammingInterface.Reader

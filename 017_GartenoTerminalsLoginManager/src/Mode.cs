@@ -6,6 +6,7 @@ namespace Garteno.Terminals.LoginManager
     using System.Threading;
     using log4net;
     using Utilities.Full.IO.Serial;
+    using HexFormat = Garteno.Utilities.HexFormat;
     using Utilities.Standard;
     using Utilities.Standard.ByteArrays;
 

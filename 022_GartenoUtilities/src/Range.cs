@@ -88,7 +88,7 @@ namespace Garteno.Utilities
 			if (!Includes(value))
 			{
 				// m_description is passed as the parameter name, and the message as the message.
-				throw new ArgumentOutOfRangeException("Valid range is from " + m_min + " to " + m_max, m_description);
+				throw new ArgumentOutOfRangeException(m_description, "Valid range is from " + m_min + " to " + m_max);
 			}
 		}
 	}

@@ -16,7 +16,7 @@ namespace Garteno.Utilities.Standard
         private int _warningThreshold;
 
         public SynchronisedQueue(string name, ILogWrapper log)
-            : this(name, null, log)
+            : this(name, (IComparer<T>)null, log)
         {
         }
 
@@ -94,8 +94,13 @@ namespace Garteno.Utilities.Standard
             if (_waitHandle.WaitOne(timeout) && !_cancelling)
                 lock (_data)
                 {
-                    item = _data[0];
-                    _data.RemoveAt(0);
+                    // Remove and FindAndRemoveFirst leave the event set, so the list may be
+                    // empty here.
+                    if (_data.Count > 0)
+                    {
+                        item = _data[0];
+                        _data.RemoveAt(0);
+                    }
                     if (_data.Count == 0)
                     {
                         if (_log.IsDebugEnabled)

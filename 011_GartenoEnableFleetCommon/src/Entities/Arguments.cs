@@ -34,7 +34,9 @@ namespace Garteno.EnableFleet.Common.Entities
             // extract arguments from commandline
             var args = Environment.GetCommandLineArgs();
 
-            for (var i = 0; i < args.Length; i++)
+            // args[0] is the program path, which starts with "/" on Mono under Linux; skip it so
+            // it is not read as a switch.
+            for (var i = 1; i < args.Length; i++)
             {
                 var arg = args[i];
                 if (arg.StartsWith(@"/") & arg.Length > 1)

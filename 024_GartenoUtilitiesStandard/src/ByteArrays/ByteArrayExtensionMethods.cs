@@ -1,3 +1,5 @@
+using Garteno.Utilities.ByteArrays;
+
 namespace Garteno.Utilities.Standard.ByteArrays
 {
     public static class ByteArrayExtensionMethods

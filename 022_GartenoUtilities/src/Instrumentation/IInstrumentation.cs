@@ -1,0 +1,9 @@
+namespace Garteno.Utilities.Instrumentation
+{
+    /// <summary>
+    /// Marker for the instrumentation hooks that queues and workers report to.
+    /// </summary>
+    public interface IInstrumentation
+    {
+    }
+}
