@@ -14,9 +14,10 @@ namespace Garteno.Terminals.RemoteUpdate.Protocol
             _packets = new List<RemoteUpdateProtocolPacket>();
         }
 
-        public void Add(RemoteUpdateProtocolPacket packet)
+        public CompositePacket Add(RemoteUpdateProtocolPacket packet)
         {
             _packets.Add(packet);
+            return this;
         }
 
         public IEnumerable<RemoteUpdateProtocolPacket> Packets => _packets;

@@ -37,6 +37,14 @@ namespace Garteno.Terminals.RemoteUpdate.Protocol
         }
 
         /// <summary>
+        /// Reads the packet from the start of data.
+        /// </summary>
+        public int Read(byte[] data)
+        {
+            return Read(data, 0);
+        }
+
+        /// <summary>
         /// Derived classes must implement this.
         /// </summary>
         public abstract string ToLogString();

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Garteno.Protocols.PacketStructure;
+using Garteno.Utilities;
 using Garteno.Utilities.Standard;
 
 namespace Garteno.DirectSerialBearer.Messages

@@ -38,6 +38,7 @@ namespace Garteno.DirectSerialBearer.Messages
 				case Protocol.PhoenixRollback:
 				case Protocol.Echo:
 				case Protocol.PhoenixUpgrade:
+				case Protocol.Otap2:
 					return ParseData(data, ParsePacket<PayloadMessage>);
 				default:
 					return ValidationResult<DsbMessage>.Failure(

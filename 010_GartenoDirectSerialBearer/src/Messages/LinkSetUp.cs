@@ -43,7 +43,7 @@ namespace Garteno.DirectSerialBearer.Messages
 		}
 
 		/// <summary>
-		/// Four bits allow values 0-15, but only 0-2 are defined in LinkSpeed.
+		/// Four bits allow values 0-15, but only 0-3 are defined in LinkSpeed.
 		/// </summary>
 		public LinkSpeed Speed
 		{

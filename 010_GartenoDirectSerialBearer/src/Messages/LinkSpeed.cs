@@ -11,6 +11,7 @@ namespace Garteno.DirectSerialBearer.Messages
 		Baud19200 = 0,
 		Baud115200 = 1,
 		Baud460800 = 2,
+		Is512000 = 3,
 	}
 
 	public static class LinkSpeeds
@@ -32,6 +33,8 @@ namespace Garteno.DirectSerialBearer.Messages
 					return 115200;
 				case LinkSpeed.Baud460800:
 					return 460800;
+				case LinkSpeed.Is512000:
+					return 512000;
 				default:
 					throw new ArgumentOutOfRangeException(nameof(linkSpeed));
 			}

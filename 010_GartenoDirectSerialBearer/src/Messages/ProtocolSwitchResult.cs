@@ -12,5 +12,6 @@ namespace Garteno.DirectSerialBearer.Messages
 		WrongMode = 1,
 		BlockedProtocol = 2,
 		TemporarilyUnavailable = 3,
+		WrongTargetProtocol = 4,
 	}
 }

@@ -2,9 +2,7 @@ using Microsoft.Extensions.Logging;
 
 using Garteno.Terminals.RemoteUpdate.ConfigurationService;
 using Garteno.Terminals.RemoteUpdate.Protocol;
-using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.EntityManagement;
 using Garteno.Terminals.RemoteUpdate.StateManagement;
-using Garteno.Terminals.RemoteUpdate.Utilities;
 using Garteno.Utilities.Standard;
 
 namespace Garteno.Terminals.RemoteUpdate.FlowControl

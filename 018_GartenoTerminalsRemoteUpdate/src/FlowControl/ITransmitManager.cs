@@ -6,10 +6,8 @@ using Microsoft.Extensions.Logging;
 using Garteno.Terminals.RemoteUpdate.ConfigurationService;
 using Garteno.Terminals.RemoteUpdate.DateTimeService;
 using Garteno.Terminals.RemoteUpdate.Protocol;
-using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.EntityManagement;
 using Garteno.Terminals.RemoteUpdate.SiteManagement;
 using Garteno.Terminals.RemoteUpdate.StateManagement;
-using Garteno.Terminals.RemoteUpdate.Utilities;
 
 namespace Garteno.Terminals.RemoteUpdate.FlowControl
 {

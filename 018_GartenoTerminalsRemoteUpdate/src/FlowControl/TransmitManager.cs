@@ -7,7 +7,6 @@ using Garteno.Terminals.RemoteUpdate.Protocol;
 using Microsoft.Extensions.Logging;
 using Garteno.Terminals.RemoteUpdate.SiteManagement;
 using Garteno.Terminals.RemoteUpdate.StateManagement;
-using Garteno.Utilities.Standard.Exceptions;
 
 namespace Garteno.Terminals.RemoteUpdate.FlowControl
 {

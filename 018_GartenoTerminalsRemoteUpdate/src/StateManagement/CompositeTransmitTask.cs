@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Garteno.Terminals.RemoteUpdate.Protocol;
 using Garteno.Terminals.RemoteUpdate.Protocol.DatagramService;
 using Garteno.Terminals.RemoteUpdate.Protocol.Messaging;
 

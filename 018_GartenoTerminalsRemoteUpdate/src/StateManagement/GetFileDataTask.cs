@@ -7,6 +7,7 @@ using Garteno.Terminals.RemoteUpdate.Protocol;
 using Garteno.Terminals.RemoteUpdate.Protocol.DatagramService;
 using Garteno.Terminals.RemoteUpdate.Protocol.Messaging;
 using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.EntityControl;
+using Garteno.Terminals.RemoteUpdate.Protocol.RemoteUpdateFile;
 
 namespace Garteno.Terminals.RemoteUpdate.StateManagement
 {

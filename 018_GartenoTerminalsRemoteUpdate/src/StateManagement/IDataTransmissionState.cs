@@ -2,8 +2,6 @@ using System.Collections.Concurrent;
 
 using Garteno.Terminals.RemoteUpdate.Protocol;
 using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.EntityControl;
-using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.EntityWorkingArea;
-using Garteno.Terminals.RemoteUpdate.Utilities;
 
 namespace Garteno.Terminals.RemoteUpdate.StateManagement
 {

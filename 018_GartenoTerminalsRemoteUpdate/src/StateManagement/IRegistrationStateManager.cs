@@ -3,9 +3,7 @@ using System.Collections.Concurrent;
 using Garteno.Terminals.RemoteUpdate.DateTimeService;
 using Garteno.Terminals.RemoteUpdate.Protocol;
 using Garteno.Terminals.RemoteUpdate.Protocol.DatagramService;
-using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.EntityManagement;
 using Garteno.Terminals.RemoteUpdate.SiteManagement;
-using Garteno.Terminals.RemoteUpdate.Utilities;
 
 namespace Garteno.Terminals.RemoteUpdate.StateManagement
 {

@@ -7,9 +7,7 @@ using Garteno.Terminals.RemoteUpdate.ConfigurationService;
 using Garteno.Terminals.RemoteUpdate.Protocol;
 using Garteno.Terminals.RemoteUpdate.Protocol.DatagramService;
 using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.EntityControl;
-using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.EntityManagement;
 using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.Fields;
-using Garteno.Terminals.RemoteUpdate.Utilities;
 using Garteno.Utilities.Standard;
 
 namespace Garteno.Terminals.RemoteUpdate.StateManagement

@@ -1,6 +1,5 @@
 using Garteno.Terminals.RemoteUpdate.Protocol;
 using Garteno.Terminals.RemoteUpdate.Protocol.Messaging;
-using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.EntityManagement;
 
 namespace Garteno.Terminals.RemoteUpdate.StateManagement
 {

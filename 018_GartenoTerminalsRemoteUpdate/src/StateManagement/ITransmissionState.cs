@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using Garteno.Terminals.RemoteUpdate.Protocol;
 using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.EntityControl;
-using Garteno.Terminals.RemoteUpdate.Utilities;
 
 namespace Garteno.Terminals.RemoteUpdate.StateManagement
 {

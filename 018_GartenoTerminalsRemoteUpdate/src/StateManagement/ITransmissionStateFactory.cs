@@ -1,6 +1,5 @@
 using Garteno.Terminals.RemoteUpdate.ConfigurationService;
 
-using Throw = Garteno.Utilities.Standard.Throw;
 
 namespace Garteno.Terminals.RemoteUpdate.StateManagement
 {

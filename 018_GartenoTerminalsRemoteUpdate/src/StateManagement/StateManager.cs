@@ -23,6 +23,7 @@ namespace Garteno.Terminals.RemoteUpdate.StateManagement
     using SystemConfigurationReport = Protocol.Messaging.EntityControl.SystemConfigurationReport;
     using TransactionStatus = Protocol.Messaging.EntityControl.TransactionStatus;
     using Protocol.Notifications;
+    using Protocol.RemoteUpdateFile;
 
     /// <summary>
     /// Base for per-device update state. Tasks are kept per entity as one composite task, and every

@@ -161,7 +161,7 @@ namespace Garteno.Terminals.RemoteUpdate.StateManagement
             byte? antOsLevel = addressResolver.ResolveOtapCapabilityLevel(entityId);
 
             return antOsLevel != null
-            ? new GetStatus(ipEndpoint, antOsLevel.Value) { EntityId = entityId, MaximumTransmissionUnit = mtu }
+            ? (RemoteUpdateProtocolPacket)new GetStatus(ipEndpoint, antOsLevel.Value) { EntityId = entityId, MaximumTransmissionUnit = mtu }
             : new CompositePacket()
                 .Add(new GetStatus(ipEndpoint, 3) { EntityId = entityId, MaximumTransmissionUnit = mtu })
                 .Add(new AreYouThere(ipEndpoint) { EntityId = entityId });

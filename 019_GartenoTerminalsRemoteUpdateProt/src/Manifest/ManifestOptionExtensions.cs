@@ -1,5 +1,5 @@
 using System;
-using Garteno.Utilities.Extensions;
+using Garteno.Terminals.RemoteUpdate.Protocol.Manifest.Options;
 
 namespace Garteno.Terminals.RemoteUpdate.Protocol.Manifest
 {

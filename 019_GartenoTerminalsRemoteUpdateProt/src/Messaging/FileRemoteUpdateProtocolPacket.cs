@@ -2,6 +2,7 @@ using System.Net;
 using Garteno.Protocols.PacketStructure;
 using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.EntityControl;
 using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.Fields;
+using Garteno.Terminals.RemoteUpdate.Protocol.RemoteUpdateFile;
 
 namespace Garteno.Terminals.RemoteUpdate.Protocol.Messaging
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Garteno.Protocols.PacketStructure;
-using Garteno.Protocols.RadioProgrammingInterface.Reader;
+using Crc32 = Garteno.Protocols.RadioProgrammingInterface.Reader.Crc32;
 using Garteno.Utilities.Standard;
 
 namespace Garteno.Terminals.RemoteUpdate.Protocol.RemoteUpdateFile

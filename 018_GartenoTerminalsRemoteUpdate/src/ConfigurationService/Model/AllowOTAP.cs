@@ -14,5 +14,11 @@ namespace Garteno.Terminals.RemoteUpdate.ConfigurationService.Model
 
         // Only OTAPs involving a new firmware version and/or the MRT scripting engine are allowed through.
         Restricted = 2,
+
+        // OTAPs are allowed through between SessionStartTime and SessionEndTime.
+        DuringSetTime = 3,
+
+        // Same as Always.
+        Allow = Always,
     }
 }

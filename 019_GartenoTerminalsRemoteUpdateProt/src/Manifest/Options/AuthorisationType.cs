@@ -6,6 +6,9 @@ namespace Garteno.Terminals.RemoteUpdate.Protocol.Manifest.Options
     public enum AuthorisationType
     {
         Sha256 = 0x00,
-        DsaSignature = 0x01
+        DsaSignature = 0x01,
+
+        /// <summary>Authorisation by digest; the same value as Sha256.</summary>
+        Hash = Sha256
     }
 }

@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Security.Cryptography;
+using Garteno.Protocols.PacketStructure;
 using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.EntityControl;
 using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.Fields;
 

@@ -7,5 +7,6 @@ namespace Garteno.Terminals.RemoteUpdate.Protocol.Messaging.EntityControl
     {
         HmacSha256 = 0x01
         ,EcdsaSha256 = 0x02
+        ,Sep = 0x03
     }
 }

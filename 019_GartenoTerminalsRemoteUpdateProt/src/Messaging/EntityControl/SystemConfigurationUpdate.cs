@@ -1,5 +1,4 @@
 using System;
-using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.Entity;
 using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.Fields;
 using Garteno.Protocols.PacketStructure;
 using System.Linq;
@@ -15,7 +14,7 @@ namespace Garteno.Terminals.RemoteUpdate.Protocol.Messaging.EntityControl
         /// </summary>
         private readonly Records<DeviceUpdateFields> _deviceRecords;
 
-        public SystemConfigurationUpdate() : base()
+        public SystemConfigurationUpdate() : base(null)
         {
             _deviceRecords = new Records<DeviceUpdateFields>();
             Fields = new List<Field>() { _deviceRecords };

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Garteno.Protocols.PacketStructure;
-using Garteno.Terminals.RemoteUpdate.Protocol.Helpers;
 using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.Fields;
 
 namespace Garteno.Terminals.RemoteUpdate.Protocol.Messaging.EntityControl

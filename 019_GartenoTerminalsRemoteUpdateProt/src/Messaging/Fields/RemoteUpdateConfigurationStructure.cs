@@ -24,7 +24,7 @@ namespace Garteno.Terminals.RemoteUpdate.Protocol.Messaging.Fields
             _networkIdField = new BitField() { BitLength = 4, Name = "NWID" };
             _reservedField = new BitField() { Offset = 4, BitLength = 3, Name = "Reserved" };
             _fpgaUpdateField = new BitField() { Offset = 7, BitLength = 1, Name = "FU" };
-            _bundleVariantField = new NumberField<uint>() { Length = 4, Name = "bVar" };
+            _bundleVariantField = new NumberField() { Length = 4, Name = "bVar" };
             _versionFamilyField = new BitField() { BitLength = 8, Name = "vFam" };
             _bundleIdField = new DataField() { Length = 4, Name = "Bundle ID" };
         }
