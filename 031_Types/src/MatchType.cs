@@ -25,6 +25,12 @@ namespace Types
         /// as repeat group upgrading. Last is similar to First except that it favours matches in repeat groups instead
         /// of protocol instances.
         /// </summary>
-        Last
+        Last,
+
+        // Names that parts written against other versions of this enum use for the kinds above:
+        // the exact ones, and the ones that take the first match found.
+        Exact = Unique, Equal = Unique, EXACT_STRING = Unique, Matches = Unique,
+        AllMatchData = Unique, ByValue = Unique,
+        Partial = First, CaseInsensitive = First, DataSchemaBinarySearch = First,
     }
 }

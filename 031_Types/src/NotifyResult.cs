@@ -12,6 +12,17 @@ namespace Types
         Retry = 4,
         Ignore = 5,
         Yes = 6,
-        No = 7
+        No = 7,
+
+        /// <summary>
+        /// Yes for this case and all the following ones.
+        /// </summary>
+        YesToAll = 8,
+
+        // Names that parts written against other versions of this enum use for the results above.
+        OK = Ok,
+        CANCEL = Cancel, IdCancel = Cancel,
+        YES = Yes, IdYes = Yes, YesButton = Yes, NOTIFYRESULT_YES = Yes,
+        YesAll = YesToAll,
     }
 }

@@ -10,6 +10,17 @@ namespace Types
         ControlHeadDb = 0,
         TorsoMainDb = 1,
         TorsoHeadDb = 2,
-        TorsoAssemblyDb = 3
+        TorsoAssemblyDb = 3,
+
+        /// <summary>
+        /// No partition.
+        /// </summary>
+        Undefined = -1,
+
+        // Names that parts written against other versions of this enum use for the partitions
+        // above.
+        Production = Calibration,
+        PartitionOne = TorsoMainDb,
+        PartitionThree = TorsoAssemblyDb,
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using Garteno.XpaPublicInterface;
 
 namespace Types
@@ -33,6 +34,17 @@ namespace Types
         }
 
         /// <summary>
+        /// Reads through the given functions instead of a reader object.
+        /// </summary>
+        public PartitionReader(PartitionSetIndex? partitionSet, IDbPartition partition,
+                               Func<string, PartitionSetIndex?, IDbPartition, IDbField> readField,
+                               Func<int, PartitionSetIndex?, IDbPartition, IDbItem> readItem,
+                               Func<int, PartitionSetIndex?, IDbPartition, bool?> recordsExist)
+            : this(partitionSet, partition, new FunctionReader(readField, readItem, recordsExist))
+        {
+        }
+
+        /// <summary>
         /// Each call goes to the reader and nothing is cached here, unlike Items, which is built
         /// once.
         /// </summary>
@@ -54,6 +66,40 @@ namespace Types
         public bool? RecordsExist(int item)
         {
             return _itemFieldReader.RecordsExist(item, _partitionSet, _partition);
+        }
+
+        /// <summary>
+        /// A reader made of the three read functions.
+        /// </summary>
+        private class FunctionReader : IConnectedRadioItemFieldReader
+        {
+            private readonly Func<string, PartitionSetIndex?, IDbPartition, IDbField> _readField;
+            private readonly Func<int, PartitionSetIndex?, IDbPartition, IDbItem> _readItem;
+            private readonly Func<int, PartitionSetIndex?, IDbPartition, bool?> _recordsExist;
+
+            public FunctionReader(Func<string, PartitionSetIndex?, IDbPartition, IDbField> readField,
+                                  Func<int, PartitionSetIndex?, IDbPartition, IDbItem> readItem,
+                                  Func<int, PartitionSetIndex?, IDbPartition, bool?> recordsExist)
+            {
+                _readField = readField;
+                _readItem = readItem;
+                _recordsExist = recordsExist;
+            }
+
+            public IDbField ReadField(string fieldId, int? partitionSet, IDbPartition partition)
+            {
+                return _readField(fieldId, partitionSet, partition);
+            }
+
+            public IDbItem ReadItem(int itemId, int? partitionSet, IDbPartition partition)
+            {
+                return _readItem(itemId, partitionSet, partition);
+            }
+
+            public bool? RecordsExist(int itemId, int? partitionSet, IDbPartition partition)
+            {
+                return _recordsExist(itemId, partitionSet, partition);
+            }
         }
     }
 }

@@ -23,5 +23,20 @@ namespace Types
         /// Reads only the tier and band.
         /// </summary>
         ReadRadioTierAndBand,
+
+        /// <summary>
+        /// No radio operation.
+        /// </summary>
+        None = -1,
+
+        // Names that parts written against other versions of this enum use for the operations
+        // above.
+        ScanRadio = Interrogate,
+        Change = Interrogate,
+        ReadRadio = Read,
+        ProgramRadio = Program,
+        Write = Program,
+        ReadFlc = SfeReadFlc,
+        UpgradeFirmware = ProgramPersonalAddressBook,
     }
 }

@@ -251,9 +251,9 @@ namespace Types
                 decodedKey.Append(LongToBinary(index).PadLeft(5, '0'));
             }
 
-            // Must decode the LSB bit in the high performance data (HPD) section and combine it with the actual sequence number
-            // for the HPD section
-            decodedKey.Append(DotNetTranslationOrig.Info_VersionFormat);
+            // The 22 characters give 110 bits; the last 2 bits of the 112 (the LSB bit in the high performance data (HPD)
+            // section, combined with the sequence number) have no character and are read as zero.
+            decodedKey.Append("00");
 
             string binaryValue = decodedKey.ToString();
 

@@ -17,7 +17,9 @@ namespace Types
         public static string ToTierName(this TierType tierType)
         {
             // Underscores become spaces, so TMA_HP becomes "TMA HP". ToTierType reverses this.
-            return tierType.ToString().Replace('_', ' ');
+            // Several names share one value, so the name is the first one declared for it.
+            string name;
+            return (_tierNames.TryGetValue(tierType, out name) ? name : tierType.ToString()).Replace('_', ' ');
         }
 
         /// <summary>
@@ -115,6 +117,13 @@ namespace Types
                 case TierType.TP9900:
                     return TierType.TxMulti;
 
+                case TierType.Tx9100:
+                    return type;
+
+                case TierType.TM9100:
+                case TierType.TP9100:
+                    return TierType.Tx9100;
+
                 case TierType.TMA_STD:
                 case TierType.TMA_TB:
                 case TierType.TMA_HP:
@@ -150,6 +159,13 @@ namespace Types
                     return TierType.Unsupported;
 
                 default:
+                    // The members with bit 31 set belong to no family, so each of them, and any
+                    // combination of them, is its own category.
+                    if ((int)type < 0)
+                    {
+                        return type;
+                    }
+
                     throw new ArgumentOutOfRangeException("type");
             }
         }
@@ -180,8 +196,17 @@ namespace Types
         }
 
         /// <summary>
-        /// Read once into a static array when the type is first used.
+        /// Read once into a static array when the type is first used. Names that share a value
+        /// appear once.
         /// </summary>
-        private static readonly TierType [] _allTierTypes = Enum<TierType>.GetValues();
+        private static readonly TierType [] _allTierTypes = Enum<TierType>.GetValues().Distinct().ToArray();
+
+        /// <summary>
+        /// The first name declared for each value; fields come back in declaration order.
+        /// </summary>
+        private static readonly Dictionary<TierType, string> _tierNames = typeof(TierType)
+            .GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)
+            .GroupBy(f => (TierType)f.GetValue(null))
+            .ToDictionary(g => g.Key, g => g.First().Name);
     }
 }

@@ -34,6 +34,14 @@ namespace Types
         FixedString = 12,
         FixedNumericArray = 14,
         BitNoStepTransformation = 15,
+
+        // Names that parts written against other versions of this enum use for the types above.
+        // Enumerations and combo wheels hold raw indexes, which take no step transformation.
+        Invalid = Undefined,
+        BitField = Bit,
+        Enumeration = BitNoStepTransformation, IComboWheel = BitNoStepTransformation,
+        Vector = NumericArray, Array = FixedNumericArray,
+        String = VariableString,
     }
 
     /// <summary>
@@ -45,6 +53,12 @@ namespace Types
         Input,
         User,
         Output,
+
+        // Names that parts written against other versions of this enum use for the states above.
+        ClearState = Initial, DefaultData = Initial,
+        Load = Input, Set = Input,
+        LiveData = User,
+        SaveInProgress = Output,
     }
 
     public enum DeviceType { Torso, Head, }
@@ -58,10 +72,19 @@ namespace Types
         SingleLineText, //1
         YesNo, //2
         List, //3
-        MultiLineText //4
+        MultiLineText, //4
+        PageNumber //5
     }
 
-    public enum FleetType { FleetPro, EnableFleet, }
+    public enum FleetType
+    {
+        FleetPro, EnableFleet,
+
+        // Names that parts written against other versions of this enum use for the types above:
+        // the fleet with serial numbers, and the enable-fleet one without them.
+        WithSerialNumbers = FleetPro, NoFleet = FleetPro,
+        WithoutSerialNumbers = EnableFleet, Fleetguard = EnableFleet,
+    }
 
     /// <summary>
     /// The context in which form validation runs.
@@ -69,6 +92,19 @@ namespace Types
     public enum FormValidationType
     {
         Normal, FormClosing, ParentNavigation, SavingOrProgramming,
+
+        // Names that parts written against other versions of this enum use for the contexts
+        // above.
+        All = Normal, Full = Normal, Enter = Normal, Load = Normal, Edit = Normal, Ok = Normal,
+        DialogOK = Normal, ClickOK = Normal, Subset = Normal, NoSubForms = Normal,
+        MandatoryOnly = Normal, IncludeInnerGroups = Normal, UseFeatureSet = Normal,
+        ByNetworks = Normal, FormValidation = Normal, FormValidation_Level1 = Normal,
+        formvalidation_type_validateForm = Normal,
+        FormClosingUI = FormClosing, FormClosingNotUI = FormClosing, ClosingOk = FormClosing,
+        Transition = ParentNavigation, TabPageChange = ParentNavigation,
+        FormSave = SavingOrProgramming, SaveForProgram = SavingOrProgramming,
+        RuntimeSave = SavingOrProgramming, ReadFromRadio = SavingOrProgramming,
+        BeforeRead = SavingOrProgramming, BeforeWrite = SavingOrProgramming,
     }
 
     /// <summary>
@@ -80,9 +116,11 @@ namespace Types
         NextAvailable,
         RecordNumber,
         OtherField,
+        Format,
+        FormatFieldBased,
     }
 
-    public enum HardwareCapability { Blank, Glonass }
+    public enum HardwareCapability { Blank, Glonass, InternalGpsReceiver }
 
     #endregion
 

@@ -45,5 +45,16 @@ namespace Types
         /// item which holds multiple values of double.
         /// </summary>
         DoubleList = 102,
+
+        // Names that parts written against other versions of this enum use for the types above.
+        VT_INVALID = Undefined,
+        Int = Long, Int32 = Long, VInt = Long, VT_LONG = Long, vtLong = Long, Foreign = Long,
+        VString = String, VT_STRING = String,
+        Real = Double, Floating = Double, FloatN64 = Double, VT_DOUBLE = Double, vtDouble = Double,
+        List_Long = NumList, Int32V64 = NumList, VT_NUM_LIST = NumList, vtNumList = NumList,
+        ForeignMul = NumList,
+        VT_STRING_LIST = StringList,
+        List_Double = DoubleList, FloatingArray = DoubleList, FloatV64 = DoubleList,
+        VT_DOUBLE_LIST = DoubleList, vtDblList = DoubleList, VVRealList = DoubleList,
     }
 }

@@ -6,6 +6,12 @@ namespace Types.Vector
     public enum SearchDirection
     {
         Forward,
-        Reverse
+        Reverse,
+
+        // Names that parts written against other versions of this enum use for the directions
+        // above: from the first item on, or from the last item back.
+        Forwards = Forward, front = Forward, VeryFirst = Forward, FIRST_MATCH = Forward,
+        Any = Forward, Down = Forward, Rightwards = Forward, Min = Forward,
+        Backwards = Reverse, BackFromEnd = Reverse, Max = Reverse,
     }
 }

@@ -6,6 +6,10 @@ namespace Types.Vector
     public enum VectorBase
     {
         Zero,
-        One
+        One,
+
+        // Names that parts written against other versions of this enum use for the bases above.
+        None = Zero, CollectionViewBase = Zero, Forwards = Zero,
+        OneBased = One,
     }
 }

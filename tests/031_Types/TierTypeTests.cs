@@ -1,0 +1,94 @@
+using System;
+using System.Linq;
+using Types;
+using Xunit;
+
+namespace Tests
+{
+    public class TypesTierTypeTests
+    {
+        [Fact]
+        public void TierNames_ConvertBothWaysAsTheCommandLineAndFormsUseThem()
+        {
+            // -TIER takes the tier's name; the forms lookup and messages show it.
+            Assert.Equal(TierType.TMA_HP, "TMA HP".ToTierType());
+            Assert.Equal(TierType.TM9100, "TM9100".ToTierType());
+            Assert.Equal("TMA HP", TierType.TMA_HP.ToTierName());
+            Assert.Equal("TPD IS 01", TierType.TPD_IS_01.ToTierName());
+
+            // A name from another version finds the same tier, whose own name stays the one shown.
+            Assert.Equal(TierType.TMA_HP, "TMA FiveWatt".ToTierType());
+            Assert.Equal("TMA HP", TierType.TMA_FiveWatt.ToTierName());
+            Assert.Equal("TM8200", TierType.RfiTier.ToTierName());
+            Assert.Equal("Unknown", TierType.None.ToTierName());
+
+            // Every value survives the round trip through its name.
+            foreach (var tierType in Enum<TierType>.GetValues().Distinct())
+            {
+                Assert.Equal(tierType, tierType.ToTierName().ToTierType());
+            }
+        }
+
+        [Fact]
+        public void TierNames_UnknownNamesThrowOrGiveUnknownAsAsked()
+        {
+            Assert.Throws<ArgumentOutOfRangeException>(() => "TX 9999".ToTierType());
+            Assert.Equal(TierType.Unknown, "TX 9999".ToTierType(false));
+            Assert.Equal(TierType.Unknown, ((string)null).ToTierType());
+            Assert.Equal(TierType.Unknown, string.Empty.ToTierType());
+            // Names are matched with their case.
+            Assert.Throws<ArgumentOutOfRangeException>(() => "tma hp".ToTierType());
+        }
+
+        [Fact]
+        public void Categories_GroupModelsUnderTheirFamilyOnce()
+        {
+            Assert.Equal(TierType.Tx9100, TierType.TM9100.ToTierCategory());
+            Assert.Equal(TierType.TmaPrinefen, TierType.TMA_FiveWatt.ToTierCategory());
+            // The hooks of the Tx9400 tier find its TM9400 radios.
+            Assert.Equal(TierType.Tx9400, TierType.TM9400.ToTierCategory());
+
+            Assert.Equal(new[] { TierType.TM9400, TierType.TP9400, TierType.TP9600, TierType.TP9800, TierType.TM9800 }.OrderBy(t => t),
+                         TierType.TxP25Phase2.GetTiersForCategory().OrderBy(t => t));
+            Assert.Equal(new[] { TierType.TM9100, TierType.TP9100 }.OrderBy(t => t), TierType.TX9100.GetTiersForCategory().OrderBy(t => t));
+            // Shared names do not repeat a member.
+            Assert.Equal(5, TierType.TmaPrinefen.GetTiersForCategory().Count());
+        }
+
+        [Fact]
+        public void Categories_MembersWithoutFamilyStandAloneAndOtherValuesThrow()
+        {
+            Assert.Equal(TierType.MOBILE, TierType.MOBILE.ToTierCategory());
+            Assert.Equal(TierType.MOBILE | TierType.PORTABLE, (TierType.MOBILE | TierType.PORTABLE).ToTierCategory());
+            Assert.Empty(TierType.MOBILE.GetTiersForCategory());
+            Assert.DoesNotContain(TierType.MOBILE, TierType.TxDmr.GetTiersForCategory());
+
+            Assert.Throws<ArgumentOutOfRangeException>(() => ((TierType)0x4000).ToTierCategory());
+            Assert.Throws<ArgumentOutOfRangeException>(() => (TierType.TM9400 | TierType.TM9300).ToTierCategory());
+        }
+
+        [Fact]
+        public void NotifyStyles_FromOtherVersionsAnswerAsTheirMessageBox()
+        {
+            // The command line answers questions Yes, prompts Ok and a plain message Cancel.
+            Assert.True(NotifyStyle.YesNo.IsQuestion());
+            Assert.True(NotifyStyle.YesNoCancel.IsQuestion());
+            Assert.True(NotifyStyle.Error.IsPrompt());
+            Assert.True(NotifyStyle.OK.IsPrompt());
+            Assert.False(NotifyStyle.MessageOk.IsQuestion() || NotifyStyle.MessageOk.IsPrompt());
+            // A warning icon combined with OK/Cancel buttons is the warning box with Cancel.
+            Assert.Equal(NotifyStyle.ExclamationCancel, NotifyStyle.IconCaution | NotifyStyle.ButtonsOkCancel);
+        }
+
+        [Fact]
+        public void RadioResults_ReplyCodesCarryBothNames()
+        {
+            // {C04} and {C24} from the radio; {X31} is the processor error base plus 31.
+            Assert.Equal(RadioResult.NOT_IN_DIRECTORY, (RadioResult)4);
+            Assert.Equal(RadioResult.UnknownItem, (RadioResult)4);
+            Assert.Equal(RadioResult.CHECKSUM_MISMATCH, (RadioResult)24);
+            Assert.Equal(RadioResult.CORRUPT_ESN, (RadioResult)((int)RadioResult.HARDWARERECEIVECOMMSERROR + 31));
+            Assert.Equal(RadioResult.USERCANCELLED, RadioResult.UserCancel);
+        }
+    }
+}
