@@ -1570,5 +1570,59 @@ namespace TerminalSupportSoftwareResources.Properties {
                         "sionChangeToAn", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Audio files data inconsistent.
+        /// </summary>
+        public static string AudioFiles_DataInconsistent {
+            get {
+                return ResourceManager.GetString("AudioFiles_DataInconsistent", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Wave file must be 16 bit.
+        /// </summary>
+        public static string AudioFiles_WaveFileMustBe16Bit {
+            get {
+                return ResourceManager.GetString("AudioFiles_WaveFileMustBe16Bit", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Wave file must be 8 kHz.
+        /// </summary>
+        public static string AudioFiles_WaveFileMustBe8Khz {
+            get {
+                return ResourceManager.GetString("AudioFiles_WaveFileMustBe8Khz", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Wave file must be mono.
+        /// </summary>
+        public static string AudioFiles_WaveFileMustBeMono {
+            get {
+                return ResourceManager.GetString("AudioFiles_WaveFileMustBeMono", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Wave file must have PCM data.
+        /// </summary>
+        public static string AudioFiles_WaveFileMustHavePcmData {
+            get {
+                return ResourceManager.GetString("AudioFiles_WaveFileMustHavePcmData", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to File extension not wave.
+        /// </summary>
+        public static string FileExtensionNotWave {
+            get {
+                return ResourceManager.GetString("FileExtensionNotWave", resourceCulture);
+            }
+        }
     }
 }
