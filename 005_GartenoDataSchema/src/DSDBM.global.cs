@@ -74,6 +74,16 @@ namespace Garteno.DataSchema
         UICHWM_QOS_MENU_ID = 231,
         UICHWM_TRUNKING_SITE_DISPLAY_MENU_ID = 232,
         UICHWM_TRUNKING_SITE_MEASURE_MENU_ID = 233,
+        // Older ids of menu items that 029 swaps on upgrade and downgrade; the numbers are chosen
+        // here, above the ids listed so far.
+        diagnostics_advancedDetailsOriginalType_channelInformationLocation_k = 240,
+        diagnostics_advancedDetailsType_channelInformationLocation_k = 241,
+        diagnostics_advancedDetailsOriginalType_networkStatus_k = 242,
+        diagnostics_advancedDetailsType_networkStatus_k = 243,
+        diagnostics_advancedDetailsOriginalType_networkStatusAbsoluteLocation_k = 244,
+        diagnostics_advancedDetailsType_networkStatusAbsoluteLocation_k = 245,
+        FLEX_Outbound_Queue_Menu = 246,
+        FLEX_Answer_Queue_Menu = 247,
     }
 
     public enum LegacySoftKeyStringIds

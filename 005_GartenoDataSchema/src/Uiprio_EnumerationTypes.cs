@@ -211,7 +211,11 @@ namespace Garteno.DataSchema
         /// <summary>
         /// Count of output events, 66; new events go above it.
         /// </summary>
-        UIPRIO_NUMBER_OF_OUTPUT_TRIGGER_EVENT_TYPES // 66
+        UIPRIO_NUMBER_OF_OUTPUT_TRIGGER_EVENT_TYPES, // 66
+
+        // The twelve geo-fencing action outputs, 54 to 65, by output number.
+        UIPRIO_ACTION_OUTPUT0 = UIPRIO_GEO_FENCING_AUX_GPIO4, // 54
+        UIPRIO_ACTION_OUTPUT_11 = UIPRIO_GEO_FENCING_CH_GPIO1 // 65
     }
 
 }

@@ -418,6 +418,24 @@ namespace Garteno.DataSchema {
     public enum iogpio_sysLineId_t {
         IOGPIO_SYS_NONE = 0,
 
+        // The 15 data signal lines, numbered 1 to 15 below the torso lines so that line n is record
+        // n of the data signal items (EnumExtensions.ToRecordNumber relies on them being consecutive).
+        DataSignal_1 = 1,
+        DataSignal_2 = 2,
+        DataSignal_3 = 3,
+        DataSignal_4 = 4,
+        DataSignal_5 = 5,
+        DataSignal_6 = 6,
+        DataSignal_7 = 7,
+        DataSignal_8 = 8,
+        DataSignal_9 = 9,
+        DataSignal_10 = 10,
+        DataSignal_11 = 11,
+        DataSignal_12 = 12,
+        DataSignal_13 = 13,
+        DataSignal_14 = 14,
+        DataSignal_15 = 15,
+
         #region Line interface must always be first and last
         // Torso interface lines
         IOGPIO_SYS_TORSO_FMCH_ON_OFF_KEY = 18,

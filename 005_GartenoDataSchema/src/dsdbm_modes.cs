@@ -70,8 +70,10 @@ namespace Garteno.DataSchema
 		DSDBM_SELCALL_CONTROL_STATUS = 32,
 		/// <summary>Specifications</summary>
 		DSDBM_SPECS = 34,
+		/// <summary>Customer data (the item the DSDBM_CUSTOMER_DATA table reads)</summary>
+		DSDBM_CUSTOMER_DATA = 35,
 		/// <summary>
-		/// The value 35 is skipped. 1000 + 36 is not used, even though other table groups here have
+		/// 1000 + 36 is not used, even though other table groups here have
 		/// 1000-based counterparts.
 		/// </summary>
 		DSDBM_SUBAUD_SETTINGS = 36,

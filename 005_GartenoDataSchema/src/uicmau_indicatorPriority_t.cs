@@ -1,5 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
-using Garteno.Core;
+using System.ComponentModel;
 
 namespace Garteno.DataSchema
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using Garteno.Core;
+using System.ComponentModel;
 
 namespace Garteno.DataSchema
 {

@@ -1,4 +1,4 @@
-using Garteno.Core;
+using System.ComponentModel;
 
 namespace Garteno.DataSchema
 {

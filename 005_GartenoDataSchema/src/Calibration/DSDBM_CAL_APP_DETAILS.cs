@@ -1,5 +1,5 @@
-using Garteno.Types.Vector;
-using Garteno.Types;
+using Types.Vector;
+using Types;
 
 namespace Garteno.DataSchema.Calibration
 {

@@ -1,5 +1,5 @@
-using Garteno.Types.Vector;
-using Garteno.Types;
+using Types.Vector;
+using Types;
 
 namespace Garteno.DataSchema.Calibration
 {
@@ -14,12 +14,12 @@ namespace Garteno.DataSchema.Calibration
         /// Vector fields come back as VLong or VDouble lists for this record. Assigning a new list
         /// through the setter is how the stored vector is replaced.
         /// </summary>
-        public Garteno.Types.Vector.VLong DSDBM_TX_TCXO_OFFSET { get { return Parent.DSDBM_TX_TCXO_OFFSET.get_ValueNumListUnsafe(RecordNumber); } set { Parent.DSDBM_TX_TCXO_OFFSET.set_ValueNumListUnsafe(RecordNumber, value); } }
-        public Garteno.Types.Vector.VLong DSDBM_RX_TCXO_OFFSET { get { return Parent.DSDBM_RX_TCXO_OFFSET.get_ValueNumListUnsafe(RecordNumber); } set { Parent.DSDBM_RX_TCXO_OFFSET.set_ValueNumListUnsafe(RecordNumber, value); } }
-        public Garteno.Types.Vector.VLong DSDBM_VCXO_OFFSET_CAL_PTS { get { return Parent.DSDBM_VCXO_OFFSET_CAL_PTS.get_ValueNumListUnsafe(RecordNumber); } set { Parent.DSDBM_VCXO_OFFSET_CAL_PTS.set_ValueNumListUnsafe(RecordNumber, value); } }
-        public Garteno.Types.Vector.VDouble DSDBM_VCO_FREQ_CAL_PTS { get { return Parent.DSDBM_VCO_FREQ_CAL_PTS.get_ValueDblListUnsafe(RecordNumber); } set { Parent.DSDBM_VCO_FREQ_CAL_PTS.set_ValueDblListUnsafe(RecordNumber, value); } }
-        public Garteno.Types.Vector.VLong DSDBM_DEFAULTK_VCXO_SANITY_CHECK_VALS { get { return Parent.DSDBM_DEFAULTK_VCXO_SANITY_CHECK_VALS.get_ValueNumListUnsafe(RecordNumber); } set { Parent.DSDBM_DEFAULTK_VCXO_SANITY_CHECK_VALS.set_ValueNumListUnsafe(RecordNumber, value); } }
-        public Garteno.Types.Vector.VLong DSDBM_DEFAULTK_VCO_SANITY_CHECK_VALS { get { return Parent.DSDBM_DEFAULTK_VCO_SANITY_CHECK_VALS.get_ValueNumListUnsafe(RecordNumber); } set { Parent.DSDBM_DEFAULTK_VCO_SANITY_CHECK_VALS.set_ValueNumListUnsafe(RecordNumber, value); } }
+        public Types.Vector.VLong DSDBM_TX_TCXO_OFFSET { get { return Parent.DSDBM_TX_TCXO_OFFSET.get_ValueNumListUnsafe(RecordNumber); } set { Parent.DSDBM_TX_TCXO_OFFSET.set_ValueNumListUnsafe(RecordNumber, value); } }
+        public Types.Vector.VLong DSDBM_RX_TCXO_OFFSET { get { return Parent.DSDBM_RX_TCXO_OFFSET.get_ValueNumListUnsafe(RecordNumber); } set { Parent.DSDBM_RX_TCXO_OFFSET.set_ValueNumListUnsafe(RecordNumber, value); } }
+        public Types.Vector.VLong DSDBM_VCXO_OFFSET_CAL_PTS { get { return Parent.DSDBM_VCXO_OFFSET_CAL_PTS.get_ValueNumListUnsafe(RecordNumber); } set { Parent.DSDBM_VCXO_OFFSET_CAL_PTS.set_ValueNumListUnsafe(RecordNumber, value); } }
+        public Types.Vector.VDouble DSDBM_VCO_FREQ_CAL_PTS { get { return Parent.DSDBM_VCO_FREQ_CAL_PTS.get_ValueDblListUnsafe(RecordNumber); } set { Parent.DSDBM_VCO_FREQ_CAL_PTS.set_ValueDblListUnsafe(RecordNumber, value); } }
+        public Types.Vector.VLong DSDBM_DEFAULTK_VCXO_SANITY_CHECK_VALS { get { return Parent.DSDBM_DEFAULTK_VCXO_SANITY_CHECK_VALS.get_ValueNumListUnsafe(RecordNumber); } set { Parent.DSDBM_DEFAULTK_VCXO_SANITY_CHECK_VALS.set_ValueNumListUnsafe(RecordNumber, value); } }
+        public Types.Vector.VLong DSDBM_DEFAULTK_VCO_SANITY_CHECK_VALS { get { return Parent.DSDBM_DEFAULTK_VCO_SANITY_CHECK_VALS.get_ValueNumListUnsafe(RecordNumber); } set { Parent.DSDBM_DEFAULTK_VCO_SANITY_CHECK_VALS.set_ValueNumListUnsafe(RecordNumber, value); } }
         /// <summary>
         /// Whole-number fields are read and written through the field's long accessors but exposed
         /// as int, so every value set here must fit in an int.
@@ -40,7 +40,7 @@ namespace Garteno.DataSchema.Calibration
         /// Unlike the offset vectors above, this one holds doubles and so goes through the
         /// double-list accessors.
         /// </summary>
-        public Garteno.Types.Vector.VDouble DSDBM_TCXO { get { return Parent.DSDBM_TCXO.get_ValueDblListUnsafe(RecordNumber); } set { Parent.DSDBM_TCXO.set_ValueDblListUnsafe(RecordNumber, value); } }
+        public Types.Vector.VDouble DSDBM_TCXO { get { return Parent.DSDBM_TCXO.get_ValueDblListUnsafe(RecordNumber); } set { Parent.DSDBM_TCXO.set_ValueDblListUnsafe(RecordNumber, value); } }
         public double DSDBM_RX_REFERENCE_FREQUENCY { get { return Parent.DSDBM_RX_REFERENCE_FREQUENCY.get_ValueDoubleUnsafe(RecordNumber); } set { Parent.DSDBM_RX_REFERENCE_FREQUENCY.set_ValueDoubleUnsafe(RecordNumber, value); } }
         public double DSDBM_IF_FREQUENCY { get { return Parent.DSDBM_IF_FREQUENCY.get_ValueDoubleUnsafe(RecordNumber); } set { Parent.DSDBM_IF_FREQUENCY.set_ValueDoubleUnsafe(RecordNumber, value); } }
         public int DSDBM_PRESCALER { get { return Parent.DSDBM_PRESCALER.get_ValueLongUnsafe(RecordNumber); } set { Parent.DSDBM_PRESCALER.set_ValueLongUnsafe(RecordNumber, value); } }
@@ -65,8 +65,8 @@ namespace Garteno.DataSchema.Calibration
         /// The vector properties above and these numbered ones are different fields, and writing
         /// one leaves the other unchanged.
         /// </summary>
-        public Garteno.Types.Vector.VLong DSDBM_PCA_FIELD_CAL_TX_TCXO { get { return Parent.DSDBM_PCA_FIELD_CAL_TX_TCXO.get_ValueNumListUnsafe(RecordNumber); } set { Parent.DSDBM_PCA_FIELD_CAL_TX_TCXO.set_ValueNumListUnsafe(RecordNumber, value); } }
-        public Garteno.Types.Vector.VLong DSDBM_PCA_FIELD_CAL_RX_TCXO { get { return Parent.DSDBM_PCA_FIELD_CAL_RX_TCXO.get_ValueNumListUnsafe(RecordNumber); } set { Parent.DSDBM_PCA_FIELD_CAL_RX_TCXO.set_ValueNumListUnsafe(RecordNumber, value); } }
+        public Types.Vector.VLong DSDBM_PCA_FIELD_CAL_TX_TCXO { get { return Parent.DSDBM_PCA_FIELD_CAL_TX_TCXO.get_ValueNumListUnsafe(RecordNumber); } set { Parent.DSDBM_PCA_FIELD_CAL_TX_TCXO.set_ValueNumListUnsafe(RecordNumber, value); } }
+        public Types.Vector.VLong DSDBM_PCA_FIELD_CAL_RX_TCXO { get { return Parent.DSDBM_PCA_FIELD_CAL_RX_TCXO.get_ValueNumListUnsafe(RecordNumber); } set { Parent.DSDBM_PCA_FIELD_CAL_RX_TCXO.set_ValueNumListUnsafe(RecordNumber, value); } }
         /// <summary>
         /// Each numbered point is its own field, so there are five VCXO offset points (0 to 4) and
         /// nine VCO frequency points (0 to 8). Adding a point means adding a new field and

@@ -1,8 +1,5 @@
-using System.Xml.Serialization;
-using Ionic.Zlib;
 using Garteno;
 using Garteno.DataSchema;
-using IfValue = Garteno.DataSchema.ExprField<bool>;
 #pragma warning disable 1591
 
 namespace Garteno.DataSchema.Calibration

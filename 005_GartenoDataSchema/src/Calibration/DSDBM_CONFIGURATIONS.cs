@@ -1,8 +1,5 @@
 using Types;
-using Types.Series;
-using Types.Enumerables;
 using Types.Vector;
-using Types.Textual;
 
 namespace Garteno.DataSchema.Calibration
 {

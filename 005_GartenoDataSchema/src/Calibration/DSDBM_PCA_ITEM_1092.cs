@@ -1,5 +1,4 @@
 using Types.Vector;
-using Types.Matrix;
 using Types;
 
 namespace Garteno.DataSchema.Calibration

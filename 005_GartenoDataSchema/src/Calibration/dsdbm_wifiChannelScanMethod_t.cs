@@ -1,5 +1,5 @@
-using Garteno.Types;
-using Garteno.Types.Vector;    // for vector and array types
+using Types;
+using Types.Vector;    // for vector and array types
 
 namespace Garteno.DataSchema.Calibration
 {

@@ -23,7 +23,7 @@ namespace Garteno.DataSchema.Head
 		/// The GetField strings must match the column names stored under this category exactly; the
 		/// readonly fields cannot be re-resolved later.
 		/// </summary>
-		public DSDBM_MENU_STRUCTURE_APCO(IDbPartition partition) : base(DatabaseCategory.DSDBM_MENU_STRUCTURE_APCO, partition)
+		public DSDBM_MENU_STRUCTURE_APCO(IDbPartition partition) : base((int)dsdbm_items_head.DSDBM_MENU_STRUCTURE_APCO, partition)
 		{
 			DSDBM_APCO_MENU_WINDOW_ID = GetField("DSDBM_APCO_MENU_WINDOW_ID");
 			DSDBM_APCO_MENU_PARENT = GetField("DSDBM_APCO_MENU_PARENT");

@@ -23,7 +23,7 @@ namespace Garteno.DataSchema.Head
 		/// Column names here carry the MULTI prefix; copying names from the APCO table would bind
 		/// to columns that are not in this category.
 		/// </summary>
-		public DSDBM_MENU_STRUCTURE_MULTI_CONV(IDbPartition partition) : base(DatabaseCategory.DSDBM_MENU_STRUCTURE_MULTI_CONV, partition)
+		public DSDBM_MENU_STRUCTURE_MULTI_CONV(IDbPartition partition) : base((int)dsdbm_items_head.DSDBM_MENU_STRUCTURE_MULTI_CONV, partition)
 		{
 			DSDBM_MULTI_MENU_WINDOW_ID = GetField("DSDBM_MULTI_MENU_WINDOW_ID");
 			DSDBM_MULTI_MENU_PARENT = GetField("DSDBM_MULTI_MENU_PARENT");

@@ -1,7 +1,7 @@
 namespace Garteno.DataSchema.Head
 {
     using System.Linq;
-    using Garteno.Types;
+    using Types;
     public class DSDBM_RADIO_FUNCTIONS_VIRTUAL : DataSchemaItem<DSDBM_RADIO_FUNCTIONS_VIRTUALRow>
     {
         /// <summary>

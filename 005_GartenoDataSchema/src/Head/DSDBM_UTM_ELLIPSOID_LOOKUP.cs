@@ -11,7 +11,7 @@ namespace Garteno.DataSchema.Head
 		public readonly IDbField DSDBM_ELLIPSOID_SEMI_MAJOR_AXIS_VALUE;
 		public readonly IDbField DSDBM_ELLIPSOID_INVERSE_FLATTENING_VALUE;
 
-		public DSDBM_UTM_ELLIPSOID_LOOKUP(IDbPartition partition) : base(DatabaseCategory.DSDBM_UTM_ELLIPSOID_LOOKUP, partition)
+		public DSDBM_UTM_ELLIPSOID_LOOKUP(IDbPartition partition) : base((int)dsdbm_items_head.DSDBM_UTM_ELLIPSOID_LOOKUP, partition)
 		{
 			DSDBM_ELLIPSOID_KEY = GetField("DSDBM_ELLIPSOID_KEY");
 			DSDBM_ELLIPSOID_SEMI_MAJOR_AXIS_VALUE = GetField("DSDBM_ELLIPSOID_SEMI_MAJOR_AXIS_VALUE");

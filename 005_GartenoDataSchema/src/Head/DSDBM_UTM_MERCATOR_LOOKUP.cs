@@ -15,7 +15,7 @@ namespace Garteno.DataSchema.Head
 		public readonly IDbField DSDBM_MERCATOR_CENTRAL_MERIDIAN;
 		public readonly IDbField DSDBM_MERCATOR_ZONE_WIDTH;
 
-		public DSDBM_UTM_MERCATOR_LOOKUP(IDbPartition partition) : base(DatabaseCategory.DSDBM_UTM_MERCATOR_LOOKUP, partition)
+		public DSDBM_UTM_MERCATOR_LOOKUP(IDbPartition partition) : base((int)dsdbm_items_head.DSDBM_UTM_MERCATOR_LOOKUP, partition)
 		{
 			DSDBM_MERCATOR_KEY = GetField("DSDBM_MERCATOR_KEY");
 			DSDBM_MERCATOR_CENTRAL_SCALE_FACTOR = GetField("DSDBM_MERCATOR_CENTRAL_SCALE_FACTOR");

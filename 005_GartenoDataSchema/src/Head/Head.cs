@@ -1,6 +1,6 @@
 namespace Garteno.DataSchema.Head
 {
-    using Garteno.Types;
+    using Types;
 
     /// <summary>
     /// Entry point to the control head's configuration tables. Holds one shared partition and hands

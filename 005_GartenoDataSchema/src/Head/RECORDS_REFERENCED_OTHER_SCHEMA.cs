@@ -1,4 +1,4 @@
-using Garteno.Types;
+using Types;
 using Garteno.DataSchema.Head;
 
 namespace Garteno.DataSchema.Head
@@ -14,7 +14,7 @@ namespace Garteno.DataSchema.Head
             // Assigning to the result of ValueLongUnsafe means the call returns a reference into
             // the backing storage for this record. The write lands directly in the table, and no
             // validation or change event runs in between.
-            set { Parent.DSDBM_MASTER_CONTROL_HEAD.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_MASTER_CONTROL_HEAD.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_NUMBER_OF_TORSOS_IN_SYSTEM field in row format.</summary>
@@ -24,7 +24,7 @@ namespace Garteno.DataSchema.Head
             get { return (Parent.DSDBM_NUMBER_OF_TORSOS_IN_SYSTEM.ValueLongUnsafe(RecordNumber)); }
             // The value is written as given. Nothing here ties it to the number of records in this
             // or any other table.
-            set { Parent.DSDBM_NUMBER_OF_TORSOS_IN_SYSTEM.ValueLongUnsafe(RecordNumber) = value; }
+            set { Parent.DSDBM_NUMBER_OF_TORSOS_IN_SYSTEM.ValueLongUnsafe(RecordNumber, value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_ROUTE_TX_AUDIO_TO_OTHER_HEADS field in row format.</summary>
@@ -33,13 +33,13 @@ namespace Garteno.DataSchema.Head
             // field through Parent on every access, so it always reflects the current table
             // contents rather than a copy.
             get { return ((dsdbm_enable_t)Parent.DSDBM_ROUTE_TX_AUDIO_TO_OTHER_HEADS.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_ROUTE_TX_AUDIO_TO_OTHER_HEADS.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_ROUTE_TX_AUDIO_TO_OTHER_HEADS.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_STARTUP_ON_LAST_POWERED_UP_TORSO field in row format.</summary>
         public dsdbm_enable_t DSDBM_STARTUP_ON_LAST_POWERED_UP_TORSO {
             get { return ((dsdbm_enable_t)Parent.DSDBM_STARTUP_ON_LAST_POWERED_UP_TORSO.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_STARTUP_ON_LAST_POWERED_UP_TORSO.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_STARTUP_ON_LAST_POWERED_UP_TORSO.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
     }
@@ -92,7 +92,7 @@ namespace Garteno.DataSchema.Head
             get { return (Parent.DSDBM_INFO_STRINGS_STRING.ValueStringUnsafe(RecordNumber)); }
             // The string is written through the returned reference without trimming or length
             // checks.
-            set { Parent.DSDBM_INFO_STRINGS_STRING.ValueStringUnsafe(RecordNumber) = value; }
+            set { Parent.DSDBM_INFO_STRINGS_STRING.ValueStringUnsafe(RecordNumber, value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_CUSTOM_INFO_STRING_DEFINED field in row format.</summary>
@@ -101,7 +101,7 @@ namespace Garteno.DataSchema.Head
             // the flag consistent with whether the custom string is filled in, so callers must
             // update both together.
             get { return ((dsdbm_enable_t)Parent.DSDBM_CUSTOM_INFO_STRING_DEFINED.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_CUSTOM_INFO_STRING_DEFINED.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_CUSTOM_INFO_STRING_DEFINED.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_INFO_STRING_ID field in row format.</summary>
@@ -109,7 +109,7 @@ namespace Garteno.DataSchema.Head
             // The identifier is cast to uichwm_infoStringId_t without checking that it names a
             // defined member. Duplicate identifiers across records are not detected here either.
             get { return ((uichwm_infoStringId_t)Parent.DSDBM_INFO_STRING_ID.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_INFO_STRING_ID.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_INFO_STRING_ID.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_INFO_STRINGS_CUSTOM_STRING field in row format.</summary>
@@ -117,7 +117,7 @@ namespace Garteno.DataSchema.Head
             // This is kept in its own column, apart from DSDBM_INFO_STRINGS_STRING. Writing one
             // never changes the other.
             get { return (Parent.DSDBM_INFO_STRINGS_CUSTOM_STRING.ValueStringUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_INFO_STRINGS_CUSTOM_STRING.ValueStringUnsafe(RecordNumber) = value; }
+            set { Parent.DSDBM_INFO_STRINGS_CUSTOM_STRING.ValueStringUnsafe(RecordNumber, value); }
         }
 
 
@@ -239,13 +239,13 @@ namespace Garteno.DataSchema.Head
             // The menu selection is stored as an integer and cast to the enum on read.
             // Out-of-range numbers are not rejected.
             get { return ((uichwm_mptQuickAccessMenu_t)Parent.DSDBM_MPT_QUICK_ACCESS_MENU.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_MPT_QUICK_ACCESS_MENU.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_MPT_QUICK_ACCESS_MENU.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_MPT_LSK_ACCESS_MENU field in row format.</summary>
         public uichwm_mptLskAccessMenu_t DSDBM_MPT_LSK_ACCESS_MENU {
             get { return ((uichwm_mptLskAccessMenu_t)Parent.DSDBM_MPT_LSK_ACCESS_MENU.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_MPT_LSK_ACCESS_MENU.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_MPT_LSK_ACCESS_MENU.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_MPT_IDLE_DISPLAY field in row format.</summary>
@@ -253,13 +253,13 @@ namespace Garteno.DataSchema.Head
             // This field is not an enable flag and has its own enum type. Values outside that enum
             // still cast without error.
             get { return ((uichwm_mptIdleDisplay_t)Parent.DSDBM_MPT_IDLE_DISPLAY.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_MPT_IDLE_DISPLAY.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_MPT_IDLE_DISPLAY.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_MPT_CHANNEL_DISPLAY field in row format.</summary>
         public dsdbm_enable_t DSDBM_MPT_CHANNEL_DISPLAY {
             get { return ((dsdbm_enable_t)Parent.DSDBM_MPT_CHANNEL_DISPLAY.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_MPT_CHANNEL_DISPLAY.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_MPT_CHANNEL_DISPLAY.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_MPT_OUT_OF_SERVICE_HOLD_TIME field in row format.</summary>
@@ -267,7 +267,7 @@ namespace Garteno.DataSchema.Head
             // The accessor exposes the raw stored integer and performs no conversion to a time
             // type.
             get { return (Parent.DSDBM_MPT_OUT_OF_SERVICE_HOLD_TIME.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_MPT_OUT_OF_SERVICE_HOLD_TIME.ValueLongUnsafe(RecordNumber) = value; }
+            set { Parent.DSDBM_MPT_OUT_OF_SERVICE_HOLD_TIME.ValueLongUnsafe(RecordNumber, value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_MPT_DISPLAY_LAST_DIALLED_CALL field in row format.</summary>
@@ -276,25 +276,25 @@ namespace Garteno.DataSchema.Head
             // than a plain enable. Keep the casts in both directions using that type so the values
             // round-trip.
             get { return ((dsdbm_displayLastDialledCall_t)Parent.DSDBM_MPT_DISPLAY_LAST_DIALLED_CALL.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_MPT_DISPLAY_LAST_DIALLED_CALL.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_MPT_DISPLAY_LAST_DIALLED_CALL.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_MPT_DISPLAY_LAST_INCOMING_CALL field in row format.</summary>
         public dsdbm_enable_t DSDBM_MPT_DISPLAY_LAST_INCOMING_CALL {
             get { return ((dsdbm_enable_t)Parent.DSDBM_MPT_DISPLAY_LAST_INCOMING_CALL.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_MPT_DISPLAY_LAST_INCOMING_CALL.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_MPT_DISPLAY_LAST_INCOMING_CALL.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_MPT_PTT_LAST_DIALLED_CALL field in row format.</summary>
         public dsdbm_enable_t DSDBM_MPT_PTT_LAST_DIALLED_CALL {
             get { return ((dsdbm_enable_t)Parent.DSDBM_MPT_PTT_LAST_DIALLED_CALL.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_MPT_PTT_LAST_DIALLED_CALL.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_MPT_PTT_LAST_DIALLED_CALL.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_MPT_PTT_LAST_INCOMING_CALL field in row format.</summary>
         public dsdbm_enable_t DSDBM_MPT_PTT_LAST_INCOMING_CALL {
             get { return ((dsdbm_enable_t)Parent.DSDBM_MPT_PTT_LAST_INCOMING_CALL.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_MPT_PTT_LAST_INCOMING_CALL.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_MPT_PTT_LAST_INCOMING_CALL.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_MPT_LAST_DIALLED_CALL_DISPLAY_TIME field in row format.</summary>
@@ -302,7 +302,7 @@ namespace Garteno.DataSchema.Head
             // The value is read as stored. Any relation to the matching display-last-dialled flag
             // is not enforced here.
             get { return (Parent.DSDBM_MPT_LAST_DIALLED_CALL_DISPLAY_TIME.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_MPT_LAST_DIALLED_CALL_DISPLAY_TIME.ValueLongUnsafe(RecordNumber) = value; }
+            set { Parent.DSDBM_MPT_LAST_DIALLED_CALL_DISPLAY_TIME.ValueLongUnsafe(RecordNumber, value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_MPT_LAST_INCOMING_CALL_DISPLAY_TIME field in row format.</summary>
@@ -310,44 +310,44 @@ namespace Garteno.DataSchema.Head
             // There is no cross-check against DSDBM_MPT_DISPLAY_LAST_INCOMING_CALL. A time can be
             // set while that display is disabled.
             get { return (Parent.DSDBM_MPT_LAST_INCOMING_CALL_DISPLAY_TIME.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_MPT_LAST_INCOMING_CALL_DISPLAY_TIME.ValueLongUnsafe(RecordNumber) = value; }
+            set { Parent.DSDBM_MPT_LAST_INCOMING_CALL_DISPLAY_TIME.ValueLongUnsafe(RecordNumber, value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_MPT_SCANNING_ICON_DISPLAY field in row format.</summary>
         public dsdbm_enable_t DSDBM_MPT_SCANNING_ICON_DISPLAY {
             get { return ((dsdbm_enable_t)Parent.DSDBM_MPT_SCANNING_ICON_DISPLAY.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_MPT_SCANNING_ICON_DISPLAY.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_MPT_SCANNING_ICON_DISPLAY.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_MPT_IDLE_DISPLAY_CALL_QUEUE field in row format.</summary>
         public dsdbm_enable_t DSDBM_MPT_IDLE_DISPLAY_CALL_QUEUE {
             get { return ((dsdbm_enable_t)Parent.DSDBM_MPT_IDLE_DISPLAY_CALL_QUEUE.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_MPT_IDLE_DISPLAY_CALL_QUEUE.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_MPT_IDLE_DISPLAY_CALL_QUEUE.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_MPT_WORKGROUP_SELECTION_TIMEOUT field in row format.</summary>
         public int DSDBM_MPT_WORKGROUP_SELECTION_TIMEOUT {
             // The timeout is a raw integer with no bounds applied by the row.
             get { return (Parent.DSDBM_MPT_WORKGROUP_SELECTION_TIMEOUT.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_MPT_WORKGROUP_SELECTION_TIMEOUT.ValueLongUnsafe(RecordNumber) = value; }
+            set { Parent.DSDBM_MPT_WORKGROUP_SELECTION_TIMEOUT.ValueLongUnsafe(RecordNumber, value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_MPT_ENABLE_OPTIONS_WHEN_SETTING_WORKGROUP field in row format.</summary>
         public dsdbm_enable_t DSDBM_MPT_ENABLE_OPTIONS_WHEN_SETTING_WORKGROUP {
             get { return ((dsdbm_enable_t)Parent.DSDBM_MPT_ENABLE_OPTIONS_WHEN_SETTING_WORKGROUP.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_MPT_ENABLE_OPTIONS_WHEN_SETTING_WORKGROUP.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_MPT_ENABLE_OPTIONS_WHEN_SETTING_WORKGROUP.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_MPT_USE_LEGACY_WORKGROUP_ICONS field in row format.</summary>
         public dsdbm_enable_t DSDBM_MPT_USE_LEGACY_WORKGROUP_ICONS {
             get { return ((dsdbm_enable_t)Parent.DSDBM_MPT_USE_LEGACY_WORKGROUP_ICONS.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_MPT_USE_LEGACY_WORKGROUP_ICONS.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_MPT_USE_LEGACY_WORKGROUP_ICONS.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_AUTO_REPEAT_SCROLL_ACTION_TRUNKED field in row format.</summary>
         public dsdbm_enable_t DSDBM_AUTO_REPEAT_SCROLL_ACTION_TRUNKED {
             get { return ((dsdbm_enable_t)Parent.DSDBM_AUTO_REPEAT_SCROLL_ACTION_TRUNKED.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_AUTO_REPEAT_SCROLL_ACTION_TRUNKED.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_AUTO_REPEAT_SCROLL_ACTION_TRUNKED.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_MPT_DMR_SET_WORKGROUP_USES_CURRENT_ZONE field in row format.</summary>
@@ -355,25 +355,25 @@ namespace Garteno.DataSchema.Head
             // This is an enable flag like the others. The cast back to int on write stores the
             // enum's underlying number.
             get { return ((dsdbm_enable_t)Parent.DSDBM_MPT_DMR_SET_WORKGROUP_USES_CURRENT_ZONE.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_MPT_DMR_SET_WORKGROUP_USES_CURRENT_ZONE.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_MPT_DMR_SET_WORKGROUP_USES_CURRENT_ZONE.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_MPT_DISPLAY_LAST_INCOMING_GROUP_CALL field in row format.</summary>
         public dsdbm_enable_t DSDBM_MPT_DISPLAY_LAST_INCOMING_GROUP_CALL {
             get { return ((dsdbm_enable_t)Parent.DSDBM_MPT_DISPLAY_LAST_INCOMING_GROUP_CALL.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_MPT_DISPLAY_LAST_INCOMING_GROUP_CALL.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_MPT_DISPLAY_LAST_INCOMING_GROUP_CALL.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_DMR_LIMIT_TALKER_ID_DISPLAY_TO_ALIAS field in row format.</summary>
         public dsdbm_enable_t DSDBM_DMR_LIMIT_TALKER_ID_DISPLAY_TO_ALIAS {
             get { return ((dsdbm_enable_t)Parent.DSDBM_DMR_LIMIT_TALKER_ID_DISPLAY_TO_ALIAS.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_DMR_LIMIT_TALKER_ID_DISPLAY_TO_ALIAS.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_DMR_LIMIT_TALKER_ID_DISPLAY_TO_ALIAS.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_DMR_TALKER_ID_DISPLAY_EXTENSION_ENABLED field in row format.</summary>
         public dsdbm_enable_t DSDBM_DMR_TALKER_ID_DISPLAY_EXTENSION_ENABLED {
             get { return ((dsdbm_enable_t)Parent.DSDBM_DMR_TALKER_ID_DISPLAY_EXTENSION_ENABLED.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_DMR_TALKER_ID_DISPLAY_EXTENSION_ENABLED.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_DMR_TALKER_ID_DISPLAY_EXTENSION_ENABLED.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
 
@@ -454,13 +454,13 @@ namespace Garteno.DataSchema.Head
             get { return (Parent.DSDBM_UTM_SEMI_MAJOR_AXIS_VALUE.ValueStringUnsafe(RecordNumber)); }
             // Any string is accepted, including one that is not a number. The check belongs to the
             // caller.
-            set { Parent.DSDBM_UTM_SEMI_MAJOR_AXIS_VALUE.ValueStringUnsafe(RecordNumber) = value; }
+            set { Parent.DSDBM_UTM_SEMI_MAJOR_AXIS_VALUE.ValueStringUnsafe(RecordNumber, value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_UTM_INVERSE_FLATTENING_VALUE field in row format.</summary>
         public string DSDBM_UTM_INVERSE_FLATTENING_VALUE {
             get { return (Parent.DSDBM_UTM_INVERSE_FLATTENING_VALUE.ValueStringUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_UTM_INVERSE_FLATTENING_VALUE.ValueStringUnsafe(RecordNumber) = value; }
+            set { Parent.DSDBM_UTM_INVERSE_FLATTENING_VALUE.ValueStringUnsafe(RecordNumber, value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_UTM_CENTRAL_SCALE_FACTOR field in row format.</summary>
@@ -468,20 +468,20 @@ namespace Garteno.DataSchema.Head
             // This is stored as text for the same reason as the ellipsoid parameters above, and
             // the caller converts it to a number.
             get { return (Parent.DSDBM_UTM_CENTRAL_SCALE_FACTOR.ValueStringUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_UTM_CENTRAL_SCALE_FACTOR.ValueStringUnsafe(RecordNumber) = value; }
+            set { Parent.DSDBM_UTM_CENTRAL_SCALE_FACTOR.ValueStringUnsafe(RecordNumber, value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_UTM_FALSE_EASTING field in row format.</summary>
         public int DSDBM_UTM_FALSE_EASTING {
             // The integer is stored and returned unchanged. Negative values are not blocked.
             get { return (Parent.DSDBM_UTM_FALSE_EASTING.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_UTM_FALSE_EASTING.ValueLongUnsafe(RecordNumber) = value; }
+            set { Parent.DSDBM_UTM_FALSE_EASTING.ValueLongUnsafe(RecordNumber, value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_UTM_FALSE_NORTHING field in row format.</summary>
         public int DSDBM_UTM_FALSE_NORTHING {
             get { return (Parent.DSDBM_UTM_FALSE_NORTHING.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_UTM_FALSE_NORTHING.ValueLongUnsafe(RecordNumber) = value; }
+            set { Parent.DSDBM_UTM_FALSE_NORTHING.ValueLongUnsafe(RecordNumber, value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_UTM_CENTRAL_MERIDIAN field in row format.</summary>
@@ -489,13 +489,13 @@ namespace Garteno.DataSchema.Head
             // The row does not check that the meridian is consistent with the zone width or the
             // enabled flag.
             get { return (Parent.DSDBM_UTM_CENTRAL_MERIDIAN.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_UTM_CENTRAL_MERIDIAN.ValueLongUnsafe(RecordNumber) = value; }
+            set { Parent.DSDBM_UTM_CENTRAL_MERIDIAN.ValueLongUnsafe(RecordNumber, value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_UTM_ZONE_WIDTH field in row format.</summary>
         public int DSDBM_UTM_ZONE_WIDTH {
             get { return (Parent.DSDBM_UTM_ZONE_WIDTH.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_UTM_ZONE_WIDTH.ValueLongUnsafe(RecordNumber) = value; }
+            set { Parent.DSDBM_UTM_ZONE_WIDTH.ValueLongUnsafe(RecordNumber, value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_UTM_ENABLED field in row format.</summary>
@@ -503,7 +503,7 @@ namespace Garteno.DataSchema.Head
             // Setting this flag does not check whether the projection parameters in the same
             // record are filled in.
             get { return ((dsdbm_enable_t)Parent.DSDBM_UTM_ENABLED.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_UTM_ENABLED.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_UTM_ENABLED.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_ELIPSOID_DEFINITION field in row format.</summary>
@@ -511,7 +511,7 @@ namespace Garteno.DataSchema.Head
             // The ellipsoid choice is stored separately from the text-valued axis and flattening
             // columns. Nothing keeps them in agreement.
             get { return ((pcapps_gpsEllipsoidType_t)Parent.DSDBM_ELIPSOID_DEFINITION.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_ELIPSOID_DEFINITION.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_ELIPSOID_DEFINITION.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_TRANSVERSE_MERCATOR field in row format.</summary>
@@ -519,7 +519,7 @@ namespace Garteno.DataSchema.Head
             // The value is cast to pcapps_gpsMercatorType_t without validation, so stored numbers
             // outside the enum are returned as is.
             get { return ((pcapps_gpsMercatorType_t)Parent.DSDBM_TRANSVERSE_MERCATOR.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_TRANSVERSE_MERCATOR.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_TRANSVERSE_MERCATOR.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
 
@@ -565,7 +565,7 @@ namespace Garteno.DataSchema.Head
             get { return (Parent.DSDBM_CLOCK_SHIFTED_DACVALUE.ValueLongUnsafe(RecordNumber)); }
             // The value is written directly through the returned reference, and no clamp is
             // applied.
-            set { Parent.DSDBM_CLOCK_SHIFTED_DACVALUE.ValueLongUnsafe(RecordNumber) = value; }
+            set { Parent.DSDBM_CLOCK_SHIFTED_DACVALUE.ValueLongUnsafe(RecordNumber, value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_NON_CLOCK_SHIFTED_DACVALUE field in row format.</summary>
@@ -573,7 +573,7 @@ namespace Garteno.DataSchema.Head
             // This is kept alongside the shifted value, and the row does not require the two to
             // differ.
             get { return (Parent.DSDBM_NON_CLOCK_SHIFTED_DACVALUE.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_NON_CLOCK_SHIFTED_DACVALUE.ValueLongUnsafe(RecordNumber) = value; }
+            set { Parent.DSDBM_NON_CLOCK_SHIFTED_DACVALUE.ValueLongUnsafe(RecordNumber, value); }
         }
 
         /// <summary>Garteno.DataSchema accessor for the DSDBM_CLOCK_SHIFTER_ENABLED field in row format.</summary>
@@ -581,7 +581,7 @@ namespace Garteno.DataSchema.Head
             // The enabled flag is read independently of the DAC columns. Callers choose which DAC
             // value applies.
             get { return ((dsdbm_enable_t)Parent.DSDBM_CLOCK_SHIFTER_ENABLED.ValueLongUnsafe(RecordNumber)); }
-            set { Parent.DSDBM_CLOCK_SHIFTER_ENABLED.ValueLongUnsafe(RecordNumber) = (int)value; }
+            set { Parent.DSDBM_CLOCK_SHIFTER_ENABLED.ValueLongUnsafe(RecordNumber, (int)value); }
         }
 
 

@@ -64,11 +64,11 @@ namespace Garteno.DataSchema.RadioAssembly
             {
                 // Indexed by record number; a field missing at construction gives a
                 // NullReferenceException here.
-                return Parent.DSDBM_CHASSIS_SERIAL_NUMBER.ValueDoubleUnsafe[this.RecordNumber];
+                return Parent.DSDBM_CHASSIS_SERIAL_NUMBER.get_ValueDoubleUnsafe(this.RecordNumber);
             }
             set
             {
-                Parent.DSDBM_CHASSIS_SERIAL_NUMBER.ValueDoubleUnsafe[this.RecordNumber] = value;
+                Parent.DSDBM_CHASSIS_SERIAL_NUMBER.set_ValueDoubleUnsafe(this.RecordNumber, value);
             }
         }
 
@@ -78,13 +78,13 @@ namespace Garteno.DataSchema.RadioAssembly
             {
                 // The raw stored number is cast to the enum unchecked, so a value with no matching
                 // name comes through as-is.
-                var v = Parent.DSDBM_PORTABLE_NUMBER_OF_KEYS.ValueLongUnsafe[this.RecordNumber];
+                var v = Parent.DSDBM_PORTABLE_NUMBER_OF_KEYS.get_ValueLongUnsafe(this.RecordNumber);
                 return (dsdbm_portableNumberOfKeys_t)v;
             }
             set
             {
                 // Enum values are written back as plain ints.
-                Parent.DSDBM_PORTABLE_NUMBER_OF_KEYS.ValueLongUnsafe[this.RecordNumber] = (int)value;
+                Parent.DSDBM_PORTABLE_NUMBER_OF_KEYS.set_ValueLongUnsafe(this.RecordNumber, (int)value);
             }
         }
 
@@ -92,12 +92,12 @@ namespace Garteno.DataSchema.RadioAssembly
         {
             get
             {
-                var v = Parent.DSDBM_PORTABLE_SELECTOR_TYPE.ValueLongUnsafe[this.RecordNumber];
+                var v = Parent.DSDBM_PORTABLE_SELECTOR_TYPE.get_ValueLongUnsafe(this.RecordNumber);
                 return (dsdbm_portableSelectorHardwareType_t)v;
             }
             set
             {
-                Parent.DSDBM_PORTABLE_SELECTOR_TYPE.ValueLongUnsafe[this.RecordNumber] = (int)value;
+                Parent.DSDBM_PORTABLE_SELECTOR_TYPE.set_ValueLongUnsafe(this.RecordNumber, (int)value);
             }
         }
 
@@ -106,12 +106,12 @@ namespace Garteno.DataSchema.RadioAssembly
         {
             get
             {
-                var v = Parent.DSDBM_THREE_WAY_SELECTOR.ValueLongUnsafe[this.RecordNumber];
+                var v = Parent.DSDBM_THREE_WAY_SELECTOR.get_ValueLongUnsafe(this.RecordNumber);
                 return (dsdbm_threeWaySelectorHardwareType_t)v;
             }
             set
             {
-                Parent.DSDBM_THREE_WAY_SELECTOR.ValueLongUnsafe[this.RecordNumber] = (int)value;
+                Parent.DSDBM_THREE_WAY_SELECTOR.set_ValueLongUnsafe(this.RecordNumber, (int)value);
             }
         }
 
@@ -119,12 +119,12 @@ namespace Garteno.DataSchema.RadioAssembly
         {
             get
             {
-                var v = Parent.DSDBM_SPEAKER_TYPE.ValueLongUnsafe[this.RecordNumber];
+                var v = Parent.DSDBM_SPEAKER_TYPE.get_ValueLongUnsafe(this.RecordNumber);
                 return (dsdbm_speakerType_t)v;
             }
             set
             {
-                Parent.DSDBM_SPEAKER_TYPE.ValueLongUnsafe[this.RecordNumber] = (int)value;
+                Parent.DSDBM_SPEAKER_TYPE.set_ValueLongUnsafe(this.RecordNumber, (int)value);
             }
         }
     }

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.IO;
-using CSS.Shared;
 
 namespace Garteno.DataSchema.Torso
 {

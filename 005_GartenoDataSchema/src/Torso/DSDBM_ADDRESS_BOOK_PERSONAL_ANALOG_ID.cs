@@ -1,9 +1,7 @@
 using Garteno.DataSchema;
-using Garteno.DataSchema.Generated;
 using Garteno.DataSchema.Torso;
 using Types;
 using Types.Vector;
-using ApplicationSDK;
 
 namespace Garteno.DataSchema.Torso
 {

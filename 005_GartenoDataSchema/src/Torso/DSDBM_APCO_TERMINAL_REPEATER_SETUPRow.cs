@@ -6,11 +6,11 @@ namespace Garteno.DataSchema.Torso
     /// </summary>
     public class DSDBM_APCO_TERMINAL_REPEATER_SETUPRow : Garteno.DataSchema.Row<DSDBM_APCO_TERMINAL_REPEATER_SETUP>
     {
-        public Garteno.DataSchema.Torso.dsdbm_enable_t DSDBM_NETWORK_REPEAT_ON_CHANNEL_RX_NAC
+        public Garteno.DataSchema.dsdbm_enable_t DSDBM_NETWORK_REPEAT_ON_CHANNEL_RX_NAC
         {
             get
             {
-                return ((Torso.dsdbm_enable_t)(Parent.DSDBM_NETWORK_REPEAT_ON_CHANNEL_RX_NAC.get_ValueLongUnsafe(RecordNumber)));
+                return ((dsdbm_enable_t)(Parent.DSDBM_NETWORK_REPEAT_ON_CHANNEL_RX_NAC.get_ValueLongUnsafe(RecordNumber)));
             }
             set
             {
@@ -38,11 +38,11 @@ namespace Garteno.DataSchema.Torso
         /// Both WAN repeat modes share one enum type, and the cast to it is unchecked as in the
         /// other enum properties.
         /// </summary>
-        public Garteno.DataSchema.Torso.dsdbm_lanRepeatMode_t DSDBM_NETWORK_WAN_REPEAT_P25_CONVENTIONAL_MODE
+        public Garteno.DataSchema.dsdbm_lanRepeatMode_t DSDBM_NETWORK_WAN_REPEAT_P25_CONVENTIONAL_MODE
         {
             get
             {
-                return ((Torso.dsdbm_lanRepeatMode_t)(Parent.DSDBM_NETWORK_WAN_REPEAT_P25_CONVENTIONAL_MODE.get_ValueLongUnsafe(RecordNumber)));
+                return ((dsdbm_lanRepeatMode_t)(Parent.DSDBM_NETWORK_WAN_REPEAT_P25_CONVENTIONAL_MODE.get_ValueLongUnsafe(RecordNumber)));
             }
             set
             {
@@ -50,11 +50,11 @@ namespace Garteno.DataSchema.Torso
             }
         }
 
-        public Garteno.DataSchema.Torso.dsdbm_lanRepeatMode_t DSDBM_NETWORK_WAN_REPEAT_P25_TRUNKED_MODE
+        public Garteno.DataSchema.dsdbm_lanRepeatMode_t DSDBM_NETWORK_WAN_REPEAT_P25_TRUNKED_MODE
         {
             get
             {
-                return ((Torso.dsdbm_lanRepeatMode_t)(Parent.DSDBM_NETWORK_WAN_REPEAT_P25_TRUNKED_MODE.get_ValueLongUnsafe(RecordNumber)));
+                return ((dsdbm_lanRepeatMode_t)(Parent.DSDBM_NETWORK_WAN_REPEAT_P25_TRUNKED_MODE.get_ValueLongUnsafe(RecordNumber)));
             }
             set
             {
@@ -62,11 +62,11 @@ namespace Garteno.DataSchema.Torso
             }
         }
 
-        public Garteno.DataSchema.Torso.dsdbm_enable_t DSDBM_NETWORK_REPEAT_P25_DATA
+        public Garteno.DataSchema.dsdbm_enable_t DSDBM_NETWORK_REPEAT_P25_DATA
         {
             get
             {
-                return ((Torso.dsdbm_enable_t)(Parent.DSDBM_NETWORK_REPEAT_P25_DATA.get_ValueLongUnsafe(RecordNumber)));
+                return ((dsdbm_enable_t)(Parent.DSDBM_NETWORK_REPEAT_P25_DATA.get_ValueLongUnsafe(RecordNumber)));
             }
             set
             {
@@ -89,11 +89,11 @@ namespace Garteno.DataSchema.Torso
             }
         }
 
-        public Garteno.DataSchema.Torso.tr_dcaMode_t DSDBM_NETWORK_REPEATER_DCA_MODE
+        public Garteno.DataSchema.tr_dcaMode_t DSDBM_NETWORK_REPEATER_DCA_MODE
         {
             get
             {
-                return ((Torso.tr_dcaMode_t)(Parent.DSDBM_NETWORK_REPEATER_DCA_MODE.get_ValueLongUnsafe(RecordNumber)));
+                return ((tr_dcaMode_t)(Parent.DSDBM_NETWORK_REPEATER_DCA_MODE.get_ValueLongUnsafe(RecordNumber)));
             }
             set
             {
@@ -125,11 +125,11 @@ namespace Garteno.DataSchema.Torso
             }
         }
 
-        public Garteno.DataSchema.Torso.dsdbm_enable_t DSDBM_NETWORK_REPEATER_ALLOW_REMOTE_CONTROL
+        public Garteno.DataSchema.dsdbm_enable_t DSDBM_NETWORK_REPEATER_ALLOW_REMOTE_CONTROL
         {
             get
             {
-                return ((Torso.dsdbm_enable_t)(Parent.DSDBM_NETWORK_REPEATER_ALLOW_REMOTE_CONTROL.get_ValueLongUnsafe(RecordNumber)));
+                return ((dsdbm_enable_t)(Parent.DSDBM_NETWORK_REPEATER_ALLOW_REMOTE_CONTROL.get_ValueLongUnsafe(RecordNumber)));
             }
             set
             {
@@ -137,11 +137,11 @@ namespace Garteno.DataSchema.Torso
             }
         }
 
-        public Garteno.DataSchema.Torso.dsdbm_enable_t DSDBM_NETWORK_REPEATER_MBTP_CONTROL_CHANNEL
+        public Garteno.DataSchema.dsdbm_enable_t DSDBM_NETWORK_REPEATER_MBTP_CONTROL_CHANNEL
         {
             get
             {
-                return ((Torso.dsdbm_enable_t)(Parent.DSDBM_NETWORK_REPEATER_MBTP_CONTROL_CHANNEL.get_ValueLongUnsafe(RecordNumber)));
+                return ((dsdbm_enable_t)(Parent.DSDBM_NETWORK_REPEATER_MBTP_CONTROL_CHANNEL.get_ValueLongUnsafe(RecordNumber)));
             }
             set
             {
@@ -149,11 +149,11 @@ namespace Garteno.DataSchema.Torso
             }
         }
 
-        public Garteno.DataSchema.Torso.dsdbm_enable_t DSDBM_NETWORK_REPEATER_DUAL_TX
+        public Garteno.DataSchema.dsdbm_enable_t DSDBM_NETWORK_REPEATER_DUAL_TX
         {
             get
             {
-                return ((Torso.dsdbm_enable_t)(Parent.DSDBM_NETWORK_REPEATER_DUAL_TX.get_ValueLongUnsafe(RecordNumber)));
+                return ((dsdbm_enable_t)(Parent.DSDBM_NETWORK_REPEATER_DUAL_TX.get_ValueLongUnsafe(RecordNumber)));
             }
             set
             {

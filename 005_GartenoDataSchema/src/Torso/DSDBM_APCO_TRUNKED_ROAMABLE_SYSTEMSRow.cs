@@ -51,7 +51,7 @@ namespace Garteno.DataSchema.Torso
         /// The modulation and registration fields are integers cast to enums, so values with no
         /// enum member are kept as they are rather than rejected.
         /// </summary>
-        public DataSchema.Torso.dsdbm_apcoModulationType_t DSDBM_APCO_TRUNKED_ROAM_MODULATION_TYPE { get { return (DataSchema.Torso.dsdbm_apcoModulationType_t) (Parent.DSDBM_APCO_TRUNKED_ROAM_MODULATION_TYPE.get_ValueLongUnsafe(RecordNumber)); } set { Parent.DSDBM_APCO_TRUNKED_ROAM_MODULATION_TYPE.set_ValueLongUnsafe(RecordNumber, (int) value); } }
+        public DataSchema.dsdbm_apcoModulationType_t DSDBM_APCO_TRUNKED_ROAM_MODULATION_TYPE { get { return (DataSchema.dsdbm_apcoModulationType_t) (Parent.DSDBM_APCO_TRUNKED_ROAM_MODULATION_TYPE.get_ValueLongUnsafe(RecordNumber)); } set { Parent.DSDBM_APCO_TRUNKED_ROAM_MODULATION_TYPE.set_ValueLongUnsafe(RecordNumber, (int) value); } }
         public Int32 DSDBM_APCO_TRUNKED_ROAM_SITE_LIST_ID { get { return Parent.DSDBM_APCO_TRUNKED_ROAM_SITE_LIST_ID.get_ValueLongUnsafe(RecordNumber); } set { Parent.DSDBM_APCO_TRUNKED_ROAM_SITE_LIST_ID.set_ValueLongUnsafe(RecordNumber, value); } }
         /// <summary>
         /// Refers by ID to a record in the control-channel list table; nothing here checks that a
@@ -63,6 +63,6 @@ namespace Garteno.DataSchema.Torso
         /// control-channel list ID.
         /// </summary>
         public Int32 DSDBM_APCO_TRUNKED_ROAM_CHANNELID_LIST_ID { get { return Parent.DSDBM_APCO_TRUNKED_ROAM_CHANNELID_LIST_ID.get_ValueLongUnsafe(RecordNumber); } set { Parent.DSDBM_APCO_TRUNKED_ROAM_CHANNELID_LIST_ID.set_ValueLongUnsafe(RecordNumber, value); } }
-        public DataSchema.Torso.cpapcv_lraRegistration_t DSDBM_APCO_TRUNKED_ROAM_LRA_REGISTRATION_TYPE { get { return (DataSchema.Torso.cpapcv_lraRegistration_t) (Parent.DSDBM_APCO_TRUNKED_ROAM_LRA_REGISTRATION_TYPE.get_ValueLongUnsafe(RecordNumber)); } set { Parent.DSDBM_APCO_TRUNKED_ROAM_LRA_REGISTRATION_TYPE.set_ValueLongUnsafe(RecordNumber, (int) value); } }
+        public DataSchema.cpapcv_lraRegistration_t DSDBM_APCO_TRUNKED_ROAM_LRA_REGISTRATION_TYPE { get { return (DataSchema.cpapcv_lraRegistration_t) (Parent.DSDBM_APCO_TRUNKED_ROAM_LRA_REGISTRATION_TYPE.get_ValueLongUnsafe(RecordNumber)); } set { Parent.DSDBM_APCO_TRUNKED_ROAM_LRA_REGISTRATION_TYPE.set_ValueLongUnsafe(RecordNumber, (int) value); } }
     }
 }

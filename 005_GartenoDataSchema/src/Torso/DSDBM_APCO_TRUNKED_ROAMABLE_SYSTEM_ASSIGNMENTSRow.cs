@@ -39,7 +39,7 @@ namespace Garteno.DataSchema.Torso
         /// Stored as an integer and cast to the roaming enum, so unknown stored numbers pass
         /// through as unnamed enum values.
         /// </summary>
-        public DataSchema.Torso.cpapcv_apcoTrunkingRoaming_t DSDBM_APCO_TRUNKED_ROAM_ASSIGNMENT_TYPE { get { return (DataSchema.Torso.cpapcv_apcoTrunkingRoaming_t) (Parent.DSDBM_APCO_TRUNKED_ROAM_ASSIGNMENT_TYPE.get_ValueLongUnsafe(RecordNumber)); } set { Parent.DSDBM_APCO_TRUNKED_ROAM_ASSIGNMENT_TYPE.set_ValueLongUnsafe(RecordNumber, (int) value); } }
+        public DataSchema.cpapcv_apcoTrunkingRoaming_t DSDBM_APCO_TRUNKED_ROAM_ASSIGNMENT_TYPE { get { return (DataSchema.cpapcv_apcoTrunkingRoaming_t) (Parent.DSDBM_APCO_TRUNKED_ROAM_ASSIGNMENT_TYPE.get_ValueLongUnsafe(RecordNumber)); } set { Parent.DSDBM_APCO_TRUNKED_ROAM_ASSIGNMENT_TYPE.set_ValueLongUnsafe(RecordNumber, (int) value); } }
         public Int32 DSDBM_APCO_TRUNKED_ROAM_ASSIGNMENT_SYSTEM_ID { get { return Parent.DSDBM_APCO_TRUNKED_ROAM_ASSIGNMENT_SYSTEM_ID.get_ValueLongUnsafe(RecordNumber); } set { Parent.DSDBM_APCO_TRUNKED_ROAM_ASSIGNMENT_SYSTEM_ID.set_ValueLongUnsafe(RecordNumber, value); } }
     }
 }

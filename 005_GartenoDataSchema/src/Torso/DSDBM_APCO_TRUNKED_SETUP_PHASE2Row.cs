@@ -30,7 +30,7 @@ namespace Garteno.DataSchema.Torso
         /// Stored as an integer and cast to the enable enum, so other stored numbers come back as
         /// unnamed values.
         /// </summary>
-        public DataSchema.Torso.dsdbm_enable_t DSDBM_APCO_TRUNKED_PHASE2_OPERATION { get { return (DataSchema.Torso.dsdbm_enable_t) (Parent.DSDBM_APCO_TRUNKED_PHASE2_OPERATION.get_ValueLongUnsafe(RecordNumber)); } set { Parent.DSDBM_APCO_TRUNKED_PHASE2_OPERATION.set_ValueLongUnsafe(RecordNumber, (int) value); } }
+        public DataSchema.dsdbm_enable_t DSDBM_APCO_TRUNKED_PHASE2_OPERATION { get { return (DataSchema.dsdbm_enable_t) (Parent.DSDBM_APCO_TRUNKED_PHASE2_OPERATION.get_ValueLongUnsafe(RecordNumber)); } set { Parent.DSDBM_APCO_TRUNKED_PHASE2_OPERATION.set_ValueLongUnsafe(RecordNumber, (int) value); } }
         /// <summary>
         /// Plain integer passed through with no range check; any limits on the count must be
         /// enforced by the caller.

@@ -2,7 +2,7 @@ namespace Garteno.DataSchema.Torso {
   /// <summary>
   /// Schema table 1204, where each row links one APCO source ID to an inhibit profile.
   /// </summary>
-  public class DSDBM_APCO_VIRTUAL_INHIBIT_LIST:Types.DataSchemaItem <DSDBM_APCO_VIRTUAL_INHIBIT_LISTRow> {
+  public class DSDBM_APCO_VIRTUAL_INHIBIT_LIST:Garteno.DataSchema.DataSchemaItem <DSDBM_APCO_VIRTUAL_INHIBIT_LISTRow> {
     public readonly Types.IDbField DSDBM_APCO_VIRTUAL_INHIBIT_PROFILE_ID; // Link to the Inhibition Profile parent ID
     public readonly Types.IDbField DSDBM_APCO_VIRTUAL_INHIBIT_SRC_ID; // APCO Source ID (hex)
     public DSDBM_APCO_VIRTUAL_INHIBIT_LIST(Types.IDbPartition partition):base(1204,partition) {
@@ -13,7 +13,7 @@ namespace Garteno.DataSchema.Torso {
   /// <summary>
   /// Several rows can share one profile ID, and together they form that profile's list.
   /// </summary>
-  public class DSDBM_APCO_VIRTUAL_INHIBIT_LISTRow:Types.Row <DSDBM_APCO_VIRTUAL_INHIBIT_LIST> {
+  public class DSDBM_APCO_VIRTUAL_INHIBIT_LISTRow:Garteno.DataSchema.Row <DSDBM_APCO_VIRTUAL_INHIBIT_LIST> {
     public int DSDBM_APCO_VIRTUAL_INHIBIT_PROFILE_ID { // Link to the Inhibition Profile parent ID
       get { return Parent.DSDBM_APCO_VIRTUAL_INHIBIT_PROFILE_ID.get_ValueLongUnsafe(RecordNumber); }
       set { Parent.DSDBM_APCO_VIRTUAL_INHIBIT_PROFILE_ID.set_ValueLongUnsafe(RecordNumber,value); }

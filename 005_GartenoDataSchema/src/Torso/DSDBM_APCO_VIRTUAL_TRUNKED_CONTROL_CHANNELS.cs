@@ -3,7 +3,6 @@ using Types;
 
 
 namespace Garteno.DataSchema.Torso {
-	using static DbTypes;
 
 
 	/// <summary>

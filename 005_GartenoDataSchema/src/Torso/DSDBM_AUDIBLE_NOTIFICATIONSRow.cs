@@ -23,12 +23,12 @@ namespace Garteno.DataSchema.Torso
             get
             {
                 // Read as stored, with no range check.
-                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_SLOT_NUMBER.ValueLongUnsafe[this.RecordNumber];
+                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_SLOT_NUMBER.get_ValueLongUnsafe(this.RecordNumber);
                 return v;
             }
             set
             {
-                Parent.DSDBM_AUDIBLE_NOTIFICATION_SLOT_NUMBER.ValueLongUnsafe[this.RecordNumber] = value;
+                Parent.DSDBM_AUDIBLE_NOTIFICATION_SLOT_NUMBER.set_ValueLongUnsafe(this.RecordNumber, value);
             }
         }
 
@@ -36,12 +36,12 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_CONTINUOUS.ValueLongUnsafe[this.RecordNumber];
+                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_CONTINUOUS.get_ValueLongUnsafe(this.RecordNumber);
                 return (dsdbm_enable_t)v;
             }
             set
             {
-                Parent.DSDBM_AUDIBLE_NOTIFICATION_CONTINUOUS.ValueLongUnsafe[this.RecordNumber] = (int)value;
+                Parent.DSDBM_AUDIBLE_NOTIFICATION_CONTINUOUS.set_ValueLongUnsafe(this.RecordNumber, (int)value);
             }
         }
 
@@ -49,12 +49,12 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_PLAY_COUNT.ValueLongUnsafe[this.RecordNumber];
+                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_PLAY_COUNT.get_ValueLongUnsafe(this.RecordNumber);
                 return v;
             }
             set
             {
-                Parent.DSDBM_AUDIBLE_NOTIFICATION_PLAY_COUNT.ValueLongUnsafe[this.RecordNumber] = value;
+                Parent.DSDBM_AUDIBLE_NOTIFICATION_PLAY_COUNT.set_ValueLongUnsafe(this.RecordNumber, value);
             }
         }
 
@@ -62,12 +62,12 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_DURATION.ValueLongUnsafe[this.RecordNumber];
+                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_DURATION.get_ValueLongUnsafe(this.RecordNumber);
                 return v;
             }
             set
             {
-                Parent.DSDBM_AUDIBLE_NOTIFICATION_DURATION.ValueLongUnsafe[this.RecordNumber] = value;
+                Parent.DSDBM_AUDIBLE_NOTIFICATION_DURATION.set_ValueLongUnsafe(this.RecordNumber, value);
             }
         }
 
@@ -75,12 +75,12 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_UNINTERRUPTIBLE.ValueLongUnsafe[this.RecordNumber];
+                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_UNINTERRUPTIBLE.get_ValueLongUnsafe(this.RecordNumber);
                 return (dsdbm_enable_t)v;
             }
             set
             {
-                Parent.DSDBM_AUDIBLE_NOTIFICATION_UNINTERRUPTIBLE.ValueLongUnsafe[this.RecordNumber] = (int)value;
+                Parent.DSDBM_AUDIBLE_NOTIFICATION_UNINTERRUPTIBLE.set_ValueLongUnsafe(this.RecordNumber, (int)value);
             }
         }
 
@@ -88,12 +88,12 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_RXD_AUDIO_OVERRIDE.ValueLongUnsafe[this.RecordNumber];
+                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_RXD_AUDIO_OVERRIDE.get_ValueLongUnsafe(this.RecordNumber);
                 return (dsdbm_rxAudioOverrideOption_t)v;
             }
             set
             {
-                Parent.DSDBM_AUDIBLE_NOTIFICATION_RXD_AUDIO_OVERRIDE.ValueLongUnsafe[this.RecordNumber] = (int)value;
+                Parent.DSDBM_AUDIBLE_NOTIFICATION_RXD_AUDIO_OVERRIDE.set_ValueLongUnsafe(this.RecordNumber, (int)value);
             }
         }
 
@@ -101,11 +101,11 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return Parent.DSDBM_AUDIBLE_NOTIFICATION_VA_FILENAME.ValueStringUnsafe[this.RecordNumber];
+                return Parent.DSDBM_AUDIBLE_NOTIFICATION_VA_FILENAME.get_ValueStringUnsafe(this.RecordNumber);
             }
             set
             {
-                Parent.DSDBM_AUDIBLE_NOTIFICATION_VA_FILENAME.ValueStringUnsafe[this.RecordNumber] = value;
+                Parent.DSDBM_AUDIBLE_NOTIFICATION_VA_FILENAME.set_ValueStringUnsafe(this.RecordNumber, value);
             }
         }
     }

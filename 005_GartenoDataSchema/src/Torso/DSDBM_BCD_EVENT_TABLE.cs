@@ -6,12 +6,12 @@ namespace Garteno.DataSchema.Torso
     /// </summary>
     public class DSDBM_BCD_EVENT_TABLE : DataSchemaItem<DSDBM_BCD_EVENT_TABLERow>
     {
-        public readonly Garteno.Types.IDbField DSDBM_BCD_INDEX_TYPE;
-        public readonly Garteno.Types.IDbField DSDBM_BCD_RECORD_NUMBER;
-        public readonly Garteno.Types.IDbField DSDBM_BCD_INDEX;
-        public readonly Garteno.Types.IDbField DSDBM_BCD_ZONE;
-        public readonly Garteno.Types.IDbField DSDBM_BCD_CHANNEL;
-        public readonly Garteno.Types.IDbField DSDBM_BCD_STATUS;
+        public readonly Types.IDbField DSDBM_BCD_INDEX_TYPE;
+        public readonly Types.IDbField DSDBM_BCD_RECORD_NUMBER;
+        public readonly Types.IDbField DSDBM_BCD_INDEX;
+        public readonly Types.IDbField DSDBM_BCD_ZONE;
+        public readonly Types.IDbField DSDBM_BCD_CHANNEL;
+        public readonly Types.IDbField DSDBM_BCD_STATUS;
         /// <summary>
         /// The 70 passed to the base is this table's schema identifier and must stay unique among
         /// tables built on the same partition.
@@ -36,7 +36,7 @@ namespace Garteno.DataSchema.Torso
     /// </summary>
     public class DSDBM_BCD_EVENT_TABLERow : Row<DSDBM_BCD_EVENT_TABLE>
     {
-        public Garteno.DataSchema.Torso.uiprio_bcdIndexType_t DSDBM_BCD_INDEX_TYPE { get => (Garteno.DataSchema.Torso.uiprio_bcdIndexType_t)Parent.DSDBM_BCD_INDEX_TYPE.get_ValueLongUnsafe(RecordNumber); set => Parent.DSDBM_BCD_INDEX_TYPE.set_ValueLongUnsafe(RecordNumber, (int)value); }
+        public Garteno.DataSchema.uiprio_bcdIndexType_t DSDBM_BCD_INDEX_TYPE { get => (Garteno.DataSchema.uiprio_bcdIndexType_t)Parent.DSDBM_BCD_INDEX_TYPE.get_ValueLongUnsafe(RecordNumber); set => Parent.DSDBM_BCD_INDEX_TYPE.set_ValueLongUnsafe(RecordNumber, (int)value); }
         /// <summary>
         /// This field is stored data, distinct from the row's own RecordNumber, which picks the
         /// record being accessed.

@@ -1,5 +1,4 @@
 using Types;
-using Types.Native_DataSchema;
 // ReSharper disable InconsistentNaming
 
 namespace Garteno.DataSchema.Torso
@@ -46,7 +45,7 @@ namespace Garteno.DataSchema.Torso
     /// field at RecordNumber, so the row keeps no state of its own.
     /// </summary>
     public class DSDBM_BLUETOOTH_PROFILERow
-        : Types.Row<DSDBM_BLUETOOTH_PROFILE>
+        : Garteno.DataSchema.Row<DSDBM_BLUETOOTH_PROFILE>
     {
 
         /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using Garteno.DataSchema.Services;
 
 namespace Garteno.DataSchema.Torso
 {

@@ -11,33 +11,33 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Field DSDBM_CHANNEL_ADDRESS_BOOK_PRESET_CHANNEL_REF
         /// </summary>
-        public readonly global::Garteno.DataSchema.Types.IDbField DSDBM_CHANNEL_ADDRESS_BOOK_PRESET_CHANNEL_REF;
+        public readonly global::Types.IDbField DSDBM_CHANNEL_ADDRESS_BOOK_PRESET_CHANNEL_REF;
         /// <summary>
         /// Field DSDBM_CHANNEL_ADDRESS_BOOK_PRESET_ID
         /// </summary>
-        public readonly global::Garteno.DataSchema.Types.IDbField DSDBM_CHANNEL_ADDRESS_BOOK_PRESET_ID;
+        public readonly global::Types.IDbField DSDBM_CHANNEL_ADDRESS_BOOK_PRESET_ID;
         /// <summary>
         /// Field DSDBM_CHANNEL_ADDRESS_BOOK_PRESET_ENTRY_REF
         /// </summary>
-        public readonly global::Garteno.DataSchema.Types.IDbField DSDBM_CHANNEL_ADDRESS_BOOK_PRESET_ENTRY_REF;
+        public readonly global::Types.IDbField DSDBM_CHANNEL_ADDRESS_BOOK_PRESET_ENTRY_REF;
         /// <summary>
         /// Field DSDBM_CHANNEL_ADDRESS_BOOK_PRESET_ZONE_ID
         /// </summary>
-        public readonly global::Garteno.DataSchema.Types.IDbField DSDBM_CHANNEL_ADDRESS_BOOK_PRESET_ZONE_ID;
+        public readonly global::Types.IDbField DSDBM_CHANNEL_ADDRESS_BOOK_PRESET_ZONE_ID;
         /// <summary>
         /// Field DSDBM_CHANNEL_ADDRESS_BOOK_PRESET_CHANNEL_NUMBER
         /// </summary>
-        public readonly global::Garteno.DataSchema.Types.IDbField DSDBM_CHANNEL_ADDRESS_BOOK_PRESET_CHANNEL_NUMBER;
+        public readonly global::Types.IDbField DSDBM_CHANNEL_ADDRESS_BOOK_PRESET_CHANNEL_NUMBER;
         /// <summary>
         /// Field DSDBM_CHANNEL_ADDRESS_BOOK_PRESET_ENTRY_ID
         /// </summary>
-        public readonly global::Garteno.DataSchema.Types.IDbField DSDBM_CHANNEL_ADDRESS_BOOK_PRESET_ENTRY_ID;
+        public readonly global::Types.IDbField DSDBM_CHANNEL_ADDRESS_BOOK_PRESET_ENTRY_ID;
 
         /// <summary>
         /// CTOR
         /// </summary>
         /// <param name="partition">The partition to use</param>
-        public DSDBM_CHANNEL_ADDRESS_BOOK_PRESETS(global::Garteno.DataSchema.Types.IDbPartition partition)
+        public DSDBM_CHANNEL_ADDRESS_BOOK_PRESETS(global::Types.IDbPartition partition)
         : base(87, partition)
         {
             // Each field is looked up by its exact name string, so that string must match the

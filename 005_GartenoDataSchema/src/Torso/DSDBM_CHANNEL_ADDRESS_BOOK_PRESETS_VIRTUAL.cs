@@ -1,4 +1,3 @@
-using Garteno.DataSchema.Client;
 using Garteno.DataSchema.Torso;
 using Types;
 

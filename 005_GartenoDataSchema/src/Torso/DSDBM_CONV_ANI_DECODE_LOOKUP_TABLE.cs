@@ -1,5 +1,5 @@
-using Garteno.Types;
-using Garteno.Types.Vector;
+using Types;
+using Types.Vector;
 
 namespace Garteno.DataSchema.Torso
 {

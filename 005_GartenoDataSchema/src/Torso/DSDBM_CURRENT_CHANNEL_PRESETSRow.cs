@@ -1,5 +1,4 @@
-using Garteno.DataSchema.Db;
-using cpcvnw_callSequenceType_t = Garteno.DataSchema.Db.cpcvnw_callSequenceType_t;
+using cpcvnw_callSequenceType_t = Garteno.DataSchema.cpcvnw_callSequenceType_t;
 
 namespace Garteno.DataSchema.Torso
 {

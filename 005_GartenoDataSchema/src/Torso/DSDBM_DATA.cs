@@ -1,4 +1,3 @@
-using Types.Data;
 using Types;
 
 namespace Garteno.DataSchema.Torso

@@ -1,5 +1,4 @@
 using Types;
-using Types.Format;
 
 namespace Garteno.DataSchema.Torso
 {

@@ -1,7 +1,5 @@
 using Types;
-using Types.Location;
 using Types.Vector;
-using static Garteno.DataSchema.DataSchemaExtensions;
         
 namespace Garteno.DataSchema.Torso
 {

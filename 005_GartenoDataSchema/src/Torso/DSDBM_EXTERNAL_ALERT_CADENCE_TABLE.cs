@@ -6,12 +6,12 @@ namespace Garteno.DataSchema.Torso
     /// </summary>
     public class DSDBM_EXTERNAL_ALERT_CADENCE_TABLE : DataSchemaItem<DSDBM_EXTERNAL_ALERT_CADENCE_TABLERow>
     {
-        public readonly Garteno.Types.IDbField DSDBM_EXTERNAL_ALERT_ID;
-        public readonly Garteno.Types.IDbField DSDBM_EXTERNAL_ALERT_PRIORITY;
-        public readonly Garteno.Types.IDbField DSDBM_EXTERNAL_ALERT_ON_TIME_MS;
-        public readonly Garteno.Types.IDbField DSDBM_EXTERNAL_ALERT_OFF_TIME_MS;
-        public readonly Garteno.Types.IDbField DSDBM_EXTERNAL_ALERT_REPEAT_COUNT;
-        public readonly Garteno.Types.IDbField DSDBM_EXTERNAL_ALERT_PAUSE_TIME_MS;
+        public readonly Types.IDbField DSDBM_EXTERNAL_ALERT_ID;
+        public readonly Types.IDbField DSDBM_EXTERNAL_ALERT_PRIORITY;
+        public readonly Types.IDbField DSDBM_EXTERNAL_ALERT_ON_TIME_MS;
+        public readonly Types.IDbField DSDBM_EXTERNAL_ALERT_OFF_TIME_MS;
+        public readonly Types.IDbField DSDBM_EXTERNAL_ALERT_REPEAT_COUNT;
+        public readonly Types.IDbField DSDBM_EXTERNAL_ALERT_PAUSE_TIME_MS;
         /// <summary>
         /// The 71 passed to the base is this table's schema identifier and must not clash with
         /// another table's.

@@ -1,5 +1,4 @@
 using System;
-using Garteno.DataSchema.Client;
 using Garteno.DataSchema.Torso;
 using Types;
 

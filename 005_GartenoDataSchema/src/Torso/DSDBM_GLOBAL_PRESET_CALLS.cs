@@ -8,7 +8,7 @@ namespace Garteno.DataSchema.Torso
 	/// Typed row over table 1122. Each property forwards to the matching IDbField on Parent at this
 	/// row's RecordNumber, so a row never holds values of its own.
 	/// </summary>
-	public class DSDBM_GLOBAL_PRESET_CALLSRow : Types.Row<DSDBM_GLOBAL_PRESET_CALLS>
+	public class DSDBM_GLOBAL_PRESET_CALLSRow : Garteno.DataSchema.Row<DSDBM_GLOBAL_PRESET_CALLS>
 	{
 		/// <summary>
 		/// Burst IDs are kept as strings; any numeric meaning or range is left to the field's own

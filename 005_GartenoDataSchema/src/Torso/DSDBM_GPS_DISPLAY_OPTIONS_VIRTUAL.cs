@@ -1,4 +1,4 @@
-using Garteno.Types;
+using Types;
 
 namespace Garteno.DataSchema.Torso {
   /// <summary>

@@ -1,6 +1,5 @@
 #pragma warning disable 612, 618
 
-using Types = Garteno.Types;
 
 namespace Garteno.DataSchema.Torso
 {

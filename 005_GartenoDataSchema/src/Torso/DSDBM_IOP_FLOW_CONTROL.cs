@@ -1,5 +1,4 @@
-using Garteno.DataSchema.Base;
-using Garteno.Types;
+using Types;
 
 namespace Garteno.DataSchema.Torso
 {

@@ -6,11 +6,11 @@ namespace Garteno.DataSchema.Torso
     /// </summary>
     public class DSDBM_MDC_ANI_LIST_SET : DataSchemaItem<DSDBM_MDC_ANI_LIST_SETRow>
     {
-        public readonly Garteno.Types.IDbField DSDBM_MDC_ANI_LIST_SET_ID;
-        public readonly Garteno.Types.IDbField DSDBM_MDC_ANI_LIST_SET_LABEL_POINTER;
-        public readonly Garteno.Types.IDbField DSDBM_MDC_ANI_LIST_VFIELD_LABEL;
+        public readonly Types.IDbField DSDBM_MDC_ANI_LIST_SET_ID;
+        public readonly Types.IDbField DSDBM_MDC_ANI_LIST_SET_LABEL_POINTER;
+        public readonly Types.IDbField DSDBM_MDC_ANI_LIST_VFIELD_LABEL;
 
-        public DSDBM_MDC_ANI_LIST_SET(Garteno.Types.IDbPartition partition) : base(26, partition)
+        public DSDBM_MDC_ANI_LIST_SET(Types.IDbPartition partition) : base(26, partition)
         {
             this.DSDBM_MDC_ANI_LIST_SET_ID = this.GetField("DSDBM_MDC_ANI_LIST_SET_ID");
             this.DSDBM_MDC_ANI_LIST_SET_LABEL_POINTER = this.GetField("DSDBM_MDC_ANI_LIST_SET_LABEL_POINTER");
@@ -22,7 +22,7 @@ namespace Garteno.DataSchema.Torso
     /// Row view over one list set record. Values are read from and written to the parent table at
     /// RecordNumber every time.
     /// </summary>
-    public class DSDBM_MDC_ANI_LIST_SETRow : Garteno.Types.Row<DSDBM_MDC_ANI_LIST_SET>
+    public class DSDBM_MDC_ANI_LIST_SETRow : Garteno.DataSchema.Row<DSDBM_MDC_ANI_LIST_SET>
     {
         public int DSDBM_MDC_ANI_LIST_SET_ID
         {

@@ -6,12 +6,12 @@ namespace Garteno.DataSchema.Torso
     /// </summary>
     public class DSDBM_MDC_ANI_MEMBERS : DataSchemaItem<DSDBM_MDC_ANI_MEMBERSRow>
     {
-        public readonly Garteno.Types.IDbField DSDBM_MDC_ANI_MEMBER_LIST_SET_ID;
-        public readonly Garteno.Types.IDbField DSDBM_MDC_ANI_DECODE_UNIT_ID;
-        public readonly Garteno.Types.IDbField DSDBM_MDC_ANI_DECODE_ALPHA_LABEL_REF;
-        public readonly Garteno.Types.IDbField DSDBM_MDC_ANI_ID_VFIELD_LABEL;
+        public readonly Types.IDbField DSDBM_MDC_ANI_MEMBER_LIST_SET_ID;
+        public readonly Types.IDbField DSDBM_MDC_ANI_DECODE_UNIT_ID;
+        public readonly Types.IDbField DSDBM_MDC_ANI_DECODE_ALPHA_LABEL_REF;
+        public readonly Types.IDbField DSDBM_MDC_ANI_ID_VFIELD_LABEL;
 
-        public DSDBM_MDC_ANI_MEMBERS(Garteno.Types.IDbPartition partition) : base(27, partition)
+        public DSDBM_MDC_ANI_MEMBERS(Types.IDbPartition partition) : base(27, partition)
         {
             this.DSDBM_MDC_ANI_MEMBER_LIST_SET_ID = this.GetField("DSDBM_MDC_ANI_MEMBER_LIST_SET_ID");
             this.DSDBM_MDC_ANI_DECODE_UNIT_ID = this.GetField("DSDBM_MDC_ANI_DECODE_UNIT_ID");
@@ -24,7 +24,7 @@ namespace Garteno.DataSchema.Torso
     /// Row view over one member record. The getters narrow the stored long to int, and the setters
     /// widen it back.
     /// </summary>
-    public class DSDBM_MDC_ANI_MEMBERSRow : Garteno.Types.Row<DSDBM_MDC_ANI_MEMBERS>
+    public class DSDBM_MDC_ANI_MEMBERSRow : Garteno.DataSchema.Row<DSDBM_MDC_ANI_MEMBERS>
     {
         /// <summary>
         /// Holds a list set ID, the same kind of value as DSDBM_MDC_ANI_LIST_SET_ID in table 26. No

@@ -1,7 +1,6 @@
 #pragma warning disable 612, 618
 
 using System;
-using Types = Garteno.Types;
 
 namespace Garteno.DataSchema.Torso
 {

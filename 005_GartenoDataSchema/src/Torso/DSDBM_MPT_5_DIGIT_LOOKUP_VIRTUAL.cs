@@ -4,7 +4,6 @@ using Types;
 
 
 namespace Garteno.DataSchema.Torso {
-	using static DbTypes;
 
 
 	/// <summary>

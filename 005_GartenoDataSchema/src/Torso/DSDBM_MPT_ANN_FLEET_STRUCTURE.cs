@@ -1,7 +1,6 @@
 namespace Garteno.DataSchema.Torso
 {
     using Garteno.DataSchema;
-    using Types = global::Garteno.DataSchema.Axiom.Types;
 
     /// <summary>
     /// Table definition whose field handles are resolved by name once, at construction. The rows

@@ -14,14 +14,14 @@ namespace Garteno.DataSchema.Torso
         /// </summary>
         public int DSDBM_MPT_ANN_PREFIX_START
         {
-            get { return Parent.DSDBM_MPT_ANN_PREFIX_START.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_ANN_PREFIX_START.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_ANN_PREFIX_START.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_ANN_PREFIX_START.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public int DSDBM_MPT_ANN_PREFIX_STOP
         {
-            get { return Parent.DSDBM_MPT_ANN_PREFIX_STOP.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_ANN_PREFIX_STOP.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_ANN_PREFIX_STOP.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_ANN_PREFIX_STOP.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         /// <summary>
@@ -30,20 +30,20 @@ namespace Garteno.DataSchema.Torso
         /// </summary>
         public int DSDBM_MPT_ANN_FPP
         {
-            get { return Parent.DSDBM_MPT_ANN_FPP.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_ANN_FPP.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_ANN_FPP.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_ANN_FPP.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public int DSDBM_MPT_ANN_MEP
         {
-            get { return Parent.DSDBM_MPT_ANN_MEP.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_ANN_MEP.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_ANN_MEP.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_ANN_MEP.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public int DSDBM_MPT_ANN_FLEET_NETWORK_ID
         {
-            get { return Parent.DSDBM_MPT_ANN_FLEET_NETWORK_ID.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_ANN_FLEET_NETWORK_ID.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_ANN_FLEET_NETWORK_ID.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_ANN_FLEET_NETWORK_ID.set_ValueLongUnsafe(RecordNumber, value); }
         }
     }
 }

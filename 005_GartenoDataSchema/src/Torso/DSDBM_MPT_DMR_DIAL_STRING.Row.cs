@@ -1,4 +1,3 @@
-using Garteno.DataSchema.Internal;
 
 namespace Garteno.DataSchema.Torso
 {

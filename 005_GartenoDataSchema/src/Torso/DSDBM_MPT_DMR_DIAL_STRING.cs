@@ -1,4 +1,3 @@
-using Garteno.DataSchema.Internal;
 using Types;
 
 namespace Garteno.DataSchema.Torso

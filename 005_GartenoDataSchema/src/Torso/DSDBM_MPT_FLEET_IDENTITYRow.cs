@@ -19,10 +19,10 @@ namespace Garteno.DataSchema.Torso
             // The field is read through the parent's column, indexed by this row's record number;
             // nothing here range-checks RecordNumber, so an out-of-range record fails inside the
             // column accessor.
-            get { return (dsdbm_diallingScheme_t) Parent.DSDBM_MPT_DIALLING_SCHEME.ValueLongUnsafe[RecordNumber]; }
+            get { return (dsdbm_diallingScheme_t) Parent.DSDBM_MPT_DIALLING_SCHEME.get_ValueLongUnsafe(RecordNumber); }
             // The setter writes (int)value straight into the column, so any cast integer, defined
             // member or not, is stored as is.
-            set { Parent.DSDBM_MPT_DIALLING_SCHEME.ValueLongUnsafe[RecordNumber] = (int) value; }
+            set { Parent.DSDBM_MPT_DIALLING_SCHEME.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         /// <summary>
@@ -31,20 +31,20 @@ namespace Garteno.DataSchema.Torso
         /// </summary>
         public int DSDBM_MPT_FLEET_PREFIX
         {
-            get { return Parent.DSDBM_MPT_FLEET_PREFIX.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_FLEET_PREFIX.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_FLEET_PREFIX.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_FLEET_PREFIX.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public int DSDBM_MPT_FLEET_INDIVIDUAL_BASE_IDENT
         {
-            get { return Parent.DSDBM_MPT_FLEET_INDIVIDUAL_BASE_IDENT.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_FLEET_INDIVIDUAL_BASE_IDENT.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_FLEET_INDIVIDUAL_BASE_IDENT.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_FLEET_INDIVIDUAL_BASE_IDENT.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public int DSDBM_MPT_FLEET_HIGH_INDIVIDUAL
         {
-            get { return Parent.DSDBM_MPT_FLEET_HIGH_INDIVIDUAL.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_FLEET_HIGH_INDIVIDUAL.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_FLEET_HIGH_INDIVIDUAL.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_FLEET_HIGH_INDIVIDUAL.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         /// <summary>
@@ -54,62 +54,62 @@ namespace Garteno.DataSchema.Torso
         /// </summary>
         public dsdbm_fleetNumberDigits_t DSDBM_MPT_INDIVIDUAL_NUMBER_DIGITS
         {
-            get { return (dsdbm_fleetNumberDigits_t) Parent.DSDBM_MPT_INDIVIDUAL_NUMBER_DIGITS.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_INDIVIDUAL_NUMBER_DIGITS.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_fleetNumberDigits_t) Parent.DSDBM_MPT_INDIVIDUAL_NUMBER_DIGITS.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_INDIVIDUAL_NUMBER_DIGITS.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         public int DSDBM_MPT_GROUP_BASE_IDENT
         {
-            get { return Parent.DSDBM_MPT_GROUP_BASE_IDENT.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_GROUP_BASE_IDENT.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_GROUP_BASE_IDENT.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_GROUP_BASE_IDENT.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public int DSDBM_MPT_FLEET_HIGH_GROUP_NUM
         {
-            get { return Parent.DSDBM_MPT_FLEET_HIGH_GROUP_NUM.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_FLEET_HIGH_GROUP_NUM.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_FLEET_HIGH_GROUP_NUM.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_FLEET_HIGH_GROUP_NUM.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public dsdbm_fleetNumberDigits_t DSDBM_MPT_GROUP_NUMBER_DIGITS
         {
-            get { return (dsdbm_fleetNumberDigits_t) Parent.DSDBM_MPT_GROUP_NUMBER_DIGITS.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_GROUP_NUMBER_DIGITS.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_fleetNumberDigits_t) Parent.DSDBM_MPT_GROUP_NUMBER_DIGITS.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_GROUP_NUMBER_DIGITS.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         public dsdbm_annNumberingModel_t DSDBM_MPT_ANN_NUMBERING_MODEL
         {
-            get { return (dsdbm_annNumberingModel_t) Parent.DSDBM_MPT_ANN_NUMBERING_MODEL.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_ANN_NUMBERING_MODEL.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_annNumberingModel_t) Parent.DSDBM_MPT_ANN_NUMBERING_MODEL.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_ANN_NUMBERING_MODEL.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         public int DSDBM_MPT_PRIME_DESPATCHER_IDENT
         {
-            get { return Parent.DSDBM_MPT_PRIME_DESPATCHER_IDENT.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_PRIME_DESPATCHER_IDENT.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_PRIME_DESPATCHER_IDENT.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_PRIME_DESPATCHER_IDENT.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public int DSDBM_MPT_PRIME_EMERGENCY_PREFIX
         {
-            get { return Parent.DSDBM_MPT_PRIME_EMERGENCY_PREFIX.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_PRIME_EMERGENCY_PREFIX.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_PRIME_EMERGENCY_PREFIX.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_PRIME_EMERGENCY_PREFIX.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public int DSDBM_MPT_PRIME_EMERGENCY_IDENT
         {
-            get { return Parent.DSDBM_MPT_PRIME_EMERGENCY_IDENT.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_PRIME_EMERGENCY_IDENT.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_PRIME_EMERGENCY_IDENT.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_PRIME_EMERGENCY_IDENT.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public dsdbm_fullOffAirCallSetup_t DSDBM_MPT_FULL_OFF_AIR_CALL_SETUP
         {
-            get { return (dsdbm_fullOffAirCallSetup_t) Parent.DSDBM_MPT_FULL_OFF_AIR_CALL_SETUP.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_FULL_OFF_AIR_CALL_SETUP.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_fullOffAirCallSetup_t) Parent.DSDBM_MPT_FULL_OFF_AIR_CALL_SETUP.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_FULL_OFF_AIR_CALL_SETUP.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         public dsdbm_enable_t DSDBM_MPT_CALL_TIMER_COUNTUP
         {
-            get { return (dsdbm_enable_t) Parent.DSDBM_MPT_CALL_TIMER_COUNTUP.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_CALL_TIMER_COUNTUP.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_enable_t) Parent.DSDBM_MPT_CALL_TIMER_COUNTUP.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_CALL_TIMER_COUNTUP.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         /// <summary>
@@ -118,8 +118,8 @@ namespace Garteno.DataSchema.Torso
         /// </summary>
         public dsdbm_mptDynamicRegroup_t DSDBM_MPT_DYNAMIC_REGROUP
         {
-            get { return (dsdbm_mptDynamicRegroup_t) Parent.DSDBM_MPT_DYNAMIC_REGROUP.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_DYNAMIC_REGROUP.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_mptDynamicRegroup_t) Parent.DSDBM_MPT_DYNAMIC_REGROUP.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_DYNAMIC_REGROUP.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         /// <summary>
@@ -128,32 +128,32 @@ namespace Garteno.DataSchema.Torso
         /// </summary>
         public int DSDBM_MPT_DEFAULT_CALL_TIME_LIMIT
         {
-            get { return Parent.DSDBM_MPT_DEFAULT_CALL_TIME_LIMIT.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_DEFAULT_CALL_TIME_LIMIT.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_DEFAULT_CALL_TIME_LIMIT.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_DEFAULT_CALL_TIME_LIMIT.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public int DSDBM_MPT_EMERGENCY_CALL_TIME_LIMIT
         {
-            get { return Parent.DSDBM_MPT_EMERGENCY_CALL_TIME_LIMIT.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_EMERGENCY_CALL_TIME_LIMIT.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_EMERGENCY_CALL_TIME_LIMIT.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_EMERGENCY_CALL_TIME_LIMIT.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public int DSDBM_MPT_DATA_CALL_TIME_LIMIT
         {
-            get { return Parent.DSDBM_MPT_DATA_CALL_TIME_LIMIT.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_DATA_CALL_TIME_LIMIT.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_DATA_CALL_TIME_LIMIT.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_DATA_CALL_TIME_LIMIT.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public dsdbm_enable_t DSDBM_MPT_IGNORE_TSCLIM
         {
-            get { return (dsdbm_enable_t) Parent.DSDBM_MPT_IGNORE_TSCLIM.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_IGNORE_TSCLIM.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_enable_t) Parent.DSDBM_MPT_IGNORE_TSCLIM.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_IGNORE_TSCLIM.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         public dsdbm_mptDynamicRegroup_t DSDBM_MPT_BASIC_REGROUP
         {
-            get { return (dsdbm_mptDynamicRegroup_t) Parent.DSDBM_MPT_BASIC_REGROUP.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_BASIC_REGROUP.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_mptDynamicRegroup_t) Parent.DSDBM_MPT_BASIC_REGROUP.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_BASIC_REGROUP.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         /// <summary>
@@ -162,8 +162,8 @@ namespace Garteno.DataSchema.Torso
         /// </summary>
         public int DSDBM_MPT_FLEET_ID_NETWORK_ID
         {
-            get { return Parent.DSDBM_MPT_FLEET_ID_NETWORK_ID.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_FLEET_ID_NETWORK_ID.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_FLEET_ID_NETWORK_ID.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_FLEET_ID_NETWORK_ID.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         /// <summary>
@@ -172,26 +172,26 @@ namespace Garteno.DataSchema.Torso
         /// </summary>
         public dsdbm_groupAffiliationOnRegistration_t DSDBM_DMR_GROUP_AFFILIATION_ON_REGISTRATION
         {
-            get { return (dsdbm_groupAffiliationOnRegistration_t) Parent.DSDBM_DMR_GROUP_AFFILIATION_ON_REGISTRATION.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_DMR_GROUP_AFFILIATION_ON_REGISTRATION.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_groupAffiliationOnRegistration_t) Parent.DSDBM_DMR_GROUP_AFFILIATION_ON_REGISTRATION.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_DMR_GROUP_AFFILIATION_ON_REGISTRATION.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         public dsdbm_enable_t DSDBM_DMR_GROUP_AFFILIATION_ON_REGROUP
         {
-            get { return (dsdbm_enable_t) Parent.DSDBM_DMR_GROUP_AFFILIATION_ON_REGROUP.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_DMR_GROUP_AFFILIATION_ON_REGROUP.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_enable_t) Parent.DSDBM_DMR_GROUP_AFFILIATION_ON_REGROUP.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_DMR_GROUP_AFFILIATION_ON_REGROUP.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         public dsdbm_enable_t DSDBM_DMR_GROUP_AFFILIATION_ON_GROUP_SELECT
         {
-            get { return (dsdbm_enable_t) Parent.DSDBM_DMR_GROUP_AFFILIATION_ON_GROUP_SELECT.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_DMR_GROUP_AFFILIATION_ON_GROUP_SELECT.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_enable_t) Parent.DSDBM_DMR_GROUP_AFFILIATION_ON_GROUP_SELECT.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_DMR_GROUP_AFFILIATION_ON_GROUP_SELECT.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         public dsdbm_enable_t DSDBM_DMR_GROUP_AFFILIATION_ON_SCANNING_ON_OFF
         {
-            get { return (dsdbm_enable_t) Parent.DSDBM_DMR_GROUP_AFFILIATION_ON_SCANNING_ON_OFF.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_DMR_GROUP_AFFILIATION_ON_SCANNING_ON_OFF.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_enable_t) Parent.DSDBM_DMR_GROUP_AFFILIATION_ON_SCANNING_ON_OFF.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_DMR_GROUP_AFFILIATION_ON_SCANNING_ON_OFF.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         /// <summary>
@@ -201,38 +201,38 @@ namespace Garteno.DataSchema.Torso
         /// </summary>
         public string DSDBM_MPT_MANDOWN_DIAL_STRING
         {
-            get { return Parent.DSDBM_MPT_MANDOWN_DIAL_STRING.ValueStringUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_MANDOWN_DIAL_STRING.ValueStringUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_MANDOWN_DIAL_STRING.get_ValueStringUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_MANDOWN_DIAL_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public dsdbm_enable_t DSDBM_DMR_EMERGENCY_CALL_OVERRIDE
         {
-            get { return (dsdbm_enable_t) Parent.DSDBM_DMR_EMERGENCY_CALL_OVERRIDE.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_DMR_EMERGENCY_CALL_OVERRIDE.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_enable_t) Parent.DSDBM_DMR_EMERGENCY_CALL_OVERRIDE.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_DMR_EMERGENCY_CALL_OVERRIDE.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         public dsdbm_enable_t DSDBM_FORCE_TRUNKED_EMERGENCY_CALLS_TO_CLEAR_COMMS
         {
-            get { return (dsdbm_enable_t) Parent.DSDBM_FORCE_TRUNKED_EMERGENCY_CALLS_TO_CLEAR_COMMS.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_FORCE_TRUNKED_EMERGENCY_CALLS_TO_CLEAR_COMMS.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_enable_t) Parent.DSDBM_FORCE_TRUNKED_EMERGENCY_CALLS_TO_CLEAR_COMMS.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_FORCE_TRUNKED_EMERGENCY_CALLS_TO_CLEAR_COMMS.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         public dsdbm_annFourDigitDialling_t DSDBM_TRUNKED_ANN_FOUR_DIGIT_DIALLING
         {
-            get { return (dsdbm_annFourDigitDialling_t) Parent.DSDBM_TRUNKED_ANN_FOUR_DIGIT_DIALLING.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_TRUNKED_ANN_FOUR_DIGIT_DIALLING.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_annFourDigitDialling_t) Parent.DSDBM_TRUNKED_ANN_FOUR_DIGIT_DIALLING.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_TRUNKED_ANN_FOUR_DIGIT_DIALLING.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         public int DSDBM_DMR_GROUP_AFFILIATION_RETRY_ATTEMPTS
         {
-            get { return Parent.DSDBM_DMR_GROUP_AFFILIATION_RETRY_ATTEMPTS.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_DMR_GROUP_AFFILIATION_RETRY_ATTEMPTS.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_DMR_GROUP_AFFILIATION_RETRY_ATTEMPTS.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_DMR_GROUP_AFFILIATION_RETRY_ATTEMPTS.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public dsdbm_enable_t DSDBM_TRUNKED_EMERGENCY_SEND_TO_CURRENT_WORKGROUP
         {
-            get { return (dsdbm_enable_t) Parent.DSDBM_TRUNKED_EMERGENCY_SEND_TO_CURRENT_WORKGROUP.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_TRUNKED_EMERGENCY_SEND_TO_CURRENT_WORKGROUP.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_enable_t) Parent.DSDBM_TRUNKED_EMERGENCY_SEND_TO_CURRENT_WORKGROUP.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_TRUNKED_EMERGENCY_SEND_TO_CURRENT_WORKGROUP.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         /// <summary>
@@ -241,8 +241,8 @@ namespace Garteno.DataSchema.Torso
         /// </summary>
         public int DSDBM_EMERGENCY_WORKGROUP_REF
         {
-            get { return Parent.DSDBM_EMERGENCY_WORKGROUP_REF.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_EMERGENCY_WORKGROUP_REF.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_EMERGENCY_WORKGROUP_REF.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_EMERGENCY_WORKGROUP_REF.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         /// <summary>
@@ -251,26 +251,26 @@ namespace Garteno.DataSchema.Torso
         /// </summary>
         public int DSDBM_EMERGENCY_ZONE_REF
         {
-            get { return Parent.DSDBM_EMERGENCY_ZONE_REF.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_EMERGENCY_ZONE_REF.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_EMERGENCY_ZONE_REF.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_EMERGENCY_ZONE_REF.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_MPT_USER_EMERGENCY_DIAL_SEQUENCE
         {
-            get { return Parent.DSDBM_MPT_USER_EMERGENCY_DIAL_SEQUENCE.ValueStringUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_USER_EMERGENCY_DIAL_SEQUENCE.ValueStringUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_USER_EMERGENCY_DIAL_SEQUENCE.get_ValueStringUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_USER_EMERGENCY_DIAL_SEQUENCE.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_PPP_ALARM_DIAL_STRING
         {
-            get { return Parent.DSDBM_PPP_ALARM_DIAL_STRING.ValueStringUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_PPP_ALARM_DIAL_STRING.ValueStringUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_PPP_ALARM_DIAL_STRING.get_ValueStringUnsafe(RecordNumber); }
+            set { Parent.DSDBM_PPP_ALARM_DIAL_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public dsdbm_postEmergencyAction_t DSDBM_MPT_DMR_POST_EMERGENCY_ACTION
         {
-            get { return (dsdbm_postEmergencyAction_t) Parent.DSDBM_MPT_DMR_POST_EMERGENCY_ACTION.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_DMR_POST_EMERGENCY_ACTION.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_postEmergencyAction_t) Parent.DSDBM_MPT_DMR_POST_EMERGENCY_ACTION.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_DMR_POST_EMERGENCY_ACTION.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         /// <summary>
@@ -279,56 +279,56 @@ namespace Garteno.DataSchema.Torso
         /// </summary>
         public dsdbm_fleetType_t DSDBM_MPT_DMR_EMERGENCY_ADDRESS_TYPE
         {
-            get { return (dsdbm_fleetType_t) Parent.DSDBM_MPT_DMR_EMERGENCY_ADDRESS_TYPE.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_DMR_EMERGENCY_ADDRESS_TYPE.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_fleetType_t) Parent.DSDBM_MPT_DMR_EMERGENCY_ADDRESS_TYPE.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_DMR_EMERGENCY_ADDRESS_TYPE.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         public int DSDBM_DMR_USER_EMERGENCY_DIAL_SEQUENCE_PREFIX
         {
-            get { return Parent.DSDBM_DMR_USER_EMERGENCY_DIAL_SEQUENCE_PREFIX.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_DMR_USER_EMERGENCY_DIAL_SEQUENCE_PREFIX.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_DMR_USER_EMERGENCY_DIAL_SEQUENCE_PREFIX.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_DMR_USER_EMERGENCY_DIAL_SEQUENCE_PREFIX.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public int DSDBM_DMR_USER_EMERGENCY_DIAL_SEQUENCE_IDENT
         {
-            get { return Parent.DSDBM_DMR_USER_EMERGENCY_DIAL_SEQUENCE_IDENT.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_DMR_USER_EMERGENCY_DIAL_SEQUENCE_IDENT.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_DMR_USER_EMERGENCY_DIAL_SEQUENCE_IDENT.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_DMR_USER_EMERGENCY_DIAL_SEQUENCE_IDENT.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public dsdbm_emergencyCall_t DSDBM_DMR_EMERGENCY_CALL_TYPE
         {
-            get { return (dsdbm_emergencyCall_t) Parent.DSDBM_DMR_EMERGENCY_CALL_TYPE.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_DMR_EMERGENCY_CALL_TYPE.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_emergencyCall_t) Parent.DSDBM_DMR_EMERGENCY_CALL_TYPE.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_DMR_EMERGENCY_CALL_TYPE.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         public dsdbm_groupAffiliation_t DSDBM_DMR_GROUP_AFFILIATION_TYPE
         {
-            get { return (dsdbm_groupAffiliation_t) Parent.DSDBM_DMR_GROUP_AFFILIATION_TYPE.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_DMR_GROUP_AFFILIATION_TYPE.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_groupAffiliation_t) Parent.DSDBM_DMR_GROUP_AFFILIATION_TYPE.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_DMR_GROUP_AFFILIATION_TYPE.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         public dsdbm_enable_t DSDBM_DMR_GROUP_AFFILIATION_INCLUDE_DYNAMIC_GROUPS
         {
-            get { return (dsdbm_enable_t) Parent.DSDBM_DMR_GROUP_AFFILIATION_INCLUDE_DYNAMIC_GROUPS.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_DMR_GROUP_AFFILIATION_INCLUDE_DYNAMIC_GROUPS.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_enable_t) Parent.DSDBM_DMR_GROUP_AFFILIATION_INCLUDE_DYNAMIC_GROUPS.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_DMR_GROUP_AFFILIATION_INCLUDE_DYNAMIC_GROUPS.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         public dsdbm_enable_t DSDBM_DMR_HUNT_ON_REFUSED_AFFILIATION
         {
-            get { return (dsdbm_enable_t) Parent.DSDBM_DMR_HUNT_ON_REFUSED_AFFILIATION.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_DMR_HUNT_ON_REFUSED_AFFILIATION.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_enable_t) Parent.DSDBM_DMR_HUNT_ON_REFUSED_AFFILIATION.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_DMR_HUNT_ON_REFUSED_AFFILIATION.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         public dsdbm_enable_t DSDBM_TRUNKED_EMERGENCY_CAN_BE_CANCELLED
         {
-            get { return (dsdbm_enable_t) Parent.DSDBM_TRUNKED_EMERGENCY_CAN_BE_CANCELLED.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_TRUNKED_EMERGENCY_CAN_BE_CANCELLED.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_enable_t) Parent.DSDBM_TRUNKED_EMERGENCY_CAN_BE_CANCELLED.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_TRUNKED_EMERGENCY_CAN_BE_CANCELLED.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         public dsdbm_enable_t DSDBM_EMERG_CYCLING_CANCEL_ON_PTT_TRUNKED
         {
-            get { return (dsdbm_enable_t) Parent.DSDBM_EMERG_CYCLING_CANCEL_ON_PTT_TRUNKED.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_EMERG_CYCLING_CANCEL_ON_PTT_TRUNKED.ValueLongUnsafe[RecordNumber] = (int) value; }
+            get { return (dsdbm_enable_t) Parent.DSDBM_EMERG_CYCLING_CANCEL_ON_PTT_TRUNKED.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_EMERG_CYCLING_CANCEL_ON_PTT_TRUNKED.set_ValueLongUnsafe(RecordNumber, (int) value); }
         }
 
         /// <summary>
@@ -338,50 +338,50 @@ namespace Garteno.DataSchema.Torso
         /// </summary>
         public int DSDBM_MPT_FLEET_NUMBER_PREFIX
         {
-            get { return Parent.DSDBM_MPT_FLEET_NUMBER_PREFIX.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_FLEET_NUMBER_PREFIX.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_FLEET_NUMBER_PREFIX.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_FLEET_NUMBER_PREFIX.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public int DSDBM_MPT_FLEET_INDIVIDUAL_NUM
         {
-            get { return Parent.DSDBM_MPT_FLEET_INDIVIDUAL_NUM.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_FLEET_INDIVIDUAL_NUM.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_FLEET_INDIVIDUAL_NUM.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_FLEET_INDIVIDUAL_NUM.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public int DSDBM_MPT_FLEET_HIGH_INDIVIDUAL_NUM
         {
-            get { return Parent.DSDBM_MPT_FLEET_HIGH_INDIVIDUAL_NUM.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_FLEET_HIGH_INDIVIDUAL_NUM.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_FLEET_HIGH_INDIVIDUAL_NUM.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_FLEET_HIGH_INDIVIDUAL_NUM.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public int DSDBM_MPT_FLEET_GROUP_NUMBER
         {
-            get { return Parent.DSDBM_MPT_FLEET_GROUP_NUMBER.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_FLEET_GROUP_NUMBER.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_FLEET_GROUP_NUMBER.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_FLEET_GROUP_NUMBER.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public int DSDBM_MPT_FLEET_HIGH_GROUP_NUMBER
         {
-            get { return Parent.DSDBM_MPT_FLEET_HIGH_GROUP_NUMBER.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_FLEET_HIGH_GROUP_NUMBER.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_FLEET_HIGH_GROUP_NUMBER.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_FLEET_HIGH_GROUP_NUMBER.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public int DSDBM_MPT_PRIME_DESPATCHER_NUMBER
         {
-            get { return Parent.DSDBM_MPT_PRIME_DESPATCHER_NUMBER.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_PRIME_DESPATCHER_NUMBER.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_PRIME_DESPATCHER_NUMBER.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_PRIME_DESPATCHER_NUMBER.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public int DSDBM_MPT_PRIME_EMERGENCY_ADDRESS_NUM
         {
-            get { return Parent.DSDBM_MPT_PRIME_EMERGENCY_ADDRESS_NUM.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_PRIME_EMERGENCY_ADDRESS_NUM.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_PRIME_EMERGENCY_ADDRESS_NUM.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_PRIME_EMERGENCY_ADDRESS_NUM.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public int DSDBM_MPT_PRIME_EMERGENCY_ADDRESS_IDENT
         {
-            get { return Parent.DSDBM_MPT_PRIME_EMERGENCY_ADDRESS_IDENT.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_MPT_PRIME_EMERGENCY_ADDRESS_IDENT.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_MPT_PRIME_EMERGENCY_ADDRESS_IDENT.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_MPT_PRIME_EMERGENCY_ADDRESS_IDENT.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         /// <summary>
@@ -390,26 +390,26 @@ namespace Garteno.DataSchema.Torso
         /// </summary>
         public int DSDBM_DMR_PRIME_EMERGENCY_RAW_ADDRESS
         {
-            get { return Parent.DSDBM_DMR_PRIME_EMERGENCY_RAW_ADDRESS.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_DMR_PRIME_EMERGENCY_RAW_ADDRESS.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_DMR_PRIME_EMERGENCY_RAW_ADDRESS.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_DMR_PRIME_EMERGENCY_RAW_ADDRESS.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public int DSDBM_DMR_USER_EMERGENCY_DIAL_SEQUENCE_RAW_ADDRESS
         {
-            get { return Parent.DSDBM_DMR_USER_EMERGENCY_DIAL_SEQUENCE_RAW_ADDRESS.ValueLongUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_DMR_USER_EMERGENCY_DIAL_SEQUENCE_RAW_ADDRESS.ValueLongUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_DMR_USER_EMERGENCY_DIAL_SEQUENCE_RAW_ADDRESS.get_ValueLongUnsafe(RecordNumber); }
+            set { Parent.DSDBM_DMR_USER_EMERGENCY_DIAL_SEQUENCE_RAW_ADDRESS.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_EMERGENCY_WORKGROUP_NAME
         {
-            get { return Parent.DSDBM_EMERGENCY_WORKGROUP_NAME.ValueStringUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_EMERGENCY_WORKGROUP_NAME.ValueStringUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_EMERGENCY_WORKGROUP_NAME.get_ValueStringUnsafe(RecordNumber); }
+            set { Parent.DSDBM_EMERGENCY_WORKGROUP_NAME.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_EMERGENCY_ZONE_NAME
         {
-            get { return Parent.DSDBM_EMERGENCY_ZONE_NAME.ValueStringUnsafe[RecordNumber]; }
-            set { Parent.DSDBM_EMERGENCY_ZONE_NAME.ValueStringUnsafe[RecordNumber] = value; }
+            get { return Parent.DSDBM_EMERGENCY_ZONE_NAME.get_ValueStringUnsafe(RecordNumber); }
+            set { Parent.DSDBM_EMERGENCY_ZONE_NAME.set_ValueStringUnsafe(RecordNumber, value); }
         }
     }
 }

@@ -1,12 +1,7 @@
 using System;
-using Garteno.TorsoRadioBase.ChannelPlan2;
 
 using Types;
-using Types.Db;
-using Types.Enumerated;
-using Types.Misc;
-using Types.Vectors;
-using Garteno.TorsoRadioBase.Errors;
+using Types.Vector;
 
 namespace Garteno.DataSchema.Torso
 {

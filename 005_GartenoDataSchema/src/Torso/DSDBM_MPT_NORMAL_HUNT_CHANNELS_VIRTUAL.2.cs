@@ -1,6 +1,5 @@
 using System;
 
-using System.Data.OleDb;
 
 using Types;
 
@@ -780,6 +779,7 @@ namespace Garteno.DataSchema.Torso
             DSDBM_MPT_PREF_NDD_NETWORK_ID = GetField("DSDBM_MPT_PREF_NDD_NETWORK_ID");
         }
     }
+#if false // a second copy of DSDBM_MPT_STATUS_MESSAGES_VIRTUALRow; the one built is DSDBM_MPT_STATUS_MESSAGES_VIRTUALRow.cs (typed enums)
     /// <summary>
     /// Row for a virtual table containing details of the SDM (Status Display Messaging) texts for the four programmable status messages and four control status messages.
     /// </summary>
@@ -856,6 +856,7 @@ namespace Garteno.DataSchema.Torso
             set { Parent.DSDBM_MPT_STATUS_MSGS_CTRL_STATUS_TX.set_ValueLongUnsafe(RecordNumber, value); }
         }
     }
+#endif
 
     /// <summary>
     /// <para>Torso field: DS_DBM_MPT_XML.DSDBM_MPT_STATUS_MESSAGES_VIRTUAL</para>

@@ -3,7 +3,7 @@ namespace Garteno.DataSchema.Torso {
   /// Schema table 1209, which holds hunt channel entries; there is no typed row class, so the
   /// fields are accessed only through these handles.
   /// </summary>
-  public class DSDBM_MPT_NORMAL_HUNT_CHANNELS_VIRTUAL:Types.DataSchemaItem <DSDBM_MPT_NORMAL_HUNT_CHANNELS_VIRTUALRow> {
+  public class DSDBM_MPT_NORMAL_HUNT_CHANNELS_VIRTUAL:Garteno.DataSchema.DataSchemaItem <DSDBM_MPT_NORMAL_HUNT_CHANNELS_VIRTUALRow> {
     public readonly Types.IDbField DSDBM_MPT_HUNT_CHANNEL_IDT; // unique ID for table processing
     public readonly Types.IDbField DSDBM_MPT_NORMAL_HUNT_CHANNEL_NUMBER; // Conventional Logical Channel Number
     public readonly Types.IDbField DSDBM_MPT_NORMAL_HUNT_CHANNEL_TYPE; // LCN, Network Zone, MPT 136

@@ -1,12 +1,14 @@
 using Types;
 
 namespace Garteno.DataSchema.Torso {
+#if false // an empty second copy of DSDBM_MPT_STATUS_MESSAGESRow; the one built is DSDBM_MPT_STATUS_MESSAGESRow.cs
    /// <summary>
    /// This row type declares no typed properties. Values in this table are reached through the
    /// IDbField members of DSDBM_MPT_STATUS_MESSAGES rather than through row accessors.
    /// </summary>
    public class DSDBM_MPT_STATUS_MESSAGESRow : Row<DSDBM_MPT_STATUS_MESSAGES> {
    }
+#endif
    
    /// <summary>
    /// Table accessor for status messages. It is built the same way as DSDBM_MPT_DATA_PARAMETERS,

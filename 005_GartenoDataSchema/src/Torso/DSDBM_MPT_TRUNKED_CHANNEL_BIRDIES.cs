@@ -1,9 +1,5 @@
 using Types;
-using Types.Db;
-using Types.Enumerated;
-using Types.Misc;
-using Types.Vectors;
-using Garteno.TorsoRadioBase.Errors;
+using Types.Vector;
 
 namespace Garteno.DataSchema.Torso
 {

@@ -1,11 +1,7 @@
 using System;
 
 using Types;
-using Types.Db;
-using Types.Enumerated;
-using Types.Misc;
-using Types.Vectors;
-using Garteno.TorsoRadioBase.Errors;
+using Types.Vector;
 
 namespace Garteno.DataSchema.Torso
 {

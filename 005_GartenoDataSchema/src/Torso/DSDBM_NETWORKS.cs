@@ -1,8 +1,4 @@
 using Garteno.DataSchema;
-using Garteno.DataSchema.V3;
-using Garteno.DataSchema.Utils;
-using Garteno.DataSchema.Consts;
-using GartenoLTR.Common.ConstDef;
 
 namespace Garteno.DataSchema.Torso
 {

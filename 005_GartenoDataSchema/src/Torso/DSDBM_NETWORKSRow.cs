@@ -6,149 +6,148 @@
 // 	the code is regenerated.
 // </auto-generated>
 //------------------------------------------------------------------------------
-using Garteno.DataSchema.TRELO;
 
 namespace Garteno.DataSchema.Torso
 {
     public class DSDBM_NETWORKSRow : Row<DSDBM_NETWORKS> {
         public dsdbm_enable_t DSDBM_NETWORK_CALL_MUTE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_CALL_MUTE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_CALL_MUTE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_CALL_MUTE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_INHIBIT_PTTTX_WHEN_CALL_INACTIVE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_INHIBIT_PTTTX_WHEN_CALL_INACTIVE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_INHIBIT_PTTTX_WHEN_CALL_INACTIVE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_INHIBIT_PTTTX_WHEN_CALL_INACTIVE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_INHIBIT_EPTT1_TX_WHEN_CALL_INACTIVE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_INHIBIT_EPTT1_TX_WHEN_CALL_INACTIVE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_INHIBIT_EPTT1_TX_WHEN_CALL_INACTIVE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_INHIBIT_EPTT1_TX_WHEN_CALL_INACTIVE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_INHIBIT_EPTT2_TX_WHEN_CALL_INACTIVE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_INHIBIT_EPTT2_TX_WHEN_CALL_INACTIVE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_INHIBIT_EPTT2_TX_WHEN_CALL_INACTIVE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_INHIBIT_EPTT2_TX_WHEN_CALL_INACTIVE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public cpcmbd_busyDetectType_t DSDBM_NETWORK_BUSY_DETECT_TYPE {
-            get { unchecked { return (cpcmbd_busyDetectType_t)((CPCMBD_BUSY_DETECT_T)Parent.DSDBM_NETWORK_BUSY_DETECT_TYPE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (cpcmbd_busyDetectType_t)Parent.DSDBM_NETWORK_BUSY_DETECT_TYPE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_BUSY_DETECT_TYPE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_PRE_DE_EMPHASISE_SIGNALLING {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_PRE_DE_EMPHASISE_SIGNALLING).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_PRE_DE_EMPHASISE_SIGNALLING.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_PRE_DE_EMPHASISE_SIGNALLING.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_TX_DURATION_TIMING_ENABLED {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_TX_DURATION_TIMING_ENABLED).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_TX_DURATION_TIMING_ENABLED.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_TX_DURATION_TIMING_ENABLED.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_AUDIBLE_SIDETONES {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_AUDIBLE_SIDETONES).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_AUDIBLE_SIDETONES.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_AUDIBLE_SIDETONES.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_TONE_BLANKING_ENABLED {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_TONE_BLANKING_ENABLED).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_TONE_BLANKING_ENABLED.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_TONE_BLANKING_ENABLED.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_EMERGENCY_ENABLE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_EMERGENCY_ENABLE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_EMERGENCY_ENABLE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_EMERGENCY_ENABLE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_SEND_LOCATION_BEFORE_EMERGENCY {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_SEND_LOCATION_BEFORE_EMERGENCY).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_SEND_LOCATION_BEFORE_EMERGENCY.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_SEND_LOCATION_BEFORE_EMERGENCY.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_HOOKSWITCH_MONITOR {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_HOOKSWITCH_MONITOR).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_HOOKSWITCH_MONITOR.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_HOOKSWITCH_MONITOR.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_monOverrides_t DSDBM_NETWORK_HOOKSWITCH_MON_OVERRIDES_ALL_MUTES {
-            get { unchecked { return (dsdbm_monOverrides_t)((DSDBM_MON_OVERRIDES_T)Parent.DSDBM_NETWORK_HOOKSWITCH_MON_OVERRIDES_ALL_MUTES).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_monOverrides_t)Parent.DSDBM_NETWORK_HOOKSWITCH_MON_OVERRIDES_ALL_MUTES.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_HOOKSWITCH_MON_OVERRIDES_ALL_MUTES.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_monitorOnTx_t DSDBM_NETWORK_MON_ON_CALL_ACK {
-            get { unchecked { return (dsdbm_monitorOnTx_t)((DSDBM_MONITOR_ON_TX_T)Parent.DSDBM_NETWORK_MON_ON_CALL_ACK).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_monitorOnTx_t)Parent.DSDBM_NETWORK_MON_ON_CALL_ACK.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_MON_ON_CALL_ACK.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_monitorOnRx_t DSDBM_NETWORK_MON_ON_CALL_RECEIVED {
-            get { unchecked { return (dsdbm_monitorOnRx_t)((DSDBM_MONITOR_ON_RX_T)Parent.DSDBM_NETWORK_MON_ON_CALL_RECEIVED).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_monitorOnRx_t)Parent.DSDBM_NETWORK_MON_ON_CALL_RECEIVED.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_MON_ON_CALL_RECEIVED.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_monOverrides_t DSDBM_NETWORK_MON_OVERRIDES_ALL_MUTES {
-            get { unchecked { return (dsdbm_monOverrides_t)((DSDBM_MON_OVERRIDES_T)Parent.DSDBM_NETWORK_MON_OVERRIDES_ALL_MUTES).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_monOverrides_t)Parent.DSDBM_NETWORK_MON_OVERRIDES_ALL_MUTES.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_MON_OVERRIDES_ALL_MUTES.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public pscvmo_autoQuietCountdownType_t DSDBM_NETWORK_AUTO_QUIET_COUNTDOWN {
-            get { unchecked { return (pscvmo_autoQuietCountdownType_t)((PSCVMO_AUTOQUIETCOUNTDOWNTYPE)Parent.DSDBM_NETWORK_AUTO_QUIET_COUNTDOWN).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (pscvmo_autoQuietCountdownType_t)Parent.DSDBM_NETWORK_AUTO_QUIET_COUNTDOWN.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_AUTO_QUIET_COUNTDOWN.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_RX_SEQ_ONE_MONITOR_ON {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_RX_SEQ_ONE_MONITOR_ON).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_RX_SEQ_ONE_MONITOR_ON.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_RX_SEQ_ONE_MONITOR_ON.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_RX_SEQ_TWO_MONITOR_ON {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_RX_SEQ_TWO_MONITOR_ON).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_RX_SEQ_TWO_MONITOR_ON.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_RX_SEQ_TWO_MONITOR_ON.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_EXPECT_ACK {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_EXPECT_ACK).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_EXPECT_ACK.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_EXPECT_ACK.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_IND_ONE_AUTO_ACK {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_IND_ONE_AUTO_ACK).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_IND_ONE_AUTO_ACK.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_IND_ONE_AUTO_ACK.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_IND_TWO_AUTO_ACK {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_IND_TWO_AUTO_ACK).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_IND_TWO_AUTO_ACK.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_IND_TWO_AUTO_ACK.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_PRIORITY_AUTO_ACK {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_PRIORITY_AUTO_ACK).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_PRIORITY_AUTO_ACK.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_PRIORITY_AUTO_ACK.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_RMRACKNOWLEDGE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_RMRACKNOWLEDGE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_RMRACKNOWLEDGE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_RMRACKNOWLEDGE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_RMRALERT {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_RMRALERT).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_RMRALERT.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_RMRALERT.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_RMRCALL_CLEAR {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_RMRCALL_CLEAR).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_RMRCALL_CLEAR.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_RMRCALL_CLEAR.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_REPEATER_ACCESS_TONE_ON_PTT_PRESS {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_REPEATER_ACCESS_TONE_ON_PTT_PRESS).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_REPEATER_ACCESS_TONE_ON_PTT_PRESS.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_REPEATER_ACCESS_TONE_ON_PTT_PRESS.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_AUTO_OVER_BEEP_ON_PTT_RELEASE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_AUTO_OVER_BEEP_ON_PTT_RELEASE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_AUTO_OVER_BEEP_ON_PTT_RELEASE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_AUTO_OVER_BEEP_ON_PTT_RELEASE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_TRAILING_ANI {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_TRAILING_ANI).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_TRAILING_ANI.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_TRAILING_ANI.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_INCLUDE_PTTSIGNALLING_WITH_PTT {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_INCLUDE_PTTSIGNALLING_WITH_PTT).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_INCLUDE_PTTSIGNALLING_WITH_PTT.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_INCLUDE_PTTSIGNALLING_WITH_PTT.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_INCLUDE_PTTSIGNALLING_WITH_EPTT1 {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_INCLUDE_PTTSIGNALLING_WITH_EPTT1).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_INCLUDE_PTTSIGNALLING_WITH_EPTT1.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_INCLUDE_PTTSIGNALLING_WITH_EPTT1.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_INCLUDE_PTTSIGNALLING_WITH_EPTT2 {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_INCLUDE_PTTSIGNALLING_WITH_EPTT2).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_INCLUDE_PTTSIGNALLING_WITH_EPTT2.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_INCLUDE_PTTSIGNALLING_WITH_EPTT2.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_SUPPRESS_PTTPRESS_SIGNALLING_WHEN_CHANNEL_BUSY {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_SUPPRESS_PTTPRESS_SIGNALLING_WHEN_CHANNEL_BUSY).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_SUPPRESS_PTTPRESS_SIGNALLING_WHEN_CHANNEL_BUSY.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_SUPPRESS_PTTPRESS_SIGNALLING_WHEN_CHANNEL_BUSY.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_DEFERRED_CALLING_ENABLED {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_DEFERRED_CALLING_ENABLED).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_DEFERRED_CALLING_ENABLED.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_DEFERRED_CALLING_ENABLED.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public cpcvsl_autoAckType_t DSDBM_NETWORK_AUTO_ACK_TYPE {
-            get { unchecked { return (cpcvsl_autoAckType_t)((CPCVSL_AUTO_ACK_T)Parent.DSDBM_NETWORK_AUTO_ACK_TYPE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (cpcvsl_autoAckType_t)Parent.DSDBM_NETWORK_AUTO_ACK_TYPE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_AUTO_ACK_TYPE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_NETWORK_SIG_SYSTEM_POINTER {
@@ -160,7 +159,7 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_EMERGENCY_POINTER.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_LEADING_ANI {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_LEADING_ANI).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_LEADING_ANI.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_LEADING_ANI.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_NETWORK_ID {
@@ -168,7 +167,7 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_ID.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public cpcvnw_networkType_t DSDBM_NETWORK_TYPE {
-            get { unchecked { return (cpcvnw_networkType_t)((CPCVNW_NETWORKTYPE_T)Parent.DSDBM_NETWORK_TYPE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (cpcvnw_networkType_t)Parent.DSDBM_NETWORK_TYPE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_TYPE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_NETWORK_TONES_TO_ACTIVATE_TONE_BLANKING {
@@ -248,19 +247,19 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_PATCH_PRESET_POINTER.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public pscvcp_displayAni_t DSDBM_NETWORK_DISPLAY_INCOMING_ANI {
-            get { unchecked { return (pscvcp_displayAni_t)((PSCVCP_DISPLAY_ANI_T)Parent.DSDBM_NETWORK_DISPLAY_INCOMING_ANI).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (pscvcp_displayAni_t)Parent.DSDBM_NETWORK_DISPLAY_INCOMING_ANI.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_DISPLAY_INCOMING_ANI.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_DISPLAY_CALLER_ID {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_DISPLAY_CALLER_ID).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_DISPLAY_CALLER_ID.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_DISPLAY_CALLER_ID.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_progSignallingEnabledMode_t DSDBM_NETWORK_PROG_SIGNALLING_TEMPORARY_ENABLED {
-            get { unchecked { return (dsdbm_progSignallingEnabledMode_t)((DSDBM_PROG_SIGNALLING_ENABLED_MODE_T)Parent.DSDBM_NETWORK_PROG_SIGNALLING_TEMPORARY_ENABLED).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_progSignallingEnabledMode_t)Parent.DSDBM_NETWORK_PROG_SIGNALLING_TEMPORARY_ENABLED.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_PROG_SIGNALLING_TEMPORARY_ENABLED.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_guiProfileType_t DSDBM_NETWORK_GUI_PROFILE_TYPE {
-            get { unchecked { return (dsdbm_guiProfileType_t)((DSDBM_GUI_PROFILE_TYPE_T)Parent.DSDBM_NETWORK_GUI_PROFILE_TYPE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_guiProfileType_t)Parent.DSDBM_NETWORK_GUI_PROFILE_TYPE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_GUI_PROFILE_TYPE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_NETWORK_MDC_ANI_LIST_ID {
@@ -272,7 +271,7 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_MDC_ANI_LIST_POINTER.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_MDC_DECODE_ENABLED {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_MDC_DECODE_ENABLED).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_MDC_DECODE_ENABLED.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_MDC_DECODE_ENABLED.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_NETWORK_DEFERRED_CALLING_TIMEOUT {
@@ -280,15 +279,15 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_DEFERRED_CALLING_TIMEOUT.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_SUSPEND_SCANNING {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_SUSPEND_SCANNING).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_SUSPEND_SCANNING.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_SUSPEND_SCANNING.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_EMERGENCY_MANUAL_RESPONSE_ENABLED {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_EMERGENCY_MANUAL_RESPONSE_ENABLED).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_EMERGENCY_MANUAL_RESPONSE_ENABLED.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_EMERGENCY_MANUAL_RESPONSE_ENABLED.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_MDC_TONE_BLANKING_ENABLED {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_MDC_TONE_BLANKING_ENABLED).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_MDC_TONE_BLANKING_ENABLED.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_MDC_TONE_BLANKING_ENABLED.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_NETWORK_TX_TIMER_POST_TIMEOUT_WARNING_INTERVAL {
@@ -296,15 +295,15 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_TX_TIMER_POST_TIMEOUT_WARNING_INTERVAL.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_STATUS_UPDATE_TX_ENABLE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_STATUS_UPDATE_TX_ENABLE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_STATUS_UPDATE_TX_ENABLE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_STATUS_UPDATE_TX_ENABLE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_STATUS_UPDATE_RX_ENABLE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_STATUS_UPDATE_RX_ENABLE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_STATUS_UPDATE_RX_ENABLE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_STATUS_UPDATE_RX_ENABLE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public pscmcc_statusMsgUpdateDestination_t DSDBM_NETWORK_STATUS_UPDATE_TX_DESTINATION {
-            get { unchecked { return (pscmcc_statusMsgUpdateDestination_t)((PSCMCC_STATUSMSG_UPDATE_DESTINATION_T)Parent.DSDBM_NETWORK_STATUS_UPDATE_TX_DESTINATION).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (pscmcc_statusMsgUpdateDestination_t)Parent.DSDBM_NETWORK_STATUS_UPDATE_TX_DESTINATION.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_STATUS_UPDATE_TX_DESTINATION.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_NETWORK_STATUS_UPDATE_STRAPPED_INDIVIDUAL_DEST {
@@ -312,11 +311,11 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_STATUS_UPDATE_STRAPPED_INDIVIDUAL_DEST.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_INDIVIDUAL_CALL_TX_ENABLE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_INDIVIDUAL_CALL_TX_ENABLE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_INDIVIDUAL_CALL_TX_ENABLE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_INDIVIDUAL_CALL_TX_ENABLE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public psapcv_apcoStrappedSelectable_t DSDBM_NETWORK_TALKGROUP_SELECTABLE {
-            get { unchecked { return (psapcv_apcoStrappedSelectable_t)((PSAPCV_APCO_STRAPPED_SELECTABLE_T)Parent.DSDBM_NETWORK_TALKGROUP_SELECTABLE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (psapcv_apcoStrappedSelectable_t)Parent.DSDBM_NETWORK_TALKGROUP_SELECTABLE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_TALKGROUP_SELECTABLE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_NETWORK_STATUSID_SET_ID {
@@ -344,15 +343,15 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_CALLID_SET_POINTER.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_INDIVIDUAL_CALL_CONFIRMED {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_INDIVIDUAL_CALL_CONFIRMED).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_INDIVIDUAL_CALL_CONFIRMED.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_INDIVIDUAL_CALL_CONFIRMED.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_STATUS_UPDATE_CONFIRMED {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_STATUS_UPDATE_CONFIRMED).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_STATUS_UPDATE_CONFIRMED.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_STATUS_UPDATE_CONFIRMED.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_MESSAGE_UPDATE_CONFIRMED {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_MESSAGE_UPDATE_CONFIRMED).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_MESSAGE_UPDATE_CONFIRMED.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_MESSAGE_UPDATE_CONFIRMED.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_NETWORK_REPORT_TRIGGER_PROFILE_ID {
@@ -360,7 +359,7 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_REPORT_TRIGGER_PROFILE_ID.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public locrep_gpsReportingFormat_t DSDBM_NETWORK_GPS_REPORTING_FORMAT {
-            get { unchecked { return (locrep_gpsReportingFormat_t)((LOCREP_GPSREPORTINGFORMAT)Parent.DSDBM_NETWORK_GPS_REPORTING_FORMAT).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (locrep_gpsReportingFormat_t)Parent.DSDBM_NETWORK_GPS_REPORTING_FORMAT.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_GPS_REPORTING_FORMAT.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_NETWORK_REPORT_TRIGGER_PROFILE_RECORD {
@@ -368,23 +367,23 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_REPORT_TRIGGER_PROFILE_RECORD.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_CALL_ALERT_RX_ENABLE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_CALL_ALERT_RX_ENABLE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_CALL_ALERT_RX_ENABLE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_CALL_ALERT_RX_ENABLE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_CALL_ALERT_TX_ENABLE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_CALL_ALERT_TX_ENABLE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_CALL_ALERT_TX_ENABLE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_CALL_ALERT_TX_ENABLE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_RADIO_CHECK_RX_ENABLE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_RADIO_CHECK_RX_ENABLE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_RADIO_CHECK_RX_ENABLE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_RADIO_CHECK_RX_ENABLE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_RADIO_CHECK_TX_ENABLE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_RADIO_CHECK_TX_ENABLE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_RADIO_CHECK_TX_ENABLE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_RADIO_CHECK_TX_ENABLE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_RADIO_UNIT_MONITOR_RX_ENABLE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_RADIO_UNIT_MONITOR_RX_ENABLE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_RADIO_UNIT_MONITOR_RX_ENABLE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_RADIO_UNIT_MONITOR_RX_ENABLE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_NETWORK_RADIO_UNIT_MONITOR_TX_TIME {
@@ -392,23 +391,23 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_RADIO_UNIT_MONITOR_TX_TIME.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_RADIO_UNIT_MONITOR_TX_ENABLE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_RADIO_UNIT_MONITOR_TX_ENABLE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_RADIO_UNIT_MONITOR_TX_ENABLE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_RADIO_UNIT_MONITOR_TX_ENABLE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_INHIBIT_RX_ENABLE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_INHIBIT_RX_ENABLE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_INHIBIT_RX_ENABLE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_INHIBIT_RX_ENABLE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_UNINHIBIT_RX_ENABLE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_UNINHIBIT_RX_ENABLE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_UNINHIBIT_RX_ENABLE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_UNINHIBIT_RX_ENABLE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_INHIBIT_UNINHIBIT_TX_ENABLE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_INHIBIT_UNINHIBIT_TX_ENABLE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_INHIBIT_UNINHIBIT_TX_ENABLE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_INHIBIT_UNINHIBIT_TX_ENABLE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_LATE_ENTRY_FAST_UNMUTE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_LATE_ENTRY_FAST_UNMUTE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_LATE_ENTRY_FAST_UNMUTE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_LATE_ENTRY_FAST_UNMUTE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_NETWORK_TRU_PROFILE_ID {
@@ -420,31 +419,31 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_TRU_PROFILE_RECORD.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public uiexdb_externalAlertPriority_t DSDBM_EXTERNAL_ALERT_1_INDIVIDUAL_CALL {
-            get { unchecked { return (uiexdb_externalAlertPriority_t)((UIEXDB_EXTERNAL_ALERT_PRIORITY_T)Parent.DSDBM_EXTERNAL_ALERT_1_INDIVIDUAL_CALL).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uiexdb_externalAlertPriority_t)Parent.DSDBM_EXTERNAL_ALERT_1_INDIVIDUAL_CALL.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_EXTERNAL_ALERT_1_INDIVIDUAL_CALL.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public uiexdb_externalAlertPriority_t DSDBM_EXTERNAL_ALERT_2_INDIVIDUAL_CALL {
-            get { unchecked { return (uiexdb_externalAlertPriority_t)((UIEXDB_EXTERNAL_ALERT_PRIORITY_T)Parent.DSDBM_EXTERNAL_ALERT_2_INDIVIDUAL_CALL).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uiexdb_externalAlertPriority_t)Parent.DSDBM_EXTERNAL_ALERT_2_INDIVIDUAL_CALL.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_EXTERNAL_ALERT_2_INDIVIDUAL_CALL.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public uiexdb_externalAlertPriority_t DSDBM_EXTERNAL_ALERT_1_CALL_ALERT {
-            get { unchecked { return (uiexdb_externalAlertPriority_t)((UIEXDB_EXTERNAL_ALERT_PRIORITY_T)Parent.DSDBM_EXTERNAL_ALERT_1_CALL_ALERT).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uiexdb_externalAlertPriority_t)Parent.DSDBM_EXTERNAL_ALERT_1_CALL_ALERT.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_EXTERNAL_ALERT_1_CALL_ALERT.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public uiexdb_externalAlertPriority_t DSDBM_EXTERNAL_ALERT_2_CALL_ALERT {
-            get { unchecked { return (uiexdb_externalAlertPriority_t)((UIEXDB_EXTERNAL_ALERT_PRIORITY_T)Parent.DSDBM_EXTERNAL_ALERT_2_CALL_ALERT).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uiexdb_externalAlertPriority_t)Parent.DSDBM_EXTERNAL_ALERT_2_CALL_ALERT.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_EXTERNAL_ALERT_2_CALL_ALERT.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_USE_DEFAULT_EMERGENCY_ALERT {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_USE_DEFAULT_EMERGENCY_ALERT).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_USE_DEFAULT_EMERGENCY_ALERT.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_USE_DEFAULT_EMERGENCY_ALERT.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_MESSAGE_UPDATE_TX_ENABLE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_MESSAGE_UPDATE_TX_ENABLE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_MESSAGE_UPDATE_TX_ENABLE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_MESSAGE_UPDATE_TX_ENABLE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_MESSAGE_UPDATE_RX_ENABLE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_MESSAGE_UPDATE_RX_ENABLE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_MESSAGE_UPDATE_RX_ENABLE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_MESSAGE_UPDATE_RX_ENABLE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_NETWORK_MESSAGEID_SET_ID {
@@ -456,7 +455,7 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_MESSAGEID_SET_POINTER.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public pscmcc_statusMsgUpdateDestination_t DSDBM_NETWORK_MESSAGE_UPDATE_TX_DESTINATION {
-            get { unchecked { return (pscmcc_statusMsgUpdateDestination_t)((PSCMCC_STATUSMSG_UPDATE_DESTINATION_T)Parent.DSDBM_NETWORK_MESSAGE_UPDATE_TX_DESTINATION).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (pscmcc_statusMsgUpdateDestination_t)Parent.DSDBM_NETWORK_MESSAGE_UPDATE_TX_DESTINATION.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_MESSAGE_UPDATE_TX_DESTINATION.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_NETWORK_MESSAGE_UPDATE_STRAPPED_INDIVIDUAL_DEST {
@@ -464,11 +463,11 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_MESSAGE_UPDATE_STRAPPED_INDIVIDUAL_DEST.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_TEXT_MESSAGE_TX_ENABLE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_TEXT_MESSAGE_TX_ENABLE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_TEXT_MESSAGE_TX_ENABLE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_TEXT_MESSAGE_TX_ENABLE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_TEXT_MESSAGE_RX_ENABLE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_TEXT_MESSAGE_RX_ENABLE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_TEXT_MESSAGE_RX_ENABLE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_TEXT_MESSAGE_RX_ENABLE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_NETWORK_TEXT_MESSAGEID_SET_ID {
@@ -480,7 +479,7 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_TEXT_MESSAGEID_SET_POINTER.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public pscmcc_statusMsgUpdateDestination_t DSDBM_NETWORK_TEXT_MESSAGE_TX_DESTINATION {
-            get { unchecked { return (pscmcc_statusMsgUpdateDestination_t)((PSCMCC_STATUSMSG_UPDATE_DESTINATION_T)Parent.DSDBM_NETWORK_TEXT_MESSAGE_TX_DESTINATION).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (pscmcc_statusMsgUpdateDestination_t)Parent.DSDBM_NETWORK_TEXT_MESSAGE_TX_DESTINATION.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_TEXT_MESSAGE_TX_DESTINATION.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_NETWORK_TEXT_MESSAGE_STRAPPED_INDIVIDUAL_DEST {
@@ -488,7 +487,7 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_TEXT_MESSAGE_STRAPPED_INDIVIDUAL_DEST.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_INDIVIDUAL_CALLS_SILENCED_IN_FULL_QUEUE_MODE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_INDIVIDUAL_CALLS_SILENCED_IN_FULL_QUEUE_MODE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_INDIVIDUAL_CALLS_SILENCED_IN_FULL_QUEUE_MODE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_INDIVIDUAL_CALLS_SILENCED_IN_FULL_QUEUE_MODE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public string DSDBM_NETWORK_TEXT_MESSAGE_STRAPPED_INDIVIDUAL_DEST_ANALOG {
@@ -504,15 +503,15 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_PHONE_CALLID_SET_POINTER.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_PHONE_CALL_OVERDIAL_ENABLE {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_PHONE_CALL_OVERDIAL_ENABLE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_PHONE_CALL_OVERDIAL_ENABLE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_PHONE_CALL_OVERDIAL_ENABLE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_apcoPhoneCallEnabler_t DSDBM_NETWORK_PHONE_CALL {
-            get { unchecked { return (dsdbm_apcoPhoneCallEnabler_t)((DSDBM_APCO_PHONE_CALL_ENABLER_T)Parent.DSDBM_NETWORK_PHONE_CALL).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_apcoPhoneCallEnabler_t)Parent.DSDBM_NETWORK_PHONE_CALL.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_PHONE_CALL.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_PHONE_CALL_ALLOW_DIALLED_NUMBERS {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_PHONE_CALL_ALLOW_DIALLED_NUMBERS).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_PHONE_CALL_ALLOW_DIALLED_NUMBERS.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_PHONE_CALL_ALLOW_DIALLED_NUMBERS.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_NETWORK_PHONE_CALL_GATEWAY_ADDRESS {
@@ -520,11 +519,11 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_PHONE_CALL_GATEWAY_ADDRESS.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public locrep_embeddedLocation_t DSDBM_NETWORK_EMBED_LOCATION_IN_VOICE {
-            get { unchecked { return (locrep_embeddedLocation_t)((LOCREP_EMBEDDEDLOCATION)Parent.DSDBM_NETWORK_EMBED_LOCATION_IN_VOICE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (locrep_embeddedLocation_t)Parent.DSDBM_NETWORK_EMBED_LOCATION_IN_VOICE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_EMBED_LOCATION_IN_VOICE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public pscmtm_serviceProvider_t DSDBM_NETWORK_MESSAGE_SERVICE_PROVIDER {
-            get { unchecked { return (pscmtm_serviceProvider_t)((PSCMTM_SERVICE_PROVIDER_T)Parent.DSDBM_NETWORK_MESSAGE_SERVICE_PROVIDER).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (pscmtm_serviceProvider_t)Parent.DSDBM_NETWORK_MESSAGE_SERVICE_PROVIDER.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_MESSAGE_SERVICE_PROVIDER.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public string DSDBM_NETWORK_DATA_DISPATCHER_ADDRESS {
@@ -532,19 +531,19 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_DATA_DISPATCHER_ADDRESS.set_ValueStringUnsafe(RecordNumber, value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_RADIO_UNIT_MONITOR_SECURE_ENHANCED_ONLY {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_RADIO_UNIT_MONITOR_SECURE_ENHANCED_ONLY).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_RADIO_UNIT_MONITOR_SECURE_ENHANCED_ONLY.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_RADIO_UNIT_MONITOR_SECURE_ENHANCED_ONLY.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_PHONE_CALLS_USE_ADDRESS_BOOK {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_PHONE_CALLS_USE_ADDRESS_BOOK).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_PHONE_CALLS_USE_ADDRESS_BOOK.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_PHONE_CALLS_USE_ADDRESS_BOOK.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_INDIVIDUAL_CALLS_USE_ADDRESS_BOOK {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_INDIVIDUAL_CALLS_USE_ADDRESS_BOOK).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_INDIVIDUAL_CALLS_USE_ADDRESS_BOOK.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_INDIVIDUAL_CALLS_USE_ADDRESS_BOOK.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_PROCEED_TO_TALK_TONE_ENABLED {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_PROCEED_TO_TALK_TONE_ENABLED).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_PROCEED_TO_TALK_TONE_ENABLED.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_PROCEED_TO_TALK_TONE_ENABLED.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_NETWORK_CALL_MUTE_RESET_TIME {
@@ -552,11 +551,11 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_CALL_MUTE_RESET_TIME.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_RADIO_UNIT_ALERT_ON_NON_SILENT_REQUEST {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_RADIO_UNIT_ALERT_ON_NON_SILENT_REQUEST).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_RADIO_UNIT_ALERT_ON_NON_SILENT_REQUEST.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_RADIO_UNIT_ALERT_ON_NON_SILENT_REQUEST.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_NETWORK_ALERT_ON_END_OF_VOICE_OVER {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_NETWORK_ALERT_ON_END_OF_VOICE_OVER).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_NETWORK_ALERT_ON_END_OF_VOICE_OVER.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_NETWORK_ALERT_ON_END_OF_VOICE_OVER.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_NETWORK_SIGNALLING_ID {
@@ -576,11 +575,11 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_NETWORK_MAX_CYCLING_TIME.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public pcapps_signalOnPttPress_t DSDBM_SIGNALLING_ON_PTTPRESS {
-            get { unchecked { return (pcapps_signalOnPttPress_t)((PCAPPS_SIGNALONPTTPRESS)Parent.DSDBM_SIGNALLING_ON_PTTPRESS).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (pcapps_signalOnPttPress_t)Parent.DSDBM_SIGNALLING_ON_PTTPRESS.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_SIGNALLING_ON_PTTPRESS.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public pcapps_signallingOnPTTRelease_t DSDBM_SIGNALLING_ON_PTTRELEASE {
-            get { unchecked { return (pcapps_signallingOnPTTRelease_t)((PCAPPS_SIGNALLINGONPTTRELEASE)Parent.DSDBM_SIGNALLING_ON_PTTRELEASE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (pcapps_signallingOnPTTRelease_t)Parent.DSDBM_SIGNALLING_ON_PTTRELEASE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_SIGNALLING_ON_PTTRELEASE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_SELCALL_INDIV_CALL_ALERT_DURATION_1 {
@@ -588,19 +587,19 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_SELCALL_INDIV_CALL_ALERT_DURATION_1.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public uicm_callAlertType_t DSDBM_SEQUENCE_1ALERT_TYPE {
-            get { unchecked { return (uicm_callAlertType_t)((UICM_CALLALERTTYPE)Parent.DSDBM_SEQUENCE_1ALERT_TYPE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uicm_callAlertType_t)Parent.DSDBM_SEQUENCE_1ALERT_TYPE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_SEQUENCE_1ALERT_TYPE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public uiexdb_externalAlertPriority_t DSDBM_EXTERNAL_ALERT_1_PRIORITY_DECODE_1 {
-            get { unchecked { return (uiexdb_externalAlertPriority_t)((UIEXDB_EXTERNAL_ALERT_PRIORITY_T)Parent.DSDBM_EXTERNAL_ALERT_1_PRIORITY_DECODE_1).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uiexdb_externalAlertPriority_t)Parent.DSDBM_EXTERNAL_ALERT_1_PRIORITY_DECODE_1.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_EXTERNAL_ALERT_1_PRIORITY_DECODE_1.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public uiexdb_externalAlertPriority_t DSDBM_EXTERNAL_ALERT_2_PRIORITY_DECODE_1 {
-            get { unchecked { return (uiexdb_externalAlertPriority_t)((UIEXDB_EXTERNAL_ALERT_PRIORITY_T)Parent.DSDBM_EXTERNAL_ALERT_2_PRIORITY_DECODE_1).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uiexdb_externalAlertPriority_t)Parent.DSDBM_EXTERNAL_ALERT_2_PRIORITY_DECODE_1.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_EXTERNAL_ALERT_2_PRIORITY_DECODE_1.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_INDICATE_MISSED_CALL_DECODE_1 {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_INDICATE_MISSED_CALL_DECODE_1).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_INDICATE_MISSED_CALL_DECODE_1.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_INDICATE_MISSED_CALL_DECODE_1.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_SELCALL_INDIV_CALL_ALERT_DURATION_2 {
@@ -608,19 +607,19 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_SELCALL_INDIV_CALL_ALERT_DURATION_2.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public uicm_callAlertType_t DSDBM_SEQUENCE_2ALERT_TYPE {
-            get { unchecked { return (uicm_callAlertType_t)((UICM_CALLALERTTYPE)Parent.DSDBM_SEQUENCE_2ALERT_TYPE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uicm_callAlertType_t)Parent.DSDBM_SEQUENCE_2ALERT_TYPE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_SEQUENCE_2ALERT_TYPE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public uiexdb_externalAlertPriority_t DSDBM_EXTERNAL_ALERT_1_PRIORITY_DECODE_2 {
-            get { unchecked { return (uiexdb_externalAlertPriority_t)((UIEXDB_EXTERNAL_ALERT_PRIORITY_T)Parent.DSDBM_EXTERNAL_ALERT_1_PRIORITY_DECODE_2).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uiexdb_externalAlertPriority_t)Parent.DSDBM_EXTERNAL_ALERT_1_PRIORITY_DECODE_2.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_EXTERNAL_ALERT_1_PRIORITY_DECODE_2.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public uiexdb_externalAlertPriority_t DSDBM_EXTERNAL_ALERT_2_PRIORITY_DECODE_2 {
-            get { unchecked { return (uiexdb_externalAlertPriority_t)((UIEXDB_EXTERNAL_ALERT_PRIORITY_T)Parent.DSDBM_EXTERNAL_ALERT_2_PRIORITY_DECODE_2).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uiexdb_externalAlertPriority_t)Parent.DSDBM_EXTERNAL_ALERT_2_PRIORITY_DECODE_2.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_EXTERNAL_ALERT_2_PRIORITY_DECODE_2.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_INDICATE_MISSED_CALL_DECODE_2 {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_INDICATE_MISSED_CALL_DECODE_2).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_INDICATE_MISSED_CALL_DECODE_2.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_INDICATE_MISSED_CALL_DECODE_2.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_SELCALL_GROUP_CALL_ALERT_DURATION {
@@ -632,19 +631,19 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_SELCALL_SUPER_GROUP_CALL_ALERT_DURATION.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public uicm_callAlertType_t DSDBM_GROUP_CALL_ALERT_TYPE {
-            get { unchecked { return (uicm_callAlertType_t)((UICM_CALLALERTTYPE)Parent.DSDBM_GROUP_CALL_ALERT_TYPE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uicm_callAlertType_t)Parent.DSDBM_GROUP_CALL_ALERT_TYPE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_GROUP_CALL_ALERT_TYPE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public uiexdb_externalAlertPriority_t DSDBM_EXTERNAL_ALERT_1_PRIORITY_GROUP {
-            get { unchecked { return (uiexdb_externalAlertPriority_t)((UIEXDB_EXTERNAL_ALERT_PRIORITY_T)Parent.DSDBM_EXTERNAL_ALERT_1_PRIORITY_GROUP).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uiexdb_externalAlertPriority_t)Parent.DSDBM_EXTERNAL_ALERT_1_PRIORITY_GROUP.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_EXTERNAL_ALERT_1_PRIORITY_GROUP.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public uiexdb_externalAlertPriority_t DSDBM_EXTERNAL_ALERT_2_PRIORITY_GROUP {
-            get { unchecked { return (uiexdb_externalAlertPriority_t)((UIEXDB_EXTERNAL_ALERT_PRIORITY_T)Parent.DSDBM_EXTERNAL_ALERT_2_PRIORITY_GROUP).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uiexdb_externalAlertPriority_t)Parent.DSDBM_EXTERNAL_ALERT_2_PRIORITY_GROUP.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_EXTERNAL_ALERT_2_PRIORITY_GROUP.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_INDICATE_MISSED_CALL_GROUP {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_INDICATE_MISSED_CALL_GROUP).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_INDICATE_MISSED_CALL_GROUP.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_INDICATE_MISSED_CALL_GROUP.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_T99ALL_CALL_ALERT_DURATION {
@@ -652,19 +651,19 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_T99ALL_CALL_ALERT_DURATION.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public uicm_callAlertType_t DSDBM_ALL_CALL_ALERT_TYPE {
-            get { unchecked { return (uicm_callAlertType_t)((UICM_CALLALERTTYPE)Parent.DSDBM_ALL_CALL_ALERT_TYPE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uicm_callAlertType_t)Parent.DSDBM_ALL_CALL_ALERT_TYPE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_ALL_CALL_ALERT_TYPE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public uiexdb_externalAlertPriority_t DSDBM_EXTERNAL_ALERT_1_PRIORITY_ALL {
-            get { unchecked { return (uiexdb_externalAlertPriority_t)((UIEXDB_EXTERNAL_ALERT_PRIORITY_T)Parent.DSDBM_EXTERNAL_ALERT_1_PRIORITY_ALL).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uiexdb_externalAlertPriority_t)Parent.DSDBM_EXTERNAL_ALERT_1_PRIORITY_ALL.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_EXTERNAL_ALERT_1_PRIORITY_ALL.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public uiexdb_externalAlertPriority_t DSDBM_EXTERNAL_ALERT_2_PRIORITY_ALL {
-            get { unchecked { return (uiexdb_externalAlertPriority_t)((UIEXDB_EXTERNAL_ALERT_PRIORITY_T)Parent.DSDBM_EXTERNAL_ALERT_2_PRIORITY_ALL).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uiexdb_externalAlertPriority_t)Parent.DSDBM_EXTERNAL_ALERT_2_PRIORITY_ALL.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_EXTERNAL_ALERT_2_PRIORITY_ALL.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_INDICATE_MISSED_CALL_ALL {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_INDICATE_MISSED_CALL_ALL).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_INDICATE_MISSED_CALL_ALL.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_INDICATE_MISSED_CALL_ALL.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_SELCALL_PRIORITY_CALL_ALERT_DURATION {
@@ -672,19 +671,19 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_SELCALL_PRIORITY_CALL_ALERT_DURATION.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public uicm_callAlertType_t DSDBM_PRIORITY_CALL_ALERT_TYPE {
-            get { unchecked { return (uicm_callAlertType_t)((UICM_CALLALERTTYPE)Parent.DSDBM_PRIORITY_CALL_ALERT_TYPE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uicm_callAlertType_t)Parent.DSDBM_PRIORITY_CALL_ALERT_TYPE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_PRIORITY_CALL_ALERT_TYPE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public uiexdb_externalAlertPriority_t DSDBM_EXTERNAL_ALERT_1_PRIORITY_PRIORITY {
-            get { unchecked { return (uiexdb_externalAlertPriority_t)((UIEXDB_EXTERNAL_ALERT_PRIORITY_T)Parent.DSDBM_EXTERNAL_ALERT_1_PRIORITY_PRIORITY).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uiexdb_externalAlertPriority_t)Parent.DSDBM_EXTERNAL_ALERT_1_PRIORITY_PRIORITY.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_EXTERNAL_ALERT_1_PRIORITY_PRIORITY.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public uiexdb_externalAlertPriority_t DSDBM_EXTERNAL_ALERT_2_PRIORITY_PRIORITY {
-            get { unchecked { return (uiexdb_externalAlertPriority_t)((UIEXDB_EXTERNAL_ALERT_PRIORITY_T)Parent.DSDBM_EXTERNAL_ALERT_2_PRIORITY_PRIORITY).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uiexdb_externalAlertPriority_t)Parent.DSDBM_EXTERNAL_ALERT_2_PRIORITY_PRIORITY.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_EXTERNAL_ALERT_2_PRIORITY_PRIORITY.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_INDICATE_MISSED_CALL_PRIORITY {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_INDICATE_MISSED_CALL_PRIORITY).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_INDICATE_MISSED_CALL_PRIORITY.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_INDICATE_MISSED_CALL_PRIORITY.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_SELCALL_EMERGENCY_CALL_ALERT_DURATION {
@@ -692,31 +691,31 @@ namespace Garteno.DataSchema.Torso
             set { unchecked {Parent.DSDBM_SELCALL_EMERGENCY_CALL_ALERT_DURATION.set_ValueLongUnsafe(RecordNumber, value);} }
         }
         public uicm_callAlertType_t DSDBM_EMERGENCY_CALL_ALERT_TYPE {
-            get { unchecked { return (uicm_callAlertType_t)((UICM_CALLALERTTYPE)Parent.DSDBM_EMERGENCY_CALL_ALERT_TYPE).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uicm_callAlertType_t)Parent.DSDBM_EMERGENCY_CALL_ALERT_TYPE.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_EMERGENCY_CALL_ALERT_TYPE.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public uiexdb_externalAlertPriority_t DSDBM_EXTERNAL_ALERT_1_PRIORITY_EMERGENCY {
-            get { unchecked { return (uiexdb_externalAlertPriority_t)((UIEXDB_EXTERNAL_ALERT_PRIORITY_T)Parent.DSDBM_EXTERNAL_ALERT_1_PRIORITY_EMERGENCY).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uiexdb_externalAlertPriority_t)Parent.DSDBM_EXTERNAL_ALERT_1_PRIORITY_EMERGENCY.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_EXTERNAL_ALERT_1_PRIORITY_EMERGENCY.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public uiexdb_externalAlertPriority_t DSDBM_EXTERNAL_ALERT_2_PRIORITY_EMERGENCY {
-            get { unchecked { return (uiexdb_externalAlertPriority_t)((UIEXDB_EXTERNAL_ALERT_PRIORITY_T)Parent.DSDBM_EXTERNAL_ALERT_2_PRIORITY_EMERGENCY).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (uiexdb_externalAlertPriority_t)Parent.DSDBM_EXTERNAL_ALERT_2_PRIORITY_EMERGENCY.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_EXTERNAL_ALERT_2_PRIORITY_EMERGENCY.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public dsdbm_enable_t DSDBM_INDICATE_MISSED_CALL_EMERGENCY {
-            get { unchecked { return (dsdbm_enable_t)((DSDBM_ENABLE_T)Parent.DSDBM_INDICATE_MISSED_CALL_EMERGENCY).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (dsdbm_enable_t)Parent.DSDBM_INDICATE_MISSED_CALL_EMERGENCY.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_INDICATE_MISSED_CALL_EMERGENCY.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public gps_sendOnPttType_t DSDBM_CBO_GPSNETWORK_SEND_POS_ON_PTT {
-            get { unchecked { return (gps_sendOnPttType_t)((GPS_SENDONPTTTYPE)Parent.DSDBM_CBO_GPSNETWORK_SEND_POS_ON_PTT).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (gps_sendOnPttType_t)Parent.DSDBM_CBO_GPSNETWORK_SEND_POS_ON_PTT.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_CBO_GPSNETWORK_SEND_POS_ON_PTT.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public gps_sendOnPttType_t DSDBM_CBO_GPSNETWORK_SEND_POS_ON_EPTT1 {
-            get { unchecked { return (gps_sendOnPttType_t)((GPS_SENDONPTTTYPE)Parent.DSDBM_CBO_GPSNETWORK_SEND_POS_ON_EPTT1).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (gps_sendOnPttType_t)Parent.DSDBM_CBO_GPSNETWORK_SEND_POS_ON_EPTT1.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_CBO_GPSNETWORK_SEND_POS_ON_EPTT1.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public gps_sendOnPttType_t DSDBM_CBO_GPSNETWORK_SEND_POS_ON_EPTT2 {
-            get { unchecked { return (gps_sendOnPttType_t)((GPS_SENDONPTTTYPE)Parent.DSDBM_CBO_GPSNETWORK_SEND_POS_ON_EPTT2).get_ValueLongUnsafe(RecordNumber); } }
+            get { unchecked { return (gps_sendOnPttType_t)Parent.DSDBM_CBO_GPSNETWORK_SEND_POS_ON_EPTT2.get_ValueLongUnsafe(RecordNumber); } }
             set { unchecked {Parent.DSDBM_CBO_GPSNETWORK_SEND_POS_ON_EPTT2.set_ValueLongUnsafe(RecordNumber, (int)value);} }
         }
         public int DSDBM_PTT_GPS_SUPPRESSION_TIME {

@@ -12,25 +12,25 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Field DSDBM_NETWORK_ADDRESS_BOOK_PRESET_NETWORK_ID
         /// </summary>
-        public readonly global::Garteno.DataSchema.Types.IDbField DSDBM_NETWORK_ADDRESS_BOOK_PRESET_NETWORK_ID;
+        public readonly global::Types.IDbField DSDBM_NETWORK_ADDRESS_BOOK_PRESET_NETWORK_ID;
         /// <summary>
         /// Field DSDBM_NETWORK_ADDRESS_BOOK_PRESET_ID
         /// </summary>
-        public readonly global::Garteno.DataSchema.Types.IDbField DSDBM_NETWORK_ADDRESS_BOOK_PRESET_ID;
+        public readonly global::Types.IDbField DSDBM_NETWORK_ADDRESS_BOOK_PRESET_ID;
         /// <summary>
         /// Field DSDBM_NETWORK_ADDRESS_BOOK_PRESET_ENTRY_REF
         /// </summary>
-        public readonly global::Garteno.DataSchema.Types.IDbField DSDBM_NETWORK_ADDRESS_BOOK_PRESET_ENTRY_REF;
+        public readonly global::Types.IDbField DSDBM_NETWORK_ADDRESS_BOOK_PRESET_ENTRY_REF;
         /// <summary>
         /// Field DSDBM_NETWORK_ADDRESS_BOOK_PRESET_ENTRY_ID
         /// </summary>
-        public readonly global::Garteno.DataSchema.Types.IDbField DSDBM_NETWORK_ADDRESS_BOOK_PRESET_ENTRY_ID;
+        public readonly global::Types.IDbField DSDBM_NETWORK_ADDRESS_BOOK_PRESET_ENTRY_ID;
 
         /// <summary>
         /// CTOR
         /// </summary>
         /// <param name="partition">The partition to use</param>
-        public DSDBM_NETWORK_ADDRESS_BOOK_PRESETS(global::Garteno.DataSchema.Types.IDbPartition partition)
+        public DSDBM_NETWORK_ADDRESS_BOOK_PRESETS(global::Types.IDbPartition partition)
         : base(88, partition)
         {
             // The name strings must match the schema exactly. They are bound once, in this

@@ -7,7 +7,7 @@ namespace Garteno.DataSchema.Torso
 	/// Typed row over the network preset call table; every property reads or writes its column at
 	/// this row's RecordNumber through the parent table.
 	/// </summary>
-	public class DSDBM_NETWORK_PRESET_CALLSRow : Types.Row<DSDBM_NETWORK_PRESET_CALLS>
+	public class DSDBM_NETWORK_PRESET_CALLSRow : Garteno.DataSchema.Row<DSDBM_NETWORK_PRESET_CALLS>
 	{
 		/// <summary>
 		/// The four burst ID columns are independent strings; nothing here checks that they are

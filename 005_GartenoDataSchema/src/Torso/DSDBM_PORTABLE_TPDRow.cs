@@ -6,11 +6,11 @@ namespace Garteno.DataSchema.Torso
     /// </summary>
     public class DSDBM_PORTABLE_TPDRow : Garteno.DataSchema.Row<DSDBM_PORTABLE_TPD>
     {
-        public Garteno.DataSchema.Torso.dsdbm_enable_t DSDBM_GRAPHIC_EQUALIZER_ENABLED
+        public Garteno.DataSchema.dsdbm_enable_t DSDBM_GRAPHIC_EQUALIZER_ENABLED
         {
             get
             {
-                return ((Torso.dsdbm_enable_t)(Parent.DSDBM_GRAPHIC_EQUALIZER_ENABLED.get_ValueLongUnsafe(RecordNumber)));
+                return ((dsdbm_enable_t)(Parent.DSDBM_GRAPHIC_EQUALIZER_ENABLED.get_ValueLongUnsafe(RecordNumber)));
             }
             set
             {

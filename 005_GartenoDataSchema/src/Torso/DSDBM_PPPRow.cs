@@ -6,13 +6,13 @@ namespace Garteno.DataSchema.Torso
     /// </summary>
     public class DSDBM_PPPRow : Garteno.DataSchema.Row<DSDBM_PPP>
     {
-        public Garteno.DataSchema.Torso.dsdbm_portId_t DSDBM_PPP_SERIAL_PORT
+        public Garteno.DataSchema.dsdbm_portId_t DSDBM_PPP_SERIAL_PORT
         {
             get
             {
                 // The stored integer is cast straight to the enum. The cast never checks the
                 // value, so a number with no named member comes back as an undefined enum value.
-                return ((Torso.dsdbm_portId_t)(Parent.DSDBM_PPP_SERIAL_PORT.get_ValueLongUnsafe(RecordNumber)));
+                return ((dsdbm_portId_t)(Parent.DSDBM_PPP_SERIAL_PORT.get_ValueLongUnsafe(RecordNumber)));
             }
             set
             {
@@ -22,11 +22,11 @@ namespace Garteno.DataSchema.Torso
             }
         }
 
-        public Garteno.DataSchema.Torso.hwscom_baudRate_t DSDBM_PPP_SERIAL_PORT_BAUD_RATE
+        public Garteno.DataSchema.hwscom_baudRate_t DSDBM_PPP_SERIAL_PORT_BAUD_RATE
         {
             get
             {
-                return ((Torso.hwscom_baudRate_t)(Parent.DSDBM_PPP_SERIAL_PORT_BAUD_RATE.get_ValueLongUnsafe(RecordNumber)));
+                return ((hwscom_baudRate_t)(Parent.DSDBM_PPP_SERIAL_PORT_BAUD_RATE.get_ValueLongUnsafe(RecordNumber)));
             }
             set
             {
@@ -34,11 +34,11 @@ namespace Garteno.DataSchema.Torso
             }
         }
 
-        public Garteno.DataSchema.Torso.dsdbm_enable_t DSDBM_PPP_SERIAL_PORT_ENABLED
+        public Garteno.DataSchema.dsdbm_enable_t DSDBM_PPP_SERIAL_PORT_ENABLED
         {
             get
             {
-                return ((Torso.dsdbm_enable_t)(Parent.DSDBM_PPP_SERIAL_PORT_ENABLED.get_ValueLongUnsafe(RecordNumber)));
+                return ((dsdbm_enable_t)(Parent.DSDBM_PPP_SERIAL_PORT_ENABLED.get_ValueLongUnsafe(RecordNumber)));
             }
             set
             {
@@ -78,11 +78,11 @@ namespace Garteno.DataSchema.Torso
             }
         }
 
-        public Garteno.DataSchema.Torso.hwscom_flowControl_t DSDBM_PPP_SERIAL_PORT_FLOW_CONTROL
+        public Garteno.DataSchema.hwscom_flowControl_t DSDBM_PPP_SERIAL_PORT_FLOW_CONTROL
         {
             get
             {
-                return ((Torso.hwscom_flowControl_t)(Parent.DSDBM_PPP_SERIAL_PORT_FLOW_CONTROL.get_ValueLongUnsafe(RecordNumber)));
+                return ((hwscom_flowControl_t)(Parent.DSDBM_PPP_SERIAL_PORT_FLOW_CONTROL.get_ValueLongUnsafe(RecordNumber)));
             }
             set
             {
@@ -106,11 +106,11 @@ namespace Garteno.DataSchema.Torso
             }
         }
 
-        public Garteno.DataSchema.Torso.dsdbm_enable_t DSDBM_PPP_CONNECTION_TIMEOUT_REQUIRES_ACKNOWLEDGEMENT
+        public Garteno.DataSchema.dsdbm_enable_t DSDBM_PPP_CONNECTION_TIMEOUT_REQUIRES_ACKNOWLEDGEMENT
         {
             get
             {
-                return ((Torso.dsdbm_enable_t)(Parent.DSDBM_PPP_CONNECTION_TIMEOUT_REQUIRES_ACKNOWLEDGEMENT.get_ValueLongUnsafe(RecordNumber)));
+                return ((dsdbm_enable_t)(Parent.DSDBM_PPP_CONNECTION_TIMEOUT_REQUIRES_ACKNOWLEDGEMENT.get_ValueLongUnsafe(RecordNumber)));
             }
             set
             {
@@ -118,11 +118,11 @@ namespace Garteno.DataSchema.Torso
             }
         }
 
-        public Garteno.DataSchema.Torso.dsdbm_enable_t DSDBM_NETWORK_ALLOW_GLOBAL_ICMP_ECHO
+        public Garteno.DataSchema.dsdbm_enable_t DSDBM_NETWORK_ALLOW_GLOBAL_ICMP_ECHO
         {
             get
             {
-                return ((Torso.dsdbm_enable_t)(Parent.DSDBM_NETWORK_ALLOW_GLOBAL_ICMP_ECHO.get_ValueLongUnsafe(RecordNumber)));
+                return ((dsdbm_enable_t)(Parent.DSDBM_NETWORK_ALLOW_GLOBAL_ICMP_ECHO.get_ValueLongUnsafe(RecordNumber)));
             }
             set
             {

@@ -6,14 +6,14 @@ namespace Garteno.DataSchema.Torso
     /// </summary>
     public class DSDBM_PROGRAMMABLE_ACTION : DataSchemaItem<DSDBM_PROGRAMMABLE_ACTIONRow>
     {
-        public readonly Garteno.Types.IDbField DSDBM_ACTION_TYPE;
-        public readonly Garteno.Types.IDbField DSDBM_ACTION_P1;
-        public readonly Garteno.Types.IDbField DSDBM_ACTION_P2;
-        public readonly Garteno.Types.IDbField DSDBM_UI_PROG_ACTION_LABEL;
-        public readonly Garteno.Types.IDbField DSDBM_UI_PROG_ACTION_OP_MODE;
-        public readonly Garteno.Types.IDbField DSDBM_UI_PROG_ACTION_PROXY_ID;
+        public readonly Types.IDbField DSDBM_ACTION_TYPE;
+        public readonly Types.IDbField DSDBM_ACTION_P1;
+        public readonly Types.IDbField DSDBM_ACTION_P2;
+        public readonly Types.IDbField DSDBM_UI_PROG_ACTION_LABEL;
+        public readonly Types.IDbField DSDBM_UI_PROG_ACTION_OP_MODE;
+        public readonly Types.IDbField DSDBM_UI_PROG_ACTION_PROXY_ID;
 
-        public DSDBM_PROGRAMMABLE_ACTION(Garteno.Types.IDbPartition partition) : base(24, partition)
+        public DSDBM_PROGRAMMABLE_ACTION(Types.IDbPartition partition) : base(24, partition)
         {
             // Stored names need not match the member names: the action type and both parameters
             // are looked up as "ProgrammableActionType", "Parameter1" and "Parameter2". Renaming a
@@ -32,7 +32,7 @@ namespace Garteno.DataSchema.Torso
     /// Row view over one record of the table. Each property reads or writes the parent's field at
     /// this row's RecordNumber, so a row holds no copy of its values.
     /// </summary>
-    public class DSDBM_PROGRAMMABLE_ACTIONRow : Garteno.Types.Row<DSDBM_PROGRAMMABLE_ACTION>
+    public class DSDBM_PROGRAMMABLE_ACTIONRow : Garteno.DataSchema.Row<DSDBM_PROGRAMMABLE_ACTION>
     {
         public uicmpa_uiProgrammableActionType_t DSDBM_ACTION_TYPE
         {

@@ -2,15 +2,15 @@ namespace Garteno.DataSchema.Torso
 {
     public class DSDBM_PROG_SIGNALLING_LIST : DataSchemaItem<DSDBM_PROG_SIGNALLING_LISTRow>
     {
-        public readonly Garteno.Types.IDbField DSDBM_PROG_SIGNALLING_LIST_NAME;
-        public readonly Garteno.Types.IDbField DSDBM_PROG_RX_SUBAUDIBLE_TYPE;
-        public readonly Garteno.Types.IDbField DSDBM_PROG_RX_SUBAUDIBLE_INDEX;
-        public readonly Garteno.Types.IDbField DSDBM_PROG_TX_SUBAUDIBLE_TYPE;
-        public readonly Garteno.Types.IDbField DSDBM_PROG_TX_SUBAUDIBLE_INDEX;
-        public readonly Garteno.Types.IDbField DSDBM_PROG_SIGNALLING_LABEL;
-        public readonly Garteno.Types.IDbField DSDBM_40_TX_SIGNALLING_UI;
-        public readonly Garteno.Types.IDbField DSDBM_40_RX_SIGNALLING_UI;
-        public DSDBM_PROG_SIGNALLING_LIST(Garteno.Types.IDbPartition partition)
+        public readonly Types.IDbField DSDBM_PROG_SIGNALLING_LIST_NAME;
+        public readonly Types.IDbField DSDBM_PROG_RX_SUBAUDIBLE_TYPE;
+        public readonly Types.IDbField DSDBM_PROG_RX_SUBAUDIBLE_INDEX;
+        public readonly Types.IDbField DSDBM_PROG_TX_SUBAUDIBLE_TYPE;
+        public readonly Types.IDbField DSDBM_PROG_TX_SUBAUDIBLE_INDEX;
+        public readonly Types.IDbField DSDBM_PROG_SIGNALLING_LABEL;
+        public readonly Types.IDbField DSDBM_40_TX_SIGNALLING_UI;
+        public readonly Types.IDbField DSDBM_40_RX_SIGNALLING_UI;
+        public DSDBM_PROG_SIGNALLING_LIST(Types.IDbPartition partition)
             : base(40, partition)
         {
             this.DSDBM_PROG_SIGNALLING_LIST_NAME = this.GetField("DSDBM_PROG_SIGNALLING_LIST_NAME");

@@ -6,21 +6,21 @@ namespace Garteno.DataSchema.Torso
     /// </summary>
     public class DSDBM_PTTOPERATION : DataSchemaItem<DSDBM_PTTOPERATIONRow>
     {
-        public readonly Garteno.Types.IDbField DSDBM_PTT_MONITOR_ACTIVATION_MODE;
-        public readonly Garteno.Types.IDbField DSDBM_PTT_DE_KEY_AFTER_MONITOR_ACTIVATION;
-        public readonly Garteno.Types.IDbField DSDBM_PTT_PRESS_CALL_SETUP;
-        public readonly Garteno.Types.IDbField DSDBM_PTT_DE_KEY_AFTER_PTT_CALL_SETUP;
-        public readonly Garteno.Types.IDbField DSDBM_PTT_INHIBITED_BY_EMERGENCY_MODE;
-        public readonly Garteno.Types.IDbField DSDBM_PTT_INHIBITED_BY_MIC_ON_HOOK;
-        public readonly Garteno.Types.IDbField DSDBM_PTT_INHIBITED_BY_EXTERNAL_CONTROL;
-        public readonly Garteno.Types.IDbField DSDBM_PTT_STATE_IS_REFLECTED;
-        public readonly Garteno.Types.IDbField DSDBM_PTT_INHIBIT_IS_INDICATED_TO_USER;
-        public readonly Garteno.Types.IDbField DSDBM_PTT_TRANSMISSION_TYPE;
-        public readonly Garteno.Types.IDbField DSDBM_PTT_PRIORITY;
-        public readonly Garteno.Types.IDbField DSDBM_PTT_AUDIO_SRC_TAP_CONFIG;
-        public readonly Garteno.Types.IDbField DSDBM_MPT_SINGLE_PRESS_PTT_CALL;
+        public readonly Types.IDbField DSDBM_PTT_MONITOR_ACTIVATION_MODE;
+        public readonly Types.IDbField DSDBM_PTT_DE_KEY_AFTER_MONITOR_ACTIVATION;
+        public readonly Types.IDbField DSDBM_PTT_PRESS_CALL_SETUP;
+        public readonly Types.IDbField DSDBM_PTT_DE_KEY_AFTER_PTT_CALL_SETUP;
+        public readonly Types.IDbField DSDBM_PTT_INHIBITED_BY_EMERGENCY_MODE;
+        public readonly Types.IDbField DSDBM_PTT_INHIBITED_BY_MIC_ON_HOOK;
+        public readonly Types.IDbField DSDBM_PTT_INHIBITED_BY_EXTERNAL_CONTROL;
+        public readonly Types.IDbField DSDBM_PTT_STATE_IS_REFLECTED;
+        public readonly Types.IDbField DSDBM_PTT_INHIBIT_IS_INDICATED_TO_USER;
+        public readonly Types.IDbField DSDBM_PTT_TRANSMISSION_TYPE;
+        public readonly Types.IDbField DSDBM_PTT_PRIORITY;
+        public readonly Types.IDbField DSDBM_PTT_AUDIO_SRC_TAP_CONFIG;
+        public readonly Types.IDbField DSDBM_MPT_SINGLE_PRESS_PTT_CALL;
 
-        public DSDBM_PTTOPERATION(Garteno.Types.IDbPartition partition) : base(25, partition)
+        public DSDBM_PTTOPERATION(Types.IDbPartition partition) : base(25, partition)
         {
             // Several stored names differ from the member names: "PTTMonitor", the hyphenated
             // "De-keyAfter..." names and "MicSelect" for the audio source tap. These strings must
@@ -46,7 +46,7 @@ namespace Garteno.DataSchema.Torso
     /// Row view over one record of the PTT table. The getters cast the stored long to int and then
     /// to the property's enum type, and the setters write the enum's int value back.
     /// </summary>
-    public class DSDBM_PTTOPERATIONRow : Garteno.Types.Row<DSDBM_PTTOPERATION>
+    public class DSDBM_PTTOPERATIONRow : Garteno.DataSchema.Row<DSDBM_PTTOPERATION>
     {
         public pscvtr_pttMonitorActivationMode_t DSDBM_PTT_MONITOR_ACTIVATION_MODE
         {

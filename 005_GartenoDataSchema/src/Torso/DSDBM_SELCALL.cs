@@ -6,40 +6,40 @@ namespace Garteno.DataSchema.Torso
     /// </summary>
     public class DSDBM_SELCALL : DataSchemaItem<DSDBM_SELCALLRow>
     {
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_SIG_SYSTEM_ID;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_TX_FORMAT;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_RX_FORMAT;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_RX_SEQ_ONE;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_RX_SEQ_TWO;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_SUBSEQ_ENABLED;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_RMRBURST;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_THIRD_TONE_RESET;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_CTONE_RESET;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_INVALID_CALL_RESET;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_RPT_BURST_SUPPRESS_ON_BUSY;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_ALERT_DIG_OUT_CONTROL_STATUS_CALLS;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_DIG_OUT_CONTROL_STATUS_CALL_DELAY;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_ACTIVATE_MONITOR_ON_TX_FIXED_FORMAT_CALL;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_PRESET_CALL_POINTER;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_UPDATE_STATUS_ON_CALL_SETUP;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_USE_STATUS_LABELS;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_SHOW_ALL_STATUSES;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_CALL_DIALLING_ENABLED;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_GROUP_CALL_DIALLING_ENABLED;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_DIAL_SEQUENCE_POINTER;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_TX_CALL_CLEARDOWN_SEQ_ON_END_CALL;
-        public readonly Garteno.Types.IDbField DSDBM_SIGNAL_SYSTEM_ID;
-        public readonly Garteno.Types.IDbField DSDBM_DERIVED_TX_FORMAT;
-        public readonly Garteno.Types.IDbField DSDBM_DERIVED_RX_FORMAT;
-        public readonly Garteno.Types.IDbField DSDBM_DERIVED_RX_DECODE_1;
-        public readonly Garteno.Types.IDbField DSDBM_DERIVED_RX_DECODE_2;
-        public readonly Garteno.Types.IDbField DSDBM_DERIVED_RMRBURST;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_DIALLING_REPEATER_BURST;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_DIALLING_CALLER_ID_BURST;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_DIALLING_TX_CALL_BURST;
-        public readonly Garteno.Types.IDbField DSDBM_SELCALL_DIALLING_STATUS_BURST;
+        public readonly Types.IDbField DSDBM_SELCALL_SIG_SYSTEM_ID;
+        public readonly Types.IDbField DSDBM_SELCALL_TX_FORMAT;
+        public readonly Types.IDbField DSDBM_SELCALL_RX_FORMAT;
+        public readonly Types.IDbField DSDBM_SELCALL_RX_SEQ_ONE;
+        public readonly Types.IDbField DSDBM_SELCALL_RX_SEQ_TWO;
+        public readonly Types.IDbField DSDBM_SELCALL_SUBSEQ_ENABLED;
+        public readonly Types.IDbField DSDBM_SELCALL_RMRBURST;
+        public readonly Types.IDbField DSDBM_SELCALL_THIRD_TONE_RESET;
+        public readonly Types.IDbField DSDBM_SELCALL_CTONE_RESET;
+        public readonly Types.IDbField DSDBM_SELCALL_INVALID_CALL_RESET;
+        public readonly Types.IDbField DSDBM_SELCALL_RPT_BURST_SUPPRESS_ON_BUSY;
+        public readonly Types.IDbField DSDBM_SELCALL_ALERT_DIG_OUT_CONTROL_STATUS_CALLS;
+        public readonly Types.IDbField DSDBM_SELCALL_DIG_OUT_CONTROL_STATUS_CALL_DELAY;
+        public readonly Types.IDbField DSDBM_SELCALL_ACTIVATE_MONITOR_ON_TX_FIXED_FORMAT_CALL;
+        public readonly Types.IDbField DSDBM_SELCALL_PRESET_CALL_POINTER;
+        public readonly Types.IDbField DSDBM_SELCALL_UPDATE_STATUS_ON_CALL_SETUP;
+        public readonly Types.IDbField DSDBM_SELCALL_USE_STATUS_LABELS;
+        public readonly Types.IDbField DSDBM_SELCALL_SHOW_ALL_STATUSES;
+        public readonly Types.IDbField DSDBM_SELCALL_CALL_DIALLING_ENABLED;
+        public readonly Types.IDbField DSDBM_SELCALL_GROUP_CALL_DIALLING_ENABLED;
+        public readonly Types.IDbField DSDBM_SELCALL_DIAL_SEQUENCE_POINTER;
+        public readonly Types.IDbField DSDBM_SELCALL_TX_CALL_CLEARDOWN_SEQ_ON_END_CALL;
+        public readonly Types.IDbField DSDBM_SIGNAL_SYSTEM_ID;
+        public readonly Types.IDbField DSDBM_DERIVED_TX_FORMAT;
+        public readonly Types.IDbField DSDBM_DERIVED_RX_FORMAT;
+        public readonly Types.IDbField DSDBM_DERIVED_RX_DECODE_1;
+        public readonly Types.IDbField DSDBM_DERIVED_RX_DECODE_2;
+        public readonly Types.IDbField DSDBM_DERIVED_RMRBURST;
+        public readonly Types.IDbField DSDBM_SELCALL_DIALLING_REPEATER_BURST;
+        public readonly Types.IDbField DSDBM_SELCALL_DIALLING_CALLER_ID_BURST;
+        public readonly Types.IDbField DSDBM_SELCALL_DIALLING_TX_CALL_BURST;
+        public readonly Types.IDbField DSDBM_SELCALL_DIALLING_STATUS_BURST;
 
-        public DSDBM_SELCALL(Garteno.Types.IDbPartition partition) : base(29, partition)
+        public DSDBM_SELCALL(Types.IDbPartition partition) : base(29, partition)
         {
             // The first fourteen fields use short stored names such as "SelcallID", "TxFormat" and
             // "MonFixedFormat", and most of the rest use their own member names. Each string must

@@ -1,4 +1,3 @@
-using Garteno.DataSchema.Db;
 using Types;
 namespace Garteno.DataSchema.Torso
 {

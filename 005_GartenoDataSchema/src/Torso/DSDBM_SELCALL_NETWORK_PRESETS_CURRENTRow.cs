@@ -1,6 +1,5 @@
-using Garteno.DataSchema.Db;
-using pcapps_freeFormGapLength_t = Garteno.DataSchema.Db.pcapps_freeFormGapLength_t;
-using dsdbm_enable_t = Garteno.DataSchema.Db.dsdbm_enable_t;
+using pcapps_freeFormGapLength_t = Garteno.DataSchema.pcapps_freeFormGapLength_t;
+using dsdbm_enable_t = Garteno.DataSchema.dsdbm_enable_t;
 
 namespace Garteno.DataSchema.Torso
 {

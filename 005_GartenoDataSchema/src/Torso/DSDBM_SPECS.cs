@@ -1,4 +1,4 @@
-using Garteno.DataSchema.Types;
+using Types;
 
 namespace Garteno.DataSchema.Torso
 {

@@ -11,25 +11,25 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Field DSDBM_TALKGROUP_DECODE_LIST_NETWORK_ID
         /// </summary>
-        public readonly global::Garteno.DataSchema.Types.IDbField DSDBM_TALKGROUP_DECODE_LIST_NETWORK_ID;
+        public readonly global::Types.IDbField DSDBM_TALKGROUP_DECODE_LIST_NETWORK_ID;
         /// <summary>
         /// Field DSDBM_TALKGROUP_DECODE_LIST_ID
         /// </summary>
-        public readonly global::Garteno.DataSchema.Types.IDbField DSDBM_TALKGROUP_DECODE_LIST_ID;
+        public readonly global::Types.IDbField DSDBM_TALKGROUP_DECODE_LIST_ID;
         /// <summary>
         /// Field DSDBM_TALKGROUP_DECODE_LIST_LABEL_POINTER
         /// </summary>
-        public readonly global::Garteno.DataSchema.Types.IDbField DSDBM_TALKGROUP_DECODE_LIST_LABEL_POINTER;
+        public readonly global::Types.IDbField DSDBM_TALKGROUP_DECODE_LIST_LABEL_POINTER;
         /// <summary>
         /// Field DSDBM_TALKGROUP_DECODE_LIST_LABEL
         /// </summary>
-        public readonly global::Garteno.DataSchema.Types.IDbField DSDBM_TALKGROUP_DECODE_LIST_LABEL;
+        public readonly global::Types.IDbField DSDBM_TALKGROUP_DECODE_LIST_LABEL;
 
         /// <summary>
         /// CTOR
         /// </summary>
         /// <param name="partition">The partition to use</param>
-        public DSDBM_TALKGROUP_DECODE_LIST(global::Garteno.DataSchema.Types.IDbPartition partition)
+        public DSDBM_TALKGROUP_DECODE_LIST(global::Types.IDbPartition partition)
         : base(89, partition)
         {
             // Each column is bound by its exact name, and the LABEL column is read as a string by

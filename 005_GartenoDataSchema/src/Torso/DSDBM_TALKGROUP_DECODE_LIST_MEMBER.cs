@@ -11,21 +11,21 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Field DSDBM_TALKGROUP_DECODE_LIST_MEMBER_LIST_ID
         /// </summary>
-        public readonly global::Garteno.DataSchema.Types.IDbField DSDBM_TALKGROUP_DECODE_LIST_MEMBER_LIST_ID;
+        public readonly global::Types.IDbField DSDBM_TALKGROUP_DECODE_LIST_MEMBER_LIST_ID;
         /// <summary>
         /// Field DSDBM_TALKGROUP_DECODE_LIST_MEMBER_ID
         /// </summary>
-        public readonly global::Garteno.DataSchema.Types.IDbField DSDBM_TALKGROUP_DECODE_LIST_MEMBER_ID;
+        public readonly global::Types.IDbField DSDBM_TALKGROUP_DECODE_LIST_MEMBER_ID;
         /// <summary>
         /// Field DSDBM_TALKGROUP_DECODE_LIST_MEMBER_POINTER
         /// </summary>
-        public readonly global::Garteno.DataSchema.Types.IDbField DSDBM_TALKGROUP_DECODE_LIST_MEMBER_POINTER;
+        public readonly global::Types.IDbField DSDBM_TALKGROUP_DECODE_LIST_MEMBER_POINTER;
 
         /// <summary>
         /// CTOR
         /// </summary>
         /// <param name="partition">The partition to use</param>
-        public DSDBM_TALKGROUP_DECODE_LIST_MEMBER(global::Garteno.DataSchema.Types.IDbPartition partition)
+        public DSDBM_TALKGROUP_DECODE_LIST_MEMBER(global::Types.IDbPartition partition)
         : base(90, partition)
         {
             // These are bound by name once, at construction. LIST_ID is the column that ties a

@@ -2,7 +2,7 @@ namespace Garteno.DataSchema.Torso {
   /// <summary>
   /// Schema table 1205, where each row describes one selector position.
   /// </summary>
-  public class DSDBM_VIRTUAL_16_WAY_SELECTOR:Types.DataSchemaItem <DSDBM_VIRTUAL_16_WAY_SELECTORRow> {
+  public class DSDBM_VIRTUAL_16_WAY_SELECTOR:Garteno.DataSchema.DataSchemaItem <DSDBM_VIRTUAL_16_WAY_SELECTORRow> {
     public readonly Types.IDbField DSDBM_16_WAY_RECORD_TYPE; // Workgroup or Direct
     public readonly Types.IDbField DSDBM_16_WAY_ZONE_ID; // Zone selection channel - default none
     public readonly Types.IDbField DSDBM_16_WAY_POSITION; // Channel [1-6]
@@ -27,7 +27,7 @@ namespace Garteno.DataSchema.Torso {
   /// Typed view of one selector position record; the enums are stored as integers and cast with no
   /// validation.
   /// </summary>
-  public class DSDBM_VIRTUAL_16_WAY_SELECTORRow:Types.Row <DSDBM_VIRTUAL_16_WAY_SELECTOR> {
+  public class DSDBM_VIRTUAL_16_WAY_SELECTORRow:Garteno.DataSchema.Row <DSDBM_VIRTUAL_16_WAY_SELECTOR> {
     public iohp_portableSelectorSettings_t DSDBM_16_WAY_RECORD_TYPE { // Workgroup or Direct
       get { return (iohp_portableSelectorSettings_t)Parent.DSDBM_16_WAY_RECORD_TYPE.get_ValueLongUnsafe(RecordNumber); }
       set { Parent.DSDBM_16_WAY_RECORD_TYPE.set_ValueLongUnsafe(RecordNumber,(int)value); }

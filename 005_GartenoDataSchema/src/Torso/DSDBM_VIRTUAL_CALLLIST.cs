@@ -2,7 +2,7 @@ namespace Garteno.DataSchema.Torso {
   /// <summary>
   /// Schema table 1201, which holds call list entries addressed by WACN, system ID and call ID.
   /// </summary>
-  public class DSDBM_VIRTUAL_CALLLIST:Types.DataSchemaItem <DSDBM_VIRTUAL_CALLLISTRow> {
+  public class DSDBM_VIRTUAL_CALLLIST:Garteno.DataSchema.DataSchemaItem <DSDBM_VIRTUAL_CALLLISTRow> {
     public readonly Types.IDbField DSDBM_CALLID_ROW_ID; // Unqiue ID for database entries only - start of codeplug bit
     public readonly Types.IDbField DSDBM_CALLID_APCO_TRUNKED_WACN_ID; // APCO - WACN 0-FFFFF
     public readonly Types.IDbField DSDBM_CALLID_APCO_TRUNKED_SYS_ID; // APCO - SYS ID 0-FFF
@@ -26,7 +26,7 @@ namespace Garteno.DataSchema.Torso {
   /// <summary>
   /// Typed view of one call list record, indexed by RecordNumber in the parent table.
   /// </summary>
-  public class DSDBM_VIRTUAL_CALLLISTRow:Types.Row <DSDBM_VIRTUAL_CALLLIST> {
+  public class DSDBM_VIRTUAL_CALLLISTRow:Garteno.DataSchema.Row <DSDBM_VIRTUAL_CALLLIST> {
     public int DSDBM_CALLID_ROW_ID { // Unqiue ID for database entries only - start of codeplug bit
       get { return Parent.DSDBM_CALLID_ROW_ID.get_ValueLongUnsafe(RecordNumber); }
       set { Parent.DSDBM_CALLID_ROW_ID.set_ValueLongUnsafe(RecordNumber,value); }

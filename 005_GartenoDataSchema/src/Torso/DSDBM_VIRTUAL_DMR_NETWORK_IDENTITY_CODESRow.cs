@@ -1,6 +1,5 @@
 namespace Garteno.DataSchema.Torso
 {
-    using Dimensions;
     using Types;
 
     /// <summary>

@@ -2,7 +2,7 @@ namespace Garteno.DataSchema.Torso {
   /// <summary>
   /// Schema table 1202, which pairs a message ID with its text and its control actions.
   /// </summary>
-  public class DSDBM_VIRTUAL_MESSAGEID:Types.DataSchemaItem <DSDBM_VIRTUAL_MESSAGEIDRow> {
+  public class DSDBM_VIRTUAL_MESSAGEID:Garteno.DataSchema.DataSchemaItem <DSDBM_VIRTUAL_MESSAGEIDRow> {
     public readonly Types.IDbField DSDBM_MESSAGE_ID; // Local Database use only
     public readonly Types.IDbField DSDBM_MESSAGEID_MEMBER_SET_ID; // NONE IF -1, otherwise, reference to DSDBM_VIRTUAL_NETWORKMEMBERSETS
     public readonly Types.IDbField DSDBM_MESSAGEID_VFIELD_LABEL; // System displays to the user in hexadecimal and the value is converted to decimal
@@ -27,7 +27,7 @@ namespace Garteno.DataSchema.Torso {
   /// <summary>
   /// Typed view of one message ID record; the enum properties round-trip through integers.
   /// </summary>
-  public class DSDBM_VIRTUAL_MESSAGEIDRow:Types.Row <DSDBM_VIRTUAL_MESSAGEID> {
+  public class DSDBM_VIRTUAL_MESSAGEIDRow:Garteno.DataSchema.Row <DSDBM_VIRTUAL_MESSAGEID> {
     public int DSDBM_MESSAGE_ID { // Local Database use only
       get { return Parent.DSDBM_MESSAGE_ID.get_ValueLongUnsafe(RecordNumber); }
       set { Parent.DSDBM_MESSAGE_ID.set_ValueLongUnsafe(RecordNumber,value); }

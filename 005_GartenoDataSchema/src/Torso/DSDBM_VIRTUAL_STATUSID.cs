@@ -3,7 +3,7 @@ namespace Garteno.DataSchema.Torso {
   /// Schema table 1203, which has the same layout as the message ID table except that it has no
   /// local row ID and no message text.
   /// </summary>
-  public class DSDBM_VIRTUAL_STATUSID:Types.DataSchemaItem <DSDBM_VIRTUAL_STATUSIDRow> {
+  public class DSDBM_VIRTUAL_STATUSID:Garteno.DataSchema.DataSchemaItem <DSDBM_VIRTUAL_STATUSIDRow> {
     public readonly Types.IDbField DSDBM_STATUSID_MEMBER_SET_ID; // NONE IF -1, otherwise, reference to DSDBM_VIRTUAL_NETWORKMEMBERSETS
     public readonly Types.IDbField DSDBM_STATUS_ID; // System displays to the user in hexadecimal and the value is converted to decimal 
     public readonly Types.IDbField DSDBM_STATUSID_VFIELD_LABEL; // Up to 10 characters
@@ -25,7 +25,7 @@ namespace Garteno.DataSchema.Torso {
   /// <summary>
   /// Typed view of one status ID record at RecordNumber.
   /// </summary>
-  public class DSDBM_VIRTUAL_STATUSIDRow:Types.Row <DSDBM_VIRTUAL_STATUSID> {
+  public class DSDBM_VIRTUAL_STATUSIDRow:Garteno.DataSchema.Row <DSDBM_VIRTUAL_STATUSID> {
     /// <summary>
     /// The value -1 means no member set.
     /// </summary>

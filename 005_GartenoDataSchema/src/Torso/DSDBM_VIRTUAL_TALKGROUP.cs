@@ -3,7 +3,7 @@ namespace Garteno.DataSchema.Torso {
   /// Schema table 1200, with one typed field handle per column, all resolved by name once when the
   /// table is built for a partition.
   /// </summary>
-  public class DSDBM_VIRTUAL_TALKGROUP:Types.DataSchemaItem <DSDBM_VIRTUAL_TALKGROUPRow> {
+  public class DSDBM_VIRTUAL_TALKGROUP:Garteno.DataSchema.DataSchemaItem <DSDBM_VIRTUAL_TALKGROUPRow> {
     public readonly Types.IDbField DSDBM_TALKGROUP_ROW_ID; // Unqiue ID for database entries only - start of codeplug bit
     /// <summary>
     /// The range 0-FFFFF is 0 to 1048575 decimal, so a WACN needs 20 bits.
@@ -55,7 +55,7 @@ namespace Garteno.DataSchema.Torso {
   /// Typed view of one talkgroup record; every property reads or writes the parent table's field at
   /// RecordNumber.
   /// </summary>
-  public class DSDBM_VIRTUAL_TALKGROUPRow:Types.Row <DSDBM_VIRTUAL_TALKGROUP> {
+  public class DSDBM_VIRTUAL_TALKGROUPRow:Garteno.DataSchema.Row <DSDBM_VIRTUAL_TALKGROUP> {
     public int DSDBM_TALKGROUP_ROW_ID { // Unqiue ID for database entries only - start of codeplug bit
       get { return Parent.DSDBM_TALKGROUP_ROW_ID.get_ValueLongUnsafe(RecordNumber); }
       set { Parent.DSDBM_TALKGROUP_ROW_ID.set_ValueLongUnsafe(RecordNumber,value); }

@@ -1,5 +1,4 @@
 using Types;
-using Types.Native_DataSchema;
 // ReSharper disable InconsistentNaming
 
 namespace Garteno.DataSchema.Torso

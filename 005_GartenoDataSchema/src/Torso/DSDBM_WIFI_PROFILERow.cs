@@ -1,7 +1,6 @@
 using System;
 using Types;
 using Types.Vector;
-using Types.Native_DataSchema;
 // ReSharper disable InconsistentNaming
 
 namespace Garteno.DataSchema.Torso
@@ -12,7 +11,7 @@ namespace Garteno.DataSchema.Torso
     /// row object is seen by any other row object for the same record.
     /// </summary>
     public class DSDBM_WIFI_PROFILERow
-        : Types.Row<DSDBM_WIFI_PROFILE>
+        : Garteno.DataSchema.Row<DSDBM_WIFI_PROFILE>
     {
 
         public String DSDBM_WIFI_SSID

@@ -1,5 +1,5 @@
 using System.Linq;
-using Garteno.Types;
+using Types;
 
 namespace Garteno.DataSchema.Torso
 {

@@ -15,11 +15,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_LONEWORKER_CONFIGURATION field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.uichlw_loneworkerStartup_t DSDBM_LONEWORKER_STARTUP
+        public global::Garteno.DataSchema.uichlw_loneworkerStartup_t DSDBM_LONEWORKER_STARTUP
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.uichlw_loneworkerStartup_t)(this.Parent.DSDBM_LONEWORKER_STARTUP.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.uichlw_loneworkerStartup_t)(this.Parent.DSDBM_LONEWORKER_STARTUP.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -30,11 +30,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_LONEWORKER_CONFIGURATION field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.uichlw_loneworkerEmergencyType_t DSDBM_LONEWORKER_EMERGENCY_TYPE
+        public global::Garteno.DataSchema.uichlw_loneworkerEmergencyType_t DSDBM_LONEWORKER_EMERGENCY_TYPE
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.uichlw_loneworkerEmergencyType_t)(this.Parent.DSDBM_LONEWORKER_EMERGENCY_TYPE.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.uichlw_loneworkerEmergencyType_t)(this.Parent.DSDBM_LONEWORKER_EMERGENCY_TYPE.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -45,11 +45,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_LONEWORKER_CONFIGURATION field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.uichlw_loneworkerSensorType_t DSDBM_LONEWORKER_MONITOR_TYPE
+        public global::Garteno.DataSchema.uichlw_loneworkerSensorType_t DSDBM_LONEWORKER_MONITOR_TYPE
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.uichlw_loneworkerSensorType_t)(this.Parent.DSDBM_LONEWORKER_MONITOR_TYPE.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.uichlw_loneworkerSensorType_t)(this.Parent.DSDBM_LONEWORKER_MONITOR_TYPE.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -60,11 +60,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_LONEWORKER_CONFIGURATION field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.dsdbm_enable_t DSDBM_LONEWORKER_ENABLE_DISPLAY
+        public global::Garteno.DataSchema.dsdbm_enable_t DSDBM_LONEWORKER_ENABLE_DISPLAY
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.dsdbm_enable_t)(this.Parent.DSDBM_LONEWORKER_ENABLE_DISPLAY.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.dsdbm_enable_t)(this.Parent.DSDBM_LONEWORKER_ENABLE_DISPLAY.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -75,11 +75,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_LONEWORKER_CONFIGURATION field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.dsdbm_enable_t DSDBM_LONEWORKER_IGNORE_HOOKSWITCH
+        public global::Garteno.DataSchema.dsdbm_enable_t DSDBM_LONEWORKER_IGNORE_HOOKSWITCH
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.dsdbm_enable_t)(this.Parent.DSDBM_LONEWORKER_IGNORE_HOOKSWITCH.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.dsdbm_enable_t)(this.Parent.DSDBM_LONEWORKER_IGNORE_HOOKSWITCH.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -180,11 +180,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_LONEWORKER_CONFIGURATION field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.iohp_portableSelectorSettings_t DSDBM_MANDOWN_CONVENTIONAL_OR_TRUNKED
+        public global::Garteno.DataSchema.iohp_portableSelectorSettings_t DSDBM_MANDOWN_CONVENTIONAL_OR_TRUNKED
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.iohp_portableSelectorSettings_t)(this.Parent.DSDBM_MANDOWN_CONVENTIONAL_OR_TRUNKED.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.iohp_portableSelectorSettings_t)(this.Parent.DSDBM_MANDOWN_CONVENTIONAL_OR_TRUNKED.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -225,11 +225,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_LONEWORKER_CONFIGURATION field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.uichlw_tiltAngle_t DSDBM_MANDOWN_TILT_ANGLE
+        public global::Garteno.DataSchema.uichlw_tiltAngle_t DSDBM_MANDOWN_TILT_ANGLE
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.uichlw_tiltAngle_t)(this.Parent.DSDBM_MANDOWN_TILT_ANGLE.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.uichlw_tiltAngle_t)(this.Parent.DSDBM_MANDOWN_TILT_ANGLE.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -240,11 +240,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_LONEWORKER_CONFIGURATION field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.dsdbm_functionStartupMode_t DSDBM_LONEWORKER_STARTUP_MODE
+        public global::Garteno.DataSchema.dsdbm_functionStartupMode_t DSDBM_LONEWORKER_STARTUP_MODE
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.dsdbm_functionStartupMode_t)(this.Parent.DSDBM_LONEWORKER_STARTUP_MODE.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.dsdbm_functionStartupMode_t)(this.Parent.DSDBM_LONEWORKER_STARTUP_MODE.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -255,11 +255,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_LONEWORKER_CONFIGURATION field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.uichlw_loneworkerEmergencyType_t DSDBM_LONEWORKER_EMERGENCY_TYPE_CONVENTIONAL_OR_P25
+        public global::Garteno.DataSchema.uichlw_loneworkerEmergencyType_t DSDBM_LONEWORKER_EMERGENCY_TYPE_CONVENTIONAL_OR_P25
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.uichlw_loneworkerEmergencyType_t)(this.Parent.DSDBM_LONEWORKER_EMERGENCY_TYPE_CONVENTIONAL_OR_P25.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.uichlw_loneworkerEmergencyType_t)(this.Parent.DSDBM_LONEWORKER_EMERGENCY_TYPE_CONVENTIONAL_OR_P25.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -270,11 +270,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_LONEWORKER_CONFIGURATION field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.uichlw_loneworkerEmergencyType_t DSDBM_LONEWORKER_EMERGENCY_TYPE_TRUNKED
+        public global::Garteno.DataSchema.uichlw_loneworkerEmergencyType_t DSDBM_LONEWORKER_EMERGENCY_TYPE_TRUNKED
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.uichlw_loneworkerEmergencyType_t)(this.Parent.DSDBM_LONEWORKER_EMERGENCY_TYPE_TRUNKED.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.uichlw_loneworkerEmergencyType_t)(this.Parent.DSDBM_LONEWORKER_EMERGENCY_TYPE_TRUNKED.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -402,11 +402,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_AUDIO_PROFILES field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.auprof_alcType_t DSDBM_AUDIO_PROFILE_ALC_TYPE
+        public global::Garteno.DataSchema.auprof_alcType_t DSDBM_AUDIO_PROFILE_ALC_TYPE
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.auprof_alcType_t)(this.Parent.DSDBM_AUDIO_PROFILE_ALC_TYPE.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.auprof_alcType_t)(this.Parent.DSDBM_AUDIO_PROFILE_ALC_TYPE.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -417,11 +417,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_AUDIO_PROFILES field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.auprof_quantizedGainOffsetDb_t DSDBM_AUDIO_PROFILE_STD_MIC_MAX_GAIN
+        public global::Garteno.DataSchema.auprof_quantizedGainOffsetDb_t DSDBM_AUDIO_PROFILE_STD_MIC_MAX_GAIN
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.auprof_quantizedGainOffsetDb_t)(this.Parent.DSDBM_AUDIO_PROFILE_STD_MIC_MAX_GAIN.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.auprof_quantizedGainOffsetDb_t)(this.Parent.DSDBM_AUDIO_PROFILE_STD_MIC_MAX_GAIN.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -432,11 +432,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_AUDIO_PROFILES field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.auprof_quantizedGainOffsetDb_t DSDBM_AUDIO_PROFILE_AUX_MIC_MAX_GAIN
+        public global::Garteno.DataSchema.auprof_quantizedGainOffsetDb_t DSDBM_AUDIO_PROFILE_AUX_MIC_MAX_GAIN
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.auprof_quantizedGainOffsetDb_t)(this.Parent.DSDBM_AUDIO_PROFILE_AUX_MIC_MAX_GAIN.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.auprof_quantizedGainOffsetDb_t)(this.Parent.DSDBM_AUDIO_PROFILE_AUX_MIC_MAX_GAIN.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -462,11 +462,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_AUDIO_PROFILES field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.auprof_quantizedGainOffsetDb_t DSDBM_AUDIO_PROFILE_TX_COMPENSATION_GAIN
+        public global::Garteno.DataSchema.auprof_quantizedGainOffsetDb_t DSDBM_AUDIO_PROFILE_TX_COMPENSATION_GAIN
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.auprof_quantizedGainOffsetDb_t)(this.Parent.DSDBM_AUDIO_PROFILE_TX_COMPENSATION_GAIN.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.auprof_quantizedGainOffsetDb_t)(this.Parent.DSDBM_AUDIO_PROFILE_TX_COMPENSATION_GAIN.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -477,11 +477,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_AUDIO_PROFILES field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.dsdbm_enable_t DSDBM_AUDIO_PROFILE_ACTIVE_NOISE_CANCELLATION
+        public global::Garteno.DataSchema.dsdbm_enable_t DSDBM_AUDIO_PROFILE_ACTIVE_NOISE_CANCELLATION
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.dsdbm_enable_t)(this.Parent.DSDBM_AUDIO_PROFILE_ACTIVE_NOISE_CANCELLATION.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.dsdbm_enable_t)(this.Parent.DSDBM_AUDIO_PROFILE_ACTIVE_NOISE_CANCELLATION.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -492,11 +492,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_AUDIO_PROFILES field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.dsdbm_enable_t DSDBM_AUDIO_PROFILE_ANR_ENABLED
+        public global::Garteno.DataSchema.dsdbm_enable_t DSDBM_AUDIO_PROFILE_ANR_ENABLED
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.dsdbm_enable_t)(this.Parent.DSDBM_AUDIO_PROFILE_ANR_ENABLED.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.dsdbm_enable_t)(this.Parent.DSDBM_AUDIO_PROFILE_ANR_ENABLED.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -507,11 +507,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_AUDIO_PROFILES field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.auprof_rxAudioEqualisation_t DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_ANALOG
+        public global::Garteno.DataSchema.auprof_rxAudioEqualisation_t DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_ANALOG
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.auprof_rxAudioEqualisation_t)(this.Parent.DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_ANALOG.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.auprof_rxAudioEqualisation_t)(this.Parent.DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_ANALOG.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -522,11 +522,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_AUDIO_PROFILES field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.auprof_rxAudioEqualisation_t DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_DIGITAL_HALF_RATE
+        public global::Garteno.DataSchema.auprof_rxAudioEqualisation_t DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_DIGITAL_HALF_RATE
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.auprof_rxAudioEqualisation_t)(this.Parent.DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_DIGITAL_HALF_RATE.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.auprof_rxAudioEqualisation_t)(this.Parent.DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_DIGITAL_HALF_RATE.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -537,11 +537,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_AUDIO_PROFILES field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.auprof_rxAudioEqualisation_t DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_DIGITAL_FULL_RATE
+        public global::Garteno.DataSchema.auprof_rxAudioEqualisation_t DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_DIGITAL_FULL_RATE
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.auprof_rxAudioEqualisation_t)(this.Parent.DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_DIGITAL_FULL_RATE.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.auprof_rxAudioEqualisation_t)(this.Parent.DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_DIGITAL_FULL_RATE.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -567,11 +567,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_AUDIO_PROFILES field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.dsdbm_yesNo_t DSDBM_AUDIO_PROFILE_VIRTUAL_CUSTOM_PROFILE
+        public global::Garteno.DataSchema.dsdbm_yesNo_t DSDBM_AUDIO_PROFILE_VIRTUAL_CUSTOM_PROFILE
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.dsdbm_yesNo_t)(this.Parent.DSDBM_AUDIO_PROFILE_VIRTUAL_CUSTOM_PROFILE.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.dsdbm_yesNo_t)(this.Parent.DSDBM_AUDIO_PROFILE_VIRTUAL_CUSTOM_PROFILE.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -612,11 +612,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_3_WAY_SELECTOR_MODE_ASSIGNMENTS field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.iohp_portableSelectorMode_t DSDBM_3_WAY_SELECTOR_MODE_ASSIGNMENT
+        public global::Garteno.DataSchema.iohp_portableSelectorMode_t DSDBM_3_WAY_SELECTOR_MODE_ASSIGNMENT
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.iohp_portableSelectorMode_t)(this.Parent.DSDBM_3_WAY_SELECTOR_MODE_ASSIGNMENT.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.iohp_portableSelectorMode_t)(this.Parent.DSDBM_3_WAY_SELECTOR_MODE_ASSIGNMENT.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -705,11 +705,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_16_WAY_SELECTOR field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.iohp_portableSelectorSettings_t DSDBM_16_WAY_RECORD_TYPE
+        public global::Garteno.DataSchema.iohp_portableSelectorSettings_t DSDBM_16_WAY_RECORD_TYPE
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.iohp_portableSelectorSettings_t)(this.Parent.DSDBM_16_WAY_RECORD_TYPE.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.iohp_portableSelectorSettings_t)(this.Parent.DSDBM_16_WAY_RECORD_TYPE.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -765,11 +765,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_16_WAY_SELECTOR field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.dsdbm_channelReference_t DSDBM_16_WAY_CHANNEL_TYPE
+        public global::Garteno.DataSchema.dsdbm_channelReference_t DSDBM_16_WAY_CHANNEL_TYPE
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.dsdbm_channelReference_t)(this.Parent.DSDBM_16_WAY_CHANNEL_TYPE.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.dsdbm_channelReference_t)(this.Parent.DSDBM_16_WAY_CHANNEL_TYPE.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {
@@ -870,11 +870,11 @@ namespace Garteno.DataSchema.Torso
         /// <summary>
         /// Vertex DSDBM_16_WAY_SELECTOR_MODE_ASSIGNMENTS field instance
         /// </summary>
-        public global::Garteno.DataSchema.Torso.iohp_portableSelectorMode_t DSDBM_16_WAY_SELECTOR_MODE_ASSIGNMENT
+        public global::Garteno.DataSchema.iohp_portableSelectorMode_t DSDBM_16_WAY_SELECTOR_MODE_ASSIGNMENT
         {
             get
             {
-                return ((global::Garteno.DataSchema.Torso.iohp_portableSelectorMode_t)(this.Parent.DSDBM_16_WAY_SELECTOR_MODE_ASSIGNMENT.get_ValueLongUnsafe(this.RecordNumber)));
+                return ((global::Garteno.DataSchema.iohp_portableSelectorMode_t)(this.Parent.DSDBM_16_WAY_SELECTOR_MODE_ASSIGNMENT.get_ValueLongUnsafe(this.RecordNumber)));
             }
             set
             {

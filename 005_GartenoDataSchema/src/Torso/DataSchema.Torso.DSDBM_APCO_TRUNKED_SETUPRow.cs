@@ -1,8 +1,4 @@
-using Garteno.Types;
-using Garteno.Types.Ascii;
-using Garteno.Types.Binary;
-using Garteno.Types.Encoding;
-using System.Numerics;
+using Types;
 
 namespace Garteno.DataSchema.Torso
 {

@@ -1,4 +1,4 @@
-using Garteno.Types;
+using Types;
 
 namespace Garteno.DataSchema.Torso
 {
@@ -35,7 +35,7 @@ namespace Garteno.DataSchema.Torso
     /// <summary>
     /// Row view over one default GPS record at RecordNumber.
     /// </summary>
-    public class DSDBM_DEFAULT_GPSRow : Garteno.Types.Row<DSDBM_DEFAULT_GPS>
+    public class DSDBM_DEFAULT_GPSRow : Garteno.DataSchema.Row<DSDBM_DEFAULT_GPS>
     {
         /// <summary>
         /// dsdbm_enable_t is stored as its underlying int. Reads cast back without validation, so

@@ -1,4 +1,4 @@
-using Garteno.Types;
+using Types;
 
 namespace Garteno.DataSchema.Torso
 {
@@ -43,7 +43,7 @@ namespace Garteno.DataSchema.Torso
     /// Row view over one network record, addressed by RecordNumber on the parent DSDBM_MPT_NETWORKS
     /// table.
     /// </summary>
-    public class DSDBM_MPT_NETWORKSRow : Garteno.Types.Row<DSDBM_MPT_NETWORKS>
+    public class DSDBM_MPT_NETWORKSRow : Garteno.DataSchema.Row<DSDBM_MPT_NETWORKS>
     {
         /// <summary>
         /// The *_LABEL_REF properties hold integer references to label records, not label text. The

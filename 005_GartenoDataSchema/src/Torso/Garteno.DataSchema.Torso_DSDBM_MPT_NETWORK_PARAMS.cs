@@ -5,7 +5,7 @@ namespace Garteno.DataSchema.Torso
     /// property reads or writes the parent table's field at this row's RecordNumber, so two row
     /// objects with the same record number see the same data.
     /// </summary>
-    public class DSDBM_MPT_NETWORK_PARAMSRow : Garteno.Types.Row<DSDBM_MPT_NETWORK_PARAMS>
+    public class DSDBM_MPT_NETWORK_PARAMSRow : Garteno.DataSchema.Row<DSDBM_MPT_NETWORK_PARAMS>
     {
         /// <summary>
         /// Each property here passes RecordNumber straight to the field's unchecked accessor, so

@@ -1,6 +1,6 @@
 using System;
-using Garteno.Types;
-using Garteno.Types.Vector;
+using Types;
+using Types.Vector;
 
 namespace Garteno.DataSchema.Torso
 {

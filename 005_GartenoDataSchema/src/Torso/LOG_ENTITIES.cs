@@ -1,4 +1,3 @@
-using CSS.Shared;
 
 namespace Garteno.DataSchema.Torso
 {

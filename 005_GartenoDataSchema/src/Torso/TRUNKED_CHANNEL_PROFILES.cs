@@ -1,5 +1,4 @@
 using System;
-using CSS.Shared;
 
 namespace Garteno.DataSchema.Torso
 {

@@ -4498,5 +4498,83 @@ namespace Garteno.DataSchema.Torso
             }
         } 
  
+        private DSDBM_APCO_TRUNKED_ROAMABLE_SYSTEMS_VIRTUAL _DSDBM_APCO_TRUNKED_ROAMABLE_SYSTEMS_VIRTUAL;
+        public DSDBM_APCO_TRUNKED_ROAMABLE_SYSTEMS_VIRTUAL DSDBM_APCO_TRUNKED_ROAMABLE_SYSTEMS_VIRTUAL
+        { 
+            get
+            {
+                if (_DSDBM_APCO_TRUNKED_ROAMABLE_SYSTEMS_VIRTUAL == null)
+                {
+                    _DSDBM_APCO_TRUNKED_ROAMABLE_SYSTEMS_VIRTUAL = new DSDBM_APCO_TRUNKED_ROAMABLE_SYSTEMS_VIRTUAL(_partition);
+                }
+                return _DSDBM_APCO_TRUNKED_ROAMABLE_SYSTEMS_VIRTUAL; 
+            }
+        } 
+ 
+        private DSDBM_DATA_ACQUISITION_INPUT_CONFIGURATION _DSDBM_DATA_ACQUISITION_INPUT_CONFIGURATION;
+        public DSDBM_DATA_ACQUISITION_INPUT_CONFIGURATION DSDBM_DATA_ACQUISITION_INPUT_CONFIGURATION
+        { 
+            get
+            {
+                if (_DSDBM_DATA_ACQUISITION_INPUT_CONFIGURATION == null)
+                {
+                    _DSDBM_DATA_ACQUISITION_INPUT_CONFIGURATION = new DSDBM_DATA_ACQUISITION_INPUT_CONFIGURATION(_partition);
+                }
+                return _DSDBM_DATA_ACQUISITION_INPUT_CONFIGURATION; 
+            }
+        } 
+ 
+        private DSDBM_DATA_ACQUISITION_INPUT_CONFIGURATION_VIRTUAL _DSDBM_DATA_ACQUISITION_INPUT_CONFIGURATION_VIRTUAL;
+        public DSDBM_DATA_ACQUISITION_INPUT_CONFIGURATION_VIRTUAL DSDBM_DATA_ACQUISITION_INPUT_CONFIGURATION_VIRTUAL
+        { 
+            get
+            {
+                if (_DSDBM_DATA_ACQUISITION_INPUT_CONFIGURATION_VIRTUAL == null)
+                {
+                    _DSDBM_DATA_ACQUISITION_INPUT_CONFIGURATION_VIRTUAL = new DSDBM_DATA_ACQUISITION_INPUT_CONFIGURATION_VIRTUAL(_partition);
+                }
+                return _DSDBM_DATA_ACQUISITION_INPUT_CONFIGURATION_VIRTUAL; 
+            }
+        } 
+ 
+        private DSDBM_DATA_ACQUISITION_PROFILES _DSDBM_DATA_ACQUISITION_PROFILES;
+        public DSDBM_DATA_ACQUISITION_PROFILES DSDBM_DATA_ACQUISITION_PROFILES
+        { 
+            get
+            {
+                if (_DSDBM_DATA_ACQUISITION_PROFILES == null)
+                {
+                    _DSDBM_DATA_ACQUISITION_PROFILES = new DSDBM_DATA_ACQUISITION_PROFILES(_partition);
+                }
+                return _DSDBM_DATA_ACQUISITION_PROFILES; 
+            }
+        } 
+ 
+        private DSDBM_MPT1327_CONVERSION _DSDBM_MPT1327_CONVERSION;
+        public DSDBM_MPT1327_CONVERSION DSDBM_MPT1327_CONVERSION
+        { 
+            get
+            {
+                if (_DSDBM_MPT1327_CONVERSION == null)
+                {
+                    _DSDBM_MPT1327_CONVERSION = new DSDBM_MPT1327_CONVERSION(_partition);
+                }
+                return _DSDBM_MPT1327_CONVERSION; 
+            }
+        } 
+ 
+        private DSDBM_TX_TAG_PROFILES _DSDBM_TX_TAG_PROFILES;
+        public DSDBM_TX_TAG_PROFILES DSDBM_TX_TAG_PROFILES
+        { 
+            get
+            {
+                if (_DSDBM_TX_TAG_PROFILES == null)
+                {
+                    _DSDBM_TX_TAG_PROFILES = new DSDBM_TX_TAG_PROFILES(_partition);
+                }
+                return _DSDBM_TX_TAG_PROFILES; 
+            }
+        } 
+ 
     }
 }

@@ -1,7 +1,6 @@
 using System;
 
 using Types;
-using GartenoPackageLibrary;
 
 namespace Garteno.DataSchema.Torso
 {

@@ -1,5 +1,5 @@
-using Garteno.Types;
-using Garteno.Types.Vector;    // for vector and array types
+using Types;
+using Types.Vector;    // for vector and array types
 
 namespace Garteno.DataSchema.Torso
 { 
@@ -40,7 +40,7 @@ namespace Garteno.DataSchema.Torso
         /// Numeric list form of the name, kept separately from the display string; updating one
         /// does not update the other.
         /// </summary>
-        public  Garteno.Types.Vector.VLong DSDBM_BLUETOOTH_DEVICE_NAME
+        public  Types.Vector.VLong DSDBM_BLUETOOTH_DEVICE_NAME
                {
                  get { 
                        return Parent.DSDBM_BLUETOOTH_DEVICE_NAME.get_ValueNumListUnsafe(RecordNumber); 
@@ -49,7 +49,7 @@ namespace Garteno.DataSchema.Torso
                        Parent.DSDBM_BLUETOOTH_DEVICE_NAME.set_ValueNumListUnsafe(RecordNumber, value); 
                      }
                }
-        public  Garteno.Types.Vector.VLong DSDBM_BLUETOOTH_DEVICE_PASSCODE
+        public  Types.Vector.VLong DSDBM_BLUETOOTH_DEVICE_PASSCODE
                {
                  get { 
                        return Parent.DSDBM_BLUETOOTH_DEVICE_PASSCODE.get_ValueNumListUnsafe(RecordNumber); 

@@ -1,5 +1,4 @@
-using Garteno.Types;
-using Garteno.Types.Attributes;
+using Types;
 
 namespace Garteno.DataSchema.Torso {
     /// <summary>

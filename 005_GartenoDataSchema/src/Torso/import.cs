@@ -1,9 +1,5 @@
 using System;
 using Types;
-using Types.Geodetic;
-using Types.Numbers;
-using Types.SignalSource;
-using Types.Stream;
 using Types.Vector;
 using Linq = System.Linq.Expressions;
 
