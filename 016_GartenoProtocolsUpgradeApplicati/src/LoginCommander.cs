@@ -9,6 +9,7 @@ using Garteno.Protocols.UpgradeApplication.Packets.Fields;
 using Garteno.Terminals.LoginManager;
 using Garteno.Utilities.Full.IO.Serial;
 using Garteno.Utilities.Standard;
+using IGartenoAsyncResult = Garteno.Utilities.IGartenoAsyncResult;
 
 
 

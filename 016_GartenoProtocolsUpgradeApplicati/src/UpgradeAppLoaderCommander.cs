@@ -9,6 +9,7 @@ using Garteno.CustomerLogging;
 using Garteno.FirmwareImageParser;
 using Garteno.Utilities.Standard;
 using Garteno.Utilities.Full.IO.Serial;
+using IFileWrapper = Garteno.Utilities.IFileWrapper;
 
 namespace Garteno.Protocols.UpgradeApplication
 {
@@ -89,7 +90,7 @@ namespace Garteno.Protocols.UpgradeApplication
 		    {
 		        // Records other than S3 are not sent but still count toward progress, so the bar
 		        // reaches 100 at the last record.
-		        var s3Record = srecord as SRecords.S3Record;
+		        var s3Record = srecord as FirmwareImageParser.SRecords.S3Record;
 		        if (s3Record != null)
 		        {
 		            var data = s3Record.Payload.ToArray();

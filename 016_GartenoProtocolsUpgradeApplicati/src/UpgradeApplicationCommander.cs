@@ -7,7 +7,6 @@ using Garteno.FirmwareImageParser;
 using Garteno.Protocols.UpgradeApplication.Commander;
 using Garteno.Protocols.UpgradeApplication.Commander.Commands;
 using Garteno.Protocols.UpgradeApplication.Dsb;
-using Garteno.Protocols.UpgradeApplication.Extensions;
 using Garteno.Protocols.UpgradeApplication.Packets.Fields;
 using Garteno.Protocols.UpgradeApplication.Products;
 using Garteno.Terminals.RemoteUpdate;
@@ -505,7 +504,7 @@ namespace Garteno.Protocols.UpgradeApplication
 
         private void SetLastUploader()
         {
-            _lastUsedUploader = _lastWasDsb ? _dsbUploader : _uploader;
+            _lastUsedUploader = _lastWasDsb ? (IUploader)_dsbUploader : _uploader;
         }
 
         /// <summary>

@@ -1,13 +1,10 @@
 namespace Garteno.Protocols.UpgradeApplication
 {
     using FirmwareImageParser;
-    using FirmwareImageParser.Parser;
-    using Login;
     using Properties;
     using Commander.Commands;
     using Packets.Fields;
     using Products;
-    using RemoteUpdate.Protocol;
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -341,7 +338,7 @@ namespace Garteno.Protocols.UpgradeApplication
                                                         let a = new { networkDevice, configuration }
                                                         where a.configuration.QCode == component.QCode &&
                                                               a.configuration.Version == component.Version &&
-                                                              a.configuration.CodeDefinitionStatus == CodeStatus.IsValid &&
+                                                              a.configuration.CodeDefinitionStatus == CodeStatus.IsOk &&
                                                               !component.Version.Contains('?') &&
                                                               !component.QCode.StartsWith("SCT") &&
                                                               (a.configuration.OperationMode == OperationMode.Active || a.configuration.OperationMode == null)
@@ -440,9 +437,9 @@ namespace Garteno.Protocols.UpgradeApplication
                 return;
             }
 
-            bool hasMatch = FindComponent(device, fileComponents, ConfigType.Hardware) &&
-                FindComponent(device, fileComponents, ConfigType.Boot) &&
-                FindComponent(device, fileComponents, ConfigType.Radio);
+            bool hasMatch = FindComponent(device, fileComponents, ConfigType.HardwareId) &&
+                FindComponent(device, fileComponents, ConfigType.BootCode) &&
+                FindComponent(device, fileComponents, ConfigType.RadioApplication);
 
             if (!hasMatch)
             {
@@ -467,7 +464,7 @@ namespace Garteno.Protocols.UpgradeApplication
             // The variant of the device is always reported in xGyyy, but the code we need to compare to is xGyy
             // We strip off the last digit for comparison, as G0.1 and G0.10 is too much of a difference.
             // Doing this allows bundles to be uploaded with both styles without coaxing for older devices.
-            if (type != ConfigType.Radio)
+            if (type != ConfigType.RadioApplication)
             {
                 // Non-radio codes compare without their variant suffix; radio codes must match
                 // exactly.

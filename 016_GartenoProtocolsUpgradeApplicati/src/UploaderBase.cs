@@ -147,7 +147,7 @@ namespace Garteno.Protocols.UpgradeApplication
         /// <param name="textToAdd">The textToAdd to add.</param>
         /// <param name="percent">The percentage done</param>
         /// <param name="firmwareId">The firmware Id for the progress.</param>
-        protected void UpdateProgress(string textToAdd, int? percent, string firmwareId)
+        protected void UpdateProgress(string textToAdd, int? percent, string firmwareId = "")
         {
             // A percent over 100 is clamped, so 150 is reported as 100. A null percent stays null
             // because a lifted comparison with null is false. Negative values are passed on

@@ -19,7 +19,7 @@ namespace Garteno.Protocols.UpgradeApplication.Commander
 		void SendAndWaitOnPacket(UpgradeApplicationPacket packetToSend, 
 			Func<UpgradeApplicationPacket, IPacketTimer> getTimer,
 			PacketType waitOnResponse, 
-			Action<UpgradeApplicationPacket> packetReceivedCallback);
+			Action<UpgradeApplicationPacket> packetReceivedCallback = null);
 		
 		/// <summary>
 		/// Sends the specified packet.

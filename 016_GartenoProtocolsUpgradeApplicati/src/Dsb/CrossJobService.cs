@@ -29,7 +29,12 @@ namespace Garteno.Protocols.UpgradeApplication.Dsb
 			return false;
 		}
 
-		public void UpdateTorsoStateForUVe(int entityId, int torsoContentSUFI, TorsoJobState torsoJobState)
+		public UpdateTorsoJobStateResult UpdateTorsoStateForUVe(int entityId, int torsoContentSUFI, TorsoJobState torsoJobState)
+		{
+			throw new NotSupportedException();
+		}
+
+		public void RecordActivation(int entityId, int manifestSufi)
 		{
 			throw new NotSupportedException();
 		}

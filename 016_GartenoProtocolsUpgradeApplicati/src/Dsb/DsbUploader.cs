@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using log4net;
 using Garteno.CustomerLogging;
 using Garteno.DirectSerialBearer;
+using Garteno.DirectSerialBearer.Messages;
 using Garteno.Protocols.Layering;
 using Garteno.Protocols.UpgradeApplication.Packets.Fields;
 using Garteno.Protocols.UpgradeApplication.Products;
@@ -358,7 +359,7 @@ namespace Garteno.Protocols.UpgradeApplication.Dsb
 
         private IDevice ConvertToProductDevice(DeviceFields deviceFields, string nonOtapKeyId, string otapKeyId)
         {
-            var device = new Device(deviceFields.DeviceId, deviceFields.DeviceId)
+            var device = new Products.Device(deviceFields.DeviceId, deviceFields.DeviceId)
             {
                 MinimumHardwareCompatibilityLevel = deviceFields.MinimumHardwareCompatibilityLevel,
                 BundleVariant = deviceFields.BundleVariant,

@@ -3,17 +3,10 @@ using Ninject.Modules;
 using Garteno.Terminals.RemoteUpdate;
 using Garteno.Terminals.RemoteUpdate.ConfigurationService;
 using Garteno.Terminals.RemoteUpdate.Protocol;
-using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.Interface;
-using Garteno.Terminals.RemoteUpdate.Protocol.Transmit.Impl;
-using Garteno.Terminals.RemoteUpdate.Protocol.Transmit.Interface;
 using Garteno.Terminals.RemoteUpdate.StateManagement;
-using Garteno.Terminals.RemoteUpdate.StateManagement.EntityControl;
 using Garteno.Terminals.RemoteUpdate.SiteManagement;
 using Garteno.Terminals.RemoteUpdate.FlowControl;
 using Garteno.Protocols.UpgradeApplication.Properties;
-using Garteno.Protocols.UpgradeApplication.Delta;
-using Garteno.Terminals.RemoteUpdate.Protocol.Chain;
-using Garteno.Terminals.RemoteUpdate.Protocol.Receive.Impl;
 
 namespace Garteno.Protocols.UpgradeApplication.Dsb
 {

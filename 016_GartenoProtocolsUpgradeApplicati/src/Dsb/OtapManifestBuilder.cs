@@ -12,6 +12,7 @@ using Garteno.Terminals.RemoteUpdate.Protocol.Manifest.Options;
 using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.EntityControl;
 using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.Fields;
 using Garteno.Utilities.Standard;
+using FirmwareComponent = Garteno.Terminals.RemoteUpdate.Protocol.Manifest.Options.FirmwareComponent;
 
 namespace Garteno.Protocols.UpgradeApplication.Dsb
 {

@@ -4,7 +4,6 @@ using Garteno.Protocols.Layering;
 using Garteno.Terminals.RemoteUpdate;
 using Garteno.Terminals.RemoteUpdate.Protocol;
 using Garteno.Terminals.RemoteUpdate.Protocol.Receive;
-using Garteno.Terminals.RemoteUpdate.Protocol.ReceiveProtocol;
 
 namespace Garteno.Protocols.UpgradeApplication.Dsb
 {

@@ -5,6 +5,7 @@ using System.Text.RegularExpressions;
 
 using Garteno.Protocols.UpgradeApplication.Packets.Fields;
 using Garteno.Utilities.Standard;
+using HexFormat = Garteno.Utilities.HexFormat;
 
 namespace Garteno.Protocols.UpgradeApplication.Products
 {

@@ -44,5 +44,23 @@ namespace Garteno.Protocols.UpgradeApplication.Products
 			// A component always starts as not file-sourced.
 			CameFromFile = false;
 		}
+
+		/// <summary>
+		/// Components are equal when they report the same component in the same place, so a device
+		/// from one configuration report equals the same device from the next (Device.Equals and
+		/// Device.AddFirmwareComponent compare their configurations).
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			var other = obj as ProductFirmwareComponent;
+			return other != null && Id == other.Id && CodeDefinitionTableAddress == other.CodeDefinitionTableAddress &&
+			       CodeDefinitionStatus == other.CodeDefinitionStatus && AlgorithmId == other.AlgorithmId &&
+			       GroupId == other.GroupId && OperationMode == other.OperationMode;
+		}
+
+		public override int GetHashCode()
+		{
+			return (Id ?? string.Empty).GetHashCode() ^ (int)CodeDefinitionTableAddress;
+		}
 	}
 }

@@ -8,7 +8,6 @@ namespace Garteno.Protocols.UpgradeApplication.Commander.Commands
     using Packets.Commands;
     using Packets.Fields;
     using Packets.Responses;
-    using PacketStructure.Exceptions;
 
     public class SetBaudRateCommander : PacketLevelCommander
     {
