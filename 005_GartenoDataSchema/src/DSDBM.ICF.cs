@@ -33,12 +33,21 @@ namespace Garteno.DataSchema
         AUPROF_GAIN_9_DB = 6,
         AUPROF_GAIN_10P5_DB = 7,
         AUPROF_GAIN_16P5_DB = 11,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        AUPROF_QUANTIZED_GAIN_OFFSET_DB_0dB = AUPROF_GAIN_0_DB,
+        AUPROF_QUANTIZED_GAIN_OFFSET_DB_PLUS_6dB = AUPROF_GAIN_6_DB,
+        AUPROF_QUANTIZED_GAIN_OFFSET_DB_PLUS_11dB = 12,
+        AUPROF_QUANTIZED_GAIN_OFFSET_DB_PLUS_12dB = 13,
+        AUPROF_QUANTIZED_GAIN_OFFSET_DB_PLUS_5dB = 14,
+        AUPROF_QUANTIZED_GAIN_OFFSET_DB_PLUS_7dB = 15,
     }
 
     public enum auprof_rxAudioEqualisation_t
     {
         AUPROF_CLASSIC_EQUALISATION = 0,
         AUPROF_ENHANCED_EQUALISATION = 1,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DSDBM_RX_AUDIO_EQUALISATION_FLAT = 2,
     }
 
     /// <summary>
@@ -56,6 +65,10 @@ namespace Garteno.DataSchema
         CPAPCV_APCO_ROAMING_NONE = 0,
         CPAPCV_APCO_ROAMING_CONSTRAINED = 1,
         CPAPCV_APCO_ROAMING_UNCONSTRAINED = 2,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        BASIC_UNCONSTRAINED = 3,
+        Disabled = 4,
+        Minimal = 5,
     }
 
     public enum cpapcv_callContinuation_t
@@ -83,12 +96,95 @@ namespace Garteno.DataSchema
         DSDBM_APCO_P25_TRUNKED_NETWORK = 3,
         DSDBM_APCO_REPEATER_NETWORK = 6,
         DSDBM_MULTIPROTOCOL_DMR_CONV_NETWORK = 7,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        Analog = DSDBM_ANALOG_NETWORK,
+        DualMode = DSDBM_DUALMODE_NETWORK,
+        MultiProtocolDMRConv = DSDBM_MULTIPROTOCOL_DMR_CONV_NETWORK,
+        Repeater = DSDBM_APCO_REPEATER_NETWORK,
+        cpapcvNETWORK_PARAMETERS_APCO_CONVENTIONAL = DSDBM_APCO_P25_CONV_NETWORK,
+        cpapcvNETWORK_PARAMETERS_APCO_REPEATER = DSDBM_APCO_REPEATER_NETWORK,
+        cpapcvNETWORK_PARAMETERS_CONVENTIONAL_ANALOG = DSDBM_ANALOG_NETWORK,
+        cpapcvNETWORK_PARAMETERS_MULTIPROTOCOL_DMR = DSDBM_MULTIPROTOCOL_DMR_CONV_NETWORK,
+        cpapcv_networkModulationType_analog = DSDBM_ANALOG_NETWORK,
+        dsdbm_NETWORK_MODULATION_TYPE_REPEATER = DSDBM_APCO_REPEATER_NETWORK,
+        femrte_NETWORK_MODULATION_TYPE_REPEATER = DSDBM_APCO_REPEATER_NETWORK,
+        APCO = 8,
+        APCO25Trunked = 9,
+        BPSK = 10,
+        CPCVC_P25_MOD_C4FM = 11,
+        CPCVC_P25_MOD_FDMA_2 = 12,
+        CPCVC_P25_MOD_HCPM = 13,
+        CPCVC_P25_MOD_LSM = 14,
+        CPCVC_P25_MOD_TDMA5 = 15,
+        CycloPayload = 16,
+        DMR = 17,
+        DSDBM_NETWORK_MODULATION_ANALOG_MULTIMODE = 18,
+        DSDBM_NETWORK_MODULATION_DMR_CONVENTIONAL = 19,
+        DSDBM_NETWORK_MODULATION_DUAL_INTERFACE = 20,
+        Digital = 21,
+        Direct = 22,
+        IDP = 23,
+        MixedMode = 24,
+        MultimodeDmrConv = 25,
+        NetworkModulationType_DigitalDMR = 26,
+        NetworkModulationType_FM = 27,
+        NetworkModulationType_FM_Narrow = 28,
+        NetworkModulationType_FM_Narrow_12p5KHz = 29,
+        NetworkModulationType_P25_C4FM = 30,
+        NetworkModulationType_P25_QPSK = 31,
+        NetworkModulationType_ScrambledP25C4FM = 32,
+        NetworkModulationType_ScrambledP25QPSK = 33,
+        OptimisedTdma = 34,
+        P25 = 35,
+        P25Direct = 36,
+        P25PhaseII = 37,
+        P25Trunked = 38,
+        Phase2 = 39,
+        PhaseI = 40,
+        Trunked = 41,
+        VOCODER_ONLY = 42,
+        cpapcvNETWORK_PARAMETERS_APCO_MODULATION = 43,
+        cpapcvNETWORK_PARAMETERS_NONE = 44,
+        cpapcv_apco = 45,
+        cpapcv_apco_t9k = 46,
+        cpapcv_cai = 47,
+        cpapcv_channelModulationType_Trunking = 48,
+        cpapcv_dmr = 49,
+        cpapcv_networkModulationType_12_5KHz_FDMA = 50,
+        cpapcv_networkModulationType_18kHz_Dual_Path = 51,
+        cpapcv_networkModulationType_6_25KHz_12_5KHz_Dual_Path = 52,
+        cpapcv_networkModulationType_APCO25Phase2 = 53,
+        cpapcv_networkModulationType_anaFm = 54,
+        cpapcv_networkModulationType_apcoP25Dual = 55,
+        cpapcv_networkModulationType_digital = 56,
+        cpapcv_networkModulationType_dmrConventional = 57,
+        cpapcv_networkModulationType_dmrTrunked = 58,
+        cpapcv_networkModulationType_dualAnaFmP25 = 59,
+        cpapcv_networkModulationType_edacsTrunked = 60,
+        cpapcv_networkModulationType_full_p25timeDivisionDuplex = 61,
+        cpapcv_networkModulationType_m25 = 62,
+        cpapcv_networkModulationType_mixed_p25Phase1TimeDivisionDuplex_DMRTier2Analog = 63,
+        cpapcv_networkModulationType_mototrboTier2 = 64,
+        cpapcv_networkModulationType_obsolete_p25FrequencyDivisionDuplex = 65,
+        cpapcv_networkModulationType_p25phase1 = 66,
+        cpapcv_networkModulationType_p25phase2 = 67,
+        cpapcv_networkModulationType_provoice = 68,
+        cpapcv_networkModulationType_t_FDMA_TRUNKING = 69,
+        cpapcv_p25 = 70,
+        cpapcv_phase2 = 71,
+        dmr = 72,
+        dsdbm_NETWORK_MODULATION_TYPE_FDMA = 73,
+        dsdbm_NETWORK_MODULATION_TYPE_PHASE_II = 74,
+        dsdbm_NETWORK_MODULATION_TYPE_TRUNKING = 75,
+        p25DiDl = 76,
     }
 
     public enum cpapcv_trunkedChannelType_t
     {
         CPAPCV_TRUNKED_CHANNEL_TYPE_FDMA = 0,
         CPAPCV_TRUNKED_CHANNEL_TYPE_TDMA_2SLOT = 1,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        Phase2 = 2,
     }
 
     /// <summary>
@@ -124,6 +220,15 @@ namespace Garteno.DataSchema
         CPCMAC_AUDIO_TAP_TYPE_H = 5,
         CPCMAC_MAX_NUMBER_OF_TAP_TYPES = 6,
         CPCMAC_INVALID_TAP_TYPE = 7,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        CPCMAC_AUDIO_TAP_A_BYPASS_IN = CPCMAC_AUDIO_TAP_TYPE_A,
+        CPCMAC_AUDIO_TAP_B_COMBINE = CPCMAC_AUDIO_TAP_TYPE_B,
+        CPCMAC_AUDIO_TAP_C_BYPASS_OUT = CPCMAC_AUDIO_TAP_TYPE_C,
+        CPCMAC_AUDIO_TAP_D_SPLIT = CPCMAC_AUDIO_TAP_TYPE_D,
+        CPCMAC_AUDIO_TAP_E_SPLICE = CPCMAC_AUDIO_TAP_TYPE_E,
+        CPCMAC_AUDIO_TAP_H_COMBINE_0_DB = CPCMAC_AUDIO_TAP_TYPE_H,
+        RemoteAudioIn = 8,
+        cpcmac_audioTapType_confEncrypt_dsdbm_inst = 9,
     }
 
     public enum cpcmac_audioTapUnmuteCondition_t
@@ -194,6 +299,19 @@ namespace Garteno.DataSchema
         CPCMAC_REAR_MIC = 7,
         CPCMAC_REMOTE_MIC = 8,
         CPCMAC_AUTOMATIC_MIC = 9,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        AUTOMATIC = CPCMAC_AUTOMATIC_MIC,
+        Bluetooth = CPCMAC_BT_MIC,
+        CPCMAC_MIC_IDENTITY_INTERNAL = CPCMAC_INTERNAL_OPTIONS_MIC,
+        Internal = CPCMAC_INTERNAL_OPTIONS_MIC,
+        BLUETOOTH_PTT_1 = 10,
+        FFMIC = 11,
+        MIC1 = 12,
+        OPTION_POST_PTT_INTERNAL_PTT_1 = 13,
+        cpcmac_basicTerminalOption_micIdentity = 14,
+        cpcmac_micIdentity_eptt2 = 15,
+        cpcmac_micIdentity_ptt4 = 16,
+        e_radio_main_static_mic = 17,
     }
 
     /// <summary>
@@ -213,6 +331,10 @@ namespace Garteno.DataSchema
         CPCMBD_RSSI_BUSY_DETECT = 1,
         CPCMBD_SYNC_BUSY_DETECT = 2,
         CPCMBD_NUMBER_OF_BUSY_DETECT_TYPES = 3,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        AnalogSquelchOrDmrColourCodeMask = 4,
+        AnalogSquelchOrP25Busy = 5,
+        NONE = 6,
     }
 
     /// <summary>
@@ -224,6 +346,10 @@ namespace Garteno.DataSchema
         CPCMCH_MEDIUMBAND = 1,
         CPCMCH_WIDEBAND = 2,
         CPCMCH_NUMBER_OF_CHANNEL_BANDWIDTHS = 3,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        Narrow = CPCMCH_NARROWBAND,
+        bandwidth_10k = 4,
+        bandwidth_5k = 5,
     }
 
     /// <summary>
@@ -243,6 +369,14 @@ namespace Garteno.DataSchema
         CPCMCH_LAST_CALIBRATED_POWER_LEVEL = 5,
         CPCMCH_POWER_MAX = 6,
         CPCMCH_NUMBER_OF_POWER_LEVELS = 7,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        High = CPCMCH_POWER_HIGH,
+        Low = CPCMCH_POWER_LOW,
+        VeryHigh = CPCMCH_POWER_VERY_HIGH,
+        cpcmch_PowerLevel_Low = CPCMCH_POWER_LOW,
+        high = CPCMCH_POWER_HIGH,
+        CPCMCH_OPTION_OFF = 8,
+        cpcmch_420mW = 9,
     }
 
     public enum cpcmch_txInhibit_t
@@ -264,6 +398,12 @@ namespace Garteno.DataSchema
         CPCMSA_CTCSS = 1,
         CPCMSA_DCS = 2,
         CPCMSA_INVALID = 3,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        cpcmsa_subAudibleType_ctcss = CPCMSA_CTCSS,
+        cpcmsa_subAudibleType_dcs = CPCMSA_DCS,
+        cpcmsa_subAudibleType_none = CPCMSA_NONE,
+        NO_SUBAUDIBLE_ENCODE = 4,
+        cpcmsa_subAudibleType_prog = 5,
     }
 
     public enum cpcmtd_tdmaModulationScheme_t
@@ -290,6 +430,12 @@ namespace Garteno.DataSchema
         CPCVGR_FIXED_CHANNEL = 1,
         CPCVGR_PRIMARY_CHANNEL = 2,
         CPCVGR_OPERATOR_SELECTABLE_CHANNEL = 3,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        FIXED = CPCVGR_FIXED_CHANNEL,
+        CPCVGR_VM_NO_PRIORITY = 4,
+        INTERRUPT_AND_FIXED = 5,
+        cpcvgr_priomode_none = 6,
+        cpcvgr_priomode_p2 = 7,
     }
 
     public enum cpcvgr_txChannelSelectOption_t
@@ -324,6 +470,30 @@ namespace Garteno.DataSchema
         CPCVNW_REVIVE_ACK_SEQUENCE = 225,
         CPCVNW_MIN_ADDRESS_BOOK_SEQUENCE_PART_2 = 226,
         CPCVNW_MAX_ADDRESS_BOOK_SEQUENCE_PART_2 = 1325,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        CPCVNW_CALL_SEQUENCE_REVIVE = CPCVNW_REVIVE_SEQUENCE,
+        CPCVNW_CALL_SEQUENCE_STUN = CPCVNW_STUN_SEQUENCE,
+        ANI = 1326,
+        ANI10 = 1327,
+        ANIEM = 1328,
+        CPCVNW_CALL_SEQUENCE_ANI = 1329,
+        CPCVNW_CALL_SEQUENCE_EMERGENCY = 1330,
+        CPCVNW_CALL_SEQUENCE_NA = 1331,
+        CPCVNW_CALL_SEQUENCE_REVIVE_RX_ACK = 1332,
+        CPCVNW_CALL_SEQUENCE_STUN_RX_ACK = 1333,
+        CTCSSGroup = 1334,
+        DtmfKeyingTheRadio = 1335,
+        EMANI10 = 1336,
+        Individual = 1337,
+        Itinerant = 1338,
+        cpcvnw_callSequenceTypeAniFwdSendOthers = 1339,
+        cpcvnw_callSequenceTypeAniFwdSendSelf = 1340,
+        cpcvnw_callSequenceTypeInviteSendOthers = 1341,
+        cpcvnw_callSequenceTypeInviteSendSelf = 1342,
+        cpcvnw_callSequenceType_OtherMax = 1343,
+        cpcvnw_callSequenceType_StandardCallEnd = 1344,
+        cpcvnw_callSequenceType_Start = 1345,
+        cpcvnw_callSequenceType_StartOfOther = 1346,
     }
 
     /// <summary>
@@ -339,6 +509,81 @@ namespace Garteno.DataSchema
         CPCVNW_APCO_NETWORK = 5,
         CPCVNW_DMR_NETWORK = 6,
         CPCVNW_NO_NETWORK_DEFINED_YET = 7,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DMR = CPCVNW_DMR_NETWORK,
+        DTMF = CPCVNW_DTMF_NETWORK,
+        Dtmf = CPCVNW_DTMF_NETWORK,
+        MDC1200 = CPCVNW_MDC1200_NETWORK,
+        Mdc1200 = CPCVNW_MDC1200_NETWORK,
+        SELCALL = CPCVNW_SELCALL_NETWORK,
+        Selcall = CPCVNW_SELCALL_NETWORK,
+        T99 = CPCVNW_T99_NETWORK,
+        cpcvnw_NetworkType_Dtmf = CPCVNW_DTMF_NETWORK,
+        cpcvnw_networkTypeDmr = CPCVNW_DMR_NETWORK,
+        cpcvnw_networkType_DMR = CPCVNW_DMR_NETWORK,
+        cpcvnw_networkType_dmr = CPCVNW_DMR_NETWORK,
+        cpcvnw_networkType_mdc1200 = CPCVNW_MDC1200_NETWORK,
+        cpcvnw_network_dtmf = CPCVNW_DTMF_NETWORK,
+        cpcvnw_network_mdc1200 = CPCVNW_MDC1200_NETWORK,
+        cpcvnw_network_selcall = CPCVNW_SELCALL_NETWORK,
+        dtmf = CPCVNW_DTMF_NETWORK,
+        AnalogTrunked = 8,
+        AudioTriggered = 9,
+        CPCVC_NET_TYPE_APCO_CFG = 10,
+        CPCVC_NET_TYPE_COMMERCIAL = 11,
+        CPCVC_NET_TYPE_TYPE_IMBE_400 = 12,
+        CPCVC_NET_TYPE_TYPE_TIA102_L4_S2_0 = 13,
+        CPCVNW_NETWORKTYPECTCSS = 14,
+        CPCVNW_NETWORKTYPESELCALL = 15,
+        CTCSSEncodeDecode = 16,
+        ConventionalDMR = 17,
+        ConventionalP25 = 18,
+        DMR_T2 = 19,
+        DSD_SIGNALLING_CTCSS_CCIR = 20,
+        DSD_SIGNALLING_DTMF = 21,
+        DTMFSignalling = 22,
+        DX_PACKETISED_NUMERIC = 23,
+        DtmfUtility = 24,
+        ETS5 = 25,
+        Itinerant = 26,
+        MDC = 27,
+        MDC1200Signalling = 28,
+        MPT1327 = 29,
+        MicronUtility = 30,
+        NONE = 31,
+        NativeMiniTalkTrunking = 32,
+        None = 33,
+        P25Phase2 = 34,
+        P25Trunked = 35,
+        Prohibit = 36,
+        SelCall = 37,
+        T99Paging = 38,
+        TransparentMode = 39,
+        TriUHF_VHF = 40,
+        TwoTone = 41,
+        analogOf2ToneAndType99 = 42,
+        cpcvne_dtmf = 43,
+        cpcvne_mdc1200 = 44,
+        cpcvne_selcall = 45,
+        cpcvne_t99 = 46,
+        cpcvne_tier2NetworkSignal = 47,
+        cpcvnwVal_dmrT2 = 48,
+        cpcvnw_NetworkType_T99NTS = 49,
+        cpcvnw_networkType_Disabled = 50,
+        cpcvnw_networkType_conventional = 51,
+        cpcvnw_networkType_dmrTier3 = 52,
+        cpcvnw_networkType_fleetSync2 = 53,
+        cpcvnw_networkType_mpt1327 = 54,
+        cpcvnw_networkType_p25 = 55,
+        cpcvnw_networkType_selectCall = 56,
+        ctcnwTYPE_DMR = 57,
+        ctcnwTYPE_DTMF = 58,
+        ctcnwTYPE_GARTENO9KPROTOCOL = 59,
+        ctcnwTYPE_NET = 60,
+        ctcnwTYPE_TONE = 61,
+        noSignalling = 62,
+        p25 = 63,
+        phase2Tone = 64,
     }
 
     public enum cpcvsa_subAudibleFilterEnable_t
@@ -364,6 +609,11 @@ namespace Garteno.DataSchema
         CPCVSL_AUTO_ACK_NONE = 0,
         CPCVSL_AUTO_ACK_BEEP = 1,
         CPCVSL_AUTO_ACK_SEQUENCE = 2,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        Disabled = 3,
+        Enabled = 4,
+        Repeating = 5,
+        _7100 = 6,
     }
 
     public enum cpcvsl_fixedFormatBurstType_t
@@ -374,6 +624,17 @@ namespace Garteno.DataSchema
         CPCVSL_FIXED_FORMAT_STATUS_BURST = 3,
         CPCVSL_FIXED_FORMAT_REPEATER_ACCESS_TONE_BURST = 4,
         CPCVSL_FIXED_FORMAT_LEAD_IN_TONE_BURST = 5,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        cpcvsl_fixedFormatBurstType_Repeater = CPCVSL_FIXED_FORMAT_REPEATER_BURST,
+        cpcvsl_fixedFormatBurstType_Status = CPCVSL_FIXED_FORMAT_STATUS_BURST,
+        CYPCONFIGUREANALOGSIGNALLING_FIXEDFORMATCONTROLTYPE_CS_CALLER_ID = 6,
+        CYPCONFIGUREANALOGSIGNALLING_FIXEDFORMATCONTROLTYPE_CS_LEAD_IN = 7,
+        CYPCONFIGUREANALOGSIGNALLING_FIXEDFORMATCONTROLTYPE_CS_REPEATER = 8,
+        CYPCONFIGUREANALOGSIGNALLING_FIXEDFORMATCONTROLTYPE_CS_RX_ACCESS = 9,
+        CYPCONFIGUREANALOGSIGNALLING_FIXEDFORMATCONTROLTYPE_CS_STATUS = 10,
+        CYPCONFIGUREANALOGSIGNALLING_FIXEDFORMATCONTROLTYPE_CS_TX_CALL = 11,
+        cpcvsl_fixedFormatBurstType_CallerId = 12,
+        cpcvsl_fixedFormatBurstType_TxCall = 13,
     }
 
     public enum cpcvsl_groupFormat_t
@@ -411,6 +672,17 @@ namespace Garteno.DataSchema
         CPCVSL_TONE_SET_CUSTOM = 9,
         CPCVSL_NUMBER_OF_STD_TONE_SETS = 9,
         CPCVSL_NUMBER_OF_TONE_SETS = 10,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        cpcvsl_toneset_custom = CPCVSL_TONE_SET_CUSTOM,
+        cpcvsl_toneset_inewset1 = 11,
+        cpcvsl_toneset_inewset2 = 12,
+        cpcvsl_toneset_inewset3 = 13,
+        cpcvsl_toneset_inewset4 = 14,
+        cpcvsl_toneset_inewset5 = 15,
+        cpcvsl_toneset_international = 16,
+        cpcvsl_toneset_msf = 17,
+        cpcvsl_toneset_msf_slim = 18,
+        cpcvsl_toneset_vwg = 19,
     }
 
     /// <summary>
@@ -440,6 +712,11 @@ namespace Garteno.DataSchema
         CPDMCR_KEY_STATE_INVALID = 0,
         CPDMCR_KEY_STATE_VALID = 1,
         CPDMCR_KEY_STATE_UNKNOWN = 2,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        cpdmcrVal_usable = 3,
+        e_cryptoKeyEmpty = 4,
+        useMatching = 5,
+        useNone = 6,
     }
 
     /// <summary>
@@ -452,6 +729,23 @@ namespace Garteno.DataSchema
         CPDMCR_KEY_TYPE_DES = 2,
         CPDMCR_KEY_TYPE_AES128 = 4,
         CPDMCR_KEY_TYPE_AES256 = 5,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        Motorola_ARC4 = CPDMCR_KEY_TYPE_ARC4,
+        PCAPP_CRYPTO_KEY_TYPE_AES_128 = CPDMCR_KEY_TYPE_AES128,
+        PCAPP_CRYPTO_KEY_TYPE_AES_256 = CPDMCR_KEY_TYPE_AES256,
+        PCAPP_CRYPTO_KEY_TYPE_DES = CPDMCR_KEY_TYPE_DES,
+        PCAPP_CRYPTO_KEY_TYPE_RC4 = CPDMCR_KEY_TYPE_ARC4,
+        aes128 = CPDMCR_KEY_TYPE_AES128,
+        aes256 = CPDMCR_KEY_TYPE_AES256,
+        arc4 = CPDMCR_KEY_TYPE_ARC4,
+        cpdmcrVal_aes_256 = CPDMCR_KEY_TYPE_AES256,
+        cpdmcrVal_arc4_40 = CPDMCR_KEY_TYPE_ARC4,
+        cpdmcrVal_des = CPDMCR_KEY_TYPE_DES,
+        des = CPDMCR_KEY_TYPE_DES,
+        AES_CIPHER = 6,
+        Motorola_SINGLE_PRIVACY_KEY = 7,
+        cpdmcrVal_aes = 8,
+        e_cryptoKeyTypeDmrOtaAuthentication = 9,
     }
 
     public enum cpspda_ffskBaudRate_t
@@ -459,6 +753,8 @@ namespace Garteno.DataSchema
         CPSPDA_FFSK_1200_BAUD = 0,
         CPSPDA_FFSK_1200_BAUD_A75 = 1,
         CPSPDA_FFSK_2400_BAUD = 2,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        FFSKBaudRate_2400 = CPSPDA_FFSK_2400_BAUD,
     }
 
     public enum dsdbm_acquisitionAuthorisationType_t
@@ -466,6 +762,9 @@ namespace Garteno.DataSchema
         DSDBM_ACQUISITION_AUTHORISATION_FULL = 0,
         DSDBM_ACQUISITION_AUTHORISATION_AREA = 1,
         DSDBM_ACQUISITION_AUTHORISATION_ZONE = 2,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DSDBM_ACQUISITION_AUTHORISATION_LA = 3,
+        DSDBM_ACQUISITION_AUTHORISATION_LZ = 4,
     }
 
     public enum dsdbm_actionOnResetCall_t
@@ -538,6 +837,68 @@ namespace Garteno.DataSchema
         DSDBM_ALT_LOCAL_TIME_DISPLAY = 57,
         DSDBM_ALT_TALKGROUP_DECODE_LISTS = 58,
         DSDBM_ALT_AUDIO_PROFILES = 59,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DSDBM_ALPHA_LABEL_TYPE_MPT_NETWORK_LABEL = DSDBM_ALT_MPT_NETWORK_LABEL,
+        DSDBM_APCO_TRUNKED_CONTROL_CHANNEL_LABEL_TYPE = DSDBM_ALT_APCO_TRUNKED_CONTROL_CHANNEL,
+        DSDBM_LABEL_TYPE_ENCRYPT_KEY = DSDBM_ALT_APCO_KEYID,
+        DSDBM_LABEL_TYPE_ENCRYPT_KEY_LIST = DSDBM_ALT_APCO_KEY_LIST,
+        DSDBM_MPT_DMR_ZONES_ALPHA_LABEL_TYPE = DSDBM_ALT_MPT_DMR_ZONES,
+        DsdbmStatusId = DSDBM_ALT_STATUSID,
+        dsdbm_alphaLabelType_addressBookEntry = DSDBM_ALT_ADDRESS_BOOK_ENTRY,
+        dsdbm_alphaLabel_AUDIO_PROFILES = DSDBM_ALT_AUDIO_PROFILES,
+        dsdbm_alpha_label_reportTriggerProfile = DSDBM_ALT_REPORT_TRIGGER_PROFILES,
+        eDSDBM_ALPHA_TYPE_MPT_STATUS_LABEL = DSDBM_ALT_MPT_STATUS,
+        ALPHA_LABEL_LAN_MODE = 60,
+        DSDBM_16_WYT3_MPT_CNV_NETWORK_NAMES = 61,
+        DSDBM_ALPHALABEL_ZONE = 62,
+        DSDBM_ALPHA_LABEL_CHANNELID_LISTS = 63,
+        DSDBM_ALPHA_LABEL_TYPE_DATA_ACQUISITION = 64,
+        DSDBM_ALPHA_LABEL_TYPE_DMR_DIMENSION_MEMBER = 65,
+        DSDBM_ALPHA_LABEL_TYPE_DMR_MATRIX_ASSIGNMENT = 66,
+        DSDBM_ALPHA_LABEL_TYPE_DMR_ZONE = 67,
+        DSDBM_ALPHA_LABEL_TYPE_ITEM_RECORD_FIELD = 68,
+        DSDBM_ALPHA_RADIO_ID = 69,
+        DSDBM_ALPHA_RADIO_ID_LONG = 70,
+        DSDBM_APCO_CONTROL_CHANNEL_LIST_LABEL_TYPE = 71,
+        DSDBM_CONFIGURED_PHONE_CALLS = 72,
+        DSDBM_HOME_STATUS_LABELS = 73,
+        DSDBM_NUM_DISPLAY_LIST_LABELS = 74,
+        DSR_ALPHA_LABEL_TYPE_TALKGROUP_LABEL = 75,
+        DSR_ALPHA_LABEL_TYPE_TALKGROUP_SET_LABEL = 76,
+        DmrChannelListIndex = 77,
+        DmrMessageIdIndex = 78,
+        DmrMessageListIndex = 79,
+        DmrVirtualCallIdIndex = 80,
+        DsdbmStatusList = 81,
+        DsdbmTgList = 82,
+        DsdbmVirtualTgId = 83,
+        Label_Code_AudiopromptSet = 84,
+        Label_Code_ChecklistSet = 85,
+        Label_Code_PlugListSet = 86,
+        NAME = 87,
+        TIME_ZONE = 88,
+        _16___Z__AND__0___9_ = 89,
+        dsdbm_MessageLabel = 90,
+        dsdbm_TrunkedMessageListLabel = 91,
+        dsdbm_TxTaggingProfile = 92,
+        dsdbm_alphaLabelType_t_Status = 93,
+        dsdbm_alphaLabelType_t_StatusList = 94,
+        dsdbm_alpha_label_type_preset_call_list = 95,
+        dsdbm_alpha_label_type_raw_address_sequence_list = 96,
+        dsdbm_lt_channel = 97,
+        dsdbm_lt_group = 98,
+        dsdbm_lt_ixhead_set_vfield = 99,
+        dsdbm_lt_ixhead_vfield = 100,
+        dsdbm_lt_messageid_set_vfield = 101,
+        dsdbm_lt_messageid_vfield = 102,
+        dsdbm_lt_phone_call_set_vfield = 103,
+        dsdbm_lt_phone_call_string = 104,
+        dsdbm_lt_statusid_set_vfield = 105,
+        dsdbm_lt_statusid_vfield = 106,
+        dsdbm_lt_trunk_group_id = 107,
+        dsdbm_lt_trunk_set_vfield = 108,
+        dsdbm_lt_zone = 109,
+        uicmau_alpha_ID_matrix_Workgroups = 110,
     }
 
     public enum dsdbm_annFourDigitDialling_t
@@ -553,6 +914,12 @@ namespace Garteno.DataSchema
         DSDBM_ANN_NUMBERING_MODEL_MEDIUM = 1,
         DSDBM_ANN_NUMBERING_MODEL_LARGE = 2,
         DSDBM_ANN_NUMBERING_MODEL_EXT_LARGE = 3,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DSDBM_NMSE_DISABLED = 4,
+        DSDBM_NMSE_SINGLE = 5,
+        DSDBM_NMSE_UP_TO_255 = 6,
+        DSDBM_NMSE_UP_TO_99 = 7,
+        None = 8,
     }
 
     public enum dsdbm_apcoModulationType_t
@@ -560,6 +927,8 @@ namespace Garteno.DataSchema
         DSDBM_C4FM = 0,
         DSDBM_CQPSK = 1,
         DSDBM_WIDE = 2,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        dsdbm_apco = 3,
     }
 
     public enum dsdbm_apcoPhoneCallEnabler_t
@@ -575,6 +944,11 @@ namespace Garteno.DataSchema
     {
         DSDBM_ANALOG_TALKBACK = 0,
         DSDBM_APCO_P25_TALKBACK = 1,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        Analog = DSDBM_ANALOG_TALKBACK,
+        Disabled = 2,
+        dsdbm_apcoTalkback_immediateP25 = 3,
+        dsdbm_apcoTalkback_interoperable = 4,
     }
 
     public enum dsdbm_autoModeWorkgroup_t
@@ -582,6 +956,10 @@ namespace Garteno.DataSchema
         DSDBM_CURRENT_WORKGROUP = 0,
         DSDBM_HOME_WORKGROUP = 1,
         DSDBM_SPECIFIC_WORKGROUP = 2,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        HIGH = 3,
+        LOW = 4,
+        Workgroup = 5,
     }
 
     /// <summary>
@@ -596,6 +974,8 @@ namespace Garteno.DataSchema
         DSDBM_BACK_TO_IDLE_TIMEOUT_40 = 40,
         DSDBM_BACK_TO_IDLE_TIMEOUT_50 = 50,
         DSDBM_BACK_TO_IDLE_TIMEOUT_60 = 60,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        dsdbm_backToIdle_disabled = 61,
     }
 
     public enum dsdbm_barAccess_t
@@ -611,6 +991,11 @@ namespace Garteno.DataSchema
         DSDBM_BATTERY_LEVEL_LOW = 1,
         DSDBM_BATTERY_LEVEL_GOOD = 2,
         DSDBM_BATTERY_LEVEL_FULL = 3,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DsdbmBatteryLevelFlat = DSDBM_BATTERY_LEVEL_FLAT,
+        DsdbmBatteryLevelFull = DSDBM_BATTERY_LEVEL_FULL,
+        DsdbmBatteryLevelGood = DSDBM_BATTERY_LEVEL_GOOD,
+        DsdbmBatteryLevelLow = DSDBM_BATTERY_LEVEL_LOW,
     }
 
     public enum dsdbm_bcdOrBin_t
@@ -623,6 +1008,9 @@ namespace Garteno.DataSchema
     {
         DSDBM_BEACON = 0,
         DSDBM_EDDYSTONE = 1,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        Eddystone = DSDBM_EDDYSTONE,
+        iBeacon = 2,
     }
 
     /// <summary>
@@ -643,5 +1031,9 @@ namespace Garteno.DataSchema
         DSDBM_CONNECT_TO_MY_DEVICES = 1,
         DSDBM_RECONNECT_LAST_DEVICES = 2,
         DSDBM_CONNECTABLE = 3,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        NoAction = DSDBM_NO_ACTION,
+        RestorePreviousPairedDevice = 4,
+        ToWirelessHeadsetDevices = 5,
     }
 }

@@ -284,8 +284,17 @@ namespace Garteno.DataSchema
         /// The invalid id reuses the count, so it is one past the last valid title. A check against
         /// the count also rejects it.
         /// </summary>
-        UICHWM_INVALID_MENU_STRING = UICHWM_NUMBER_MENU_STRINGS
+        UICHWM_INVALID_MENU_STRING = UICHWM_NUMBER_MENU_STRINGS,
 
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DSDBM_HOME_ZONE_TYPE_MENU_TITLE_STRING_ID = 246,
+        DSDBM_REPEATER_LONG_MENU_TITLE_STRING_ID = 247,
+        DSDBM_REPEATER_SHRT_MENU_TITLE_STRING_ID = 248,
+        DSDBM_WORKGROUPS_MENU_TITLE_STRING_ID = 249,
+        DSDBM_ZONES_MENU_TITLE_STRING_ID = 250,
+        DSDBM_ZONE_TYPE_MENU_TITLE_STRING_ID = 251,
+        changeZoneTitle_k = 252,
+        supervisor_changeZone_k = 253,
     }
     /// <summary>
     /// Implicit values 0 to 9 in line order, so reordering changes which screen a stored value
@@ -302,7 +311,22 @@ namespace Garteno.DataSchema
         UICHWM_MPT_IDLE_DISPLAY_ZONE,
         UICHWM_MPT_IDLE_DISPLAY_WORKGROUP_AND_ZONE,
         UICHWM_MPT_IDLE_DISPLAY_PRESET,
-        UICHWM_MPT_IDLE_DISPLAY_WORKGROUP
+        UICHWM_MPT_IDLE_DISPLAY_WORKGROUP,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        Preset = UICHWM_MPT_IDLE_DISPLAY_PRESET,
+        uichwm_mptIdleDisplayWorkgroup = UICHWM_MPT_IDLE_DISPLAY_WORKGROUP,
+        DispNetIDPreset = 10,
+        Option_166_Last_Call_Cleared = 11,
+        Option_166_Zone_Group_and_Last_Call_Made = 12,
+        Option_167_Favorite_Zones = 13,
+        Option_167_Tx_and_Rx_Groups = 14,
+        Option_167_ZZCNEZ_Priority_Scan = 15,
+        Option_167_ZZCNEZ_Priority_Scan_and_Contact = 16,
+        Option_167_ZZCNEZ_Scan = 17,
+        Option_167_ZZCNEZ_WorkList = 18,
+        Option_167_Zones = 19,
+        UICHWM_MPT_IDLE_DISPLAY_ADDRESSBOOK = 20,
+        UICHWM_MPT_IDLE_DISPLAY_CALLIDFULL = 21,
     }
     /// <summary>
     /// Choices for the left soft-key access menu. Some values are tied to the quick-access enum and
@@ -336,7 +360,14 @@ namespace Garteno.DataSchema
         UICHWM_MPT_LSK_ACCESS_MENU_GROUPS = 3,
         UICHWM_MPT_LSK_ACCESS_MENU_WORKGROUPS = 6,
         UICHWM_MPT_LSK_ACCESS_MENU_ZONES_ALL = 8,
-        UICHWM_MPT_LSK_ACCESS_MENU_ZONES = 4
+        UICHWM_MPT_LSK_ACCESS_MENU_ZONES = 4,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        ADDRESS_BOOK = UICHWM_MPT_LSK_ACCESS_MENU_ADDRESS_BOOK,
+        uichwm_mptLskAccessWorkgroups = UICHWM_MPT_LSK_ACCESS_MENU_WORKGROUPS,
+        CHANNELS_NET = 9,
+        Option_68_My_Workgroups = 10,
+        uichwm_mpt_lsk_keypad_lock = 11,
+        uichwm_mpt_lsk_none = 12,
     }
     /// <summary>
     /// All values are explicit and 0 to 8 are each used once. DISABLED is 2, not 0, so a zeroed
@@ -356,7 +387,11 @@ namespace Garteno.DataSchema
         UICHWM_MPT_QUICK_ACCESS_MENU_STATUS = 1,
         UICHWM_MPT_QUICK_ACCESS_MENU_WORKGROUP = 3,
         UICHWM_MPT_QUICK_ACCESS_MENU_ZONE = 4,
-        UICHWM_MPT_QUICK_ACCESS_MENU_ADDRESS_BOOK = 8
+        UICHWM_MPT_QUICK_ACCESS_MENU_ADDRESS_BOOK = 8,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        ADDRESS_BOOK = UICHWM_MPT_QUICK_ACCESS_MENU_ADDRESS_BOOK,
+        uichwm_mptQuickAccessWorkgroups = UICHWM_MPT_QUICK_ACCESS_MENU_WORKGROUP,
+        DSDBM_MPT_QUICK_ACCESS_MENU_NONE = 9,
     }
     /// <summary>
     /// Implicit 0 to 4 in line order. Append new options at the end to keep existing values.
@@ -450,7 +485,13 @@ namespace Garteno.DataSchema
         /// <summary>
         /// The invalid id equals the count, so it is one past the last valid label.
         /// </summary>
-        UICHWM_INVALID_SOFY_KEY_STRING = UICHWM_NUMBER_SOFT_KEY_STRINGS
+        UICHWM_INVALID_SOFY_KEY_STRING = UICHWM_NUMBER_SOFT_KEY_STRINGS,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DSDBM_REPEATER_SHORT_SOFT_KEY_STRING_ID = 61,
+        DSDBM_TRUNKED_ZONES_SHORT_SOFT_KEY_STRING_ID = 62,
+        DSDBM_WORKGROUP_SHORT_SOFT_KEY_STRING_ID = 63,
+        DSDBM_ZONES_SHORT_SOFT_KEY_STRING_ID = 64,
+        MENU = 65,
     }
     /// <summary>
     /// Two modes by position, 0 and 1.
@@ -479,7 +520,19 @@ namespace Garteno.DataSchema
         UICM_LAST_FREE_CHANNEL,
         UICM_LAST_SELECTED_CHANNEL,
         UICM_PRIORITY_1_CHANNEL,
-        UICM_PRIORITY_2_CHANNEL
+        UICM_PRIORITY_2_CHANNEL,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        PSCVCS_PRIORITY_1 = UICM_PRIORITY_1_CHANNEL,
+        PSCVCS_PRIORITY_2 = UICM_PRIORITY_2_CHANNEL,
+        Priority1 = UICM_PRIORITY_1_CHANNEL,
+        Priority2 = UICM_PRIORITY_2_CHANNEL,
+        dsdbm_softKeyAssignment_t_LAST_FREE = UICM_LAST_FREE_CHANNEL,
+        dsdbm_softKeyAssignment_t_PRIORITY_1_CHANNEL = UICM_PRIORITY_1_CHANNEL,
+        dsdbm_softKeyAssignment_t_PRIORITY_2_CHANNEL = UICM_PRIORITY_2_CHANNEL,
+        BOTH = 6,
+        PRI = 7,
+        ugdtcBestSignalScanList = 8,
+        ugdtcString = 9,
     }
     /// <summary>
     /// ON is 0, OFF is 1 and PREVIOUS is 2. A zeroed field therefore powers up in the on state.
@@ -488,6 +541,9 @@ namespace Garteno.DataSchema
     {
         UICM_POWER_UP_IN_ON_STATE_WHEN_POWER_APPLIED,
         UICM_POWER_UP_IN_OFF_STATE_WHEN_POWER_APPLIED,
-        UICM_POWER_UP_IN_PREVIOUS_STATE_WHEN_POWER_APPLIED
+        UICM_POWER_UP_IN_PREVIOUS_STATE_WHEN_POWER_APPLIED,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DSDBM_SPECS_POWER_ON_SOFT_POWER_AND_DISPLAY = 3,
+        POWER_ON_CHANNEL = 4,
     }
 }

@@ -32,7 +32,13 @@ namespace Garteno.DataSchema {
 		DSDBM_CALL_QUEUE_SINGLE_UNANSWERED = 0,
 		DSDBM_CALL_QUEUE_UNANSWERED = 1,
 		DSDBM_CALL_QUEUE_FULL = 2,
-		DSDBM_CALL_QUEUE_DESPATCHER = 3
+		DSDBM_CALL_QUEUE_DESPATCHER = 3,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		DSDBM_QUEUE_CALL_DISABLE = DSDBM_CALL_QUEUE_DISABLED,
+		dsdbm_queue_disabled = DSDBM_CALL_QUEUE_DISABLED,
+		NOT_SUPPORTED = 5,
+		dsdbm_queue_display_only = 6,
+		dsdbm_queue_enabled = 7,
 	}
 
 	//
@@ -72,7 +78,11 @@ namespace Garteno.DataSchema {
 		/// </summary>
 		DSDBM_REFERENCE_CHANNEL = 0,
 		DSDBM_REFERENCE_GROUP = 1,
-		DSDBM_REFERENCE_NONE = 2
+		DSDBM_REFERENCE_NONE = 2,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		Channel = DSDBM_REFERENCE_CHANNEL,
+		Group = DSDBM_REFERENCE_GROUP,
+		None = DSDBM_REFERENCE_NONE,
 	}
 
 	//
@@ -81,7 +91,11 @@ namespace Garteno.DataSchema {
 	public enum dsdbm_channelType_t {
 		DSDBM_CHANNEL_TYPE_CONTINUOUS = 0,
 		DSDBM_CHANNEL_TYPE_TIMESHARED = 1,
-		DSDBM_CHANNEL_TYPE_HIBERNATING = 2
+		DSDBM_CHANNEL_TYPE_HIBERNATING = 2,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		Dedicated = 3,
+		Normal = 4,
+		dsdbm_channelType_t_CONVENTIONAL_CHANNEL = 5,
 	}
 
 	//
@@ -168,7 +182,22 @@ namespace Garteno.DataSchema {
 		DSDBM_CONTROL_STOP_AUDIBLE_NOTIFICATION_6 = 22,
 		DSDBM_CONTROL_ENABLE_LONE_WORKER = 23,
 		DSDBM_CONTROL_DISABLE_LONE_WORKER = 24,
-		DSDBM_CONTROL_POLL_LONE_WORKER = 25
+		DSDBM_CONTROL_POLL_LONE_WORKER = 25,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		LoneWorkerPoll = DSDBM_CONTROL_POLL_LONE_WORKER,
+		None = DSDBM_CONTROL_NONE,
+		dsdbm_controlType_stopAudibleNotification1 = DSDBM_CONTROL_STOP_AUDIBLE_NOTIFICATION_1,
+		CrossBandRepeat = 26,
+		DISABLE_LW_STATUS_ASSIGNED = 27,
+		ENABLE_LW_STATUS_ASSIGNED = 28,
+		POLL_LW_STATUS_ASSIGNED = 29,
+		RemoteMonitorStopAmbientTx = 30,
+		dsdbm_EmergencyStop = 31,
+		dsdbm_NotApplicable = 32,
+		dsdbm_controlType_dtmfDecode = 33,
+		eDSDBM_MPT_STATUS_MSGS_CTRL_STATUS_TYPE_NORMAL = 34,
+		eDSDBM_MPT_STATUS_MSGS_CTRL_STATUS_TYPE_POLL_LONE_WORKER = 35,
+		eDSDBM_MPT_STATUS_MSGS_CTRL_STATUS_TYPE_STOP_NOTIFICATN = 36,
 	}
 
 	//
@@ -182,7 +211,26 @@ namespace Garteno.DataSchema {
 		DSDBM_CONV_OR_P25_ENTRY_UNIT_ID = 4,
 		DSDBM_CONV_OR_P25_ENTRY_PHONE_CALL_ID = 5,
 		DSDBM_CONV_OR_P25_ENTRY_STATUS = 6,
-		DSDBM_CONV_OR_P25_ENTRY_MESSAGE = 7
+		DSDBM_CONV_OR_P25_ENTRY_MESSAGE = 7,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		None = DSDBM_CONV_OR_P25_ENTRY_NONE,
+		P25Channel = DSDBM_CONV_OR_P25_ENTRY_CHANNEL,
+		P25Message = DSDBM_CONV_OR_P25_ENTRY_MESSAGE,
+		P25Status = DSDBM_CONV_OR_P25_ENTRY_STATUS,
+		P25Talkgroup = DSDBM_CONV_OR_P25_ENTRY_TALKGROUP,
+		Status = DSDBM_CONV_OR_P25_ENTRY_STATUS,
+		TALKGROUP = DSDBM_CONV_OR_P25_ENTRY_TALKGROUP,
+		UNIT_ID = DSDBM_CONV_OR_P25_ENTRY_UNIT_ID,
+		DISABLED = 8,
+		DSDBM_CUSTOM_CALL_ADDRESS_BOOK_ENTRY_CONVENTIONAL = 9,
+		GENERAL = 10,
+		OUTGOING_MESSAGE = 11,
+		OUTGOING_PHONE_CALL = 12,
+		OUTGOING_STATUS_MESSAGE = 13,
+		P25PhoneCall = 14,
+		P25Private = 15,
+		P25Summary = 16,
+		SCANGROUP = 17,
 	}
 
 	//
@@ -191,7 +239,11 @@ namespace Garteno.DataSchema {
 	public enum dsdbm_dataChannel_t {
 		DSDBM_DATA_CHANNEL_NONE = 0,
 		DSDBM_DATA_CHANNEL_CURRENT = 1,
-		DSDBM_DATA_CHANNEL_DEDICATED = 2
+		DSDBM_DATA_CHANNEL_DEDICATED = 2,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		None = DSDBM_DATA_CHANNEL_NONE,
+		DataChannel = 3,
+		Default = 4,
 	}
 
 	//
@@ -206,7 +258,58 @@ namespace Garteno.DataSchema {
 		DSDBM_DIALLING_SCHEME_DMR = 6,
 		DSDBM_DIALLING_SCHEME_MPT1327 = 5,
 		DSDBM_DIALLING_SCHEME_MPT1343 = 0,
-		DSDBM_DIALLING_SCHEME_NOKIA_ANN = 1
+		DSDBM_DIALLING_SCHEME_NOKIA_ANN = 1,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		DMR = DSDBM_DIALLING_SCHEME_DMR,
+		DsdbmDmr = DSDBM_DIALLING_SCHEME_DMR,
+		MPT1327 = DSDBM_DIALLING_SCHEME_MPT1327,
+		MPT_1343 = DSDBM_DIALLING_SCHEME_MPT1343,
+		Mpt1343 = DSDBM_DIALLING_SCHEME_MPT1343,
+		Native = DSDBM_DIALLING_SCHEME_NATIVE,
+		_mpt1343 = DSDBM_DIALLING_SCHEME_MPT1343,
+		dsdbm_diallingScheme_mpt1327 = DSDBM_DIALLING_SCHEME_MPT1327,
+		BasicGarteno = 7,
+		DMR_1343 = 8,
+		DSDBM_ANN1327 = 9,
+		DSDBM_DIALLING_SCHEME_FLEET_MAP_1 = 10,
+		DSDBM_DIALLING_SCHEME_FLEET_MAP_1_WITH_SECOND_CHANNEL = 11,
+		DSDBM_DIALLING_SCHEME_FLEET_MAP_2 = 12,
+		DSDBM_DIALLING_SCHEME_FLEET_MAP_2_WITH_SECOND_CHANNEL = 13,
+		DSDBM_DIALLING_SCHEME_NDD = 14,
+		DSDBM_DIALLING_SCHEME_NOKIA_ANS = 15,
+		DSDBM_DIALLING_SCHEME_OPERATIONAL_IDENTIFIER = 16,
+		DSDBM_DIAL_DIALLABLE = 17,
+		DSDBM_DIAL_DMR = 18,
+		DSDBM_DIAL_NATIVE = 19,
+		DSDBM_DIAL_SCHEME_NATIVE = 20,
+		DSDBM_DIAL_SCHEME_NOKIA = 21,
+		DSDBM_DIAL_TRUNKED_MPT_FLEET = 22,
+		DSDBM_DIAL_TRUNKED_MPT_OFF_FLEET = 23,
+		DSDBM_FLEET_MAPPING_POWERTEL_2 = 24,
+		DSDBM_FLEET_NO_DIALLING_SCHEME = 25,
+		DSDBM_MPT1327_MODIFIED = 26,
+		DSDBM_MPT1327_VIRTUAL = 27,
+		DSDBM_MPT_DIALLING_N_IDENT = 28,
+		DSDBM_MPT_DIALLING_U_NATIVE_UI = 29,
+		DSUSDBM_FLEET_IDENTITY_DIALLING_SCHEME_ANN = 30,
+		DSUSDBM_FLEET_IDENTITY_DIALLING_SCHEME_MPT_1343 = 31,
+		DelimitedUserInputEmergencyCall = 32,
+		DialToFleet = 33,
+		DsdbmAnn = 34,
+		DsdbmDmrNative = 35,
+		ISSIRADIO = 36,
+		MPT_1327_ENHANCED = 37,
+		Raw = 38,
+		_6141SEL5_PATHFINDER = 39,
+		dsdbm_diallingScheme_MPT13_13bit = 40,
+		dsdbm_diallingScheme_MPT13_13bitNetMode = 41,
+		dsdbm_diallingScheme_mpt = 42,
+		dsdbm_diallingScheme_mpt1327Ann = 43,
+		dsdbm_diallingScheme_net = 44,
+		dsdbm_diallingScheme_raw = 45,
+		dsdbm_diallingScheme_undefined = 46,
+		eDsdbm_DiallingSchemeDMR_Short = 47,
+		eDsdbm_DiallingSchemeH3_Numbers = 48,
 	}
 
 	//
@@ -215,7 +318,15 @@ namespace Garteno.DataSchema {
 	public enum dsdbm_displayLastDialledCall_t {
 		DSDBM_DISPLAY_NEVER = 0,
 		DSDBM_DISPLAY_IMMEDIATELY = 1,
-		DSDBM_DISPLAY_ON_PTT = 2
+		DSDBM_DISPLAY_ON_PTT = 2,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		never = DSDBM_DISPLAY_NEVER,
+		INDEFINITE_WITHOUT_VISUAL_INTERRUPTION = 3,
+		Option_0_No_Call_Made = 4,
+		Option_1_Last_Call_Made = 5,
+		Option_2_Last_Call_Made_On_PTT = 6,
+		SHOW_LAST_CALL_ONLY_WHILE_IDLE_SCREEN_IS_SELECTED = 7,
+		whenInDialMode = 8,
 	}
 
 	//
@@ -261,7 +372,16 @@ namespace Garteno.DataSchema {
 		DSDBM_TINY = 0,
 		DSDBM_SMALL = 1,
 		DSDBM_LARGE = 2,
-		DSDBM_HUGE = 3
+		DSDBM_HUGE = 3,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		Model1 = 4,
+		Model2 = 5,
+		Model3 = 6,
+		Model4 = 7,
+		dsdbm_dmrNetworkModel_A = 8,
+		dsdbm_dmrNetworkModel_B = 9,
+		dsdbm_dmrNetworkModel_C = 10,
+		dsdbm_dmrNetworkModel_STANDARD = 11,
 	}
 
 	//
@@ -274,7 +394,35 @@ namespace Garteno.DataSchema {
 		DSDBM_DMR_TRUNKED = 0,
 		DSDBM_MPT = 1,
 		DSDBM_DUAL_MODE = 2,
-		DSDBM_UNDEFINED_NETWORK = 3
+		DSDBM_UNDEFINED_NETWORK = 3,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		MPT = DSDBM_MPT,
+		MPTNetwork = DSDBM_MPT,
+		_dualMode = DSDBM_DUAL_MODE,
+		_mpt = DSDBM_MPT,
+		eMptDmrNetwork = DSDBM_MPT,
+		BaseRadioConnect = 4,
+		DMR = 5,
+		DSDBM_DMR_NETWORK_TYPE_CONVENTIONAL = 6,
+		DSDBM_DMR_NETWORK_TYPE_MULTIPROTOCOL = 7,
+		DSDBM_DMR_NETWORK_TYPE_SINGLE = 8,
+		DSDBM_MPT_DMR_NETWORK_TYPE_CSL_MULTI_SITE = 9,
+		DSDBM_MPT_DMR_NETWORK_TYPE_CSL_SINGLE_SITE = 10,
+		DSDBM_REPEATER = 11,
+		DSDBM_REPEAT_DIRECT = 12,
+		DSDBM_STANDALONE = 13,
+		Dual = 14,
+		Hybrid_MPT_1327_ = 15,
+		Hybrid_MPT_1343_ = 16,
+		OneToSixHundredNetwork = 17,
+		SmartNetMotorola = 18,
+		Swivel = 19,
+		Tier2Smartzone = 20,
+		_dmr = 21,
+		dsdbmVal_dmrType_network = 22,
+		eDSDBM_MPT_PC_DMR_NET_TYPE_CONV = 23,
+		eDSDBM_MPT_PC_DMR_NET_TYPE_DUAL_MODE = 24,
+		eDSDBM_MPT_PC_DMR_NET_TYPE_MPT = 25,
 	}
 
 	//
@@ -301,7 +449,13 @@ namespace Garteno.DataSchema {
 		DSDBM_DMR_TEXT_ISO_7BIT = 0,
 		DSDBM_DMR_TEXT_ISO_8BIT = 1,
 		DSDBM_DMR_TEXT_UTF_8 = 4,
-		DSDBM_DMR_TEXT_UTF_16 = 2
+		DSDBM_DMR_TEXT_UTF_16 = 2,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		Text_7bit = DSDBM_DMR_TEXT_ISO_7BIT,
+		UTF16 = DSDBM_DMR_TEXT_UTF_16,
+		UTF8 = DSDBM_DMR_TEXT_UTF_8,
+		Text_7bitExtra = 5,
+		Text_Ascii = 6,
 	}
 
 	//
@@ -331,7 +485,9 @@ namespace Garteno.DataSchema {
 		/// </summary>
 		DSDBM_CALL_ONLY = 0,
 		DSDBM_ALARM_ONLY = 1,
-		DSDBM_ALARM_WITH_CALL = 2
+		DSDBM_ALARM_WITH_CALL = 2,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		AlwaysAllowEmergencyCancel = 3,
 	}
 
 	//
@@ -342,7 +498,98 @@ namespace Garteno.DataSchema {
 		/// Shared on and off type with DISABLED as the zero default.
 		/// </summary>
 		DSDBM_DISABLED = 0,
-		DSDBM_ENABLED = 1
+		DSDBM_ENABLED = 1,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		ACTIVE = DSDBM_ENABLED,
+		D1_DSDBM_ENABLED = DSDBM_ENABLED,
+		DISABLE = DSDBM_DISABLED,
+		DISABLED = DSDBM_DISABLED,
+		DSDBM_DISABLE = DSDBM_DISABLED,
+		DSDBM_DMRINCLUDEUDTPREFX_DISABLE = DSDBM_DISABLED,
+		DSDBM_DMRINCLUDEUDTPREFX_ENABLE = DSDBM_ENABLED,
+		DSDBM_ENABLE = DSDBM_ENABLED,
+		DSDBM_ENABLE_DI = DSDBM_DISABLED,
+		DSDBM_ENABLE_DISABLE = DSDBM_DISABLED,
+		DSDBM_ENABLE_DISABLED = DSDBM_DISABLED,
+		DSDBM_ENABLE_EN = DSDBM_ENABLED,
+		DSDBM_ENABLE_ENABLE = DSDBM_ENABLED,
+		DSDBM_ENABLE_ENABLED = DSDBM_ENABLED,
+		DSDBM_ENABLE_FALSE = DSDBM_DISABLED,
+		DSDBM_ENABLE_NO = DSDBM_DISABLED,
+		DSDBM_ENABLE_OFF = DSDBM_DISABLED,
+		DSDBM_ENABLE_ON = DSDBM_ENABLED,
+		DSDBM_ENABLE_YES = DSDBM_ENABLED,
+		DSDBM_MENU_STATUS_DISABLED = DSDBM_DISABLED,
+		DSDBM_MENU_STATUS_ENABLED = DSDBM_ENABLED,
+		DSDBM_OFF = DSDBM_DISABLED,
+		DSDBM_ON = DSDBM_ENABLED,
+		DSDBM_OPTION_OFF = DSDBM_DISABLED,
+		DSDBM_OPTION_ON = DSDBM_ENABLED,
+		Disable = DSDBM_DISABLED,
+		Disabled = DSDBM_DISABLED,
+		ENABLE = DSDBM_ENABLED,
+		ENABLED = DSDBM_ENABLED,
+		Enable = DSDBM_ENABLED,
+		Enabled = DSDBM_ENABLED,
+		FALSE = DSDBM_DISABLED,
+		False = DSDBM_DISABLED,
+		NO = DSDBM_DISABLED,
+		No = DSDBM_DISABLED,
+		OFF = DSDBM_DISABLED,
+		ON = DSDBM_ENABLED,
+		Off = DSDBM_DISABLED,
+		On = DSDBM_ENABLED,
+		Option_0_Disabled = DSDBM_DISABLED,
+		Option_1_Enabled = DSDBM_ENABLED,
+		PCBOOL_TRUE = DSDBM_ENABLED,
+		RowDisabled = DSDBM_DISABLED,
+		RowEnabled = DSDBM_ENABLED,
+		TRUE = DSDBM_ENABLED,
+		True = DSDBM_ENABLED,
+		Yes = DSDBM_ENABLED,
+		_0 = DSDBM_DISABLED,
+		_DISABLED = DSDBM_DISABLED,
+		_ENABLED = DSDBM_ENABLED,
+		config_enable = DSDBM_ENABLED,
+		detDisabled = DSDBM_DISABLED,
+		detEnabled = DSDBM_ENABLED,
+		disable = DSDBM_DISABLED,
+		disabled = DSDBM_DISABLED,
+		dsdbmVal_enable = DSDBM_ENABLED,
+		dsdbm_DISABLE = DSDBM_DISABLED,
+		dsdbm_ENABLE = DSDBM_ENABLED,
+		dsdbm_disable = DSDBM_DISABLED,
+		dsdbm_disabled = DSDBM_DISABLED,
+		dsdbm_enable = DSDBM_ENABLED,
+		dsdbm_enable_OFF = DSDBM_DISABLED,
+		dsdbm_enable_ON = DSDBM_ENABLED,
+		dsdbm_enable_disabled = DSDBM_DISABLED,
+		dsdbm_enable_enabled = DSDBM_ENABLED,
+		dsdbm_enable_false = DSDBM_DISABLED,
+		dsdbm_enable_on = DSDBM_ENABLED,
+		dsdbm_enable_t_DISABLE = DSDBM_DISABLED,
+		dsdbm_enable_t_Disable = DSDBM_DISABLED,
+		dsdbm_enable_t_ENABLE = DSDBM_ENABLED,
+		dsdbm_enable_t_Enable = DSDBM_ENABLED,
+		dsdbm_enable_t_disable = DSDBM_DISABLED,
+		dsdbm_enable_t_enable = DSDBM_ENABLED,
+		dsdbm_enable_true = DSDBM_ENABLED,
+		dsdbml_enable = DSDBM_ENABLED,
+		eC_Off = DSDBM_DISABLED,
+		eC_On = DSDBM_ENABLED,
+		eDSDBM_DISABLE = DSDBM_DISABLED,
+		eDSDBM_ENABLE = DSDBM_ENABLED,
+		eDisabled = DSDBM_DISABLED,
+		eEnabled = DSDBM_ENABLED,
+		e_false = DSDBM_DISABLED,
+		e_true = DSDBM_ENABLED,
+		enable = DSDBM_ENABLED,
+		enabled = DSDBM_ENABLED,
+		iohp_disabled = DSDBM_DISABLED,
+		iohp_enable = DSDBM_ENABLED,
+		kDisabled = DSDBM_DISABLED,
+		switch_ON = DSDBM_ENABLED,
+		HIDDEN = 2,
 	}
 
 	//
@@ -353,7 +600,9 @@ namespace Garteno.DataSchema {
 		/// Stored as an index, not as a digit count: TWO is 0 and THREE is 1.
 		/// </summary>
 		DSDBM_FLEET_NUMBER_DIGITS_TWO = 0,
-		DSDBM_FLEET_NUMBER_DIGITS_THREE = 1
+		DSDBM_FLEET_NUMBER_DIGITS_THREE = 1,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		DSDBM_FLEETNUMBERDIGITS_2 = 2,
 	}
 
 	//
@@ -361,7 +610,20 @@ namespace Garteno.DataSchema {
 	//
 	public enum dsdbm_fleetType_t {
 		DSDBM_FLEET_INDIVIDUAL = 0,
-		DSDBM_FLEET_GROUP = 1
+		DSDBM_FLEET_GROUP = 1,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		GROUP = DSDBM_FLEET_GROUP,
+		INDIVIDUAL = DSDBM_FLEET_INDIVIDUAL,
+		dsdbm_fleetType_group = DSDBM_FLEET_GROUP,
+		dsdbm_fleetType_individual = DSDBM_FLEET_INDIVIDUAL,
+		DSDBM_GROUP_NUMBER = 2,
+		DSDBM_INDIVIDUAL_NUMBER = 3,
+		DSDBM_MPT_FLEET_TYPE_INTERCONNECT_FLEET_NUMBER = 4,
+		DSDBM_MPT_FLEET_TYPE_MS_FLEET_NUMBER = 5,
+		DSUSDBM_MPT1327_ENTRY_TYPE_CHANNEL_ACCESS = 6,
+		DSUSDBM_MPT1327_ENTRY_TYPE_DIRECT = 7,
+		MPT_DMR_CONVERSION_DMR_GROUP = 8,
+		MPT_DMR_CONVERSION_MPT1327 = 9,
 	}
 
 	//
@@ -388,7 +650,17 @@ namespace Garteno.DataSchema {
 		DSDBM_FN_STARTUP_COLOR_MODE_COLOR_LIGHT = 4,
 		DSDBM_FN_STARTUP_COLOR_MODE_BLACK_ON_WHITE = 5,
 		DSDBM_FN_STARTUP_COLOR_MODE_WHITE_ON_BLACK = 6,
-		DSDBM_FN_STARTUP_COLOR_MODE_RED_ON_BLACK = 7
+		DSDBM_FN_STARTUP_COLOR_MODE_RED_ON_BLACK = 7,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		DSDBM_FUNCTION_STARTUP_MODE_OFF = DSDBM_FN_STARTUP_OFF,
+		NoStartupAction = DSDBM_FN_STARTUP_OFF,
+		Off = DSDBM_FN_STARTUP_OFF,
+		_ON = DSDBM_FN_STARTUP_ON,
+		Color = 8,
+		DSDBM_FUNCTION_STARTUP_MODE_LAST_VALUE_USED = 9,
+		DsdbmFunctionStartupModeInitialState = 10,
+		DsdbmFunctionStartupModePersistentState = 11,
+		MinimumVolume = 12,
 	}
 
 	//
@@ -416,7 +688,21 @@ namespace Garteno.DataSchema {
 		DSDBM_FN_ACCESSORY_VOLUME_HI_LO = 5,
 		DSDBM_FN_VOICE_ANNUNCIATION = 6,
 		DSDBM_FN_COLOR_MODE = 7,
-		DSDBM_FN_VOX_ANNUNCIATION = 8
+		DSDBM_FN_VOX_ANNUNCIATION = 8,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		DSDBM_FUNCTION_ACTIVE_NOISE_CANCELLATION = DSDBM_FN_ACTIVE_NOISE_CANCELLATION,
+		DSDBM_FUNCTION0 = 9,
+		DSDBM_FUNCTION1 = 10,
+		DSDBM_FUNCTION4 = 11,
+		DSDBM_FUNCTION5 = 12,
+		DSDBM_FUNCTION7 = 13,
+		DSDBM_HAND_TX_PRIORITY_FUNCTION = 14,
+		FunctionEnabled = 15,
+		FunctionExtendedFullDuplex = 16,
+		FunctionToneVolume = 17,
+		FunctionVox = 18,
+		_RX_AUDIO_PATH_2 = 19,
+		_TX_AUDIO_PATH_2 = 20,
 	}
 
 	//
@@ -424,7 +710,11 @@ namespace Garteno.DataSchema {
 	//
 	public enum dsdbm_geoFencingActionTrigger_t {
 		DSDBM_GEO_FENCING_ACTION_TRIGGER_ENTRY = 0,
-		DSDBM_GEO_FENCING_ACTION_TRIGGER_EXIT = 1
+		DSDBM_GEO_FENCING_ACTION_TRIGGER_EXIT = 1,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		EXIT = DSDBM_GEO_FENCING_ACTION_TRIGGER_EXIT,
+		ENTER = 2,
+		config_geoFencingInvalidAtExit = 3,
 	}
 
 	//
@@ -457,7 +747,60 @@ namespace Garteno.DataSchema {
 		DSDBM_GEO_FENCING_ACTION_PLAY_AUDIBLE_NOTIFICATION = 19,
 		DSDBM_GEO_FENCING_ACTION_STOP_ALL_AUDIBLE_NOTIFICATIONS = 20,
 		DSDBM_GEO_FENCING_ACTION_STOP_AUDIBLE_NOTIFICATION = 21,
-		DSDBM_GEO_FENCING_ACTION_MANUAL_CHANNEL_SELECTION = 22
+		DSDBM_GEO_FENCING_ACTION_MANUAL_CHANNEL_SELECTION = 22,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		DSDBM_GEO_FENCING_DISABLE_WIFI = DSDBM_GEO_FENCING_ACTION_WIFI_OFF,
+		DSDBM_GEO_FENCING_ENABLE_WIFI = DSDBM_GEO_FENCING_ACTION_WIFI_ON,
+		GEO_FENCING_ACTION_NONE = DSDBM_GEO_FENCING_ACTION_NONE,
+		None = DSDBM_GEO_FENCING_ACTION_NONE,
+		StopAllAudibleNotifications = DSDBM_GEO_FENCING_ACTION_STOP_ALL_AUDIBLE_NOTIFICATIONS,
+		StopAudibleNotification = DSDBM_GEO_FENCING_ACTION_STOP_AUDIBLE_NOTIFICATION,
+		ActivateVoiceChannel = 23,
+		ActivateVoiceGroup = 24,
+		ChangeChannel = 25,
+		ChangeChannelGroup = 26,
+		DSDBM_GEOFENCING_ACTION_LIST_ADDRESS_BOOK_BEGIN = 27,
+		DSDBM_GEOFENCING_ACTION_LIST_MESSAGE_BEGIN = 28,
+		DSDBM_GEOFENCING_ACTION_LIST_SCAN_BEGIN = 29,
+		DSDBM_GEOFENCING_ACTION_LIST_STATUS_BEGIN = 30,
+		DSDBM_GEOFENCING_ACTION_LIST_TRUNK_ZONE_BEGIN = 31,
+		DSDBM_GEO_FENCING_ACTION_IN_RANGE_TYPE = 32,
+		DSDBM_GEO_FENCING_ACTION_OUT_OF_RANGE_TYPE = 33,
+		DSDBM_GEO_FENCING_ACTION_TYPE_RADIO_SCAN = 34,
+		DSDBM_GEO_FENCING_ACTION_TYPE_TX_INTERRUPTION = 35,
+		DSDBM_GEO_FENCING_EVENT_TYPE_LM = 36,
+		DSDBM_GEO_FENCING_SAY_TEXT_IN_PA_SPEAKER = 37,
+		DSDBM_GEO_FENCING_SEND_CONVENTIONAL_CHANNEL_CHANGED_CC_MESSAGE = 38,
+		DSDBM_GEO_FENCING_SEND_CONVENTIONAL_CHANNEL_CHANGED_CC_MESSAGE_AND_NO_TONE = 39,
+		DSDBM_GEO_FENCING_SEND_GROUP_CHANGED_CC_MESSAGE = 40,
+		DSDBM_GEO_FENCING_SEND_LONE_WORKER_TEST_MESSAGE = 41,
+		DSDBM_GEO_FENCING_SOUND_LONE_WORKER_TEST_SOUND = 42,
+		GoToTrunkedZoneNumber = 43,
+		Message_Service_Selection = 44,
+		NO_ACTION = 45,
+		NotApplicable = 46,
+		Recall_Last_Manual_Selected_Channel = 47,
+		Send_Message = 48,
+		TRUNKED_NETWORK = 49,
+		Trunked_Group_Selection = 50,
+		config_blank = 51,
+		config_geoFencingTransmitActionAodo = 52,
+		config_geoFencingTransmitActionAodoOnce = 53,
+		config_geoFencingTransmitActionMessage = 54,
+		config_geoFencingTransmitActionMessageOnce = 55,
+		config_geoFencingTransmitActionPrivateCall = 56,
+		config_geoFencingTransmitActionPrivateCallOnce = 57,
+		config_geoFencingTransmitActionRingCall = 58,
+		config_geoFencingTransmitActionRingCallOnce = 59,
+		config_geoFencingTransmitActionStatus = 60,
+		config_geoFencingTransmitActionStatusOnce = 61,
+		config_geoFencingTransmitActionTextMessage = 62,
+		config_geoFencingTransmitActionTextMessageOnce = 63,
+		config_geoFencingTransmitDenied = 64,
+		config_geoFencingTransmitPermitted = 65,
+		config_geoFencingTransmitPermittedNotInAutoMode = 66,
+		config_geoFencingVirtualMatrixAgreeCode2A = 67,
+		dsdbm_geoFencingAction_showNone = 68,
 	}
 
 	//
@@ -467,7 +810,16 @@ namespace Garteno.DataSchema {
 		DSDBM_GEO_FENCING_REGION_POLYGON = 0,
 		DSDBM_GEO_FENCING_REGION_RECTANGLE = 1,
 		DSDBM_GEO_FENCING_REGION_CIRCLE = 2,
-		DSDBM_GEO_FENCING_REGION_FIXED_SITE = 3
+		DSDBM_GEO_FENCING_REGION_FIXED_SITE = 3,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		DSDBM_GEO_FENCING_REGION_TYPE_POLYGON = DSDBM_GEO_FENCING_REGION_POLYGON,
+		FixedSite = DSDBM_GEO_FENCING_REGION_FIXED_SITE,
+		Polygon = DSDBM_GEO_FENCING_REGION_POLYGON,
+		DSDBM_GEO_FENCING_TEMPORARY = 4,
+		Line = 5,
+		Point = 6,
+		Site = 7,
+		Triangle = 8,
 	}
 
 	//
@@ -475,7 +827,10 @@ namespace Garteno.DataSchema {
 	//
 	public enum dsdbm_geoFencingSource_t {
 		DSDBM_GEO_FENCING_INTERNAL = 0,
-		DSDBM_GEO_FENCING_EXTERNAL = 1
+		DSDBM_GEO_FENCING_EXTERNAL = 1,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		Internal = DSDBM_GEO_FENCING_INTERNAL,
+		DSDBM_GEO_FENCING_SOURCE_DEFAULT_ACTION = 2,
 	}
 
 	//
@@ -492,7 +847,10 @@ namespace Garteno.DataSchema {
 	//
 	public enum dsdbm_groupAffiliation_t {
 		DSDBM_GROUP_AFFILIATION_GARTENO = 0,
-		DSDBM_GROUP_AFFILIATION_DMR = 1
+		DSDBM_GROUP_AFFILIATION_DMR = 1,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		Garteno = DSDBM_GROUP_AFFILIATION_GARTENO,
+		Direct = 2,
 	}
 
 	//
@@ -502,7 +860,15 @@ namespace Garteno.DataSchema {
 		DSDBM_GROUP_SELECT_PERMANENT = 0,
 		DSDBM_GROUP_SELECT_SELECTABLE = 1,
 		DSDBM_GROUP_SELECT_SCAN = 2,
-		DSDBM_GROUP_SELECT_SELECTABLE_AND_SCAN = 3
+		DSDBM_GROUP_SELECT_SELECTABLE_AND_SCAN = 3,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		DSDBM_PERMANENT = DSDBM_GROUP_SELECT_PERMANENT,
+		DSDBM_OPTIONAL = 4,
+		DSDBM_REQUIRED = 5,
+		DSDBM_SELECT = 6,
+		NotSubscribed = 7,
+		PreAffiliated = 8,
+		PreAffiliatedGroupSelect = 9,
 	}
 
 	//
@@ -517,7 +883,9 @@ namespace Garteno.DataSchema {
 		DSDBM_GROUP_SEL_TIMEOUT_500 = 500,
 		DSDBM_GROUP_SEL_TIMEOUT_1000 = 1000,
 		DSDBM_GROUP_SEL_TIMEOUT_1500 = 1500,
-		DSDBM_GROUP_SEL_TIMEOUT_2000 = 2000
+		DSDBM_GROUP_SEL_TIMEOUT_2000 = 2000,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		dsdbm_noTimeout1 = 2001,
 	}
 
 	//
@@ -542,7 +910,10 @@ namespace Garteno.DataSchema {
 	public enum dsdbm_ipAddressingType_t {
 		DSDBM_IP_ADDRESSING_NEUTRAL = 0,
 		DSDBM_IP_ADDRESSING_DLL_DERIVED = 1,
-		DSDBM_IP_ADDRESSING_NETWORK = 2
+		DSDBM_IP_ADDRESSING_NETWORK = 2,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		DerivedFromRadioId = 3,
+		Manual = 4,
 	}
 
 	//
@@ -600,6 +971,94 @@ namespace Garteno.DataSchema {
 		/// </summary>
 		DSDBM_UTM_ELLIPSOID_LOOKUP = 1102,
 		DSDBM_UTM_MERCATOR_LOOKUP = 1103,
-		DSDBM_RADIO_FUNCTIONS_VIRTUAL = 1248
+		DSDBM_RADIO_FUNCTIONS_VIRTUAL = 1248,
+		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+		DSDBM_MENU_STRUCTURE_POP_UPS = DSDBM_MENU_STRUCTURE_POPUPS,
+		DSDBM_APCO_MENU = 1249,
+		DSDBM_APCO_SS_EXTENDED = 1250,
+		DSDBM_CHANNELS_P2 = 1251,
+		DSDBM_CONV_DISPLAY = 1252,
+		DSDBM_CONV_MENU = 1253,
+		DSDBM_CONV_MENU_ENABLED = 1254,
+		DSDBM_DATA = 1255,
+		DSDBM_DIO_OUTPUT_DIGITAL_LINES = 1256,
+		DSDBM_DMR_CONV_DISPLAY = 1257,
+		DSDBM_FIXED_REC_CONV = 1258,
+		DSDBM_FUNCTION_KEYS_UI_ACTION_DESKSET = 1259,
+		DSDBM_FUNCTION_KEYS_UI_ACTION_DISPLAY_MOBILE = 1260,
+		DSDBM_FUNCTION_KEYS_UI_ACTION_HANDSET = 1261,
+		DSDBM_FUNCTION_KEYS_UI_ACTION_MOBILE = 1262,
+		DSDBM_GPS = 1263,
+		DSDBM_INTERNAL_OPTIONS_CONTROLS = 1264,
+		DSDBM_ITEMS_HEAD_AUDIOOPTIONS = 1265,
+		DSDBM_ITEMS_HEAD_BRTNESS = 1266,
+		DSDBM_ITEMS_HEAD_UICATEGORY = 1267,
+		DSDBM_ITEMS_RX_OPTIONS_MENU = 1268,
+		DSDBM_ITEMS_TX_OPTIONS_MENU = 1269,
+		DSDBM_ITEM_HEAD_CONV = 1270,
+		DSDBM_ITEM_MENU_ITEM_ID = 1271,
+		DSDBM_ITEM__UICSPA_APCO_DISPLAY_OPTIONS = 1272,
+		DSDBM_ITEM__UICSPA_APCO_OPTIONS = 1273,
+		DSDBM_ITEM__UICSPA_INTERNAL_OPTIONS = 1274,
+		DSDBM_KEYPAD = 1275,
+		DSDBM_MENU_ENTRY1_ITEM = 1276,
+		DSDBM_MENU_ENTRY2_ITEM = 1277,
+		DSDBM_MENU_ENTRY4_ITEM = 1278,
+		DSDBM_MENU_ENTRY5_ITEM = 1279,
+		DSDBM_MENU_HEADS_MAIN = 1280,
+		DSDBM_MENU_STRUCTURE_TRUNKED_DUAL_WATCH = 1281,
+		DSDBM_MENU_STRUCTURE_main_menu = 1282,
+		DSDBM_MPTMENU_HEAD = 1283,
+		DSDBM_MPT_AVL_DISPLAY_SHARING = 1284,
+		DSDBM_MPT_AVL_DISPLAY_SHARING_EN = 1285,
+		DSDBM_MPT_GROUP_SCAN_LABELS = 1286,
+		DSDBM_MULTI_MENU = 1287,
+		DSDBM_MULTI_SS_EXTENDED = 1288,
+		DSDBM_NETWORKS = 1289,
+		DSDBM_NETWORK_MAIN = 1290,
+		DSDBM_OEM_HIDDEN_MENU_ITEMS_HEAD = 1291,
+		DSDBM_OPTIONS_SETTINGS_MENU_ENABLED = 1292,
+		DSDBM_POPUP_MENU = 1293,
+		DSDBM_POPUP_SS_EXTENDED = 1294,
+		DSDBM_REMOTE_MONITOR_DMR = 1295,
+		DSDBM_REMOTE_MONITOR_IP = 1296,
+		DSDBM_SHARED_MENU = 1297,
+		DSDBM_STRINGS = 1298,
+		DSDBM_TDMA = 1299,
+		DSDBM_TECHNICIAN_ACCESS = 1300,
+		DSDBM_TRUNKED_MENU = 1301,
+		DSDBM_TRUNKED_MENU_ENABLED = 1302,
+		DSDBM_UI_FEATURES = 1303,
+		DSDBM_UI_PREFERENCES = 1304,
+		DSDBM_VIRTUAL_GROUP_SCAN_LABELS = 1305,
+		Emergency = 1306,
+		FIRST_CONVENTIONAL = 1307,
+		FIRST_TRUNKED = 1308,
+		FrequencyBandConfiguration = 1309,
+		GpsDisplayOption = 1310,
+		HEAD_CUSTOM_WORKGROUPS_MENU_LABELS = 1311,
+		HEAD_NETWORK_IDTRACKER = 1312,
+		HEAD_SCAN_GROUP_SELECT = 1313,
+		HEAD_USER = 1314,
+		HEAD_USER_GROUP_FREE_SELECTIONS = 1315,
+		HEAD_USER_IDLE_DISPLAY = 1316,
+		HEAD_WORKGROUP_SUBSCRIPTIONS = 1317,
+		INTERNAL__HEAD_VIRTUAL = 1318,
+		LONE_WORKER = 1319,
+		Preferences = 1320,
+		_SW_TRUNKED_SCAN_CONV_MENU_DEFINITIONS = 1321,
+		_SW_TRUNKED_SCAN_MENU_DEFINITIONS = 1322,
+		dsdbi_HEAD_MENU_LEVEL_1 = 1323,
+		dsdbi_HEAD_MENU_LEVEL_1___POPUP = 1324,
+		dsdbi_HEAD_MENU_LEVEL_1___TRUNKED = 1325,
+		dsdbm_P25Presets_head = 1326,
+		dsdbm_dmrPresets_head = 1327,
+		dsdbm_items_head_DSDBM_GPS_DISPLAY_OPTION = 1328,
+		dsdbm_items_head_DSDBM_UTM = 1329,
+		dsdbm_menuCommands = 1330,
+		dsdbm_multimon = 1331,
+		dsdbm_presetOptions_head = 1332,
+		el_Head6_001_026 = 1333,
+		el_Head6_001_064 = 1334,
 	}
 }

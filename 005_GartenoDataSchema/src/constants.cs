@@ -204,12 +204,27 @@ namespace Garteno.DataSchema
     PCAPPS_CHAN_LIST_LINEAR = 1,
     PCAPPS_CHAN_LIST_SEQUENTIAL = 0,
     PCAPPS_CHAN_LIST_MANUAL = 2,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    Linear = PCAPPS_CHAN_LIST_LINEAR,
+    Manual = PCAPPS_CHAN_LIST_MANUAL,
+    CHANLIST_PRIORITY_1 = 3,
+    Channels = 4,
+    FirstSixteen = 5,
+    IOHP_LISTFILTERTYPE_NETWORK = 6,
+    PresetCalls = 7,
+    WorkgroupList = 8,
+    ZoneAssignments = 9,
+    pcapps_chanListTypeSelect_assignable = 10,
   }
 
   public enum pcapps_controlStatus_t
   {
     PCAPPS_CONTROL_STATUS_YES = 1,
     PCAPPS_CONTROL_STATUS_NO = 0,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    DISABLED = PCAPPS_CONTROL_STATUS_NO,
+    ENABLED = PCAPPS_CONTROL_STATUS_YES,
+    pcapps_controlStatus_no = PCAPPS_CONTROL_STATUS_NO,
   }
 
   public enum pcapps_freeFormGapLength_t
@@ -352,6 +367,245 @@ namespace Garteno.DataSchema
     PCAPPS_FK_VOICE_ANNUNCIATE_RADIO_ID = 252,
     PCAPPS_FK_ROTATE_DISPLAY = 253,
     PCAPPS_FK_ADAPTIVE_BRIGHTNESS = 254,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    AnnunciateBatteryLevel = PCAPPS_FK_VOICE_ANNUNCIATE_BATTERY_LEVEL,
+    AnnunciateChannel = PCAPPS_FK_VOICE_ANNUNCIATE_CURRENT_CHANNEL,
+    AnnunciateRadioId = PCAPPS_FK_VOICE_ANNUNCIATE_RADIO_ID,
+    CallQueueOnOff = PCAPPS_FK_CALL_QUEUEING,
+    Call_cleardown = PCAPPS_FK_CALL_CLEARDOWN,
+    Channel_preset_call = PCAPPS_FK_CHAN_PRESET_CALL,
+    Emergency_mode = PCAPPS_FK_EMERG_MODE,
+    Encryption = PCAPPS_FK_SECURITY_ENCRYPTION,
+    FKAppNone = PCAPPS_FK_NONE,
+    Group_scanning_activity = PCAPPS_FK_GRP_SCAN_ACTIVITY,
+    LONE_WORKER = PCAPPS_LONEWORKER_TOGGLE,
+    Lone_worker_Activate = PCAPPS_LONEWORKER_TOGGLE,
+    MPT_preset_call = PCAPPS_MPT_MPT_PRESET_CALL,
+    NONE = PCAPPS_FK_NONE,
+    None = PCAPPS_FK_NONE,
+    PCAPPS_FK_DUAL_BOOT = PCAPPS_FK_DUAL_BOOT_SWITCH_APPS,
+    PCAPPS_FK_EMERGENCY = PCAPPS_FK_EMERG_MODE,
+    PCAPPS_FK_NO_ACTION = PCAPPS_FK_NONE,
+    PCAPPS_FK_VOICE_ANNUNCIATION = PCAPPS_FK_TOGGLE_VOICE_ANNUNCIATION,
+    PCAPPS_FUNCTIONKEY_ENCRYPT = PCAPPS_FK_SECURITY_ENCRYPTION,
+    PCAPPS_FUNCTIONKEY_LONE_WORKER = PCAPPS_LONEWORKER_TOGGLE,
+    PCAPPS_FUNCTIONKEY_TALKAROUND = PCAPPS_FK_REPEATER_TALKAROUND,
+    PCAPPS_FUNCTION_KEY_ROTATE_DISPLAY = PCAPPS_FK_ROTATE_DISPLAY,
+    PCAPPS_NONE = PCAPPS_FK_NONE,
+    PCAPPS_SEND_CHANNEL_PRESET_CALL = PCAPPS_FK_CHAN_PRESET_CALL,
+    PCAPPS_SEND_NETWORK_PRESET_CALL = PCAPPS_FK_NT_PRESET_CALLS,
+    PCAPPS_TOGGLE_PA_SPEAKER_ACTION = PCAPPS_FK_PA_SPEAKER_TOGGLE,
+    PCAPPS_VOX_ACTIVATION = PCAPPS_FK_VOX_ACTIVATION,
+    PCAPP_FUNCTION_KEY_ACTIVE_NOISE_CANCELLATION = PCAPPS_FK_TOGGLE_ACTIVE_NOISE_CANCELLATION,
+    PCUSAPPS_FUNCTIONKEY_EMERGENCY = PCAPPS_FK_EMERG_MODE,
+    VOX = PCAPPS_FK_VOX_ACTIVATION,
+    kNoFunction = PCAPPS_FK_NONE,
+    pcapps_FUNCTIONKEY_ACTIVATE_REPEATER = PCAPPS_FK_ACTIVATE_REPEATER_TOGGLE,
+    pcapps_FunctionKey_PresetChannel = PCAPPS_FK_PRESET_CHAN,
+    pcapps_functionKey_Pa = PCAPPS_FK_PA_SPEAKER_TOGGLE,
+    pcapps_functionKey_forceCrossbandHunt = PCAPPS_FK_CROSSBAND_HUNT_FORCE,
+    pcapps_functionKey_next_zone = PCAPPS_FK_INCREMENT_ZONE,
+    pcapps_functionKey_prev_zone = PCAPPS_FK_DECREMENT_ZONE,
+    pcapps_functionKey_toggleBacklightLevel = PCAPPS_FK_BACKLIGHT_LEVEL,
+    pcapps_functionKey_toggleCrossbandHunt = PCAPPS_FK_CROSSBAND_HUNT_TOGGLE,
+    pcapps_functionkey_noaction = PCAPPS_FK_NONE,
+    APCO_PHONE_CALL = 255,
+    AUTO_MANUAL_MODE = 256,
+    ActiveNoiseControl = 257,
+    Addr_Soundex_Search = 258,
+    AnnunciateZone = 259,
+    AutoManualMode = 260,
+    BACKLIGHTING = 261,
+    Backlight_mode = 262,
+    BluetoothPowerOnOff_BluetoothOff = 263,
+    BluetoothPowerOnOff_BluetoothOn = 264,
+    CLOCK = 265,
+    CallList = 266,
+    CancelCall = 267,
+    Conv_Settings = 268,
+    DMR_AnnunciateTrunkedAssignment = 269,
+    DSDBM_NMEA_ACTIVATE = 270,
+    DSDBM_PCAPP_HWKEY_FUNC_7182_ACTION = 271,
+    DSDBP_VOICE_SERVICES_FK = 272,
+    Detail_channel = 273,
+    Detail_zone = 274,
+    DialSecureToggle = 275,
+    Disable = 276,
+    Disable_Monitor_Keypress_Tone = 277,
+    Disable_PA_Speaker = 278,
+    Disable_Zone_Change = 279,
+    Enable_Monitor_Keypress_Tone = 280,
+    Enable_PA_Speaker = 281,
+    Enable_Zone_Change = 282,
+    FAVOURITES = 283,
+    FKAppGlobalPresetListItem = 284,
+    FUNCTION_KEY_TOGGLE_DIGITAL_OUTPUT_N_ON_YM_OFF = 285,
+    Global_preset = 286,
+    LEFT_SELECTOR = 287,
+    Local_List_Scan = 288,
+    MPT_AnnunciateTrunkedPreset = 289,
+    NoOffsetFrequency = 290,
+    OPTION = 291,
+    OffsetFrequency = 292,
+    PCAPPS_CONV_CALL = 293,
+    PCAPPS_FK_19_DEFAULT = 294,
+    PCAPPS_FK_200_NON_COMMON = 295,
+    PCAPPS_FK_205_DEFAULT = 296,
+    PCAPPS_FK_20_DEFAULT = 297,
+    PCAPPS_FK_213_DEFAULT = 298,
+    PCAPPS_FK_214_DEFAULT = 299,
+    PCAPPS_FK_216_DEFAULT = 300,
+    PCAPPS_FK_21_DEFAULT = 301,
+    PCAPPS_FK_22_DEFAULT = 302,
+    PCAPPS_FK_23_DEFAULT = 303,
+    PCAPPS_FK_247_DEFAULT = 304,
+    PCAPPS_FK_24_DEFAULT = 305,
+    PCAPPS_FK_25_DEFAULT = 306,
+    PCAPPS_FK_26_DEFAULT = 307,
+    PCAPPS_FK_27_DEFAULT = 308,
+    PCAPPS_FK_32_DEFAULT = 309,
+    PCAPPS_FK_33_DEFAULT = 310,
+    PCAPPS_FK_4_TOGGLE_ANALOG_TRANSPARENT = 311,
+    PCAPPS_FK_52_DEFAULT = 312,
+    PCAPPS_FK_9100_SCAN_LIST = 313,
+    PCAPPS_FK_9100_TOGGLE_AUDIO_FILTER = 314,
+    PCAPPS_FK_ACCEPT_CALL = 315,
+    PCAPPS_FK_ACCEPT_INDIVIDUAL_CALL = 316,
+    PCAPPS_FK_ADMIN_MODE_CONVENTIONAL = 317,
+    PCAPPS_FK_ADMIN_MODE_TRUNKED = 318,
+    PCAPPS_FK_ALERT_TONE_OFF_9100_ONLY = 319,
+    PCAPPS_FK_AUDIO_RESET = 320,
+    PCAPPS_FK_BLUETOOTH_PAIRING_UP_DOWN = 321,
+    PCAPPS_FK_CAL_ASSIST_NETWORK_DEPENDANT_ALARM = 322,
+    PCAPPS_FK_CHANNEL_UP_DOWN = 323,
+    PCAPPS_FK_DECREMENT_ZONE_WORKGROUP = 324,
+    PCAPPS_FK_DECREMENT_ZONE_WORKGROUP_7000 = 325,
+    PCAPPS_FK_DIRECT_CALL_MUTE = 326,
+    PCAPPS_FK_DISCONNECT = 327,
+    PCAPPS_FK_DISCONNECT_CALLBACK = 328,
+    PCAPPS_FK_DTMF_KEYPAD_1 = 329,
+    PCAPPS_FK_DTMF_KEYPAD_1_TONE_ALSO_TRANSMIT = 330,
+    PCAPPS_FK_DTMF_KEYPAD_2 = 331,
+    PCAPPS_FK_DTMF_KEYPAD_2_TONE_ALSO_TRANSMIT = 332,
+    PCAPPS_FK_DTMF_MUTE = 333,
+    PCAPPS_FK_DTMF_SQUELCH = 334,
+    PCAPPS_FK_EME_TONE_ONLY = 335,
+    PCAPPS_FK_EXTERNAL_FIRST_CONTACT = 336,
+    PCAPPS_FK_EXTERNAL_MANUAL_DIAL = 337,
+    PCAPPS_FK_EXTERNAL_PREDEFINED_CALL_1 = 338,
+    PCAPPS_FK_EXTERNAL_PREDEFINED_CALL_2 = 339,
+    PCAPPS_FK_EXTERNAL_PREDEFINED_CALL_3 = 340,
+    PCAPPS_FK_EXTERNAL_SEND_MAIL = 341,
+    PCAPPS_FK_FULL_COVERAGE_CALL = 342,
+    PCAPPS_FK_HOOTANON_ONLY = 343,
+    PCAPPS_FK_INCREMENT_ZONE_WORKGROUP = 344,
+    PCAPPS_FK_INCREMENT_ZONE_WORKGROUP_7000 = 345,
+    PCAPPS_FK_KEYPAD_DAISY = 346,
+    PCAPPS_FK_LOCATE_OWN_RADIO = 347,
+    PCAPPS_FK_MODE_DISPLAY = 348,
+    PCAPPS_FK_MONITOR_SILENT = 349,
+    PCAPPS_FK_NEXT_SCROLL_KEY_SET_7000 = 350,
+    PCAPPS_FK_P25_ALGORITHM_SLAVE_POSITIVE_FREQ_OR_NEG_FREQ = 351,
+    PCAPPS_FK_P25_ALGORITHM_SLAVE_POSITIVE_FREQ_OR_NEG_FREQ_OR_RX_SHIFT_FREQ = 352,
+    PCAPPS_FK_P25_ALGORITHM_STATUS_REQUEST_SELECT = 353,
+    PCAPPS_FK_P25_ALGORITHM_TOGGLE_ENGINER_MENU = 354,
+    PCAPPS_FK_PAGING_TONE_ONLY = 355,
+    PCAPPS_FK_PAGING_VOLUME_UP_DOWN = 356,
+    PCAPPS_FK_PORTABLE_TYPE = 357,
+    PCAPPS_FK_POWER_SELECT = 358,
+    PCAPPS_FK_QUEUE_CLEAR = 359,
+    PCAPPS_FK_QUICK_ACCESS = 360,
+    PCAPPS_FK_RESET_ZONE_GROUP = 361,
+    PCAPPS_FK_SCAN_HOME = 362,
+    PCAPPS_FK_SCAN_SOFT_BUTTONS = 363,
+    PCAPPS_FK_SCAN_UP_DOWN = 364,
+    PCAPPS_FK_SET_TONE_VOLUME_RESET = 365,
+    PCAPPS_FK_STATUS_MENU = 366,
+    PCAPPS_FK_SWITCH_PTT_BT_HEADSET_AUDIO_SOURCE = 367,
+    PCAPPS_FK_SW_HEADSET_PRESENT = 368,
+    PCAPPS_FK_SW_POT = 369,
+    PCAPPS_FK_TIMEOUT_TIMER_SUPPRESS = 370,
+    PCAPPS_FK_TOGGLE_BT_HEADSET = 371,
+    PCAPPS_FK_TOGGLE_TRUNKED_ANALOG = 372,
+    PCAPPS_FK_TOGGLE_VA_MUTE_OUT = 373,
+    PCAPPS_FK_TROPO_ENHANCED = 374,
+    PCAPPS_FK_TROPO_TOGGLE = 375,
+    PCAPPS_FK_TRUNKING_BAND_PLAN_INVALID = 376,
+    PCAPPS_FK_TRUNKING_BAND_PLAN_INVALIED_LONG_PRESS = 377,
+    PCAPPS_FK_TX_TIMEOUT_RESET = 378,
+    PCAPPS_FK_USER_DEFINED_DISABLE = 379,
+    PCAPPS_FK_USER_SWITCH_10_TONE_ALSO_TRANSMIT = 380,
+    PCAPPS_FK_VOICE_ANNUNCIATION_HEY_RELAY_7000_ONLY = 381,
+    PCAPPS_FK_VOICE_ANNUNCIATION_HEY_RELAY_ONLY = 382,
+    PCAPPS_FK_VOICE_ANNUNCIATION_MULTI_MODE_ONLY = 383,
+    PCAPPS_FK_VOLUME_MIN_MAX = 384,
+    PCAPPS_FK_VOLUME_UP_DOWN = 385,
+    PCAPPS_FUNCTIONKEY_SCAN = 386,
+    PCAPPS_FUNCTION_KEY_CALL = 387,
+    PCAPPS_FUNCTION_KEY_ENTER_PRESET_SCAN_SYSTEM_CHANNEL = 388,
+    PCAPPS_FUNCTION_KEY_STA_CH_PRST = 389,
+    PCAPPS_FUNCTION_KEY_STA_NW_PRST = 390,
+    PCAPPS_MOBILE_RADIO_KEY = 391,
+    PCAPP_FUNCTION_INDOOR_LOCATE_POINTER = 392,
+    PCAPP_FUNCTION_SEND_LRRP = 393,
+    PCAPP_FUNCTION_START_STOP_AUTO = 394,
+    PRIVATE_CALL = 395,
+    PTT_Rotate = 396,
+    Preset_Call = 397,
+    REPEATER = 398,
+    REPEATER_TW = 399,
+    RIGHT_SELECTOR = 400,
+    R_DIRECT = 401,
+    R_MONITOR = 402,
+    RepeatTone = 403,
+    RepeaterAmbienceListening = 404,
+    RepeaterVoiceTag = 405,
+    RushCall = 406,
+    Scanning_On_Off = 407,
+    Select_Zone_Change = 408,
+    Sequence = 409,
+    Sequence_single_tone = 410,
+    Toggle_Zone_Change = 411,
+    WORKGROUP_MODE = 412,
+    ZONE_CORE_FUNCTION_PRESET_CHANGE_ZONE = 413,
+    ZONE_CORE_FUNCTION_PRESET_ZONE = 414,
+    _MULTIGROUP_OR_P25 = 415,
+    _MULTIGROUP_OR_P25_2 = 416,
+    cpcvne_functionUsed = 417,
+    kScanStoreCurrent = 418,
+    kZoneStoreCurrent = 419,
+    pcappsFunctionKey_toggleDmrEncryption = 420,
+    pcapps_functionKey_adjThreshold = 421,
+    pcapps_functionKey_alt2 = 422,
+    pcapps_functionKey_auto_manual = 423,
+    pcapps_functionKey_bluetoothHeadsetDisconnect = 424,
+    pcapps_functionKey_connectActiveCallGrouping = 425,
+    pcapps_functionKey_covertMicGain = 426,
+    pcapps_functionKey_firmwareUsageDisclaimerControl = 427,
+    pcapps_functionKey_firmwareUsageDisclaimerDelete = 428,
+    pcapps_functionKey_firmwareUsageDisclaimerHelp = 429,
+    pcapps_functionKey_forceDualBody = 430,
+    pcapps_functionKey_forceSingleBody = 431,
+    pcapps_functionKey_frequencySelection = 432,
+    pcapps_functionKey_initiateConferenceCall = 433,
+    pcapps_functionKey_input = 434,
+    pcapps_functionKey_locationLogs = 435,
+    pcapps_functionKey_locationRequest = 436,
+    pcapps_functionKey_lockRadioFunctions = 437,
+    pcapps_functionKey_monoChannelPlan = 438,
+    pcapps_functionKey_new_call = 439,
+    pcapps_functionKey_phoneStatus = 440,
+    pcapps_functionKey_prioritySequenceDialler = 441,
+    pcapps_functionKey_radioInformation = 442,
+    pcapps_functionKey_repeater_mode = 443,
+    pcapps_functionKey_roamSystem = 444,
+    pcapps_functionKey_scanning = 445,
+    pcapps_functionKey_sendCallAlert = 446,
+    pcapps_functionKey_switchBodyMode = 447,
+    pcapps_functionKey_toggleLocationReporting = 448,
+    pcapps_functionKey_toggleSingleDualBody = 449,
+    pcapps_functionKey_trunked_hot_zone_prev = 450,
+    pcapps_lsk_key_6 = 451,
   }
 
   /// <summary>
@@ -378,6 +632,86 @@ namespace Garteno.DataSchema
     PCAPPS_L3 = 10,
     PCAPPS_N0 = 19,
     PCAPPS_N1 = 20,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    BAND_1429 = 21,
+    BAND_856 = 22,
+    BAND_NONE = 23,
+    BB_RADIOBAND_800ANALOG = 24,
+    BB_RADIOBAND_DE = 25,
+    BB_RADIOBAND_G_UHF1_5 = 26,
+    BB_RADIOBAND_H_VHFLOW = 27,
+    BB_RADIOBAND_MULTIBAND = 28,
+    BB_RADIOBAND_T_UHF7_5 = 29,
+    BB_RADIOBAND_UHF1 = 30,
+    BB_RADIOBAND_UHF1_5 = 31,
+    BB_RADIOBAND_UHF2 = 32,
+    BB_RADIOBAND_UHF3 = 33,
+    BB_RADIOBAND_UHF4 = 34,
+    BB_RADIOBAND_VHF = 35,
+    BB_RADIOBAND_VHF2 = 36,
+    BB_RADIOBAND_VHFLOW = 37,
+    BB_RADIOBAND_VHFTUNABLE = 38,
+    BB_RADIOBAND_YD_UHF4 = 39,
+    BandAus_700Mhz = 40,
+    BandBroadcast = 41,
+    BandIndia_700Mhz = 42,
+    BandIndia_800Mhz = 43,
+    BandKorea_UhfSubband = 44,
+    BandKorea_VhfSubband = 45,
+    BandMultiband = 46,
+    BandUs_450Mhz = 47,
+    BandUs_600Mhz = 48,
+    BandUs_700Mhz = 49,
+    BandUs_800Mhz = 50,
+    BandUs_896Mhz = 51,
+    BandUs_935Mhz = 52,
+    BandUs_UhfUnder512 = 53,
+    DualBand = 54,
+    K7 = 55,
+    Multiband = 56,
+    MultibandGtr = 57,
+    PCAPPS_RADIOBANDS_150 = 58,
+    PCAPPS_RADIOBANDS_450 = 59,
+    PCAPPS_RADIOBANDS_700 = 60,
+    PCAPPS_RADIOBANDS_800 = 61,
+    PCAPPS_RADIOBANDS_UHF = 62,
+    PCAPPS_RADIOBANDS_VHF = 63,
+    PCAPPS_RADIOBAND_U = 64,
+    PCAPPS_RADIOBAND_VU = 65,
+    RADIOBANDS_DUALBAND_T1 = 66,
+    RADIOBANDS_DUALBAND_T8 = 67,
+    T866a = 68,
+    T866b = 69,
+    T876 = 70,
+    UHF_R1_R2 = 71,
+    Uhf378 = 72,
+    Uhf450 = 73,
+    Uhf450_diversity = 74,
+    Uhf4702 = 75,
+    Vhf136 = 76,
+    Vhf136899 = 77,
+    VhfHb = 78,
+    band_150 = 79,
+    band_300_770 = 80,
+    band_80 = 81,
+    cpcvbk_freqBand_DW = 82,
+    pca_136_174 = 83,
+    pca_174_225 = 84,
+    pca_193_225 = 85,
+    pca_216_265 = 86,
+    pca_320_380 = 87,
+    pca_350_400 = 88,
+    pca_378_470 = 89,
+    pca_380_420 = 90,
+    pca_380_470 = 91,
+    pca_400_470 = 92,
+    pca_450_512 = 93,
+    pca_450_520 = 94,
+    pca_66_88 = 95,
+    pca_757_870 = 96,
+    pca_792_825 = 97,
+    pca_896_941 = 98,
+    pcapps_radioBand_07MHz_K5 = 99,
   }
 
   public enum pcapps_gpsEllipsoidType_t
@@ -385,7 +719,9 @@ namespace Garteno.DataSchema
     GPS_ELLIPSOID_CUSTOM,
     GPS_ELLIPSOID_GRS80,
     GPS_ELLIPSOID_WGS84,
-    GPS_ELLIPSOID_GDA
+    GPS_ELLIPSOID_GDA,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    PCAPPS_GPSELLIPSOID_CUSTOM = 4,
   }
 
   public enum pcapps_gpsMercatorType_t
@@ -397,7 +733,9 @@ namespace Garteno.DataSchema
     GPS_MERCATOR_GDA = 2,
     GPS_MERCATOR_MGA = 4,
     GPS_MERCATOR_NZTM = 1,
-    GPS_MERCATOR_UTM = 3
+    GPS_MERCATOR_UTM = 3,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    PCAPPS_GPSMERCATOR_DEFAULT_NZ = 5,
   }
 
   public enum pcapps_multibandSwitchableBand_t
@@ -406,6 +744,16 @@ namespace Garteno.DataSchema
     PCAPPS_SWITCHABLE_BAND_HK_H7,
     PCAPPS_SWITCHABLE_BAND_K5,
     PCAPPS_SWITCHABLE_BAND_L3,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    A1_7 = 4,
+    A2_8 = 5,
+    BandA = 6,
+    BandB = 7,
+    BandD = 8,
+    BandE = 9,
+    UHF_R1 = 10,
+    VHF = 11,
+    none = 12,
   }
 
   public enum pcapps_rssiBusyHystereses_t
@@ -425,14 +773,31 @@ namespace Garteno.DataSchema
   {
     PCAPPS_SIGNAL_ON_PTT_PRESS_NONE,
     PCAPPS_SIGNAL_ON_PTT_PRESS_ANI,
-    PCAPPS_SIGNAL_ON_PTT_PRESS_REPEATER
+    PCAPPS_SIGNAL_ON_PTT_PRESS_REPEATER,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    ANI = PCAPPS_SIGNAL_ON_PTT_PRESS_ANI,
+    Ani = PCAPPS_SIGNAL_ON_PTT_PRESS_ANI,
+    None = PCAPPS_SIGNAL_ON_PTT_PRESS_NONE,
+    Conventional_On_Talk_p25_Immed = 3,
+    Disabled = 4,
+    NonStationary = 5,
+    RATPrerouter = 6,
+    disable = 7,
+    signalWithAniOfProfile = 8,
   }
 
   public enum pcapps_signallingOnPTTRelease_t
   {
     PCAPPS_SIGNALLING_ON_PTT_RELEASE_NONE,	//None
     PCAPPS_SIGNALLING_ON_PTT_RELEASE_ANI,	//ANI
-    PCAPPS_SIGNALLING_ON_PTT_RELEASE_BEEP	//Beep
+    PCAPPS_SIGNALLING_ON_PTT_RELEASE_BEEP,	//Beep
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    ANI_PTT = PCAPPS_SIGNALLING_ON_PTT_RELEASE_ANI,
+    None = PCAPPS_SIGNALLING_ON_PTT_RELEASE_NONE,
+    Enabled = 3,
+    NonStationary = 4,
+    PCAPPS_SIGNALLING_ON_PTT_RELEASE_AUTOMATIC_OVER_BEEP = 5,
+    signalWithAniOfProfile = 6,
   }
 
   public enum pcapps_iopcts_t
@@ -453,6 +818,9 @@ namespace Garteno.DataSchema
     PCAPPS_IOPCTS_IOP_GPIO5 = 33,
     PCAPPS_IOPCTS_IOP_GPIO6 = 34,
     PCAPPS_IOPCTS_IOP_GPIO7 = 35,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    PCAPPS_GPIO1 = 36,
+    PCAPPS_GPIO7 = 37,
   }
 
   public enum pcapps_ioprts_t
@@ -476,6 +844,9 @@ namespace Garteno.DataSchema
     PCAPPS_IOPRTS_IOP_GPIO5 = 33,
     PCAPPS_IOPRTS_IOP_GPIO6 = 34,
     PCAPPS_IOPRTS_IOP_GPIO7 = 35,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    PCAPPS_IOPRTS_GPIO1 = 36,
+    PCAPPS_IOPRTS_GPIO7 = 37,
   }
 
   public enum pcapps_mptToneSet_t
@@ -483,13 +854,26 @@ namespace Garteno.DataSchema
     PCAPPS_MPT_TONE_SET_ALL,
     PCAPPS_MPT_TONE_SET_GARTENO,
     PCAPPS_MPT_TONE_SET_MPT1343,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    Garteno = PCAPPS_MPT_TONE_SET_GARTENO,
+    None = 3,
+    Standard = 4,
+    pcapps_mptToneSetPirmary = 5,
   }
 
   public enum pcapps_t99tableformat_t
   {
     PCAPPS_T99_MOTOROLA,
     PCAPPS_T99_COMNET,
-    PCAPPS_T99_P25_PAGING
+    PCAPPS_T99_P25_PAGING,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    PCAPPS_T99TABLEFORMAT_FORMAT1 = 3,
+    PCAPPS_T99TABLEFORMAT_FORMAT2 = 4,
+    PCAPPS_T99TABLEFORMAT_STANDARD_2_TONE = 5,
+    PCAPPS_T99TABLEFORMAT_T_99 = 6,
+    PCAPPS_T99TABLEFORMAT_T_AB_CD_SPLIT = 7,
+    T99TableFormat_Unprogrammed = 8,
+    T99_PAGING_RADIO = 9,
   }
 
   public enum pcapps_tonesetAll_t
@@ -547,6 +931,8 @@ namespace Garteno.DataSchema
   {
     PSAPCV_SELECTABLE = 0,
     PSAPCV_STRAPPED = 1,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    DSDBM_NETWORK_APCO_USER_DATA_ENCRYPT_KEY_STRAPPED = 2,
   }
 
   public enum psapcv_apcoInhibitUninhibitSource_t
@@ -561,6 +947,13 @@ namespace Garteno.DataSchema
     DSDBM_MODE_SELECT = 1,
     DSDBM_MODE_SECURE = 2,
     DSDBM_MODE_TALKGROUP = 3,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    DSDBM_ADV_ENCRYPTION_MODE_CLEAR = DSDBM_MODE_CLEAR,
+    DSDBM_APCO_ENCRYPT_MODE_CLEAR = DSDBM_MODE_CLEAR,
+    DSDBM_DEFAULT_ENCRYPTION_MODE_CLEAR = DSDBM_MODE_CLEAR,
+    DSDBM_APCO_ENCRYPT_MODE_CLEAR_IF_STRAPPED = 4,
+    Force = 5,
+    None = 6,
   }
 
   public enum pscmcc_statusMsgUpdateDestination_t
@@ -571,6 +964,17 @@ namespace Garteno.DataSchema
     PSCMCC_TEST_MODE = 3,
     PSCMCC_SELECTABLE_INDIVIDUAL_OR_CURRENT_GROUP = 4,
     PSCMCC_SELECTABLE_GROUP = 5,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    dsdbm_StrappedIndividual = PSCMCC_STRAPPED_INDIVIDUAL,
+    BOTH = 6,
+    CONV_AND_NETWORK = 7,
+    CPCVC_STATUS_REPORT_DESTINATION_RX_DEVICE = 8,
+    CPCVC_STATUS_REPORT_DESTINATION_RX_DEVICE_WITH_USER_ACK = 9,
+    Call_Id_Set = 10,
+    Individual = 11,
+    None = 12,
+    OutLane = 13,
+    Strapped = 14,
   }
 
   public enum pscmgp_globalPresetsChannelType_t
@@ -584,6 +988,17 @@ namespace Garteno.DataSchema
     PSCPGP_CURRENT_CHANNEL = 0,
     PSCPGP_DEDICATED_CHANNEL = 1,
     PSCPGP_DEDICATED_GROUP = 2,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    ANALOG = 4,
+    DTMF = 5,
+    FixedDetails = 6,
+    NON_CHANNEL = 7,
+    Network = 8,
+    TRUNKED = 9,
+    ctChannel = 10,
+    ctCurrent = 11,
+    ctNone = 12,
+    ctScanGroup = 13,
   }
 
   public enum pscmpa_audioSinkTypes_t
@@ -604,12 +1019,23 @@ namespace Garteno.DataSchema
     PSCMTM_SERVICE_PROVIDER_NONE = 0,
     PSCMTM_SERVICE_PROVIDER_SDM = 1,
     PSCMTM_SERVICE_PROVIDER_IP = 2,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    NoItem = 3,
+    SmarTrunk_4_0 = 4,
+    USER_INTERFACE_1_TO_1_DISPLAYED = 5,
+    disable = 6,
+    dsdbm_AirInterface = 7,
+    dsdbm_NoTextMessaging = 8,
+    dsdbm_Sds = 9,
   }
 
   public enum pscmws_keyEvent_t
   {
     PSCMWS_KEY_PRESSED,
     PSCMWS_KEY_RELEASED,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    pressed = PSCMWS_KEY_PRESSED,
+    released = PSCMWS_KEY_RELEASED,
   }
 
   public enum pscmws_key_t
@@ -623,14 +1049,22 @@ namespace Garteno.DataSchema
     PSCMWS_KEY_F5 = 1,
     PSCMWS_KEY_F6 = 2,
     PSCMWS_KEY_SCROLL_UP = 3,
-    PSCMWS_KEY_SCROLL_DOWN = 4
+    PSCMWS_KEY_SCROLL_DOWN = 4,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    PTT = PSCMWS_KEY_PTT,
+    EMER = 6,
+    Macro1 = 7,
   }
 
   public enum pscmws_profileType_t
   {
     PSCMWS_PROFILE_DEFAULT,
     PSCMWS_PROFILE_USER,
-    PSCMWS_PROFILE_BLE_AINA_SMART_BUTTON
+    PSCMWS_PROFILE_BLE_AINA_SMART_BUTTON,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    Default = PSCMWS_PROFILE_DEFAULT,
+    User = PSCMWS_PROFILE_USER,
+    BLE = 3,
   }
 
   public enum pscvcb_repeaterActivationType_t
@@ -650,6 +1084,8 @@ namespace Garteno.DataSchema
     PSCVCC_CONTROL_CHANNEL_TYPE_STANDARD = 0,
     PSCVCC_CONTROL_CHANNEL_TYPE_COMPOSITE = 1,
     PSCVCC_CONTROL_CHANNEL_TYPE_REPEATER = 2, //linked repeater
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    PSCVCC_CROSSBAND_CONTROL_CHANNEL = 3,
   }
 
   public enum pscvcp_displayAni_t
@@ -670,18 +1106,30 @@ namespace Garteno.DataSchema
     PSCVCP_TM8100_TXT_AND_AVL_ONLY_SDM = 2,
     PSCVCP_TM8100_TXT_AND_AVL_CCDI2_TXT_SDM = 3,
     PSCVCP_TM8100_TXT_AND_AVL_CCDI2_GPS_SDM = 4,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    PSCVCP_COMPATIBILITY_ORIGINAL = 5,
+    pscvcp_sdmCompatibilityType_CcdiText = 6,
+    pscvcp_sdmCompatibilityType_Integrated = 7,
   }
 
   public enum pscvcr_diallingType_t
   {
     PSCVCR_BUFFERED_DIALLING = 0,
     PSCVCR_FREEFORM_DIALLING = 1,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    Freeform = PSCVCR_FREEFORM_DIALLING,
   }
 
   public enum pscvcs_groupType_t
   {
     PSCVCS_SCANNING_GROUP = 0,
     PSCVCS_VOTING_GROUP = 1,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    GroupVoting = PSCVCS_VOTING_GROUP,
+    DSDBM1016T_VOTE_SCAN = 2,
+    Group = 3,
+    Mpt1327 = 4,
+    PSCVCS_APIONLY = 5,
   }
 
   public enum pscvcs_scanType_t
@@ -689,7 +1137,33 @@ namespace Garteno.DataSchema
     PSCVCS_STANDARD_SCANNING = 0,
     PSCVCS_FLEXI_SCANNING = 1,
     PSCVCS_INZONE_SCANNING = 2,
-    PSCVCS_TALKGROUP_SCANNING = 3
+    PSCVCS_TALKGROUP_SCANNING = 3,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    IN_ZONE = PSCVCS_INZONE_SCANNING,
+    PSCVCS_INZONE_SCAN = PSCVCS_INZONE_SCANNING,
+    STANDARD = PSCVCS_STANDARD_SCANNING,
+    Standard = PSCVCS_STANDARD_SCANNING,
+    TALK_GROUP = PSCVCS_TALKGROUP_SCANNING,
+    _STANDARD = PSCVCS_STANDARD_SCANNING,
+    pscvcs_SCAN_INZONE = PSCVCS_INZONE_SCANNING,
+    pscvcs_scanType_t_IN_ZONE_SCANNING = PSCVCS_INZONE_SCANNING,
+    pscvcs_scanType_t_TALKGROUP_SCANNING = PSCVCS_TALKGROUP_SCANNING,
+    pscvcs_scanType_t_inZone = PSCVCS_INZONE_SCANNING,
+    Conventional = 4,
+    CvcsTalkGroup = 5,
+    DbmTalkGroup = 6,
+    PSCVCS_SCAN_TYPE_NORMAL_SCAN = 7,
+    PSCVCS_SCAN_TYPE_NO_SCAN = 8,
+    PSCVCS_SCAN_TYPE_VOTE_SCAN = 9,
+    SCAN_MULTIPLE_CHANNELS_ACTIVE_SCAN_LIST = 10,
+    SCAN_MULTIPLE_CHANNELS_FULL_SCAN_LIST = 11,
+    ScanType_InzoneFollow = 12,
+    ScanType_TgFollow = 13,
+    VOTING_GROUP = 14,
+    cpczon_scanType_inZones = 15,
+    pcapps_scanType_conventional = 16,
+    pscvcs_scanType_t_CONVENTIONAL_SCANNING = 17,
+    pscvcs_scanType_t_FULL_SCANNING = 18,
   }
 
   public enum pscvcs_startupOnChannelOrGroup_t
@@ -698,6 +1172,20 @@ namespace Garteno.DataSchema
     PSCVCS_STARTUP_ON_FIXED_CHANNEL = 1,
     PSCVCS_STARTUP_ON_FIXED_GROUP = 2,
     PSCVCS_STARTUP_ON_SELECTORS = 3,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    ChannelOrGroup = 4,
+    ChannelsOnly = 5,
+    PSCVCS_CH1_POWER_ON = 6,
+    PSCVCS_GROUP_POWER_ON = 7,
+    PSCVCS_STARTUPONCHANNELORGROUP_CHANNEL = 8,
+    PSCVCS_STARTUPONCHANNELORGROUP_GROUP = 9,
+    PSCVCS_STARTUP_CHANNEL = 10,
+    PSCVCS_STARTUP_ON_SELECTED_GROUP = 11,
+    dsdbm_startUpOnChannelGroup_previous = 12,
+    pscvcs_startupOnChannelOrGroup_t_channel = 13,
+    pscvcs_startup_channelScanning = 14,
+    pscvcs_startup_groupSan = 15,
+    pscvcs_startup_onCurrentSelector = 16,
   }
 
   public enum pscvem_calloutCyclingOption_t
@@ -705,12 +1193,33 @@ namespace Garteno.DataSchema
     PSCVEM_EMERG_DISABLED = 0,
     PSCVEM_EMERG_CONTINUOUS = 1,
     PSCVEM_EMERG_FIXED = 2,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    calloutCycling_Fixed = PSCVEM_EMERG_FIXED,
+    pscvem_calloutCyclingOption_continuous = PSCVEM_EMERG_CONTINUOUS,
+    pscvem_cyclingType_continuous = PSCVEM_EMERG_CONTINUOUS,
+    Cycling = 3,
+    None = 4,
+    OnRelease = 5,
+    calloutCycling_Auto = 6,
+    calloutCycling_None = 7,
+    pscvem_calloutCyclingOption_aniSequence = 8,
+    pscvem_calloutCyclingOption_specific = 9,
+    pscvem_calloutCycling_Options_type_conditional = 10,
+    pscvem_calloutCycling_Options_type_indefinite = 11,
+    pscvem_calloutCycling_Options_type_per_repeat = 12,
+    pscvem_cyclingType_non = 13,
+    pscvem_cyclingType_validation = 14,
   }
 
   public enum pscvem_emergencyChannelType_t
   {
     PSCVEM_CURRENT_CHANNEL = 0,
     PSCVEM_DEDICATED_CHANNEL = 1,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    Dedicated = PSCVEM_DEDICATED_CHANNEL,
+    emergencyChannelType_Dedicated = PSCVEM_DEDICATED_CHANNEL,
+    pscvem_emergencyChannelType_dedicated = PSCVEM_DEDICATED_CHANNEL,
+    pscvem_emergencyChannelType_lastUsed = 2,
   }
 
   public enum pscvgp_globalPresetsSignallingType_t
@@ -720,6 +1229,21 @@ namespace Garteno.DataSchema
     PSCPGP_SIG_DTMF = 2,
     PSCPGP_SIG_PATCH = 3,
     PSCPGP_SIG_MESSAGE = 4,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    DTMF = PSCPGP_SIG_DTMF,
+    MESSAGE = PSCPGP_SIG_MESSAGE,
+    NONE = PSCPGP_SIG_NONE,
+    PATCH = PSCPGP_SIG_PATCH,
+    Patch = PSCPGP_SIG_PATCH,
+    SIG_DTMF = PSCPGP_SIG_DTMF,
+    SIG_SELCALL = PSCPGP_SIG_SELCALL,
+    Selcall = PSCPGP_SIG_SELCALL,
+    MessageLists = 5,
+    OTHER = 6,
+    SIG_ANALOG_MESSAGE = 7,
+    SIG_DTMF_PHONEPATCH = 8,
+    Signalless = 9,
+    TestCall = 10,
   }
 
   public enum pscvmo_autoQuietCountdownType_t
@@ -771,6 +1295,8 @@ namespace Garteno.DataSchema
     PSMP_FULL_LINK_LAYER_VERSION_15 = 0,
     PSMP_FULL_LINK_LAYER_VERSION_14_AND_BELOW = 2,
     PSMP_ASCII_LINK_LAYER = 1,
+    // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+    DSDBM_RAP_LINK_LAYER_T1 = 3,
   }
 
   public enum rdclcc_userMode_t

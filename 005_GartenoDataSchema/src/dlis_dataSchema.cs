@@ -18,10 +18,18 @@ namespace Garteno.DataSchema {
         DSDBM_BAND_RANGE_FULL = 0,
         DSDBM_BAND_RANGE_HB_400_440,
         DSDBM_BAND_RANGE_K5_806_870,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DSDBM_RADIOBANDRANGE_24_28_35_38 = 3,
+        DSDBM_RADIOBANDRANGE_ANY = 4,
+        DSDBM_RADIOBANDRANGE_NONE = 5,
     }
     public enum dsdbm_radioLoggingDestination_t {
         DSDBM_FLASH_LOGGING = 0,
-        DSDBM_PORT_LOGGING
+        DSDBM_PORT_LOGGING,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DSDBM_RADIOLOGGING_PCTESTTOOLVIACCDI = 2,
+        DSDBM_RADIO_LOGGING_OFF = 3,
+        DSDBM_RADIO_LOGGING_SERIAL_PORT = 4,
     }
 
     public enum dsdbm_radioModel_t {
@@ -29,6 +37,12 @@ namespace Garteno.DataSchema {
         DSDBM_ENTRY_LEVEL_RADIO,
         DSDBM_UNIFIED_VEHICLE_RADIO,
         DSDBM_HEADLESS_UNIFIED_VEHICLE_RADIO,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DSDBM_RADIOMODEL_HUVE = 4,
+        DUAL = 5,
+        TS5400_Tm = 6,
+        _25 = 7,
+        _26 = 8,
     }
 
     public enum dsdbm_relativePosition_t {
@@ -46,6 +60,9 @@ namespace Garteno.DataSchema {
     public enum dsdbm_scanGroupMember_t {
         DSDBM_GROUP_MEMBER_CHANNEL = 0,
         DSDBM_GROUP_MEMBER_GROUP,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        dsdbm_scanGroupMember_t_VOTING_PARTICIPANT = 2,
+        scanMemberTrackedGroup = 3,
     }
 
     /// <summary>
@@ -75,6 +92,16 @@ namespace Garteno.DataSchema {
         DSDBM_RX_DISPLAY_ONLY,
         DSDBM_RX_ACTION_ONLY,
         DSDBM_RX_DISPLAY_AND_ACTION,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DISABLED = DSDBM_RX_DISABLED,
+        DISPLAY_ONLY = DSDBM_RX_DISPLAY_ONLY,
+        dsdbm_serviceRx_t_Off = DSDBM_RX_DISABLED,
+        dsdbm_serviceRx_t_Action = 4,
+        dsdbm_serviceRx_t_Display = 5,
+        dsdbm_serviceRx_t_DisplayAndSoundAlert = 6,
+        eDSDBM_MPT_STATUS_MSGS_CTRL_STATUS_RX_DISABLED = 7,
+        eDSDBM_MPT_STATUS_MSGS_CTRL_STATUS_RX_DISPLAY = 8,
+        eDSDBM_MPT_STATUS_MSGS_CTRL_STATUS_RX_EXEC_AND_RESPOND = 9,
     }
 
     public enum dsdbm_serviceTx_t {
@@ -84,7 +111,11 @@ namespace Garteno.DataSchema {
         DSDBM_TX_SEND_TO_SELECTED_INDIVIDUAL,
         DSDBM_TX_SEND_TO_SELECTED_INDIVIDUAL_OR_CURRENT_GROUP,
         DSDBM_TX_SEND_TO_STRAPPED_INDIVIDUAL,
-        DSDBM_TX_SEND_TO_SELECTED_GROUP
+        DSDBM_TX_SEND_TO_SELECTED_GROUP,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        dsdbm_Tx = 7,
+        dsdbm_TxRx = 8,
+        dsdbm_serviceTx_t_TransmitStatus = 9,
     }
 
     public enum dsdbm_service_t {
@@ -92,7 +123,9 @@ namespace Garteno.DataSchema {
         DSDBM_SERVICE_CELLULAR,
         DSDBM_SERVICE_WLAN,
         DSDBM_SERVICE_SATELLITE,
-        DSDBM_SERVICE_NO_PREFERENCE
+        DSDBM_SERVICE_NO_PREFERENCE,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        Unsubscribe = 5,
     }
 
     public enum dsdbm_shortDial_t {
@@ -125,6 +158,10 @@ namespace Garteno.DataSchema {
         DSDBM_SPEAKER_NONE = 0,
         DSDBM_SPEAKER_FOSTER_1W,
         DSDBM_SPEAKER_FST_2W,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DSDBM_SPEAKERTYPE_NONE = DSDBM_SPEAKER_NONE,
+        DSDBM_SPEAKERTYPE_FOSTER_4_OHM = 3,
+        DSDBM_SPEAKERTYPE_INTERNAL = 4,
     }
 
     public enum dsdbm_standardsCompliance_t {
@@ -133,12 +170,23 @@ namespace Garteno.DataSchema {
         DSDBM_AUST_COMPLIANCE,
         DSDBM_NO_COMPLIANCE,
         DSDBM_BRAZIL_COMPLIANCE,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        Brazil = DSDBM_BRAZIL_COMPLIANCE,
+        FCC = DSDBM_FCC_COMPLIANCE,
+        fcc = DSDBM_FCC_COMPLIANCE,
     }
 
     public enum dsdbm_startupMode_t {
         DSDBM_STARTUP_MODE_CONVENTIONAL = 0,
         DSDBM_STARTUP_MODE_MPT,
         DSDBM_STARTUP_MODE_APCO_P25_CONVENTIONAL,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DSDBM_STARTUPMODE_PREVIOUS = 3,
+        DSDBM_STARTUPMODE_TRUNKED = 4,
+        MPT_1329 = 5,
+        dsdm_SpecsStartupMode_last = 6,
+        dsdm_SpecsStartupMode_site = 7,
+        dsdm_SpecsStartupMode_user = 8,
     }
 
     public enum dsdbm_startupOption_t {
@@ -170,18 +218,40 @@ namespace Garteno.DataSchema {
         DSDBM_TRUNKING_KEY_SKF,
         DSDBM_TRUNKING_KEY_TASK,
         DSDBM_TRUNKING_KEY_DEMO,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DSDBM_APCO_TRUNKING_KEY_CUSTOM_1 = 4,
+        DSDBM_APCO_TRUNKING_KEY_CUSTOM_2 = 5,
+        DSDBM_APCO_TRUNKING_KEY_NONE = 6,
+        DSDBM_APCO_TRUNKING_KEY_SYSTEM = 7,
+        PROFILE_KEY = 8,
+        ProtocolKey = 9,
+        dsdbm_DISABLED_KEY = 10,
+        dsdbm_RESTRICTED_KEY = 11,
+        dsdbm_UNRESTRICTED_KEY = 12,
+        dsdbm_trunkingKey_traffic = 13,
     }
 
     public enum dsdbm_updateDestination_t {
         DSDBM_UPDATE_DESTINATION_CURRENT_TALKGROUP = 0,
         DSDBM_UPDATE_DESTINATION_SPECIFIC_TALKGROUP,
         DSDBM_UPDATE_DESTINATION_SPECIFIC_UNIT_ID,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DSDBM_UPDATE_DESTINATION_IND_UNIT = 3,
+        DSDBM_UPDATE_DESTINATION_TALKGROUP = 4,
+        DSDBM_UPDATE_DEST_PATCH = 5,
+        DSDBM_UPDATE_DEST_TALKGROUP = 6,
+        DSDBM_UPDATE_DEST_UNIT_ID = 7,
+        TalkgroupId = 8,
+        UnitId = 9,
     }
 
     public enum dsdbm_voteNowType_t {
         DSDBM_VOTE_NOW_DISABLED = 0,
         DSDBM_VOTE_NOW_ENABLED_DOES_NOT_USE_NDD,
         DSDBM_VOTE_NOW_ENABLED_USES_NDD,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        Disabled = DSDBM_VOTE_NOW_DISABLED,
+        Enabled = 3,
     }
 
     public enum dsdbm_waitForInterPrefixGroupGTC_t {
@@ -193,6 +263,11 @@ namespace Garteno.DataSchema {
     public enum dsdbm_wifiConnectionMode_t {
         DSDBM_WIFI_ACCESS_POINT = 0,
         DSDBM_WIFI_STATION,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        AccessPoint = DSDBM_WIFI_ACCESS_POINT,
+        Station = DSDBM_WIFI_STATION,
+        dsdbm_wifiConnectionMode_wifiAccessPoint = DSDBM_WIFI_ACCESS_POINT,
+        dsdbm_wifiConnectionMode_wifiStation = DSDBM_WIFI_STATION,
     }
 
     public enum dsdbm_wifiRegion_t {
@@ -209,6 +284,10 @@ namespace Garteno.DataSchema {
         DSDBM_WEP,
         DSDBM_WPA2_PSK,
         DSDBM_EAP,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        Eap = DSDBM_EAP,
+        WpaPsk = 4,
+        dsdbm_wifiSecurityMode_none = 5,
     }
 
     public enum dsdbm_wifiStandard_t {
@@ -223,6 +302,10 @@ namespace Garteno.DataSchema {
     public enum dsdbm_yesNo_t {
         DSDBM_NO,
         DSDBM_YES,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        No = DSDBM_NO,
+        Yes = DSDBM_YES,
+        yesNoType_no = DSDBM_NO,
     }
 
     public enum dsdbm_zeroizeKeyOptions_t {
@@ -311,6 +394,54 @@ namespace Garteno.DataSchema {
         DualBand = 103,
         MultiBand = 104,
         DualModeSwitching = 106,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        CAD19472V35 = 107,
+        FEATURE_ONE_BITMAP_ID_EXCEPTION_REPEATER_CHANNELS = 108,
+        FEATURE_ONE_BITMAP_ID_MPT_GROUPS = 109,
+        SFE_ALPHABETIC_CALLING_ALIAS_FOR_DMR_MPT = 110,
+        SFE_CENTRAL_POSITION_MANAGEMENT = 111,
+        SFE_CONVENTIONAL_RADIO = 112,
+        SFE_DMR_AES_KEY = 113,
+        SFE_DMR_ARC4_KEY = 114,
+        SFE_DMR_DIAGNOSTICS = 115,
+        SFE_DMR_ENCRYPTION = 116,
+        SFE_DMR_USER_IP_DATA = 117,
+        SFE_ENABLE_NEW_LOCAL_ZONE_MANAGEMENT = 118,
+        SFE_GPS_ON = 119,
+        SFE_INDOOR_LOCATION = 120,
+        SFE_LOCATION_CONFIGURATION = 121,
+        SFE_LOCATION_REPORTING = 122,
+        SFE_NONE = 123,
+        SFE_OR_FLE_PHASE_1_7x0_8x0 = 124,
+        SFE_PROGRAM_DMR_TRUNKED_NETWORK = 125,
+        SFE_Queue = 126,
+        SFE_RADIO_LOGGING = 127,
+        SFE_REM_MONT_AND_OR_SCH = 128,
+        SFE_Site_Monitor = 129,
+        SFE_USER = 130,
+        SFE_UserCfgFreqs = 131,
+        SFE_VOICE_ANNUNCIATOR = 132,
+        SFE_WIDE_AND_MID_BAND_PROGRAMMING_LICENCE = 133,
+        SFE_ZONE_AUTOMATION = 134,
+        SFE_cloneFixedMode = 135,
+        SFE_cloneMPT = 136,
+        SFE_cloneSvcFunctions = 137,
+        SFE_cloneTrunkedMode = 138,
+        analog_aliasing_01 = 139,
+        analog_aliasing_02 = 140,
+        analog_aliasing_03 = 141,
+        analog_aliasing_04 = 142,
+        analog_aliasing_09 = 143,
+        coexistence_level_3 = 144,
+        encryption_extender = 145,
+        enhanced_v32_tier_1 = 146,
+        enhanced_v32_tier_2 = 147,
+        enhanced_v33_tier_2 = 148,
+        features_code_encryption_single_key_ARC4 = 149,
+        features_code_encryption_single_key_Graviton = 150,
+        headset_control = 151,
+        mobile_110_garteno_watt_booster = 152,
+        wide_area_operation_feature = 153,
     }
 
     public enum gps_sendOnPttMenuOption_t {
@@ -359,6 +490,13 @@ namespace Garteno.DataSchema {
         /// rates.
         /// </summary>
         HWSCOM_INVALID_BAUD_RATE = HWSCOM_NUMBER_OF_BAUD_RATES,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        BAUD_RATE_38400 = HWSCOM_UART_38400_BAUD,
+        DS_HWSC_115200_BAUD = HWSCOM_UART_115200_BAUD,
+        DS_HWSC_9600_BAUD = HWSCOM_UART_9600_BAUD,
+        HWSCOM_BAUD_RATE_921600 = HWSCOM_UART_920600_BAUD,
+        e_115200 = HWSCOM_UART_115200_BAUD,
+        hwscom_115200 = HWSCOM_UART_115200_BAUD,
     }
 
     public enum hwscom_flowControl_t {
@@ -370,6 +508,15 @@ namespace Garteno.DataSchema {
         /// </summary>
         HWSCOM_NUMBER_OF_FLOW_CONTROL_VALUES,
         HWSCOM_INVALID_FLOW_CONTROL = HWSCOM_NUMBER_OF_FLOW_CONTROL_VALUES,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DS_HWSC_FLOW_HARDWARE = HWSCOM_FLOW_CONTROL_HARDWARE,
+        DS_HWSC_FLOW_NONE = HWSCOM_FLOW_CONTROL_NONE,
+        FLOW_CONTROL_NONE = HWSCOM_FLOW_CONTROL_NONE,
+        HWSCOM_FLOW_CONTROL__NONE = HWSCOM_FLOW_CONTROL_NONE,
+        e_none = HWSCOM_FLOW_CONTROL_NONE,
+        hwscom_flowControl_hardware_handShaking = HWSCOM_FLOW_CONTROL_HARDWARE,
+        hwscom_flowControl_software_handShaking = HWSCOM_FLOW_CONTROL_XON_XOFF,
+        hwscom_flowNone = HWSCOM_FLOW_CONTROL_NONE,
     }
 
     public enum iodtmf_dtmfTone_t {
@@ -404,6 +551,14 @@ namespace Garteno.DataSchema {
         IOGPIO_LINE_UNASSIGNED = 0,
         IOGPIO_LINE_INPUT,
         IOGPIO_LINE_OUTPUT,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DPIO_INPUT = IOGPIO_LINE_INPUT,
+        DPIO_NONE = IOGPIO_LINE_UNASSIGNED,
+        DPIO_OUTPUT = IOGPIO_LINE_OUTPUT,
+        INPUT = IOGPIO_LINE_INPUT,
+        NOT_ASSIGNED = IOGPIO_LINE_UNASSIGNED,
+        OUTPUT = IOGPIO_LINE_OUTPUT,
+        IOGPIO_ASSIGNATION_ALARM_PGIO_FUNCTION = 3,
     }
 
     /// <summary>
@@ -413,6 +568,10 @@ namespace Garteno.DataSchema {
         IOGPIO_ACTIVE_LOW = 0,
         IOGPIO_ACTIVE_HIGH,
         IOGPIO_POLARITY_UNASSIGNED,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        HIGH = IOGPIO_ACTIVE_HIGH,
+        LOW = IOGPIO_ACTIVE_LOW,
+        NONE = 3,
     }
 
     public enum iogpio_sysLineId_t {
@@ -479,6 +638,25 @@ namespace Garteno.DataSchema {
         IOGPIO_SYS_CH_ON_OFF_KEY,
         IOGPIO_SYS_CH_LAST_ENTRY = IOGPIO_SYS_CH_ON_OFF_KEY,
         #endregion
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DPIO_SYS_AUX_GPIO4 = IOGPIO_SYS_TORSO_AUX_GPIO4,
+        DPIO_SYS_OPT_GPIO1 = 40,
+        DPIO_SYS_OPT_GPIO3 = 41,
+        DPIO_SYS_OPT_GPIO4 = 42,
+        DPIO_SYS_OPT_GPIO5 = 43,
+        DPIO_SYS_OPT_GPIO7 = 44,
+        IOGPIO_GPIO1 = 45,
+        IOGPIO_GPIO5 = 46,
+        IOGPIO_GPIO6 = 47,
+        IOGPIO_GPIO7 = 48,
+        IOGPIO_SYSLINEID_UNUSED = 49,
+        IOGPIO_SYSLINE_INTERNAL_SPEAKER = 50,
+        IOGPIO_SYSLINE_MIC_10_VOLT_BIAS = 51,
+        IOGPIO_SYSLINE_MIC_5_VOLT_BIAS = 52,
+        IOGPIO_SYSLINE_MIC_7_VOLT_BIAS = 53,
+        IOGPIO_SYSLINE_PA_SPEAKER = 54,
+        config_iogpioLineId_ioOutput2IsochronousAudio1 = 55,
+        config_iogpiolId_unassigned = 56,
     }
 
     public enum iohp_portable16WayAssignment_t {
@@ -489,6 +667,42 @@ namespace Garteno.DataSchema {
         DSDBM_16WAY_ASSIGN_WORKGROUPS,
         DSDBM_16WAY_ASSIGN_ZONES,
         DSDBM_16WAY_ASSIGN_MY_WORKGROUPS,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        Disabled = DSDBM_16WAY_ASSIGN_DISABLED,
+        Workgroups = DSDBM_16WAY_ASSIGN_WORKGROUPS,
+        Zones = DSDBM_16WAY_ASSIGN_ZONES,
+        ZonesAndWorkgroups = DSDBM_16WAY_ASSIGN_ZONES_AND_WORKGROUPS,
+        Custom = 7,
+        DataSchema_disable = 8,
+        DataSchema_zoneDiscrete = 9,
+        Dynamic = 10,
+        IOHP_16WAY_ASSIGNMENTS_CHANNEL1_THROUGH_CHANNEL4_GROUP13_THROUGH_GROUP16 = 11,
+        IOHP_16WAY_ASSIGNMENTS_CHANNEL1_THROUGH_CHANNEL4_GROUP7_THROUGH_GROUP16 = 12,
+        IOHP_16WAY_ASSIGNMENTS_CHANNEL1_THROUGH_GROUP4_GROUP13_THROUGH_GROUP16 = 13,
+        IOHP_16WAY_ASSIGNMENTS_CHANNEL1_THROUGH_GROUP4_GROUP7_THROUGH_GROUP16 = 14,
+        IOHP_16WAY_ASSIGNMENTS_GROUP1_THROUGH_GROUP16 = 15,
+        IOHP_16WAY_ASSIGN_GROUP = 16,
+        IOHP_PORTABLE16WAYASSIGNMENT_FILTERS = 17,
+        IOHP_PORTABLE16WAYASSIGNMENT_ZONES = 18,
+        IOHP_TERM_16WAY_NETWORK_ASSIGNMENT_DMR_DB_GROUP = 19,
+        IOHP_TERM_16WAY_NETWORK_ASSIGNMENT_DMR_DB_STANDARD_SCAN = 20,
+        IOHP_TERM_16WAY_NETWORK_ASSIGNMENT_DMR_DB_ZONE = 21,
+        PresetCall = 22,
+        PresetCalls = 23,
+        SOURCE_SELECT_ELEMENT = 24,
+        Trunked16WaySelector = 25,
+        TrunkedAssignment = 26,
+        TrunkedGroupCall = 27,
+        TrunkedWorkgroup = 28,
+        TrunkedZone = 29,
+        USER_DEFINED_SETTING = 30,
+        iohp_portable16WayAssignmentTrunked = 31,
+        iohp_portable16WayAssignment_TRUNKED_WORKGROUPS = 32,
+        iohp_portable16WayAssignment_WORKGROUP_AND_ASSIGNMENT_NAMES = 33,
+        iohp_portable16WayAssignment_groupScanning = 34,
+        iohp_portable16WayAssignment_zoneScroll = 35,
+        uioph_16_wayASSIGNMENT_TRUNKED_MOTOTRBO_NETWORKING_WORKGROUP = 36,
+        uioph_16_wayASSIGNMENT_TRUNKED_NETWORKING_MOTOTRBO_DMR_WORKGROUP = 37,
     }
 
     public enum iohp_portable3WayAssignment_t {
@@ -510,18 +724,76 @@ namespace Garteno.DataSchema {
         DSDBM_3WAY_ASSIGN_RTA_AND_KEYPAD_LOCK = 3,
         DSDBM_3WAY_ASSIGN_WORKGROUPS = 8,
         DSDBM_3WAY_ASSIGN_ZONES = 4,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        Disabled = DSDBM_3WAY_ASSIGN_DISABLED,
+        IOHP_3WAY_ASSIGN_KEYPAD_LOCK = DSDBM_3WAY_ASSIGN_KEYPAD_LOCK,
+        IOHP_3WAY_ASSIGN_NETWORK_REPEATER_MODE_LOCK = DSDBM_3WAY_ASSIGN_NETWORK_REPEATER_MODE_LOCK,
+        Keypadlock = DSDBM_3WAY_ASSIGN_KEYPAD_LOCK,
+        SCANNING = DSDBM_3WAY_ASSIGN_SCANNING,
+        Workgroup = DSDBM_3WAY_ASSIGN_WORKGROUPS,
+        Workgroups = DSDBM_3WAY_ASSIGN_WORKGROUPS,
+        Zone = DSDBM_3WAY_ASSIGN_ZONES,
+        Zones = DSDBM_3WAY_ASSIGN_ZONES,
+        iohp_3WAY_ENCRYPTION = DSDBM_3WAY_ASSIGN_ENCRYPTION,
+        IOHP_3WAY_ASSIGNMENTS_CHANNEL1_CHANNEL2_CHANNEL3 = 9,
+        IOHP_3WAY_ASSIGNMENTS_CHANNEL4_GROUP1_GROUP2_GROUP3 = 10,
+        IOHP_3WAY_ASSIGNMENTS_GROUP1_GROUP2_GROUP3 = 11,
+        IOHP_3WAY_ASSIGN_ENCRYPT = 12,
+        IOHP_3WAY_ASSIGN_GROUP = 13,
+        IOHP_3WAY_ASSIGN_NONE = 14,
+        IOHP_3WAY_ASSIGN_SCAN = 15,
+        IOHP_3WAY_ASSIGN_TALKAROUND = 16,
+        IOHP_3WAY_ASSIGN_TRUNKING_DMR = 17,
+        IOHP_3WAY_ASSIGN_TRUNKING_P25 = 18,
+        IOHP_PORTABLE3WAYASSIGNMENT_ZONES = 19,
+        IOHP_PORTABLE_3WAY_ASSIGNMENT_REPEATER_TALKAROUND = 20,
+        IOHP_TERM_3WAY_NETWORK_ASSIGNMENT_DMR_DB_GROUP = 21,
+        IOHP_TERM_3WAY_NETWORK_ASSIGNMENT_DMR_DB_ZONE = 22,
+        Lock = 23,
+        Mode = 24,
+        NetworkId = 25,
+        Preset = 26,
+        Unlock = 27,
+        Virtual_KEYPAD_LOCK = 28,
+        Virtual_NO_ACTION = 29,
+        enable_secure = 30,
+        iohp_3WAY_EMERGENCY = 31,
+        iohp_3WAY_PRIORITY_CALL = 32,
+        iohp_3WAY_PTT = 33,
+        iohp_3wayAssignment_volumeAndContinuous = 34,
+        iohp_portable3WayAssignmentTrunked = 35,
+        iohp_portable3WayAssignment_LockedRepeater = 36,
+        iohp_portable3WayAssignment_ScanEnable = 37,
+        iohp_portable3WayAssignment_groupScanning = 38,
+        iohp_portable3WayAssignment_none = 39,
+        iohp_portable3WayAssignment_press_to_talk = 40,
+        iohp_portable3WayAssignment_selectableScanGroup = 41,
+        iohp_scan = 42,
+        repeater_select = 43,
+        scan_select = 44,
+        talkaround_select = 45,
+        uiohp_3_wayASSIGNMENT_NO_ASSIGNMENT_DMR_WORKGROUP = 46,
+        volume_lock = 47,
     }
 
     public enum iohp_portable3WayZoneAssignment_t {
         DSDBM_3WAY_ASSIGN_LINEAR = 0,
         DSDBM_3WAY_ASSIGN_FIRST_3_ZONES,
         DSDBM_3WAY_ASSIGN_MANUAL_ASSIGNMENT,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        IOHP_3WAY_ASSIGN_ALLZONES = 3,
+        IOHP_3WAY_ASSIGN_LARGEST = 4,
+        IOHP_3WAY_ASSIGN_SMALLEST = 5,
     }
 
     public enum iohp_portableSelectorMode_t {
         DSDBM_SELECTOR_MODE_NO_PREFERENCE = 0,
         DSDBM_SELECTOR_MODE_CONVENTIONAL,
         DSDBM_SELECTOR_MODE_TRUNKED,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        PORTABLE_SELECTOR_MODE_CONVENTIONAL = DSDBM_SELECTOR_MODE_CONVENTIONAL,
+        PORTABLE_SELECTOR_MODE_TRUNKED = DSDBM_SELECTOR_MODE_TRUNKED,
+        PORTABLE_SELECTOR_MODE_NONE = 3,
     }
 
     public enum iohp_portableSelectorOperation_t {
@@ -529,12 +801,33 @@ namespace Garteno.DataSchema {
         DSDBM_SELECTOR_OPERATION_LIMITED,
         DSDBM_SELECTOR_OPERATION_DYNAMIC,
         DSDBM_SELECTOR_OPERATION_DISABLED,
-        DSDBM_SELECTOR_OPERATION_CONTINUOUS
+        DSDBM_SELECTOR_OPERATION_CONTINUOUS,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        Continuous = DSDBM_SELECTOR_OPERATION_CONTINUOUS,
+        IOHP_SELECTOR_OPERATION_LIMITED = DSDBM_SELECTOR_OPERATION_LIMITED,
+        Limited = DSDBM_SELECTOR_OPERATION_LIMITED,
+        iohp_portableSelectorOperation_continuous = DSDBM_SELECTOR_OPERATION_CONTINUOUS,
+        iohp_portableSelectorOperation_off = DSDBM_SELECTOR_OPERATION_DISABLED,
+        IOHP_SELECTOR_3WAY_CHANNELS_16WAY_GROUPS = 5,
+        IOHP_SELECTOR_3WAY_GROUPS_16WAY_CHANNELS = 6,
+        IOHP_SELECTOR_OPERATION_SELECTORDISABLED = 7,
+        Latching = 8,
+        PIPSTOUCH_MENU = 9,
+        iohp_portableSelectorOperation_nextPrev = 10,
     }
 
     public enum iohp_portableSelectorSettings_t {
         DSDBM_SELECTOR_SETTINGS_APCO_OR_CONVENTIONAL = 0,
         DSDBM_SELECTOR_SETTINGS_MPT_OR_DMR_TRUNKED,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        CONVENTIONAL = DSDBM_SELECTOR_SETTINGS_APCO_OR_CONVENTIONAL,
+        TRUNKED = DSDBM_SELECTOR_SETTINGS_MPT_OR_DMR_TRUNKED,
+        Trunked = DSDBM_SELECTOR_SETTINGS_MPT_OR_DMR_TRUNKED,
+        iohp_portableSelectorSettings_TRUNKED = DSDBM_SELECTOR_SETTINGS_MPT_OR_DMR_TRUNKED,
+        ChannelSetting_16WaySelectorPortable = 2,
+        Disabled = 3,
+        PORTABLE_3WAY_MPT = 4,
+        iohp_portableSelectorSettings_4wayMode = 5,
     }
 
     public enum ioslcl_selcallTone_t {
@@ -704,18 +997,25 @@ namespace Garteno.DataSchema {
         IOTYPN_DIGITAL_TONE_3000,
         IOTYPN_DIGITAL_TONE_3031_25,
         IOTYPN_DIGITAL_TONE_3062_5,
-        IOTYPN_DIGITAL_TONE_3093_75
+        IOTYPN_DIGITAL_TONE_3093_75,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        NONE = IOTYPN_DIGITAL_TONE_NONE,
     }
 
     public enum iotypn_t99EncodeToneType_t {
         IOTYPN_ENCODE_SINGLE = 0,
-        IOTYPN_ENCODE_TWO_TONE
+        IOTYPN_ENCODE_TWO_TONE,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        NONE = 2,
+        _1TONE_T99STYLE = 3,
     }
 
     public enum locrep_embeddedLocation_t {
         LOCREP_EMBED_DISABLED = 0,
         LOCREP_EMBED_ALWAYS,
         LOCREP_EMBED_EMERGENCY_ONLY,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        locrep_embeddedLocation_none = 3,
     }
 
     public enum locrep_gpsReportingFormat_t {
@@ -726,6 +1026,25 @@ namespace Garteno.DataSchema {
         LOCREP_FORMAT_GARTENO_DMR,
         LOCREP_FORMAT_P25_TIER2,
         LOCREP_FORMAT_LIP,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        GartenoDmr = LOCREP_FORMAT_GARTENO_DMR,
+        None = LOCREP_FORMAT_NONE,
+        P25Nmea = LOCREP_FORMAT_P25_NMEA,
+        locrep_gpsReportingFormat_none = LOCREP_FORMAT_NONE,
+        locrep_gpsReportingFormat_p25Nmea = LOCREP_FORMAT_P25_NMEA,
+        GPS_PROPRIETARY_EVENT = 7,
+        GartenoDmrIp = 8,
+        GartenoSdmAvl = 9,
+        LOCREP_FORMAT_DISABLED = 10,
+        LOCREP_FORMAT_FLEETSYNC = 11,
+        LOCREP_FORMAT_GEODETIC_DMS = 12,
+        LOCREP_FORMAT_GPSV = 13,
+        P25NmeaControlChannel = 14,
+        locrep_gpsReportingFormat_dmrGps = 15,
+        locrep_gpsReportingFormat_nmea = 16,
+        locrep_gpsReportingFormat_p25location = 17,
+        locrep_gpsReportingFormat_p25packedPositionReport = 18,
+        locrep_gpsReportingFormat_proprietary = 19,
     }
 
     #endregion

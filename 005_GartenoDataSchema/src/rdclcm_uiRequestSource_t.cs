@@ -27,5 +27,12 @@ namespace Garteno.DataSchema
         /// </summary>
         RDCLCM_NON_FN_KEY = 16,
         RDCLCM_MAX_NUM_FN_KEY = 16,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        TERM_F1KEY_INDEXID = 17,
+        TERM_F2KEY_INDEXID = 18,
+        TERM_F3KEY_INDEXID = 19,
+        TERM_F4KEY_INDEXID = 20,
+        TERM_F5KEY_INDEXID = 21,
+        TERM_F6KEY_INDEXID = 22,
     }
 }

@@ -8,5 +8,7 @@ namespace Garteno.DataSchema
         RDIFEM_NON_STEALTH_EMERGENCY_REQUEST = 0,
         RDIFEM_STEALTH_EMERGENCY_REQUEST = 1,
         RDIFEM_DEACTIVATE_EMERGENCY_REQUEST = 2,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        rdifem_emergency_stealth = RDIFEM_STEALTH_EMERGENCY_REQUEST,
     }
 }

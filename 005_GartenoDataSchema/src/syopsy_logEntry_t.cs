@@ -20,5 +20,10 @@ namespace Garteno.DataSchema
         DSDBM_LOG_ENTRY_DATABASE_PROGRAMMED_WITH_SKF = 8,
         DSDBM_LOG_ENTRY_DATABASE_PROGRAMMED_WITHOUT_KEY = 9,
         
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        SKF_TASK_LOG_KEYSOURCE = 10,
+        SKF_ZERIZED_KEYSOURCE = 11,
+        SYS_LOG = 12,
+        SYS_TASK_LOG = 13,
     }
 }

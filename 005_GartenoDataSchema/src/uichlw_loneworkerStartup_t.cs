@@ -8,5 +8,8 @@ namespace Garteno.DataSchema
         UICHLW_LONEWORKER_OFF = 0,
         UICHLW_LONEWORKER_ON = 1,
         UICHLW_LONEWORKER_SELECTABLE = 2,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        DISABLED = UICHLW_LONEWORKER_OFF,
+        SELECTABLE = UICHLW_LONEWORKER_SELECTABLE,
     }
 }

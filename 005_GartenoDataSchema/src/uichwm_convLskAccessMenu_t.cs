@@ -31,5 +31,20 @@ namespace Garteno.DataSchema
         UICHWM_APCO_LSK_ACCESS_MENU_HUNT_FORCE = 17,
         UICHWM_CONV_LSK_ACCESS_LOCK_UNLOCK_KEYPAD = 18,
         UICHWM_APCO_LSK_TERMINAL_REPEATER = 19,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        uichwm_ZONE = UICHWM_CONV_LSK_ACCESS_MENU_ZONES,
+        ADDRESS_BOOK = 20,
+        CHANNELS_NET = 21,
+        CHWM_MENU_CR_RPT_SETTING = 22,
+        LONE_WORKER = 23,
+        UICHWM_CONV_LSK_PHONE_CALL_LIST = 24,
+        uichwm_CONV_REPEATER_TALKAROUND = 25,
+        uichwm_C_LSK_ACCESS_MENU_ACTIVATE_REPEATER = 26,
+        uichwm_C_LSK_ACCESS_MENU_NONE = 27,
+        uichwm_EMERGENCY = 28,
+        uichwm_P25_CONVENTIONAL_INDIVCALL = 29,
+        uichwm_ZONE_TALKGROUP = 30,
+        uichwm_conv_lsk_base_unset = 31,
+        uichwm_conv_lsk_none = 32,
     }
 }

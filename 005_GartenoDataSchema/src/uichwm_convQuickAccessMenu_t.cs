@@ -26,5 +26,15 @@ namespace Garteno.DataSchema
         UICHWM_CONV_QUICK_ACCESS_MENU_RECENT_CALL = 14,
         UICHWM_QUICK_ACCESS_MENU_PHONE_CALL = 15,
         UICHWM_QUICK_ACCESS_CBR_CCH_SCROLL = 16,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        ChannelMenu = UICHWM_CONV_QUICK_ACCESS_MENU_CHANNELS,
+        uichwm_ZONE = UICHWM_CONV_QUICK_ACCESS_MENU_ZONES,
+        ADDRESS_BOOK = 17,
+        Selector = 18,
+        SelectorAndRecent = 19,
+        UICHWM_QA_PHONECALL = 20,
+        uichwm_P25_CONVENTIONAL_INDIVCALL = 21,
+        uichwm_ZONE_TALKGROUP = 22,
+        uichwm_convQuickAccessNone = 23,
     }
 }

@@ -24,5 +24,12 @@ namespace Garteno.DataSchema
         GPS_SCROLL_TIME = 8,
         GPS_SCROLL_UTM_COORDS = 1,
         
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        SHOW_TIME = GPS_SCROLL_TIME,
+        uichwm_gps_UTM_coords = GPS_SCROLL_UTM_COORDS,
+        uichwm_gps_UTM_zone_grid_ref = 14,
+        uichwm_gps_WGS84_latitude = 15,
+        uichwm_gps_local_UTM_offset_coords = 16,
+        uichwm_gps_local_UTM_offset_with_grid_ref = 17,
     }
 }

@@ -19,7 +19,10 @@ namespace Garteno.DataSchema
         [Description("Invalid Keypress")]
         UICMAU_INVALID_KEYPRESS_ENABLED = (1 << 1),
         [Description("Max Flag Total")]
-        UICMAU_MAX_FLAG_TOTAL = 3
+        UICMAU_MAX_FLAG_TOTAL = 3,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        uicmaul_enabledFlag_GrantConfirm = 4,
+        uicmaul_enabledFlag_RxCallOnOtherChan = 5,
     }
     #endregion
 }

@@ -19,7 +19,10 @@ namespace Garteno.DataSchema
         [Description("High Priority")]
         UICMAU_HIGH_PRIORITY,
         [Description("Very High Priority")]
-        UICMAU_VERY_HIGH_PRIORITY
+        UICMAU_VERY_HIGH_PRIORITY,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        uicmaul_indicatorPriority_High = 5,
+        uicmaul_indicatorPriority_Low = 6,
     }
     #endregion
 }

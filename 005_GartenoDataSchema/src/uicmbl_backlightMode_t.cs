@@ -14,7 +14,12 @@ namespace Garteno.DataSchema
         [Description("Backlight On With Activity")]
         UICMBL_BACKLIGHT_WITH_ACTIVITY,
         [Description("Backlight On")]
-        UICMBL_BACKLIGHT_ON
+        UICMBL_BACKLIGHT_ON,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        BRIGHT = 3,
+        DIM = 4,
+        dsdbm_backlightMode_rxOnly = 5,
+        dsdbm_backlightMode_txAndRx = 6,
     }
     #endregion
 }

@@ -22,7 +22,9 @@ namespace Garteno.DataSchema
         [Description("Automatic Mic")]
         UICMEM_AUTOMATIC_MIC,
         [Description("Bluetooth Mic")]
-        UICMEM_BLUETOOTH_MIC
+        UICMEM_BLUETOOTH_MIC,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        Palm_Mic = 7,
     }
     #endregion
 }

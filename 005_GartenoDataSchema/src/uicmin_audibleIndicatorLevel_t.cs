@@ -12,7 +12,9 @@ namespace Garteno.DataSchema
         [Description("Audible Low")]
         UICMIN_AUDIBLE_INDICATORS_LOW = 0,
         [Description("Audible High")]
-        UICMIN_AUDIBLE_INDICATORS_HIGH
+        UICMIN_AUDIBLE_INDICATORS_HIGH,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        dlm_or_high = 2,
     }
     #endregion
 }

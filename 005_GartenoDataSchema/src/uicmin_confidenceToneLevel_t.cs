@@ -14,7 +14,9 @@ namespace Garteno.DataSchema
         /// A value of 2 defers to the audible indicator level rather than setting its own.
         /// </summary>
         [Description("Confidence Tones Same")]
-        UICMIN_CONFIDENCE_TONES_SAME_AS_INDICATOR_LEVEL
+        UICMIN_CONFIDENCE_TONES_SAME_AS_INDICATOR_LEVEL,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        _INDICATOR = 3,
     }
     #endregion
 }

@@ -143,7 +143,37 @@ namespace Garteno.DataSchema
         [Description("Rotate LCD")]
         UICMPA_ROTATE_DISPLAY = 53,
         [Description("Adaptive Brightness Toggle")]
-        UICMPA_ADAPTIVE_BRIGHTNESS = 54
+        UICMPA_ADAPTIVE_BRIGHTNESS = 54,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        QUIET_OPERATION = UICMPA_TOGGLE_QUIET_MODE,
+        SILENT_OPERATION = UICMPA_TOGGLE_SILENT_MODE,
+        UICMPA_NO_ACTION = UICMPA_NULL_ACTION,
+        uicmpa_APCO_CALL_QUEUE = UICMPA_APCO_CALL_QUEUE,
+        uicmpa_APCO_INDIVIDUAL_CALL = UICMPA_APCO_INDIVIDUAL_CALL,
+        uicmpa_APCO_KEYPAD_LOCK_TOGGLE = UICMPA_APCO_KEYPAD_LOCK_TOGGLE,
+        uicmpa_APCO_LONEWORKER_TOGGLE = UICMPA_PORTABLE_LONEWORKER_TOGGLE,
+        uicmpa_APCO_MESSAGE_TX = UICMPA_APCO_MESSAGE_TX,
+        uicmpa_CONFIDENCE_TONES = UICMPA_TOGGLE_CONFIDENCE_TONES,
+        uicmpa_CONFIDENCE_TONE_LEVEL = UICMPA_TOGGLE_CONFIDENCE_TONE_LEVEL,
+        uicmpa_LOCK_UI = UICMPA_LOCK_UI,
+        uicmpa_SILENT = UICMPA_TOGGLE_SILENT_MODE,
+        uicmpa_STATUS_UPDATE_TX = UICMPA_APCO_STATUS_UPDATE_TX,
+        uicmpa_UI_PROGRAMMABLE_ACTION_NONE = UICMPA_NULL_ACTION,
+        ADJUST_AUDIBLE_INDICATORS_VOLUME = 55,
+        ADJUST_KEYPRESS_TONE_VOLUME = 56,
+        BACKLIGHT_ENABLE = 57,
+        FrequencySelect1 = 58,
+        FrequencySelect2 = 59,
+        KEYPRESS_TONE = 60,
+        PIN_ENTRY = 61,
+        TOGGLE_BACKLIGHT_TIMER = 62,
+        uicmpa_AUDIBLE = 63,
+        uicmpa_BACKLIGHT_TIMER_MODE = 64,
+        uicmpa_CONTINUOUS_BACKLIGHT_MODE = 65,
+        uicmpa_QUERY_CONTINUOUS_BACKLIGHTING = 66,
+        uicmpa_pa_DimmerBrightness = 67,
+        uicmpa_pa_RepeaterMode = 68,
+        uicmpa_pa_VoiceSwitch = 69,
     }
     #endregion
 }

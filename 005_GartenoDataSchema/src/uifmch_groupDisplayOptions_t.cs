@@ -16,6 +16,9 @@ namespace Garteno.DataSchema
         [Description("FLD Label Display")]
         UIFMCH_GROUP_DISPLAY_FIXED_GROUP_LABEL,
 		[Description("Captured Tx Display")]
-        UIFMCH_GROUP_DISPLAY_SELECTED_TX_CAPTURED_CHANNEL
+        UIFMCH_GROUP_DISPLAY_SELECTED_TX_CAPTURED_CHANNEL,
+        // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
+        ugdigroupChannelWithAssignedAlphaLabel = 5,
+        uifmch_grpLabelRSK = 6,
     }
 }
