@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Garteno.DataSchema;
-using Garteno.DataSchema.Converters;
 using Garteno.XpaPublicInterface;
 
 public static class CommonConstants

@@ -10,7 +10,7 @@ namespace XpaCore.XslFoGenerator
         /// <summary>
         /// Returns the cell rather than the row, so callers can set cell attributes.
         /// </summary>
-        public FoTableCell AddCell(FoBlock content)
+        public FoTableCell AddCell(FoObject content)
         {
             var cell = new FoTableCell();
             cell.AddChild(content);
