@@ -9,11 +9,8 @@ using Garteno.DataSchema;
 using Garteno.Utilities;
 using Garteno.Utilities.Extensions;
 using Types;
-using XpaCore.Interfaces;
-using XpaCore.Partition;
 using TerminalSupportSoftwareResources.Properties;
 using Types.Vector;
-using XpaCore.Diagnostics.Logging;
 
 namespace DataProvider
 {
@@ -454,10 +451,10 @@ namespace DataProvider
             // The calibration band code is preferred when that field exists. Otherwise the first
             // two characters of the band's enum string are used.
             if (_provider.TryGetField(Constants.FIELD_CAL_BAND, out field))
-                return _calBandLimits.GetBandLimitsByBandValue(field.ValueLong).Code;
+                return _calBandLimits.GetBandLimitsByBandValue(field.get_ValueLong(1)).Code;
 
-            field = _provider.GetField(Constants.FIELD_BAND);
-            return field.GetEnumString(field.ValueLong).Substring(0, 2);
+            field = _provider.get_Field(Constants.FIELD_BAND);
+            return field.GetEnumString(field.get_ValueLong(1)).Substring(0, 2);
         }
 
         private void Form_Load(object sender, EventArgs e)

@@ -1,5 +1,4 @@
 using System;
-using GeneratedLabels;
 
 namespace DataProvider
 {

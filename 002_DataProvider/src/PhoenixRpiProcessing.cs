@@ -26,9 +26,9 @@ namespace DataProvider
                         /// The first ItemList record whose ItemID matches supplies the count, and
                         /// the loop stops there.
                         /// </summary>
-                        if( itemList["ItemID"].ValueLong( record ) == item.ItemId )
+                        if( itemList["ItemID"].get_ValueLong( record ) == item.ItemId )
                         {
-                            currentCount = (int)itemList["CurrentRecordCount"].ValueLong( record );
+                            currentCount = (int)itemList["CurrentRecordCount"].get_ValueLong( record );
                             break;
                         }
                     }

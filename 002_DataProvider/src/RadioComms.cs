@@ -8,12 +8,12 @@ using System.Threading;
 using System.Windows.Forms;
 using Garteno.DataSchema;
 using Garteno.Utilities;
+using Garteno.Utilities.Extensions;
 using XpaCore;
 using Garteno.XpaSerial;
 using Garteno.VoiceAnnunciation;
 using Types;
 using TerminalSupportSoftwareResources.Properties;
-using GeneratedLabels;
 
 namespace DataProvider
 {
@@ -2639,7 +2639,7 @@ namespace DataProvider
                                 var itemTable = provider.Items[1].Fields;
                                 // Record count comes from the item's row in item 1, searched from
                                 // the top.
-                                recordCount = itemTable["ItemId"].FindLong(item.ItemId, Vector.SearchDirection.SearchTop);
+                                recordCount = itemTable["ItemId"].FindLong(item.ItemId, Types.Vector.SearchDirection.Forward);
                                 recordCount = itemTable["CurrentRecordCount"].get_ValueLong(recordCount);
                             }
 

@@ -1,14 +1,10 @@
 using System;
-using Common;
-using GeneratedLabels;
 using Garteno.Utilities;
 using Types;
-using Types.Configuration;
-using Types.ConfigurableItems;
 
 namespace DataProvider
 {
-    static class RpiProcessing
+    public static class RpiProcessing
     {
         /// <summary>
         /// From rpi.c, rpi_get_expected_record_count_to_read
@@ -37,9 +33,9 @@ namespace DataProvider
             // inclusive; the first matching ItemID wins.
             for (int record = 1; record <= itemRecordCountItem.RecordCount; record++)
             {
-                if (itemRecordCountItem["ItemID"].ValueLong(record) == item.ItemId)
+                if (itemRecordCountItem["ItemID"].get_ValueLong(record) == item.ItemId)
                 {
-                    record_count = itemRecordCountItem["CurrentRecordCount"].ValueLong(record);
+                    record_count = itemRecordCountItem["CurrentRecordCount"].get_ValueLong(record);
                     break;
                 }
             }

@@ -1624,5 +1624,149 @@ namespace TerminalSupportSoftwareResources.Properties {
                 return ResourceManager.GetString("FileExtensionNotWave", resourceCulture);
             }
         }
+            
+        /// <summary>
+        ///   Looks up a localized string similar to Audio files are enabled. Do you wish to download them?.
+        /// </summary>
+        public static string AudioFilesAreEnabledWarningDoYouWishToDownloadThem {
+            get {
+                return ResourceManager.GetString("AudioFilesAreEnabledWarningDoYouWishToDownloadThem", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Reading audio files.
+        /// </summary>
+        public static string AudioFiles_Reading {
+            get {
+                return ResourceManager.GetString("AudioFiles_Reading", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Reading slot {0}.
+        /// </summary>
+        public static string AudioFiles_ReadingSlot {
+            get {
+                return ResourceManager.GetString("AudioFiles_ReadingSlot", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Writing audio files.
+        /// </summary>
+        public static string AudioFiles_Writing {
+            get {
+                return ResourceManager.GetString("AudioFiles_Writing", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Writing slot {0}.
+        /// </summary>
+        public static string AudioFiles_WritingSlot {
+            get {
+                return ResourceManager.GetString("AudioFiles_WritingSlot", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Missing data for required audio files.{0}.
+        /// </summary>
+        public static string AudioFiles_MissingDataForRequiredAudioFiles {
+            get {
+                return ResourceManager.GetString("AudioFiles_MissingDataForRequiredAudioFiles", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Could not write slot {0}.
+        /// </summary>
+        public static string AudioFiles_CouldNotWriteSlot {
+            get {
+                return ResourceManager.GetString("AudioFiles_CouldNotWriteSlot", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Could not set slots valid.
+        /// </summary>
+        public static string AudioFiles_CouldNotSetSlotsValid {
+            get {
+                return ResourceManager.GetString("AudioFiles_CouldNotSetSlotsValid", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Could not get number of slots.
+        /// </summary>
+        public static string AudioFiles_CouldNotGetNumberOfSlots {
+            get {
+                return ResourceManager.GetString("AudioFiles_CouldNotGetNumberOfSlots", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Not enough slots available.{0}Slot {1} is needed; the radio has {2}..
+        /// </summary>
+        public static string AudioFiles_NotEnoughSlotsAvailable {
+            get {
+                return ResourceManager.GetString("AudioFiles_NotEnoughSlotsAvailable", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Slot is invalid.
+        /// </summary>
+        public static string AudioFiles_SlotIsInvalid {
+            get {
+                return ResourceManager.GetString("AudioFiles_SlotIsInvalid", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Slot not empty.
+        /// </summary>
+        public static string AudioFiles_SlotNotEmpty {
+            get {
+                return ResourceManager.GetString("AudioFiles_SlotNotEmpty", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Slot empty.
+        /// </summary>
+        public static string AudioFiles_SlotEmpty {
+            get {
+                return ResourceManager.GetString("AudioFiles_SlotEmpty", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to File too big.
+        /// </summary>
+        public static string AudioFiles_FileTooBig {
+            get {
+                return ResourceManager.GetString("AudioFiles_FileTooBig", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Storage error.
+        /// </summary>
+        public static string AudioFiles_StorageError {
+            get {
+                return ResourceManager.GetString("AudioFiles_StorageError", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Calibration command error.
+        /// </summary>
+        public static string cal_CalibrationCommandError {
+            get {
+                return ResourceManager.GetString("cal_CalibrationCommandError", resourceCulture);
+            }
+        }
     }
 }
