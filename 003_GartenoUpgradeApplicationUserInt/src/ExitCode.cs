@@ -6,9 +6,9 @@ namespace Garteno.UpgradeApplication.UserInterface
     public enum ExitCode
     {
         /// <summary>
-        ///     No problem
+        ///     Success
         /// </summary>
-        NoProblem = 0,
+        Success = 0,
 
         /// <summary>
         ///     The invalid comm port specified.

@@ -162,10 +162,10 @@ namespace Garteno.UpgradeApplication.UserInterface
 			{
 				this.InvokeIfRequired(_disposing, delegate
 					{
-						State.ReadWriteProtectionState state = _upgradeFacade.GetReadWriteProtectionState();
+						Facade.State.ReadWriteProtectionState state = _upgradeFacade.GetReadWriteProtectionState();
 						bool visible = state.Visible;
 
-						_multipleReadWriteKeys = (state is State.MultipleKeysState);
+						_multipleReadWriteKeys = (state is Facade.State.MultipleKeysState);
 
 						_readWriteProtectionPanel.Visible = visible;
 						labelReadWriteProtectionState.Text = state.Status;
@@ -626,8 +626,8 @@ namespace Garteno.UpgradeApplication.UserInterface
 		/// </summary>
 		private bool CanSave(bool prompt)
 		{
-			State.ReadWriteProtectionState state = _upgradeFacade.GetReadWriteProtectionState();
-			if ((state is State.KeyLoadedState) || (state is State.KeyMismatchState) || _upgradeFacade.QueueEnableReadWriteProtection)
+			Facade.State.ReadWriteProtectionState state = _upgradeFacade.GetReadWriteProtectionState();
+			if ((state is Facade.State.KeyLoadedState) || (state is Facade.State.KeyMismatchState) || _upgradeFacade.QueueEnableReadWriteProtection)
 			{
 				if (prompt)
 				{

@@ -10,7 +10,6 @@ namespace Garteno.UpgradeApplication.UserInterface
     using Protocols.UpgradeApplication;
     using Protocols.UpgradeApplication.Packets.Fields;
     using Protocols.UpgradeApplication.Serial;
-    using Terminals.RemoteUpdate.Protocol.DevelopmentEmulation;
     using Terminals.RemoteUpdate.Protocol.Manifest.Options;
     using Terminals.RemoteUpdate.Protocol.Messaging.EntityControl;
     using Utilities.Standard;
@@ -33,6 +32,7 @@ namespace Garteno.UpgradeApplication.UserInterface
     using System.Windows.Forms;
 
     using CommPort = Utilities.Full.CommPort;
+    using IGartenoAsyncResult = Utilities.IGartenoAsyncResult;
     using Resources = Facade.Properties.Resources;
 
     #endregion
@@ -626,6 +626,12 @@ namespace Garteno.UpgradeApplication.UserInterface
         /// </summary>
         private static bool CanOpenPort(string portName)
         {
+            // A tcp://host:port address is no serial port to try; the facade opens the link.
+            if (!string.IsNullOrEmpty(portName) && portName.IsTcpAddress())
+            {
+                return true;
+            }
+
             // We must check this manually, SerialPort will throw an argument garbage port name.
             if (!string.IsNullOrEmpty(portName))
             {
@@ -694,6 +700,9 @@ namespace Garteno.UpgradeApplication.UserInterface
             if (currentPort != null)
             {
                 _comboBoxPort.SelectedItem = currentPort;
+                // Mono fills a bound combo box only once its handle exists, so the selection is
+                // also made on the binding source the box follows.
+                _commPortBindingSource.Position = _commPortBindingSource.IndexOf(currentPort);
             }
         }
 
@@ -725,7 +734,7 @@ namespace Garteno.UpgradeApplication.UserInterface
             var configuration = _upgradeFacade.ConfigurationReport
                 .Where(c => Settings.Default.AdvancedComponentView
                     || c.OperationMode == null
-                    || c.OperationMode == OperationMode.Normal
+                    || c.OperationMode == OperationMode.Active
                     || (!c.IsOtap2
                         && _upgradeFacade.ConfigurationReport.Count(other => other.NetworkId == c.NetworkId
                                                                              && other.ConfigType == c.ConfigType) == 1));
@@ -776,8 +785,8 @@ namespace Garteno.UpgradeApplication.UserInterface
                 .Where(c => c.config != null)
                 .Select(c => c.config);
 
-            var fpgaSelected = selectedConfigs.Any(c => c.ConfigType == ConfigType.Fpga);
-            var configSelected = selectedConfigs.Any(c => c.ConfigType == ConfigType.Config);
+            var fpgaSelected = selectedConfigs.Any(c => c.ConfigType == ConfigType.FPGA);
+            var configSelected = selectedConfigs.Any(c => c.ConfigType == ConfigType.SystemConfigTable);
             var hardwareIdSelected = selectedConfigs.Any(c => c.ConfigType == ConfigType.HardwareId);
             // Erasing FPGA, configuration or hardware ID components requires the "unprotected"
             // advanced setting. Without it the erase is refused before any confirmation is shown.
@@ -834,9 +843,9 @@ namespace Garteno.UpgradeApplication.UserInterface
             }
 
             var deviceConfigs = _upgradeFacade.ConfigurationReport;
-            foreach (var config in selectedConfigs.Where(c => c.ConfigType == ConfigType.Fpga))
+            foreach (var config in selectedConfigs.Where(c => c.ConfigType == ConfigType.FPGA))
             {
-                if (deviceConfigs.Count(c => c.NetworkId == config.NetworkId && c.ConfigType == ConfigType.Fpga) <= 1)
+                if (deviceConfigs.Count(c => c.NetworkId == config.NetworkId && c.ConfigType == ConfigType.FPGA) <= 1)
                 {
                     return false;
                 }

@@ -15,10 +15,13 @@ namespace Garteno.UpgradeApplication.UserInterface.Console
                 log4net.Config.XmlConfigurator.Configure();
             }
 
-            var program = new UpgradeApplicationFacade();
-            var commandLineInterface = new CommandLineInterface(args, program);
+            // Disposing the facade closes the radio link when the run is over.
+            using (var program = new UpgradeApplicationFacade())
+            {
+                var commandLineInterface = new CommandLineInterface(args, program);
 
-            return commandLineInterface.Execute();
+                return commandLineInterface.Execute();
+            }
         }
     }
 }

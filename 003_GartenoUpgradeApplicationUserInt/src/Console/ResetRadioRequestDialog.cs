@@ -24,11 +24,11 @@ namespace Garteno.UpgradeApplication.UserInterface.Console
 
             switch (powerCycleManager.PowerCycleType)
             {
-                case Protocols.UpgradeApplication.ManualPowerCycleType.PowerCycle:
+                case Protocols.UpgradeApplication.ManualPowerCycleType.WaitForLoginPrompt:
                     Console.WriteLine(string.Format(Resources.ResetRadioRequestDialogPowerCycle, Environment.NewLine));
                     break;
 
-                case Protocols.UpgradeApplication.ManualPowerCycleType.EnterUpgradeMode:
+                case Protocols.UpgradeApplication.ManualPowerCycleType.WaitForUpgradeMode:
                     Console.WriteLine(Resources.ResetRadioRequestDialogUpgradeMode);
                     break;
             }
