@@ -356,8 +356,12 @@ namespace DataProvider
                     _workerError = e.Error != null;
                     return;
                 }
-                if (_radioComms.CheckForRadioErrorBin(e.Response) != RadioResult.SUCCESS)
+                var radioResult = _radioComms.CheckForRadioErrorBin(e.Response);
+                if (radioResult != RadioResult.SUCCESS)
                 {
+                    // The radio's own answer (an item it does not hold, say) is told before the
+                    // read ends as a worker error.
+                    _radioComms.RadioReturnedError(radioResult);
                     _workerError = true;
                     return;
                 }

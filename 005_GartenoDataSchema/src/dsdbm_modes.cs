@@ -1215,6 +1215,19 @@ namespace Garteno.DataSchema
 		statusList = 2825,
 		talkgroupList = 2826,
 		virtualTalkgroupId = 2827,
+		// Names the T8100 tier uses for the item groups above.
+		DSDBM_MDC_ANI_LIST_SETS = DSDBM_MDC_ANI_LIST_SET,
+		DSDBM_NETWORK_ANI = DSDBM_NETWORKS,
+		DSDBM_T99_FORMAT = DSDBM_T99DEC,
+		DSDBM_FREE_FORM_BURSTS_SIG_TONE_SET = DSDBM_SELCALL_FREE_FORMAT_SEQUENCES,
+		DSDBM_DTMF_NETWORK_PRESETS = DSDBM_DTMF_NETWORK_TX_CALL_SEQUENCES,
+		// The T8100 tier's six network signalling tone groups (consecutive).
+		DSDBM_net_sig_tones1 = 2828,
+		DSDBM_net_sig_tones2 = 2829,
+		DSDBM_net_sig_tones3 = 2830,
+		DSDBM_net_sig_tones4 = 2831,
+		DSDBM_net_sig_tones5 = 2832,
+		DSDBM_net_sig_tones6 = 2833,
 	}
 	/// <summary>
 	/// Enumerations

@@ -328,7 +328,7 @@ namespace TerminalSupportSoftwareResources.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Couldn&apos;t be recognized, because the {0} doesn&apos;t match}.
+        ///   Looks up a localized string similar to Couldn&apos;t be recognized, because the {0} doesn&apos;t match.
         /// </summary>
         public static string Info_AttachedRadioAssemblyDatabaseVersionNotSupported {
             get {
@@ -355,7 +355,7 @@ namespace TerminalSupportSoftwareResources.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Couldn&apos;t be recognized, because the {0} doesn&apos;t match}.
+        ///   Looks up a localized string similar to Couldn&apos;t be recognized, because the {0} doesn&apos;t match.
         /// </summary>
         public static string Info_AttachedRadioTypeProductNotSupported {
             get {

@@ -55,6 +55,15 @@ namespace Types
 
         public bool AllowDuplicates { get; set; }
 
+        /// <summary>
+        /// True when the record is on offer; by default asks the selector given to the
+        /// constructor. Subclasses that pick records their own way override it.
+        /// </summary>
+        public virtual bool Selector(IProvider provider, int recordNumber)
+        {
+            return _selector(provider, recordNumber);
+        }
+
         public IEnumerable<KeyValuePair<int, string>> GetItems(IProvider provider)
         {
             var item = provider.Items[_itemNumber];
@@ -63,7 +72,7 @@ namespace Types
             var label = item[_labelUiid];
 
             return item.RecordNumbers
-                       .Where(recordNumber => _selector(provider, recordNumber))
+                       .Where(recordNumber => Selector(provider, recordNumber))
                        .Select(recordNumber => new KeyValuePair<int, string>(
                            key.get_ValueLong(recordNumber),
                            _includeKey

@@ -15,6 +15,10 @@ namespace Types
         string                   DataFile              { get; set; }
         string                   Description { get; }
         string                   Extension { get; }
+        /// <summary>
+        /// The tier's name in the tier manifest.
+        /// </summary>
+        string                   TierId { get; }
         IEnumerable<FormCategory> FormCategories { get; }
         string                   LastSavedVersion      { get; set; }
         IEnumerable<SoftwareFeatureEnabler> SoftwareFeatures { get; }
