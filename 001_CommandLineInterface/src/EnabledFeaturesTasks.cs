@@ -12,6 +12,16 @@ namespace CommandLineInterface
     /// </summary>
     internal class ReadEnabledFeaturesTask : ITask
     {
+        /// <summary>
+        /// The serial number picks the radio when several are connected; empty for none.
+        /// </summary>
+        internal ReadEnabledFeaturesTask(string serialNumber)
+        {
+            SerialNumber = serialNumber;
+        }
+
+        internal string SerialNumber { get; private set; }
+
         #region ITask implementation
 
         /// <summary>
@@ -36,9 +46,17 @@ namespace CommandLineInterface
             Console.WriteLine(Resources.EnabledFeatures);
             // The size limit comes back from the call but is not printed.
             int enabledFeatureListSizeLimit;
-            foreach (ISoftwareFeatureEnabler enabledFeature in transformer.ReadEnabledFeatures(out enabledFeatureListSizeLimit))
+            transformer.SerialNumber = SerialNumber;
+            try
             {
-                Console.WriteLine(string.Format("{0}-{1}-{2}-{3}", enabledFeature.Id, enabledFeature.FeatureCode, enabledFeature.SequenceNumber, enabledFeature.Description));
+                foreach (ISoftwareFeatureEnabler enabledFeature in transformer.ReadEnabledFeatures(out enabledFeatureListSizeLimit))
+                {
+                    Console.WriteLine(string.Format("{0}-{1}-{2}-{3}", enabledFeature.Id, enabledFeature.FeatureCode, enabledFeature.SequenceNumber, enabledFeature.Description));
+                }
+            }
+            finally
+            {
+                transformer.SerialNumber = string.Empty;
             }
             // The trailing blank line is written even when no feature is enabled.
             Console.WriteLine();
@@ -63,9 +81,20 @@ namespace CommandLineInterface
         }
 
         internal EnableFeaturesTask(string path)
+            : this(path, string.Empty)
+        {
+        }
+
+        /// <summary>
+        /// The serial number picks the radio when several are connected; empty for none.
+        /// </summary>
+        internal EnableFeaturesTask(string path, string serialNumber)
         {
             _path = path;
+            _serialNumber = serialNumber;
         }
+
+        private string _serialNumber;
 
         #region ITask implementation
         /// <summary>
@@ -77,7 +106,15 @@ namespace CommandLineInterface
         {
             // The transformer's result is passed straight back, so a failed import reports failure
             // rather than success; the second argument is always false here.
-            return transformer.EnableFeatures(_path, false);
+            transformer.SerialNumber = _serialNumber;
+            try
+            {
+                return transformer.EnableFeatures(_path, false);
+            }
+            finally
+            {
+                transformer.SerialNumber = string.Empty;
+            }
         }
         #endregion
     }

@@ -21,9 +21,15 @@ namespace CommandLineInterface
         #endregion
         #region constructors
 
-        internal InterrogateTask()
+        /// <summary>
+        /// The serial number picks the radio when several are connected; empty for none.
+        /// </summary>
+        internal InterrogateTask(string serialNumber)
         {
+            SerialNumber = serialNumber;
         }
+
+        public string SerialNumber { get; private set; }
 
         #endregion
         #region ITask implementation
@@ -37,10 +43,18 @@ namespace CommandLineInterface
             // The reset choice must be set on the transformer before interrogating, because it is
             // read during the operation.
             transformer.ResetAfterReadingOrProgramming = ResetRadio;
-            // Success is returned regardless of what the interrogation finds; only an exception
-            // signals failure.
-            transformer.InterrogateDevices(false,true);
-            return Garteno.Utilities.ValidationResult.Success();
+            transformer.SerialNumber = SerialNumber;
+            try
+            {
+                // Success is returned regardless of what the interrogation finds; only an exception
+                // signals failure.
+                transformer.InterrogateDevices(false,true);
+                return Garteno.Utilities.ValidationResult.Success();
+            }
+            finally
+            {
+                transformer.SerialNumber = string.Empty;
+            }
         }
         #endregion
     }

@@ -21,9 +21,15 @@ namespace CommandLineInterface
         #endregion
         #region constructors
 
-        internal ReadRadioDefaultsTask()
+        /// <summary>
+        /// The serial number picks the radio when several are connected; empty for none.
+        /// </summary>
+        internal ReadRadioDefaultsTask(string serialNumber)
         {
+            SerialNumber = serialNumber;
         }
+
+        public string SerialNumber { get; private set; }
 
         #endregion
         #region ITask implementation
@@ -36,10 +42,18 @@ namespace CommandLineInterface
         {
             // Reset must be set before reading, since the read uses it.
             transformer.ResetAfterReadingOrProgramming = ResetRadio;
-            // Success is returned whenever the read does not throw; the tier and band read are not
-            // part of the result.
-            transformer.ReadRadioTierAndBand();
-            return Garteno.Utilities.ValidationResult.Success();
+            transformer.SerialNumber = SerialNumber;
+            try
+            {
+                // Success is returned whenever the read does not throw; the tier and band read are not
+                // part of the result.
+                transformer.ReadRadioTierAndBand();
+                return Garteno.Utilities.ValidationResult.Success();
+            }
+            finally
+            {
+                transformer.SerialNumber = string.Empty;
+            }
         }
         #endregion
     }

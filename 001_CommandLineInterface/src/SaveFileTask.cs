@@ -13,9 +13,19 @@ namespace CommandLineInterface
         /// The database version may be null or empty; that choice is made at execute time.
         /// </summary>
         internal SaveFileTask(string filePath, string databaseVersion)
+            : this(filePath, databaseVersion, string.Empty)
+        {
+        }
+
+        /// <summary>
+        /// A third value saves the RPI commands that program the configuration instead, after
+        /// validating it as programming would; "ALLSFES" assumes every feature enabled.
+        /// </summary>
+        internal SaveFileTask(string filePath, string databaseVersion, string rpiExport)
         {
             FilePath = filePath;
             DatabaseVersion = databaseVersion;
+            RpiExport = rpiExport;
         }
         #endregion
 
@@ -24,6 +34,8 @@ namespace CommandLineInterface
         internal string FilePath { get; private set; }
 
         internal string DatabaseVersion { get; private set; }
+
+        internal string RpiExport { get; private set; }
 
         #endregion
 
@@ -47,6 +59,11 @@ namespace CommandLineInterface
         /// called by the PragmaCommander's CommandLineInterface if the arguments passed contain a save command</param>
         public Garteno.Utilities.ValidationResult Execute(ITransformerFacade transformer)
         {
+            if (!string.IsNullOrEmpty(RpiExport))
+            {
+                return transformer.ValidateAndSaveAsRpiCommands(FilePath, DatabaseVersion,
+                    string.Equals(RpiExport, "ALLSFES", System.StringComparison.OrdinalIgnoreCase));
+            }
             // Null and empty both mean no version was given, so the file is saved at the radio's
             // own database version.
             if (string.IsNullOrEmpty(DatabaseVersion))

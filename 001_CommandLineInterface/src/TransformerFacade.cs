@@ -10,7 +10,6 @@ using Garteno.Utilities;
 using Garteno.XpaPublicInterface;
 using Transformer;
 using Transformer.Events;
-using CommonConstants = CommandLineInterface.CommonConstants;
 using Newtonsoft.Json;
 using TerminalSupportSoftwareResources.Properties;
 using XpaCore;
@@ -577,7 +576,7 @@ namespace CommandLineInterface
             // Pending edits are committed first, so programming sends the committed data.
             this.TransformerInterface.Commit(string.Empty, null);
 
-            var programmingParameters = new ProgrammingParameters(
+            var programmingParameters = new DataProvider.ProgrammingParameters(
                     this.ResetAfterReadingOrProgramming,
                     feedbackItems: null);
 

@@ -1001,7 +1001,7 @@ namespace Garteno.DataSchema
     public enum signallingType_t
     {
         signallingType_apcoStation = 0,
-        SIGNALLINGTYPE_T_TWOTONE = 1,
+        SIGNALLINGTYPE_T_TWOTONE = 3,
     }
 
     /// <summary>

@@ -33,7 +33,7 @@ namespace UI
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ChangeSerialNumberColumn));
             this.Label1 = new System.Windows.Forms.Label();
-            this._spreadsheetColumnCombo = new Garteno.DataSchema.SpreadSheetColumnComboBox();
+            this._spreadsheetColumnCombo = new UI.SpreadSheetColumnComboBox();
             this._cancelButton = new System.Windows.Forms.Button();
             this._setButton = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -82,7 +82,7 @@ namespace UI
 
         #endregion
 
-        internal Garteno.DataSchema.SpreadSheetColumnComboBox _spreadsheetColumnCombo;
+        internal UI.SpreadSheetColumnComboBox _spreadsheetColumnCombo;
         internal System.Windows.Forms.Label Label1;
         internal System.Windows.Forms.Button _cancelButton;
         internal System.Windows.Forms.Button _setButton;

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
 
-using Types = TerminalSupportSoftwareResources.Types;
 using XpaCore;
 using TerminalSupportSoftwareResources.Properties;
 

@@ -2,6 +2,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Garteno.Utilities;
 using Types;
+using Garteno.Utilities.Full;
 
 namespace UI
 {

@@ -1,6 +1,7 @@
 using System.Linq;
 
 using Garteno.Utilities;
+using Garteno.Utilities.Full;
 
 namespace UI
 {

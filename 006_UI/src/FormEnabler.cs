@@ -8,11 +8,11 @@ using System.Drawing;
 using System.Data;
 using Garteno.DataSchema;
 using Garteno.Utilities;
-using Garteno.XpaCore;
-using EventArgs = Garteno.Utilities.EventArgs;
+using EventArgs = System.EventArgs;
 using Types;
 using Transformer;
 using XpaCore;
+using Garteno.Utilities.Full;
 
 namespace UI
 {

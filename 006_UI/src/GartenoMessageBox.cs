@@ -7,6 +7,7 @@ using System;
 using Types;
 using UI.XpaGrid;
 using TerminalSupportSoftwareResources;
+using Garteno.Utilities.Full;
 
 namespace UI
 {
@@ -77,6 +78,11 @@ namespace UI
         public static NotifyResult ShowInfo(string message)
         {
             return ShowMessage(message, NotifyStyle.Information);
+        }
+
+        public static NotifyResult ShowMessage(string message)
+        {
+            return ShowMessage(message, NotifyStyle.Ok);
         }
 
         public static NotifyResult ShowMessage(string message, NotifyStyle style)
@@ -177,7 +183,7 @@ namespace UI
             
             // Every prompt is logged along with the button that closed it.
             UserLog.LogPrompt(message, result);
-            return result;
+            return (NotifyResult)result;
         }
 
         void SetMessage(string message)
@@ -350,7 +356,7 @@ namespace UI
             {
                 // A ButtonNum outside 0 to 3 throws IndexOutOfRangeException.
                 var button = this.buttonMap[(int)buttonParams.ButtonNum];
-                SetupButton(button, buttonParams.Label, buttonParams.NotifyResult, buttonParams.IsAcceptButton, buttonParams.IsCancelButton, buttonParams.IsSelected);
+                SetupButton(button, buttonParams.Label, (DialogResult)buttonParams.NotifyResult, buttonParams.IsAcceptButton, buttonParams.IsCancelButton, buttonParams.IsSelected);
             }
         }
 

@@ -6,6 +6,7 @@ using Garteno.Utilities;
 using TerminalSupportSoftwareResources;
 using Transformer;
 using Transformer.Events;
+using Garteno.Utilities.Full;
 
 namespace UI
 {

@@ -1,10 +1,10 @@
-using CommonServices;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Garteno.Utilities;
 using Types;
 using XpaCore;
+using Garteno.Utilities.Full;
 
 namespace UI
 {

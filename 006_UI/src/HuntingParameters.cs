@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Garteno.Utilities;
 using Types;
 using XpaCore;
+using Garteno.Utilities.Full;
 
 namespace UI
 {

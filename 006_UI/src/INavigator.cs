@@ -1,11 +1,8 @@
 #region Using directives
 using System;
 using System.ComponentModel;
-using Garteno.Log;
 using UI.XpaGrid;
 using Garteno.Utilities;
-using Garteno.Utility;
-using UI.Schema;
 
 #endregion
 

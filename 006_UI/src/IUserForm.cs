@@ -25,6 +25,11 @@ namespace UI
         IField ActiveFieldControl { get; }
 
         /// <summary>
+        /// Gets the form the user form is shown in.
+        /// </summary>
+        Form ParentForm { get; }
+
+        /// <summary>
         /// Gets the help file location. Form specific.
         /// </summary>
         string HelpId { get; }

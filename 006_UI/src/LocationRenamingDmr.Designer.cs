@@ -39,12 +39,12 @@ namespace UI
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(LocationRenamingDmr));
-            this._menuTitlesFrame = new Garteno.XpaPublic.fldFrame();
-            this.DSDBM_CUSTOM_LOCATION_TITLE_INFO_STRING = new Garteno.XpaPublic.fldTextField();
-            this._functionKeyLabelsFrame = new Garteno.XpaPublic.fldFrame();
-            this.DSDBM_CUSTOM_OWN_LOCATION_FUNCTION_KEY_LABEL = new Garteno.XpaPublic.fldTextField();
-            this._menuLabelsFrame = new Garteno.XpaPublic.fldFrame();
-            this.DSDBM_CUSTOM_OWN_LOCATION_MENU_LABEL = new Garteno.XpaPublic.fldTextField();
+            this._menuTitlesFrame = new UI.fldFrame();
+            this.DSDBM_CUSTOM_LOCATION_TITLE_INFO_STRING = new UI.fldTextField();
+            this._functionKeyLabelsFrame = new UI.fldFrame();
+            this.DSDBM_CUSTOM_OWN_LOCATION_FUNCTION_KEY_LABEL = new UI.fldTextField();
+            this._menuLabelsFrame = new UI.fldFrame();
+            this.DSDBM_CUSTOM_OWN_LOCATION_MENU_LABEL = new UI.fldTextField();
             this._menuTitlesFrame.SuspendLayout();
             this._functionKeyLabelsFrame.SuspendLayout();
             this._menuLabelsFrame.SuspendLayout();
@@ -115,12 +115,12 @@ namespace UI
 
         }
 
-        internal Garteno.XpaPublic.fldTextField DSDBM_CUSTOM_LOCATION_TITLE_INFO_STRING;
-        internal Garteno.XpaPublic.fldFrame _menuTitlesFrame;
-        internal Garteno.XpaPublic.fldFrame _functionKeyLabelsFrame;
-        internal Garteno.XpaPublic.fldTextField DSDBM_CUSTOM_OWN_LOCATION_FUNCTION_KEY_LABEL;
-        internal Garteno.XpaPublic.fldFrame _menuLabelsFrame;
-        internal Garteno.XpaPublic.fldTextField DSDBM_CUSTOM_OWN_LOCATION_MENU_LABEL;
+        internal UI.fldTextField DSDBM_CUSTOM_LOCATION_TITLE_INFO_STRING;
+        internal UI.fldFrame _menuTitlesFrame;
+        internal UI.fldFrame _functionKeyLabelsFrame;
+        internal UI.fldTextField DSDBM_CUSTOM_OWN_LOCATION_FUNCTION_KEY_LABEL;
+        internal UI.fldFrame _menuLabelsFrame;
+        internal UI.fldTextField DSDBM_CUSTOM_OWN_LOCATION_MENU_LABEL;
 
         #endregion
     }

@@ -1,7 +1,6 @@
 using XpaCore;
 using Garteno.Utilities;
 using System.Windows.Forms;
-using Typ = Types.Interfaces;
 using TerminalSupportSoftwareResources;
 
 namespace UI

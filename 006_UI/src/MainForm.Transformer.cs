@@ -13,6 +13,7 @@ using Transformer;
 using Transformer.Events;
 using XpaCore;
 using Types;
+using Garteno.Utilities.Full;
 
 namespace UI
 {
@@ -214,7 +215,7 @@ namespace UI
                 {
                     // The states are flags, so the test masks for the Selected bit rather than
                     // comparing for equality.
-                    if ((e.CheckboxStates[deviceCount] & CheckboxStates.Selected) == CheckboxStates.Selected)
+                    if ((e.CheckboxStates[deviceCount] & SelectDeviceCheckboxState.Checked) == SelectDeviceCheckboxState.Checked)
                     {
                         selected = true;
                         break;
@@ -922,8 +923,8 @@ namespace UI
             mnuQuickRefCard.DropDownItems.Clear();
             if (tierType.IsMobile())
             {
-                AddMenuItem(TerminalSupportSoftwareResources.Properties.Resources.Info_ModelLCH, null, DeviceId.LCH, true, mnuQuickRefCard, mnuQuickRefCard_Click);
-                AddMenuItem(TerminalSupportSoftwareResources.Properties.Resources.Info_ModelHHCH, null, DeviceId.HHCH, true, mnuQuickRefCard, mnuQuickRefCard_Click);
+                AddMenuItem(TerminalSupportSoftwareResources.Properties.Resources.Info_ModelLCH, null, DeviceId.StandardHead, true, mnuQuickRefCard, mnuQuickRefCard_Click);
+                AddMenuItem(TerminalSupportSoftwareResources.Properties.Resources.Info_ModelHHCH, null, DeviceId.HandHeldControlHead, true, mnuQuickRefCard, mnuQuickRefCard_Click);
                 AddMenuItem(TerminalSupportSoftwareResources.Properties.Resources.Info_ModelTCHLocal, null, DeviceId.TCHLocal, true, mnuQuickRefCard, mnuQuickRefCard_Click);
                 AddMenuItem(TerminalSupportSoftwareResources.Properties.Resources.Info_ModelTCHRemote, null, DeviceId.TCHRemote, true, mnuQuickRefCard, mnuQuickRefCard_Click);
             }

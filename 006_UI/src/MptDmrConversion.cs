@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Garteno.CommonFormControls;
 using Garteno.DataSchema;
 
 namespace UI
@@ -116,18 +115,18 @@ namespace UI
         private void InitializeComponent()
         {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UI.MptDmrConversion));
-			this._commonFrame = new Garteno.CommonFormControls.fldFrame();
-			this.DSDBM_MPT_DMR_CONVERSION_ENTRY_TYPE = new Garteno.CommonFormControls.fldComboField();
-			this.DSDBM_MPT_DIALLING_SCHEME = new Garteno.CommonFormControls.fldTextField();
-			this._nokiaAnnFrame = new Garteno.CommonFormControls.fldFrame();
-			this.DSDBM_MPT1327_CONVERSION_ANN_UIID = new Garteno.CommonFormControls.fldTextField();
-			this.DSDBM_MPT1327_CONVERSION_ANN_FLEET = new Garteno.CommonFormControls.fldTextField();
-			this.DSDBM_MPT1327_CONVERSION_ANN_PREFIX = new Garteno.CommonFormControls.fldTextField();
-			this.DSDBM_MPT1327_CONVERSION_ANN_LEAD = new Garteno.CommonFormControls.fldTextField();
-			this._mpt1343OrDmrFrame = new Garteno.CommonFormControls.fldFrame();
-			this.DSDBM_MPT_DMR_CONVERSION_NUMBER_VIRTUAL = new Garteno.CommonFormControls.fldTextField();
-			this.DSDBM_MPT_DMR_CONVERSION_FLEET_VIRTUAL = new Garteno.CommonFormControls.fldTextField();
-			this.DSDBM_MPT_DMR_CONVERSION_FLEET_PREFIX_VIRTUAL = new Garteno.CommonFormControls.fldTextField();
+			this._commonFrame = new UI.fldFrame();
+			this.DSDBM_MPT_DMR_CONVERSION_ENTRY_TYPE = new UI.fldComboField();
+			this.DSDBM_MPT_DIALLING_SCHEME = new UI.fldTextField();
+			this._nokiaAnnFrame = new UI.fldFrame();
+			this.DSDBM_MPT1327_CONVERSION_ANN_UIID = new UI.fldTextField();
+			this.DSDBM_MPT1327_CONVERSION_ANN_FLEET = new UI.fldTextField();
+			this.DSDBM_MPT1327_CONVERSION_ANN_PREFIX = new UI.fldTextField();
+			this.DSDBM_MPT1327_CONVERSION_ANN_LEAD = new UI.fldTextField();
+			this._mpt1343OrDmrFrame = new UI.fldFrame();
+			this.DSDBM_MPT_DMR_CONVERSION_NUMBER_VIRTUAL = new UI.fldTextField();
+			this.DSDBM_MPT_DMR_CONVERSION_FLEET_VIRTUAL = new UI.fldTextField();
+			this.DSDBM_MPT_DMR_CONVERSION_FLEET_PREFIX_VIRTUAL = new UI.fldTextField();
 			this._commonFrame.SuspendLayout();
 			this._nokiaAnnFrame.SuspendLayout();
 			this._mpt1343OrDmrFrame.SuspendLayout();

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using Garteno.Utilities;
 using Types;
+using Garteno.Utilities.Full;
 
 namespace UI
 {

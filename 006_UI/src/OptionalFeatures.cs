@@ -14,7 +14,7 @@ using TerminalSupportSoftwareResources.Properties;
 using Transformer;
 using Garteno.XpaSerial;
 using Types;
-using UI.Properties;
+using Settings = UI.Properties.Settings;
 
 namespace UI
 {
@@ -27,6 +27,11 @@ namespace UI
         private int[] _commonFeaturesToHide;
 
         private ITransformer _transformer;
+
+        private OptionalFeatures()
+        {
+            InitializeComponents();
+        }
 
         public OptionalFeatures(ITransformer transformer) : this()
         {

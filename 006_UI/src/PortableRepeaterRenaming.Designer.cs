@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.ComponentModel;
-using Garteno.Language;
 using Types;
 using BaseTypes = Types;
 using Transformer;

@@ -1,4 +1,3 @@
-using ProjectGarteno.Tiers.Runtime.Real;
 using Garteno.DataSchema;
 using Garteno.Utilities;
 using Garteno.Utilities.Full;
@@ -6,7 +5,7 @@ using Garteno.VoiceAnnunciation;
 using Garteno.XpaSerial;
 using Transformer;
 using Types;
-using ProjectGarteno.UI.Real;
+using XpaCore;
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -15,6 +15,7 @@ using Garteno.Utilities;
 using TerminalSupportSoftwareResources;
 using Types;
 using XpaCore;
+using Garteno.Utilities.Full;
 using UserLog = XpaCore.UserLog;
 
 namespace UI

@@ -3,6 +3,7 @@ using Garteno.Utilities;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Garteno.XpaPublicInterface;
+using Garteno.Utilities.Full;
 
 namespace UI
 {

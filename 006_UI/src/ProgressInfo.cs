@@ -11,8 +11,10 @@ using Tiers.Common;
 using Transformer;
 using Transformer.Events;
 using Types;
+using DataProvider;
 using XpaCore;
 using TerminalSupportSoftwareResources.Properties;
+using Garteno.Utilities.Full;
 
 namespace UI
 {
@@ -301,7 +303,7 @@ namespace UI
 
 		            case RadioOperation.Interrogate:
 		                ProgressBarStart(0, Resources.Info_RadioInterrogationCaption);
-		                RadioInfoWrapper radioInfo = _transformer.InterrogateRadio(true, RadioOperation.Interrogate);
+		                var radioInfo = _transformer.InterrogateRadio(true, RadioOperation.Interrogate);
 		                // A successful interrogation keeps the dialog open so the user can read
 		                // the results and press OK; every other path closes it automatically.
 		                if (radioInfo != null)

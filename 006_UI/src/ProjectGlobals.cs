@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Devcom; //needed for the base enabler class
 using Transformer;
 using Transformer.Events;
-using TransformerResources = Transformer.Resources;
 
 namespace UI
 {

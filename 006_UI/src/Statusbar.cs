@@ -4,7 +4,7 @@ using Garteno.Utilities;
 using Transformer.Events;
 using XpaCore;
 using TerminalSupportSoftwareResources.Properties;
-using TerminalSupportSoftwareResources.Types;
+using Types;
 
 namespace UI
 {

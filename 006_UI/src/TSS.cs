@@ -6,7 +6,6 @@ namespace UI
 	using System.Windows.Forms;
 	
 	using Garteno.Utilities;
-	using Garteno.Utilities.UI.Forms;
 
 	/// <summary>
 	/// Receiver calibration page: five read-only test frequencies each paired with a check box, the

@@ -10,6 +10,7 @@ using Garteno.Utilities;
 using XpaCore;
 using TerminalSupportSoftwareResources.Properties;
 using Garteno.XpaPublicInterface;
+using Garteno.Utilities.Full;
 
 namespace UI
 {

@@ -9,6 +9,7 @@ using Garteno.DataSchema;
 using Garteno.Utilities;
 using XpaCore;
 using System.Drawing;
+using Garteno.Utilities.Full;
 
 namespace UI
 {

@@ -9,6 +9,7 @@ using Garteno.Utilities;
 using Garteno.XpaPublicInterface;
 using Types;
 using XpaCore;
+using Garteno.Utilities.Full;
 
 namespace UI
 {

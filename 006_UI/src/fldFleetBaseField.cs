@@ -15,10 +15,10 @@ namespace UI
         protected override ContextMenu PrepareContextMenu() {
             ContextMenu menu = new ContextMenu();
 
-            menu.MenuItems.Add(Properties.Resources.FleetPro_AddToSpreadsheet).Name = "Add";
-            menu.MenuItems.Add(Properties.Resources.FleetPro_DisassociateFromSpreadsheet).Name = "Remove";
+            menu.MenuItems.Add(TerminalSupportSoftwareResources.Properties.Resources.FleetPro_AddToSpreadsheet).Name = "Add";
+            menu.MenuItems.Add(TerminalSupportSoftwareResources.Properties.Resources.FleetPro_DisassociateFromSpreadsheet).Name = "Remove";
             menu.MenuItems.Add("-").Name = "FleetDivider";
-            menu.MenuItems.Add(Properties.Resources.EnableFleet_MappingDetails).Name = "Mapping";
+            menu.MenuItems.Add(TerminalSupportSoftwareResources.Properties.Resources.EnableFleet_MappingDetails).Name = "Mapping";
 
             menu.MenuItems["Add"].Click += AddToSpreadSheetMenuItemClickEventHandler;
             menu.MenuItems["Remove"].Click += RemoveFromSpreadSheetMenuItemClickEventHandler;
@@ -144,7 +144,7 @@ namespace UI
             IUserForm parentForm = FindParentUserControl();
             // Mapping is refused inside a SubForm before any navigators are gathered.
             if (parentForm?.ParentForm is SubForm) {
-                GartenoMessageBox.ShowExclamation(Properties.Resources.EnableFleet_MappingNotSupported);
+                GartenoMessageBox.ShowExclamation(TerminalSupportSoftwareResources.Properties.Resources.EnableFleet_MappingNotSupported);
                 return;
             }
 
@@ -159,7 +159,7 @@ namespace UI
             // remains and any sits at position 10000 or above. The grid's own navigator is
             // excluded before counting.
             if (navigatorList.Count > 2 || (navigatorList.Count > 1 && navigatorList.Any(n => n.Position >= 10000))) {
-                GartenoMessageBox.ShowExclamation(Properties.Resources.EnableFleet_MappingNotSupported);
+                GartenoMessageBox.ShowExclamation(TerminalSupportSoftwareResources.Properties.Resources.EnableFleet_MappingNotSupported);
                 return;
             }
 
@@ -169,7 +169,7 @@ namespace UI
                 // return -1 and Substring throw.
                 string castedUiid = uiid.Substring(0, uiid.LastIndexOf('_')).Replace("_VIRTUAL", "") + "_STRING";
                 if(!ProjectGlobals.TransformerInterface.DoesFieldExist(castedUiid)) {
-                    GartenoMessageBox.ShowExclamation(Properties.Resources.EnableFleet_MappingNotSupported);
+                    GartenoMessageBox.ShowExclamation(TerminalSupportSoftwareResources.Properties.Resources.EnableFleet_MappingNotSupported);
                     return;
                 }
                 

@@ -7,6 +7,7 @@ using System.Linq;
 using Garteno.Utilities;
 using Types;
 using XpaCore;
+using Garteno.Utilities.Full;
 using Control = System.Windows.Forms.Control;
 
 #endregion

@@ -9,6 +9,7 @@ using System.Xml.Linq;
 using Garteno.Utilities;
 using Types;
 using XpaCore;
+using Garteno.Utilities.Full;
 using Control = System.Windows.Forms.Control;
 using Font = System.Drawing.Font;
 using FontStyle = System.Drawing.FontStyle;

@@ -12,7 +12,7 @@ using Types;
 using XpaCore;
 using System.Collections.Generic;
 using TerminalSupportSoftwareResources.Properties;
-using Garteno.Utilities.Xpa;
+using Garteno.Utilities.Full;
 
 namespace UI
 {

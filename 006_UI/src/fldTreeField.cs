@@ -9,6 +9,7 @@ using Garteno.DataSchema;
 using TerminalSupportSoftwareResources.Properties;
 using Garteno.Utilities;
 using Tiers;
+using Garteno.Utilities.Full;
 using EventArgs = System.EventArgs;
 using Resources = TerminalSupportSoftwareResources.Properties.Resources;
 
@@ -59,7 +60,7 @@ namespace UI
 
         private dsdbm_items_head _menuItem;
 
-        private string MapFieldName(string fieldName) => Common.Menu.MapFieldName(fieldName, MenuItem);
+        private string MapFieldName(string fieldName) => Tiers.Common.Menu.MapFieldName(fieldName, MenuItem);
 
         public bool SelectAllButton { get; set; }
 

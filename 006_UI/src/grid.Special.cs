@@ -13,6 +13,7 @@ using Garteno.Utilities;
 using Types;
 using UI.XpaGrid;
 using XpaCore;
+using Garteno.Utilities.Full;
 using XpaResources = TerminalSupportSoftwareResources.Properties.Resources;
 
 namespace UI
@@ -686,6 +687,28 @@ namespace UI
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// The grid's current row, or null when it has none.
+        /// </summary>
+        [Browsable(false)]
+        internal DataGridViewRow SelectedRow
+        {
+            get { return grid.CurrentRow; }
+        }
+
+        [Browsable(false)]
+        internal int RowCount
+        {
+            get { return grid.RowCount; }
+        }
+
+        [Browsable(false)]
+        internal int FirstDisplayedScrollingRowIndex
+        {
+            get { return grid.FirstDisplayedScrollingRowIndex; }
+            set { grid.FirstDisplayedScrollingRowIndex = value; }
         }
 
         [Browsable(false)]

@@ -5,6 +5,7 @@ using TerminalSupportSoftwareResources;
 using Garteno.DataSchema;
 using Garteno.Utilities;
 using Garteno.XpaPublicInterface;
+using Garteno.Utilities.Full;
 
 namespace UI
 {

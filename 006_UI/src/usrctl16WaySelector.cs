@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using Garteno.Utilities;
 using Transformer;
-using UI.XpaCustomization;
 
 namespace UI
 {
@@ -54,9 +53,9 @@ namespace UI
         private void InitializeComponent()
         {
             ComponentResourceManager cmp = new ComponentResourceManager(typeof(usrctl16WaySelector));
-            this.DSDBM_16_WAY_SELECTOR_TYPE = new Garteno.Utilities.fldComboField();
-            this.fldGridField1 = new Garteno.Utilities.fldGridField();
-            this.fldNavZone = new Garteno.Utilities.fldPageNavigator();
+            this.DSDBM_16_WAY_SELECTOR_TYPE = new UI.fldComboField();
+            this.fldGridField1 = new UI.fldGridField();
+            this.fldNavZone = new UI.fldPageNavigator();
             this.TableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.TableLayoutPanel1.SuspendLayout();
             this.SuspendLayout();

@@ -1,28 +1,17 @@
 using Garteno.DataSchema;
 using Garteno.VoiceAnnunciation;
 using Garteno.Utilities;
-using Garteno.Utilities.Language;
 using System.Drawing;
 using System.Windows.Forms;
-using Garteno.Helper;
 using System.Drawing.Drawing2D;
-using Garteno.Utilities.ToneDesigner;
-using Garteno.VoiceAnnunciation.Interface;
-using GartenoInstallSoftwareResources;
-using GartenoResources;
-using Garteno.Xpa;
-using Garteno.Xpa.Interface;
 using System.Diagnostics.CodeAnalysis;
 using Newtonsoft.Json;
-using Tiers.Middle;
 using System.Diagnostics;
 using Garteno.Utilities.Full;
-using Garteno.Utilities.Memory;
-using Garteno.Helper.Language;
 
 namespace UI
 {
-    class usrctlAPCOAnalog9400 : Garteno.Utilities.XPAUserControlBase
+    class usrctlAPCOAnalog9400 : XPAUserControlBase
     {
         System.ComponentModel.IContainer components;
         //Required by the Windows Form Designer

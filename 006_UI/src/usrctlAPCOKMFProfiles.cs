@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Diagnostics.CodeAnalysis;
 
-using XpaResources = TerminalSupportSoftwareResources.Resources;
-using GeneratedLabels = GeneratedLabels.Resources;
 
 
 namespace UI

@@ -5,7 +5,6 @@ using Garteno.Utilities;
 using Garteno.DataSchema;
 using Garteno.XpaPublicInterface;
 using System.Diagnostics.CodeAnalysis;
-using DS;
 
 namespace UI
 {

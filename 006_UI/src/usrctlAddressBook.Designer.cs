@@ -128,7 +128,7 @@ namespace UI
             this._addressBookLabelNavigator.GridID = "AddressBookEntries";
             this._addressBookLabelNavigator.GuideUIID = "DSDBM_ADDRESS_BOOK_LABEL_VIRTUAL";
             this._addressBookLabelNavigator.Name = "_addressBookLabelNavigator";
-            this._addressBookLabelNavigator.NavigatorStream = Types.VmStream.Stream1;
+            this._addressBookLabelNavigator.NavigatorStream = (int)Types.VmStream.Stream1;
             this._addressBookLabelNavigator.PositionStorageUIID = "DSDBM_CURRENT_ADDRESS_BOOK_ENTRY_NR";
             // 
             // _addressBookLabelsGrid

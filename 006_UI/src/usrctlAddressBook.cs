@@ -5,15 +5,9 @@ using System.Data;
 using System.Diagnostics.CodeAnalysis;
 using Types;
 using Garteno.Utilities;
-using Garteno.Types.OtherUsers;
-using Garteno.Types.Users.Terminal;
 using XpaCore;
-using GeneratedLabels.Tiers;
-using Radio.Types;
 using Garteno.XpaPublicInterface;
-using Garteno.XpaPublicInterface.Discovery;
 using Garteno.DataSchema;
-using Garteno.Utilities.Full.Enums;
 #endregion
 
 namespace UI
@@ -100,7 +94,7 @@ namespace UI
         private bool GetEnabledState( string uiid )
         {
             // This always queries Stream1, the same stream the navigator and fields are bound to.
-            return ProjectGlobals.TransformerInterface.GetEnabledDisabledByUIID(uiid, VmStream.Stream1);
+            return ProjectGlobals.TransformerInterface.GetEnabledDisabledByUIID(uiid, (int)VmStream.Stream1);
         }
 
         private void LayoutAnalog(object sender, EventArgs e)
@@ -124,9 +118,9 @@ namespace UI
 
             // The filename is stored before the trigger starts so that the import reads this file.
             // A cancelled dialog returns early and leaves the stored name unchanged.
-            ProjectGlobals.TransformerInterface.SetValueByUIID("DSDBM_ADDRESS_BOOK_IMPORT_FILENAME", openFileDialog.FileName, VmStream.Stream1, true, false, true, false, false );
+            ProjectGlobals.TransformerInterface.SetValueByUIID("DSDBM_ADDRESS_BOOK_IMPORT_FILENAME", openFileDialog.FileName, (int)VmStream.Stream1, true, false, true, false, false );
 
-            ProjectGlobals.TransformerInterface.BeginExecuteTrigger("DSDBM_ADDRESS_BOOK_IMPORT", VmStream.Stream1);
+            ProjectGlobals.TransformerInterface.BeginExecuteTrigger("DSDBM_ADDRESS_BOOK_IMPORT", (int)VmStream.Stream1);
         }
     }
 }

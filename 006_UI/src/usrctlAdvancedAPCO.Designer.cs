@@ -5,9 +5,7 @@ using System.Diagnostics;
 using TBD = System.Char;
 using BaseTypes = Types;
 using System.Drawing;
-using Garteno.Language;
 using Transformer;
-using Garteno.Utilities.Logging;
 
 namespace UI
 {

@@ -8,14 +8,8 @@ using System.Diagnostics.CodeAnalysis;
 using System.Diagnostics.Contracts;
 using System.Windows.Forms;
 
-using Types = Garteno.DataSchema;
-using ExternalAlert = Garteno.DataSchema.ExternalAlert;
-using DataField = Garteno.DataSchema.EepromField;
-using DataForm = Garteno.DataSchema.EepromForm;
 
-using GartenoComm = Garteno.TransportProtocol;
 using XpaCore;
-using DataFormatting;
 using Tiers;
 using UI;
 using Garteno.Utilities;
@@ -155,11 +149,11 @@ namespace UI
 			// CurrentNetworkNr is the value the page navigator writes its position to, so this
 			// follows the network currently shown.
 			int currentNetworkIndex = (int)ProjectGlobals.TransformerInterface.GetValueByUIID("CurrentNetworkNr");
-			Types.cpcvnw_networkType_t sigType_t9k = (Types.cpcvnw_networkType_t) ProjectGlobals.TransformerInterface.GetValueByUIID("SignallingType", currentNetworkIndex);
+			Garteno.DataSchema.cpcvnw_networkType_t sigType_t9k = (Garteno.DataSchema.cpcvnw_networkType_t) ProjectGlobals.TransformerInterface.GetValueByUIID("SignallingType", currentNetworkIndex);
 
 			// Only DMR takes the resource captions. Every other signalling type falls through to
 			// the default field labels.
-			if (Types.cpcvnw_networkType_t.cpcvnw_networkType_DMR == sigType_t9k)
+			if (Garteno.DataSchema.cpcvnw_networkType_t.cpcvnw_networkType_DMR == sigType_t9k)
 			{
 				RxDecode1.Text = TerminalSupportSoftwareResources.Properties.Resources.RxDecodeSeq1Dmr_t9k;
 				RxDecode2.Text = TerminalSupportSoftwareResources.Properties.Resources.RxDecodeSeq2Dmr_t9k;

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using Transformer;
-using UI.Utilities;
-using XPA_VirtualFunction1;
 
 namespace UI
 {
@@ -87,7 +85,7 @@ namespace UI
             this.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_NAME = new UI.fldIdTrackerFieldLegacy();
             this.DSDBM_MATRIX_ELEMENT_REPLACE_WORKGROUP_NAME = new UI.fldCheckboxField();
             this.DSDBM_MATRIX_ELEMENT_TYPE = new UI.fldComboField();
-            this.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_VA_FILENAME = new Transformer.VoiceAnnunciationFileName();
+            this.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_VA_FILENAME = new UI.VoiceAnnunciationFileName();
             this.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_DIAL_STRING = new UI.fldIdTrackerFieldLegacy();
             this.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_CONVENTIONAL_ZONE = new UI.fldIdTrackerField();
             this.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_CONVENTIONAL_CHANNEL_OR_GROUP = new UI.fldIdTrackerField();

@@ -1,4 +1,3 @@
-using GartenoCommunications.Utilities;
 
 namespace UI
 {
@@ -32,24 +31,24 @@ namespace UI
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(usrctlAudioProfiles));
-            this.fldFrame1 = new GartenoCommunications.Utilities.fldFrame();
-            this.DSDBM_APCO_OTAR_KMF_UDP_PORT = new GartenoCommunications.Utilities.fldTextField();
-            this.alcFrame = new GartenoCommunications.Utilities.fldFrame();
-            this.DSDBM_AUDIO_PROFILE_ALC_TYPE = new GartenoCommunications.Utilities.fldComboField();
-            this.DSDBM_AUDIO_PROFILE_AUX_MIC_MAX_GAIN = new GartenoCommunications.Utilities.fldComboField();
-            this.DSDBM_AUDIO_PROFILE_STD_MIC_MAX_GAIN = new GartenoCommunications.Utilities.fldComboField();
-            this.CurrentAudioProfileNavigator = new GartenoCommunications.Utilities.fldPageNavigator();
-            this._rxEqualisationFrame = new GartenoCommunications.Utilities.fldFrame();
+            this.fldFrame1 = new UI.fldFrame();
+            this.DSDBM_APCO_OTAR_KMF_UDP_PORT = new UI.fldTextField();
+            this.alcFrame = new UI.fldFrame();
+            this.DSDBM_AUDIO_PROFILE_ALC_TYPE = new UI.fldComboField();
+            this.DSDBM_AUDIO_PROFILE_AUX_MIC_MAX_GAIN = new UI.fldComboField();
+            this.DSDBM_AUDIO_PROFILE_STD_MIC_MAX_GAIN = new UI.fldComboField();
+            this.CurrentAudioProfileNavigator = new UI.fldPageNavigator();
+            this._rxEqualisationFrame = new UI.fldFrame();
             this._rxEqualisationFlow = new System.Windows.Forms.FlowLayoutPanel();
-            this.DSDBM_AUDIO_PROFILE_AUDIO_EQUALISATION_ANALOG = new GartenoCommunications.Utilities.fldComboField();
-            this.DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_DIGITAL_HALF_RATE = new GartenoCommunications.Utilities.fldComboField();
-            this.DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_DIGITAL_FULL_RATE = new GartenoCommunications.Utilities.fldComboField();
-            this._txFrame = new GartenoCommunications.Utilities.fldFrame();
+            this.DSDBM_AUDIO_PROFILE_AUDIO_EQUALISATION_ANALOG = new UI.fldComboField();
+            this.DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_DIGITAL_HALF_RATE = new UI.fldComboField();
+            this.DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_DIGITAL_FULL_RATE = new UI.fldComboField();
+            this._txFrame = new UI.fldFrame();
             this._txFlow = new System.Windows.Forms.FlowLayoutPanel();
-            this.DSDBM_AUDIO_PROFILE_ACTIVE_NOISE_CANCELLATION = new GartenoCommunications.Utilities.fldCheckboxField();
-            this._rxFrame = new GartenoCommunications.Utilities.fldFrame();
+            this.DSDBM_AUDIO_PROFILE_ACTIVE_NOISE_CANCELLATION = new UI.fldCheckboxField();
+            this._rxFrame = new UI.fldFrame();
             this._rxFlow = new System.Windows.Forms.FlowLayoutPanel();
-            this.fldCheckboxField2 = new GartenoCommunications.Utilities.fldCheckboxField();
+            this.fldCheckboxField2 = new UI.fldCheckboxField();
             this.fldFrame1.SuspendLayout();
             this.alcFrame.SuspendLayout();
             this._rxEqualisationFrame.SuspendLayout();
@@ -256,7 +255,7 @@ namespace UI
         #endregion
 
         private fldFrame fldFrame1;
-        private GartenoCommunications.Utilities.fldPageNavigator CurrentAudioProfileNavigator;
+        private UI.fldPageNavigator CurrentAudioProfileNavigator;
         private fldComboField DSDBM_AUDIO_PROFILE_ALC_TYPE;
         private fldTextField DSDBM_APCO_OTAR_KMF_UDP_PORT;
         private fldComboField DSDBM_AUDIO_PROFILE_AUX_MIC_MAX_GAIN;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using GartenoCommunications.Utilities;
 using XpaCore;
 
 namespace UI

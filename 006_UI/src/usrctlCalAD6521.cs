@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using WinFormsUI.XPAControlLibrary;
 
 
 
@@ -9,14 +8,14 @@ namespace UI
     internal class usrctlCalAD6521 : XPAUserControlBase
     {
         private System.ComponentModel.IContainer components;
-        private WinFormsUI.XPAControlLibrary.fldFrame fraCalibrationControls;
-        private WinFormsUI.XPAControlLibrary.fldTextField fldTextField1;
-        private WinFormsUI.XPAControlLibrary.fldTrigger fldTrigger1;
+        private UI.fldFrame fraCalibrationControls;
+        private UI.fldTextField fldTextField1;
+        private UI.fldTrigger fldTrigger1;
         /// <summary>
         /// Internal rather than private, so other classes in this assembly can reach the
         /// instructions field.
         /// </summary>
-        internal WinFormsUI.XPAControlLibrary.fldCalInstructions FldCalInstructions1;
+        internal UI.fldCalInstructions FldCalInstructions1;
 
         [System.Diagnostics.DebuggerNonUserCode()]
         public usrctlCalAD6521()
@@ -50,10 +49,10 @@ namespace UI
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(usrctlCalAD6521));
-            this.fraCalibrationControls = new WinFormsUI.XPAControlLibrary.fldFrame();
-            this.fldTextField1 = new WinFormsUI.XPAControlLibrary.fldTextField();
-            this.fldTrigger1 = new WinFormsUI.XPAControlLibrary.fldTrigger();
-            this.FldCalInstructions1 = new WinFormsUI.XPAControlLibrary.fldCalInstructions();
+            this.fraCalibrationControls = new UI.fldFrame();
+            this.fldTextField1 = new UI.fldTextField();
+            this.fldTrigger1 = new UI.fldTrigger();
+            this.FldCalInstructions1 = new UI.fldCalInstructions();
             this.fraCalibrationControls.SuspendLayout();
             this.SuspendLayout();
             // 

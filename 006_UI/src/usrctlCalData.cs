@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Garteno.Utilities;
 using System.Diagnostics;
 using System.Data.OleDb;
-using Garteno.TestFramework;
 using System.Text;
 
 

@@ -5,8 +5,6 @@ using XpaCore;
 
 using Garteno.DataSchema;
 using Garteno.XpaPublicInterface;
-using Garteno.XpaPublicInterface.Fields;
-using Garteno.XpaPublicInterface.Icons;
 
 using Types;
 
@@ -24,8 +22,9 @@ namespace UI
             // after it and removing earlier would do nothing.
             InitializeComponent();
 
-            // Remove the VH items unless the subband supports them
-            if (ProjectGlobals.TransformerInterface.TierType == DSDBM_TIER_TYPE.DSDBM_TIER_TYPE_SERVER)
+            // Remove the VH items unless the subband supports them. Only the server data set has the
+            // subband lookup; standalone has none.
+            if (ProjectGlobals.TransformerInterface.DoesFieldExist("DSDBM_PCA_FIELD_SUBBAND"))
             {
                 // get the subband
                 pcapps_radiobands_t radioband =

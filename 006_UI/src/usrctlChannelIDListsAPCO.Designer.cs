@@ -102,7 +102,7 @@ namespace UI
             this.CurrentChannelIDListNavigator.GridID = "TrunkedChannelIDLists";
             this.CurrentChannelIDListNavigator.GuideUIID = "DSDBM_APCO_CHANNELID_LIST_VFIELD_LABEL";
             this.CurrentChannelIDListNavigator.Name = "CurrentChannelIDListNavigator";
-            this.CurrentChannelIDListNavigator.NavigatorStream = UI.fldNavigatorBase.NavigatorStreamType.OneToOne;
+            this.CurrentChannelIDListNavigator.NavigatorStream = NavigatorStreamType.OneToOne;
             this.CurrentChannelIDListNavigator.PositionStorageUIID = "DSDBM_CURRENT_CHANNELID_LIST_RECORD";
             // 
             // TableLayoutPanel1

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Garteno.TSS.GeneratedLabels;
-using static Garteno.TSS.Translator.TranslationEngine; //used for XLATE statement
 
 
 namespace UI

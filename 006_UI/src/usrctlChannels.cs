@@ -7,9 +7,6 @@ namespace UI
     using System.Text;
     using System.Windows.Forms;
     using Garteno.DataSchema;
-    using GartenoPublicApplicationTypes;
-    using TerminalSchemaBindings;
-    using TMF700Schema;
 
     /// <summary>
     /// Radio channel settings page

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using GeneratedLabels;
 using Garteno.Utilities;
-using Garteno.Utilities.GartenoEventArgs;
 using Garteno.XpaPublicInterface;
 using System.Diagnostics.CodeAnalysis;
 

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Garteno.Resources;
 
 namespace UI
 {

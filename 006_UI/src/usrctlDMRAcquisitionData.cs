@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Garteno.Transformer;
 using Garteno.Utilities;
 
 namespace UI

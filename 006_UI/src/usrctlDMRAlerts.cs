@@ -3,8 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Types;
-using Utility;
-using UI.DiagnosticMessages;
 
 
 namespace UI

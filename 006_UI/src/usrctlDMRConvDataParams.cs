@@ -1,9 +1,5 @@
 #define CODE_ANALYSIS
-using Garteno.XpaKeyValue;
 using System.Windows.Forms;
-using Garteno.XpaApplication;
-using Garteno.XpaCommon;
-using Garteno.XpaCommon.Device.XG75;
 using System.Diagnostics.CodeAnalysis;
 
 namespace UI

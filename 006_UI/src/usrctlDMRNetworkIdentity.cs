@@ -3,7 +3,6 @@ namespace UI {
 	using System.Diagnostics;
 	using System.Diagnostics.CodeAnalysis;
 	using System.Windows.Forms;
-	using Garteno.UI.DataManager;
 
 	using GeneratedLabels;
 
@@ -15,28 +14,28 @@ namespace UI {
 		#region Fields
 
 		private global::System.ComponentModel.IContainer components;
-		private global::fldPageNavigator fldPageNavigator1;
-		private global::fldFrame fraNetwork;
-		private global::fldComboField cboNetworkType;
-		private global::fldGridField grdNetworkType;
-		private global::fldFrame fraNetworkOptions;
-		private global::fldComboField DSDBM_MPT_RADIO_UNIT_CONTROL_CATEGORY;
-		private global::fldCheckboxField chkMultipleRegistration;
-		private global::fldTextField txtSYNCSequence;
-		private global::fldTextField txtAreaFieldLength;
-		private global::fldTextField txtZoneFieldLength;
-		private global::fldTextField txtValueOfINFOInRQR;
-		private global::fldTextField txtNumberPresselOffMessages;
-		private global::fldTextField txtNumberPresselOnMessages;
-		private global::fldTextField txtSILFieldLength;
+		private global::UI.fldPageNavigator fldPageNavigator1;
+		private global::UI.fldFrame fraNetwork;
+		private global::UI.fldComboField cboNetworkType;
+		private global::UI.fldGridField grdNetworkType;
+		private global::UI.fldFrame fraNetworkOptions;
+		private global::UI.fldComboField DSDBM_MPT_RADIO_UNIT_CONTROL_CATEGORY;
+		private global::UI.fldCheckboxField chkMultipleRegistration;
+		private global::UI.fldTextField txtSYNCSequence;
+		private global::UI.fldTextField txtAreaFieldLength;
+		private global::UI.fldTextField txtZoneFieldLength;
+		private global::UI.fldTextField txtValueOfINFOInRQR;
+		private global::UI.fldTextField txtNumberPresselOffMessages;
+		private global::UI.fldTextField txtNumberPresselOnMessages;
+		private global::UI.fldTextField txtSILFieldLength;
 		internal global::System.Windows.Forms.TabControl TabControl1;
 		internal global::System.Windows.Forms.TabPage TabPage1;
 		internal global::System.Windows.Forms.TabPage TabPage2;
 		/// <summary>
 		/// Its column list is a single string, one line per column, with columns split by CRLF.
 		/// </summary>
-		private global::fldGridField grdDmrNetworkId;
-		internal global::fldTextField DSDBM_DMR_TX_VOICE_HEADERS;
+		private global::UI.fldGridField grdDmrNetworkId;
+		internal global::UI.fldTextField DSDBM_DMR_TX_VOICE_HEADERS;
 
 		#endregion Fields
 
@@ -87,21 +86,21 @@ namespace UI {
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
 		private void InitializeComponent() {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(usrctlDMRNetworkIdentity));
-			this.fldPageNavigator1 = new global::fldPageNavigator();
-			this.fraNetwork = new global::fldFrame();
-			this.cboNetworkType = new global::fldComboField();
-			this.grdNetworkType = new global::fldGridField();
-			this.fraNetworkOptions = new global::fldFrame();
-			this.DSDBM_MPT_RADIO_UNIT_CONTROL_CATEGORY = new global::fldComboField();
-			this.chkMultipleRegistration = new global::fldCheckboxField();
-			this.txtSYNCSequence = new global::fldTextField();
-			this.txtAreaFieldLength = new global::fldTextField();
-			this.txtZoneFieldLength = new global::fldTextField();
-			this.txtValueOfINFOInRQR = new global::fldTextField();
-			this.txtNumberPresselOffMessages = new global::fldTextField();
-			this.txtNumberPresselOnMessages = new global::fldTextField();
-			this.txtSILFieldLength = new global::fldTextField();
-			this.grdDmrNetworkId = new global::fldGridField();
+			this.fldPageNavigator1 = new global::UI.fldPageNavigator();
+			this.fraNetwork = new global::UI.fldFrame();
+			this.cboNetworkType = new global::UI.fldComboField();
+			this.grdNetworkType = new global::UI.fldGridField();
+			this.fraNetworkOptions = new global::UI.fldFrame();
+			this.DSDBM_MPT_RADIO_UNIT_CONTROL_CATEGORY = new global::UI.fldComboField();
+			this.chkMultipleRegistration = new global::UI.fldCheckboxField();
+			this.txtSYNCSequence = new global::UI.fldTextField();
+			this.txtAreaFieldLength = new global::UI.fldTextField();
+			this.txtZoneFieldLength = new global::UI.fldTextField();
+			this.txtValueOfINFOInRQR = new global::UI.fldTextField();
+			this.txtNumberPresselOffMessages = new global::UI.fldTextField();
+			this.txtNumberPresselOnMessages = new global::UI.fldTextField();
+			this.txtSILFieldLength = new global::UI.fldTextField();
+			this.grdDmrNetworkId = new global::UI.fldGridField();
 			this.TabControl1 = new System.Windows.Forms.TabControl();
 			this.TabPage1 = new System.Windows.Forms.TabPage();
 			this.TabPage2 = new System.Windows.Forms.TabPage();

@@ -2,8 +2,6 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using Garteno.Resources;
-using Garteno.Xpa;
 using System.Diagnostics.CodeAnalysis;
 
 namespace UI
@@ -38,6 +36,8 @@ namespace UI
         #endregion
 
         #region Component Designer generated code
+
+        private System.ComponentModel.IContainer components = null;
 
         /// <summary> 
         /// Required method for Designer support - do not modify 

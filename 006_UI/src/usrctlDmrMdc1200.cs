@@ -4,7 +4,6 @@ namespace UI
 	using System.Diagnostics.CodeAnalysis;
 	using System.Windows.Forms;
 
-	using Garteno.UI.DataManager;
 
 	using GeneratedLabels;
 

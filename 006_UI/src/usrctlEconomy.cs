@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using Garteno.Utilities;
-using UI.XpaCustomization;
 
 namespace UI
 {
@@ -49,9 +48,9 @@ namespace UI
         private void InitializeComponent()
         {
             ComponentResourceManager cmp = new ComponentResourceManager(typeof(usrctlEconomy));
-            this.fldFrame1 = new Garteno.Utilities.fldFrame();
-            this.DSDBM_SPECS_ECONOMY_MODE_LEVEL = new Garteno.Utilities.fldTextField();
-            this.DSDBM_ECONOMY_MODE_ENABLED = new Garteno.Utilities.fldCheckboxField();
+            this.fldFrame1 = new UI.fldFrame();
+            this.DSDBM_SPECS_ECONOMY_MODE_LEVEL = new UI.fldTextField();
+            this.DSDBM_ECONOMY_MODE_ENABLED = new UI.fldCheckboxField();
             this.fldFrame1.SuspendLayout();
             this.SuspendLayout();
             // 

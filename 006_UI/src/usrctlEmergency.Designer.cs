@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Garteno.TerminalSupportSoft;
 using Garteno.XpaPublicInterface;
-using TerminalSupportSoftResources = Garteno.TerminalSupportSoft.Properties.Resources;
 
 namespace UI
 {
@@ -45,34 +43,34 @@ namespace UI
 	    private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(usrctlEmergency));
-            this.fldFrame1 = new Garteno.TerminalSupportSoft.fldFrame();
-            this.DSDBM_53_ZONE_ID = new Garteno.TerminalSupportSoft.fldIdTrackerField();
-            this.EmergencyEnabled = new Garteno.TerminalSupportSoft.fldCheckboxField();
-            this.EmChannelType = new Garteno.TerminalSupportSoft.fldComboField();
-            this.DSDBM_53_CHANNEL_NUMBER = new Garteno.TerminalSupportSoft.fldIdTrackerField();
-            this.EmTxOnHighPower = new Garteno.TerminalSupportSoft.fldCheckboxField();
-            this.fldFrame3 = new Garteno.TerminalSupportSoft.fldFrame();
-            this.EmCalloutType = new Garteno.TerminalSupportSoft.fldComboField();
-            this.EmCalloutNumber = new Garteno.TerminalSupportSoft.fldTextField();
-            this.EmCalloutRepeatInterval = new Garteno.TerminalSupportSoft.fldTextField();
-            this.fraEmergencyCycling = new Garteno.TerminalSupportSoft.fldFrame();
-            this.txtDSDBM_NETWORK_MAX_CYCLING_TIME = new Garteno.TerminalSupportSoft.fldTextField();
-            this.SIBTTxCyclingEnabled_t9k = new Garteno.TerminalSupportSoft.fldCheckboxField();
-            this.EmCyclingANI = new Garteno.TerminalSupportSoft.fldCheckboxField();
-            this.EmCyclingType = new Garteno.TerminalSupportSoft.fldComboField();
-            this.EmCyclingNumber = new Garteno.TerminalSupportSoft.fldTextField();
-            this.EmCyclingRxTime = new Garteno.TerminalSupportSoft.fldTextField();
-            this.EmCyclingTxTime = new Garteno.TerminalSupportSoft.fldTextField();
-            this.fraOptions = new Garteno.TerminalSupportSoft.fldFrame();
-            this.EmCyclingAlertTone = new Garteno.TerminalSupportSoft.fldCheckboxField();
-            this.EmCyTxBeginToneFreq = new Garteno.TerminalSupportSoft.fldTextField();
-            this.EmCyTxEndToneFreq = new Garteno.TerminalSupportSoft.fldTextField();
-            this.EmCyTxBeginToneDuration = new Garteno.TerminalSupportSoft.fldTextField();
-            this.EmCyTxEndToneDuration = new Garteno.TerminalSupportSoft.fldTextField();
-            this.fldFrame2 = new Garteno.TerminalSupportSoft.fldFrame();
-            this.fldchkStealthtoggleCycling = new Garteno.TerminalSupportSoft.fldComboField();
-            this.StealthFalsePowerdown = new Garteno.TerminalSupportSoft.fldCheckboxField();
-            this.fldPageNavigator1 = new Garteno.TerminalSupportSoft.fldPageNavigator();
+            this.fldFrame1 = new UI.fldFrame();
+            this.DSDBM_53_ZONE_ID = new UI.fldIdTrackerField();
+            this.EmergencyEnabled = new UI.fldCheckboxField();
+            this.EmChannelType = new UI.fldComboField();
+            this.DSDBM_53_CHANNEL_NUMBER = new UI.fldIdTrackerField();
+            this.EmTxOnHighPower = new UI.fldCheckboxField();
+            this.fldFrame3 = new UI.fldFrame();
+            this.EmCalloutType = new UI.fldComboField();
+            this.EmCalloutNumber = new UI.fldTextField();
+            this.EmCalloutRepeatInterval = new UI.fldTextField();
+            this.fraEmergencyCycling = new UI.fldFrame();
+            this.txtDSDBM_NETWORK_MAX_CYCLING_TIME = new UI.fldTextField();
+            this.SIBTTxCyclingEnabled_t9k = new UI.fldCheckboxField();
+            this.EmCyclingANI = new UI.fldCheckboxField();
+            this.EmCyclingType = new UI.fldComboField();
+            this.EmCyclingNumber = new UI.fldTextField();
+            this.EmCyclingRxTime = new UI.fldTextField();
+            this.EmCyclingTxTime = new UI.fldTextField();
+            this.fraOptions = new UI.fldFrame();
+            this.EmCyclingAlertTone = new UI.fldCheckboxField();
+            this.EmCyTxBeginToneFreq = new UI.fldTextField();
+            this.EmCyTxEndToneFreq = new UI.fldTextField();
+            this.EmCyTxBeginToneDuration = new UI.fldTextField();
+            this.EmCyTxEndToneDuration = new UI.fldTextField();
+            this.fldFrame2 = new UI.fldFrame();
+            this.fldchkStealthtoggleCycling = new UI.fldComboField();
+            this.StealthFalsePowerdown = new UI.fldCheckboxField();
+            this.fldPageNavigator1 = new UI.fldPageNavigator();
             this.TabControl1 = new System.Windows.Forms.TabControl();
             this.TabPage1 = new System.Windows.Forms.TabPage();
             this.TabPage2 = new System.Windows.Forms.TabPage();

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Types;
-using TransceiverSupportSoftware.Common;
 using Garteno.DataSchema;
 
 #pragma warning disable 1591

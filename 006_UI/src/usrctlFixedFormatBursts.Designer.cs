@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Garteno.TerminalSupportSoft;
 using Garteno.XpaPublicInterface;
-using TerminalSupportSoftResources = Garteno.TerminalSupportSoft.Properties.Resources;
 
 namespace UI
 {
@@ -43,14 +41,14 @@ namespace UI
 	    private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(usrctlFixedFormatBursts));
-            this.fldPageNavigator1 = new Garteno.TerminalSupportSoft.fldPageNavigator();
+            this.fldPageNavigator1 = new UI.fldPageNavigator();
             TableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.grdLeadIn = new Garteno.TerminalSupportSoft.fldGridField();
-            this.grdRepeater = new Garteno.TerminalSupportSoft.fldGridField();
-            this.grdTxCall = new Garteno.TerminalSupportSoft.fldGridField();
-            this.grdStatus = new Garteno.TerminalSupportSoft.fldGridField();
-            this.grdCallerID = new Garteno.TerminalSupportSoft.fldGridField();
-            this.grdRepeaterAccess = new Garteno.TerminalSupportSoft.fldGridField();
+            this.grdLeadIn = new UI.fldGridField();
+            this.grdRepeater = new UI.fldGridField();
+            this.grdTxCall = new UI.fldGridField();
+            this.grdStatus = new UI.fldGridField();
+            this.grdCallerID = new UI.fldGridField();
+            this.grdRepeaterAccess = new UI.fldGridField();
 
             TableLayoutPanel1.SuspendLayout();
             this.SuspendLayout();

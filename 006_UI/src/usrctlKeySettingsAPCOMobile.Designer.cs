@@ -2,7 +2,7 @@ using GlobalUI = UI.GlobalUI;
 
 namespace UI
 {
-	internal partial class usrctlKeySettingsAPCOMobile : XpaCore.XPAUserControlBase
+	internal partial class usrctlKeySettingsAPCOMobile : XPAUserControlBase
 	{
 		#region Windows Form Designer generated code
 		// NOTE: The following procedure is required by the Windows Form Designer

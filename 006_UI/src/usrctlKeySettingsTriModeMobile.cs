@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using DataSchema;
-using Garteno.XPAUserInterface.Global;
 using UI.GlobalUI;
 
 namespace UI
@@ -84,21 +82,21 @@ namespace UI
             this.TabPage0 = new System.Windows.Forms.TabPage();
             this.apcoAndConventionalFunctionKeys1 = new UI.GlobalUI.FunctionKeys();
             this.TabPage1 = new System.Windows.Forms.TabPage();
-            this.fldFrame3 = new DataSchema.fldFrame();
-            this.fldFrame6 = new DataSchema.fldFrame();
-            this.DSDBM_3WAY_KEYTYPE = new DataSchema.fldCheckboxField();
-            this.DSDBM_16WAY_KEYTYPE = new DataSchema.fldCheckboxField();
-            this.fldFrame5 = new DataSchema.fldFrame();
-            this.DSDBM_FUNCTIONKEY1_KEYTYPE = new DataSchema.fldCheckboxField();
-            this.DSDBM_FUNCTIONKEY2_KEYTYPE = new DataSchema.fldCheckboxField();
-            this.DSDBM_FUNCTIONKEY3_KEYTYPE = new DataSchema.fldCheckboxField();
-            this.DSDBM_FUNCTIONKEY4_KEYTYPE = new DataSchema.fldCheckboxField();
-            this.DSDBM_FUNCTIONKEY5_KEYTYPE = new DataSchema.fldCheckboxField();
-            this.DSDBM_FUNCTIONKEY6_KEYTYPE = new DataSchema.fldCheckboxField();
-            this.DSDBM_NUMERIC_KEYTYPE = new DataSchema.fldCheckboxField();
-            this.DSDBM_EXT_PTT_KEYTYPE = new DataSchema.fldCheckboxField();
-            this.DSDBM_PTT_KEYTYPE = new DataSchema.fldCheckboxField();
-            this.DSDBM_MENU_KEYTYPE = new DataSchema.fldCheckboxField();
+            this.fldFrame3 = new UI.fldFrame();
+            this.fldFrame6 = new UI.fldFrame();
+            this.DSDBM_3WAY_KEYTYPE = new UI.fldCheckboxField();
+            this.DSDBM_16WAY_KEYTYPE = new UI.fldCheckboxField();
+            this.fldFrame5 = new UI.fldFrame();
+            this.DSDBM_FUNCTIONKEY1_KEYTYPE = new UI.fldCheckboxField();
+            this.DSDBM_FUNCTIONKEY2_KEYTYPE = new UI.fldCheckboxField();
+            this.DSDBM_FUNCTIONKEY3_KEYTYPE = new UI.fldCheckboxField();
+            this.DSDBM_FUNCTIONKEY4_KEYTYPE = new UI.fldCheckboxField();
+            this.DSDBM_FUNCTIONKEY5_KEYTYPE = new UI.fldCheckboxField();
+            this.DSDBM_FUNCTIONKEY6_KEYTYPE = new UI.fldCheckboxField();
+            this.DSDBM_NUMERIC_KEYTYPE = new UI.fldCheckboxField();
+            this.DSDBM_EXT_PTT_KEYTYPE = new UI.fldCheckboxField();
+            this.DSDBM_PTT_KEYTYPE = new UI.fldCheckboxField();
+            this.DSDBM_MENU_KEYTYPE = new UI.fldCheckboxField();
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.emergencyAndDurresFunctionKeyOptions1 = new UI.GlobalUI.EmergencyAndDuressFunctionKeyOptions();
             this.TabControl.SuspendLayout();

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Garteno.Utilities;
 using Types;
 using XpaCore;
+using Garteno.Utilities.Full;
 
 namespace UI
 {

@@ -2,8 +2,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Garteno.Utilities;
 using Types;
-using UI.XpaCustomization;
 using XpaCore;
+using Garteno.Utilities.Full;
 
 namespace UI
 {
@@ -97,20 +97,20 @@ namespace UI
         private void InitializeComponent()
         {
             ComponentResourceManager cmp = new ComponentResourceManager(typeof(usrctlLoneWorkerPortable));
-            this.fldFrameUserKP = new Garteno.Utilities.fldFrame();
-            this.fldtxtLoneWorkerDelayTime = new Garteno.Utilities.fldTextField();
-            this.fldtxtLoneWorkerResetTime = new Garteno.Utilities.fldTextField();
-            this.fldtxtLoneWorkerCheckTime = new Garteno.Utilities.fldTextField();
-            this.fldFrameManDown = new Garteno.Utilities.fldFrame();
-            this.DSDBM_MANDOWN_TILT_ANGLE = new Garteno.Utilities.fldComboField();
-            this.fldtxtManDownDelayTime = new Garteno.Utilities.fldTextField();
-            this.fldtxtManDownResetTime = new Garteno.Utilities.fldTextField();
-            this.fldtxtManDownWaitTime = new Garteno.Utilities.fldTextField();
-            this.cboLoneWorkerPowerUpType = new Garteno.Utilities.fldComboField();
-            this.DSDBM_LONEWORKER_EMERGENCY_TYPE = new Garteno.Utilities.fldComboField();
-            this.chkLoneWorkerDisplayEnabled = new Garteno.Utilities.fldCheckboxField();
-            this.cboLoneWorkerOperationType = new Garteno.Utilities.fldComboField();
-            this.DSDBM_LONEWORKER_STARTUP_MODE = new Garteno.Utilities.fldComboField();
+            this.fldFrameUserKP = new UI.fldFrame();
+            this.fldtxtLoneWorkerDelayTime = new UI.fldTextField();
+            this.fldtxtLoneWorkerResetTime = new UI.fldTextField();
+            this.fldtxtLoneWorkerCheckTime = new UI.fldTextField();
+            this.fldFrameManDown = new UI.fldFrame();
+            this.DSDBM_MANDOWN_TILT_ANGLE = new UI.fldComboField();
+            this.fldtxtManDownDelayTime = new UI.fldTextField();
+            this.fldtxtManDownResetTime = new UI.fldTextField();
+            this.fldtxtManDownWaitTime = new UI.fldTextField();
+            this.cboLoneWorkerPowerUpType = new UI.fldComboField();
+            this.DSDBM_LONEWORKER_EMERGENCY_TYPE = new UI.fldComboField();
+            this.chkLoneWorkerDisplayEnabled = new UI.fldCheckboxField();
+            this.cboLoneWorkerOperationType = new UI.fldComboField();
+            this.DSDBM_LONEWORKER_STARTUP_MODE = new UI.fldComboField();
             this._layout = new System.Windows.Forms.FlowLayoutPanel();
             this._configLayout = new System.Windows.Forms.Panel();
             this.fldFrameUserKP.SuspendLayout();

@@ -3,14 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
 using System.Drawing;
 using Garteno;
-using Garteno.Utilities.Controls;
-using Garteno.Utilities.Dialogs;
-using Garteno.Utilities.Files;
-using Garteno.Utilities.Fonts;
-using Garteno.Utilities.Misc;
-using Garteno.Utilities.Strings;
-using Garteno.Utilities.User;
-using Garteno.Utilities.Validation;
 
 namespace UI
 {

@@ -88,10 +88,10 @@ namespace UI
             this.fldPageNavigator1.GridControl = null;
             this.fldPageNavigator1.GridID = null;
             this.fldPageNavigator1.GuideUIID = "DSDBM_MPT_NETWORK_LABEL";
-            this.fldPageNavigator1.NumberRecords = ((uint)(0u));
+            this.fldPageNavigator1.NumberRecords = 0;
             this.fldPageNavigator1.Name = "fldPageNavigator1";
             this.fldPageNavigator1.NavigatorStream = 1;
-            this.fldPageNavigator1.Position = ((uint)(0u));
+            this.fldPageNavigator1.Position = 0;
             this.fldPageNavigator1.PositionStorageUIID = "DSDBM_CURRENT_MPT_NETWORK_ID";
             this.fldPageNavigator1.SubNavigator = "";
             //

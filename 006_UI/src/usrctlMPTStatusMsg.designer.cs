@@ -2,13 +2,11 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Garteno.IPTerminal.UI.Controls.Design;
 
 namespace UI
 {
     using System.CodeDom.Compiler;
 
-    [GeneratedCode("TSS GUI Editor", "3.4.0.8")]
 	partial class usrctlMPTStatusMsg
 	{
 		public usrctlMPTStatusMsg()
@@ -93,7 +91,7 @@ namespace UI
             this.DSDBM_MPT_DESP_QUEUE_REQUESTS_TREATED_AS_STATUS.LabelWidthFactor = 0.9D;
             this.DSDBM_MPT_DESP_QUEUE_REQUESTS_TREATED_AS_STATUS.Name = "DSDBM_MPT_DESP_QUEUE_REQUESTS_TREATED_AS_STATUS";
             this.DSDBM_MPT_DESP_QUEUE_REQUESTS_TREATED_AS_STATUS.NavigatorStream = 1;
-            this.DSDBM_MPT_DESP_QUEUE_REQUESTS_TREATED_AS_STATUS.Value = ((ushort)(0));
+            this.DSDBM_MPT_DESP_QUEUE_REQUESTS_TREATED_AS_STATUS.Value = ((short)(0));
             // 
             // DSDBM_DMR_DESP_ENTER_QUEUE_STATUS
             // 

@@ -2,13 +2,11 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Garteno.IPTerminal.UI.Controls.Design;
 
 namespace UI
 {
     using System.CodeDom.Compiler;
 
-    [GeneratedCode("TSS GUI Editor", "3.4.0.8")]
 	partial class usrctlMPTTrunkedChanBlocks
 	{
 		[System.Diagnostics.DebuggerNonUserCode()]
@@ -97,7 +95,7 @@ namespace UI
             this.chkDSDBM_MPT_PRE_EMPHASIS_ENABLED.LabelWidthFactor = 0.85D;
             this.chkDSDBM_MPT_PRE_EMPHASIS_ENABLED.Name = "chkDSDBM_MPT_PRE_EMPHASIS_ENABLED";
             this.chkDSDBM_MPT_PRE_EMPHASIS_ENABLED.NavigatorStream = 1;
-            this.chkDSDBM_MPT_PRE_EMPHASIS_ENABLED.Value = ((ushort)(0));
+            this.chkDSDBM_MPT_PRE_EMPHASIS_ENABLED.Value = ((short)(0));
             // 
             // chkDSDBM_MPT_ANR
             // 
@@ -108,7 +106,7 @@ namespace UI
             this.chkDSDBM_MPT_ANR.LabelWidthFactor = 0.85D;
             this.chkDSDBM_MPT_ANR.Name = "chkDSDBM_MPT_ANR";
             this.chkDSDBM_MPT_ANR.NavigatorStream = 1;
-            this.chkDSDBM_MPT_ANR.Value = ((ushort)(0));
+            this.chkDSDBM_MPT_ANR.Value = ((short)(0));
             // 
             // chkDSDBM_MPT_COMPANDING
             // 
@@ -119,7 +117,7 @@ namespace UI
             this.chkDSDBM_MPT_COMPANDING.LabelWidthFactor = 0.85D;
             this.chkDSDBM_MPT_COMPANDING.Name = "chkDSDBM_MPT_COMPANDING";
             this.chkDSDBM_MPT_COMPANDING.NavigatorStream = 1;
-            this.chkDSDBM_MPT_COMPANDING.Value = ((ushort)(0));
+            this.chkDSDBM_MPT_COMPANDING.Value = ((short)(0));
             // 
             // chkDSDBM_MPT_NOISE_BLANKER
             // 
@@ -130,7 +128,7 @@ namespace UI
             this.chkDSDBM_MPT_NOISE_BLANKER.LabelWidthFactor = 0.85D;
             this.chkDSDBM_MPT_NOISE_BLANKER.Name = "chkDSDBM_MPT_NOISE_BLANKER";
             this.chkDSDBM_MPT_NOISE_BLANKER.NavigatorStream = 1;
-            this.chkDSDBM_MPT_NOISE_BLANKER.Value = ((ushort)(0));
+            this.chkDSDBM_MPT_NOISE_BLANKER.Value = ((short)(0));
             // 
             // usrctlMPTTrunkedChanBlocks
             // 

@@ -1,13 +1,11 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Garteno.IPTerminal.UI.Controls.Design;
 
 namespace UI
 {
     using System.CodeDom.Compiler;
 
-    [GeneratedCode("TSS GUI Editor", "3.4.0.8")]
 	partial class usrctlMPTUIPreferences
 	{
 		[System.Diagnostics.DebuggerNonUserCode()]
@@ -70,7 +68,7 @@ namespace UI
             this.chkDSDBM_MPT_DISPLAY_LAST_INCOMING_CALL.LabelWidthFactor = 0.7D;
             this.chkDSDBM_MPT_DISPLAY_LAST_INCOMING_CALL.Name = "chkDSDBM_MPT_DISPLAY_LAST_INCOMING_CALL";
             this.chkDSDBM_MPT_DISPLAY_LAST_INCOMING_CALL.NavigatorStream = 0;
-            this.chkDSDBM_MPT_DISPLAY_LAST_INCOMING_CALL.Value = ((ushort)(0));
+            this.chkDSDBM_MPT_DISPLAY_LAST_INCOMING_CALL.Value = ((short)(0));
             // 
             // chkDSDBM_MPT_DISPLAY_LAST_DIALLED_CALL
             // 
@@ -81,7 +79,7 @@ namespace UI
             this.chkDSDBM_MPT_DISPLAY_LAST_DIALLED_CALL.LabelWidthFactor = 0.7D;
             this.chkDSDBM_MPT_DISPLAY_LAST_DIALLED_CALL.Name = "chkDSDBM_MPT_DISPLAY_LAST_DIALLED_CALL";
             this.chkDSDBM_MPT_DISPLAY_LAST_DIALLED_CALL.NavigatorStream = 0;
-            this.chkDSDBM_MPT_DISPLAY_LAST_DIALLED_CALL.Value = ((ushort)(0));
+            this.chkDSDBM_MPT_DISPLAY_LAST_DIALLED_CALL.Value = ((short)(0));
             // 
             // DSDBM_MPT_CHANNEL_DISPLAY
             // 
@@ -92,7 +90,7 @@ namespace UI
             this.DSDBM_MPT_CHANNEL_DISPLAY.LabelWidthFactor = 0.7D;
             this.DSDBM_MPT_CHANNEL_DISPLAY.Name = "DSDBM_MPT_CHANNEL_DISPLAY";
             this.DSDBM_MPT_CHANNEL_DISPLAY.NavigatorStream = 0;
-            this.DSDBM_MPT_CHANNEL_DISPLAY.Value = ((ushort)(0));
+            this.DSDBM_MPT_CHANNEL_DISPLAY.Value = ((short)(0));
             // 
             // fldMPTIdleDisplaySetup
             // 
@@ -120,7 +118,7 @@ namespace UI
             this.DSDBM_MPT_IGNORE_HOOKSWITCH_CALL_OPERATION.LabelWidthFactor = 0.7D;
             this.DSDBM_MPT_IGNORE_HOOKSWITCH_CALL_OPERATION.Name = "DSDBM_MPT_IGNORE_HOOKSWITCH_CALL_OPERATION";
             this.DSDBM_MPT_IGNORE_HOOKSWITCH_CALL_OPERATION.NavigatorStream = 0;
-            this.DSDBM_MPT_IGNORE_HOOKSWITCH_CALL_OPERATION.Value = ((ushort)(0));
+            this.DSDBM_MPT_IGNORE_HOOKSWITCH_CALL_OPERATION.Value = ((short)(0));
             // 
             // usrctlMPTUIPreferences
             // 

@@ -7,15 +7,9 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Security.AccessControl;
 using System.Timers;
-using Garteno.Utilities.Crypto;
 using Types;
 using XpaCore;
-using M3UIHelper;
 using log4net;
-using M3UIHelper.PhysicalRadioLookup;
-using TerminalSupportSoftware;
-using TerminalSupportSoftware.Verification_Testing_Application;
-using TerminalSupportSoftware.Verification_Testing_Application.USB;
 using Newtonsoft.Json;
 using System.Runtime.Remoting.Contexts;
 

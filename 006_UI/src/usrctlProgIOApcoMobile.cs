@@ -2,8 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 
 using Garteno.DataSchema;
-using Garteno.Transformer;
-using Garteno.Utilities.MiscUtils.Converters;
 
 namespace UI
 {

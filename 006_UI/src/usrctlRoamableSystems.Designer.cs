@@ -55,7 +55,7 @@ namespace UI
             this._systemsNavigator.GridID = "TrunkedRoamableSystems";
             this._systemsNavigator.GuideUIID = "DSDBM_APCO_TRUNKED_ROAM_NAME";
             this._systemsNavigator.Name = "_systemsNavigator";
-            this._systemsNavigator.NavigatorStream = UI.fldNavigatorBase.NavigatorStreamType.OneToOne;
+            this._systemsNavigator.NavigatorStream = NavigatorStreamType.OneToOne;
             this._systemsNavigator.PositionStorageUIID = "DSDBM_CURRENT_ROAMABLE_SYSTEM_RECORD";
             // 
             // _systemsGrid

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using Garteno.TSS.GeneratedLabels;
-using static Garteno.TSS.Translator.TranslationEngine; //used for XLATE statement
 
 namespace UI
 {

@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Garteno.Utilities;
 using Garteno.XpaPublicInterface;
-using EventsUI;
-using TCCDataDB;
-using TCCData;
 using System.Diagnostics;
 namespace UI
 {

@@ -1,4 +1,3 @@
-using Mpa;
 using Types;
 
 namespace UI
@@ -46,34 +45,34 @@ namespace UI
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(usrctlSerialProtocol));
-            this.DataFlow = new Mpa.fldFrame();
-            this.chkDSDBM_DATA_CCDI_ENABLED = new Mpa.fldCheckboxField();
-            this.DataCCDIPort = new Mpa.fldComboField();
-            this.CMode = new Mpa.fldFrame();
-            this.DataCMFlowControl = new Mpa.fldComboField();
-            this.DataCMBaudRate = new Mpa.fldComboField();
-            this.TMode = new Mpa.fldFrame();
-            this.DataTMFlowControl = new Mpa.fldComboField();
-            this.DataTMBaudRate = new Mpa.fldComboField();
-            this.THSD = new Mpa.fldFrame();
-            this.DataHSDFlowControl = new Mpa.fldComboField();
-            this.DataHSDBaudRate = new Mpa.fldComboField();
-            this.SoftwareFlowControl = new Mpa.fldFrame();
-            this.DataXoff = new Mpa.fldTextField();
-            this.DataXon = new Mpa.fldTextField();
-            this.HardwareFlowControlLines = new Mpa.fldFrame();
-            this.fldIOPCTS = new Mpa.fldComboField();
-            this.fldIOPRTS = new Mpa.fldComboField();
-            this.fraSerialPort = new Mpa.fldFrame();
-            this.txtGPSConnectionTimeOut = new Mpa.fldTextField();
-            this.DSDBM_GPS_SERIAL_PORT_ENABLED = new Mpa.fldCheckboxField();
-            this.cboGPSSerialPort = new Mpa.fldComboField();
-            this.cboGPSBaudRate = new Mpa.fldComboField();
-            this.fldFrame4 = new Mpa.fldFrame();
-            this.cboDSDBM_MAP27_SERIAL_PORT_BAUD_RATE = new Mpa.fldComboField();
-            this.cboDSDBM_MAP27_LINK_LAYER_TYPE = new Mpa.fldComboField();
-            this.cboDSDBM_MAP27_SERIAL_PORT = new Mpa.fldComboField();
-            this.chkDSDBM_DATA_MAP27_ENABLED = new Mpa.fldCheckboxField();
+            this.DataFlow = new UI.fldFrame();
+            this.chkDSDBM_DATA_CCDI_ENABLED = new UI.fldCheckboxField();
+            this.DataCCDIPort = new UI.fldComboField();
+            this.CMode = new UI.fldFrame();
+            this.DataCMFlowControl = new UI.fldComboField();
+            this.DataCMBaudRate = new UI.fldComboField();
+            this.TMode = new UI.fldFrame();
+            this.DataTMFlowControl = new UI.fldComboField();
+            this.DataTMBaudRate = new UI.fldComboField();
+            this.THSD = new UI.fldFrame();
+            this.DataHSDFlowControl = new UI.fldComboField();
+            this.DataHSDBaudRate = new UI.fldComboField();
+            this.SoftwareFlowControl = new UI.fldFrame();
+            this.DataXoff = new UI.fldTextField();
+            this.DataXon = new UI.fldTextField();
+            this.HardwareFlowControlLines = new UI.fldFrame();
+            this.fldIOPCTS = new UI.fldComboField();
+            this.fldIOPRTS = new UI.fldComboField();
+            this.fraSerialPort = new UI.fldFrame();
+            this.txtGPSConnectionTimeOut = new UI.fldTextField();
+            this.DSDBM_GPS_SERIAL_PORT_ENABLED = new UI.fldCheckboxField();
+            this.cboGPSSerialPort = new UI.fldComboField();
+            this.cboGPSBaudRate = new UI.fldComboField();
+            this.fldFrame4 = new UI.fldFrame();
+            this.cboDSDBM_MAP27_SERIAL_PORT_BAUD_RATE = new UI.fldComboField();
+            this.cboDSDBM_MAP27_LINK_LAYER_TYPE = new UI.fldComboField();
+            this.cboDSDBM_MAP27_SERIAL_PORT = new UI.fldComboField();
+            this.chkDSDBM_DATA_MAP27_ENABLED = new UI.fldCheckboxField();
             this.TabControl1 = new System.Windows.Forms.TabControl();
             this.TabPage1 = new System.Windows.Forms.TabPage();
             this.TabPage2 = new System.Windows.Forms.TabPage();

@@ -1,4 +1,3 @@
-using Mpa;
 using Types;
 
 namespace UI
@@ -46,14 +45,14 @@ namespace UI
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(usrctlSpecifications));
-            this.fraMultiTorso = new Mpa.fldFrame();
-            this.DSDBM_SPECS_TORSO_NAME = new Mpa.fldTextField();
-            this.fldFrame2 = new Mpa.fldFrame();
-            this.Band_t9k = new Mpa.fldComboField();
-            this.fldSerialNumber = new Mpa.fldTextField();
-            this.Tier_t9k = new Mpa.fldTextField();
-            this.fldFccCompliance = new Mpa.fldFrame();
-            this.DSDBM_FCC_COMPLIANT = new Mpa.fldCheckboxField();
+            this.fraMultiTorso = new UI.fldFrame();
+            this.DSDBM_SPECS_TORSO_NAME = new UI.fldTextField();
+            this.fldFrame2 = new UI.fldFrame();
+            this.Band_t9k = new UI.fldComboField();
+            this.fldSerialNumber = new UI.fldTextField();
+            this.Tier_t9k = new UI.fldTextField();
+            this.fldFccCompliance = new UI.fldFrame();
+            this.DSDBM_FCC_COMPLIANT = new UI.fldCheckboxField();
             this.fraMultiTorso.SuspendLayout();
             this.fldFrame2.SuspendLayout();
             this.fldFccCompliance.SuspendLayout();

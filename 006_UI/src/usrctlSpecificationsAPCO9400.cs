@@ -5,6 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
+using Garteno.Utilities.Full;
 namespace UI
 {
     /// <summary>

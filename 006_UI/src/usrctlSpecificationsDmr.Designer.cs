@@ -1,5 +1,6 @@
 using Garteno.Utilities;
 using XpaCore;
+using Garteno.Utilities.Full;
 
 namespace UI
 {

@@ -4,9 +4,7 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Windows.Forms;
-using Garteno.TransformCore;
-using Garteno.Types;
-using Garteno.UI.Controls;
+using Types;
 
 namespace UI
 {
@@ -62,37 +60,37 @@ namespace UI
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(usrctlStartupDmrMobile));
-		    this.fraSecurityPIN = new Garteno.UI.Controls.fldFrame();
-		    this.DSDBM_SECURITY_LOCK_MAX_ATTEMPTS = new Garteno.UI.Controls.fldTextField();
-		    this.fldDSDBM_SECURITY_PIN4 = new Garteno.UI.Controls.fldComboField();
-		    this.fldDSDBM_SECURITY_PIN3 = new Garteno.UI.Controls.fldComboField();
-		    this.fldDSDBM_SECURITY_PIN2 = new Garteno.UI.Controls.fldComboField();
-		    this.fldDSDBM_SECURITY_PIN1 = new Garteno.UI.Controls.fldComboField();
-		    this.fldDSDBM_SECURITY_LOCK_SETTING = new Garteno.UI.Controls.fldCheckboxField();
-		    this.frmSetup = new Garteno.UI.Controls.fldFrame();
-		    this.DSDBM_SPECS_STARTUP_OPTION = new Garteno.UI.Controls.fldComboField();
-		    this.DSDBM_DISABLE_ON_OFF_BUTTON = new Garteno.UI.Controls.fldCheckboxField();
-		    this.DSDBM_POWERUP_MESSAGE_LINE3 = new Garteno.UI.Controls.fldTextField();
-		    this.fldDSDBM_CLOCK_SHIFTER_ENABLED = new Garteno.UI.Controls.fldCheckboxField();
-		    this.chkPowerUoOnLastActiveTorso = new Garteno.UI.Controls.fldCheckboxField();
-		    this.fldAutoPowerDownTimer = new Garteno.UI.Controls.fldTextField();
-		    this.txtDSDBM_POWERUP_MESSAGE_LINE1 = new Garteno.UI.Controls.fldTextField();
-		    this.txtDSDBM_POWERUP_MESSAGE_LINE2 = new Garteno.UI.Controls.fldTextField();
-		    this.chkStartupInLowPowerMode = new Garteno.UI.Controls.fldCheckboxField();
-		    this.fldPowerOnMode = new Garteno.UI.Controls.fldComboField();
-		    this.fldLowPowerLevelMeans = new Garteno.UI.Controls.fldComboField();
-		    this.fldResetOnError = new Garteno.UI.Controls.fldCheckboxField();
-		    this.cboStartupMode = new Garteno.UI.Controls.fldComboField();
-		    this._StartupOptionsframe = new Garteno.UI.Controls.fldFrame();
-		    this.DSDBM_SPECS_STARTUP_DEFAULT_TRUNKED_NETWORK_ID = new Garteno.UI.Controls.fldIdTrackerField();
-		    this.DSDBM_STARTUP_ON_PREVIOUS = new Garteno.UI.Controls.fldCheckboxField();
-		    this.fldIdTrackerField1 = new Garteno.UI.Controls.fldIdTrackerField();
-		    this.fldIdTrackerField2 = new Garteno.UI.Controls.fldIdTrackerField();
-		    this.DSDBM_STARTUP_ON_CHANNEL_OR_GROUP = new Garteno.UI.Controls.fldComboField();
+		    this.fraSecurityPIN = new UI.fldFrame();
+		    this.DSDBM_SECURITY_LOCK_MAX_ATTEMPTS = new UI.fldTextField();
+		    this.fldDSDBM_SECURITY_PIN4 = new UI.fldComboField();
+		    this.fldDSDBM_SECURITY_PIN3 = new UI.fldComboField();
+		    this.fldDSDBM_SECURITY_PIN2 = new UI.fldComboField();
+		    this.fldDSDBM_SECURITY_PIN1 = new UI.fldComboField();
+		    this.fldDSDBM_SECURITY_LOCK_SETTING = new UI.fldCheckboxField();
+		    this.frmSetup = new UI.fldFrame();
+		    this.DSDBM_SPECS_STARTUP_OPTION = new UI.fldComboField();
+		    this.DSDBM_DISABLE_ON_OFF_BUTTON = new UI.fldCheckboxField();
+		    this.DSDBM_POWERUP_MESSAGE_LINE3 = new UI.fldTextField();
+		    this.fldDSDBM_CLOCK_SHIFTER_ENABLED = new UI.fldCheckboxField();
+		    this.chkPowerUoOnLastActiveTorso = new UI.fldCheckboxField();
+		    this.fldAutoPowerDownTimer = new UI.fldTextField();
+		    this.txtDSDBM_POWERUP_MESSAGE_LINE1 = new UI.fldTextField();
+		    this.txtDSDBM_POWERUP_MESSAGE_LINE2 = new UI.fldTextField();
+		    this.chkStartupInLowPowerMode = new UI.fldCheckboxField();
+		    this.fldPowerOnMode = new UI.fldComboField();
+		    this.fldLowPowerLevelMeans = new UI.fldComboField();
+		    this.fldResetOnError = new UI.fldCheckboxField();
+		    this.cboStartupMode = new UI.fldComboField();
+		    this._StartupOptionsframe = new UI.fldFrame();
+		    this.DSDBM_SPECS_STARTUP_DEFAULT_TRUNKED_NETWORK_ID = new UI.fldIdTrackerField();
+		    this.DSDBM_STARTUP_ON_PREVIOUS = new UI.fldCheckboxField();
+		    this.fldIdTrackerField1 = new UI.fldIdTrackerField();
+		    this.fldIdTrackerField2 = new UI.fldIdTrackerField();
+		    this.DSDBM_STARTUP_ON_CHANNEL_OR_GROUP = new UI.fldComboField();
 		    this._tabs = new System.Windows.Forms.TabControl();
 		    this._generalPage = new System.Windows.Forms.TabPage();
 		    this._functionsPage = new System.Windows.Forms.TabPage();
-		    this._startupFunctionOptionsGrid = new Garteno.UI.Controls.fldGridField();
+		    this._startupFunctionOptionsGrid = new UI.fldGridField();
 		    this.fraSecurityPIN.SuspendLayout();
 		    this.frmSetup.SuspendLayout();
 		    this._StartupOptionsframe.SuspendLayout();
@@ -166,7 +164,7 @@ namespace UI
 		    this.fldDSDBM_SECURITY_LOCK_SETTING.ID = "DSDBM_SECURITY_LOCK_SETTING";
 		    this.fldDSDBM_SECURITY_LOCK_SETTING.LabelWidthFactor = 0.55D;
 		    this.fldDSDBM_SECURITY_LOCK_SETTING.Name = "fldDSDBM_SECURITY_LOCK_SETTING";
-		    this.fldDSDBM_SECURITY_LOCK_SETTING.Value = 0D;
+		    this.fldDSDBM_SECURITY_LOCK_SETTING.Value = 0;
 		    // 
 		    // frmSetup
 		    // 
@@ -203,7 +201,7 @@ namespace UI
 		    this.DSDBM_DISABLE_ON_OFF_BUTTON.ID = "DSDBM_DISABLE_ON_OFF_BUTTON";
 		    this.DSDBM_DISABLE_ON_OFF_BUTTON.LabelWidthFactor = 0.55D;
 		    this.DSDBM_DISABLE_ON_OFF_BUTTON.Name = "DSDBM_DISABLE_ON_OFF_BUTTON";
-		    this.DSDBM_DISABLE_ON_OFF_BUTTON.Value = 0D;
+		    this.DSDBM_DISABLE_ON_OFF_BUTTON.Value = 0;
 		    // 
 		    // DSDBM_POWERUP_MESSAGE_LINE3
 		    // 
@@ -222,7 +220,7 @@ namespace UI
 		    this.fldDSDBM_CLOCK_SHIFTER_ENABLED.ID = "DSDBM_CLOCK_SHIFTER_ENABLED";
 		    this.fldDSDBM_CLOCK_SHIFTER_ENABLED.LabelWidthFactor = 0.5D;
 		    this.fldDSDBM_CLOCK_SHIFTER_ENABLED.Name = "fldDSDBM_CLOCK_SHIFTER_ENABLED";
-		    this.fldDSDBM_CLOCK_SHIFTER_ENABLED.Value = 0D;
+		    this.fldDSDBM_CLOCK_SHIFTER_ENABLED.Value = 0;
 		    // 
 		    // chkPowerUoOnLastActiveTorso
 		    // 
@@ -232,7 +230,7 @@ namespace UI
 		    this.chkPowerUoOnLastActiveTorso.ID = "DSDBM_STARTUP_ON_LAST_POWERED_UP_TORSO";
 		    this.chkPowerUoOnLastActiveTorso.LabelWidthFactor = 0.55D;
 		    this.chkPowerUoOnLastActiveTorso.Name = "chkPowerUoOnLastActiveTorso";
-		    this.chkPowerUoOnLastActiveTorso.Value = 0D;
+		    this.chkPowerUoOnLastActiveTorso.Value = 0;
 		    // 
 		    // fldAutoPowerDownTimer
 		    // 
@@ -269,7 +267,7 @@ namespace UI
 		    this.chkStartupInLowPowerMode.ID = "StartupInLowPowerMode";
 		    this.chkStartupInLowPowerMode.LabelWidthFactor = 0.55D;
 		    this.chkStartupInLowPowerMode.Name = "chkStartupInLowPowerMode";
-		    this.chkStartupInLowPowerMode.Value = 0D;
+		    this.chkStartupInLowPowerMode.Value = 0;
 		    // 
 		    // fldPowerOnMode
 		    // 
@@ -297,7 +295,7 @@ namespace UI
 		    this.fldResetOnError.ID = "ResetOnError";
 		    this.fldResetOnError.LabelWidthFactor = 0.55D;
 		    this.fldResetOnError.Name = "fldResetOnError";
-		    this.fldResetOnError.Value = 0D;
+		    this.fldResetOnError.Value = 0;
 		    // 
 		    // cboStartupMode
 		    // 
@@ -337,7 +335,7 @@ namespace UI
 		    this.DSDBM_STARTUP_ON_PREVIOUS.ID = "DSDBM_STARTUP_ON_PREVIOUS";
 		    this.DSDBM_STARTUP_ON_PREVIOUS.LabelWidthFactor = 0.5D;
 		    this.DSDBM_STARTUP_ON_PREVIOUS.Name = "DSDBM_STARTUP_ON_PREVIOUS";
-		    this.DSDBM_STARTUP_ON_PREVIOUS.Value = 0D;
+		    this.DSDBM_STARTUP_ON_PREVIOUS.Value = 0;
 		    // 
 		    // fldIdTrackerField1
 		    // 

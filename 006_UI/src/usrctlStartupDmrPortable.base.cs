@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using L = TpsLocalization.Helper;
 using Garteno.Utilities;
 using System.Diagnostics;
-using Garteno.Utilities.Logging;
 
 namespace UI
 {

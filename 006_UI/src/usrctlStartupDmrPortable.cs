@@ -1,10 +1,8 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using L = TpsLocalization.Helper;
 using Garteno.Utilities;
 using System.Diagnostics;
-using Garteno.Utilities.Logging;
 
 namespace UI
 {

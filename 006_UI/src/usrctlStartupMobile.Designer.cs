@@ -38,27 +38,27 @@ namespace UI
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(usrctlStartupMobile));
-            this.frmSetup = new Garteno.XpaPublicInterface.fldFrame();
-            this.fldDSDBM_CLOCK_SHIFTER_ENABLED = new Garteno.XpaPublicInterface.fldCheckboxField();
-            this.chkPowerUoOnLastActiveTorso = new Garteno.XpaPublicInterface.fldCheckboxField();
-            this.fldAutoPowerDownTimer = new Garteno.XpaPublicInterface.fldTextField();
-            this.cboStartupMode = new Garteno.XpaPublicInterface.fldComboField();
-            this.txtDSDBM_POWERUP_MESSAGE_LINE1 = new Garteno.XpaPublicInterface.fldTextField();
-            this.txtDSDBM_POWERUP_MESSAGE_LINE2 = new Garteno.XpaPublicInterface.fldTextField();
-            this.chkStartupInLowPowerMode = new Garteno.XpaPublicInterface.fldCheckboxField();
-            this.fldPowerOnMode = new Garteno.XpaPublicInterface.fldComboField();
-            this.fldLowPowerLevelMeans = new Garteno.XpaPublicInterface.fldComboField();
-            this.fldResetOnError = new Garteno.XpaPublicInterface.fldCheckboxField();
-            this._StartupOptionsframe = new Garteno.XpaPublicInterface.fldFrame();
-            this.fldIdTrackerField1 = new Garteno.XpaPublicInterface.fldIdTrackerField();
-            this.fldIdTrackerField2 = new Garteno.XpaPublicInterface.fldIdTrackerField();
-            this.DSDBM_STARTUP_ON_CHANNEL_OR_GROUP = new Garteno.XpaPublicInterface.fldComboField();
-            this.fraSecurityPIN = new Garteno.XpaPublicInterface.fldFrame();
-            this.fldDSDBM_SECURITY_PIN4 = new Garteno.XpaPublicInterface.fldComboField();
-            this.fldDSDBM_SECURITY_PIN3 = new Garteno.XpaPublicInterface.fldComboField();
-            this.fldDSDBM_SECURITY_PIN2 = new Garteno.XpaPublicInterface.fldComboField();
-            this.fldDSDBM_SECURITY_PIN1 = new Garteno.XpaPublicInterface.fldComboField();
-            this.fldDSDBM_SECURITY_LOCK_SETTING = new Garteno.XpaPublicInterface.fldCheckboxField();
+            this.frmSetup = new UI.fldFrame();
+            this.fldDSDBM_CLOCK_SHIFTER_ENABLED = new UI.fldCheckboxField();
+            this.chkPowerUoOnLastActiveTorso = new UI.fldCheckboxField();
+            this.fldAutoPowerDownTimer = new UI.fldTextField();
+            this.cboStartupMode = new UI.fldComboField();
+            this.txtDSDBM_POWERUP_MESSAGE_LINE1 = new UI.fldTextField();
+            this.txtDSDBM_POWERUP_MESSAGE_LINE2 = new UI.fldTextField();
+            this.chkStartupInLowPowerMode = new UI.fldCheckboxField();
+            this.fldPowerOnMode = new UI.fldComboField();
+            this.fldLowPowerLevelMeans = new UI.fldComboField();
+            this.fldResetOnError = new UI.fldCheckboxField();
+            this._StartupOptionsframe = new UI.fldFrame();
+            this.fldIdTrackerField1 = new UI.fldIdTrackerField();
+            this.fldIdTrackerField2 = new UI.fldIdTrackerField();
+            this.DSDBM_STARTUP_ON_CHANNEL_OR_GROUP = new UI.fldComboField();
+            this.fraSecurityPIN = new UI.fldFrame();
+            this.fldDSDBM_SECURITY_PIN4 = new UI.fldComboField();
+            this.fldDSDBM_SECURITY_PIN3 = new UI.fldComboField();
+            this.fldDSDBM_SECURITY_PIN2 = new UI.fldComboField();
+            this.fldDSDBM_SECURITY_PIN1 = new UI.fldComboField();
+            this.fldDSDBM_SECURITY_LOCK_SETTING = new UI.fldCheckboxField();
             this.frmSetup.SuspendLayout();
             this._StartupOptionsframe.SuspendLayout();
             this.fraSecurityPIN.SuspendLayout();
@@ -303,26 +303,26 @@ namespace UI
         }
 
 #endregion
-        private Garteno.XpaPublicInterface.fldFrame frmSetup;
-        private Garteno.XpaPublicInterface.fldCheckboxField fldDSDBM_CLOCK_SHIFTER_ENABLED;
-        private Garteno.XpaPublicInterface.fldCheckboxField chkPowerUoOnLastActiveTorso;
-        private Garteno.XpaPublicInterface.fldTextField fldAutoPowerDownTimer;
-        private Garteno.XpaPublicInterface.fldComboField cboStartupMode;
-        private Garteno.XpaPublicInterface.fldTextField txtDSDBM_POWERUP_MESSAGE_LINE1;
-        private Garteno.XpaPublicInterface.fldTextField txtDSDBM_POWERUP_MESSAGE_LINE2;
-        private Garteno.XpaPublicInterface.fldCheckboxField chkStartupInLowPowerMode;
-        private Garteno.XpaPublicInterface.fldComboField fldPowerOnMode;
-        private Garteno.XpaPublicInterface.fldComboField fldLowPowerLevelMeans;
-        private Garteno.XpaPublicInterface.fldCheckboxField fldResetOnError;
-        internal Garteno.XpaPublicInterface.fldFrame _StartupOptionsframe;
-        private Garteno.XpaPublicInterface.fldIdTrackerField fldIdTrackerField1;
-        private Garteno.XpaPublicInterface.fldIdTrackerField fldIdTrackerField2;
-        private Garteno.XpaPublicInterface.fldComboField DSDBM_STARTUP_ON_CHANNEL_OR_GROUP;
-        private Garteno.XpaPublicInterface.fldFrame fraSecurityPIN;
-        private Garteno.XpaPublicInterface.fldComboField fldDSDBM_SECURITY_PIN4;
-        private Garteno.XpaPublicInterface.fldComboField fldDSDBM_SECURITY_PIN3;
-        private Garteno.XpaPublicInterface.fldComboField fldDSDBM_SECURITY_PIN2;
-        private Garteno.XpaPublicInterface.fldComboField fldDSDBM_SECURITY_PIN1;
-        private Garteno.XpaPublicInterface.fldCheckboxField fldDSDBM_SECURITY_LOCK_SETTING;
+        private UI.fldFrame frmSetup;
+        private UI.fldCheckboxField fldDSDBM_CLOCK_SHIFTER_ENABLED;
+        private UI.fldCheckboxField chkPowerUoOnLastActiveTorso;
+        private UI.fldTextField fldAutoPowerDownTimer;
+        private UI.fldComboField cboStartupMode;
+        private UI.fldTextField txtDSDBM_POWERUP_MESSAGE_LINE1;
+        private UI.fldTextField txtDSDBM_POWERUP_MESSAGE_LINE2;
+        private UI.fldCheckboxField chkStartupInLowPowerMode;
+        private UI.fldComboField fldPowerOnMode;
+        private UI.fldComboField fldLowPowerLevelMeans;
+        private UI.fldCheckboxField fldResetOnError;
+        internal UI.fldFrame _StartupOptionsframe;
+        private UI.fldIdTrackerField fldIdTrackerField1;
+        private UI.fldIdTrackerField fldIdTrackerField2;
+        private UI.fldComboField DSDBM_STARTUP_ON_CHANNEL_OR_GROUP;
+        private UI.fldFrame fraSecurityPIN;
+        private UI.fldComboField fldDSDBM_SECURITY_PIN4;
+        private UI.fldComboField fldDSDBM_SECURITY_PIN3;
+        private UI.fldComboField fldDSDBM_SECURITY_PIN2;
+        private UI.fldComboField fldDSDBM_SECURITY_PIN1;
+        private UI.fldCheckboxField fldDSDBM_SECURITY_LOCK_SETTING;
     }
 }

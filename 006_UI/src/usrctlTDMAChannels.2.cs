@@ -1,5 +1,4 @@
 using Garteno.DataSchema;
-using Garteno.TerminalSupport.Forms;
 
 namespace UI
 {
@@ -21,28 +20,28 @@ namespace UI
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(usrctlTDMAChannels));
             this.TabControl = new System.Windows.Forms.TabControl();
             this.TabPage0 = new System.Windows.Forms.TabPage();
-            this.TDMAChannels = new Garteno.TerminalSupport.Forms.fldGridField();
+            this.TDMAChannels = new UI.fldGridField();
             this.TabPage1 = new System.Windows.Forms.TabPage();
-            this.fldFrame6 = new Garteno.TerminalSupport.Forms.fldFrame();
-            this.DSDBM_TDMA_CHANNEL_COMPRESSION_DESIRED = new Garteno.TerminalSupport.Forms.fldCheckboxField();
-            this.DSDBM_TDMA_CHANNEL_RX_FREQ_UI = new Garteno.TerminalSupport.Forms.fldTextField();
-            this.DSDBM_TDMA_CHANNEL_TX_FREQ_UI = new Garteno.TerminalSupport.Forms.fldTextField();
-            this.TDMATxPower = new Garteno.TerminalSupport.Forms.fldComboField();
-            this.TDMAChannelBandwidth = new Garteno.TerminalSupport.Forms.fldComboField();
-            this.DSDBM_TDMA_CHANNEL_NOISE_BLANKER_ENABLED = new Garteno.TerminalSupport.Forms.fldCheckboxField();
-            this.DSDBM_TDMA_CHANNEL_IS_USER_DEFINED_BIRDIE_CHANNEL = new Garteno.TerminalSupport.Forms.fldCheckboxField();
+            this.fldFrame6 = new UI.fldFrame();
+            this.DSDBM_TDMA_CHANNEL_COMPRESSION_DESIRED = new UI.fldCheckboxField();
+            this.DSDBM_TDMA_CHANNEL_RX_FREQ_UI = new UI.fldTextField();
+            this.DSDBM_TDMA_CHANNEL_TX_FREQ_UI = new UI.fldTextField();
+            this.TDMATxPower = new UI.fldComboField();
+            this.TDMAChannelBandwidth = new UI.fldComboField();
+            this.DSDBM_TDMA_CHANNEL_NOISE_BLANKER_ENABLED = new UI.fldCheckboxField();
+            this.DSDBM_TDMA_CHANNEL_IS_USER_DEFINED_BIRDIE_CHANNEL = new UI.fldCheckboxField();
             this.TabPage2 = new System.Windows.Forms.TabPage();
-            this.Frame1 = new Garteno.TerminalSupport.Forms.fldFrame();
-            this.DSDBM_TDMA_CHANNEL_OVER_AIR_PROTOCOL = new Garteno.TerminalSupport.Forms.fldComboField();
-            this.DSDBM_TDMA_CHANNEL_PACKET_SIZE = new Garteno.TerminalSupport.Forms.fldTextField();
-            this.Frame2 = new Garteno.TerminalSupport.Forms.fldFrame();
-            this.DSDBM_TDMA_MOD_SCHEME = new Garteno.TerminalSupport.Forms.fldComboField();
-            this.DSDBM_TDMA_CHANNEL_LEAD_IN_DELAY = new Garteno.TerminalSupport.Forms.fldTextField();
-            this.DSDBM_TDMA_CHANNEL_LEAD_OUT_DELAY = new Garteno.TerminalSupport.Forms.fldTextField();
-            this.DSDBM_TDMA_CHANNEL_SCRAMBLER = new Garteno.TerminalSupport.Forms.fldCheckboxField();
-            this.DSDBM_TDMA_CHANNEL_FFSK_SYNC_WORD_HEX = new Garteno.TerminalSupport.Forms.fldTextField();
-            this.DSDBM_TDMA_FEC = new Garteno.TerminalSupport.Forms.fldCheckboxField();
-            this.fldPageNavigator1 = new Garteno.TerminalSupport.Forms.fldPageNavigator();
+            this.Frame1 = new UI.fldFrame();
+            this.DSDBM_TDMA_CHANNEL_OVER_AIR_PROTOCOL = new UI.fldComboField();
+            this.DSDBM_TDMA_CHANNEL_PACKET_SIZE = new UI.fldTextField();
+            this.Frame2 = new UI.fldFrame();
+            this.DSDBM_TDMA_MOD_SCHEME = new UI.fldComboField();
+            this.DSDBM_TDMA_CHANNEL_LEAD_IN_DELAY = new UI.fldTextField();
+            this.DSDBM_TDMA_CHANNEL_LEAD_OUT_DELAY = new UI.fldTextField();
+            this.DSDBM_TDMA_CHANNEL_SCRAMBLER = new UI.fldCheckboxField();
+            this.DSDBM_TDMA_CHANNEL_FFSK_SYNC_WORD_HEX = new UI.fldTextField();
+            this.DSDBM_TDMA_FEC = new UI.fldCheckboxField();
+            this.fldPageNavigator1 = new UI.fldPageNavigator();
             this.TabControl.SuspendLayout();
             this.TabPage0.SuspendLayout();
             this.TabPage1.SuspendLayout();
@@ -324,40 +323,40 @@ namespace UI
         /// The navigator is bound to this grid both by reference and by the grid ID string, so
         /// renaming the grid or its ID must keep the two in step.
         /// </summary>
-        private global::Garteno.TerminalSupport.Forms.fldGridField TDMAChannels;
+        private UI.fldGridField TDMAChannels;
         private global::System.Windows.Forms.TabPage TabPage1;
-        private global::Garteno.TerminalSupport.Forms.fldFrame fldFrame6;
+        private UI.fldFrame fldFrame6;
         /// <summary>
         /// This field's ID is the bandwidth data key rather than its control name, so lookups by
         /// data key must use the ID, not the name.
         /// </summary>
-        private global::Garteno.TerminalSupport.Forms.fldComboField TDMAChannelBandwidth;
-        private global::Garteno.TerminalSupport.Forms.fldCheckboxField DSDBM_TDMA_CHANNEL_NOISE_BLANKER_ENABLED;
-        private global::Garteno.TerminalSupport.Forms.fldCheckboxField DSDBM_TDMA_CHANNEL_IS_USER_DEFINED_BIRDIE_CHANNEL;
-        private global::Garteno.TerminalSupport.Forms.fldTextField DSDBM_TDMA_CHANNEL_RX_FREQ_UI;
-        private global::Garteno.TerminalSupport.Forms.fldTextField DSDBM_TDMA_CHANNEL_TX_FREQ_UI;
+        private UI.fldComboField TDMAChannelBandwidth;
+        private UI.fldCheckboxField DSDBM_TDMA_CHANNEL_NOISE_BLANKER_ENABLED;
+        private UI.fldCheckboxField DSDBM_TDMA_CHANNEL_IS_USER_DEFINED_BIRDIE_CHANNEL;
+        private UI.fldTextField DSDBM_TDMA_CHANNEL_RX_FREQ_UI;
+        private UI.fldTextField DSDBM_TDMA_CHANNEL_TX_FREQ_UI;
         /// <summary>
         /// Like the bandwidth combo, this control's name differs from its data ID, which is the
         /// transmit power level key.
         /// </summary>
-        private global::Garteno.TerminalSupport.Forms.fldComboField TDMATxPower;
+        private UI.fldComboField TDMATxPower;
         private global::System.Windows.Forms.TabPage TabPage2;
-        private global::Garteno.TerminalSupport.Forms.fldCheckboxField DSDBM_TDMA_CHANNEL_COMPRESSION_DESIRED;
+        private UI.fldCheckboxField DSDBM_TDMA_CHANNEL_COMPRESSION_DESIRED;
         /// <summary>
         /// Binds to the grid and stores the current channel position under its own data key; it and
         /// every per-channel field share navigator stream 1, so a field given another stream would
         /// not follow channel paging.
         /// </summary>
-        private global::Garteno.TerminalSupport.Forms.fldPageNavigator fldPageNavigator1;
-        private global::Garteno.TerminalSupport.Forms.fldFrame Frame1;
-        private global::Garteno.TerminalSupport.Forms.fldComboField DSDBM_TDMA_CHANNEL_OVER_AIR_PROTOCOL;
-        private global::Garteno.TerminalSupport.Forms.fldTextField DSDBM_TDMA_CHANNEL_PACKET_SIZE;
-        private global::Garteno.TerminalSupport.Forms.fldFrame Frame2;
-        private global::Garteno.TerminalSupport.Forms.fldCheckboxField DSDBM_TDMA_FEC;
-        private global::Garteno.TerminalSupport.Forms.fldTextField DSDBM_TDMA_CHANNEL_LEAD_OUT_DELAY;
-        private global::Garteno.TerminalSupport.Forms.fldCheckboxField DSDBM_TDMA_CHANNEL_SCRAMBLER;
-        private global::Garteno.TerminalSupport.Forms.fldTextField DSDBM_TDMA_CHANNEL_FFSK_SYNC_WORD_HEX;
-        private global::Garteno.TerminalSupport.Forms.fldTextField DSDBM_TDMA_CHANNEL_LEAD_IN_DELAY;
-        private global::Garteno.TerminalSupport.Forms.fldComboField DSDBM_TDMA_MOD_SCHEME;
+        private UI.fldPageNavigator fldPageNavigator1;
+        private UI.fldFrame Frame1;
+        private UI.fldComboField DSDBM_TDMA_CHANNEL_OVER_AIR_PROTOCOL;
+        private UI.fldTextField DSDBM_TDMA_CHANNEL_PACKET_SIZE;
+        private UI.fldFrame Frame2;
+        private UI.fldCheckboxField DSDBM_TDMA_FEC;
+        private UI.fldTextField DSDBM_TDMA_CHANNEL_LEAD_OUT_DELAY;
+        private UI.fldCheckboxField DSDBM_TDMA_CHANNEL_SCRAMBLER;
+        private UI.fldTextField DSDBM_TDMA_CHANNEL_FFSK_SYNC_WORD_HEX;
+        private UI.fldTextField DSDBM_TDMA_CHANNEL_LEAD_IN_DELAY;
+        private UI.fldComboField DSDBM_TDMA_MOD_SCHEME;
     }
 }

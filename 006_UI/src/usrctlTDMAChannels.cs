@@ -2,9 +2,7 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
 using Garteno.DataSchema;
-using Garteno.TerminalSupport.Forms;
 using Garteno.Utilities;
-using Tier3;
  
 namespace UI
 {

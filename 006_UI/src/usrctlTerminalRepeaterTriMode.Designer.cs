@@ -1,7 +1,6 @@
 #define CODE_ANALYSIS
 
 using System.Diagnostics.CodeAnalysis;
-using fd = fdUIControls;
 
 namespace UI
 {
@@ -45,24 +44,24 @@ namespace UI
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(usrctlTerminalRepeaterTriMode));
-            this.fldCPNav = new fdUIControls.fldPageNavigator();
-            this.fldFrame2 = new fdUIControls.fldFrame();
-            this.DSDBM_NETWORK_REPEATER_ALLOW_REMOTE_CONTROL = new fdUIControls.fldCheckboxField();
+            this.fldCPNav = new UI.fldPageNavigator();
+            this.fldFrame2 = new UI.fldFrame();
+            this.DSDBM_NETWORK_REPEATER_ALLOW_REMOTE_CONTROL = new UI.fldCheckboxField();
             this.TabControl = new System.Windows.Forms.TabControl();
             this.TabPage0 = new System.Windows.Forms.TabPage();
-            this.FldFrame3 = new fdUIControls.fldFrame();
-            this.DSDBM_NETWORK_REPEAT_P25_DATA = new fdUIControls.fldCheckboxField();
-            this.DSDBM_NETWORK_REPEAT_ON_CHANNEL_RX_NAC = new fdUIControls.fldCheckboxField();
-            this.FldFrame4 = new fdUIControls.fldFrame();
-            this.DSDBM_NETWORK_REPEATER_DCA_STANDBY_HOLD_TIME = new fdUIControls.fldTextField();
-            this.DSDBM_NETWORK_REPEATER_DCA_DETECTION_BACKOFF = new fdUIControls.fldTextField();
-            this.DSDBM_NETWORK_REPEATER_DCA_MODE = new fdUIControls.fldComboField();
-            this.FldTextField1 = new fdUIControls.fldTextField();
-            this.DSDBM_NETWORK_REPEATER_DUAL_TX = new fdUIControls.fldCheckboxField();
-            this.DSDBM_NETWORK_REPEATER_INTERVAL = new fdUIControls.fldTextField();
-            this.DSDBM_NETWORK_REPEAT_ON_NAC_HEX = new fdUIControls.fldTextField();
+            this.FldFrame3 = new UI.fldFrame();
+            this.DSDBM_NETWORK_REPEAT_P25_DATA = new UI.fldCheckboxField();
+            this.DSDBM_NETWORK_REPEAT_ON_CHANNEL_RX_NAC = new UI.fldCheckboxField();
+            this.FldFrame4 = new UI.fldFrame();
+            this.DSDBM_NETWORK_REPEATER_DCA_STANDBY_HOLD_TIME = new UI.fldTextField();
+            this.DSDBM_NETWORK_REPEATER_DCA_DETECTION_BACKOFF = new UI.fldTextField();
+            this.DSDBM_NETWORK_REPEATER_DCA_MODE = new UI.fldComboField();
+            this.FldTextField1 = new UI.fldTextField();
+            this.DSDBM_NETWORK_REPEATER_DUAL_TX = new UI.fldCheckboxField();
+            this.DSDBM_NETWORK_REPEATER_INTERVAL = new UI.fldTextField();
+            this.DSDBM_NETWORK_REPEAT_ON_NAC_HEX = new UI.fldTextField();
             this.TabPage1 = new System.Windows.Forms.TabPage();
-            this.fldGridField1 = new fdUIControls.fldGridField();
+            this.fldGridField1 = new UI.fldGridField();
             this.fldFrame2.SuspendLayout();
             this.TabControl.SuspendLayout();
             this.TabPage0.SuspendLayout();
@@ -258,23 +257,23 @@ namespace UI
         #endregion
 
         private System.ComponentModel.IContainer components;
-        private fdUIControls.fldPageNavigator fldCPNav;
-        private fdUIControls.fldFrame fldFrame2;
-        private fdUIControls.fldCheckboxField DSDBM_NETWORK_REPEATER_ALLOW_REMOTE_CONTROL;
+        private UI.fldPageNavigator fldCPNav;
+        private UI.fldFrame fldFrame2;
+        private UI.fldCheckboxField DSDBM_NETWORK_REPEATER_ALLOW_REMOTE_CONTROL;
         private System.Windows.Forms.TabControl TabControl;
         private System.Windows.Forms.TabPage TabPage0;
-        private fdUIControls.fldFrame FldFrame3;
-        private fdUIControls.fldFrame FldFrame4;
-        private fdUIControls.fldTextField FldTextField1;
-        private fdUIControls.fldCheckboxField DSDBM_NETWORK_REPEATER_DUAL_TX;
-        private fdUIControls.fldTextField DSDBM_NETWORK_REPEATER_INTERVAL;
-        private fdUIControls.fldTextField DSDBM_NETWORK_REPEAT_ON_NAC_HEX;
+        private UI.fldFrame FldFrame3;
+        private UI.fldFrame FldFrame4;
+        private UI.fldTextField FldTextField1;
+        private UI.fldCheckboxField DSDBM_NETWORK_REPEATER_DUAL_TX;
+        private UI.fldTextField DSDBM_NETWORK_REPEATER_INTERVAL;
+        private UI.fldTextField DSDBM_NETWORK_REPEAT_ON_NAC_HEX;
         private System.Windows.Forms.TabPage TabPage1;
-        private fdUIControls.fldGridField fldGridField1;
-        private fdUIControls.fldComboField DSDBM_NETWORK_REPEATER_DCA_MODE;
-        private fdUIControls.fldTextField DSDBM_NETWORK_REPEATER_DCA_STANDBY_HOLD_TIME;
-        private fdUIControls.fldTextField DSDBM_NETWORK_REPEATER_DCA_DETECTION_BACKOFF;
-        private fdUIControls.fldCheckboxField DSDBM_NETWORK_REPEAT_ON_CHANNEL_RX_NAC;
-        private fdUIControls.fldCheckboxField DSDBM_NETWORK_REPEAT_P25_DATA;
+        private UI.fldGridField fldGridField1;
+        private UI.fldComboField DSDBM_NETWORK_REPEATER_DCA_MODE;
+        private UI.fldTextField DSDBM_NETWORK_REPEATER_DCA_STANDBY_HOLD_TIME;
+        private UI.fldTextField DSDBM_NETWORK_REPEATER_DCA_DETECTION_BACKOFF;
+        private UI.fldCheckboxField DSDBM_NETWORK_REPEAT_ON_CHANNEL_RX_NAC;
+        private UI.fldCheckboxField DSDBM_NETWORK_REPEAT_P25_DATA;
     }
 }

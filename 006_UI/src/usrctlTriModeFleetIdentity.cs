@@ -5,10 +5,7 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
 
-using Garteno.ToolKit;
 using Types;
-using Garteno.Netsilicon.Versions;
-using Garteno.Netsilicon;
 using Transformer;
 using Garteno;
 

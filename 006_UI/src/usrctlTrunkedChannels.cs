@@ -1,4 +1,3 @@
-using Garteno.Gui.Common;
 
 namespace UI
 {

@@ -8,7 +8,6 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using Garteno.Utilities;
 using Garteno.Utilities.Full;
-using Garteno.DataSchema.SQLServer;
 using GeneratedLabels;
 using Garteno.VoiceAnnunciation;
 
@@ -33,13 +32,13 @@ namespace UI
         [SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         private void InitializeComponent() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(usrctlTrunkedNetworks));
-            this.fldFrame2 = new Garteno.XpaPublicInterface.fldFrame();
-            this.DSDBM_MPT_ESN_SERIAL_NUMBER = new Garteno.XpaPublicInterface.fldTextField();
-            this.DSDBM_MPT_ESN_MODEL_NUMBER = new Garteno.XpaPublicInterface.fldTextField();
-            this.DSDBM_MPT_ESN_MANUFACTURERS_CODE = new Garteno.XpaPublicInterface.fldTextField();
-            this.fldPageNavigator1 = new Garteno.XpaPublicInterface.fldPageNavigator();
-            this.fldGridField1 = new Garteno.XpaPublicInterface.fldGridField();
-            this.fldFrame1 = new Garteno.XpaPublicInterface.fldFrame();
+            this.fldFrame2 = new UI.fldFrame();
+            this.DSDBM_MPT_ESN_SERIAL_NUMBER = new UI.fldTextField();
+            this.DSDBM_MPT_ESN_MODEL_NUMBER = new UI.fldTextField();
+            this.DSDBM_MPT_ESN_MANUFACTURERS_CODE = new UI.fldTextField();
+            this.fldPageNavigator1 = new UI.fldPageNavigator();
+            this.fldGridField1 = new UI.fldGridField();
+            this.fldFrame1 = new UI.fldFrame();
             this.fldFrame2.SuspendLayout();
             this.fldFrame1.SuspendLayout();
             this.SuspendLayout();

@@ -34,9 +34,9 @@ namespace UI {
             this.TabControl1 = new System.Windows.Forms.TabControl();
             this.TabPage1 = new System.Windows.Forms.TabPage();
             this._vaGroupBox = new System.Windows.Forms.GroupBox();
-            this.DSDBM_3WAY_TRUNKED_VA_FILENAME_C = new Garteno.VoiceAnnunciation.VoiceAnnunciationFileName();
-            this.DSDBM_3WAY_TRUNKED_VA_FILENAME_B = new Garteno.VoiceAnnunciation.VoiceAnnunciationFileName();
-            this.DSDBM_3WAY_TRUNKED_VA_FILENAME_A = new Garteno.VoiceAnnunciation.VoiceAnnunciationFileName();
+            this.DSDBM_3WAY_TRUNKED_VA_FILENAME_C = new UI.VoiceAnnunciationFileName();
+            this.DSDBM_3WAY_TRUNKED_VA_FILENAME_B = new UI.VoiceAnnunciationFileName();
+            this.DSDBM_3WAY_TRUNKED_VA_FILENAME_A = new UI.VoiceAnnunciationFileName();
             this.DSDBM_16WAY_SELECTOR_OPERATION_TRUNKED = new UI.fldComboField();
             this.DSDBM_16WAY_SELECTOR_ASSIGNMENT_TRUNKED = new UI.fldComboField();
             this.DSDBM_3WAY_SELECTOR_OPERATION_TRUNKED = new UI.fldComboField();
@@ -271,8 +271,8 @@ namespace UI {
         internal fldGridField FldGridField1;
         private fldPageNavigator fldPageNavigator1;
         internal System.Windows.Forms.GroupBox _vaGroupBox;
-        private Garteno.VoiceAnnunciation.VoiceAnnunciationFileName DSDBM_3WAY_TRUNKED_VA_FILENAME_C;
-        private Garteno.VoiceAnnunciation.VoiceAnnunciationFileName DSDBM_3WAY_TRUNKED_VA_FILENAME_B;
-        private Garteno.VoiceAnnunciation.VoiceAnnunciationFileName DSDBM_3WAY_TRUNKED_VA_FILENAME_A;
+        private UI.VoiceAnnunciationFileName DSDBM_3WAY_TRUNKED_VA_FILENAME_C;
+        private UI.VoiceAnnunciationFileName DSDBM_3WAY_TRUNKED_VA_FILENAME_B;
+        private UI.VoiceAnnunciationFileName DSDBM_3WAY_TRUNKED_VA_FILENAME_A;
     }
 }

@@ -1,6 +1,5 @@
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
-using WinFormsUI.XPAControlLibrary;
 using System.Windows.Forms;
 
 
@@ -10,19 +9,19 @@ namespace UI
     internal class usrctlUIPreferencesConv8200 : XPAUserControlBase
     {
         private System.ComponentModel.IContainer components;
-        private WinFormsUI.XPAControlLibrary.fldFrame fldStartup;
-        private WinFormsUI.XPAControlLibrary.fldIdTrackerField fldIdTrackerField1;
-        private WinFormsUI.XPAControlLibrary.fldIdTrackerField DSDBM_STARTUP_CHANNEL_GROUP_UI;
-        private WinFormsUI.XPAControlLibrary.fldComboField fldStart;
-        private WinFormsUI.XPAControlLibrary.fldFrame fraDisplay;
-        private WinFormsUI.XPAControlLibrary.fldCheckboxField chkConvZoneLabelDisplayInIdle;
-        private WinFormsUI.XPAControlLibrary.fldComboField fldComboField1;
-        private WinFormsUI.XPAControlLibrary.fldCheckboxField DSDBM_CHANNEL_FREED_INDIC;
-        private WinFormsUI.XPAControlLibrary.fldCheckboxField chkConvZoneDisplayInIdle;
-        private WinFormsUI.XPAControlLibrary.fldCheckboxField chkConvRSSIDisplayInIdle;
-        private WinFormsUI.XPAControlLibrary.fldComboField cboDSDBM_CONV_DEFAULT_DIALLING;
-        private WinFormsUI.XPAControlLibrary.fldFrame fraCallQueuing;
-        private WinFormsUI.XPAControlLibrary.fldComboField fldDSDBM_CALL_QUEUING;
+        private UI.fldFrame fldStartup;
+        private UI.fldIdTrackerField fldIdTrackerField1;
+        private UI.fldIdTrackerField DSDBM_STARTUP_CHANNEL_GROUP_UI;
+        private UI.fldComboField fldStart;
+        private UI.fldFrame fraDisplay;
+        private UI.fldCheckboxField chkConvZoneLabelDisplayInIdle;
+        private UI.fldComboField fldComboField1;
+        private UI.fldCheckboxField DSDBM_CHANNEL_FREED_INDIC;
+        private UI.fldCheckboxField chkConvZoneDisplayInIdle;
+        private UI.fldCheckboxField chkConvRSSIDisplayInIdle;
+        private UI.fldComboField cboDSDBM_CONV_DEFAULT_DIALLING;
+        private UI.fldFrame fraCallQueuing;
+        private UI.fldComboField fldDSDBM_CALL_QUEUING;
 
         [DebuggerNonUserCode]
         public usrctlUIPreferencesConv8200()
@@ -60,19 +59,19 @@ namespace UI
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(usrctlUIPreferencesConv8200));
-            this.fldStartup = new WinFormsUI.XPAControlLibrary.fldFrame();
-            this.fldIdTrackerField1 = new WinFormsUI.XPAControlLibrary.fldIdTrackerField();
-            this.DSDBM_STARTUP_CHANNEL_GROUP_UI = new WinFormsUI.XPAControlLibrary.fldIdTrackerField();
-            this.fldStart = new WinFormsUI.XPAControlLibrary.fldComboField();
-            this.fraDisplay = new WinFormsUI.XPAControlLibrary.fldFrame();
-            this.chkConvZoneLabelDisplayInIdle = new WinFormsUI.XPAControlLibrary.fldCheckboxField();
-            this.fldComboField1 = new WinFormsUI.XPAControlLibrary.fldComboField();
-            this.DSDBM_CHANNEL_FREED_INDIC = new WinFormsUI.XPAControlLibrary.fldCheckboxField();
-            this.chkConvZoneDisplayInIdle = new WinFormsUI.XPAControlLibrary.fldCheckboxField();
-            this.chkConvRSSIDisplayInIdle = new WinFormsUI.XPAControlLibrary.fldCheckboxField();
-            this.cboDSDBM_CONV_DEFAULT_DIALLING = new WinFormsUI.XPAControlLibrary.fldComboField();
-            this.fraCallQueuing = new WinFormsUI.XPAControlLibrary.fldFrame();
-            this.fldDSDBM_CALL_QUEUING = new WinFormsUI.XPAControlLibrary.fldComboField();
+            this.fldStartup = new UI.fldFrame();
+            this.fldIdTrackerField1 = new UI.fldIdTrackerField();
+            this.DSDBM_STARTUP_CHANNEL_GROUP_UI = new UI.fldIdTrackerField();
+            this.fldStart = new UI.fldComboField();
+            this.fraDisplay = new UI.fldFrame();
+            this.chkConvZoneLabelDisplayInIdle = new UI.fldCheckboxField();
+            this.fldComboField1 = new UI.fldComboField();
+            this.DSDBM_CHANNEL_FREED_INDIC = new UI.fldCheckboxField();
+            this.chkConvZoneDisplayInIdle = new UI.fldCheckboxField();
+            this.chkConvRSSIDisplayInIdle = new UI.fldCheckboxField();
+            this.cboDSDBM_CONV_DEFAULT_DIALLING = new UI.fldComboField();
+            this.fraCallQueuing = new UI.fldFrame();
+            this.fldDSDBM_CALL_QUEUING = new UI.fldComboField();
             this.fldStartup.SuspendLayout();
             this.fraDisplay.SuspendLayout();
             this.fraCallQueuing.SuspendLayout();

@@ -10,12 +10,8 @@ namespace UI
     using System.Windows.Forms;
 
     using Garteno.Utilities;
-    using XpDisk;
-    using Database;
-    using UI.Spirit;
-    using UI.Utilities;
 
-    internal class usrctlUIPreferencesP25: Garteno.Utilities.XPAUserControlBase
+    internal class usrctlUIPreferencesP25: XPAUserControlBase
     {
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.TabControl TabControl;

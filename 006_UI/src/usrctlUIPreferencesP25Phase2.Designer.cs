@@ -289,7 +289,7 @@ namespace UI
             this.fldDsdbmClockEnabled.LabelWidthFactor = 0.55;
             resources.ApplyResources(this.fldDsdbmClockEnabled, "fldDsdbmClockEnabled");
             this.fldDsdbmClockEnabled.Name = "fldDsdbmClockEnabled";
-            this.fldDsdbmClockEnabled.Value = ((uint)(0u));
+            this.fldDsdbmClockEnabled.Value = ((short)(0));
             // 
             // fraDefaultDisplay
             // 
@@ -332,7 +332,7 @@ namespace UI
             this.DSDBM_BACKLIGHT_ADAPTIVE_BRIGHTNESS.ID = "DSDBM_BACKLIGHT_ADAPTIVE_BRIGHTNESS";
             this.DSDBM_BACKLIGHT_ADAPTIVE_BRIGHTNESS.LabelWidthFactor = 0.55;
             this.DSDBM_BACKLIGHT_ADAPTIVE_BRIGHTNESS.Name = "DSDBM_BACKLIGHT_ADAPTIVE_BRIGHTNESS";
-            this.DSDBM_BACKLIGHT_ADAPTIVE_BRIGHTNESS.Value = ((uint)(0u));
+            this.DSDBM_BACKLIGHT_ADAPTIVE_BRIGHTNESS.Value = ((short)(0));
             // 
             // fldDSDBM_BACKLIGHT_FOR_RX_VOICE
             // 
@@ -342,7 +342,7 @@ namespace UI
             this.fldDSDBM_BACKLIGHT_FOR_RX_VOICE.ID = "DSDBM_BACKLIGHT_FOR_RX_VOICE";
             this.fldDSDBM_BACKLIGHT_FOR_RX_VOICE.LabelWidthFactor = 0.55;
             this.fldDSDBM_BACKLIGHT_FOR_RX_VOICE.Name = "fldDSDBM_BACKLIGHT_FOR_RX_VOICE";
-            this.fldDSDBM_BACKLIGHT_FOR_RX_VOICE.Value = ((uint)(0u));
+            this.fldDSDBM_BACKLIGHT_FOR_RX_VOICE.Value = ((short)(0));
             // 
             // fldBacklightMode
             // 
@@ -379,7 +379,7 @@ namespace UI
             this.DSDBM_BACKLIGHT_LOW_LIGHT_ADJUST.ID = "DSDBM_BACKLIGHT_LOW_LIGHT_ADJUST";
             this.DSDBM_BACKLIGHT_LOW_LIGHT_ADJUST.LabelWidthFactor = 0.55;
             this.DSDBM_BACKLIGHT_LOW_LIGHT_ADJUST.Name = "DSDBM_BACKLIGHT_LOW_LIGHT_ADJUST";
-            this.DSDBM_BACKLIGHT_LOW_LIGHT_ADJUST.Value = ((uint)(0u));
+            this.DSDBM_BACKLIGHT_LOW_LIGHT_ADJUST.Value = ((short)(0));
             // 
             // DSDBM_CONTRAST_LEVEL
             // 
@@ -411,7 +411,7 @@ namespace UI
             this.DSDBM_CHANNEL_GROUP_NUMBER_DISPLAY_IN_IDLE.ID = "DSDBM_CHANNEL_GROUP_NUMBER_DISPLAY_IN_IDLE";
             this.DSDBM_CHANNEL_GROUP_NUMBER_DISPLAY_IN_IDLE.LabelWidthFactor = 0.8;
             this.DSDBM_CHANNEL_GROUP_NUMBER_DISPLAY_IN_IDLE.Name = "DSDBM_CHANNEL_GROUP_NUMBER_DISPLAY_IN_IDLE";
-            this.DSDBM_CHANNEL_GROUP_NUMBER_DISPLAY_IN_IDLE.Value = ((uint)(0u));
+            this.DSDBM_CHANNEL_GROUP_NUMBER_DISPLAY_IN_IDLE.Value = ((short)(0));
             // 
             // fldCheckboxField1
             // 
@@ -421,7 +421,7 @@ namespace UI
             this.fldCheckboxField1.ID = "DSDBM_UI_LED";
             this.fldCheckboxField1.LabelWidthFactor = 0.8;
             this.fldCheckboxField1.Name = "fldCheckboxField1";
-            this.fldCheckboxField1.Value = ((uint)(0u));
+            this.fldCheckboxField1.Value = ((short)(0));
             // 
             // chkDSDBM_CHANNEL_FREED_INDIC
             // 
@@ -431,7 +431,7 @@ namespace UI
             this.chkDSDBM_CHANNEL_FREED_INDIC.ID = "DSDBM_CHANNEL_FREED_INDIC";
             this.chkDSDBM_CHANNEL_FREED_INDIC.LabelWidthFactor = 0.8;
             this.chkDSDBM_CHANNEL_FREED_INDIC.Name = "chkDSDBM_CHANNEL_FREED_INDIC";
-            this.chkDSDBM_CHANNEL_FREED_INDIC.Value = ((uint)(0u));
+            this.chkDSDBM_CHANNEL_FREED_INDIC.Value = ((short)(0));
             // 
             // chkConvRSSIDisplayInIdle
             // 
@@ -441,7 +441,7 @@ namespace UI
             this.chkConvRSSIDisplayInIdle.ID = "DSDBM_CONV_RSSI_DISPLAY_IN_IDLE";
             this.chkConvRSSIDisplayInIdle.LabelWidthFactor = 0.8;
             this.chkConvRSSIDisplayInIdle.Name = "chkConvRSSIDisplayInIdle";
-            this.chkConvRSSIDisplayInIdle.Value = ((uint)(0u));
+            this.chkConvRSSIDisplayInIdle.Value = ((short)(0));
             // 
             // chkConvZoneDisplayInIdle
             // 
@@ -451,7 +451,7 @@ namespace UI
             this.chkConvZoneDisplayInIdle.ID = "DSDBM_CONV_ZONE_ICON_DISPLAY_IN_IDLE";
             this.chkConvZoneDisplayInIdle.LabelWidthFactor = 0.8;
             this.chkConvZoneDisplayInIdle.Name = "chkConvZoneDisplayInIdle";
-            this.chkConvZoneDisplayInIdle.Value = ((uint)(0u));
+            this.chkConvZoneDisplayInIdle.Value = ((short)(0));
             // 
             // chkConvZoneLabelDisplayInIdle
             // 
@@ -461,7 +461,7 @@ namespace UI
             this.chkConvZoneLabelDisplayInIdle.ID = "DSDBM_CONV_ZONE_LABEL_DISPLAY_IN_IDLE";
             this.chkConvZoneLabelDisplayInIdle.LabelWidthFactor = 0.8;
             this.chkConvZoneLabelDisplayInIdle.Name = "chkConvZoneLabelDisplayInIdle";
-            this.chkConvZoneLabelDisplayInIdle.Value = ((uint)(0u));
+            this.chkConvZoneLabelDisplayInIdle.Value = ((short)(0));
             // 
             // DSDBM_VOTING_INDICATION_VISIBLE
             // 
@@ -471,7 +471,7 @@ namespace UI
             this.DSDBM_VOTING_INDICATION_VISIBLE.ID = "DSDBM_VOTING_INDICATION_VISIBLE";
             this.DSDBM_VOTING_INDICATION_VISIBLE.LabelWidthFactor = 0.8;
             this.DSDBM_VOTING_INDICATION_VISIBLE.Name = "DSDBM_VOTING_INDICATION_VISIBLE";
-            this.DSDBM_VOTING_INDICATION_VISIBLE.Value = ((uint)(0u));
+            this.DSDBM_VOTING_INDICATION_VISIBLE.Value = ((short)(0));
             // 
             // _tabGeneral
             // 
@@ -499,7 +499,7 @@ namespace UI
             this.DSDBM_ALLOW_DUAL_TX_TOGGLE.ID = "DSDBM_ALLOW_DUAL_TX_TOGGLE";
             this.DSDBM_ALLOW_DUAL_TX_TOGGLE.LabelWidthFactor = 0.54;
             this.DSDBM_ALLOW_DUAL_TX_TOGGLE.Name = "DSDBM_ALLOW_DUAL_TX_TOGGLE";
-            this.DSDBM_ALLOW_DUAL_TX_TOGGLE.Value = ((uint)(0u));
+            this.DSDBM_ALLOW_DUAL_TX_TOGGLE.Value = ((short)(0));
             // 
             // _freeFormFrame
             // 
@@ -604,7 +604,7 @@ namespace UI
             this.DSDBM_CALL_QUEUING_AUTO_VIEW.LabelWidthFactor = 0.54;
             resources.ApplyResources(this.DSDBM_CALL_QUEUING_AUTO_VIEW, "DSDBM_CALL_QUEUING_AUTO_VIEW");
             this.DSDBM_CALL_QUEUING_AUTO_VIEW.Name = "DSDBM_CALL_QUEUING_AUTO_VIEW";
-            this.DSDBM_CALL_QUEUING_AUTO_VIEW.Value = ((uint)(0u));
+            this.DSDBM_CALL_QUEUING_AUTO_VIEW.Value = ((short)(0));
             // 
             // DSDBM_SUPPLEMENTARY_SERVICE_UPDATE_DISPLAY_TIMEOUT
             // 
@@ -623,7 +623,7 @@ namespace UI
             this.DSDBM_UI_RETURN_TO_PREVIOUS_CHANNEL_ON_ZONE_CHANGE.ID = "DSDBM_UI_RETURN_TO_PREVIOUS_CHANNEL_ON_ZONE_CHANGE";
             this.DSDBM_UI_RETURN_TO_PREVIOUS_CHANNEL_ON_ZONE_CHANGE.LabelWidthFactor = 0.54;
             this.DSDBM_UI_RETURN_TO_PREVIOUS_CHANNEL_ON_ZONE_CHANGE.Name = "DSDBM_UI_RETURN_TO_PREVIOUS_CHANNEL_ON_ZONE_CHANGE";
-            this.DSDBM_UI_RETURN_TO_PREVIOUS_CHANNEL_ON_ZONE_CHANGE.Value = ((uint)(0u));
+            this.DSDBM_UI_RETURN_TO_PREVIOUS_CHANNEL_ON_ZONE_CHANGE.Value = ((short)(0));
             // 
             // fldDSDBM_CONFIRMED_CHANNEL_SELECTION
             // 
@@ -633,7 +633,7 @@ namespace UI
             this.fldDSDBM_CONFIRMED_CHANNEL_SELECTION.ID = "DSDBM_CONFIRMED_CHANNEL_SELECTION";
             this.fldDSDBM_CONFIRMED_CHANNEL_SELECTION.LabelWidthFactor = 0.54;
             this.fldDSDBM_CONFIRMED_CHANNEL_SELECTION.Name = "fldDSDBM_CONFIRMED_CHANNEL_SELECTION";
-            this.fldDSDBM_CONFIRMED_CHANNEL_SELECTION.Value = ((uint)(0u));
+            this.fldDSDBM_CONFIRMED_CHANNEL_SELECTION.Value = ((short)(0));
             // 
             // ListOperationWrapAround
             // 
@@ -643,7 +643,7 @@ namespace UI
             this.ListOperationWrapAround.ID = "ListOperationWrapAround";
             this.ListOperationWrapAround.LabelWidthFactor = 0.54;
             this.ListOperationWrapAround.Name = "ListOperationWrapAround";
-            this.ListOperationWrapAround.Value = ((uint)(0u));
+            this.ListOperationWrapAround.Value = ((short)(0));
             // 
             // DSDBM_BACK_TO_IDLE_TIMEOUT
             // 
@@ -662,7 +662,7 @@ namespace UI
             this.fldDSDBM_ACROSS_ZONE_CHANNEL_DIALLING.ID = "DSDBM_ACROSS_ZONE_CHANNEL_DIALLING";
             this.fldDSDBM_ACROSS_ZONE_CHANNEL_DIALLING.LabelWidthFactor = 0.54;
             this.fldDSDBM_ACROSS_ZONE_CHANNEL_DIALLING.Name = "fldDSDBM_ACROSS_ZONE_CHANNEL_DIALLING";
-            this.fldDSDBM_ACROSS_ZONE_CHANNEL_DIALLING.Value = ((uint)(0u));
+            this.fldDSDBM_ACROSS_ZONE_CHANNEL_DIALLING.Value = ((short)(0));
             // 
             // cboDSDBM_CONV_DEFAULT_DIALLING
             // 
@@ -749,7 +749,7 @@ namespace UI
             this.DSDBM_CALL_QUEUING_AUTO_VIEW_DMR_TAB.ID = "DSDBM_CALL_QUEUING_AUTO_VIEW";
             this.DSDBM_CALL_QUEUING_AUTO_VIEW_DMR_TAB.LabelWidthFactor = 0.56;
             this.DSDBM_CALL_QUEUING_AUTO_VIEW_DMR_TAB.Name = "DSDBM_CALL_QUEUING_AUTO_VIEW_DMR_TAB";
-            this.DSDBM_CALL_QUEUING_AUTO_VIEW_DMR_TAB.Value = ((uint)(0u));
+            this.DSDBM_CALL_QUEUING_AUTO_VIEW_DMR_TAB.Value = ((short)(0));
             // 
             // fldDSDBM_CALL_QUEUING
             // 
@@ -875,7 +875,7 @@ namespace UI
             this.DSDBM_MISSED_CALL_INDICATOR_PERSIST_STATE.ID = "DSDBM_MISSED_CALL_INDICATOR_PERSIST_STATE";
             this.DSDBM_MISSED_CALL_INDICATOR_PERSIST_STATE.LabelWidthFactor = 0.85;
             this.DSDBM_MISSED_CALL_INDICATOR_PERSIST_STATE.Name = "DSDBM_MISSED_CALL_INDICATOR_PERSIST_STATE";
-            this.DSDBM_MISSED_CALL_INDICATOR_PERSIST_STATE.Value = ((uint)(0u));
+            this.DSDBM_MISSED_CALL_INDICATOR_PERSIST_STATE.Value = ((short)(0));
             // 
             // DSDBM_MISSED_CALL_INDICATOR_INITIAL_STATE
             // 
@@ -885,7 +885,7 @@ namespace UI
             this.DSDBM_MISSED_CALL_INDICATOR_INITIAL_STATE.ID = "DSDBM_MISSED_CALL_INDICATOR_INITIAL_STATE";
             this.DSDBM_MISSED_CALL_INDICATOR_INITIAL_STATE.LabelWidthFactor = 0.85;
             this.DSDBM_MISSED_CALL_INDICATOR_INITIAL_STATE.Name = "DSDBM_MISSED_CALL_INDICATOR_INITIAL_STATE";
-            this.DSDBM_MISSED_CALL_INDICATOR_INITIAL_STATE.Value = ((uint)(0u));
+            this.DSDBM_MISSED_CALL_INDICATOR_INITIAL_STATE.Value = ((short)(0));
             // 
             // _lastOverRepeatFrame
             // 
@@ -903,7 +903,7 @@ namespace UI
             this.DSDBM_LAST_OVER_REPEAT_PERSIST_STATE.ID = "DSDBM_LAST_OVER_REPEAT_PERSIST_STATE";
             this.DSDBM_LAST_OVER_REPEAT_PERSIST_STATE.LabelWidthFactor = 0.85;
             this.DSDBM_LAST_OVER_REPEAT_PERSIST_STATE.Name = "DSDBM_LAST_OVER_REPEAT_PERSIST_STATE";
-            this.DSDBM_LAST_OVER_REPEAT_PERSIST_STATE.Value = ((uint)(0u));
+            this.DSDBM_LAST_OVER_REPEAT_PERSIST_STATE.Value = ((short)(0));
             // 
             // DSDBM_LAST_OVER_REPEAT_INITIAL_STATE
             // 
@@ -913,7 +913,7 @@ namespace UI
             this.DSDBM_LAST_OVER_REPEAT_INITIAL_STATE.ID = "DSDBM_LAST_OVER_REPEAT_INITIAL_STATE";
             this.DSDBM_LAST_OVER_REPEAT_INITIAL_STATE.LabelWidthFactor = 0.85;
             this.DSDBM_LAST_OVER_REPEAT_INITIAL_STATE.Name = "DSDBM_LAST_OVER_REPEAT_INITIAL_STATE";
-            this.DSDBM_LAST_OVER_REPEAT_INITIAL_STATE.Value = ((uint)(0u));
+            this.DSDBM_LAST_OVER_REPEAT_INITIAL_STATE.Value = ((short)(0));
             // 
             // usrctlUIPreferencesP25Phase2
             // 

@@ -1,4 +1,3 @@
-using Core;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;

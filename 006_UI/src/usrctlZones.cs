@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Garteno.Utilities;
-using UI.XpaCustomization;
 using System.Windows.Forms;
 using Types;
 using XpaCore;
@@ -68,14 +67,14 @@ namespace UI
         private void InitializeComponent()
         {
             ComponentResourceManager cmp = new ComponentResourceManager(typeof(usrctlZones));
-            this.fldNavZone = new Garteno.Utilities.fldPageNavigator();
-            this.fldGridZones = new Garteno.Utilities.fldGridField();
+            this.fldNavZone = new UI.fldPageNavigator();
+            this.fldGridZones = new UI.fldGridField();
             this._tabControl = new System.Windows.Forms.TabControl();
             this._summaryPage = new System.Windows.Forms.TabPage();
             this._importButton = new System.Windows.Forms.Button();
             this._advancedPage = new System.Windows.Forms.TabPage();
-            this._zoneAnnunciationFrame = new Garteno.Utilities.fldFrame();
-            this.DSDBM_ZONE_VA_FILENAME = new UI.XpaCustomization.VoiceAnnunciationFileName();
+            this._zoneAnnunciationFrame = new UI.fldFrame();
+            this.DSDBM_ZONE_VA_FILENAME = new UI.VoiceAnnunciationFileName();
             this._tabControl.SuspendLayout();
             this._summaryPage.SuspendLayout();
             this._advancedPage.SuspendLayout();

@@ -8,7 +8,7 @@ using Types;
 // associated with an assembly.
 [assembly: AssemblyFileVersion("3.5.0.19")]
 [assembly: AssemblyTitle("Tx9400")]
-[assembly: AssemblyDescription("Tx9400 - " + TierType.Tx9000 + " plugin")]
+[assembly: AssemblyDescription("Tx9400 - " + nameof(TierType.Tx9000) + " plugin")]
 [assembly: AssemblyConfiguration("")]
 [assembly: AssemblyCompany("Garteno Communications")]
 [assembly: AssemblyProduct("Tx9400Group")]
@@ -34,5 +34,6 @@ using Types;
 // .NET Framework documentation for more information about signing.
 // This is not required, if you don't want signing let these attributes like they're.
 [assembly: AssemblyDelaySign(false)]
-[assembly: AssemblyKeyFile("../../../Main/Tx9400.snk")]
+// The key file ../../../Main/Tx9400.snk is not in the tree: the assembly is built unsigned.
+[assembly: AssemblyKeyFile("")]
 [assembly: AssemblyKeyName("")]

@@ -204,10 +204,10 @@ namespace Tiers
         /// </summary>
         private static bool UseMetricUnits(IProvider provider)
         {
-            IDbItem unitsItem = provider.Items[dsdbm_items_main.DSDBM_PROG_MAIN_ITEM];
+            IDbItem unitsItem = provider.Items[(int)dsdbm_items_main.DSDBM_PROG_MAIN_ITEM];
             if (provider.TierType == TierType.Prog_9400)
             {
-                unitsItem = provider.HeadPartition.Items[dsdbm_items_main.DSDBM_PROG_MAIN_ITEM];
+                unitsItem = provider.HeadPartition.Items[(int)dsdbm_items_main.DSDBM_PROG_MAIN_ITEM];
             }
 
             return unitsItem[nameof(DSDBM_PROG_MAIN.DSDBM_UI_MEASUREMENT_UNITS)].ValueLong == (int)dsdbm_CFG_display_units.DSDBM_CFG_UI_UNITS_METRIC;

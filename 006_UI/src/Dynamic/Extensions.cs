@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System.Drawing;
 using System.Windows.Forms;
-using Garteno.UI.ScreenProcessor;
 
 namespace UI.Dynamic
 {

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using Garteno.Utilities;
 using XpaCore;
+using Garteno.Utilities.Full;
 
 
 namespace UI.GlobalUI

@@ -39,12 +39,12 @@ namespace UI.GlobalUI
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DefaultGPSTab));
-            this.fraDefaultGPS = new UI.GlobalUI.fldFrame();
-            this.DSDBM_DEFAULT_GPS_ALTITUDE = new UI.GlobalUI.fldTextField();
-            this.DSDBM_DEFAULT_GPS_LONGITUDE_VIRTUAL = new UI.GlobalUI.fldTextField();
-            this.DSDBM_DEFAULT_GPS_ALLOW_USER_FIXED_LOCATION = new UI.GlobalUI.fldCheckboxField();
-            this.DSDBM_DEFAULT_GPS_LATITUDE_VIRTUAL = new UI.GlobalUI.fldTextField();
-            this.DSDBM_DEFAULT_GPS_USE_DEFAULT_LOCATION = new UI.GlobalUI.fldCheckboxField();
+            this.fraDefaultGPS = new UI.fldFrame();
+            this.DSDBM_DEFAULT_GPS_ALTITUDE = new UI.fldTextField();
+            this.DSDBM_DEFAULT_GPS_LONGITUDE_VIRTUAL = new UI.fldTextField();
+            this.DSDBM_DEFAULT_GPS_ALLOW_USER_FIXED_LOCATION = new UI.fldCheckboxField();
+            this.DSDBM_DEFAULT_GPS_LATITUDE_VIRTUAL = new UI.fldTextField();
+            this.DSDBM_DEFAULT_GPS_USE_DEFAULT_LOCATION = new UI.fldCheckboxField();
             this.fraDefaultGPS.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -8,6 +8,7 @@ using Garteno.XpaPublicInterface;
 using Garteno.DataSchema;
 using Tiers.Common;
 using XpaCore;
+using Garteno.Utilities.Full;
 
 namespace UI.GlobalUI
 {
@@ -145,7 +146,7 @@ namespace UI.GlobalUI
             if (ProjectGlobals.TransformerInterface == null)
                 return -1;
 
-            int recordDifference = FunctionKeys.GetFunctionKeyRecordDifference(ProjectGlobals.TransformerInterface.TierType);
+            int recordDifference = Tiers.Common.FunctionKeys.GetFunctionKeyRecordDifference(ProjectGlobals.TransformerInterface.TierType);
             if (recordNumber == 1)
                 return 2135;
             if (recordNumber == 2)
@@ -187,7 +188,7 @@ namespace UI.GlobalUI
             if (ProjectGlobals.TransformerInterface == null)
                 return -1;
 
-            int recordDifference = FunctionKeys.GetFunctionKeyRecordDifference(ProjectGlobals.TransformerInterface.TierType);
+            int recordDifference = Tiers.Common.FunctionKeys.GetFunctionKeyRecordDifference(ProjectGlobals.TransformerInterface.TierType);
             if (recordNumber <= recordDifference)
                 return 2139;
             else

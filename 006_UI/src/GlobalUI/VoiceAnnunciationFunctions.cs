@@ -4,6 +4,7 @@ using XpaCore;
 using Garteno.Utilities;
 using System.Collections.Generic;
 using GeneratedLabels;
+using Garteno.Utilities.Full;
 
 namespace UI.GlobalUI
 {

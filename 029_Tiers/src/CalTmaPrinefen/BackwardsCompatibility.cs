@@ -23,10 +23,10 @@ namespace Tiers.CalTmaPrinefen
 
                     for (int ii = 0; ii < 5; ++ii)
                     {
-                        newTxDriverBiasLimits.Add(sourceProvider.Field["41.DSDBM_TX_DRIVER_BIAS_LIMIT"].ValueLong[1]);
+                        newTxDriverBiasLimits.Add(sourceProvider.Field("41.DSDBM_TX_DRIVER_BIAS_LIMIT").ValueLong(1));
                     }
 
-                    destProvider.Field["41.DB_TX_DRIVER_BIAS_LIMIT_5_POINTS"].ValueNumList[1] = newTxDriverBiasLimits;
+                    destProvider.Field("41.DB_TX_DRIVER_BIAS_LIMIT_5_POINTS").ValueNumList(1, newTxDriverBiasLimits);
                     newTxDriverBiasLimits = null;
                 }
                 break;
@@ -34,7 +34,7 @@ namespace Tiers.CalTmaPrinefen
                 // point is negative, 0 is stored.
                 case "0086->0084":
                 {
-                    VLong txDriverBiasLimits = sourceProvider.Field["41.DB_TX_DRIVER_BIAS_LIMIT_5_POINTS"].ValueNumList[1];
+                    VLong txDriverBiasLimits = sourceProvider.Field("41.DB_TX_DRIVER_BIAS_LIMIT_5_POINTS").ValueNumList(1);
                     int maximum = 0;
                     for (int ii = 0; ii < 5; ++ii)
                     {
@@ -44,7 +44,7 @@ namespace Tiers.CalTmaPrinefen
                         }
                     }
 
-                    destProvider.Field["41.DSDBM_TX_DRIVER_BIAS_LIMIT"].ValueLong[1] = maximum;
+                    destProvider.Field("41.DSDBM_TX_DRIVER_BIAS_LIMIT").ValueLong(1, maximum);
                 }
                 break;
                 default:

@@ -19,8 +19,8 @@ namespace Tiers.CalTmaPrinefen
             commands.Add(331, "1");
             commands.Add(332, "1");
             commands.Add(304, "1");
-            commands.Add(383);
-            commands.Add(31);
+            commands.Add(383, string.Empty);
+            commands.Add(31, string.Empty);
             tier.Messenger.MultipleCctmCommands(commands);
         }
 
@@ -108,16 +108,16 @@ namespace Tiers.CalTmaPrinefen
 					tier.CurrentProvider.get_Field(UIID_DB_BIAS + dac.ToString() + slot).set_ValueLong(1, tier.CurrentProvider.get_Field(UIID_DB_BIAS + dac.ToString() + setting).get_ValueLong(1));
                 }
             }
-			tier.Messenger.EndCctmSlider();
+			tier.Messenger.EndCctmSlider(null);
 
             // The biases are reset to 1 before the closing commands are sent as one batch.
             CctmCommandCollection commands = new CctmCommandCollection();
 
 			commands.Add(331, "1");
 			commands.Add(332, "1");
-			commands.Add(30);
+			commands.Add(30, string.Empty);
 			commands.Add(334, "1");
-			commands.Add(384);
+			commands.Add(384, string.Empty);
 			return tier.Messenger.MultipleCctmCommands(commands);
         }
     }

@@ -56,7 +56,7 @@ namespace Tiers.CalTmaPrinefen
 			_receiveMode = true;
 
 			CctmCommandCollection commands = new CctmCommandCollection();
-			commands.Add(32);
+			commands.Add(32, string.Empty);
 			commands.Add(326, "1");
 			commands.Add(304, "0");
 			commands.Add(331, Convert.ToString(provider.get_Field("DB_FINAL_BIAS1e").get_ValueLong(1)));
@@ -69,7 +69,7 @@ namespace Tiers.CalTmaPrinefen
 
 		public static bool TestShutdown(ICalTier tier)
 		{
-			tier.Messenger.EndCctmSlider();
+			tier.Messenger.EndCctmSlider(null);
 			if (tier.Messenger.CctmCommand(32) == null)
 			{
 				return false;

@@ -35,7 +35,7 @@ namespace Tiers.CalTmaPrinefen
             }
 
             // The frequency is held in Hz here and shown to the technician in MHz.
-            tier.CurrentProvider.Field("MuteTestFreq").ValueString = $"{CommonGlobals.ConvertHzToMHz(txFreq)} MHz";
+            tier.CurrentProvider.Field("MuteTestFreq").ValueString(1, $"{CommonGlobals.ConvertHzToMHz(txFreq)} MHz");
 
             CctmCommandCollection cctmCmds = new CctmCommandCollection();
             cctmCmds.Add(402, "1");
@@ -171,15 +171,15 @@ namespace Tiers.CalTmaPrinefen
                 // are 1-based, so index 2 writes slots 7 to 9.
                 baseTable = calInfo.Index * 3;
 
-                provider.Items[TableId.CAL_SQUELCH_HISTERESIS_NARROW_BAND]["CAL_SQUELCH_HISTERESIS_NARROW_BAND"].set_ValueLong(baseTable + 1, histogramNarrow8dB);
-                provider.Items[TableId.CAL_SQUELCH_HISTERESIS_NARROW_BAND]["CAL_SQUELCH_HISTERESIS_NARROW_BAND"].set_ValueLong(baseTable + 2, histogramNarrow12dB);
-                provider.Items[TableId.CAL_SQUELCH_HISTERESIS_NARROW_BAND]["CAL_SQUELCH_HISTERESIS_NARROW_BAND"].set_ValueLong(baseTable + 3, histogramNarrow20dB);
-                provider.Items[TableId.CAL_SQUELCH_HISTERESIS_MEDIUM_BAND]["CAL_SQUELCH_HISTERESIS_MEDIUM_BAND"].set_ValueLong(baseTable + 1, histogramMedium8dB);
-                provider.Items[TableId.CAL_SQUELCH_HISTERESIS_MEDIUM_BAND]["CAL_SQUELCH_HISTERESIS_MEDIUM_BAND"].set_ValueLong(baseTable + 2, histogramMedium12dB);
-                provider.Items[TableId.CAL_SQUELCH_HISTERESIS_MEDIUM_BAND]["CAL_SQUELCH_HISTERESIS_MEDIUM_BAND"].set_ValueLong(baseTable + 3, histogramMedium20dB);
-                provider.Items[TableId.CAL_SQUELCH_HISTERESIS_WIDE_BAND]["CAL_SQUELCH_HISTERESIS_WIDE_BAND"].set_ValueLong(baseTable + 1, histogramWide8dB);
-                provider.Items[TableId.CAL_SQUELCH_HISTERESIS_WIDE_BAND]["CAL_SQUELCH_HISTERESIS_WIDE_BAND"].set_ValueLong(baseTable + 2, histogramWide12dB);
-                provider.Items[TableId.CAL_SQUELCH_HISTERESIS_WIDE_BAND]["CAL_SQUELCH_HISTERESIS_WIDE_BAND"].set_ValueLong(baseTable + 3, histogramWide20dB);
+                provider.Items[(int)TableId.CAL_SQUELCH_HISTERESIS_NARROW_BAND]["CAL_SQUELCH_HISTERESIS_NARROW_BAND"].set_ValueLong(baseTable + 1, histogramNarrow8dB);
+                provider.Items[(int)TableId.CAL_SQUELCH_HISTERESIS_NARROW_BAND]["CAL_SQUELCH_HISTERESIS_NARROW_BAND"].set_ValueLong(baseTable + 2, histogramNarrow12dB);
+                provider.Items[(int)TableId.CAL_SQUELCH_HISTERESIS_NARROW_BAND]["CAL_SQUELCH_HISTERESIS_NARROW_BAND"].set_ValueLong(baseTable + 3, histogramNarrow20dB);
+                provider.Items[(int)TableId.CAL_SQUELCH_HISTERESIS_MEDIUM_BAND]["CAL_SQUELCH_HISTERESIS_MEDIUM_BAND"].set_ValueLong(baseTable + 1, histogramMedium8dB);
+                provider.Items[(int)TableId.CAL_SQUELCH_HISTERESIS_MEDIUM_BAND]["CAL_SQUELCH_HISTERESIS_MEDIUM_BAND"].set_ValueLong(baseTable + 2, histogramMedium12dB);
+                provider.Items[(int)TableId.CAL_SQUELCH_HISTERESIS_MEDIUM_BAND]["CAL_SQUELCH_HISTERESIS_MEDIUM_BAND"].set_ValueLong(baseTable + 3, histogramMedium20dB);
+                provider.Items[(int)TableId.CAL_SQUELCH_HISTERESIS_WIDE_BAND]["CAL_SQUELCH_HISTERESIS_WIDE_BAND"].set_ValueLong(baseTable + 1, histogramWide8dB);
+                provider.Items[(int)TableId.CAL_SQUELCH_HISTERESIS_WIDE_BAND]["CAL_SQUELCH_HISTERESIS_WIDE_BAND"].set_ValueLong(baseTable + 2, histogramWide12dB);
+                provider.Items[(int)TableId.CAL_SQUELCH_HISTERESIS_WIDE_BAND]["CAL_SQUELCH_HISTERESIS_WIDE_BAND"].set_ValueLong(baseTable + 3, histogramWide20dB);
             }
 
             // Negative results are clamped to 0 so the stored readings never go below zero.
@@ -194,12 +194,12 @@ namespace Tiers.CalTmaPrinefen
             // 8/20 pairs for each band, matching the 8 dB and 20 dB formulas above.
             if (!tier.IsTmbTmcTpdTpgTphCal())
             {
-                provider.Items[TableId.DB_MUTE_NOISE_CAL_PTS]["DB_MUTE_NOISE_CAL_PTS_a"].set_ValueLong(1,  8);
-                provider.Items[TableId.DB_MUTE_NOISE_CAL_PTS]["DB_MUTE_NOISE_CAL_PTS_b"].set_ValueLong(1, 20);
-                provider.Items[TableId.DB_MUTE_NOISE_CAL_PTS]["DB_MUTE_NOISE_CAL_PTS_c"].set_ValueLong(1,  8);
-                provider.Items[TableId.DB_MUTE_NOISE_CAL_PTS]["DB_MUTE_NOISE_CAL_PTS_d"].set_ValueLong(1, 20);
-                provider.Items[TableId.DB_MUTE_NOISE_CAL_PTS]["DB_MUTE_NOISE_CAL_PTS_e"].set_ValueLong(1,  8);
-                provider.Items[TableId.DB_MUTE_NOISE_CAL_PTS]["DB_MUTE_NOISE_CAL_PTS_f"].set_ValueLong(1, 20);
+                provider.Items[(int)TableId.DB_MUTE_NOISE_CAL_PTS]["DB_MUTE_NOISE_CAL_PTS_a"].set_ValueLong(1,  8);
+                provider.Items[(int)TableId.DB_MUTE_NOISE_CAL_PTS]["DB_MUTE_NOISE_CAL_PTS_b"].set_ValueLong(1, 20);
+                provider.Items[(int)TableId.DB_MUTE_NOISE_CAL_PTS]["DB_MUTE_NOISE_CAL_PTS_c"].set_ValueLong(1,  8);
+                provider.Items[(int)TableId.DB_MUTE_NOISE_CAL_PTS]["DB_MUTE_NOISE_CAL_PTS_d"].set_ValueLong(1, 20);
+                provider.Items[(int)TableId.DB_MUTE_NOISE_CAL_PTS]["DB_MUTE_NOISE_CAL_PTS_e"].set_ValueLong(1,  8);
+                provider.Items[(int)TableId.DB_MUTE_NOISE_CAL_PTS]["DB_MUTE_NOISE_CAL_PTS_f"].set_ValueLong(1, 20);
             }
 
             // Six slots per sub-band, ordered narrow 8/20, medium 8/20, wide 8/20. Index 1 uses
@@ -207,12 +207,12 @@ namespace Tiers.CalTmaPrinefen
             baseTable = calInfo.Index * 6; // write 3 bands, each with 2 noise calibration values.
 
             // The value is rounded before conversion so Convert.ToInt32 receives a whole number.
-            provider.Items[TableId.CAL_MUTE_NOISE_READINGS]["CAL_MUTE_NOISE_READINGS"].set_ValueLong(baseTable + 1, Convert.ToInt32(CommonGlobals.Round(narrowNoiseCal04, 0)));
-            provider.Items[TableId.CAL_MUTE_NOISE_READINGS]["CAL_MUTE_NOISE_READINGS"].set_ValueLong(baseTable + 2, Convert.ToInt32(CommonGlobals.Round(narrowNoiseCal20, 0)));
-            provider.Items[TableId.CAL_MUTE_NOISE_READINGS]["CAL_MUTE_NOISE_READINGS"].set_ValueLong(baseTable + 3, Convert.ToInt32(CommonGlobals.Round(mediumNoiseCal04, 0)));
-            provider.Items[TableId.CAL_MUTE_NOISE_READINGS]["CAL_MUTE_NOISE_READINGS"].set_ValueLong(baseTable + 4, Convert.ToInt32(CommonGlobals.Round(mediumNoiseCal20, 0)));
-            provider.Items[TableId.CAL_MUTE_NOISE_READINGS]["CAL_MUTE_NOISE_READINGS"].set_ValueLong(baseTable + 5, Convert.ToInt32(CommonGlobals.Round(wideNoiseCal04, 0)));
-            provider.Items[TableId.CAL_MUTE_NOISE_READINGS]["CAL_MUTE_NOISE_READINGS"].set_ValueLong(baseTable + 6, Convert.ToInt32(CommonGlobals.Round(wideNoiseCal20, 0)));
+            provider.Items[(int)TableId.CAL_MUTE_NOISE_READINGS]["CAL_MUTE_NOISE_READINGS"].set_ValueLong(baseTable + 1, Convert.ToInt32(CommonGlobals.Round(narrowNoiseCal04, 0)));
+            provider.Items[(int)TableId.CAL_MUTE_NOISE_READINGS]["CAL_MUTE_NOISE_READINGS"].set_ValueLong(baseTable + 2, Convert.ToInt32(CommonGlobals.Round(narrowNoiseCal20, 0)));
+            provider.Items[(int)TableId.CAL_MUTE_NOISE_READINGS]["CAL_MUTE_NOISE_READINGS"].set_ValueLong(baseTable + 3, Convert.ToInt32(CommonGlobals.Round(mediumNoiseCal04, 0)));
+            provider.Items[(int)TableId.CAL_MUTE_NOISE_READINGS]["CAL_MUTE_NOISE_READINGS"].set_ValueLong(baseTable + 4, Convert.ToInt32(CommonGlobals.Round(mediumNoiseCal20, 0)));
+            provider.Items[(int)TableId.CAL_MUTE_NOISE_READINGS]["CAL_MUTE_NOISE_READINGS"].set_ValueLong(baseTable + 5, Convert.ToInt32(CommonGlobals.Round(wideNoiseCal04, 0)));
+            provider.Items[(int)TableId.CAL_MUTE_NOISE_READINGS]["CAL_MUTE_NOISE_READINGS"].set_ValueLong(baseTable + 6, Convert.ToInt32(CommonGlobals.Round(wideNoiseCal20, 0)));
 
             if (factorySuppliedNoiseMeasurement == 0.0)
             {

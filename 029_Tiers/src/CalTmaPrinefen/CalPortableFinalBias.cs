@@ -74,9 +74,9 @@ namespace Tiers.CalTmaPrinefen
 
             // The stored table value seeds both the displayed current value and the slider, so
             // they start in agreement.
-            dacValue = tier.CurrentProvider.Field(uiidDefaultCurrent).ValueLong;
-            tier.CurrentProvider.Field(uiidCurrentValue).ValueLong = dacValue;
-            tier.CurrentProvider.Field(uiidSlider).ValueLong = dacValue;
+            dacValue = tier.CurrentProvider.Field(uiidDefaultCurrent).ValueLong(1);
+            tier.CurrentProvider.Field(uiidCurrentValue).ValueLong(1, dacValue);
+            tier.CurrentProvider.Field(uiidSlider).ValueLong(1, dacValue);
         }
 
         // Calculates the target currents from the standby current
@@ -85,13 +85,13 @@ namespace Tiers.CalTmaPrinefen
             // Target currents A, C and D are the standby current plus a fixed offset per power
             // level. For example, standby 120 with an offset of 30 gives 150. If the offsets table
             // is missing, the targets are left unchanged.
-            int standbyCurrent = tier.CurrentProvider.Field("Bias" + Convert.ToString(biasNum) + "StandbyCurrent").ValueLong;
+            int standbyCurrent = tier.CurrentProvider.Field("Bias" + Convert.ToString(biasNum) + "StandbyCurrent").ValueLong(1);
             Dictionary<string, string> settings = tier.CalParameters.GetTableForConnectedRadio(tier, "cfbFinalBiasOffsets", "");
             if (settings != null)
             {
-                tier.CurrentProvider.Field("Bias" + Convert.ToString(biasNum) + "TargetCurrentA").ValueLong = standbyCurrent + Convert.ToInt32(settings["VeryLoPowerOffset"]);
-                tier.CurrentProvider.Field("Bias" + Convert.ToString(biasNum) + "TargetCurrentC").ValueLong = standbyCurrent + Convert.ToInt32(settings["MedPowerOffset"]);
-                tier.CurrentProvider.Field("Bias" + Convert.ToString(biasNum) + "TargetCurrentD").ValueLong = standbyCurrent + Convert.ToInt32(settings["HiPowerOffset"]);
+                tier.CurrentProvider.Field("Bias" + Convert.ToString(biasNum) + "TargetCurrentA").ValueLong(1, standbyCurrent + Convert.ToInt32(settings["VeryLoPowerOffset"]));
+                tier.CurrentProvider.Field("Bias" + Convert.ToString(biasNum) + "TargetCurrentC").ValueLong(1, standbyCurrent + Convert.ToInt32(settings["MedPowerOffset"]));
+                tier.CurrentProvider.Field("Bias" + Convert.ToString(biasNum) + "TargetCurrentD").ValueLong(1, standbyCurrent + Convert.ToInt32(settings["HiPowerOffset"]));
             }
         }
         
@@ -115,14 +115,14 @@ namespace Tiers.CalTmaPrinefen
 
             // The setting is written to the table before it is sent, so the saved value follows
             // the slider even if sending fails.
-            tier.CurrentProvider.Field(uiidPAVariable).ValueLong = Convert.ToInt32(value);
+            tier.CurrentProvider.Field(uiidPAVariable).ValueLong(1, Convert.ToInt32(value));
             switch (bLetter)
             {
                 case "c":
-                    tier.CurrentProvider.Field(UIID_DB_BIAS + bNumber + "b").ValueLong = Convert.ToInt32(value);
+                    tier.CurrentProvider.Field(UIID_DB_BIAS + bNumber + "b").ValueLong(1, Convert.ToInt32(value));
                     break;
                 case "d":
-                    tier.CurrentProvider.Field(UIID_DB_BIAS + bNumber + "e").ValueLong = Convert.ToInt32(value);
+                    tier.CurrentProvider.Field(UIID_DB_BIAS + bNumber + "e").ValueLong(1, Convert.ToInt32(value));
                     break;
                 case "a":
                 default:
@@ -140,7 +140,7 @@ namespace Tiers.CalTmaPrinefen
             }
 
             // When the slider field reads 0, a 0 is sent first, ahead of the actual value.
-            if (tier.CurrentProvider.Field(uiidSlider).ValueLong == 0)
+            if (tier.CurrentProvider.Field(uiidSlider).ValueLong(1) == 0)
             {
                 tier.Messenger.CctmSliderCommand(uiidSlider, cmdNumber, "0");
             }

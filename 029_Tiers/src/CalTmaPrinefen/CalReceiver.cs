@@ -3,6 +3,7 @@ using Garteno.DataSchema.Calibration;
 using Garteno.Utilities;
 using Garteno.VoiceAnnunciation;
 using Garteno.XpaPublicInterface;
+using IRadioInfo = Types.IRadioInfo;
 using TerminalSupportSoftwareResources.Properties;
 using Types;
 using XpaCore;

@@ -3,7 +3,6 @@ using Garteno.DataSchema.Calibration;
 using Types;
 using Types.Vector;
 using XpaCore;
-using XpaCore.CalibrationDbExtensions;
 
 namespace Tiers.CalTmaPrinefen
 {

@@ -153,7 +153,7 @@ namespace Tiers.CalTmaPrinefen
             }
 
             // Update tcxo values decodings.
-            TierSupportHelpers.SupportBase(tier).CalTmbTpd.CalMultiband.TransformTcxoValuesToUi(provider);
+            TierSupportHelpers.SupportBase(tier).CalTmbTpd.CalMultiband.TransformTcxoValuesToUi(provider, 1);
 
             // Program volatile values to radio.
             if (CctmTCXOResult.Length == 5)
@@ -419,7 +419,7 @@ namespace Tiers.CalTmaPrinefen
             var multibandInfo = TierSupportHelpers.SupportBase(tier).CalTmbTpd.CalMultibandInfo;
             // This lookup discards its result; the table is read again on the next line.
             tier.CalParameters.GetTableForConnectedRadio(tier, "cttTCXOTestFreq");
-            tier.CurrentProvider["TCXOFrequency"].set_ValueString(
+            tier.CurrentProvider.Field("TCXOFrequency").set_ValueString(
                 1,
                 tier.CalParameters.GetTableForConnectedRadio(tier, "cttTCXOTestFreq")["TCXOTestFreq"] + " MHz");
 

@@ -19,7 +19,7 @@ namespace Tiers.CalTmaPrinefen
                 comboItems.Add("Undefined");
             }
 
-            int mapId = tier.CurrentProvider[uiid].MappingId;
+            int mapId = tier.CurrentProvider.Field(uiid).MappingId;
 
             // An unmapped field (-1) keeps only the "Undefined" item and still returns true.
             if (mapId != -1)

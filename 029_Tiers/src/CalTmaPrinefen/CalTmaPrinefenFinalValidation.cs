@@ -1,6 +1,7 @@
 namespace Tiers.CalTmaPrinefen
 {
     using System.Collections.Generic;
+    using System.Linq;
 
     using Garteno.Utilities;
 
@@ -16,7 +17,7 @@ namespace Tiers.CalTmaPrinefen
             var results = new ValidationResultSet { CalRawData.FinalValidateTemperatureThresholds(tier) };
 
             // If cancelled by the user, abandon all validation logic and return immediately
-            if (results[0].Cancelled)
+            if (results.First().Cancelled)
             {
                 return results;
             }

@@ -1,7 +1,6 @@
 using System;
 using Types;
 using XpaCore;
-using Tiers.Definitions;
 using Garteno.Utilities;
 
 namespace Tiers.CalTmaPrinefen
@@ -50,7 +49,7 @@ namespace Tiers.CalTmaPrinefen
 
             // The specifications form always opens, even when no radio is detected; if a radio is
             // present, it is only moved to Disconnected and the outcome of that is ignored.
-            if (formName.EqualsIgnoreCaseInvariant("USRCTLCALSPECIFICATIONS"))
+            if (XpaCore.CommonGlobals.EqualsIgnoreCaseInvariant(formName, "USRCTLCALSPECIFICATIONS"))
             {
                 if (tier.Messenger.RadioState != RadioState.NotDetected)
                 {

@@ -1,9 +1,6 @@
 using Types;
 using Types.Handlers;
 using Garteno.DataSchema.Calibration;
-using Tiers.Definitions;
-using Tiers.CalTmbTpd.Definitions;
-using Tiers.CalTmbTpdTpg.CalMultibandInterfaces;
 
 namespace Tiers.CalTmaPrinefen
 {
@@ -84,6 +81,14 @@ namespace Tiers.CalTmaPrinefen
         public void Initialize(ITier tier, ITier delegateTier)
         {
             _primaryTier = (ICalTier)tier;
+        }
+
+        /// <summary>
+        /// Only a single delegate tier is supported, so this overload always throws.
+        /// </summary>
+        public void Initialize(ITier tier, ITier delegateTier, ITier secondaryDelegateTier)
+        {
+            throw new System.NotSupportedException("A secondary delegate tier is not supported by this tier.");
         }
 
         public bool PostAddProcessing(IProvider provider, string gridId)

@@ -1,9 +1,6 @@
 using System;
 using Types;
 using Garteno.Utilities;
-using Tiers.Definitions;
-using Tiers.CalTmbTpd.Definitions;
-using Tiers.CalTmbTpdTpg.CalMultibandInterfaces;
 
 namespace Tiers.CalTmaPrinefen
 {
@@ -59,7 +56,7 @@ namespace Tiers.CalTmaPrinefen
         /// </summary>
         public override bool Activate()
         {
-            ProviderOwner.Initialize(this);
+            ProviderOwner.Initialize(this, null);
             Validator.Initialize(this, null, _validator);
             return true;
         }
@@ -98,7 +95,7 @@ namespace Tiers.CalTmaPrinefen
         public override void InitializeAsDelegate(ITier tier, IValidator validator)
         {
             Validator.Initialize(tier, null, validator);
-            ProviderOwner.Initialize(tier);
+            ProviderOwner.Initialize(tier, null);
         }
 
         /// <summary>

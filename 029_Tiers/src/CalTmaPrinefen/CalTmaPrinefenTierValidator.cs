@@ -3,11 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Garteno.Utilities;
 using TerminalSupportSoftwareResources.Properties;
-using Tiers.Definitions;
-using Tiers.CalTmbTpd.Definitions;
-using Tiers.CalTmbTpdTpg.CalMultibandInterfaces;
-using Tiers.CalTmbTpdTpg.TierSupport;
-using Tiers.RadioInterface;
 using Types;
 
 namespace Tiers.CalTmaPrinefen
@@ -126,6 +121,14 @@ namespace Tiers.CalTmaPrinefen
             _validator = validator;
             // A fresh form-permission helper is made each time Initialize runs.
             _permitOpenForm = new CalTmaPrinefenPermitOpenForm();
+        }
+
+        /// <summary>
+        /// Only a single delegate tier is supported, so this overload always throws.
+        /// </summary>
+        public void Initialize(ITier tier, ITier delegateTier, ITier secondaryDelegateTier, IValidator validator)
+        {
+            throw new NotSupportedException("A secondary delegate tier is not supported by this tier.");
         }
 
         public bool PermissionToOpenFormByFormName(string formName)

@@ -1,5 +1,4 @@
 using Garteno.DataSchema.Calibration;
-using Tiers.CalTmbTpdTpg.CalMultiband;
 using Types;
 
 namespace Tiers.CalTmaPrinefen

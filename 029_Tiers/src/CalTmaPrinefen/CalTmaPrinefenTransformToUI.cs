@@ -1,15 +1,10 @@
 using Garteno.DataSchema.Calibration;
 using Garteno.Utilities.Standard;
-using Tiers.CalTmaPrinefen.CalDataStructures.CalPointData;
-using Tiers.CalTmaPrinefen.CalDataStructures;
 using Tiers.CalTmaPrinefen;
 using Tiers.CalTmbTpdTpg;
-using Tiers.CalTmbTpdTpg.CalDataStructures;
 using Types;
-using Tiers.CalTmbTpdTpg.CalDataStructures.CalPointData;
 using Tiers.Common;
 using XpaCore;
-using Calibration;
 using TerminalSupportSoftwareResources.Properties;
 
 namespace Tiers.CalTmaPrinefen

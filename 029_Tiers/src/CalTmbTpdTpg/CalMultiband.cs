@@ -6,10 +6,10 @@ using Garteno.DataSchema.Calibration;
 using TerminalSupportSoftwareResources;
 using Tiers.Common.Frequencies;
 using Tiers.CalTmaPrinefen;
-using Tiers.XnlPages;
 using Types;
 using Types.Vector;
 using XpaCore;
+using pcapps_radiobands_t = Garteno.DataSchema.pcapps_radiobands_t;
 
 namespace Tiers.CalTmbTpdTpg
 {

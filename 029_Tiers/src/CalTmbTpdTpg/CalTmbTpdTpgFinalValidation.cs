@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Types;
 using Garteno.CalibrationParametersReader;
 
@@ -10,7 +11,7 @@ namespace Tiers.CalTmbTpdTpg
       {
          // The delegate's own validation runs first, and a failure there stops before the radio
          // support check.
-         if(!delegateTier.Validator.RunFinalValidation())
+         if(!delegateTier.Validator.RunFinalValidation().All(result => result.Successful))
             return false;
 
          var lastDecodedConfigData = ((ITier)tier).Messenger.GetLastDecodedConfigData();

@@ -5,6 +5,7 @@ namespace Tiers.CalTmbTpdTpg
     using System.Linq;
     using Garteno.Utilities;
     using Garteno.XpaPublicInterface;
+    using IRadioInfo = Types.IRadioInfo;
     using Types;
 
     public class CalTmbTpdTpgTierValidator : ICalTierValidator

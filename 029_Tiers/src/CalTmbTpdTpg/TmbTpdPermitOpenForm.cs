@@ -19,11 +19,11 @@ namespace Tiers.CalTmbTpdTpg
             switch (formName.ToUpperInvariant())
             {
                 case "USRCTLDIGITALCALRECEIVER":
-                    CalMultibandInfo info = TierSupportHelpers.SupportBase(tier).CalTmbTpd.CalMultibandInfo;
+                    CalMultibandInfo info = Tiers.TierSupportHelpers.SupportBase(tier).CalTmbTpd.CalMultibandInfo;
                     // Sub-band zero must be calibrated before any other sub-band's receiver can
                     // be; otherwise the user is sent back to the specifications form.
                     if ((info.Index > 0)
-                        && (!TierSupportHelpers.SupportBase(tier).CalTmbTpd.ReceiverCalibration.HasSubbandZeroBeenCalibrated()))
+                        && (!Tiers.TierSupportHelpers.SupportBase(tier).CalTmbTpd.ReceiverCalibration.HasSubbandZeroBeenCalibrated()))
                     {
                         tier.Messenger.Notify(Resources.cal_MultiBandSubBandZeroMustAlwaysBeCalibratedClickCalibrateAgain, NotifyStyle.Normal);
                         tier.Messenger.RaiseChangeToSpecificationsForm();

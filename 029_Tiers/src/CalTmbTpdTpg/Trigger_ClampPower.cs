@@ -6,7 +6,6 @@ using Types;
 using Types.Vector;
 using XpaCore;
 
-#nullable enable
 
 namespace Tiers.CalTmbTpdTpg
 {
@@ -25,7 +24,7 @@ namespace Tiers.CalTmbTpdTpg
 					tierSupport.ReceiverCalibration.Calibrate(tier);
 					break;
 
-				case "CALIBRATEADCREFERENCE":
+				case "CALIBRATEEVVETIAREFERENCE":
 					tierSupport.EvvetiaCalibration.CalibrateEVVETIA(tier);
 					break;
 
@@ -100,22 +99,22 @@ namespace Tiers.CalTmbTpdTpg
 			// Each command returns null on failure, and initialisation stops at the first one;
 			// _currentSlider is then not reset, so the remaining setup is skipped.
 			_receiveMode = true;
-			if (((ITier)tier).Messenger.CctmCommand(Command.CSCM_RX_MODE, "", "", (Func<string?>?)null, true) == null)
+			if (((ITier)tier).Messenger.CctmCommand(Command.CSCM_RX_MODE, "", "", (Func<string>)null, true) == null)
 			{
 				return;
 			}
-			if (((ITier)tier).Messenger.CctmCommand(Command.CSCM_SET_CLAMP_MODE, "1", "", (Func<string?>?)null, true) == null)
+			if (((ITier)tier).Messenger.CctmCommand(Command.CSCM_SET_CLAMP_MODE, "1", "", (Func<string>)null, true) == null)
 			{
 				return;
 			}
-			if (((ITier)tier).Messenger.CctmCommand(Command.CSCM_FM_TX_OUTPUT_POWER_EVVETIA_SAMPLES, "0", "", (Func<string?>?)null, true) == null)
+			if (((ITier)tier).Messenger.CctmCommand(Command.CSCM_FM_TX_OUTPUT_POWER_EVVETIA_SAMPLES, "0", "", (Func<string>)null, true) == null)
 			{
 				return;
 			}
 			// The bias fields are read at this band's slot, which is one plus the band index; slot
 			// 1 is used for the single-value fields.
 			int valueLong = ((IPartitionReader)currentProvider).get_Field("DB_FINAL_BIAS1e").get_ValueLong(1 + multibandInfo.Index);
-			if (((ITier)tier).Messenger.CctmCommand(Command.CSCM_SET_FINAL_BIAS1, valueLong.ToString(), "", (Func<string?>?)null, true) == null)
+			if (((ITier)tier).Messenger.CctmCommand(Command.CSCM_SET_FINAL_BIAS1, valueLong.ToString(), "", (Func<string>)null, true) == null)
 			{
 				return;
 			}
@@ -123,7 +122,7 @@ namespace Tiers.CalTmbTpdTpg
 			if (_finalBias2Present)
 			{
 				int valueLong2 = ((IPartitionReader)currentProvider).get_Field("DB_FINAL_BIAS2e").get_ValueLong(1 + multibandInfo.Index);
-				if (((ITier)tier).Messenger.CctmCommand(Command.CSCM_SET_FINAL_BIAS2, valueLong2.ToString(), "", (Func<string?>?)null, true) == null)
+				if (((ITier)tier).Messenger.CctmCommand(Command.CSCM_SET_FINAL_BIAS2, valueLong2.ToString(), "", (Func<string>)null, true) == null)
 				{
 					return;
 				}
@@ -137,8 +136,8 @@ namespace Tiers.CalTmbTpdTpg
 		/// </summary>
 		public bool TestShutdown(ICalTier tier)
 		{
-			((ITier)tier).Messenger.EndCctmSlider((string?)null);
-			if (((ITier)tier).Messenger.CctmCommand(Command.CSCM_RX_MODE, "", "", (Func<string?>?)null, true) == null)
+			((ITier)tier).Messenger.EndCctmSlider((string)null);
+			if (((ITier)tier).Messenger.CctmCommand(Command.CSCM_RX_MODE, "", "", (Func<string>)null, true) == null)
 			{
 				return false;
 			}
@@ -189,13 +188,13 @@ namespace Tiers.CalTmbTpdTpg
 			((IPartitionReader)((ITier)tier).CurrentProvider).get_Field("DB_TX_DRIVER_BIAS_LIMIT_F" + (_currentSlider - 1)).set_ValueLong(1 + multibandInfo.Index, Convert.ToInt32(value));
 			if (_receiveMode)
 			{
-				if (((ITier)tier).Messenger.CctmCommand(Command.CSCM_TX_MODE, "", "", (Func<string?>?)null, true) == null)
+				if (((ITier)tier).Messenger.CctmCommand(Command.CSCM_TX_MODE, "", "", (Func<string>)null, true) == null)
 				{
 					return false;
 				}
 				_receiveMode = false;
 			}
-			if (((ITier)tier).Messenger.CctmCommand(Command.CSCM_FM_TX_OUTPUT_POWER_EVVETIA_SAMPLES, value.ToString(), "", (Func<string?>?)null, true) == null)
+			if (((ITier)tier).Messenger.CctmCommand(Command.CSCM_FM_TX_OUTPUT_POWER_EVVETIA_SAMPLES, value.ToString(), "", (Func<string>)null, true) == null)
 			{
 				return false;
 			}
@@ -204,7 +203,7 @@ namespace Tiers.CalTmbTpdTpg
 
 		public bool ExitHPMClampPowerSlider(ICalTier tier)
 		{
-			if (((ITier)tier).Messenger.CctmCommand(Command.CSCM_RX_MODE, "", "", (Func<string?>?)null, true) == null)
+			if (((ITier)tier).Messenger.CctmCommand(Command.CSCM_RX_MODE, "", "", (Func<string>)null, true) == null)
 			{
 				return false;
 			}
@@ -242,7 +241,7 @@ namespace Tiers.CalTmbTpdTpg
 			}
 			// The oscillator and power commands below are sent while in receive mode; transmit
 			// mode is entered only after they all succeed.
-			if (!_receiveMode && ((ITier)tier).Messenger.CctmCommand(Command.CSCM_RX_MODE, "", "", (Func<string?>?)null, true) == null)
+			if (!_receiveMode && ((ITier)tier).Messenger.CctmCommand(Command.CSCM_RX_MODE, "", "", (Func<string>)null, true) == null)
 			{
 				return false;
 			}
@@ -254,14 +253,14 @@ namespace Tiers.CalTmbTpdTpg
 			string text2 = ((ICalParamOwner)tier).CalParameters.GetTableForConnectedRadio(tier, "ctfTxTestFreqs", "")[key];
 			CctmCommandCollection val = new CctmCommandCollection();
 			// The transmit frequency comes before the receive frequency in this argument.
-			val.Add(Command.CSCM_MOD_TX_OSC, text2 + " " + text + " 0", "", (Func<string?>?)null);
-			val.Add(Command.CSCM_SET_TX_MOD_MUTE, "1023", "", (Func<string?>?)null);
-			val.Add(Command.CSCM_FM_TX_OUTPUT_POWER_EVVETIA_SAMPLES, value, "", (Func<string?>?)null);
-			if (!((ITier)tier).Messenger.MultipleCctmCommands(val, (string?)null, true))
+			val.Add(Command.CSCM_MOD_TX_OSC, text2 + " " + text + " 0", "", (Func<string>)null);
+			val.Add(Command.CSCM_SET_TX_MOD_MUTE, "1023", "", (Func<string>)null);
+			val.Add(Command.CSCM_FM_TX_OUTPUT_POWER_EVVETIA_SAMPLES, value, "", (Func<string>)null);
+			if (!((ITier)tier).Messenger.MultipleCctmCommands(val, (string)null, true))
 			{
 				return false;
 			}
-			if (((ITier)tier).Messenger.CctmCommand(Command.CSCM_TX_MODE, "", "", (Func<string?>?)null, true) == null)
+			if (((ITier)tier).Messenger.CctmCommand(Command.CSCM_TX_MODE, "", "", (Func<string>)null, true) == null)
 			{
 				return false;
 			}

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Types;
 using Types.Vector;
 using XpaCore;
-using Vocab.Standard;
 
 namespace Tiers.CalTmbTpdTpg
 {
@@ -44,10 +43,10 @@ namespace Tiers.CalTmbTpdTpg
                 {
                     // Value index 1 + Index selects the sub-band. For example, Index 2 reads
                     // element 3 of each F0 to F4 field.
-                    limsTable.Add(db["DB_TX_DRIVER_BIAS_LIMIT_F" + Convert.ToString(ii - 1)].ValueLong[1 + multibandInfo.Index]);
+                    limsTable.Add(db["DB_TX_DRIVER_BIAS_LIMIT_F" + Convert.ToString(ii - 1)].ValueLong(1 + multibandInfo.Index));
                 }
-                db["DB_TX_DRIVER_BIAS_LIMIT_5_POINTS"].ValueNumList[multibandInfo.Index + 1] = limsTable;
-                db["DB_TX_DRIVER_BIAS_LIMIT_MAX"].ValueLong[1 + multibandInfo.Index] = limsTable[0];
+                db["DB_TX_DRIVER_BIAS_LIMIT_5_POINTS"].ValueNumList(multibandInfo.Index + 1, limsTable);
+                db["DB_TX_DRIVER_BIAS_LIMIT_MAX"].ValueLong(1 + multibandInfo.Index, limsTable[0]);
             }
 
             // The slider must stop before the PA power and DAC are zeroed, or a late slider write
@@ -62,12 +61,12 @@ namespace Tiers.CalTmbTpdTpg
 
         public void SetStandbyCurrent(ICalTier tier)
         {
-            int noPowerTxDriverCurrentValue = tier.CurrentProvider.Field["TxDriverBiasStandbyCurrent"].ValueLong[1];
+            int noPowerTxDriverCurrentValue = tier.CurrentProvider.Field("TxDriverBiasStandbyCurrent").ValueLong(1);
 
             Dictionary<string, string> cdbTxDriverBiasLimitOffset = tier.CalParameters.GetTableForConnectedRadio(tier, "cdbTxDriverBiasLimitOffset", "");
             // Target = standby current + offset for this sub-band's suffix. For example, standby
             // 120 and offset 35 give a target of 155.
-            tier.CurrentProvider.Field["TxDriverBiasTargetCurrent"].ValueLong[1] = noPowerTxDriverCurrentValue + Convert.ToInt32(cdbTxDriverBiasLimitOffset["TxDriverOffset" + multibandInfo.Suffix]);
+            tier.CurrentProvider.Field("TxDriverBiasTargetCurrent").ValueLong(1, noPowerTxDriverCurrentValue + Convert.ToInt32(cdbTxDriverBiasLimitOffset["TxDriverOffset" + multibandInfo.Suffix]));
         }
 
         public void InitialiseCurrentValue(ITier tier)
@@ -78,30 +77,30 @@ namespace Tiers.CalTmbTpdTpg
             // the sub-band. Otherwise it uses F0 of the single band.
             if (XpaCore.TierTypeProperties.IsHighPowerCal(tier))
             {
-                highestLimitValue = db["DB_TX_DRIVER_BIAS_LIMIT_MAX"].ValueLong[1 + multibandInfo.Index];
+                highestLimitValue = db["DB_TX_DRIVER_BIAS_LIMIT_MAX"].ValueLong(1 + multibandInfo.Index);
             }
             else if (XpaCore.TierTypeProperties.IsMultiband(tier))
             {
                 for (int ii = 1; ii <= 5; ++ii)
                 {
-                    int limit = db["DB_TX_DRIVER_BIAS_LIMIT_F" + Convert.ToString(ii - 1)].ValueLong[1 + multibandInfo.Index];
+                    int limit = db["DB_TX_DRIVER_BIAS_LIMIT_F" + Convert.ToString(ii - 1)].ValueLong(1 + multibandInfo.Index);
                     highestLimitValue = (limit > highestLimitValue) ? limit : highestLimitValue;
                 }
             }
             else
             {
-                highestLimitValue = db["DB_TX_DRIVER_BIAS_LIMIT_F0"].ValueLong[1];
+                highestLimitValue = db["DB_TX_DRIVER_BIAS_LIMIT_F0"].ValueLong(1);
             }
 
-            db["TxDriverBiasCurrentValue"].ValueLong[1] = highestLimitValue;
-            db["TxDriverBias"].ValueLong[1] = highestLimitValue;
+            db["TxDriverBiasCurrentValue"].ValueLong(1, highestLimitValue);
+            db["TxDriverBias"].ValueLong(1, highestLimitValue);
         }
 
         public void SendDACToRadio(ITier tier, int value, string uiid)
         {
             // When the current bias is zero, a 0 is sent first so that the radio sees an explicit
             // start from zero.
-            if (tier.CurrentProvider.Field["TxDriverBias"].ValueLong[1] == 0)
+            if (tier.CurrentProvider.Field("TxDriverBias").ValueLong(1) == 0)
             {
                 tier.Messenger.CctmSliderCommand(uiid, Commands.DEVTOOL_HPM_PA_POWER, "0");
             }
@@ -112,10 +111,10 @@ namespace Tiers.CalTmbTpdTpg
             // current sub-band.
             if (XpaCore.TierTypeProperties.IsTmbTmcTpdTpgTphCal(tier))
             {
-                db["DB_TX_DRIVER_BIAS_LIMIT_MAX"].ValueLong[1 + multibandInfo.Index] = value;
+                db["DB_TX_DRIVER_BIAS_LIMIT_MAX"].ValueLong(1 + multibandInfo.Index, value);
                 for (int ii = 1; ii <= 5; ++ii)
                 {
-                    db["DB_TX_DRIVER_BIAS_LIMIT_F" + Convert.ToString(ii - 1)].ValueLong[1 + multibandInfo.Index] = value;
+                    db["DB_TX_DRIVER_BIAS_LIMIT_F" + Convert.ToString(ii - 1)].ValueLong(1 + multibandInfo.Index, value);
                 }
             }
         }

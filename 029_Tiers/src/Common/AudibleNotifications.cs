@@ -51,7 +51,7 @@ namespace Tiers.Common
         {
             if (!NotificationConfigured(provider, recordNumber))
             {
-                provider.Torso().DSDBM_AUDIBLE_NOTIFICATIONS.DSDBM_AUDIBLE_NOTIFICATION_PLAY_COUNT.ValueLong[recordNumber] = 1;
+                provider.Torso().DSDBM_AUDIBLE_NOTIFICATIONS.DSDBM_AUDIBLE_NOTIFICATION_PLAY_COUNT.ValueLong(recordNumber, 1);
                 return false;
             }
             return true;

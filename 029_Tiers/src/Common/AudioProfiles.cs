@@ -299,10 +299,10 @@ namespace Tiers.Common
             // items are expected to line up record for record.
             for (int i = 1; i <= sourceItem.DbItem.RecordCount; i++)
             {
-                var isExtAlcEnabled = sourceItem.DbItem.Fields[extAlcFieldName].ValueLong[i] == 1;
+                var isExtAlcEnabled = sourceItem.DbItem.Fields[extAlcFieldName].ValueLong(i) == 1;
                 // A source channel with extended ALC set to 1 maps to profile 2, the custom-gain
                 // profile. Any other value maps to profile 1, the 0 dB default profile.
-                profileIdField.Invoke(destItem).ValueLong[i] = isExtAlcEnabled ? CustomGainCompatibilityProfileId : DefaultCompatibilityProfileId;
+                profileIdField.Invoke(destItem).ValueLong(i, isExtAlcEnabled ? CustomGainCompatibilityProfileId : DefaultCompatibilityProfileId);
             }
         }
 
@@ -320,9 +320,9 @@ namespace Tiers.Common
             {
                 // Only channels with ANR switched on get moved to a new profile; channels with ANR
                 // off keep the profile ID they already had.
-                if (sourceChannelCount.Fields[DSDBM_CHANNEL_ANR_ENABLED].ValueLong[channelToMigrate] != 0)
+                if (sourceChannelCount.Fields[DSDBM_CHANNEL_ANR_ENABLED].ValueLong(channelToMigrate) != 0)
                 {
-                    var channelProfileId = sourceChannelCount.Fields[DSDBM_CHANNEL_AUDIO_PROFILE_ID].ValueLong[channelToMigrate];
+                    var channelProfileId = sourceChannelCount.Fields[DSDBM_CHANNEL_AUDIO_PROFILE_ID].ValueLong(channelToMigrate);
                     DSDBM_AUDIO_PROFILESRow profile = destAudioProfiles.FirstOrDefault(profile1 => profile1.DSDBM_AUDIO_PROFILE_ID == channelProfileId);
                     // One new profile is made per source profile ID and then reused. For example,
                     // three ANR channels that all point at profile 2 share one new profile, and
@@ -353,7 +353,7 @@ namespace Tiers.Common
                     }
                     // The dictionary value is the new profile ID, not a record number, so the
                     // channel is pointed at the profile made above.
-                    destChannelCount.Fields[DSDBM_CHANNEL_AUDIO_PROFILE_ID].ValueLong[channelToMigrate] = profileIdToAudioProfileRecordNumberToGenerate[channelProfileId];
+                    destChannelCount.Fields[DSDBM_CHANNEL_AUDIO_PROFILE_ID].ValueLong(channelToMigrate, profileIdToAudioProfileRecordNumberToGenerate[channelProfileId]);
                 }
             }
 
@@ -364,7 +364,7 @@ namespace Tiers.Common
             {
                 if (isTpgOrTph)
                 {
-                    profile.DSDBM_AUDIO_PROFILE_ACTIVE_NOISE_CANCELLATION = (dsdbm_enable_t)source.Torso().DSDBM_UI.DbItem.Fields[DSDBM_ACTIVE_NOISE_CANCELLATION].ValueLong[1];
+                    profile.DSDBM_AUDIO_PROFILE_ACTIVE_NOISE_CANCELLATION = (dsdbm_enable_t)source.Torso().DSDBM_UI.DbItem.Fields[DSDBM_ACTIVE_NOISE_CANCELLATION].ValueLong(1);
                 }
                 if (isP25Phase2)
                 {
@@ -441,8 +441,8 @@ namespace Tiers.Common
                                                                                           CustomGainCompatibilityProfileId,
                                                                                           slots[1],
                                                                                           auprof_alcType_t.AUPROF_ALC_TYPE_LEGACY,
-                                                                                          (auprof_quantizedGainOffsetDb_t)source.Torso().DSDBM_SPECS.DbItem.Fields[DSDBM_MIC_SENSITIVITY_LEVEL].ValueLong[1],
-                                                                                          (auprof_quantizedGainOffsetDb_t)source.Torso().DSDBM_SPECS.DbItem.Fields[DSDBM_AUX_MIC_SENSITIVITY_LEVEL].ValueLong[1]);
+                                                                                          (auprof_quantizedGainOffsetDb_t)source.Torso().DSDBM_SPECS.DbItem.Fields[DSDBM_MIC_SENSITIVITY_LEVEL].ValueLong(1),
+                                                                                          (auprof_quantizedGainOffsetDb_t)source.Torso().DSDBM_SPECS.DbItem.Fields[DSDBM_AUX_MIC_SENSITIVITY_LEVEL].ValueLong(1));
         }
 
         /// <summary>
@@ -493,8 +493,8 @@ namespace Tiers.Common
             var destMicSensitivity = dstProvider.Items[(int)dsdbm_items_main.DSDBM_SPECS].Fields[DSDBM_MIC_SENSITIVITY_LEVEL];
             var destAuxMicSensitivity = dstProvider.Items[(int)dsdbm_items_main.DSDBM_SPECS].Fields[DSDBM_AUX_MIC_SENSITIVITY_LEVEL];
             // Global fields live in record 1 of their item.
-            destMicSensitivity.ValueLong[1] = (int)micSensitivity;
-            destAuxMicSensitivity.ValueLong[1] = (int)auxMicSensitivity;
+            destMicSensitivity.ValueLong(1, (int)micSensitivity);
+            destAuxMicSensitivity.ValueLong(1, (int)auxMicSensitivity);
 
             // The destination enum may have fewer values than the profile gain enum, so the
             // written values are checked against it here.
@@ -529,8 +529,8 @@ namespace Tiers.Common
             var labelField = provider.Torso().DSDBM_ALPHA_LABELS.DSDBM_ALPHA_LABEL_LABEL;
             // The alpha label reference is 0-based, but the label records are 1-based, hence the +
             // 1.
-            var firstLabel = labelField.ValueString[fistCompatibleProfile.DSDBM_AUDIO_PROFILE_ALPHA_LABEL_REF + 1];
-            var secondLabel = labelField.ValueString[secondCompatibleProfile.DSDBM_AUDIO_PROFILE_ALPHA_LABEL_REF + 1];
+            var firstLabel = labelField.ValueString(fistCompatibleProfile.DSDBM_AUDIO_PROFILE_ALPHA_LABEL_REF + 1);
+            var secondLabel = labelField.ValueString(secondCompatibleProfile.DSDBM_AUDIO_PROFILE_ALPHA_LABEL_REF + 1);
             return new Tuple<string, string>(firstLabel, secondLabel);
         }
 
@@ -570,14 +570,14 @@ namespace Tiers.Common
             // migration.
             if (TierTypeProperties.IsTpgOrTph(source.TierType))
             {
-                globalToUpdate.Fields[DSDBM_ACTIVE_NOISE_CANCELLATION].ValueLong[1] = (int)defaultConfig.DSDBM_AUDIO_PROFILE_ACTIVE_NOISE_CANCELLATION;
+                globalToUpdate.Fields[DSDBM_ACTIVE_NOISE_CANCELLATION].ValueLong(1, (int)defaultConfig.DSDBM_AUDIO_PROFILE_ACTIVE_NOISE_CANCELLATION);
             }
             if (TierTypeProperties.IsP25Phase2(source.TierType))
             {
-                globalToUpdate.Fields[DSDBM_RX_AUDIO_EQUALISATION_DIGITAL_FULL_RATE].ValueLong[1] = (int)defaultConfig.DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_DIGITAL_FULL_RATE;
+                globalToUpdate.Fields[DSDBM_RX_AUDIO_EQUALISATION_DIGITAL_FULL_RATE].ValueLong(1, (int)defaultConfig.DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_DIGITAL_FULL_RATE);
             }
-            globalToUpdate.Fields[DSDBM_RX_AUDIO_EQUALISATION_ANALOG].ValueLong[1] = (int)defaultConfig.DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_ANALOG;
-            globalToUpdate.Fields[DSDBM_RX_AUDIO_EQUALISATION_DIGITAL_HALF_RATE].ValueLong[1] = (int)defaultConfig.DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_DIGITAL_HALF_RATE;
+            globalToUpdate.Fields[DSDBM_RX_AUDIO_EQUALISATION_ANALOG].ValueLong(1, (int)defaultConfig.DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_ANALOG);
+            globalToUpdate.Fields[DSDBM_RX_AUDIO_EQUALISATION_DIGITAL_HALF_RATE].ValueLong(1, (int)defaultConfig.DSDBM_AUDIO_PROFILE_RX_AUDIO_EQUALISATION_DIGITAL_HALF_RATE);
 
             return true;
         }
@@ -634,9 +634,9 @@ namespace Tiers.Common
             var enableToInt = fieldEnabledState ? 1 : 0;
             for (int i = 1; i <= audioProfileProperties.DbItem.RecordCount; i++)
             {
-                if (profileField.Invoke(audioProfileProperties).ValueLong[i] == profileId)
+                if (profileField.Invoke(audioProfileProperties).ValueLong(i) == profileId)
                 {
-                    fieldContainer.DbItem.Fields[fieldNameToSet].ValueLong[i] = enableToInt;
+                    fieldContainer.DbItem.Fields[fieldNameToSet].ValueLong(i, enableToInt);
                 }
             }
         }

@@ -1,8 +1,5 @@
 using Garteno.DataSchema;
-using Garteno.Defaults;
 using Types;
-using Garteno.DataSchema.dlpmAD;
-using Garteno.DataSchema.dlpmSK;
 using TerminalSupportSoftwareResources.Properties;
 using System;
 using System.Linq;
@@ -381,7 +378,7 @@ namespace Tiers.Common
     /// This holds a field together with the single value that the target version cannot accept. The
     /// category, when given, is placed in front of the label.
     /// </summary>
-    public class BackwardsCompatibilityField
+    public partial class BackwardsCompatibilityField
     {
         public IDbField Field { get; }
         public int InvalidValue { get; }

@@ -4,15 +4,12 @@ using System.Linq;
 using System.Linq.Expressions;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
-using Garteno.DataSchema.Zetag;
 using TerminalSupportSoftwareResources;
 using TerminalSupportSoftwareResources.Properties;
 using Tiers.Common.AlphaLabel;
-using TierCommon;
 using Types;
 using Types.Handlers;
 using XpaCore;
-using static Garteno.DataSchema.TypeHelpers;
 
 namespace Tiers.Common
 {

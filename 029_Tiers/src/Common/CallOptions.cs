@@ -158,8 +158,8 @@ namespace Tiers.Common
         private void EnableSinglePressPtt(IDbField pttPressCallSetupField, IDbField singlePressField)
         {
             // Both fields are written at index 1, whatever record triggered the change.
-            pttPressCallSetupField.ValueLong[1] = (long)dsdbm_enable_t.eC_On;
-            singlePressField.ValueLong[1] = (long)dsdbm_enable_t.eC_On;
+            pttPressCallSetupField.ValueLong(1, (long)dsdbm_enable_t.eC_On);
+            singlePressField.ValueLong(1, (long)dsdbm_enable_t.eC_On);
         }
 
         /// <summary>
@@ -202,7 +202,7 @@ namespace Tiers.Common
         private static bool ValidateDataCallsForField(ITier tier, IDbField dependentField, int recordNumber, IDbField dataCalls)
         {
             // The dependent field is read at the same record number as the data calls change.
-            if (dependentField.ValueLong[recordNumber] == (long)dsdbm_enable_t.eC_On)
+            if (dependentField.ValueLong(recordNumber) == (long)dsdbm_enable_t.eC_On)
             {
                 string firstFieldName = dataCalls.GetFieldLabel();
                 string secondFieldName = dependentField.GetFieldLabel();
@@ -275,14 +275,14 @@ namespace Tiers.Common
                 {
                     // Compares with the raw value 1 rather than the enum, so the stored long must
                     // match exactly.
-                    if(f.RecordNumbers.Any(r => f.ValueLong[r] == 1))
+                    if(f.RecordNumbers.Any(r => f.ValueLong(r) == 1))
                     {
                         return true;
                     }
                 }
                 else // by network
                 {
-                    if(f.ValueLong[networkRecordNumber] == 1)
+                    if(f.ValueLong(networkRecordNumber) == 1)
                     {
                         return true;
                     }

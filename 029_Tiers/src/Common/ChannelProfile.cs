@@ -2,10 +2,8 @@
 
 using System;
 #if !FORM_GENERATOR
-using XpaPublicInterface;
 #else
 using Garteno.Utilities.Standard;
-using XpaWinForms;
 #endif
 using System.Linq;
 using System.Collections.Generic;

@@ -128,7 +128,7 @@ namespace Tiers.Common
                 // The transform runs once per record on the raw long value. For InvertField it
                 // casts the value to dsdbm_enable_t and inverts it, so it only suits
                 // enable/disable fields.
-                destinationItem.Fields[destUiid].ValueLong[recordNumber] = transform(sourceItem.Fields[sourceUiid].ValueLong[recordNumber]);
+                destinationItem.Fields[destUiid].ValueLong(recordNumber, transform(sourceItem.Fields[sourceUiid].ValueLong(recordNumber)));
             }
         }
 
@@ -150,35 +150,35 @@ namespace Tiers.Common
                     // source records beyond them are dropped.
                     foreach (int record in destinationField.RecordNumbers)
                     {
-                        destinationField.ValueLong[record] = sourceField.ValueLong[record];
+                        destinationField.ValueLong(record, sourceField.ValueLong(record));
                     }
 
                     break;
                 case VType.VT_STRING:
                     foreach (int record in destinationField.RecordNumbers)
                     {
-                        destinationField.ValueString[record] = sourceField.ValueString[record];
+                        destinationField.ValueString(record, sourceField.ValueString(record));
                     }
 
                     break;
                 case VType.VT_DOUBLE:
                     foreach (int record in destinationField.RecordNumbers)
                     {
-                        destinationField.ValueDouble[record] = sourceField.ValueDouble[record];
+                        destinationField.ValueDouble(record, sourceField.ValueDouble(record));
                     }
 
                     break;
                 case VType.VT_DOUBLE_LIST:
                     foreach (int record in destinationField.RecordNumbers)
                     {
-                        destinationField.ValueDblList[record] = sourceField.ValueDblList[record];
+                        destinationField.ValueDblList(record, sourceField.ValueDblList(record));
                     }
 
                     break;
                 case VType.VT_NUM_LIST:
                     foreach (int record in destinationField.RecordNumbers)
                     {
-                        destinationField.ValueNumList[record] = sourceField.ValueNumList[record];
+                        destinationField.ValueNumList(record, sourceField.ValueNumList(record));
                     }
 
                     break;
@@ -244,12 +244,12 @@ namespace Tiers.Common
                 // The modulo runs on the source value before dividing, because integer division
                 // would silently truncate. For example, 670 / 60 would store 11 and lose 10
                 // seconds.
-                if (sourceField.ValueLong[recordNumber] % factor != 0)
+                if (sourceField.ValueLong(recordNumber) % factor != 0)
                 {
                     sourceProvider.Messenger.Notify(Resources.The_Tk0_MustHaveAStepOf_Tk1_ToBeSupportedInTheTargetDatabaseVersion, NotifyStyle.Error, sourceProvider.Messenger.GetFieldLabel(uiid), factor.ToString());
                     return false;
                 }
-                destinationField.ValueLong[recordNumber] = sourceField.ValueLong[recordNumber] / factor;
+                destinationField.ValueLong(recordNumber, sourceField.ValueLong(recordNumber) / factor);
             }
             return true;
         }
@@ -265,7 +265,7 @@ namespace Tiers.Common
             IDbField destinationField = destinationProvider.Items[(int)itemNumber].Fields[uiid];
             foreach (int recordNumber in sourceProvider.Items[(int)itemNumber].RecordNumbers)
             {
-                destinationField.ValueLong[recordNumber] = sourceField.ValueLong[recordNumber] * factor;
+                destinationField.ValueLong(recordNumber, sourceField.ValueLong(recordNumber) * factor);
             }
         }
 
@@ -345,7 +345,7 @@ namespace Tiers.Common
             var valueMax = (int)destinationField.Max * factor;
             var valueStep = (int)destinationField.Step * factor;
             IDbItem sourceItem = sourceProvider.Items[(int)itemNumber];
-            if (sourceItem.RecordNumbers.Select(record => new { record, durationValue = sourceItem.Fields[uiid].ValueLong[record] })
+            if (sourceItem.RecordNumbers.Select(record => new { record, durationValue = sourceItem.Fields[uiid].ValueLong(record) })
                 .Where(a => a.durationValue > valueMax || a.durationValue < valueMin || a.durationValue % valueStep != 0)
                 .Select(a => a.record)
                 .Any())
@@ -376,7 +376,7 @@ namespace Tiers.Common
 
         public virtual bool EnsureEnumValueNotSet(IProvider sourceProvider, string uiid, string category, int unsupportedValue, string currentUiid)
         {
-            return EnsureEnumValuesSupported(sourceProvider.Field[uiid], null, sourceProvider.Messenger, currentUiid ?? uiid, category, unsupportedValue);
+            return EnsureEnumValuesSupported(sourceProvider.Field(uiid), null, sourceProvider.Messenger, currentUiid ?? uiid, category, unsupportedValue);
         }
 
         public virtual bool EnsureEnumValueNotSet(IProvider sourceProvider, dsdbm_items_main item, string fieldName, string category, int unsupportedValue, string currentUiid)
@@ -404,7 +404,7 @@ namespace Tiers.Common
 
         public virtual bool EnsureEnumValuesSupported(IProvider sourceProvider, IProvider destProvider, string uiid, string category, string currentUiid)
         {
-            return EnsureEnumValuesSupported(sourceProvider.Field[uiid], destProvider.Field[uiid], sourceProvider.Messenger, currentUiid ?? uiid, category, null);
+            return EnsureEnumValuesSupported(sourceProvider.Field(uiid), destProvider.Field(uiid), sourceProvider.Messenger, currentUiid ?? uiid, category, null);
         }
 
         /// <summary>
@@ -452,7 +452,7 @@ namespace Tiers.Common
             // With no destination field, the source field is both read and reported. This is the
             // override path, where only the given value is rejected.
             IDbField currentField = destField ?? sourceField;
-            int[] values = currentField.RecordNumbers.Select(r => currentField.ValueLong[r]).ToArray();
+            int[] values = currentField.RecordNumbers.Select(r => currentField.ValueLong(r)).ToArray();
             // Null when there is no destination field. This is only safe because that path always
             // supplies an override value and never reaches Except.
             int[] supportedValues = destField?.ComboIndexValues;
@@ -494,7 +494,7 @@ namespace Tiers.Common
 
         public virtual bool EnsureValuesAreDefault(IProvider sourceProvider, string uiid, string category)
         {
-            return EnsureValuesAreDefault(sourceProvider.Field[uiid], sourceProvider.Messenger, uiid, category);
+            return EnsureValuesAreDefault(sourceProvider.Field(uiid), sourceProvider.Messenger, uiid, category);
         }
 
         public virtual bool EnsureValuesAreDefault(IProvider sourceProvider, dsdbm_items_head item, string uiid)
@@ -526,7 +526,7 @@ namespace Tiers.Common
         {
             // Any record whose value differs from the field default fails the check. A field with
             // no records always passes.
-            if (sourceField.RecordNumbers.Select(r => sourceField.ValueLong[r]).Any(v => v != sourceField.DefaultValueLong))
+            if (sourceField.RecordNumbers.Select(r => sourceField.ValueLong(r)).Any(v => v != sourceField.DefaultValueLong))
             {
                 string fieldLabel = messenger.GetFieldLabel(labelUiid);
                 if (!string.IsNullOrEmpty(category))
@@ -562,7 +562,7 @@ namespace Tiers.Common
             // A record fails only when the main field and every other field all hold their invalid
             // values at once. A single matching field is allowed. With no others, All is true, so
             // the main field alone decides.
-            if (main.Field.RecordNumbers.Where(r => main.Field.ValueLong[r] == main.InvalidValue && others.All(f => f.Field.ValueLong[r] == f.InvalidValue)).Any())
+            if (main.Field.RecordNumbers.Where(r => main.Field.ValueLong(r) == main.InvalidValue && others.All(f => f.Field.ValueLong(r) == f.InvalidValue)).Any())
             {
                 string message = Resources._NotSupportedFor_InTheTargetDatabaseVersionWhenSet_;
                 string other = string.Join(Environment.NewLine, others.Select(o => o.GetLabel().FormJoin(o.GetEnumValue())));
@@ -579,7 +579,7 @@ namespace Tiers.Common
 
         public virtual bool EnsureFieldNotSet(IProvider provider, string uiid, string formName)
         {
-            return EnsureFieldHasValue(provider.Messenger, provider.Field[uiid], formName, dsdbm_enable_t.dsdbm_DISABLE, Resources._NotSupportedInTheTargetDatabaseVersionPleaseUncheck_);
+            return EnsureFieldHasValue(provider.Messenger, provider.Field(uiid), formName, dsdbm_enable_t.dsdbm_DISABLE, Resources._NotSupportedInTheTargetDatabaseVersionPleaseUncheck_);
         }
 
         public virtual bool EnsureFieldNotSet(IProvider provider, dsdbm_items_main item, string fieldNameAndUiid, string formName)
@@ -589,12 +589,12 @@ namespace Tiers.Common
 
         public virtual bool EnsureFieldIsSet(IProvider provider, string uiid, string formName)
         {
-            return EnsureFieldHasValue(provider.Messenger, provider.Field[uiid], formName, dsdbm_enable_t.dsdbm_ENABLE, Resources._AlwaysEnabledInTheTargetDatabaseVersionPleaseCheck_);
+            return EnsureFieldHasValue(provider.Messenger, provider.Field(uiid), formName, dsdbm_enable_t.dsdbm_ENABLE, Resources._AlwaysEnabledInTheTargetDatabaseVersionPleaseCheck_);
         }
 
         public virtual bool EnsureFieldHasValue<T>(IProvider provider, string uiid, string formName, T value) where T : struct, IConvertible
         {
-            return EnsureFieldHasValue(provider.Messenger, provider.Field[uiid], formName, value, Resources._MustBeSetTo_InTheTargetDatabaseVersionPleaseUpdate_);
+            return EnsureFieldHasValue(provider.Messenger, provider.Field(uiid), formName, value, Resources._MustBeSetTo_InTheTargetDatabaseVersionPleaseUpdate_);
         }
 
         public virtual bool EnsureFieldHasValue<T>(IProvider provider, dsdbm_items_main item, string fieldName, string formName, T value, string currentUiid = null) where T : struct, IConvertible
@@ -615,7 +615,7 @@ namespace Tiers.Common
             int convertedValue = Convert.ToInt32(value);
             // A field whose data type is VT_INVALID always fails and is reported, even when it has
             // no records. For any other type, a field with no records passes.
-            if (field.DataType != VType.VT_INVALID && field.RecordNumbers.All(r => field.ValueLong[r] == convertedValue))
+            if (field.DataType != VType.VT_INVALID && field.RecordNumbers.All(r => field.ValueLong(r) == convertedValue))
             {
                 return true;
             }
@@ -628,8 +628,8 @@ namespace Tiers.Common
 
         public bool CheckFieldsHaveSameValue(IProvider sourceProvider, string firstUiid, string otherUiid)
         {
-            IDbField firstField = sourceProvider.Field[firstUiid];
-            IDbField secondField = sourceProvider.Field[otherUiid];
+            IDbField firstField = sourceProvider.Field(firstUiid);
+            IDbField secondField = sourceProvider.Field(otherUiid);
             // Records are compared by the first field's record numbers only. Records that exist
             // only in the second field are not checked.
             if (firstField.RecordNumbers.Any(r => !firstField.HasSameValue(secondField, r)))
@@ -647,10 +647,10 @@ namespace Tiers.Common
 
         public bool EnsureFieldIsEmpty(IProvider provider, string uiid, string formName)
         {
-            IDbField field = provider.Field[uiid];
+            IDbField field = provider.Field(uiid);
             // A record counts as empty when its value is null or an empty string. A field with no
             // records passes.
-            if (field.RecordNumbers.All(r => string.IsNullOrEmpty(field.ValueString[r])))
+            if (field.RecordNumbers.All(r => string.IsNullOrEmpty(field.ValueString(r))))
             {
                 return true;                    
             }
@@ -700,13 +700,13 @@ namespace Tiers.Common
 
             foreach (var record in field.RecordNumbers)
             {
-                if (field.ValueLong[record] < minimum)
+                if (field.ValueLong(record) < minimum)
                 {
-                    field.ValueLong[record] = minimum;
+                    field.ValueLong(record, minimum);
                 }
-                else if (field.ValueLong[record] > maximum)
+                else if (field.ValueLong(record) > maximum)
                 {
-                    field.ValueLong[record] = maximum;
+                    field.ValueLong(record, maximum);
                 }
             }
         }
@@ -729,7 +729,7 @@ namespace Tiers.Common
             // loop, so the destination must not be reset before all three have read it. It reads
             // only source values, so resetting the destination while iterating does not change
             // which records it returns.
-            var unsupportedValues = sourceField.RecordNumbers.Select(record => new { record, value = sourceField.ValueLong[record] })
+            var unsupportedValues = sourceField.RecordNumbers.Select(record => new { record, value = sourceField.ValueLong(record) })
                 .Where(a => !supportedValues.Contains(a.value))
                 .Select(a => new { RecordNumber = a.record, a.value });
 
@@ -757,7 +757,7 @@ namespace Tiers.Common
             if (getHeadField != null)
             {
                 var headField = getHeadField(destProvider);
-                foreach (var record in headField.RecordNumbers.Where(r => !supportedValues.Contains(headField.ValueLong[r])))
+                foreach (var record in headField.RecordNumbers.Where(r => !supportedValues.Contains(headField.ValueLong(r))))
                 {
                     headField.ResetToDefault(record);
                 }
@@ -865,26 +865,12 @@ namespace Tiers.Common
     /// Pairs a field with the value that EnsureValuesNotSet treats as not allowed. The
     /// enable/disable constructor stores the enum as its int value.
     /// </summary>
-    public class BackwardsCompatibilityField
+    public partial class BackwardsCompatibilityField
     {
-        public readonly int InvalidValue;
-        public readonly IDbField Field;
-
-        public BackwardsCompatibilityField(IDbField field, int invalidValue)
-        {
-            Field = field;
-            InvalidValue = invalidValue;
-        }
-
         public BackwardsCompatibilityField(IDbField field, dsdbm_enable_t invalidValue)
         {
             Field = field;
             InvalidValue = (int)invalidValue;
-        }
-
-        public string GetEnumValue()
-        {
-            return Field.GetEnumString(InvalidValue);
         }
 
         /// <summary>
@@ -893,12 +879,7 @@ namespace Tiers.Common
         /// </summary>
         public string GetEnumValue(int record)
         {
-            return Field.GetEnumString(Field.ValueLong[record]);
-        }
-
-        public string GetLabel()
-        {
-            return Field.GetFieldLabel();
+            return Field.GetEnumString(Field.ValueLong(record));
         }
     }
 }

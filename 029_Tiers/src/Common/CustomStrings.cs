@@ -4,6 +4,7 @@ using System.Linq;
 using Garteno.DataSchema;
 using TerminalSupportSoftwareResources.Properties;
 using Types;
+using Head = Garteno.DataSchema.Head;
 
 namespace Tiers.Common
 {

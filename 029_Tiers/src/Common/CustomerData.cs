@@ -4,6 +4,7 @@ using Garteno.DataSchema;
 using TerminalSupportSoftwareResources.Properties;
 using Types;
 using XpaCore;
+using Tiers.Common.AlphaLabel;
 
 namespace Tiers.Common
 {

@@ -6,6 +6,7 @@ using Garteno.DataSchema.Torso;
 using TerminalSupportSoftwareResources.Properties;
 using Types;
 using XpaCore;
+using Tiers.Common.AlphaLabel;
 
 namespace Tiers.Common
 {

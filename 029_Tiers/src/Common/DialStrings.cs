@@ -1,9 +1,5 @@
 using System.Linq;
 using Types;
-using Garteno.DataSchema.Brick;
-using Garteno.DataSchema.Bus;
-using Garteno.DataSchema.Core.Shared;
-using Garteno.DataSchema.Plinth;
 using Garteno.DataSchema.Torso;
 using Garteno.Utilities;
 using TerminalSupportSoftwareResources.Properties;

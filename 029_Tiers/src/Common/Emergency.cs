@@ -1,21 +1,16 @@
 using System.Collections.Generic;
 using System.Linq;
 using Garteno.DataSchema;
-using Garteno.DataSchema.Brick;
-using static Garteno.DataSchema.Brick.DSDBM_TRUNKED_EMERGENCY_SEND_TO_CURRENT_WORKGROUP_t;
-using Garteno.DataSchema.Bus;
 using Garteno.DataSchema.Head;
-using Garteno.DataSchema.Lungs;
 using Garteno.DataSchema.Torso;
 using Garteno.Utilities;
 using Types;
 using TerminalSupportSoftwareResources.Properties;
 using XpaCore;
 using Tiers.Common.ForeignKeyRelationships;
-using Garteno.DataSchema.Core.Shared;
 
 namespace Tiers.Common {
-	public class Emergency : IEmergency, Types.IFeatureModule {
+	public class Emergency : IEmergency, IFeatureModule {
 		private readonly ICommonBackwardsCompatibility _backwardsCompatibility;
 		
 		public static string[] MptDmrEmergencyFields = {"DSDBM_MPT_PRIME_EMERGENCY_ADDRESS_NUM", "DSDBM_MPT_PRIME_EMERGENCY_ADDRESS_IDENT", "DSDBM_TRUNKED_EMERGENCY_SEND_TO_CURRENT_WORKGROUP", "DSDBM_EMERGENCY_WORKGROUP_NAME"};

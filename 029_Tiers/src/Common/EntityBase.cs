@@ -7,7 +7,6 @@ using System.Linq.Expressions;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using System.Collections;
-using Tiers.Common.DataEntry.Resources;
 using Tiers.Common.AlphaLabel;
 
 using Garteno.Utilities;

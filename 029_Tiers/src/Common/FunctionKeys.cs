@@ -3,17 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
-using Garteno.Support.TerminalUtilities;
 using Garteno.Utilities;
 using Types;
 using Types.Handlers;
 using XpaCore;
 using Tiers.T8200;
-using XpaCore.CommonProperties;
 using TerminalSupportSoftwareResources.Properties;
 using Garteno.VoiceAnnunciation;
-using Tiers.Shared;
-using Types.Extensions.Collections;
 
 namespace Tiers.Common
 {
@@ -1446,7 +1442,7 @@ namespace Tiers.Common
 
         public virtual void ProcessInvalidRawFunctionKeyRecordCount(IProvider sourceProvider, IDbItem destinationItem)
         {
-            IDbItem sourceItem = sourceProvider.Items[destinationItem.ItemId];
+            IDbItem sourceItem = sourceProvider.Items[(int)destinationItem.ItemId];
 
             if (!sourceItem.Fields.Exists("DSDBM_FN_KEY_ID") || !destinationItem.Fields.Exists("DSDBM_FN_KEY_ID"))
             {

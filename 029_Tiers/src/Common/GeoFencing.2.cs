@@ -1,17 +1,8 @@
 using System.Linq;
 using System.Reflection.Emit;
 using Garteno.DataSchema;
-using Garteno.DataSchema.ControlTypes;
 using Garteno.DataSchema.Torso;
 using Garteno.Utilities;
-using Tiers.Common.FleetData;
-using Tiers.Common.PTTDevice;
-using Tiers.Common.SecureStorm;
-using Tiers.Common.Templates;
-using Tiers.Common.ValidationHandlers;
-using Tiers.Common.VirtualCLAN;
-using Tiers.MotoTrbo;
-using Tiers.MotoTrbo.ValidationHandlers;
 using Tiers.Tx9100;
 using Tiers.TxDmr;
 using Types;

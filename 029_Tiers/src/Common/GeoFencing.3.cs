@@ -1,16 +1,14 @@
 namespace Tiers.Common {
     using System;
     using System.Linq;
-    using System.Windows.Forms;
     using Garteno.DataSchema;
     using Garteno.DataSchema.Torso;
     using Garteno.Utilities;
     using Types;
     using XpaCore;
-    using static dsdbm_geoFencingAction_t;
+    using static Garteno.DataSchema.dsdbm_geoFencingAction_t;
     using static TerminalSupportSoftwareResources.Properties.Resources;
-    using static EnumExtensions;
-    using static Tiers.Common.DataField;
+    using static Garteno.DataSchema.EnumExtensions;
 
     public partial class GeoFencing : EntityWithChildItemBase<DSDBM_GEO_FENCING_REGIONS, DSDBM_GEO_FENCING_POINTS, DSDBM_GEO_FENCING_POINTS_VIRTUAL>, IGeoFencing {
 

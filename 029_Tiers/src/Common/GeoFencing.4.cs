@@ -1,6 +1,4 @@
 using Garteno.DataSchema;
-using Garteno.DataSchema.Common;
-using Garteno.DataSchema.Common.Label;
 using Garteno.DataSchema.Torso;
 using Garteno.Utilities;
 using Garteno.VoiceAnnunciation;

@@ -10,7 +10,6 @@ using TerminalSupportSoftwareResources;
 using TerminalSupportSoftwareResources.Properties;
 using Types;
 using static Garteno.DataSchema.EnumExtensions;
-using static Garteno.DataSchema.FieldExtensions;
 using static Garteno.DataSchema.ProviderExtensions;
 
 namespace Tiers.Common

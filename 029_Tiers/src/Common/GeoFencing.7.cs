@@ -2,17 +2,11 @@ using System;
 using System.Collections.Concurrent;
 using System.Linq;
 using Garteno.DataSchema;
-using TerminalSupportSoftwareResources.Utility;
-using TerminalSupportSoftwareResources.Exceptions;
 using Garteno.Utilities;
 using Types;
 using Tiers.Common.ForeignKeyRelationships;
-using Garteno.DataSchema.Extensions;
-using static ElementNames;
 using FUQA = Garteno.DataSchema.FieldUniqueIdentifierAttribute;
-using Garteno.DataSchema.Xml;
 using TerminalSupportSoftwareResources.Properties;
-using Garteno.DataSchema.Entities.Attributes;
 using Torso  = Garteno.DataSchema.Torso;
 
 namespace Tiers.Common
@@ -170,7 +164,7 @@ namespace Tiers.Common
                 comboItems.InsertZero();
             }
 
-            var currentValue = (int)provider[uiid].ValueLong(recordNumber);
+            var currentValue = (int)provider.Field(uiid).ValueLong(recordNumber);
             // If the stored value is not among the offered items it is still added, so the combo
             // box can show it rather than display an empty or wrong selection. A stored zero
             // becomes the zero entry, anything else is labelled as unsupported with its number.

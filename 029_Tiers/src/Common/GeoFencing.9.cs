@@ -6,8 +6,6 @@ using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using Types;
 using Tiers.Common.ForeignKeyRelationships;
-using Tiers.Common.Sdk;
-using static Tiers.Common.Utilities;
 
 namespace Tiers.Common
 {

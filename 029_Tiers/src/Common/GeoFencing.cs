@@ -1,25 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using Garteno.Utilities.Extensions;
 using Tiers.Common.AlphaLabel;
-using Tiers.Common.Backup;
 using Garteno.DataSchema;
-using Garteno.DataSchema.Source;
 using Garteno.DataSchema.Torso;
-using Garteno.DataSchema.Source.Conditional;
-using Garteno.DataSchema.Source.Features;
-using Garteno.FleetData.Xlml;
 using Garteno.Utilities;
 using Garteno.XpaPublicInterface;
 using Types;
-using HasPreferenceFunction = Tiers.Common.Switch.HasPreferenceFunction;
-using UserChannelItem = Garteno.DataSchema.Source.UserChannelItem;
-using PreferredModeFraming = Tiers.TxDmr.PreferredModeFraming;
 using Tiers.TxDmr.MatrixAssignmentReferences;
 using Tiers.T8200;
-using Tiers.TxDmr.DataRecognition;
-using Tiers.TxDmr.MessageBankRecorder;
 using Tiers.TxDmr;
 
 namespace Tiers.Common

@@ -1,5 +1,4 @@
 using Garteno.DataSchema;
-using Garteno.FleetData.Xlml;
 using Garteno.Utilities;
 using Garteno.Utilities.Standard;
 using Garteno.XpaPublicInterface;

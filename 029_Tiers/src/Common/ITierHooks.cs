@@ -5,6 +5,7 @@ using Garteno.DataSchema;
 using Garteno.Utilities;
 using Garteno.XpaPublicInterface;
 using Types;
+using IRadioInfo = Types.IRadioInfo;
 
 namespace Tiers.Common
 {

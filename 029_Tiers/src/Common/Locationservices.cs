@@ -9,12 +9,8 @@ using Garteno.Utilities;
 using Tiers.Common.AlphaLabel;
 using Tiers.T8200;
 using TerminalSupportSoftwareResources.Properties;
-using Tiers.Common.UIContent;
-using Tiers.DB;
-using Tiers.Common.Tpi;
 using Types;
 using Types.Handlers;
-using UiMsg;
 using XpaCore;
 
 namespace Tiers.Common

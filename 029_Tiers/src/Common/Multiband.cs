@@ -349,9 +349,9 @@ namespace Tiers.Common
 
             row.DSDBM_VIRTUAL_ENABLED_BAND_FREQ_RANGE =
                 String.Format(Resources.BandLimitFormat, minimumInMegahertz, maximumInMegahertz);
-            row.DSDBM_ENABLED_BAND_UI_LABEL = bandInfo.DSDBM_VIRTUAL_BAND_UI_LABEL.DefaultRecordValue[recordNumber];
-            row.DSDBM_ENABLED_BAND_RANGE_UI_LABEL = bandInfo.DSDBM_VIRTUAL_BAND_RANGE_UI_LABEL.DefaultRecordValue[recordNumber];
-            row.DSDBM_ENABLED_BAND_CAL_MATCH = bandInfo.DSDBM_VIRTUAL_BAND_CAL_MATCH.DefaultRecordValue[recordNumber];
+            row.DSDBM_ENABLED_BAND_UI_LABEL = bandInfo.DSDBM_VIRTUAL_BAND_UI_LABEL.DefaultRecordValue(recordNumber);
+            row.DSDBM_ENABLED_BAND_RANGE_UI_LABEL = bandInfo.DSDBM_VIRTUAL_BAND_RANGE_UI_LABEL.DefaultRecordValue(recordNumber);
+            row.DSDBM_ENABLED_BAND_CAL_MATCH = bandInfo.DSDBM_VIRTUAL_BAND_CAL_MATCH.DefaultRecordValue(recordNumber);
         }
 
         public void SortBands(IProvider provider)
@@ -498,7 +498,7 @@ namespace Tiers.Common
             // Record numbers here start at 1 and run up to RecordCount inclusive.
             for (int i = 1; i <= enabledBands.RecordCount; i++)
             {
-                int bandType = enabledBands.ValueLong[i];
+                int bandType = enabledBands.ValueLong(i);
                 
                 // only VHF or UHF_R1 band support VHigh Power
                 if (GetSwitchableBandSupportVHighPower().ToList().Contains((pcapps_multibandSwitchableBand_t)bandType))
@@ -579,7 +579,7 @@ namespace Tiers.Common
                 i <= toDualbandProvider.Torso.DSDBM_ENABLED_BANDS.DbItem.RecordCount;
                 i++)
             {
-                int mbBandType = toDualbandProvider.Torso.DSDBM_ENABLED_BANDS.DSDBM_ENABLED_BAND_TYPE.ValueLong[i];
+                int mbBandType = toDualbandProvider.Torso.DSDBM_ENABLED_BANDS.DSDBM_ENABLED_BAND_TYPE.ValueLong(i);
                 if (switchableBands.Contains((pcapps_multibandSwitchableBand_t)mbBandType))
                 {
                     validBandTypeFromProvider.Add((pcapps_multibandSwitchableBand_t)mbBandType);

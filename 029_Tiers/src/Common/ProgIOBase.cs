@@ -8,12 +8,9 @@ namespace Tiers.Common
     using Garteno.DataSchema.Torso;
     using Garteno.Utilities;
     using Tiers.T8200;
-    using Tiers.T8200.BackwardsCompatibilty;
-    using Tiers.T8200.PASpeaker;
     using TerminalSupportSoftwareResources;
     using TerminalSupportSoftwareResources.Properties;
     using Types;
-    using Types.Events;
     using Types.Vector;
     using XpaCore;
 

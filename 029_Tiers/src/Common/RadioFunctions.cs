@@ -2,9 +2,7 @@ using System.Linq;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Head;
 using Garteno.DataSchema.Torso;
-using Garteno.XpaTsService.Tiers.ObjectOriented.TierCommonFeature.RadioFunctions;
 using TerminalSupportSoftwareResources.Properties;
-using TierSupport;
 using Types;
 using XpaCore;
 

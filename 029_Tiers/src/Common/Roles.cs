@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
-using Garteno.DataSchema.Torso.Databinding;
-using Garteno.DataSchema.Torso.Databinding.AddressBook;
 using Tiers.Common;
 using Tiers.Common.AlphaLabel;
 using Types;
@@ -44,8 +42,8 @@ namespace Tiers.Common
         /// </summary>
         public virtual bool ValidateDeleteRole(IProvider provider, AddressBookEntry addressBookEntry, int recordBeingDeleted)
         {
-            var addressBookEntries = provider.Items[dsdbm_items_main.Item180_Address_Book];
-            var roleId = provider.Items[dsdbm_items_main.Item183_Address_BookRoles].Fields["DSDBM_ADDRESS_BOOK_ROLE_ID"].get_ValueLong(recordBeingDeleted);
+            var addressBookEntries = provider.Items[(int)dsdbm_items_main.Item180_Address_Book];
+            var roleId = provider.Items[(int)dsdbm_items_main.Item183_Address_BookRoles].Fields["DSDBM_ADDRESS_BOOK_ROLE_ID"].get_ValueLong(recordBeingDeleted);
             var indicies = addressBookEntries.RecordNumbers.Where(record => addressBookEntries.Fields["DSDBM_ADDRESS_BOOK_ENTRY_ROLE_ID"].get_ValueLong(record) == roleId);
 
             if (indicies.Any())
@@ -86,7 +84,7 @@ namespace Tiers.Common
 
         public virtual void OnPostReadProcessing(IProvider provider, LabelUtil labelUtil)
         {
-            var rolesItem = provider.Items[dsdbm_items_main.Item183_Address_BookRoles];
+            var rolesItem = provider.Items[(int)dsdbm_items_main.Item183_Address_BookRoles];
             // Labels are copied only when there are roles to copy; an empty roles item is left as
             // it is.
             if (rolesItem.RecordCount > 0)
@@ -124,8 +122,8 @@ namespace Tiers.Common
         /// </summary>
         internal virtual void UpdateIsRoleUsedFields(IProvider provider, AddressBookEntry addressBookEntry)
         {
-            var addressBookRolesItem = provider.Items[dsdbm_items_main.Item183_Address_BookRoles];
-            var maxNetworks = provider.Items[dsdbm_items_main.Item106_Networks].MaxRecords;
+            var addressBookRolesItem = provider.Items[(int)dsdbm_items_main.Item183_Address_BookRoles];
+            var maxNetworks = provider.Items[(int)dsdbm_items_main.Item106_Networks].MaxRecords;
 
             foreach (var recordNumber in addressBookRolesItem.RecordNumbers)
             {

@@ -1,12 +1,10 @@
 using Types;
 using Types.Handlers;
-using Types.Utilities;
 using System;
 using System.Linq;
 using TerminalSupportSoftwareResources.Properties;
 using Garteno.DataSchema;
 using Tiers.T8200;
-using Tiers.T0600;
 
 namespace Tiers.Common
 {
@@ -20,8 +18,8 @@ namespace Tiers.Common
             IDbField networkIdField = item.Fields["DSDBM_MPT_GROUP_SCAN_LABELS_NETWORK_ID"];
             IDbField scanLabelIdField = item.Fields["DSDBM_MPT_GROUP_SCAN_VALUE"];
             IDbField scanLabelNameField = item.Fields["DSDBM_SCAN_GROUP_LABEL"];
-            return item.RecordNumbers.Where(record => networkIdField.ValueLong[record] == networkId).
-                Where(record => scanLabelIdField.ValueLong[record] == id).Select(record => scanLabelNameField.ValueString[record]).First();
+            return item.RecordNumbers.Where(record => networkIdField.ValueLong(record) == networkId).
+                Where(record => scanLabelIdField.ValueLong(record) == id).Select(record => scanLabelNameField.ValueString(record)).First();
         }
 
         /// <summary>
@@ -33,7 +31,7 @@ namespace Tiers.Common
             IDbItem item = provider.Items[(int)dsdbm_items_head.DSDBM_VIRTUAL_GROUP_SCAN_LABELS];
             IDbField scanLabelIdField = item.Fields["DSDBM_MPT_GROUP_SCAN_VALUE"];
             IDbField scanLabelNameField = item.Fields["DSDBM_SCAN_GROUP_LABEL"];
-            return item.RecordNumbers.Where(record => scanLabelNameField.ValueString[record] == name).Select(record => scanLabelIdField.ValueLong[record]).First();
+            return item.RecordNumbers.Where(record => scanLabelNameField.ValueString(record) == name).Select(record => scanLabelIdField.ValueLong(record)).First();
         }
 
         /// <summary>
@@ -43,14 +41,14 @@ namespace Tiers.Common
         public virtual void BackwardsCompatibilityResetScanLabelsIfInvalid(IProvider destProvider)
         {
             IDbItem mptNetworks = destProvider.Items[(int)dsdbm_items_head.DSDBM_NETWORKS];
-            var mptNetworkIds = mptNetworks.RecordNumbers.Select(r => mptNetworks["DSDBM_MPT_NETWORKS_ID"].ValueLong[r]);
+            var mptNetworkIds = mptNetworks.RecordNumbers.Select(r => mptNetworks["DSDBM_MPT_NETWORKS_ID"].ValueLong(r));
             IDbItem scanLabels = destProvider.Items[(int)dsdbm_items_head.DSDBM_MPT_GROUP_SCAN_LABELS];
             foreach (int networkId in mptNetworkIds)
             {
                 // SequenceEqual also fails on missing, extra or reordered values, so a network
                 // with no labels triggers the reset too.
-                if (!scanLabels.RecordNumbers.Where(recordNumber => scanLabels["DSDBM_MPT_GROUP_SCAN_LABELS_NETWORK_ID"].ValueLong[recordNumber] == networkId).
-                    Select(recordNumber => scanLabels["DSDBM_MPT_GROUP_SCAN_VALUE"].ValueLong[recordNumber]).SequenceEqual(Enumerable.Range(1, 8)))
+                if (!scanLabels.RecordNumbers.Where(recordNumber => scanLabels["DSDBM_MPT_GROUP_SCAN_LABELS_NETWORK_ID"].ValueLong(recordNumber) == networkId).
+                    Select(recordNumber => scanLabels["DSDBM_MPT_GROUP_SCAN_VALUE"].ValueLong(recordNumber)).SequenceEqual(Enumerable.Range(1, 8)))
                 {
                     scanLabels.EmptyItem(true);
                     destProvider.Messenger.Notify(Resources.ScanLabelsHaveBeenResetAsTheyWereInconsistent, NotifyStyle.Ignorable);

@@ -1,6 +1,5 @@
 using Types;
 using Types.Handlers;
-using Types.Utilities;
 using Types.Vector;
 using Garteno.DataSchema;
 using Tiers.T8200;

@@ -15,8 +15,8 @@ namespace Tiers.Common
         /// </summary>
         public virtual bool StatusSendOptionsEnabled(IProvider provider, int recordNumber)
         {
-            int enable = provider.Items[(int) dsdbm_items_torso.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_STATUS_UPDATE_TX_ENABLE"].ValueLong[recordNumber];
-            cpcvnw_networkType_t signallingType = (cpcvnw_networkType_t)provider.Items[(int)dsdbm_items_torso.DSDBM_NETWORKS].Fields["SignallingType"].ValueLong[recordNumber];
+            int enable = provider.Items[(int) dsdbm_items_torso.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_STATUS_UPDATE_TX_ENABLE"].ValueLong(recordNumber);
+            cpcvnw_networkType_t signallingType = (cpcvnw_networkType_t)provider.Items[(int)dsdbm_items_torso.DSDBM_NETWORKS].Fields["SignallingType"].ValueLong(recordNumber);
 
             return enable == (short) DSDBM_Default.NetworkStatusUpdateTxEnableEnabled && (signallingType == cpcvnw_networkType_t.MPT1327 || provider.Items.Exists((int) dsdbm_items_lonw.DSDBM_APCO_NETWORK));
         }
@@ -43,7 +43,7 @@ namespace Tiers.Common
         public virtual bool ValidateStatusUpdateDestination(ITier tier,
             pscmcc_statusMsgUpdateDestination_t newValue, int recordNumber)
         {
-            int useIndivCallIdLink = tier.CurrentProvider.Items[(int) dsdbm_items_torso.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_CALLID_SET_ID"].ValueLong[recordNumber];
+            int useIndivCallIdLink = tier.CurrentProvider.Items[(int) dsdbm_items_torso.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_CALLID_SET_ID"].ValueLong(recordNumber);
             switch (newValue)
             {
                 case pscmcc_statusMsgUpdateDestination_t.None: return true;
@@ -61,11 +61,11 @@ namespace Tiers.Common
         public virtual void OnStatusListValidated(IProvider provider, int recordNumber)
         {
             IDbItem network = provider.Items[(int) dsdbm_items_torso.DSDBM_NETWORKS];
-            if (network.Fields["DSDBM_NETWORK_STATUSID_SET_ID"].ValueLong[recordNumber] == 0)
+            if (network.Fields["DSDBM_NETWORK_STATUSID_SET_ID"].ValueLong(recordNumber) == 0)
             {
-                network.Fields["DSDBM_NETWORK_STATUS_UPDATE_RX_ENABLE"].ValueLong[recordNumber] = (short)DSDBM_Default.NetworkStatusUpdateRxEnableDisabled;
-                network.Fields["DSDBM_NETWORK_STATUS_UPDATE_TX_ENABLE"].ValueLong[recordNumber] = (short)DSDBM_Default.NetworkStatusUpdateTxEnableDisabled;
-                network.Fields["DSDBM_NETWORK_STATUS_UPDATE_TX_DESTINATION"].ValueLong[recordNumber] = (short)pscmcc_statusMsgUpdateDestination_t.None;
+                network.Fields["DSDBM_NETWORK_STATUS_UPDATE_RX_ENABLE"].ValueLong(recordNumber, (short)DSDBM_Default.NetworkStatusUpdateRxEnableDisabled);
+                network.Fields["DSDBM_NETWORK_STATUS_UPDATE_TX_ENABLE"].ValueLong(recordNumber, (short)DSDBM_Default.NetworkStatusUpdateTxEnableDisabled);
+                network.Fields["DSDBM_NETWORK_STATUS_UPDATE_TX_DESTINATION"].ValueLong(recordNumber, (short)pscmcc_statusMsgUpdateDestination_t.None);
             }
 
             // Set the appropriate status id when a previously non status linked
@@ -98,9 +98,9 @@ namespace Tiers.Common
         {
             IDbItem mptNetworks = provider.Items[(int) dsdbm_items_torso.DSDBM_NETWORKS];
             cpcvnw_networkType_t signallingType = (cpcvnw_networkType_t) mptNetworks.Fields["SignallingType"]
-                .ValueLong[recordNumber];
+                .ValueLong(recordNumber);
             return
-                mptNetworks.Fields["DSDBM_NETWORK_STATUSID_SET_ID"].ValueLong[recordNumber] != 0 &&
+                mptNetworks.Fields["DSDBM_NETWORK_STATUSID_SET_ID"].ValueLong(recordNumber) != 0 &&
                 (signallingType == cpcvnw_networkType_t.MPT1327 ||
                  provider.Items.Exists((int) dsdbm_items_lonw.DSDBM_APCO_NETWORK));
         }
@@ -111,11 +111,11 @@ namespace Tiers.Common
 
             // If the user disables Tx then set the destination
             // back to none
-            if (network.Fields["DSDBM_NETWORK_STATUS_UPDATE_TX_ENABLE"].ValueLong[recordNumber] == 0)
+            if (network.Fields["DSDBM_NETWORK_STATUS_UPDATE_TX_ENABLE"].ValueLong(recordNumber) == 0)
             {
                 // 0 here is the None destination, matching the reset done when a status list is
                 // removed.
-                network.Fields["DSDBM_NETWORK_STATUS_UPDATE_TX_DESTINATION"].ValueLong[recordNumber] = 0;
+                network.Fields["DSDBM_NETWORK_STATUS_UPDATE_TX_DESTINATION"].ValueLong(recordNumber, 0);
             }
         }
 
@@ -127,7 +127,7 @@ namespace Tiers.Common
         {
             IDbItem mptNetworks = tier.CurrentProvider.Items[(int) dsdbm_items_torso.DSDBM_NETWORKS];
             pscmcc_statusMsgUpdateDestination_t destination =
-                (pscmcc_statusMsgUpdateDestination_t) mptNetworks.Fields["DSDBM_NETWORK_STATUS_UPDATE_TX_DESTINATION"].ValueLong[recordNumber];
+                (pscmcc_statusMsgUpdateDestination_t) mptNetworks.Fields["DSDBM_NETWORK_STATUS_UPDATE_TX_DESTINATION"].ValueLong(recordNumber);
             if (destination == pscmcc_statusMsgUpdateDestination_t.Call_Id_Set ||
                 destination == pscmcc_statusMsgUpdateDestination_t.Strapped ||
                 destination == pscmcc_statusMsgUpdateDestination_t.Individual)

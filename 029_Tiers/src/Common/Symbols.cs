@@ -4,9 +4,7 @@ using Types;
 using System.Linq;
 using Tiers.T8200;
 using TerminalSupportSoftwareResources.Properties;
-using Tiers.T0600;
 using Tiers.Common;
-using Types.Utilities;
 
 namespace Tiers.Common
 {

@@ -8,6 +8,7 @@ namespace Tiers.Common
 	using Garteno.XpaPublicInterface;
 	using Types;
 	using Types.Handlers;
+	using IRadioInfo = Types.IRadioInfo;
 
 	/// <summary>
 	/// Tier hooks provides registration and evaluation functions to assist customisation of Tier behaviour.
@@ -998,12 +999,12 @@ namespace Tiers.Common
 			// receive the accepted value, not the value being typed.
 			RegisterFieldValidatedHandler(uiid, (tier, oldValue, recordNumber) =>
 			{
-				var sourceField = tier.CurrentProvider[uiid];
+				var sourceField = tier.CurrentProvider.Field(uiid);
 				// Targets are written in the order given, each for the same record number as the
 				// source.
 				foreach (var targetUiid in targetFields)
 				{
-					var targetField = tier.CurrentProvider[targetUiid];
+					var targetField = tier.CurrentProvider.Field(targetUiid);
 					sourceField.CopyValue(targetField, recordNumber);
 				}
 			});
@@ -1538,7 +1539,7 @@ namespace Tiers.Common
 				{
 					// The field is looked up when the handler runs, not at registration, so it
 					// always refers to the current provider's data.
-					var field = tier.CurrentProvider[uiid];
+					var field = tier.CurrentProvider.Field(uiid);
 
 					if (allRecords)
 					{

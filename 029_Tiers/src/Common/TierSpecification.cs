@@ -1,5 +1,4 @@
 using Garteno.Utilities;
-using TerminalSupportSoftwareResources.GeneratedLabels;
 using Types;
 
 //====================================================================================================================
@@ -25,19 +24,4 @@ namespace Tiers.Common
     public delegate IForeignKeyRelationship GetRelationshipsByUiidHandler(IProvider provider, int foreignKeyRecordNumber);
 
     public delegate bool PostAddProcessingHandler(IProvider provider);
-
-    /// <summary>
-    /// The available tier types.
-    /// </summary>
-    public enum TierType
-    {
-        /// <summary>
-        /// The numeric values are fixed explicitly, so reordering members does not change them.
-        /// </summary>
-        Tx9300                  = 0,
-        Tx9100                  = 1,
-        Tx9400                  = 2,
-        Tx9480                  = 3,
-        Tx8200                  = 4,
-    }
 }

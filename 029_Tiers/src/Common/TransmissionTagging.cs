@@ -3,10 +3,10 @@ using XpaCore;
 using Garteno.DataSchema;
 using Types;
 using Garteno.DataSchema.Torso;
-using Types.Dsl;
 using System.Linq.Expressions;
 using System.Linq;
 using TerminalSupportSoftwareResources.Properties;
+using Tiers.Common.AlphaLabel;
 
 namespace Tiers.Common
 {

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Linq.Expressions;
 
 using Garteno.DataSchema;
-using Garteno.DataSchema.Body;
-using Garteno.DataSchema.Features;
 using Garteno.DataSchema.Head;
 using Garteno.DataSchema.Torso;
 using Garteno.Utilities;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using Types;
-using TerminalSupportSoftwareResources.Util;
 using TerminalSupportSoftwareResources.Properties;
 
 namespace Tiers.Common
@@ -66,7 +65,7 @@ namespace Tiers.Common
         {
             // The UI current-zone field holds a row index, not a zone ID; the ID is then looked up
             // at that row.
-            var currentZoneNrField = provider.Items[DataSchemaItems.UI]["DSDBM_CURRENT_ZONE_NR"];
+            var currentZoneNrField = provider.Items[(int)DataSchemaItems.UI]["DSDBM_CURRENT_ZONE_NR"];
 
             var currentZoneIndex = (int)currentZoneNrField.ValueLong;
 
@@ -75,7 +74,7 @@ namespace Tiers.Common
 
         public void MoveZone(IProvider provider, int currentRow, int newRow)
         {
-            var currentZoneField = provider.Items[DataSchemaItems.UI]["DSDBM_CURRENT_ZONE_NR"];
+            var currentZoneField = provider.Items[(int)DataSchemaItems.UI]["DSDBM_CURRENT_ZONE_NR"];
             var currentZone = (int)currentZoneField.ValueLong;
             // Moving is only allowed from the row the UI cursor is on, because the cursor field is
             // set to newRow after a successful move and would otherwise point at the wrong zone.
@@ -130,7 +129,7 @@ namespace Tiers.Common
             var newZoneId = newChannelRecordNumber == -1 ? 0 : provider.Torso().DSDBM_CHANNELS_IN_ZONE[newChannelRecordNumber].DSDBM_1123_ZONE_ID;
 
             //Update the Zone field.
-            zoneField.ValueLong[recordNumber] = newZoneId;
+            zoneField.ValueLong(recordNumber, newZoneId);
 
             UpdateChannels(provider, zoneField.UIID, recordNumber, newChannelRecordNumber);
         }
@@ -157,7 +156,7 @@ namespace Tiers.Common
         {
             var channelNrFieldUiid = string.Empty;
             var channelIdFieldUiid = string.Empty;
-            var newZoneValue = (int)provider[uiid].GetValueLong(recordNumber);
+            var newZoneValue = (int)provider.Field(uiid).GetValueLong(recordNumber);
 
             switch (uiid)
             {
@@ -187,8 +186,8 @@ namespace Tiers.Common
             // the channel lookup entirely.
             if (newZoneValue == 0)
             {
-                provider[channelNrFieldUiid].ValueLong[recordNumber] = 0;
-                provider[channelIdFieldUiid].ValueLong[recordNumber] = 0;
+                provider.Field(channelNrFieldUiid).ValueLong(recordNumber, 0);
+                provider.Field(channelIdFieldUiid).ValueLong(recordNumber, 0);
                 return;
             }
 
@@ -198,8 +197,8 @@ namespace Tiers.Common
             //the calculation cannot be performed accurately in some scenarios.
             var selectedZone = newChannelRecordNumber.HasValue ? channelsInZones[newChannelRecordNumber.Value] : channelsInZones.FirstOrDefault(c => c.DSDBM_1123_ZONE_ID == newZoneValue);
             
-            provider[channelNrFieldUiid].ValueLong[recordNumber] = selectedZone.DSDBM_CHANNEL_CHANNEL_NUMBER;
-            provider[channelIdFieldUiid].ValueLong[recordNumber] = selectedZone.DSDBM_CHANNEL_IDTRACKER;
+            provider.Field(channelNrFieldUiid).ValueLong(recordNumber, selectedZone.DSDBM_CHANNEL_CHANNEL_NUMBER);
+            provider.Field(channelIdFieldUiid).ValueLong(recordNumber, selectedZone.DSDBM_CHANNEL_IDTRACKER);
         }
 
         public virtual void BackwardsCompatibilityMigrateToZonesItem(IProvider sourceProvider, IProvider destProvider)
@@ -216,18 +215,18 @@ namespace Tiers.Common
 // ReSharper disable once LoopCanBePartlyConvertedToQuery
             foreach(var recordNumber in sourceItem.RecordNumbers)
             {
-                var labelType = (LabelType)sourceItem["DSDBM_ALPHA_LABEL_TYPE"].ValueLong[recordNumber];
+                var labelType = (LabelType)sourceItem["DSDBM_ALPHA_LABEL_TYPE"].ValueLong(recordNumber);
                 if (labelType == LabelType.Zone)
                 {
                     var rn = destItem.AddRecord();
                     // Each migrated zone gets its record number as its ID, so IDs start at
                     // whatever AddRecord returns first and follow the order of the Zone labels.
-                    destItem["DSDBM_ZONE_ID"].ValueLong[rn] = rn;
+                    destItem["DSDBM_ZONE_ID"].ValueLong(rn, rn);
                     // Source record numbers are shifted down by one to form the label reference,
                     // so source record 1 maps to label reference 0 and source record 5 to 4.
-                    destItem["DSDBM_ZONE_LABEL_REF"].ValueLong[rn] = recordNumber - 1;  //first table entry was always a dummy entry
+                    destItem["DSDBM_ZONE_LABEL_REF"].ValueLong(rn, recordNumber - 1);  //first table entry was always a dummy entry
                     if (iSelectorType != null)
-                        destItem["DSDBM_16_WAY_SELECTOR_TYPE"].ValueLong[rn] = iSelectorType.ValueLong[rn];
+                        destItem["DSDBM_16_WAY_SELECTOR_TYPE"].ValueLong(rn, iSelectorType.ValueLong(rn));
                 }
                 else if (labelType == LabelType.Parameter)
                 {
@@ -253,8 +252,8 @@ namespace Tiers.Common
             foreach (var i in srcItem.RecordNumbers) 
             {
                 var num = destItem.AddRecord();
-                destItem["DSDBM_16_WAY_SELECTOR_MODE_ZONE_LABEL_REF"].ValueLong[num] = srcItem["DSDBM_ZONE_LABEL_REF"].ValueLong[i];
-                destItem["DSDBM_16_WAY_SELECTOR_TYPE"].ValueLong[num] = srcItem["DSDBM_16_WAY_SELECTOR_TYPE"].ValueLong[i];                
+                destItem["DSDBM_16_WAY_SELECTOR_MODE_ZONE_LABEL_REF"].ValueLong(num, srcItem["DSDBM_ZONE_LABEL_REF"].ValueLong(i));
+                destItem["DSDBM_16_WAY_SELECTOR_TYPE"].ValueLong(num, srcItem["DSDBM_16_WAY_SELECTOR_TYPE"].ValueLong(i));                
             }
         }
 

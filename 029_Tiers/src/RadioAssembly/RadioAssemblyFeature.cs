@@ -35,7 +35,7 @@ namespace Tiers.RadioAssembly
             if  ( TierTypeProperties.IsTpd(sourceProvider) &&
                 speakerType != Garteno.DataSchema.dsdbm_speakerType_t.DSDBM_SPEAKERTYPE_FOSTER_4_OHM) 
             {
-                sourceProvider.Messenger.Notify(TerminalSupportSoftwareResources.Properties.Resources.SpeakerTypeDbVersionDisableWarning);
+                sourceProvider.Messenger.Notify(TerminalSupportSoftwareResources.Properties.Resources.SpeakerTypeDbVersionDisableWarning, Types.NotifyStyle.Warning);
                 return false ; 
             }
 
@@ -61,7 +61,7 @@ namespace Tiers.RadioAssembly
                 return true; 
             }
 
-            provider.Messenger.Notify(TerminalSupportSoftwareResources.Properties.Resources.SpeakerTypeTierDisableWarning);
+            provider.Messenger.Notify(TerminalSupportSoftwareResources.Properties.Resources.SpeakerTypeTierDisableWarning, Types.NotifyStyle.Warning);
             return false;
 
          

@@ -4,6 +4,7 @@ using System.Linq;
 using Types;
 using Garteno.Utilities;
 using Garteno.XpaPublicInterface;
+using IRadioInfo = Types.IRadioInfo;
 using Garteno.DataSchema;
 
 namespace Tiers.RadioAssembly

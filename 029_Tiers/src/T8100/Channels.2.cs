@@ -206,7 +206,7 @@ namespace Tiers.T8100
 
             // Only selective-call networks can have burst sequences. Any other signalling type
             // clears the pointer.
-            if (provider.get_Field("21.SignallingType").get_ValueLong(networkRecordNumber) == (int)SignallingType.Selcall)
+            if (provider.get_Field("21.SignallingType").get_ValueLong(networkRecordNumber) == (int)cpcvnw_networkType_t.CPCVNW_SELCALL_NETWORK)
             {
                 for (signalSystemRecordNumber = 1;
                      signalSystemRecordNumber <= provider.Items[29].RecordCount;

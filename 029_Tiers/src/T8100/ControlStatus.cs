@@ -2,10 +2,8 @@ using System;
 using System.Linq;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
-using Garteno.FleetData.Xlml;
 using Types;
 using XpaCore;
-using XpaCore.Common;
 
 namespace Tiers.T8100
 {
@@ -40,13 +38,13 @@ namespace Tiers.T8100
                     break;
                 }
 
-                j = provider.Field["32.SignalSystemId"].ValueLong[i];
+                j = provider.Field("32.SignalSystemId").ValueLong(i);
                 if (lastSignalSystemId != j)
                 {
                     selcallId = 1;
                     // Linear search for the item 29 row with the same SignalSystemId; the loop
                     // body is empty on purpose, selcallId is the result.
-                    for (; selcallId <= provider.Items[29].RecordCount && provider.Field["29.SignalSystemId"].ValueLong[selcallId] != provider.Field["32.SignalSystemId"].ValueLong[i]; ++selcallId)
+                    for (; selcallId <= provider.Items[29].RecordCount && provider.Field("29.SignalSystemId").ValueLong(selcallId) != provider.Field("32.SignalSystemId").ValueLong(i); ++selcallId)
                     {
                         ;
                     }
@@ -70,34 +68,33 @@ namespace Tiers.T8100
 
                 IDbItem item1111 = provider.Items[1111];
                 j2 = item1111.AddRecord();
-                item1111.Fields["SelcallId"].ValueLong[j2] = selcallId;
-                item1111.Fields["ValueTracker"].ValueLong[j2] = item32.Fields["ValueTracker"].ValueLong[i];
-                item1111.Fields["Type"].ValueLong[j2] = item32.Fields["Type"].ValueLong[i];
+                item1111.Fields["SelcallId"].ValueLong(j2, selcallId);
+                item1111.Fields["ValueTracker"].ValueLong(j2, item32.Fields["ValueTracker"].ValueLong(i));
+                item1111.Fields["Type"].ValueLong(j2, item32.Fields["Type"].ValueLong(i));
                 IDbItem item73 = provider.Items[73];
                 if (TierTypeProperties.IsDmr(provider) || TierTypeProperties.IsP25Phase2(provider))
                 {
-                    item1111.Fields["Label"].ValueString[j2] =
-                        item73.Fields["DSDBM_ALPHA_LABEL_LABEL"].ValueString[item32.Fields["DSDBM_SELCALL_CTRL_STATUS_LABEL_REF"].ValueLong[i] + 1];
+                    item1111.Fields["Label"].ValueString(j2, item73.Fields["DSDBM_ALPHA_LABEL_LABEL"].ValueString(item32.Fields["DSDBM_SELCALL_CTRL_STATUS_LABEL_REF"].ValueLong(i) + 1));
                 }
 
-                item1111.Fields["Rx"].ValueLong[j2] = item32.Fields["Rx"].ValueLong[i];
-                item1111.Fields["Tx"].ValueLong[j2] = item32.Fields["Tx"].ValueLong[i];
+                item1111.Fields["Rx"].ValueLong(j2, item32.Fields["Rx"].ValueLong(i));
+                item1111.Fields["Tx"].ValueLong(j2, item32.Fields["Tx"].ValueLong(i));
                 // Item 1115 only receives entries of the first signal system in item 29, so it
                 // holds the list currently being edited.
                 if (selcallId == 1)
                 {
                     IDbItem item1115 = provider.Items[1115];
                     j2 = item1115.AddRecord();
-                    item1115.Fields["SelcallId"].ValueLong[j2] = selcallId;
-                    item1115.Fields["ValueTracker"].ValueLong[j2] = item32.Fields["ValueTracker"].ValueLong[i];
-                    item1115.Fields["Type"].ValueLong[j2] = item32.Fields["Type"].ValueLong[i];
+                    item1115.Fields["SelcallId"].ValueLong(j2, selcallId);
+                    item1115.Fields["ValueTracker"].ValueLong(j2, item32.Fields["ValueTracker"].ValueLong(i));
+                    item1115.Fields["Type"].ValueLong(j2, item32.Fields["Type"].ValueLong(i));
                     if (TierTypeProperties.IsDmr(provider) || TierTypeProperties.IsP25Phase2(provider))
                     {
-                        item1115.Fields["DSDBM_1115_LABEL"].ValueString[j2] = item73.Fields["DSDBM_ALPHA_LABEL_LABEL"].ValueString[item32.Fields["DSDBM_SELCALL_CTRL_STATUS_LABEL_REF"].ValueLong[i] + 1];
+                        item1115.Fields["DSDBM_1115_LABEL"].ValueString(j2, item73.Fields["DSDBM_ALPHA_LABEL_LABEL"].ValueString(item32.Fields["DSDBM_SELCALL_CTRL_STATUS_LABEL_REF"].ValueLong(i) + 1));
                     }
 
-                    item1115.Fields["Rx"].ValueLong[j2] = item32.Fields["Rx"].ValueLong[i];
-                    item1115.Fields["Tx"].ValueLong[j2] = item32.Fields["Tx"].ValueLong[i];
+                    item1115.Fields["Rx"].ValueLong(j2, item32.Fields["Rx"].ValueLong(i));
+                    item1115.Fields["Tx"].ValueLong(j2, item32.Fields["Tx"].ValueLong(i));
                 }
 
                 i++;
@@ -143,13 +140,13 @@ namespace Tiers.T8100
             int i;
             // The current selcall number is the 1-based position in item 29 that the edited list
             // belongs to.
-            var SelcallId = provider.Field["1107.CURRENTSELCALLNUMBER"].ValueLong[1];
+            var SelcallId = provider.Field("1107.CURRENTSELCALLNUMBER").ValueLong(1);
             IDbItem item1111 = provider.Items[1111];
             // Deletes from the end so deleting a record does not shift the indexes still to be
             // visited.
             for (i = item1111.RecordCount; i >= 1; i += -1)
             {
-                if (item1111.Fields["SelcallId"].ValueLong[i] == SelcallId)
+                if (item1111.Fields["SelcallId"].ValueLong(i) == SelcallId)
                 {
                     item1111.DeleteRecord(i);
                 }
@@ -164,12 +161,12 @@ namespace Tiers.T8100
                 }
 
                 int NewRec = item1111.AddRecord();
-                item1111.Fields["SelcallId"].ValueLong[NewRec] = SelcallId;
-                item1111.Fields["ValueTracker"].ValueLong[NewRec] = provider.Field["1115.ValueTracker"].ValueLong[i];
-                item1111.Fields["Type"].ValueLong[NewRec] = provider.Field["1115.Type"].ValueLong[i];
-                item1111.Fields["Label"].ValueString[NewRec] = provider.Field["DSDBM_1115_LABEL"].ValueString[i];
-                item1111.Fields["Rx"].ValueLong[NewRec] = provider.Field["1115.Rx"].ValueLong[i];
-                item1111.Fields["Tx"].ValueLong[NewRec] = provider.Field["1115.Tx"].ValueLong[i];
+                item1111.Fields["SelcallId"].ValueLong(NewRec, SelcallId);
+                item1111.Fields["ValueTracker"].ValueLong(NewRec, provider.Field("1115.ValueTracker").ValueLong(i));
+                item1111.Fields["Type"].ValueLong(NewRec, provider.Field("1115.Type").ValueLong(i));
+                item1111.Fields["Label"].ValueString(NewRec, provider.Field("DSDBM_1115_LABEL").ValueString(i));
+                item1111.Fields["Rx"].ValueLong(NewRec, provider.Field("1115.Rx").ValueLong(i));
+                item1111.Fields["Tx"].ValueLong(NewRec, provider.Field("1115.Tx").ValueLong(i));
                 i++;
             }
 
@@ -194,17 +191,17 @@ namespace Tiers.T8100
                         break;
                     }
 
-                    if (item1111.Fields["SelcallId"].ValueLong[i] == SelcallId)
+                    if (item1111.Fields["SelcallId"].ValueLong(i) == SelcallId)
                     {
                         int NewRec = provider.Items[32].AddRecord();
                         // SelcallId is mapped back to a SignalSystemId through item 29 by
                         // position, the inverse of the lookup in GetGenerateControlStatus.
-                        provider.Items[32].Fields["SignalSystemId"].ValueLong[NewRec] = provider.Field["29.SignalSystemId"].ValueLong[SelcallId];
-                        provider.Items[32].Fields["ValueTracker"].ValueLong[NewRec] = item1111.Fields["ValueTracker"].ValueLong[i];
-                        provider.Items[32].Fields["Type"].ValueLong[NewRec] = item1111.Fields["Type"].ValueLong[i];
-                        provider.Items[32].Fields["Label"].ValueString[NewRec] = item1111.Fields["Label"].ValueString[i];
-                        provider.Items[32].Fields["Rx"].ValueLong[NewRec] = item1111.Fields["Rx"].ValueLong[i];
-                        provider.Items[32].Fields["Tx"].ValueLong[NewRec] = item1111.Fields["Tx"].ValueLong[i];
+                        provider.Items[32].Fields["SignalSystemId"].ValueLong(NewRec, provider.Field("29.SignalSystemId").ValueLong(SelcallId));
+                        provider.Items[32].Fields["ValueTracker"].ValueLong(NewRec, item1111.Fields["ValueTracker"].ValueLong(i));
+                        provider.Items[32].Fields["Type"].ValueLong(NewRec, item1111.Fields["Type"].ValueLong(i));
+                        provider.Items[32].Fields["Label"].ValueString(NewRec, item1111.Fields["Label"].ValueString(i));
+                        provider.Items[32].Fields["Rx"].ValueLong(NewRec, item1111.Fields["Rx"].ValueLong(i));
+                        provider.Items[32].Fields["Tx"].ValueLong(NewRec, item1111.Fields["Tx"].ValueLong(i));
                     }
                     i++;
                 }
@@ -220,12 +217,12 @@ namespace Tiers.T8100
         /// </summary>
         public static void GetControlStatusValue(IProvider provider, int recordNr)
         {
-            var value = provider.Field["32.Value"].ValueLong[recordNr];
+            var value = provider.Field("32.Value").ValueLong(recordNr);
             var i = 0;
             for (i = 1; i <= provider.Items[29].RecordCount; i++)
             {
-                if (provider.Field["29.SignalSystemId"].ValueLong[i] ==
-                    provider.Field["32.SignalSystemID"].ValueLong[recordNr])
+                if (provider.Field("29.SignalSystemId").ValueLong(i) ==
+                    provider.Field("32.SignalSystemID").ValueLong(recordNr))
                 {
                     break;
                 }
@@ -236,15 +233,14 @@ namespace Tiers.T8100
                 return;
             }
 
-            switch (provider.Field["29.DerivedTxFormat"].ValueString[i].CharCount('S'))
+            switch (CommonGlobals.CharCount(provider.Field("29.DerivedTxFormat").ValueString(i), 'S'))
             {
                 case 1:
-                    provider.Field["32.ValueTracker"].ValueLong[recordNr] =
-                        value;
+                    provider.Field("32.ValueTracker").ValueLong(recordNr, value);
                     break;
 
                 case 2:
-                    provider.Field["32.ValueTracker"].ValueLong[recordNr] = value;
+                    provider.Field("32.ValueTracker").ValueLong(recordNr, value);
                     break;
 
             }
@@ -256,12 +252,12 @@ namespace Tiers.T8100
         /// </summary>
         public static void SetControlStatusValue(IProvider provider, int recordNr)
         {
-            var value = provider.Field["32.ValueTracker"].ValueLong[recordNr];
+            var value = provider.Field("32.ValueTracker").ValueLong(recordNr);
             var i = 0;
             for (i = 1; i <= provider.Items[29].RecordCount; i++)
             {
-                if (provider.Field["29.SignalSystemId"].ValueLong[i] ==
-                    provider.Field["32.SignalSystemID"].ValueLong[recordNr])
+                if (provider.Field("29.SignalSystemId").ValueLong(i) ==
+                    provider.Field("32.SignalSystemID").ValueLong(recordNr))
                 {
                     break;
                 }
@@ -272,14 +268,14 @@ namespace Tiers.T8100
                 return;
             }
 
-            switch (provider.Field["29.DerivedRxFormat"].ValueString[i].CharCount('S'))
+            switch (CommonGlobals.CharCount(provider.Field("29.DerivedRxFormat").ValueString(i), 'S'))
             {
                 case 1:
-                    provider.Field["32.Value"].ValueLong[recordNr] = value;
+                    provider.Field("32.Value").ValueLong(recordNr, value);
                     break;
 
                 case 2:
-                    provider.Field["32.Value"].ValueLong[recordNr] = value;
+                    provider.Field("32.Value").ValueLong(recordNr, value);
                     break;
             }
         }
@@ -291,12 +287,12 @@ namespace Tiers.T8100
         public static void GetControlStatusLabel(IProvider provider, int recordNr)
         {
             var statusLabel = "TEST StatLabel";
-            provider.Field["32.Label"].ValueString[recordNr] = statusLabel;
+            provider.Field("32.Label").ValueString(recordNr, statusLabel);
             var i = 0;
             for (i = 1; i <= provider.Items[29].RecordCount; i++)
             {
-                if (provider.Field["29.SignalSystemId"].ValueLong[i] ==
-                    provider.Field["32.SignalSystemID"].ValueLong[recordNr])
+                if (provider.Field("29.SignalSystemId").ValueLong(i) ==
+                    provider.Field("32.SignalSystemID").ValueLong(recordNr))
                 {
                     break;
                 }
@@ -307,7 +303,7 @@ namespace Tiers.T8100
                 return;
             }
 
-            provider.Field["32.Label"].ValueString[recordNr] = statusLabel;
+            provider.Field("32.Label").ValueString(recordNr, statusLabel);
         }
 
         /// <summary>
@@ -316,12 +312,12 @@ namespace Tiers.T8100
         /// </summary>
         public static void SetControlStatusLabel(IProvider provider, int recordNr)
         {
-            string tempLabel = provider.Field["32.Label"].ValueString[recordNr];
+            string tempLabel = provider.Field("32.Label").ValueString(recordNr);
             int i = 0;
             for (i = 1; i <= provider.Items[29].RecordCount; i++)
             {
-                if (provider.Field["29.SignalSystemId"].ValueLong[i] ==
-                    provider.Field["32.SignalSystemID"].ValueLong[recordNr])
+                if (provider.Field("29.SignalSystemId").ValueLong(i) ==
+                    provider.Field("32.SignalSystemID").ValueLong(recordNr))
                 {
                     break;
                 }
@@ -331,7 +327,7 @@ namespace Tiers.T8100
                 return;
             }
 
-            provider.Field["32.Label"].ValueString[recordNr] = tempLabel;
+            provider.Field("32.Label").ValueString(recordNr, tempLabel);
         }
 
         /// <summary>

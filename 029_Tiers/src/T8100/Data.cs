@@ -20,7 +20,7 @@ namespace Tiers.T8100
 		{
 			// The same record number indexes both fields, so the encode flag for a record lands on
 			// the decode flag of that same record.
-			provider.Field("9.SDMDecodeCallerIDEnabled").ValueLong[recordNr] = provider.Field("9.SDMEncodeCallerIDEnabled").ValueLong[recordNr];
+			provider.Field("9.SDMDecodeCallerIDEnabled").ValueLong(recordNr, provider.Field("9.SDMEncodeCallerIDEnabled").ValueLong(recordNr));
 		}
 
 		/// <summary>
@@ -47,7 +47,7 @@ namespace Tiers.T8100
 					break;
 			}
 		
-			provider.Field(derivedFieldId).ValueString[1] = fieldValue;
+			provider.Field(derivedFieldId).ValueString(1, fieldValue);
 		}
 		
 		/// <summary>
@@ -60,15 +60,15 @@ namespace Tiers.T8100
 		{	
 			// The text is parsed before the switch, so it is converted even when the field ID
 			// matches neither case and nothing is stored.
-			int value = CommonGlobals.HexToInteger(provider.Field(derivedFieldId).ValueString[1]);
+			int value = CommonGlobals.HexToInteger(provider.Field(derivedFieldId).ValueString(1));
 			
 			switch (derivedFieldId) 
 			{
 				case "9.DataXonHex":
-					provider.Field("9.DataXon").ValueLong[1] = value;
+					provider.Field("9.DataXon").ValueLong(1, value);
 					break;
 				case "9.DataXoffHex":
-					provider.Field("9.DataXoff").ValueLong[1] = value;
+					provider.Field("9.DataXoff").ValueLong(1, value);
 					break;
 			}
 			
@@ -83,7 +83,7 @@ namespace Tiers.T8100
 		/// <param name="recordNr"></param>
 		public static void SetDataIdentity(Types.IProvider provider, String derivedFieldId, Int32 recordNr)
 		{
-			string id = provider.Field(derivedFieldId).ValueString[recordNr];
+			string id = provider.Field(derivedFieldId).ValueString(recordNr);
 			
 			// An empty or null display value is stored as eight NUL characters instead of an empty
 			// string.
@@ -93,7 +93,7 @@ namespace Tiers.T8100
                 id = new string('\0', 8);
 			}
             
-			provider.Field("9.DataIdentity").ValueString[recordNr] = id;
+			provider.Field("9.DataIdentity").ValueString(recordNr, id);
 		}
 		
 		/// <summary>
@@ -107,7 +107,7 @@ namespace Tiers.T8100
 		{
 			// The stored value is passed through unless it is exactly eight spaces; a shorter or
 			// longer run of spaces is shown as is.
-			string id = provider.Field("9.DataIdentity").ValueString[recordNr];
+			string id = provider.Field("9.DataIdentity").ValueString(recordNr);
 			
 			//merely an unfortunate way of storing this string in the database
 			if (id == "        ")
@@ -115,7 +115,7 @@ namespace Tiers.T8100
 				id = string.Empty;
 			}
             
-			provider.Field(derivedFieldId).ValueString[recordNr] = id;
+			provider.Field(derivedFieldId).ValueString(recordNr, id);
 		}
 		
 		
@@ -129,9 +129,9 @@ namespace Tiers.T8100
 		{
 			// Both GPS flags take the single encode value read here, so encode and decode always
 			// end up equal after this runs.
-			var SDMEncodeCallerIDEnabled = provider.Field("9.SDMEncodeCallerIDEnabled").ValueLong[recordNr];
-			provider.Field("69.GPSEncodeCallerIDEnabled").ValueLong[recordNr] = SDMEncodeCallerIDEnabled;
-			provider.Field("69.GPSDecodeCallerIDEnabled").ValueLong[recordNr] = SDMEncodeCallerIDEnabled;
+			var SDMEncodeCallerIDEnabled = provider.Field("9.SDMEncodeCallerIDEnabled").ValueLong(recordNr);
+			provider.Field("69.GPSEncodeCallerIDEnabled").ValueLong(recordNr, SDMEncodeCallerIDEnabled);
+			provider.Field("69.GPSDecodeCallerIDEnabled").ValueLong(recordNr, SDMEncodeCallerIDEnabled);
 		}
 	}
 }

@@ -24,13 +24,13 @@ namespace Tiers.T8100
             // Records are numbered from 1 up to RecordCount inclusive.
             for (int i = 1; i <= items.RecordCount; i++)
             {
-                var numString = items.Fields["DTMFChannelPresetSequenceUI"].ValueString[i];
+                var numString = items.Fields["DTMFChannelPresetSequenceUI"].ValueString(i);
                 // Star and hash are mapped to the letters F and E before parsing, and
                 // GetChannelPreset reverses this mapping.
                 numString = numString.Replace("*", "F");
                 numString = numString.Replace("#", "E");
                 var numarray = selCallUtils.StringToNumarray(numString);
-                items.Fields["DTMFChannelPresetSequence"].ValueNumList[i] = numarray;
+                items.Fields["DTMFChannelPresetSequence"].ValueNumList(i, numarray);
             }
         }
 
@@ -47,14 +47,14 @@ namespace Tiers.T8100
 
             for (int i = 1; i <= items.RecordCount; i++)
             {
-                var numarray = items.Fields["DTMFChannelPresetSequence"].ValueNumList[i];
+                var numarray = items.Fields["DTMFChannelPresetSequence"].ValueNumList(i);
                 var numString = selCallUtils.NumarrayToString(numarray);
                 // Each loop pass also sets SortOrder to the record's own index, so after a load
                 // the sort order matches the current record order.
                 numString = numString.Replace("F", "*");
                 numString = numString.Replace("E", "#");
-                items.Fields["DTMFChannelPresetSequenceUI"].ValueString[i] = numString;
-                items.Fields["SortOrder"].ValueLong[i] = i;
+                items.Fields["DTMFChannelPresetSequenceUI"].ValueString(i, numString);
+                items.Fields["SortOrder"].ValueLong(i, i);
             }
         }
     }

@@ -33,7 +33,7 @@ namespace Tiers.T8100
             var presetSequencesParam = provider.Items[1098];
             blnOk = true;
 
-            dtmfNr = provider.Field("CURRENTDTMFNR").ValueLong[1];
+            dtmfNr = provider.Field("CURRENTDTMFNR").ValueLong(1);
             // With no valid current system there is nothing to write back, and the save is allowed
             // to go on.
             if ((dtmfNr <= 0) || (dtmfNr > provider.Field("DTMFNetworkSigSystemID").RecordCount))
@@ -41,12 +41,12 @@ namespace Tiers.T8100
                 return blnOk;
             }
 
-            sigsysid = provider.Field("DTMFNetworkSigSystemID").ValueLong[dtmfNr];
+            sigsysid = provider.Field("DTMFNetworkSigSystemID").ValueLong(dtmfNr);
 
             //Delete the existing channel presets from this grid
             for (recordNr = channelPresetsParam.RecordCount; recordNr >= 2; recordNr--)
             {
-                if (channelPresetsParam.Fields["DTMFChannelPresetSeqSigSysID"].ValueLong[recordNr] == sigsysid)
+                if (channelPresetsParam.Fields["DTMFChannelPresetSeqSigSysID"].ValueLong(recordNr) == sigsysid)
                 {
                     channelPresetsParam.DeleteRecord(recordNr);
                 }
@@ -61,13 +61,13 @@ namespace Tiers.T8100
             {
                 //add a record into the channel preset grid
                 //if we are not going to delte it
-                if (!CommonGlobals.IsNullOrEmptyOrUndefined(presetSequencesParam.Fields["DTMFPresetSequence"].ValueString[i]))
+                if (!CommonGlobals.IsNullOrEmptyOrUndefined(presetSequencesParam.Fields["DTMFPresetSequence"].ValueString(i)))
                 {
                     recordNr = channelPresetsParam.AddRecord();
 
                     //Commit a new preset sequence record from the altered UI
-                    channelPresetsParam.Fields["DTMFChannelPresetSequenceUI"].ValueString[recordNr] = presetSequencesParam.Fields["DTMFPresetSequence"].ValueString[i];
-                    channelPresetsParam.Fields["DTMFChannelPresetSeqSigSysID"].ValueLong[recordNr] = sigsysid;
+                    channelPresetsParam.Fields["DTMFChannelPresetSequenceUI"].ValueString(recordNr, presetSequencesParam.Fields["DTMFPresetSequence"].ValueString(i));
+                    channelPresetsParam.Fields["DTMFChannelPresetSeqSigSysID"].ValueLong(recordNr, sigsysid);
                     continue;
                 }
 
@@ -128,12 +128,12 @@ namespace Tiers.T8100
                 // skipped.
                 for (i = 2; i <= channelPresetsParam.RecordCount; i++)
                 {
-                    strTemp = provider.Field("65.DTMFChannelPresetSequenceUI").ValueString[i];
+                    strTemp = provider.Field("65.DTMFChannelPresetSequenceUI").ValueString(i);
 
-                    if (provider.Field("65.DTMFChannelPresetSeqSigSysID").ValueLong[i] == dtmfId)
+                    if (provider.Field("65.DTMFChannelPresetSeqSigSysID").ValueLong(i) == dtmfId)
                     {
                         provider.Items[1098].AddRecord();
-                        provider.Field("1098.DTMFPresetSequence").ValueString[provider.Items[1098].RecordCount] = strTemp;
+                        provider.Field("1098.DTMFPresetSequence").ValueString(provider.Items[1098].RecordCount, strTemp);
                     }
                 }
             }
@@ -165,7 +165,7 @@ namespace Tiers.T8100
             bool blnSaveFieldChange;
 
             var provider = tier.CurrentProvider;
-            sigsysid = provider.Field("DTMFNetworkSigSystemID").ValueLong[recordNr];
+            sigsysid = provider.Field("DTMFNetworkSigSystemID").ValueLong(recordNr);
             blnSaveFieldChange = provider.UpdateUIOnFieldChange;
 
             try
@@ -176,7 +176,7 @@ namespace Tiers.T8100
                 // nothing is changed in that case.
                 for (i = 1; i <= provider.Field("DSDBM_NETWORK_ID").RecordCount; i++)
                 {
-                    if ((provider.Field("21.SignallingType").ValueLong[i] == 2) && (provider.Field("DTMFNetworkSigSystemID").ValueLong[recordNr] == provider.Field("NetworkSignallingID").ValueLong[i]))
+                    if ((provider.Field("21.SignallingType").ValueLong(i) == 2) && (provider.Field("DTMFNetworkSigSystemID").ValueLong(recordNr) == provider.Field("NetworkSignallingID").ValueLong(i)))
                     {
                         errMessage = Resources.ThisDtmfSystemIsBeingUsedOnOneOrMoreNetworksAndCanNotBeDeleted;
                         tier.Messenger.Notify(errMessage, NotifyStyle.OnceOnly);
@@ -193,7 +193,7 @@ namespace Tiers.T8100
                 // next record into position i.
                 while (i <= provider.Items[65].RecordCount)
                 {
-                    if (provider.Field("65.DTMFChannelPresetSeqSigSysID").ValueLong[i] == sigsysid)
+                    if (provider.Field("65.DTMFChannelPresetSeqSigSysID").ValueLong(i) == sigsysid)
                     {
                         provider.Items[65].DeleteRecord(i);
                     }
@@ -211,7 +211,7 @@ namespace Tiers.T8100
                     // used, which matches no system and leaves the grid empty.
                     if (recordNr < provider.Items[64].RecordCount)
                     {
-                        sigsysid = provider.Field("DTMFNetworkSigSystemID").ValueLong[recordNr + 1];
+                        sigsysid = provider.Field("DTMFNetworkSigSystemID").ValueLong(recordNr + 1);
                     }
                     else if (recordNr == 1)
                     {
@@ -219,7 +219,7 @@ namespace Tiers.T8100
                     }//endif
                     else
                     {
-                        sigsysid = provider.Field("DTMFNetworkSigSystemID").ValueLong[recordNr - 1];
+                        sigsysid = provider.Field("DTMFNetworkSigSystemID").ValueLong(recordNr - 1);
                     }
 
                     GetPresetFilteredGrid(tier, sigsysid);

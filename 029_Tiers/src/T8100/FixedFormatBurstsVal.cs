@@ -54,11 +54,11 @@ namespace Tiers.T8100
 
             signalSystemId =
                 provider.Items[(int)dsdbm_items_main.SELCALLSIGNALSYSTEM8100_T9K].Fields[
-                    "SignalSystemId"].ValueLong[recordNumber];
+                    "SignalSystemId"].ValueLong(recordNumber);
             currentSelcallSystemId =
                 provider.Items[(int)dsdbm_items_main.SELCALLSIGNALSYSTEM8100_T9K].Fields[
                     "SignalSystemId"]
-                    .ValueLong[provider.get_Field("CURRENTSELCALLNUMBER").ValueLong[1]];
+                    .ValueLong(provider.get_Field("CURRENTSELCALLNUMBER").ValueLong(1));
 
             // Wipes the stored rows of the current system before the grid contents are saved again
             // under its id, so a save does not leave duplicate rows. Id 0 and a reload of the same
@@ -82,13 +82,13 @@ namespace Tiers.T8100
                     null,
                     0);
             }
-            else if (fixFormatItem.Fields["FixedFormatSigSystemID"].ValueLong[1] > 1)
+            else if (fixFormatItem.Fields["FixedFormatSigSystemID"].ValueLong(1) > 1)
             {
                 // Record 1 is kept as a placeholder with system id 1, and the load below skips it.
                 // When the first record belongs to a later system, a new placeholder goes in ahead
                 // of it.
                 fixFormatItem.InsertRecord(1);
-                fixFormatItem.Fields["FixedFormatSigSystemID"].ValueLong[1] = 1;
+                fixFormatItem.Fields["FixedFormatSigSystemID"].ValueLong(1, 1);
             }
 
             // turn off the ui update
@@ -142,14 +142,14 @@ namespace Tiers.T8100
                     // Skips the placeholder in record 1.
                     if (fixedFormatBurst != 1)
                     {
-                        burstSequence = fixFormatItem.Fields["UGBurstSeq"].ValueString[fixedFormatBurst];
+                        burstSequence = fixFormatItem.Fields["UGBurstSeq"].ValueString(fixedFormatBurst);
                         // A stored "Undefined" counts as empty, and the row is not loaded.
                         if (burstSequence == "Undefined")
                         {
                             burstSequence = null;
                         }
 
-                        burstType = fixFormatItem.Fields["FixedFormatBurstType"].ValueLong[fixedFormatBurst];
+                        burstType = fixFormatItem.Fields["FixedFormatBurstType"].ValueLong(fixedFormatBurst);
                         if ((burstType < 6) && !string.IsNullOrEmpty(burstSequence))
                         {
                             reps[burstType]++;
@@ -157,22 +157,22 @@ namespace Tiers.T8100
                             switch (selectedBurstType)
                             {
                                 case FixedFormatBurstType.Repeater:
-                                    repeaterItem.Fields["BurstSequence"].ValueString[reps[burstType]] = burstSequence;
+                                    repeaterItem.Fields["BurstSequence"].ValueString(reps[burstType], burstSequence);
                                     break;
                                 case FixedFormatBurstType.CallerId:
-                                    callerIdItem.Fields["BurstSequence"].ValueString[reps[burstType]] = burstSequence;
+                                    callerIdItem.Fields["BurstSequence"].ValueString(reps[burstType], burstSequence);
                                     break;
                                 case FixedFormatBurstType.TxCall:
-                                    txCallItem.Fields["BurstSequence"].ValueString[reps[burstType]] = burstSequence;
+                                    txCallItem.Fields["BurstSequence"].ValueString(reps[burstType], burstSequence);
                                     break;
                                 case FixedFormatBurstType.Status:
-                                    statusItem.Fields["BurstSequence"].ValueString[reps[burstType]] = burstSequence;
+                                    statusItem.Fields["BurstSequence"].ValueString(reps[burstType], burstSequence);
                                     break;
                                 case FixedFormatBurstType.RepeaterAccessTones:
-                                    rxAccessItem.Fields["BurstSequence"].ValueString[reps[burstType]] = burstSequence;
+                                    rxAccessItem.Fields["BurstSequence"].ValueString(reps[burstType], burstSequence);
                                     break;
                                 case FixedFormatBurstType.LeadInTones:
-                                    leadInItem.Fields["BurstSequence"].ValueString[reps[burstType]] = burstSequence;
+                                    leadInItem.Fields["BurstSequence"].ValueString(reps[burstType], burstSequence);
                                     break;
                             }
                         }
@@ -188,9 +188,9 @@ namespace Tiers.T8100
 
                 for (var j = 1; j <= xSeq.RecordCount; j++)
                 {
-                    if (xSeq.ValueString[j] == "Undefined")
+                    if (xSeq.ValueString(j) == "Undefined")
                     {
-                        xSeq.ValueString[j] = null;
+                        xSeq.ValueString(j, null);
                     }
                 }
             }
@@ -252,14 +252,14 @@ namespace Tiers.T8100
             IDbField values = item.Fields["BurstSequence"];
             for (i = 1; i <= values.RecordCount; i++)
             {
-                value = values.ValueString[i];
+                value = values.ValueString(i);
                 // check that we have a valid value
                 if (!CommonGlobals.IsNullOrEmptyOrUndefined(value))
                 {
                     AddFixedFormRecord(fixedBursts, selcallId, xType, value, i);
                     if (blank)
                     {
-                        values.ValueString[i] = null;
+                        values.ValueString(i, null);
                     }
                 }
             }
@@ -278,10 +278,10 @@ namespace Tiers.T8100
         {
             int recNum = fixedBursts.AddRecord();
             IDbFieldCollection fields = fixedBursts.Fields;
-            fields["FixedFormatSigSystemID"].ValueLong[recNum] = selcallId;
-            fields["FixedFormatBurstType"].ValueLong[recNum] = (int)burstType;
-            fields["UGBurstSeq"].ValueString[recNum] = sequence;
-            fields["DSDBM_SELCALL_FIXED_FORMAT_BURST_ID"].ValueLong[recNum] = burstId;
+            fields["FixedFormatSigSystemID"].ValueLong(recNum, selcallId);
+            fields["FixedFormatBurstType"].ValueLong(recNum, (int)burstType);
+            fields["UGBurstSeq"].ValueString(recNum, sequence);
+            fields["DSDBM_SELCALL_FIXED_FORMAT_BURST_ID"].ValueLong(recNum, burstId);
         }
 
         /// <summary>
@@ -306,10 +306,10 @@ namespace Tiers.T8100
             IProvider provider = tier.CurrentProvider;
 
             // get the tx format
-            recordNumber = provider.get_Field("CURRENTSELCALLNUMBER").ValueLong[1];
+            recordNumber = provider.get_Field("CURRENTSELCALLNUMBER").ValueLong(1);
 
             IDbField txFormat = provider.get_Field("TxFormat_t9k");
-            txFormatSequence = txFormat.ValueString[recordNumber];
+            txFormatSequence = txFormat.ValueString(recordNumber);
             txFormatChars = txFormat.Validation;
 
             // validate the txformat
@@ -345,7 +345,7 @@ namespace Tiers.T8100
                     if (bs == 0)
                     {
                         message = Properties.Resources.ARepeaterValueIsValidOnlyIfYouHaveARepeaterBBurstInTheTxFormat_Tk0_TheTxFormatForSystem_Tk1_Is_Tk2_;
-                        tier.Messenger.Notify(message, NotifyStyle.OkOnly, new object[] { Environment.NewLine, recordNumber.ToString(), provider.get_Field("TxFormat_t9k").ValueString[recordNumber] });
+                        tier.Messenger.Notify(message, NotifyStyle.OkOnly, new object[] { Environment.NewLine, recordNumber.ToString(), provider.get_Field("TxFormat_t9k").ValueString(recordNumber) });
                         return result;
                     }
 
@@ -361,7 +361,7 @@ namespace Tiers.T8100
                                 {
                                     Environment.NewLine,
                                     recordNumber.ToString(),
-                                    provider.get_Field("TxFormat_t9k").ValueString[recordNumber]
+                                    provider.get_Field("TxFormat_t9k").ValueString(recordNumber)
                                 });
                         return result;
                     }
@@ -370,14 +370,14 @@ namespace Tiers.T8100
                     if (cs == 0)
                     {
                         message = Properties.Resources.ACallerIdIsOnlyValidIfYouHaveACallerIdCBurstInTheTxFormat_Tk0_TheTxFormatForSystem_Tk1_Is_Tk2_;
-                        tier.Messenger.Notify(message, NotifyStyle.OkOnly, new object[] { Environment.NewLine, recordNumber.ToString(), provider.get_Field("TxFormat_t9k").ValueString[recordNumber] });
+                        tier.Messenger.Notify(message, NotifyStyle.OkOnly, new object[] { Environment.NewLine, recordNumber.ToString(), provider.get_Field("TxFormat_t9k").ValueString(recordNumber) });
                         return result;
                     }
 
                     if (cs != value.Length)
                     {
                         message = Properties.Resources.TheLengthOfTheBurstIsDifferentToTheNumberOfCsInTheTxFormat_Tk0_TheTxFormatForSystem_Tk1_Is_Tk2_;
-                        tier.Messenger.Notify(message, NotifyStyle.OkOnly, new object[] { Environment.NewLine, recordNumber.ToString(), provider.get_Field("TxFormat_t9k").ValueString[recordNumber] });
+                        tier.Messenger.Notify(message, NotifyStyle.OkOnly, new object[] { Environment.NewLine, recordNumber.ToString(), provider.get_Field("TxFormat_t9k").ValueString(recordNumber) });
                         return result;
                     }
                     break;
@@ -387,7 +387,7 @@ namespace Tiers.T8100
                     if (rs != value.Length)
                     {
                         message = Properties.Resources.TheLengthOfTheBurstIsDifferentToTheNumberOfRsInTheTxFormat_Tk0_TheTxFormatForSystem_Tk1_Is_Tk2_;
-                        tier.Messenger.Notify(message, NotifyStyle.OkOnly, new object[] { Environment.NewLine, recordNumber.ToString(), provider.get_Field("TxFormat_t9k").ValueString[recordNumber] });
+                        tier.Messenger.Notify(message, NotifyStyle.OkOnly, new object[] { Environment.NewLine, recordNumber.ToString(), provider.get_Field("TxFormat_t9k").ValueString(recordNumber) });
                         return result;
                     }
                     break;
@@ -395,7 +395,7 @@ namespace Tiers.T8100
                     if (ss == 0 && !string.IsNullOrEmpty(value))
                     {
                         message = Properties.Resources.ThereIsNoSBurstInTheTxFormatSoYouMayNotSpecifyAStatusBurst_Tk0_TheTxFormatForSystem_Tk1_Is_Tk2_;
-                        tier.Messenger.Notify(message, NotifyStyle.OkOnly, new object[] { Environment.NewLine, recordNumber.ToString(), provider.get_Field("TxFormat_t9k").ValueString[recordNumber] });
+                        tier.Messenger.Notify(message, NotifyStyle.OkOnly, new object[] { Environment.NewLine, recordNumber.ToString(), provider.get_Field("TxFormat_t9k").ValueString(recordNumber) });
                         return result;
                     }
 
@@ -421,7 +421,7 @@ namespace Tiers.T8100
                 // as a hex digit, must not appear in an access or lead-in sequence.
                 if (uiid != "BurstSequence3_t9k")
                 {
-                    toneFormat = CommonGlobals.ToHex(provider.get_Field("RepeatTone").ValueLong[recordNumber], -1);
+                    toneFormat = CommonGlobals.ToHex(provider.get_Field("RepeatTone").ValueLong(recordNumber), -1);
                     if (value.Contains(toneFormat))
                     {
                         message = Properties.Resources.YouMustNotUseTheRepeatTone_Tk0_InThisSequence;
@@ -440,7 +440,7 @@ namespace Tiers.T8100
 
             // normalize the burst to the group tones (get rid of spaces)
             // Normalization must be done last PRIOR to insertion into the field.
-            toneFormat = CommonGlobals.ConvertToneToString(provider.get_Field("GroupTone").ValueLong[recordNumber]);
+            toneFormat = CommonGlobals.ConvertToneToString(provider.get_Field("GroupTone").ValueLong(recordNumber));
             // Only repeater, caller id and tx call bursts get their group tone digit swapped with
             // "G". This runs last, so the earlier checks see the value as typed.
             if ((uiid == "BurstSequence0_t9k") || (uiid == "BurstSequence1_t9k") || (uiid == "BurstSequence2_t9k"))
@@ -449,7 +449,7 @@ namespace Tiers.T8100
             }
 
             // notify user if there are non standard G tones.
-            if (provider.get_Field("GroupFormat").ValueLong[recordNumber] == 0)
+            if (provider.get_Field("GroupFormat").ValueLong(recordNumber) == 0)
             {
                 // A valid value is one where every G is in a single run at the end. For example,
                 // "12GG" passes and "1G2G" warns, but only as information; the value is still
@@ -502,11 +502,11 @@ namespace Tiers.T8100
             for (i = 1; i <= provider.get_Field("ChannelID_t9k").RecordCount; i++)
             {
                 networkRecord = ChannelsVal.FindChannelsNetworkRecordNr(tier, i);
-                if (provider.get_Field("SignallingType").ValueLong[networkRecord] == (int)cpcvsl_TxSignalling_Type_T.CYPCONFIGURECHANNELS_TX_SIGNALLING_TYPE_CS_SIGTEC8100)
+                if (provider.get_Field("SignallingType").ValueLong(networkRecord) == (int)cpcvnw_networkType_t.CPCVNW_SELCALL_NETWORK)
                 {
                     if (ChannelsVal.FindChannelsSignallingRecordNr(tier, i) == txFormatRecord)
                     {
-                        if (provider.get_Field(presetSelcallFieldId).ValueString[i] == provider.get_Field(uiid).ValueString[recordNr])
+                        if (provider.get_Field(presetSelcallFieldId).ValueString(i) == provider.get_Field(uiid).ValueString(recordNr))
                         {
                             // The user is asked once. Any answer other than Yes to all stops the
                             // clear.
@@ -522,7 +522,7 @@ namespace Tiers.T8100
                                 }
                             }
 
-                            provider.get_Field(presetSelcallFieldId).ValueString[i] = string.Empty;
+                            provider.get_Field(presetSelcallFieldId).ValueString(i, string.Empty);
                         }
                     }
                 }
@@ -593,7 +593,7 @@ namespace Tiers.T8100
                         args = new[]
                                 {
                                     Environment.NewLine, Convert.ToString(currentSigRecordNumber),
-                                    xProvider.get_Field("TxFormat_t9k").ValueString[currentSigRecordNumber],
+                                    xProvider.get_Field("TxFormat_t9k").ValueString(currentSigRecordNumber),
                                     GetAllowedChar(xProvider.Items[(int)dsdbm_items_main.STATUSBURSTS].Fields["BurstSequence"].Validation)
                                 };
                         tier.Messenger.Notify(message, NotifyStyle.OkOnly, args);
@@ -635,12 +635,12 @@ namespace Tiers.T8100
             for (i = 1; i <= provider.get_Field("ChannelID_t9k").RecordCount; i++)
             {
                 networkRecord = ChannelsVal.FindChannelsNetworkRecordNr(tier, i);
-                if (provider.get_Field("SignallingType").ValueLong[networkRecord] == (int)cpcvsl_TxSignalling_Type_T.CYPCONFIGURECHANNELS_TX_SIGNALLING_TYPE_CS_SIGTEC8100)
+                if (provider.get_Field("SignallingType").ValueLong(networkRecord) == (int)cpcvnw_networkType_t.CPCVNW_SELCALL_NETWORK)
                 {
-                    if (provider.get_Field("NetworkSignallingID").ValueLong[networkRecord] == provider.get_Field("CURRENTSELCALLNUMBER").ValueLong[1])
+                    if (provider.get_Field("NetworkSignallingID").ValueLong(networkRecord) == provider.get_Field("CURRENTSELCALLNUMBER").ValueLong(1))
                     {
-                        previousValue = provider.get_Field(uiid).ValueString[recordNr];
-                        if (provider.get_Field(presetSelcallFieldId).ValueString[i] == previousValue)
+                        previousValue = provider.get_Field(uiid).ValueString(recordNr);
+                        if (provider.get_Field(presetSelcallFieldId).ValueString(i) == previousValue)
                         {
                             if (result != NotifyResult.YesToAll)
                             {
@@ -652,7 +652,7 @@ namespace Tiers.T8100
 
                             if (result == NotifyResult.YesToAll)
                             {
-                                provider.get_Field(presetSelcallFieldId).ValueString[i] = value;
+                                provider.get_Field(presetSelcallFieldId).ValueString(i, value);
                             }
                             else
                             {
@@ -703,7 +703,7 @@ namespace Tiers.T8100
 
             IProvider provider = tier.CurrentProvider;
             fixedFormatItem = provider.Items[(int)dsdbm_items_main.FIXEDFORMATBURSTS];
-            currentSelcallSystemId = provider.Items[(int)dsdbm_items_main.SELCALLSIGNALSYSTEM8100_T9K].Fields["SignalSystemId"].ValueLong[provider.get_Field("CURRENTSELCALLNUMBER").ValueLong[1]];
+            currentSelcallSystemId = provider.Items[(int)dsdbm_items_main.SELCALLSIGNALSYSTEM8100_T9K].Fields["SignalSystemId"].ValueLong(provider.get_Field("CURRENTSELCALLNUMBER").ValueLong(1));
 
             // we know that we will wipe all burst elements with this selcallid.
             fixedFormatItem.EmptyItemByFilterLong("FixedFormatSigSystemID", currentSelcallSystemId, false);
@@ -714,10 +714,10 @@ namespace Tiers.T8100
                 // add a default, empty record
                 AddFixedFormRecord(fixedFormatItem, 1, (cpcvsl_fixedFormatBurstType_t)0, null, 0);
             }
-            else if (fixedFormatItem.Fields["FixedFormatSigSystemID"].ValueLong[1] != 1)
+            else if (fixedFormatItem.Fields["FixedFormatSigSystemID"].ValueLong(1) != 1)
             {
                 fixedFormatItem.InsertRecord(1);
-                fixedFormatItem.Fields["FixedFormatSigSystemID"].ValueLong[1] = 1;
+                fixedFormatItem.Fields["FixedFormatSigSystemID"].ValueLong(1, 1);
             }
 
             // persist the fixed format data
@@ -765,7 +765,7 @@ namespace Tiers.T8100
 			var items = tier.CurrentProvider.Items;
 			var signalSystemIdField = items[(int)dsdbm_items_main.SELCALLSIGNALSYSTEM8100_T9K].Fields["SignalSystemId"];
 			// When rec is record 1 and the only record, it reads record 0.
-			var signalSystemId = rec == signalSystemIdField.RecordCount ? signalSystemIdField.ValueLong[rec - 1] : signalSystemIdField.ValueLong[rec + 1];
+			var signalSystemId = rec == signalSystemIdField.RecordCount ? signalSystemIdField.ValueLong(rec - 1) : signalSystemIdField.ValueLong(rec + 1);
 
 			var fixedFormatItem = items[(int)dsdbm_items_main.FIXEDFORMATBURSTS];
 			var ugBurstSeqField = fixedFormatItem.Fields["UGBurstSeq"];
@@ -790,10 +790,10 @@ namespace Tiers.T8100
 			var burstTypeField = fixedFormatItem.Fields["FixedFormatBurstType"];
 
 			// The same record 1 placeholder rule as in the load and commit steps.
-			if (signallingIdField.ValueLong[1] != 1)
+			if (signallingIdField.ValueLong(1) != 1)
 			{
 				fixedFormatItem.InsertRecord(1);
-				fixedFormatItem.Fields["FixedFormatSigSystemID"].ValueLong[1] = 1;
+				fixedFormatItem.Fields["FixedFormatSigSystemID"].ValueLong(1, 1);
 			}
 
 			// For each burst type
@@ -802,8 +802,8 @@ namespace Tiers.T8100
 				// The query is lazy. It is evaluated by Any and again by ToArray.
 				var recordNumbers = from record in fixedFormatItem.RecordNumbers
 									where
-										record != 1 && signallingIdField.ValueLong[record] == signalSystemId &&
-											burstTypeField.ValueLong[record] == (int)itemAndType.Item2
+										record != 1 && signallingIdField.ValueLong(record) == signalSystemId &&
+											burstTypeField.ValueLong(record) == (int)itemAndType.Item2
 									select record;
 				var burstsItem = items[(int)itemAndType.Item1];
 				var burstsField = burstsItem.Fields["BurstSequence"];
@@ -811,7 +811,7 @@ namespace Tiers.T8100
 				// Reset the burst item to blank rows
 				for (int i = 1; i <= burstsItem.RecordCount; i++)
 				{
-					burstsField.ValueString[i] = null;
+					burstsField.ValueString(i, null);
 				}
 
 				// If there are rows in the fixed format grid corresponding to the burst type, copy the values from the grid to the burst item
@@ -822,7 +822,7 @@ namespace Tiers.T8100
 					{
 						// Rows beyond the grid's current record count are written by index. This
 						// method does not add them.
-						burstsField.ValueString[i + 1] = ugBurstSeqField.ValueString[rows[i]];
+						burstsField.ValueString(i + 1, ugBurstSeqField.ValueString(rows[i]));
 					}
 				}
 			}

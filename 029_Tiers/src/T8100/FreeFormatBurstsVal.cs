@@ -45,17 +45,17 @@ namespace Tiers.T8100
                 if (uiid == field)
                 {
                     burst = value;
-                    currentFixedFormatSelCallRecordNr = provider.get_Field("CURRENTSELCALLNUMBER").ValueLong[1];
+                    currentFixedFormatSelCallRecordNr = provider.get_Field("CURRENTSELCALLNUMBER").ValueLong(1);
                     if (field != "FreeFormStatus")
                     {
-                        group_tone_format = CommonGlobals.ConvertToneToString(provider.get_Field("GroupTone").ValueLong[currentFixedFormatSelCallRecordNr]);
+                        group_tone_format = CommonGlobals.ConvertToneToString(provider.get_Field("GroupTone").ValueLong(currentFixedFormatSelCallRecordNr));
                         burst = Selcall.SwapTone1WithTone2(burst, group_tone_format, "G");
                         value = burst;
                     }
                 }
                 else
                 {
-                    burst = provider.get_Field(uiids[i]).ValueString[recordNr];
+                    burst = provider.get_Field(uiids[i]).ValueString(recordNr);
                 }
 
                 freeFormatSequence += burst;
@@ -65,7 +65,7 @@ namespace Tiers.T8100
                     freeFormatGap = "49." + field;
                     // A pending gap value is parsed with Convert.ToInt32, and a negative gap makes
                     // the string constructor throw.
-                    gap = (uiid == field) ? Convert.ToInt32(value) : provider.get_Field(freeFormatGap).ValueLong[recordNr];
+                    gap = (uiid == field) ? Convert.ToInt32(value) : provider.get_Field(freeFormatGap).ValueLong(recordNr);
                     freeFormatSequence = freeFormatSequence + new string('-', gap);
                 }
             }

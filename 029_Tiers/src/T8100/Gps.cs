@@ -42,8 +42,8 @@ namespace Tiers.T8100
 
             var field = networksItem.Fields[fieldName];
             for (int i = 1; i <= numberOfNetworks; ++i)
-                networkData.Add(field.ValueLong[i]);
-            gpsItem.Fields[uiid].ValueNumList[1] = networkData;
+                networkData.Add(field.ValueLong(i));
+            gpsItem.Fields[uiid].ValueNumList(1, networkData);
         }
 
         /// <summary>
@@ -66,12 +66,12 @@ namespace Tiers.T8100
         /// </summary>
         private static void PopulateNetworkField(string uiid, string fieldName, IDbItem networkItem, IDbItem gpsItem)
         {
-            VLong data = gpsItem.Fields[uiid].ValueNumList[1];
+            VLong data = gpsItem.Fields[uiid].ValueNumList(1);
             var count = data.Count;
             var field = networkItem.Fields[fieldName];
             for (int i = 1; i <= count; i++)
             {
-                field.ValueLong[i] = ((Vector<int>)data)[i - 1];
+                field.ValueLong(i, ((Vector<int>)data)[i - 1]);
             }
         }
     }

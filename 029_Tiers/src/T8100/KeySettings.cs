@@ -1,9 +1,6 @@
 using Garteno.DataSchema;
-using Garteno.DataSchema.TTP;
 using TerminalSupportSoftwareResources.Properties;
 using Types;
-using Types.Client;
-using XpaCore.Lib;
 
 namespace Tiers.T8100
 {

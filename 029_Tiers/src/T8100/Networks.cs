@@ -2,7 +2,6 @@ using System;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using Types;
-using Types.FileStructure;
 
 namespace Tiers.T8100
 {
@@ -16,43 +15,43 @@ namespace Tiers.T8100
         {
             var derivedField = provider.Field(derivedFieldId);
 
-            var cpcbusMCI = provider.Item(ObjectTags.Cpcbus_MCI);
+            var cpcbusMCI = provider.Items[ObjectTags.Cpcbus_MCI];
             // Stored frequencies are ten times the edited value, so a stored 12500 shows as 1250;
             // integer division drops any remainder below ten.
-            derivedField.ValueLong(recordNumber, Convert.ToInt32(cpcbusMCI.ValueLong(CpcbusMciDbItem.AutoOverBeepFrequency_FieldName, recordNumber) / 10));
+            derivedField.ValueLong(recordNumber, Convert.ToInt32(cpcbusMCI.Fields[CpcbusMciDbItem.AutoOverBeepFrequency_FieldName].ValueLong(recordNumber) / 10));
         }
 
         public static void SetAutoOverBeep(IProvider provider, string derivedFieldId, int recordNumber)
         {
             var derivedField = provider.Field(derivedFieldId);
 
-            var cpcbusMCI = provider.Item(ObjectTags.Cpcbus_MCI);
+            var cpcbusMCI = provider.Items[ObjectTags.Cpcbus_MCI];
             // Reverses the division on read, so 1250 is stored as 12500; a stored value that was
             // not a multiple of ten does not survive a read and write unchanged.
-            cpcbusMCI.Field(CpcbusMciDbItem.AutoOverBeepFrequency_FieldName).ValueLong(recordNumber, derivedField.ValueLong(recordNumber) * 10);
+            cpcbusMCI.Fields[CpcbusMciDbItem.AutoOverBeepFrequency_FieldName].ValueLong(recordNumber, derivedField.ValueLong(recordNumber) * 10);
         }
 
         public static void GetTxCyclingBegin(IProvider provider, string derivedFieldId, int recordNumber)
         {
             // Same scaling by ten as the over beep frequency: a stored 9870 edits as 987.
-            int value = Convert.ToInt32(provider.Item(ObjectTags.Cpcp_TxCycling).ValueLong(SDBM_CpcpTxcyclingDbItem.TxBeginToneFreq_FieldName, recordNumber) / 10);
+            int value = Convert.ToInt32(provider.Items[ObjectTags.Cpcp_TxCycling].Fields[SDBM_CpcpTxcyclingDbItem.TxBeginToneFreq_FieldName].ValueLong(recordNumber) / 10);
             var derivedField = provider.Field(derivedFieldId);
             derivedField.ValueLong(recordNumber, value);
         }
 
         public static void SetTxCyclingBegin(IProvider provider, string derivedFieldId, int recordNumber)
         {
-            var sdbmCpcpTxcyclingDbItem = provider.Item(ObjectTags.Cpcp_TxCycling);
+            var sdbmCpcpTxcyclingDbItem = provider.Items[ObjectTags.Cpcp_TxCycling];
             var derivedField = provider.Field(derivedFieldId);
             // Multiplies by ten with no range check, so the edited value must fit the stored field
             // once scaled.
             int value = derivedField.ValueLong(recordNumber) * 10;
-            sdbmCpcpTxcyclingDbItem.Field(SDBM_CpcpTxcyclingDbItem.TxBeginToneFreq_FieldName).ValueLong(recordNumber, value);
+            sdbmCpcpTxcyclingDbItem.Fields[SDBM_CpcpTxcyclingDbItem.TxBeginToneFreq_FieldName].ValueLong(recordNumber, value);
         }
 
         public static void GetTxCyclingEnd(IProvider provider, string derivedFieldID, int recordNumber)
         {
-            int value = Convert.ToInt32(provider.Item(ObjectTags.Cpcp_TxCycling).Field(SDBM_CpcpTxcyclingDbItem.TxEndToneFreq_FieldName).ValueLong(recordNumber) / 10);
+            int value = Convert.ToInt32(provider.Items[ObjectTags.Cpcp_TxCycling].Fields[SDBM_CpcpTxcyclingDbItem.TxEndToneFreq_FieldName].ValueLong(recordNumber) / 10);
             var derivedField = provider.Field(derivedFieldID);
             derivedField.ValueLong(recordNumber, value);
         }
@@ -61,8 +60,8 @@ namespace Tiers.T8100
         {
             var derivedField = provider.Field(derivedFieldId);
             int value = (derivedField.ValueLong(recordNumber) * 10);
-            var sdbmCpcpTxcyclingDbItem = provider.Item(ObjectTags.Cpcp_TxCycling);
-            sdbmCpcpTxcyclingDbItem.Field(SDBM_CpcpTxcyclingDbItem.TxEndToneFreq_FieldName).ValueLong(recordNumber, value);
+            var sdbmCpcpTxcyclingDbItem = provider.Items[ObjectTags.Cpcp_TxCycling];
+            sdbmCpcpTxcyclingDbItem.Fields[SDBM_CpcpTxcyclingDbItem.TxEndToneFreq_FieldName].ValueLong(recordNumber, value);
         }
 
         public static void SetSibtPointerOnPreWriteProcessing(IProvider provider)
@@ -92,34 +91,34 @@ namespace Tiers.T8100
 
         public static void GetNetworkSignallingID(IProvider provider, string derivedFieldId, int recordNumber)
         {
-            var sdbmNetwork = provider.Item(ObjectTags.Cpcd_DSDBM_NETWORK);
+            var sdbmNetwork = provider.Items[ObjectTags.Cpcd_DSDBM_NETWORK];
             // The signalling pointer is a 0-based index into the table chosen by the signalling
             // type.
-            int signallingPointer = sdbmNetwork.Field(DSDBM_NETWORKDbItem.SignallingPointer_FieldName).ValueLong(recordNumber);
+            int signallingPointer = sdbmNetwork.Fields[DSDBM_NETWORKDbItem.SignallingPointer_FieldName].ValueLong(recordNumber);
 
             int value = 0;
-            var signalType = (cpcvnw_networkType_t)sdbmNetwork.Field(DSDBM_NETWORKDbItem.SignallingType_FieldName).ValueLong(recordNumber);
+            var signalType = (cpcvnw_networkType_t)sdbmNetwork.Fields[DSDBM_NETWORKDbItem.SignallingType_FieldName].ValueLong(recordNumber);
             // Signalling types without a case leave the shown ID at 0.
             switch (signalType)
             {
                 case cpcvnw_networkType_t.cpcvne_selcall:
-                    value = ReadSignallingId(provider.Item(ObjectTags.Cpcsl_SELCALL), "SelcallID", signallingPointer);
+                    value = ReadSignallingId(provider.Items[ObjectTags.Cpcsl_SELCALL], "SelcallID", signallingPointer);
                     break;
 
                 case cpcvnw_networkType_t.cpcvne_dtmf:
-                    value = ReadSignallingId(provider.Item(ObjectTags.Cpcm_DTMFNetworkSigSys), "DTMFNetworkSigSystemID", signallingPointer);
+                    value = ReadSignallingId(provider.Items[ObjectTags.Cpcm_DTMFNetworkSigSys], "DTMFNetworkSigSystemID", signallingPointer);
                     break;
 
                 case cpcvnw_networkType_t.cpcvne_t99:
-                    value = ReadSignallingId(provider.Item(ObjectTags.Cpcb_NETWORKCONFIGT99), "T99NetworkID", signallingPointer);
+                    value = ReadSignallingId(provider.Items[ObjectTags.Cpcb_NETWORKCONFIGT99], "T99NetworkID", signallingPointer);
                     break;
 
                 case cpcvnw_networkType_t.cpcvne_mdc1200:
-                    value = ReadSignallingId(provider.Item(ObjectTags.Cpcb_DSDBM_MDC1200_NETWORK), "DSDBM_MDC1200_NETWORK_SIG_SYSTEM_ID", signallingPointer);
+                    value = ReadSignallingId(provider.Items[ObjectTags.Cpcb_DSDBM_MDC1200_NETWORK], "DSDBM_MDC1200_NETWORK_SIG_SYSTEM_ID", signallingPointer);
                     break;
 
                 case cpcvnw_networkType_t.cpcvne_tier2NetworkSignal:
-                    value = ReadSignallingId(provider.Item(ObjectTags.Cpspt_DSDBM_NETWORK_DMR_T2), "DSDBM_NETWORK_DMR_T2_SYSTEM_ID", signallingPointer);
+                    value = ReadSignallingId(provider.Items[ObjectTags.Cpspt_DSDBM_NETWORK_DMR_T2], "DSDBM_NETWORK_DMR_T2_SYSTEM_ID", signallingPointer);
                     break;
             }
 
@@ -133,7 +132,7 @@ namespace Tiers.T8100
             // needs at least three records and reads record 3.
             if (item.RecordCount > pointerValue)
             {
-                return item.Field(idFieldName).ValueLong(pointerValue + 1);
+                return item.Fields[idFieldName].ValueLong(pointerValue + 1);
             }
             return 0;
         }
@@ -144,38 +143,38 @@ namespace Tiers.T8100
             int signallingSystemId = derivedField.ValueLong(recordNr);
 
             int value = 0;
-            var sdbmNetwork = provider.Item(ObjectTags.Cpcd_DSDBM_NETWORK);
+            var sdbmNetwork = provider.Items[ObjectTags.Cpcd_DSDBM_NETWORK];
             // The signalling type must be set before the ID, because it picks which table is
             // searched.
-            var signalType = (cpcvnw_networkType_t)sdbmNetwork.Field(DSDBM_NETWORKDbItem.SignallingType_FieldName).ValueLong(recordNr);
+            var signalType = (cpcvnw_networkType_t)sdbmNetwork.Fields[DSDBM_NETWORKDbItem.SignallingType_FieldName].ValueLong(recordNr);
             switch (signalType)
             {
                 case cpcvnw_networkType_t.cpcvne_selcall:
                     // Selcall is searched by a different field than the one read for display.
-                    value = FindSignallingSystemRecord(provider.Item(ObjectTags.Cpcsl_SELCALL), "SignalSystemId", signallingSystemId);
+                    value = FindSignallingSystemRecord(provider.Items[ObjectTags.Cpcsl_SELCALL], "SignalSystemId", signallingSystemId);
                     break;
 
                 case cpcvnw_networkType_t.cpcvne_dtmf:
-                    value = FindSignallingSystemRecord(provider.Item(ObjectTags.Cpcm_DTMFNetworkSigSys), "DTMFNetworkSigSystemID", signallingSystemId);
+                    value = FindSignallingSystemRecord(provider.Items[ObjectTags.Cpcm_DTMFNetworkSigSys], "DTMFNetworkSigSystemID", signallingSystemId);
                     break;
 
                 case cpcvnw_networkType_t.cpcvne_t99:
-                    value = FindSignallingSystemRecord(provider.Item(ObjectTags.Cpcb_NETWORKCONFIGT99), "T99NetworkID", signallingSystemId);
+                    value = FindSignallingSystemRecord(provider.Items[ObjectTags.Cpcb_NETWORKCONFIGT99], "T99NetworkID", signallingSystemId);
                     break;
 
                 case cpcvnw_networkType_t.cpcvne_mdc1200:
-                    value = FindSignallingSystemRecord(provider.Item(ObjectTags.Cpcb_DSDBM_MDC1200_NETWORK), "DSDBM_MDC1200_NETWORK_SIG_SYSTEM_ID", signallingSystemId);
+                    value = FindSignallingSystemRecord(provider.Items[ObjectTags.Cpcb_DSDBM_MDC1200_NETWORK], "DSDBM_MDC1200_NETWORK_SIG_SYSTEM_ID", signallingSystemId);
                     break;
 
                 case cpcvnw_networkType_t.cpcvne_tier2NetworkSignal:
-                    value = FindSignallingSystemRecord(provider.Item(ObjectTags.Cpspt_DSDBM_NETWORK_DMR_T2), "DSDBM_NETWORK_DMR_T2_SYSTEM_ID", signallingSystemId);
+                    value = FindSignallingSystemRecord(provider.Items[ObjectTags.Cpspt_DSDBM_NETWORK_DMR_T2], "DSDBM_NETWORK_DMR_T2_SYSTEM_ID", signallingSystemId);
                     break;
             }
 
             // The emergency pointer is always reset to the 0-based form of this record number
             // whenever the signalling ID is written.
-            sdbmNetwork.Field(DSDBM_NETWORKDbItem.EmergencyPointer_FieldName).ValueLong(recordNr, recordNr - 1);
-            sdbmNetwork.Field(DSDBM_NETWORKDbItem.SignallingPointer_FieldName).ValueLong(recordNr, value);
+            sdbmNetwork.Fields[DSDBM_NETWORKDbItem.EmergencyPointer_FieldName].ValueLong(recordNr, recordNr - 1);
+            sdbmNetwork.Fields[DSDBM_NETWORKDbItem.SignallingPointer_FieldName].ValueLong(recordNr, value);
         }
 
         /// <summary>
@@ -187,7 +186,7 @@ namespace Tiers.T8100
             // ID found in record 1.
             if (signallingSystemId != 0)
             {
-                int index = item.Field(idFieldName).FindLong(signallingSystemId);
+                int index = item.Fields[idFieldName].FindLong(signallingSystemId);
                 if (index != -1)
                 {
                     // FindLong gives a 1-based record number, so a match in record 4 becomes
@@ -200,27 +199,27 @@ namespace Tiers.T8100
 
         public static void GetSignallingOnPTTRelease(IProvider provider, string derivedFieldId, int recordNumber)
         {
-            var sdbmNetwork = provider.Item(ObjectTags.Cpcd_DSDBM_NETWORK);
+            var sdbmNetwork = provider.Items[ObjectTags.Cpcd_DSDBM_NETWORK];
             // Trailing ANI takes precedence: if both flags are stored as 1, only ANI is shown.
-            if (sdbmNetwork.ValueLong(DSDBM_NETWORKDbItem.TrailingANI_FieldName, recordNumber) == 1)
+            if (sdbmNetwork.Fields[DSDBM_NETWORKDbItem.TrailingANI_FieldName].ValueLong(recordNumber) == 1)
             {
                 provider.Field(derivedFieldId).ValueLong(recordNumber, (int)KeydownSignallingType.Ani);
             }
-            else if (sdbmNetwork.ValueLong(DSDBM_NETWORKDbItem.AutoOverBeep_FieldName, recordNumber) == 1)
+            else if (sdbmNetwork.Fields[DSDBM_NETWORKDbItem.AutoOverBeep_FieldName].ValueLong(recordNumber) == 1)
             {
                 provider.Field(derivedFieldId).ValueLong(recordNumber, (int)KeydownSignallingType.AutoOverBeep);
             }
             else
             {
-                provider.Field(derivedFieldId).ValueLong(recordNumber, (int)DSDBM_KeydownSignallingType.None);
+                provider.Field(derivedFieldId).ValueLong(recordNumber, (int)KeydownSignallingType.None);
             }
         }
 
         public static void SetSignallingOnPTTRelease(IProvider provider, string derivedFieldId, int recordNumber)
         {
-            var sdbmNetwork = provider.Item(ObjectTags.Cpcd_DSDBM_NETWORK);
-            var aniField = sdbmNetwork.Field(DSDBM_NETWORKDbItem.TrailingANI_FieldName);
-            var autoOverBeepField = sdbmNetwork.Field(DSDBM_NETWORKDbItem.AutoOverBeep_FieldName);
+            var sdbmNetwork = provider.Items[ObjectTags.Cpcd_DSDBM_NETWORK];
+            var aniField = sdbmNetwork.Fields[DSDBM_NETWORKDbItem.TrailingANI_FieldName];
+            var autoOverBeepField = sdbmNetwork.Fields[DSDBM_NETWORKDbItem.AutoOverBeep_FieldName];
 
             int signallingType = provider.Field(derivedFieldId).ValueLong(recordNumber);
             // Both flags are cleared first so that at most one stays set; any value other than ANI

@@ -1,22 +1,12 @@
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
-using Garteno.TerminalSupportSoftware.Resources;
 using Garteno.Utilities;
-using Garteno.Utilities.Containers;
-using Garteno.Utilities.Extensions;
-using Garteno.Utilities.General;
-using Garteno.Utilities.Types;
-using Garteno.Utilities.Validation;
 using TerminalSupportSoftwareResources;
 using Tiers.Common;
-using Tiers.Common.Descriptors;
-using Tiers.Common.TierAdjusters;
 using Tiers.T8100;
-using Tiers.T8100.WiBuddy;
 using Types;
 using Types.Vector;
 using XpaCore;
-using XpaCore.XpaSkyOut;
 
 namespace Tiers.T8100
 {
@@ -31,7 +21,7 @@ namespace Tiers.T8100
         /// <param name="provider"></param>
         public static void GetGenerateMicGain(IProvider provider)
         {
-            IDbItem item = provider.Items[ExtendedItems.enum_Radio_enum_Options_Gain];
+            IDbItem item = provider.Items[(int)ExtendedItems.enum_Radio_enum_Options_Gain];
             // The stored list holds both levels in order: index 0 feeds MaxAudio1 and index 1
             // feeds MaxAudio2, so the list must have at least two entries.
             VLong audioLevel = item.Fields["MaxAudioLevel"].get_ValueNumList(1);
@@ -48,7 +38,7 @@ namespace Tiers.T8100
             // Entries are added in the same order GetGenerateMicGain reads them back, MaxAudio1
             // first and then MaxAudio2, so one edit-and-save cycle keeps the two levels in place.
             VLong audioLevel = new VLong { Capacity = 2 };
-            IDbItem item = provider.Items[ExtendedItems.enum_Radio_enum_Options_Gain];
+            IDbItem item = provider.Items[(int)ExtendedItems.enum_Radio_enum_Options_Gain];
             audioLevel.Add(item.Fields["MaxAudio1"].get_ValueLong(1));
             audioLevel.Add(item.Fields["MaxAudio2"].get_ValueLong(1));
             item.Fields["MaxAudioLevel"].set_ValueNumList(1, audioLevel);

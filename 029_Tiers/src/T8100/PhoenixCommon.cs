@@ -21,16 +21,16 @@ namespace Tiers.T8100
 			if ((channelRecordNr >= 1))
 			{
 				var tempChannelNo = channelRecordNr;
-				channelCount = provider.Field["ChannelID_t9k"].RecordCount;
+				channelCount = provider.Field("ChannelID_t9k").RecordCount;
 			}
 
-			channelNetworkId = provider.Field["ChannelNetworkId_t9k"].ValueLong[channelRecordNr];
-			networkCount = provider.Field["DSDBM_NETWORK_ID"].RecordCount;
+			channelNetworkId = provider.Field("ChannelNetworkId_t9k").ValueLong(channelRecordNr);
+			networkCount = provider.Field("DSDBM_NETWORK_ID").RecordCount;
 
 			// The first matching network record wins when network IDs repeat.
 			for (recNum = 1; recNum <= networkCount; recNum++)
 			{
-				if (provider.Field["DSDBM_NETWORK_ID"].ValueLong[recNum] == channelNetworkId)
+				if (provider.Field("DSDBM_NETWORK_ID").ValueLong(recNum) == channelNetworkId)
 				{
 					networkRecordNr = recNum;
 					break;
@@ -47,13 +47,13 @@ namespace Tiers.T8100
 			// A channel whose network is not found gives -1, and that value is used as the record
 			// index here.
 			var networkRecordNr = GetChannelNetworkRecordNr(provider, channelRecordNr);
-			var signalling = provider.Items[21].Fields["SignallingType"].ValueLong[networkRecordNr];
+			var signalling = provider.Items[21].Fields["SignallingType"].ValueLong(networkRecordNr);
 			var sigSysId = 0;
 			// A signalling type of 0 means the network has no signalling system, so the ID stays
 			// 0.
 			if (signalling != 0)
 			{
-				sigSysId = provider.Items[21].Fields["NetworkSignallingID"].ValueLong[networkRecordNr];
+				sigSysId = provider.Items[21].Fields["NetworkSignallingID"].ValueLong(networkRecordNr);
 			}
 
 			return sigSysId;
@@ -78,12 +78,12 @@ namespace Tiers.T8100
 			var result = 0;
 			for (var i = 1; i <= freeFormatSeqItem.RecordCount; i++)
 			{
-				if (freeFormatSeqItem.Fields["FreeFormSigSysID"].ValueLong[i] == sigSysId)
+				if (freeFormatSeqItem.Fields["FreeFormSigSysID"].ValueLong(i) == sigSysId)
 				{
-					var freeFormSequenceId = freeFormatSeqItem.Fields["FreeFormSeqID"].ValueLong[i];
+					var freeFormSequenceId = freeFormatSeqItem.Fields["FreeFormSeqID"].ValueLong(i);
 					if (freeFormSequenceId >= firstValidFreeFormSequenceId &&
 					    freeFormSequenceId <= lastValidFreeFormSequenceId &&
-					    !string.IsNullOrEmpty(freeFormatSeqItem.Fields["FreeFormSequence"].ValueString[i]))
+					    !string.IsNullOrEmpty(freeFormatSeqItem.Fields["FreeFormSequence"].ValueString(i)))
 					{
 						result++;
 					}
@@ -100,7 +100,7 @@ namespace Tiers.T8100
 		{
 			// This method and CopyTierFromUI copy the same string in opposite directions; together
 			// they round-trip RadioTier through the derived field.
-			provider.Field[derivedFieldId].ValueString[recordNr] = provider.Field["0.RadioTier"].ValueString[recordNr];
+			provider.Field(derivedFieldId).ValueString(recordNr, provider.Field("0.RadioTier").ValueString(recordNr));
 		}
 
 		/// <summary>
@@ -108,7 +108,7 @@ namespace Tiers.T8100
 		/// </summary>
 		public static void CopyTierFromUI(Types.IProvider provider, string derivedFieldId, int recordNr)
 		{
-			provider.Field["0.RadioTier"].ValueString[recordNr] = provider.Field[derivedFieldId].ValueString[recordNr];
+			provider.Field("0.RadioTier").ValueString(recordNr, provider.Field(derivedFieldId).ValueString(recordNr));
 		}
 	}
 }

@@ -4,7 +4,6 @@ using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using TerminalSupportSoftwareResources.Properties;
 using Garteno.Utilities;
-using Garteno.Utilities.Extensions;
 using Tiers.Common;
 using Tiers.T8100;
 using Types;
@@ -24,7 +23,7 @@ namespace Tiers.T8100
         /// <param name="provider"></param>
         public static void GetDigitalIOPinNames(IProvider provider)
         {
-            IDbItem item = provider.Items[ExtendedItems.enum_ProgrammableIO_enum_Label];
+            IDbItem item = provider.Items[(int)ExtendedItems.enum_ProgrammableIO_enum_Label];
             int itemCount = 0;
             // Records are added or removed one at a time until exactly 15 remain. If the pin count
             // is 15 or more, the loop only adds records. If it is below 15, the count is driven
@@ -70,12 +69,12 @@ namespace Tiers.T8100
         public static void GetDigitalIO(IProvider provider)
         {
             // Tab - Digital IO
-            IDbItem item = provider.Items[ExtendedItems.enum_ProgrammableIO_enum_Label];
+            IDbItem item = provider.Items[(int)ExtendedItems.enum_ProgrammableIO_enum_Label];
             DSDBM_PROG_DIG_IO digitalIO = provider.Torso().DSDBM_PROG_DIG_IO;
             DSDBM_PROG_DIG_OUT digitalOutput = provider.Torso().DSDBM_PROG_DIG_OUT;
 
             // Tab - WELVELIA IP Setting, now gettings RTS and CTS control pins
-            IDbItem welveliaIP = provider.Items[ExtendedItems.enum_TYTIPSettings];
+            IDbItem welveliaIP = provider.Items[(int)ExtendedItems.enum_TYTIPSettings];
             ProgrammableIODefinitions welveliaProgIO = provider.ProgIODefinitions;
 
             // Get digital input
@@ -231,10 +230,10 @@ namespace Tiers.T8100
         public static void SetDigitalIO(IProvider provider)
         {
             // Tab - Digital IO
-            IDbItem item = provider.Items[ExtendedItems.enum_ProgrammableIO_enum_Label];
-            IDbItem pioDigitalIO = provider.Items[ExtendedItems.enum_PioDigitalIO];
-            IDbItem pioCfgDigIO = provider.Items[ExtendedItems.enum_PioCfgDigitalIO];
-            IDbItem digitalIORev = provider.Items[ExtendedItems.enum_ProgIOReverseLookup];
+            IDbItem item = provider.Items[(int)ExtendedItems.enum_ProgrammableIO_enum_Label];
+            IDbItem pioDigitalIO = provider.Items[(int)ExtendedItems.enum_PioDigitalIO];
+            IDbItem pioCfgDigIO = provider.Items[(int)ExtendedItems.enum_PioCfgDigitalIO];
+            IDbItem digitalIORev = provider.Items[(int)ExtendedItems.enum_ProgIOReverseLookup];
             ProgrammableIODefinitions progIODef = provider.ProgIODefinitions;
 
             // `input` and `output` count the records written so far in the two tables, and `i` is

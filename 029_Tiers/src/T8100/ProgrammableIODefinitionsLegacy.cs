@@ -18,7 +18,7 @@ namespace Tiers.T8100
 			var p = provider.ProgIODefinitions;
 
 			//already instantiatiated?
-			if (p.PinCount != 0)
+			if (p.Pins.Count != 0)
 				return;
 
 			// The arguments size the tables: 15 pins, 34 input actions and 26 output actions.

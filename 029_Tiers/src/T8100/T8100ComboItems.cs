@@ -392,7 +392,7 @@ namespace Tiers.T8100
 
             // Bursts are listed only when the network's signalling type is SIGTRN_SSIG_ID_EN.
             // Otherwise only the blank row remains.
-            if (provider.Field("21.SignallingType").ValueLong(i) == (int)SelcallType.SIGTRN_SSIG_ID_EN)
+            if (provider.Field("21.SignallingType").ValueLong(i) == (int)cpcvnw_networkType_t.CPCVNW_SELCALL_NETWORK)
             {
                 selCallSigSystemId = provider.Field("21.NetworkSignallingID").ValueLong(i);
 

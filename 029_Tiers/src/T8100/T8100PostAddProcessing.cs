@@ -4,7 +4,7 @@ using Types;
 using XpaCore;
 using static XpaCore.CommonGlobals;
 using static XpaCore.TierTypeProperties;
-using PartitionNum = Tiers.T8100.Partitions;
+using PartitionNum = Garteno.DataSchema.dsdbm_items_main;
 
 namespace Tiers.T8100
 {
@@ -70,9 +70,9 @@ namespace Tiers.T8100
             // 3 records means record 3.
             int newRecordNumber = provider.Items[(int)PartitionNum.DSDBM_NETWORK_SIGNALLING].RecordCount;
 
-            // The named argument leaves the value parameter at its default, giving the ID a
+            // The value 0 gives the ID a
             // placeholder before the combo items are read.
-            provider.Fields[T8100PostReadProcessing.FieldNameSignalSystemId].set_ValueLong(recordNum: newRecordNumber);
+            provider.get_Field(T8100PostReadProcessing.FieldNameSignalSystemId).set_ValueLong(newRecordNumber, 0);
 
             if (tier.ProviderOwner.GetComboItemsByUIID(provider, T8100PostReadProcessing.FieldNameSignalSystemId, newRecordNumber, selcallSys))
             {
@@ -84,24 +84,24 @@ namespace Tiers.T8100
 
             // The placeholder text "Undefined" is replaced with an empty string, so it is never
             // stored as a real sequence.
-            if (provider.Fields[T8100PostReadProcessing.FieldNameRxDecodeSeq1].get_ValueString(newRecordNumber) == "Undefined")
+            if (provider.get_Field(T8100PostReadProcessing.FieldNameRxDecodeSeq1).get_ValueString(newRecordNumber) == "Undefined")
             {
-                provider.Fields[T8100PostReadProcessing.FieldNameRxDecodeSeq1].set_ValueString(newRecordNumber, string.Empty);
+                provider.get_Field(T8100PostReadProcessing.FieldNameRxDecodeSeq1).set_ValueString(newRecordNumber, string.Empty);
             }
 
-            if (provider.Fields[T8100PostReadProcessing.FieldNameRxDecodeSeq2].get_ValueString(newRecordNumber) == "Undefined")
+            if (provider.get_Field(T8100PostReadProcessing.FieldNameRxDecodeSeq2).get_ValueString(newRecordNumber) == "Undefined")
             {
-                provider.Fields[T8100PostReadProcessing.FieldNameRxDecodeSeq2].set_ValueString(newRecordNumber, string.Empty);
+                provider.get_Field(T8100PostReadProcessing.FieldNameRxDecodeSeq2).set_ValueString(newRecordNumber, string.Empty);
             }
 
-            if (provider.Fields[T8100PostReadProcessing.FieldNameRxRemoteMuteBurst].get_ValueString(newRecordNumber) == "Undefined")
+            if (provider.get_Field(T8100PostReadProcessing.FieldNameRxRemoteMuteBurst).get_ValueString(newRecordNumber) == "Undefined")
             {
-                provider.Fields[T8100PostReadProcessing.FieldNameRxRemoteMuteBurst].set_ValueString(newRecordNumber, string.Empty);
+                provider.get_Field(T8100PostReadProcessing.FieldNameRxRemoteMuteBurst).set_ValueString(newRecordNumber, string.Empty);
             }
 
             // The signalling and tone records share the same system ID, so the two stay linked.
-            provider.Fields[T8100PostReadProcessing.FieldNameSignalSystemId].set_ValueLong(newRecordNumber, newSel);
-            provider.Fields[T8100PostReadProcessing.FieldNameToneSignalingSystemId].set_ValueLong(newRecordNumber, newSel);
+            provider.get_Field(T8100PostReadProcessing.FieldNameSignalSystemId).set_ValueLong(newRecordNumber, newSel);
+            provider.get_Field(T8100PostReadProcessing.FieldNameToneSignalingSystemId).set_ValueLong(newRecordNumber, newSel);
 
             // This covers every tone partition from tones1 to tones6 inclusive, which assumes
             // those IDs are consecutive.
@@ -124,9 +124,9 @@ namespace Tiers.T8100
             {
                 int recordNum = i;
 
-                provider.Fields[T8100PostReadProcessing.FieldNameFreeFormBurstsSignalSystemId].set_ValueLong(recordNum, newSel);
+                provider.get_Field(T8100PostReadProcessing.FieldNameFreeFormBurstsSignalSystemId).set_ValueLong(recordNum, newSel);
                 // For example, grid row 1 is stored as sequence 0.
-                provider.Fields[T8100PostReadProcessing.FieldNameFreeFormBurstsSequenceId].set_ValueLong(recordNum, i - 1);  // subtract 1 because the grid is 1 based and db is zero based
+                provider.get_Field(T8100PostReadProcessing.FieldNameFreeFormBurstsSequenceId).set_ValueLong(recordNum, i - 1);  // subtract 1 because the grid is 1 based and db is zero based
             }
 
             SetSelcallToneSet(provider, T8100PostReadProcessing.FieldNameDerivedSelcallToneSet, newRecordNumber);
@@ -148,21 +148,21 @@ namespace Tiers.T8100
 
         public static void SetSelcallToneSet(Types.IProvider provider, string derivedFieldId, int recordNumber)
         {
-            int selcallToneSet = provider.Fields[T8100PostReadProcessing.FieldNameSelcallToneset].get_ValueLong(recordNumber);
-            provider.Fields[T8100PostReadProcessing.FieldNameSignalToneSetId].set_ValueLong(recordNumber, selcallToneSet);
-            provider.Fields[derivedFieldId].set_ValueLong(recordNumber, selcallToneSet);
+            int selcallToneSet = provider.get_Field(T8100PostReadProcessing.FieldNameSelcallToneset).get_ValueLong(recordNumber);
+            provider.get_Field(T8100PostReadProcessing.FieldNameSignalToneSetId).set_ValueLong(recordNumber, selcallToneSet);
+            provider.get_Field(derivedFieldId).set_ValueLong(recordNumber, selcallToneSet);
         }
 
         private static void SetSelcallTonesetDefaults(Types.IProvider provider, string derivedFieldId, int recordNumber)
         {
-            var customFrequencies = provider.Fields[T8100PostReadProcessing.FieldNameCustomFreq].get_ValueNumList(recordNumber);
+            var customFrequencies = provider.get_Field(T8100PostReadProcessing.FieldNameCustomFreq).get_ValueNumList(recordNumber);
 
             //The FieldCustomFreq is populated only with custom tones
             string uiIDSuffix = derivedFieldId.Substring(derivedFieldId.Length - 1);
 
             if (uiIDSuffix == "1")
             {
-                var stdFrequencies = FrequenciesOfToneset((cpcvsl_toneset_t)provider.Fields[T8100PostReadProcessing.FieldNameSelcallToneset].get_ValueLong(recordNumber),
+                var stdFrequencies = FrequenciesOfToneset((cpcvsl_toneset_t)provider.get_Field(T8100PostReadProcessing.FieldNameSelcallToneset).get_ValueLong(recordNumber),
                                      true);
 
                 // Assumes both lists have at least 16 entries.
@@ -176,7 +176,7 @@ namespace Tiers.T8100
 
                     uiIDSuffix = T8100PostReadProcessing.FieldNameDerivedCustomFrequencies + ToHex(i, -1);
 
-                    provider.Fields[uiIDSuffix].set_ValueLong(recordNumber, freq);
+                    provider.get_Field(uiIDSuffix).set_ValueLong(recordNumber, freq);
                 }
             }
         }
@@ -201,33 +201,33 @@ namespace Tiers.T8100
                     provider.Items[(int)PartitionNum.DSDBM_MDC_ANI_LIST_SETS].Fields[T8100PostReadProcessing.FieldNameMDCANIListSetId].get_ValueLong(1));
             }
 
-            provider.Fields[T8100PostReadProcessing.FieldNameNetworkId].set_ValueLong(newRecordNum, newNetworkNum);
+            provider.get_Field(T8100PostReadProcessing.FieldNameNetworkId).set_ValueLong(newRecordNum, newNetworkNum);
 
             // setup SIBT Ref
-            provider.Fields[T8100PostReadProcessing.FieldNameSIBTNetworkId].set_ValueLong(newRecordNum, newNetworkNum);
-            var sibttFreq = provider.Fields[T8100PostReadProcessing.FieldNameSIBTFrequency].get_ValueLong(newRecordNum);
+            provider.get_Field(T8100PostReadProcessing.FieldNameSIBTNetworkId).set_ValueLong(newRecordNum, newNetworkNum);
+            var sibttFreq = provider.get_Field(T8100PostReadProcessing.FieldNameSIBTFrequency).get_ValueLong(newRecordNum);
             // The stored frequency is divided by 10 with integer division; for example, 4505
             // becomes 450.
-            provider.Fields[T8100PostReadProcessing.FieldNameSIBTFrequency].set_ValueLong(newRecordNum, sibttFreq / 10);
+            provider.get_Field(T8100PostReadProcessing.FieldNameSIBTFrequency).set_ValueLong(newRecordNum, sibttFreq / 10);
 
             // setup DTMF networks
             int i = 0;
             // The DTMF patch, patch tones and SIBT records get the same network ID, so they stay
             // joined to the new network.
-            provider.Fields[T8100PostReadProcessing.FieldNameDTMFPatchNetworkId].set_ValueLong(newRecordNum, newNetworkNum);
+            provider.get_Field(T8100PostReadProcessing.FieldNameDTMFPatchNetworkId).set_ValueLong(newRecordNum, newNetworkNum);
             for (i = 1; i <= 4; i++)
             {
-                provider.Fields[T8100PostReadProcessing.FieldNameDTMFPatchSequence + i.ToString()].set_ValueString(newRecordNum, string.Empty);
-                provider.Fields[T8100PostReadProcessing.FieldNameDTMFTransmitPatchLineCapturedSequence + i.ToString()].set_ValueString(newRecordNum, string.Empty);
-                provider.Fields[T8100PostReadProcessing.FieldNameDTMFTransmitPatchLineReleaseSequence + i.ToString()].set_ValueString(newRecordNum, string.Empty);
-                provider.Fields[T8100PostReadProcessing.FieldNameDTMFTransmitPatchLineCapturedSequence + i.ToString()].set_ValueString(newRecordNum, string.Empty);
-                provider.Fields[T8100PostReadProcessing.FieldNameDTMFTransmitPatchLineReleaseSequence + i.ToString()].set_ValueString(newRecordNum, string.Empty);
+                provider.get_Field(T8100PostReadProcessing.FieldNameDTMFPatchSequence + i.ToString()).set_ValueString(newRecordNum, string.Empty);
+                provider.get_Field(T8100PostReadProcessing.FieldNameDTMFTransmitPatchLineCapturedSequence + i.ToString()).set_ValueString(newRecordNum, string.Empty);
+                provider.get_Field(T8100PostReadProcessing.FieldNameDTMFTransmitPatchLineReleaseSequence + i.ToString()).set_ValueString(newRecordNum, string.Empty);
+                provider.get_Field(T8100PostReadProcessing.FieldNameDTMFTransmitPatchLineCapturedSequence + i.ToString()).set_ValueString(newRecordNum, string.Empty);
+                provider.get_Field(T8100PostReadProcessing.FieldNameDTMFTransmitPatchLineReleaseSequence + i.ToString()).set_ValueString(newRecordNum, string.Empty);
             }
 
-            provider.Fields[T8100PostReadProcessing.FieldNamePatchTonesNetworkId].set_ValueLong(newRecordNum, newNetworkNum);
+            provider.get_Field(T8100PostReadProcessing.FieldNamePatchTonesNetworkId).set_ValueLong(newRecordNum, newNetworkNum);
 
             // A new network starts with signalling system 0.
-            provider.Fields[T8100PostReadProcessing.FieldNameNetworkSignallingId].set_ValueLong(newRecordNum, 0);
+            provider.get_Field(T8100PostReadProcessing.FieldNameNetworkSignallingId).set_ValueLong(newRecordNum, 0);
 
 
             Networks.SetNetworkNavigatorValue(provider.Torso().DSDBM_NETWORKS[newRecordNum]);
@@ -261,25 +261,25 @@ namespace Tiers.T8100
             // setup network DSDBM_DTMF_NETWORK_SIG_ID
             for (int i = 1; i <= provider.Items[(int)PartitionNum.DSDBM_DTMF_NETWORK_SIGNALLING].RecordCount - 1; i++)
             {
-                if ((i != newRecordNum) && (provider.Fields[T8100PostReadProcessing.FieldNameDTMFNetworkSigSystemId].get_ValueLong(i) == newLavalanNetID))
+                if ((i != newRecordNum) && (provider.get_Field(T8100PostReadProcessing.FieldNameDTMFNetworkSigSystemId).get_ValueLong(i) == newLavalanNetID))
                 {
-                    newLavalanNetID = provider.Fields[T8100PostReadProcessing.FieldNameDTMFNetworkSigSystemId].get_ValueLong(i) + 1;
+                    newLavalanNetID = provider.get_Field(T8100PostReadProcessing.FieldNameDTMFNetworkSigSystemId).get_ValueLong(i) + 1;
                     // This is set to 0 because the loop's i++ then makes it 1.
                     i = 0;
                 }
             }
 
-            provider.Fields[T8100PostReadProcessing.FieldNameDTMFNetworkSigSystemId].set_ValueLong(newRecordNum, newLavalanNetID);
+            provider.get_Field(T8100PostReadProcessing.FieldNameDTMFNetworkSigSystemId).set_ValueLong(newRecordNum, newLavalanNetID);
 
             // Row 1 is skipped. Rows with an empty preset are linked to the new system and sorted
             // by row number.
             for (int i = 2; i <= provider.Items[(int)PartitionNum.DSDBM_DTMF_NETWORK_PRESETS].RecordCount; i++)  // grid index is 1-based
             {
-                if (string.IsNullOrEmpty(provider.Fields[T8100PostReadProcessing.FieldNameDTMFChannelPresetSequencePresetsUI].get_ValueString(i)))
+                if (string.IsNullOrEmpty(provider.get_Field(T8100PostReadProcessing.FieldNameDTMFChannelPresetSequencePresetsUI).get_ValueString(i)))
                 {
-                    provider.Fields[T8100PostReadProcessing.FieldNameDTMFChannelPresetSeqSigSysId].set_ValueLong(i, newLavalanNetID);
-                    provider.Fields[T8100PostReadProcessing.FieldNameDTMFChannelPresetSequencePresetsUI].set_ValueString(i, string.Empty);
-                    provider.Fields[T8100PostReadProcessing.FieldNameDTMFChannelPresetSortOrder].set_ValueLong(i, i);
+                    provider.get_Field(T8100PostReadProcessing.FieldNameDTMFChannelPresetSeqSigSysId).set_ValueLong(i, newLavalanNetID);
+                    provider.get_Field(T8100PostReadProcessing.FieldNameDTMFChannelPresetSequencePresetsUI).set_ValueString(i, string.Empty);
+                    provider.get_Field(T8100PostReadProcessing.FieldNameDTMFChannelPresetSortOrder).set_ValueLong(i, i);
                 }
             }
 
@@ -303,15 +303,15 @@ namespace Tiers.T8100
 
             for (int i = 1; i <= provider.Items[(int)PartitionNum.DSDBM_T99_FORMAT].RecordCount - 1; i++)
             {
-                if ((i != newRecordNum) && (provider.Fields[T8100PostReadProcessing.FieldNameT99NetworkId].get_ValueLong(i)) == newLavalanNetID)
+                if ((i != newRecordNum) && (provider.get_Field(T8100PostReadProcessing.FieldNameT99NetworkId).get_ValueLong(i)) == newLavalanNetID)
                 {
-                    newLavalanNetID = provider.Fields[T8100PostReadProcessing.FieldNameT99NetworkId].get_ValueLong(i) + 1;
+                    newLavalanNetID = provider.get_Field(T8100PostReadProcessing.FieldNameT99NetworkId).get_ValueLong(i) + 1;
                     i = 0;
                 }
             }
 
-            provider.Fields[T8100PostReadProcessing.FieldNameT99NetworkId].set_ValueLong(newRecordNum, newLavalanNetID);
-            pcapps_t99tableformat_t t99TableFormat = (pcapps_t99tableformat_t)provider.Fields[T8100PostReadProcessing.FieldNameT99TableFormat].get_ValueLong(newRecordNum);
+            provider.get_Field(T8100PostReadProcessing.FieldNameT99NetworkId).set_ValueLong(newRecordNum, newLavalanNetID);
+            pcapps_t99tableformat_t t99TableFormat = (pcapps_t99tableformat_t)provider.get_Field(T8100PostReadProcessing.FieldNameT99TableFormat).get_ValueLong(newRecordNum);
             // Defaults depend on the table format already stored in the new record, so that format
             // must be read first.
             Type99.SetDefaultValues(tier.CurrentProvider, t99TableFormat, newRecordNum, true);

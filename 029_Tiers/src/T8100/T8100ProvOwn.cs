@@ -1,7 +1,6 @@
 using System;
 using Garteno.DataSchema;
 using Tiers.Common;
-using Tiers.T8100.MappingIds;
 using Types;
 using Types.Handlers;
 

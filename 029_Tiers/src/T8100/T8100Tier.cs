@@ -1,8 +1,6 @@
 using System;
-using Enum = Garteno.DataSchema.Enum;
 using Tiers.Common;
 using Types;
-using Types.MessageManager;
 
 namespace Tiers.T8100
 {

@@ -3,15 +3,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Garteno.DataSchema;
-using Tiers.T8100.MappingIds;
 using Tiers.Common;
-using Tiers.Common.Forms;
 using TerminalSupportSoftwareResources.Properties;
 using Garteno.Utilities;
-using PartitionNum = Tiers.T8100.Partitions;
+using PartitionNum = Garteno.DataSchema.dsdbm_items_main;
 using Types;
-using static Types.DatafileProperties;
-using static Types.TierProperties;
 using static XpaCore.TierTypeProperties;
 
 namespace Tiers.T8100

@@ -522,7 +522,7 @@ namespace Tiers.T8100
                             // acts as indefinite. The user is only warned when emergency is
                             // enabled on the current network; the value is still accepted.
                             if (prov.get_Field("SignallingType").get_ValueLong(recordNumber) ==
-                                (int) networks_signallingType_t.networks_tone_range_dtmf_20_30)
+                                (int) cpcvnw_networkType_t.CPCVNW_DTMF_NETWORK)
                             {
                                 if (prov.get_Field("EmergencyEnabled").get_ValueLong(currentNetworkNr) ==
                                     1)
@@ -533,7 +533,7 @@ namespace Tiers.T8100
                                 }
                             }
                             else if (prov.get_Field("SignallingType").get_ValueLong(recordNumber) ==
-                                     (int) networks_signallingType_t.networks_mdc1200)
+                                     (int) cpcvnw_networkType_t.CPCVNW_MDC1200_NETWORK)
                             {
                                 if (prov.get_Field("EmergencyEnabled").get_ValueLong(currentNetworkNr) ==
                                     1)

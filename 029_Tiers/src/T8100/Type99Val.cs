@@ -218,7 +218,7 @@ namespace Tiers.T8100
             int i = 0;
             string msg = String.Empty;
             IProvider provider = tier.CurrentProvider;
-            IDbItem itemNetwork = provider.Items[(int)Network.Items.Network];
+            IDbItem itemNetwork = provider.Items[(int)dsdbm_items_main.DSDBM_NETWORKS];
             IDbItem itemType99 = provider.Items[(int)Type99.Items.TwoTone];
 
             // Network records are numbered from 1 to RecordCount inclusive.

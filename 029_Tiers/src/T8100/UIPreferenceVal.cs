@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Garteno.DataSchema;
-using Garteno.DataSchema.ApplicationModel;
 using Garteno.DataSchema.Torso;
-using Garteno.Des.TorsoRtos;
 using Types;
 
 namespace Tiers.T8100

@@ -3,18 +3,10 @@ namespace Tiers.T8200
     using System;
     using XpaCore;
     using TerminalSupportSoftwareResources.Properties;
-    using XpaPublicInterface.Standard;
 
-    using XpaPublicInterface.Standard.Item;
-    using XpaPublicInterface.Standard.Field;
 
     using Garteno.DataSchema;
     using Garteno.Utilities;
-    using Garteno.xprDataSchema;
-    using Support;
-    using XpaPublicInterface;
-    using xspTerminalPortableData_Items;
-    using Interfaces;
 
     using Types;
 
@@ -50,9 +42,9 @@ namespace Tiers.T8200
             IProvider prov = tier.CurrentProvider;
             // LA and LZ are read for the network currently selected, not for the network a record
             // belongs to; every record in the applicable table shares that network.
-            int mptNetworkId = prov.Items[dsdbm_items_main.DSDBM_ITEM_CURRENT_MPT_NETWORK].Fields["DSDBM_CURRENT_MPT_NETWORK_ID"].get_ValueLong();
-            int lA = prov.Items[dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_DATA].Fields["DSDBM_MPT_LA"].get_ValueLong((int)(mptNetworkId));
-            int lZ = prov.Items[dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_DATA].Fields["DSDBM_MPT_LZ"].get_ValueLong((int)(mptNetworkId));
+            int mptNetworkId = prov.Items[(int)dsdbm_items_main.DSDBM_ITEM_CURRENT_MPT_NETWORK].Fields["DSDBM_CURRENT_MPT_NETWORK_ID"].get_ValueLong();
+            int lA = prov.Items[(int)dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_DATA].Fields["DSDBM_MPT_LA"].get_ValueLong((int)(mptNetworkId));
+            int lZ = prov.Items[(int)dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_DATA].Fields["DSDBM_MPT_LZ"].get_ValueLong((int)(mptNetworkId));
 
             switch (value)
             {
@@ -244,8 +236,8 @@ namespace Tiers.T8200
                 }
             }
 
-            int mptNetworkId = prov.Items[dsdbm_items_main.DSDBM_ITEM_CURRENT_MPT_NETWORK].Fields["DSDBM_CURRENT_MPT_NETWORK_ID"].get_ValueLong();
-            int currentHomeZone = prov.Items[dsdbm_items_main.DSDBM_ITEM_MPT_HOME_ZONE].Fields["DSDBM_MPT_HOME_ZONE"].get_ValueLong((int)(mptNetworkId));
+            int mptNetworkId = prov.Items[(int)dsdbm_items_main.DSDBM_ITEM_CURRENT_MPT_NETWORK].Fields["DSDBM_CURRENT_MPT_NETWORK_ID"].get_ValueLong();
+            int currentHomeZone = prov.Items[(int)dsdbm_items_main.DSDBM_ITEM_MPT_HOME_ZONE].Fields["DSDBM_MPT_HOME_ZONE"].get_ValueLong((int)(mptNetworkId));
             maximum = GetMaxValue(prov, "DSDBM_MPT_HOME_ZONE", 1, uiid, value);
 
             if (currentHomeZone > maximum)
@@ -281,7 +273,7 @@ namespace Tiers.T8200
             const int NoValue = 0;
 
             int maximum = NoValue;
-            int mptNetworkId = provider.Items[dsdbm_items_main.DSDBM_ITEM_CURRENT_MPT_NETWORK].Fields["DSDBM_CURRENT_MPT_NETWORK_ID"].get_ValueLong();
+            int mptNetworkId = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_CURRENT_MPT_NETWORK].Fields["DSDBM_CURRENT_MPT_NETWORK_ID"].get_ValueLong();
 
             dsdbm_networkSignalling_t networkSignallingType;
 
@@ -294,7 +286,7 @@ namespace Tiers.T8200
             }
             else
             {
-                networkSignallingType = (dsdbm_networkSignalling_t)(provider.Items[dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_DATA].Fields["DSDBM_MPT_NETWORK_TYPE"].get_ValueLong(mptNetworkId)); 
+                networkSignallingType = (dsdbm_networkSignalling_t)(provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_DATA].Fields["DSDBM_MPT_NETWORK_TYPE"].get_ValueLong(mptNetworkId)); 
             }
 
             int lA;
@@ -305,7 +297,7 @@ namespace Tiers.T8200
             }
             else
             {
-                lA = (int)(provider.Items[dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_DATA].Fields["DSDBM_MPT_LA"].get_ValueLong(mptNetworkId)); 
+                lA = (int)(provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_DATA].Fields["DSDBM_MPT_LA"].get_ValueLong(mptNetworkId)); 
             }
 
             int lZ;
@@ -315,7 +307,7 @@ namespace Tiers.T8200
             }
             else
             {
-                lZ = (int)(provider.Items[dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_DATA].Fields["DSDBM_MPT_LZ"].get_ValueLong(mptNetworkId)); 
+                lZ = (int)(provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_DATA].Fields["DSDBM_MPT_LZ"].get_ValueLong(mptNetworkId)); 
             }
 
             dsdbm_acquisitionAuthorisationType_t type;
@@ -412,9 +404,9 @@ namespace Tiers.T8200
         /// </summary>
         public bool AddAcquisitionAuthorisation(IProvider provider)
         {
-            IDbItem virtualAcquisitionAuthItem = provider.Items[dsdbm_items_main.DSDBM_ITEM_APPLICABLE_ACQ_AUTH_TABLE_VIRTUAL];
-            int mptNetworkId = provider.Items[dsdbm_items_main.DSDBM_ITEM_CURRENT_MPT_NETWORK].Fields["DSDBM_CURRENT_MPT_NETWORK_ID"].get_ValueLong();
-            int networkIdTracker = provider.Items[dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_COMMON_DATA].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].get_ValueLong(mptNetworkId);
+            IDbItem virtualAcquisitionAuthItem = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_APPLICABLE_ACQ_AUTH_TABLE_VIRTUAL];
+            int mptNetworkId = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_CURRENT_MPT_NETWORK].Fields["DSDBM_CURRENT_MPT_NETWORK_ID"].get_ValueLong();
+            int networkIdTracker = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_COMMON_DATA].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].get_ValueLong(mptNetworkId);
 
             IDbField networkIdField = virtualAcquisitionAuthItem.Fields["DSDBM_MPT_ACQUISITION_AUTHORISATION_NETWORK_ID"];
             // The applicable table has just gained a row, so the last record (RecordCount) is
@@ -430,9 +422,9 @@ namespace Tiers.T8200
         /// </summary>
         public bool AddNddPreferenceData(IProvider provider)
         {
-            IDbItem virtualPreferredNddItem = provider.Items[dsdbm_items_main.DSDBM_ITEM_APPLICABLE_NDD_VIRTUAL];
-            int mptNetworkId = provider.Items[dsdbm_items_main.DSDBM_ITEM_CURRENT_MPT_NETWORK].Fields["DSDBM_CURRENT_MPT_NETWORK_ID"].get_ValueLong();
-            int networkIdTracker = provider.Items[dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_COMMON_DATA].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].get_ValueLong(mptNetworkId);
+            IDbItem virtualPreferredNddItem = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_APPLICABLE_NDD_VIRTUAL];
+            int mptNetworkId = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_CURRENT_MPT_NETWORK].Fields["DSDBM_CURRENT_MPT_NETWORK_ID"].get_ValueLong();
+            int networkIdTracker = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_COMMON_DATA].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].get_ValueLong(mptNetworkId);
 
             IDbField networkIdField = virtualPreferredNddItem.Fields["DSDBM_MPT_PREF_NDD_NETWORK_ID"];
             networkIdField.set_ValueLong(networkIdField.RecordCount, networkIdTracker);
@@ -445,13 +437,13 @@ namespace Tiers.T8200
         /// </summary>
         public bool IsformValid(ITier tier)
         {
-            int mptNetworkId = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ITEM_CURRENT_MPT_NETWORK].Fields["DSDBM_CURRENT_MPT_NETWORK_ID"].get_ValueLong();
-            int networkIdTracker = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_COMMON_DATA].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].get_ValueLong(mptNetworkId);
+            int mptNetworkId = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ITEM_CURRENT_MPT_NETWORK].Fields["DSDBM_CURRENT_MPT_NETWORK_ID"].get_ValueLong();
+            int networkIdTracker = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_COMMON_DATA].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].get_ValueLong(mptNetworkId);
             
-            IDbItem userIdItem  = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ITEM_COMMON_ACQUISITION_AUTHORISATION];
-            IDbItem userPrefIdItem = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ITEM_COMMON_NDD_PREFERENCE];
-            IDbItem virtualIdItem = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ITEM_APPLICABLE_ACQ_AUTH_TABLE_VIRTUAL];
-            IDbItem virtualPrefIdItem = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ITEM_APPLICABLE_NDD_VIRTUAL];
+            IDbItem userIdItem  = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ITEM_COMMON_ACQUISITION_AUTHORISATION];
+            IDbItem userPrefIdItem = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ITEM_COMMON_NDD_PREFERENCE];
+            IDbItem virtualIdItem = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ITEM_APPLICABLE_ACQ_AUTH_TABLE_VIRTUAL];
+            IDbItem virtualPrefIdItem = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ITEM_APPLICABLE_NDD_VIRTUAL];
                         
             // All rows for this network are removed from the common table, then the applicable
             // (filtered) copy is added back, so deletions made on the grid also reach the common
@@ -470,10 +462,10 @@ namespace Tiers.T8200
         /// </summary>
         public void OnChangeMPTNetwork(ITier tier, int newMptNetworkId)
         {
-            IDbItem acquisitionAuthorisationTable = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ITEM_COMMON_ACQUISITION_AUTHORISATION];
-            IDbItem nddPreferenceTable = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ITEM_COMMON_NDD_PREFERENCE];
-            IDbItem virtualAcquisitionAuthItem = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ITEM_APPLICABLE_ACQ_AUTH_TABLE_VIRTUAL];
-            IDbItem virtualNddPrefItem = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ITEM_APPLICABLE_NDD_VIRTUAL];
+            IDbItem acquisitionAuthorisationTable = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ITEM_COMMON_ACQUISITION_AUTHORISATION];
+            IDbItem nddPreferenceTable = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ITEM_COMMON_NDD_PREFERENCE];
+            IDbItem virtualAcquisitionAuthItem = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ITEM_APPLICABLE_ACQ_AUTH_TABLE_VIRTUAL];
+            IDbItem virtualNddPrefItem = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ITEM_APPLICABLE_NDD_VIRTUAL];
 
             // The applicable tables are cleared first so that rows from the previous network never
             // stay visible after the filtered copy.
@@ -498,12 +490,12 @@ namespace Tiers.T8200
                 return;
             }
 
-            IDbItem acquisitionAuthorisationTable = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ITEM_COMMON_ACQUISITION_AUTHORISATION];
-            IDbItem nddPreferenceTable = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ITEM_COMMON_NDD_PREFERENCE];
-            IDbItem virtualAcquisitionAuthItem = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ITEM_APPLICABLE_ACQ_AUTH_TABLE_VIRTUAL];
-            IDbItem virtualNddPrefItem = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ITEM_APPLICABLE_NDD_VIRTUAL];
+            IDbItem acquisitionAuthorisationTable = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ITEM_COMMON_ACQUISITION_AUTHORISATION];
+            IDbItem nddPreferenceTable = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ITEM_COMMON_NDD_PREFERENCE];
+            IDbItem virtualAcquisitionAuthItem = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ITEM_APPLICABLE_ACQ_AUTH_TABLE_VIRTUAL];
+            IDbItem virtualNddPrefItem = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ITEM_APPLICABLE_NDD_VIRTUAL];
             // The tracker of network record 1 is used as the first network shown after a read.
-            int mptNetworkId = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_COMMON_DATA].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].get_ValueLong(1);
+            int mptNetworkId = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_COMMON_DATA].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].get_ValueLong(1);
 
             // Increase the network id tracker by 1, to ensure we are in line with 'real' database
             IDbField networkIdField = acquisitionAuthorisationTable.Fields["DSDBM_MPT_ACQUISITION_AUTHORISATION_NETWORK_ID"];
@@ -541,7 +533,7 @@ namespace Tiers.T8200
             if ((provider.Items.Exists(dsdbm_items_main.DSDBM_ITEM_COMMON_ACQUISITION_AUTHORISATION) == true) &&
                 (provider.Items.Exists(dsdbm_items_main.DSDBM_ITEM_APPLICABLE_ACQ_AUTH_TABLE_VIRTUAL) == true))
             {
-                IDbItem acquisitionAuthorisationTable = provider.Items[dsdbm_items_main.DSDBM_ITEM_COMMON_ACQUISITION_AUTHORISATION];
+                IDbItem acquisitionAuthorisationTable = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_COMMON_ACQUISITION_AUTHORISATION];
 
                 // Decrease the network id tracker by 1, to ensure we are committing correctly
                 IDbField networkIdField = acquisitionAuthorisationTable.Fields["DSDBM_MPT_ACQUISITION_AUTHORISATION_NETWORK_ID"];
@@ -563,7 +555,7 @@ namespace Tiers.T8200
             if ((provider.Items.Exists(dsdbm_items_main.DSDBM_ITEM_COMMON_NDD_PREFERENCE) == true) &&
                 (provider.Items.Exists(dsdbm_items_main.DSDBM_ITEM_APPLICABLE_NDD_VIRTUAL) == true))
             {
-                IDbItem nddPreferenceTable = provider.Items[dsdbm_items_main.DSDBM_ITEM_COMMON_NDD_PREFERENCE];
+                IDbItem nddPreferenceTable = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_COMMON_NDD_PREFERENCE];
 
                 // Decrease the network id tracker by 1, to ensure we are committing correctly
                 IDbField networkIdField = nddPreferenceTable.Fields["DSDBM_MPT_PREF_NDD_NETWORK_ID"];
@@ -592,7 +584,7 @@ namespace Tiers.T8200
             }
 
             const int NicIdIndex = 1;
-            IDbItem virtualNicTableItem = provider.Items[dsdbm_items_main.DSDBM_ITEM_VIRTUAL_NETWORK_CODE_DATA];
+            IDbItem virtualNicTableItem = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_VIRTUAL_NETWORK_CODE_DATA];
 
             if (virtualNicTableItem.RecordCount == 0)
             {
@@ -602,7 +594,7 @@ namespace Tiers.T8200
 
             // Index 1 holds the single current NIC id, which is then used as a record number into
             // the virtual NIC table to get the NIC's UID.
-            int currentNicId = provider.Items[dsdbm_items_main.DSDBM_ITEM_CURRENT_NIC].Fields["DSDBM_CURRENT_DMR_NIC_ID"].get_ValueLong(NicIdIndex);
+            int currentNicId = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_CURRENT_NIC].Fields["DSDBM_CURRENT_DMR_NIC_ID"].get_ValueLong(NicIdIndex);
             int currentNicUid = virtualNicTableItem.Fields["DSDBM_DMR_NETWORK_IDENTITY_CODES_UID"].get_ValueLong(currentNicId);
 
             // Raw acquisition and site preference rows are keyed by NIC UID, not by the NIC's
@@ -622,8 +614,8 @@ namespace Tiers.T8200
 
             const int NicIdIndex = 1;
 
-            int currentNicId = provider.Items[dsdbm_items_main.DSDBM_ITEM_CURRENT_NIC].Fields["DSDBM_CURRENT_DMR_NIC_ID"].get_ValueLong(NicIdIndex);
-            int currentNicUid = provider.Items[dsdbm_items_main.DSDBM_ITEM_VIRTUAL_NETWORK_CODE_DATA].Fields["DSDBM_DMR_NETWORK_IDENTITY_CODES_UID"].get_ValueLong(currentNicId);
+            int currentNicId = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_CURRENT_NIC].Fields["DSDBM_CURRENT_DMR_NIC_ID"].get_ValueLong(NicIdIndex);
+            int currentNicUid = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_VIRTUAL_NETWORK_CODE_DATA].Fields["DSDBM_DMR_NETWORK_IDENTITY_CODES_UID"].get_ValueLong(currentNicId);
 
             UpdateVirtualDmrAcquisitionDataFromRaw(provider, currentNicUid);
 
@@ -638,10 +630,10 @@ namespace Tiers.T8200
                 return;
             }
 
-            IDbItem rawDmrAcqInfoItem = provider.Items[dsdbm_items_main.DSDBM_ITEM_DMR_NIC_ACQUISITION_DATA];
-            IDbItem virtualDmrAcqInfoItem = provider.Items[dsdbm_items_main.DSDBM_ITEM_VIRTUAL_DMR_ACQUISITION_AUTHORIZATION];
-            IDbItem rawDmrSitePrefItem = provider.Items[dsdbm_items_main.DSDBM_ITEM_DMR_NIC_SITE_PREFERENCE_DATA];
-            IDbItem virtualDmrSitePrefItem = provider.Items[dsdbm_items_main.DSDBM_ITEM_VIRTUAL_DMR_SITE_PREFERENCE_DATA];
+            IDbItem rawDmrAcqInfoItem = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_DMR_NIC_ACQUISITION_DATA];
+            IDbItem virtualDmrAcqInfoItem = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_VIRTUAL_DMR_ACQUISITION_AUTHORIZATION];
+            IDbItem rawDmrSitePrefItem = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_DMR_NIC_SITE_PREFERENCE_DATA];
+            IDbItem virtualDmrSitePrefItem = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_VIRTUAL_DMR_SITE_PREFERENCE_DATA];
 
             // this is ensure that the grids do not have stale data
             virtualDmrSitePrefItem.EmptyItem(true);
@@ -664,10 +656,10 @@ namespace Tiers.T8200
                 return;
             }
 
-            IDbItem rawDmrAcqInfoItem = provider.Items[dsdbm_items_main.DSDBM_ITEM_DMR_NIC_ACQUISITION_DATA];
-            IDbItem virtualDmrAcqInfoItem = provider.Items[dsdbm_items_main.DSDBM_ITEM_VIRTUAL_DMR_ACQUISITION_AUTHORIZATION];
-            IDbItem rawDmrSitePrefItem = provider.Items[dsdbm_items_main.DSDBM_ITEM_DMR_NIC_SITE_PREFERENCE_DATA];
-            IDbItem virtualDmrSitePrefItem = provider.Items[dsdbm_items_main.DSDBM_ITEM_VIRTUAL_DMR_SITE_PREFERENCE_DATA];
+            IDbItem rawDmrAcqInfoItem = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_DMR_NIC_ACQUISITION_DATA];
+            IDbItem virtualDmrAcqInfoItem = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_VIRTUAL_DMR_ACQUISITION_AUTHORIZATION];
+            IDbItem rawDmrSitePrefItem = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_DMR_NIC_SITE_PREFERENCE_DATA];
+            IDbItem virtualDmrSitePrefItem = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_VIRTUAL_DMR_SITE_PREFERENCE_DATA];
 
             // delete any existing data for this nicUid
             rawDmrAcqInfoItem.EmptyItemByFilterLong("DSDBM_DMR_ACQ_AUTH_NIC_UID", nicId, true);

@@ -2,16 +2,10 @@ namespace Tiers.T8200
 { 
     using System;
     using XpaCore;    
-    using XpaPublicInterface.Standard;
     using TerminalSupportSoftwareResources.Properties;
-    using XpaPublicInterface.Standard.Item;
-    using XpaPublicInterface.Standard.Field;
     using Garteno.DataSchema;
     using Garteno.Utilities;
-    using Garteno.xprDataSchema;
 
-    using XpaPublicInterface;
-    using xspTerminalPortableData_Items;
     using Types;
     public class AddressBookNokiaAnn
     {
@@ -21,7 +15,7 @@ namespace Tiers.T8200
         /// </summary>
         private int GetEntryMptNetworkRecordNumber(IProvider provider, int recordNumber)
         {
-            int entryMptNetworkId = provider.Items[dsdbm_items_main.DSDBM_ITEM_ADDRESS_BOOK].Fields["DSDBM_ADDRESS_BOOK_MPT_ENTRY_NETWORK_ID"].get_ValueLong(recordNumber);
+            int entryMptNetworkId = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_ADDRESS_BOOK].Fields["DSDBM_ADDRESS_BOOK_MPT_ENTRY_NETWORK_ID"].get_ValueLong(recordNumber);
             return TierSupportHelpers.Support(provider).Mpt.GetNetworkRecordNumber(provider, entryMptNetworkId);
         }
 
@@ -43,7 +37,7 @@ namespace Tiers.T8200
         public virtual bool ValidateNokiaAnnFleet(ITier tier, string newValue, int recordNumber)
         {
             int mptNetworkRecordNumber = GetEntryMptNetworkRecordNumber(tier.CurrentProvider, recordNumber);
-            dsdbm_mptAddressBookEntry_t entryType = (dsdbm_mptAddressBookEntry_t)tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ITEM_ADDRESS_BOOK].Fields["DSDBM_ADDRESS_BOOK_MPT_ENTRY_TYPE"].get_ValueLong(recordNumber);
+            dsdbm_mptAddressBookEntry_t entryType = (dsdbm_mptAddressBookEntry_t)tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ITEM_ADDRESS_BOOK].Fields["DSDBM_ADDRESS_BOOK_MPT_ENTRY_TYPE"].get_ValueLong(recordNumber);
 
             AnnFieldValidation validation = TierSupportHelpers.Support(tier).Ann;
 
@@ -53,7 +47,7 @@ namespace Tiers.T8200
                 // Convert.ToInt32 throws on text that is not a number, so the fleet text must
                 // already be numeric here.
                 return validation.ValidateNokiaFleet(tier,
-                    tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ITEM_MAIN_MENU],
+                    tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ITEM_MAIN_MENU],
                     System.Convert.ToInt32(newValue),
                     "DSDBM_ADDRESS_BOOK_MPT_ANN_LEAD",
                     "DSDBM_ADDRESS_BOOK_MPT_ANN_PREFIX",
@@ -80,14 +74,14 @@ namespace Tiers.T8200
         public virtual bool ValidateNokiaAnnId(ITier tier, int newValue, int recordNumber)
         {
             int mptNetworkRecordNumber = GetEntryMptNetworkRecordNumber(tier.CurrentProvider, recordNumber);
-            bool isMgrp = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ITEM_ADDRESS_BOOK].Fields["DSDBM_ADDRESS_BOOK_MPT_ENTRY_TYPE"].get_ValueLong(recordNumber) == (int)dsdbm_mptAddressBookEntry_t.DSDBM_MPT_ADDRESS_BOOK_ENTRY_MGRP;
+            bool isMgrp = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ITEM_ADDRESS_BOOK].Fields["DSDBM_ADDRESS_BOOK_MPT_ENTRY_TYPE"].get_ValueLong(recordNumber) == (int)dsdbm_mptAddressBookEntry_t.DSDBM_MPT_ADDRESS_BOOK_ENTRY_MGRP;
 
             return CommonGlobals.NotifyAndReturn(TierSupportHelpers.Support(tier).Ann.ValidateANNUnitID(tier.CurrentProvider,
-                tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ITEM_MAIN_MENU],
+                tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ITEM_MAIN_MENU],
                 newValue,
                 "DSDBM_ADDRESS_BOOK_MPT_ANN_PREFIX",
                 "DSDBM_ADDRESS_BOOK_MPT_ANN_FLEET",
-                tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ITEM_ADDRESS_BOOK],
+                tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ITEM_ADDRESS_BOOK],
                 mptNetworkRecordNumber,
                 recordNumber,
                 isMgrp), tier);

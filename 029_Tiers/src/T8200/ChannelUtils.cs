@@ -5,7 +5,6 @@ using Garteno.DataSchema;
 using Tiers.Common;
 using Types;
 using Garteno.Utilities;
-using Tiers.T8200.Helpers;
 using XpaCore;
 
 namespace Tiers.T8200

@@ -1,6 +1,5 @@
 using Types;
 using Garteno.DataSchema;
-using System.Windows.Forms;
 
 namespace Tiers.T8200
 {

@@ -1,9 +1,7 @@
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
-using Garteno.FleetData.Xlml;
 using Garteno.Utilities;
 using Tiers.Common;
-using Tiers.Common.Support;
 using Types;
 using XpaCore;
 using Result = Types.Result;

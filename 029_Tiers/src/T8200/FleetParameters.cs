@@ -7,6 +7,7 @@ using Types;
 using Garteno.Utilities;
 using Tiers.Common;
 using XpaCore;
+using Torso = Garteno.DataSchema.Torso;
 
 namespace Tiers.T8200
 {

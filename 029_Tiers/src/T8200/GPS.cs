@@ -78,57 +78,57 @@ namespace Tiers.T8200
 
 		public void GetResponseChannels(IProvider provider, string derivedFieldId, int recordNumber)
 		{
-			var gpsPollResponseChannelType = provider.Field["69.GPSPollResponseChannelType"].ValueLong;
+			var gpsPollResponseChannelType = provider.Field("69.GPSPollResponseChannelType").ValueLong;
 
 			// With response type Either, the derived channel is written as zero and the zone and
 			// channel-number fields are left untouched.
 			if (gpsPollResponseChannelType == (int)enum_cpgps_gpsPollResponseType_t.CPGPS_EITHER)
 			{
 				//Either: set the channel to zero and return
-				provider.Field[derivedFieldId].ValueLong = 0;
+				provider.Field(derivedFieldId).ValueLong = 0;
 				return;
 			}
 
 			// DRS can not cope with having zeros as foreign keys, so we have to
 			// set the channel rec to 1 rather than 0 if tx only to avoid the foreign key being
 			// set to zero.
-			var rec = provider.Field["69.GPSPollResponseChannel"].ValueLong[recordNumber];
+			var rec = provider.Field("69.GPSPollResponseChannel").ValueLong(recordNumber);
 			// Record numbers here are 1-based, so the stored poll-response channel index is
 			// shifted up by one before indexing table 7. With the increment removed, a tx-only
 			// channel would resolve a zero foreign key.
 			rec++;
-			var foreignKeyValue = provider.Field["7.CibChannelID"].ValueLong[rec];
-			provider.Field[derivedFieldId].ValueLong = foreignKeyValue;
+			var foreignKeyValue = provider.Field("7.CibChannelID").ValueLong(rec);
+			provider.Field(derivedFieldId).ValueLong = foreignKeyValue;
 
 			// The zone and channel number are taken from the same table-7 record as the foreign
 			// key, so the derived zone/channel pair always matches the key just written.
-			var cibChannelBlockRec = provider.Items[7].Fields["CibChannelBlockRec"].ValueLong[rec];
+			var cibChannelBlockRec = provider.Items[7].Fields["CibChannelBlockRec"].ValueLong(rec);
 			var dsdbmCibChannelNumber =
-				provider.Items[7].Fields["DSDBM_CIB_CHANNEL_NUMBER"].ValueLong[rec];
-			provider.Field["DSDBM_GPSPOLL_RESPONSE_ZONE_ID"].ValueLong = cibChannelBlockRec;
-			provider.Field["DSDBM_GPSPOLL_RESPONSE_CHANNEL_NR"].ValueLong = dsdbmCibChannelNumber;
+				provider.Items[7].Fields["DSDBM_CIB_CHANNEL_NUMBER"].ValueLong(rec);
+			provider.Field("DSDBM_GPSPOLL_RESPONSE_ZONE_ID").ValueLong = cibChannelBlockRec;
+			provider.Field("DSDBM_GPSPOLL_RESPONSE_CHANNEL_NR").ValueLong = dsdbmCibChannelNumber;
 		}
 
 		public void SetResponseChannels(ITier tier, IProvider provider, string derivedFieldId)
 		{
-			var gpsPollResponseChannelType = provider.Field["69.GPSPollResponseChannelType"].ValueLong;
+			var gpsPollResponseChannelType = provider.Field("69.GPSPollResponseChannelType").ValueLong;
 
 			// This mirrors GetResponseChannels. With Either, nothing is resolved and the channel
 			// number is cleared.
 			if (gpsPollResponseChannelType == (int)enum_cpgps_gpsPollResponseType_t.CPGPS_EITHER)
 			{
-				provider.Field["69.DSDBM_GPSPOLL_RESPONSE_CHANNEL_NR"].ValueLong = 0;
+				provider.Field("69.DSDBM_GPSPOLL_RESPONSE_CHANNEL_NR").ValueLong = 0;
 				return;
 			}
 
-			var zoneId = provider.Field["DSDBM_GPSPOLL_RESPONSE_ZONE_ID"].ValueLong;
-			var channelNr = provider.Field[derivedFieldId].ValueLong;
+			var zoneId = provider.Field("DSDBM_GPSPOLL_RESPONSE_ZONE_ID").ValueLong;
+			var channelNr = provider.Field(derivedFieldId).ValueLong;
 			// The zone ID plus channel number is turned back into a table-7 record number. This is
 			// the inverse of the lookup in GetResponseChannels.
 			var rec =
 				TierSupportHelpers.Support(tier).CibTable.FindCibRec(tier, zoneId, channelNr, Vector.VectorBase.None);
 
-			provider.Field["69.GPSPollResponseChannel"].ValueLong = rec;
+			provider.Field("69.GPSPollResponseChannel").ValueLong = rec;
 		}
 
 		private bool TransEllipsoidToUI(ITier tier, IDbPartition destPartition)
@@ -157,11 +157,11 @@ namespace Tiers.T8200
 				// The comparison is an exact string compare, so the same number written with
 				// different formatting will not match a preset.
 				if (utmSemiMajorAxisValue.ValueString ==
-				    item.Fields["DSDBM_ELLIPSOID_SEMI_MAJOR_AXIS_VALUE"].ValueString[rec] &&
+				    item.Fields["DSDBM_ELLIPSOID_SEMI_MAJOR_AXIS_VALUE"].ValueString(rec) &&
 				    utmInverseFlatteningValue.ValueString ==
-				    item.Fields["DSDBM_ELLIPSOID_INVERSE_FLATTENING_VALUE"].ValueString[rec])
+				    item.Fields["DSDBM_ELLIPSOID_INVERSE_FLATTENING_VALUE"].ValueString(rec))
 				{
-					elipsoidDef.ValueLong = item.Fields["DSDBM_ELLIPSOID_KEY"].ValueLong[rec];
+					elipsoidDef.ValueLong = item.Fields["DSDBM_ELLIPSOID_KEY"].ValueLong(rec);
 					break;
 				}
 			}
@@ -205,13 +205,13 @@ namespace Tiers.T8200
 			for (var rec = 1; rec <= item.RecordCount; rec++)
 			{
 				if (utmCentralScaleFactor.ValueString ==
-				    item.Fields["DSDBM_MERCATOR_CENTRAL_SCALE_FACTOR"].ValueString[rec] &&
-				    utmFalseNorthing.ValueLong == item.Fields["DSDBM_MERCATOR_FALSE_NORTHING"].ValueLong[rec] &&
-				    utmFalseEasting.ValueLong == item.Fields["DSDBM_MERCATOR_FALSE_EASTING"].ValueLong[rec] &&
-				    utmCentralMeridian.ValueLong == item.Fields["DSDBM_MERCATOR_CENTRAL_MERIDIAN"].ValueLong[rec] &&
-				    zoneWidth.ValueLong == item.Fields["DSDBM_MERCATOR_ZONE_WIDTH"].ValueLong[rec])
+				    item.Fields["DSDBM_MERCATOR_CENTRAL_SCALE_FACTOR"].ValueString(rec) &&
+				    utmFalseNorthing.ValueLong == item.Fields["DSDBM_MERCATOR_FALSE_NORTHING"].ValueLong(rec) &&
+				    utmFalseEasting.ValueLong == item.Fields["DSDBM_MERCATOR_FALSE_EASTING"].ValueLong(rec) &&
+				    utmCentralMeridian.ValueLong == item.Fields["DSDBM_MERCATOR_CENTRAL_MERIDIAN"].ValueLong(rec) &&
+				    zoneWidth.ValueLong == item.Fields["DSDBM_MERCATOR_ZONE_WIDTH"].ValueLong(rec))
 				{
-					mercatorDef.ValueLong = item.Fields["DSDBM_MERCATOR_KEY"].ValueLong[rec];
+					mercatorDef.ValueLong = item.Fields["DSDBM_MERCATOR_KEY"].ValueLong(rec);
 					break;
 				}
 			}
@@ -231,14 +231,12 @@ namespace Tiers.T8200
 
 				for (var rec = 1; rec <= item.RecordCount; rec++)
 				{
-					if (item.Fields["DSDBM_ELLIPSOID_KEY"].ValueLong[rec] == (int)value)
+					if (item.Fields["DSDBM_ELLIPSOID_KEY"].ValueLong(rec) == (int)value)
 					{
 						var destItem = provider.HeadPartition.Items[102];
 
-						destItem.Fields["DSDBM_UTM_SEMI_MAJOR_AXIS_VALUE"].ValueString[1] =
-							item.Fields["DSDBM_ELLIPSOID_SEMI_MAJOR_AXIS_VALUE"].ValueString[rec];
-						destItem.Fields["DSDBM_UTM_INVERSE_FLATTENING_VALUE"].ValueString[1] =
-							item.Fields["DSDBM_ELLIPSOID_INVERSE_FLATTENING_VALUE"].ValueString[rec];
+						destItem.Fields["DSDBM_UTM_SEMI_MAJOR_AXIS_VALUE"].ValueString(1, item.Fields["DSDBM_ELLIPSOID_SEMI_MAJOR_AXIS_VALUE"].ValueString(rec));
+						destItem.Fields["DSDBM_UTM_INVERSE_FLATTENING_VALUE"].ValueString(1, item.Fields["DSDBM_ELLIPSOID_INVERSE_FLATTENING_VALUE"].ValueString(rec));
 
 						// Making the UTM set static as we need only these values to be
 						// transfer to 0x102 rec 1. Avoiding getting anything from 1112 which has
@@ -266,20 +264,15 @@ namespace Tiers.T8200
 				for (var rec = 1; rec <= item.RecordCount; rec++)
 				{
 					//There is a preset value so get the definition
-					if (item.Fields["DSDBM_MERCATOR_KEY"].ValueLong[rec] == (int)value)
+					if (item.Fields["DSDBM_MERCATOR_KEY"].ValueLong(rec) == (int)value)
 					{
 						var destItem = provider.HeadPartition.Items[102];
 
-						destItem.Fields["DSDBM_UTM_CENTRAL_SCALE_FACTOR"].ValueString[1] =
-							item.Fields["DSDBM_MERCATOR_CENTRAL_SCALE_FACTOR"].ValueString[rec];
-						destItem.Fields["DSDBM_UTM_FALSE_EASTING"].ValueLong[1] =
-							item.Fields["DSDBM_MERCATOR_FALSE_EASTING"].ValueLong[rec];
-						destItem.Fields["DSDBM_UTM_FALSE_NORTHING"].ValueLong[1] =
-							item.Fields["DSDBM_MERCATOR_FALSE_NORTHING"].ValueLong[rec];
-						destItem.Fields["DSDBM_UTM_CENTRAL_MERIDIAN"].ValueLong[1] =
-							item.Fields["DSDBM_MERCATOR_CENTRAL_MERIDIAN"].ValueLong[rec];
-						destItem.Fields["DSDBM_UTM_ZONE_WIDTH"].ValueLong[1] =
-							item.Fields["DSDBM_MERCATOR_ZONE_WIDTH"].ValueLong[rec];
+						destItem.Fields["DSDBM_UTM_CENTRAL_SCALE_FACTOR"].ValueString(1, item.Fields["DSDBM_MERCATOR_CENTRAL_SCALE_FACTOR"].ValueString(rec));
+						destItem.Fields["DSDBM_UTM_FALSE_EASTING"].ValueLong(1, item.Fields["DSDBM_MERCATOR_FALSE_EASTING"].ValueLong(rec));
+						destItem.Fields["DSDBM_UTM_FALSE_NORTHING"].ValueLong(1, item.Fields["DSDBM_MERCATOR_FALSE_NORTHING"].ValueLong(rec));
+						destItem.Fields["DSDBM_UTM_CENTRAL_MERIDIAN"].ValueLong(1, item.Fields["DSDBM_MERCATOR_CENTRAL_MERIDIAN"].ValueLong(rec));
+						destItem.Fields["DSDBM_UTM_ZONE_WIDTH"].ValueLong(1, item.Fields["DSDBM_MERCATOR_ZONE_WIDTH"].ValueLong(rec));
 					}
 				}
 			}
@@ -293,7 +286,7 @@ namespace Tiers.T8200
 			if (value == dsdbm_enable_t.DSDBM_ENABLE_ENABLED)
 			{
 				//Check to see if the SDMs have been enabled and prompt the user if they haven't
-				if (provider.Items[9].Fields["DataSDMOptionsEnabled"].ValueLong[recordNumber] == 0)
+				if (provider.Items[9].Fields["DataSDMOptionsEnabled"].ValueLong(recordNumber) == 0)
 				{
 					if (tier.Messenger.Notify(Resources.EnablingReportingWillEnableSdms, NotifyStyle.OkCancel) !=
 					    NotifyResult.Ok)
@@ -332,15 +325,14 @@ namespace Tiers.T8200
 					{
 						//Set the triggers back to default
 						trigTable.Fields["DSDBM_GPS_LOCATION_SERVICES_SEND_ON_PTT_BEHAVIOR"]
-							.ValueLong[rec] =
-							(int)dsdbm_continuous_t.DSDBM_CONTINUOUS_IGNORE;
+							.ValueLong(rec, (int)dsdbm_continuous_t.DSDBM_CONTINUOUS_IGNORE);
 						trigTable.Fields["DSDBM_GPS_SEND_REQUIRED_ON_EMERGENCY_CALLOUT"]
-							.ValueLong[rec] = (int)dsdbm_continuous_t.DSDBM_CONTINUOUS_IGNORE;
+							.ValueLong(rec, (int)dsdbm_continuous_t.DSDBM_CONTINUOUS_IGNORE);
 					}
 				}
 				else
 				{
-					provider.Field["GPSSendOnEmergencyCallout"].ValueLong =
+					provider.Field("GPSSendOnEmergencyCallout").ValueLong =
 						(int)enum_cpgps_gpsSendOnEmergencyCalloutType_t.CPGPS_SEND_ON_EMERGENCY_CALL_NO;
 				}
 			}
@@ -363,8 +355,8 @@ namespace Tiers.T8200
 			var item = provider.Items[9];
 			// A blank or whitespace-only data identity is rejected only while SDM caller ID is
 			// enabled.
-			if (string.IsNullOrWhiteSpace(item.Fields["DataIdentity"].ValueString[1]) &&
-			    item.Fields["SDMEncodeCallerIDEnabled"].ValueLong[1] == 1)
+			if (string.IsNullOrWhiteSpace(item.Fields["DataIdentity"].ValueString(1)) &&
+			    item.Fields["SDMEncodeCallerIDEnabled"].ValueLong(1) == 1)
 			{
 				tier.Messenger.Notify(Resources.AUnitDataIdentityMustBeDefinedForSdmCallerIdToBeEnabledSpecifyAUnitDataIdentityOrUncheckSdmCallerId, NotifyStyle.Okay);
 				return false;
@@ -385,7 +377,7 @@ namespace Tiers.T8200
 
 		public void OnPostReadProcessing(ITier tier)
 		{
-			var field = tier.CurrentProvider.Field["GPSAVLDespatcherAddress"];
+			var field = tier.CurrentProvider.Field("GPSAVLDespatcherAddress");
 			// Spaces are treated as zeros and the address is left-padded to eight characters. For
 			// example, " 12 34" becomes "00012034".
 			field.ValueString = field.ValueString.Replace(' ', '0').PadLeft(8, '0');
@@ -405,11 +397,11 @@ namespace Tiers.T8200
 		{
 			var gpsRecord = provider.Items[69];
 
-			var destAddress = gpsRecord.Fields["DSDBM_GPS_LOCATION_SERVICES_DEST_ADDRESS"].ValueLong[1];
+			var destAddress = gpsRecord.Fields["DSDBM_GPS_LOCATION_SERVICES_DEST_ADDRESS"].ValueLong(1);
 			// The decimal destination is shown as at least six upper-case hex digits, so 255
 			// becomes "0000FF". Values above 0xFFFFFF produce more digits.
 			var destAddressHex = string.Format("{0:X6}", destAddress);
-			gpsRecord.Fields["DSDBM_VIRTUAL_GPS_LOCATION_SERVICES_DEST_ADDRESS_HEX"].ValueString[1] = destAddressHex;
+			gpsRecord.Fields["DSDBM_VIRTUAL_GPS_LOCATION_SERVICES_DEST_ADDRESS_HEX"].ValueString(1, destAddressHex);
 		}
 
 		public virtual void TransformLocationServicesDestFromUi(IProvider provider)
@@ -417,9 +409,9 @@ namespace Tiers.T8200
 			var gpsRecord = provider.Items[69];
 
 			var destAddressHex =
-				gpsRecord.Fields["DSDBM_VIRTUAL_GPS_LOCATION_SERVICES_DEST_ADDRESS_HEX"].ValueString[1];
+				gpsRecord.Fields["DSDBM_VIRTUAL_GPS_LOCATION_SERVICES_DEST_ADDRESS_HEX"].ValueString(1);
 			var destAddress = XpaCore.CommonGlobals.HexToInteger(destAddressHex);
-			gpsRecord.Fields["DSDBM_GPS_LOCATION_SERVICES_DEST_ADDRESS"].ValueLong[1] = destAddress;
+			gpsRecord.Fields["DSDBM_GPS_LOCATION_SERVICES_DEST_ADDRESS"].ValueLong(1, destAddress);
 		}
 
 		public virtual void LocationServicesBroadcastValidated(IProvider provider)
@@ -428,15 +420,14 @@ namespace Tiers.T8200
 			// and the decimal value is recomputed from it.
 			if (IsLocationServicesBroadcastEnabled(provider))
 			{
-				provider.Items[69].Fields["DSDBM_VIRTUAL_GPS_LOCATION_SERVICES_DEST_ADDRESS_HEX"].ValueString[1] =
-					BroadcastAddress;
+				provider.Items[69].Fields["DSDBM_VIRTUAL_GPS_LOCATION_SERVICES_DEST_ADDRESS_HEX"].ValueString(1, BroadcastAddress);
 				TransformLocationServicesDestFromUi(provider);
 			}
 		}
 
 		public virtual bool IsLocationServicesBroadcastEnabled(IProvider provider)
 		{
-			return provider.Items[69].Fields["DSDBM_VIRTUAL_GPS_LOCATION_SERVICES_BROADCAST_ENABLED"].ValueLong[1] ==
+			return provider.Items[69].Fields["DSDBM_VIRTUAL_GPS_LOCATION_SERVICES_BROADCAST_ENABLED"].ValueLong(1) ==
 			       1;
 		}
 
@@ -455,11 +446,10 @@ namespace Tiers.T8200
 			var gpsRecord = provider.Items[69];
 
 			var destAddressHex =
-				gpsRecord.Fields["DSDBM_VIRTUAL_GPS_LOCATION_SERVICES_DEST_ADDRESS_HEX"].ValueString[1];
+				gpsRecord.Fields["DSDBM_VIRTUAL_GPS_LOCATION_SERVICES_DEST_ADDRESS_HEX"].ValueString(1);
 			// Padding to six digits keeps the hex text in the same form
 			// TransformLocationServicesDestToUi produces, so "FF" is stored as "0000FF".
-			gpsRecord.Fields["DSDBM_VIRTUAL_GPS_LOCATION_SERVICES_DEST_ADDRESS_HEX"].ValueString[1] =
-				destAddressHex.PadLeft(6, '0');
+			gpsRecord.Fields["DSDBM_VIRTUAL_GPS_LOCATION_SERVICES_DEST_ADDRESS_HEX"].ValueString(1, destAddressHex.PadLeft(6, '0'));
 
 			TransformLocationServicesDestFromUi(provider);
 		}
@@ -468,17 +458,17 @@ namespace Tiers.T8200
 		{
 			var gpsRecord = provider.Items[69];
 
-			var destAddressHex = gpsRecord.Fields["DSDBM_VIRTUAL_GPS_LOCATION_SERVICES_DEST_ADDRESS_HEX"].ValueString[1];
+			var destAddressHex = gpsRecord.Fields["DSDBM_VIRTUAL_GPS_LOCATION_SERVICES_DEST_ADDRESS_HEX"].ValueString(1);
 
 			// This is a plain string comparison, so a different case or a different padding of the
 			// same address leaves broadcast unticked.
 			if (destAddressHex == BroadcastAddress)
 			{
-				gpsRecord.Fields["DSDBM_VIRTUAL_GPS_LOCATION_SERVICES_BROADCAST_ENABLED"].ValueLong[1] = 1;
+				gpsRecord.Fields["DSDBM_VIRTUAL_GPS_LOCATION_SERVICES_BROADCAST_ENABLED"].ValueLong(1, 1);
 			}
 			else
 			{
-				gpsRecord.Fields["DSDBM_VIRTUAL_GPS_LOCATION_SERVICES_BROADCAST_ENABLED"].ValueLong[1] = 0;
+				gpsRecord.Fields["DSDBM_VIRTUAL_GPS_LOCATION_SERVICES_BROADCAST_ENABLED"].ValueLong(1, 0);
 			}
 		}
 
@@ -488,7 +478,7 @@ namespace Tiers.T8200
 			// All() returns true on an empty trigger table, so with no triggers every behaviour
 			// counts as Ignore.
 			return triggers.RecordNumbers.All(
-				r => triggers.Fields["DSDBM_GPS_LOCATION_SERVICES_SEND_ON_PTT_BEHAVIOR"].ValueLong[r] ==
+				r => triggers.Fields["DSDBM_GPS_LOCATION_SERVICES_SEND_ON_PTT_BEHAVIOR"].ValueLong(r) ==
 				     (int)dsdbm_continuous_t.DSDBM_CONTINUOUS_IGNORE);
 		}
 
@@ -550,7 +540,7 @@ namespace Tiers.T8200
 			var rec = provider.Items[69];
 			// GPSSendOnEmergencyCallout is only forced to No while location services are disabled.
 			// Otherwise it is left as read.
-			if (rec.Fields["DSDBM_GPS_LOCATION_SERVICES_ENABLED"].ValueLong[1] ==
+			if (rec.Fields["DSDBM_GPS_LOCATION_SERVICES_ENABLED"].ValueLong(1) ==
 			    (int)dsdbm_enable_t.DSDBM_ENABLE_DISABLED)
 			{
 				rec.Fields["GPSSendOnEmergencyCallout"].ValueLong =

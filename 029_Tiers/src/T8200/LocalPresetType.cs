@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using Types;
 
 namespace Tiers.T8200

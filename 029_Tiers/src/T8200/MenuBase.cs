@@ -12,7 +12,7 @@ using XpaCore;
 
 namespace Tiers.T8200
 {
-    public abstract class MenuBase : Menu, IFeatureModule
+    public abstract class MenuBase : Common.Menu, IFeatureModule
     {
         private const short _menuRecursionWatchdog = 50;
 

@@ -5,7 +5,6 @@ using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using Garteno.Utilities;
 using Tiers.Common;
-using Tiers.Common.TierSupport;
 using Types;
 using XpaCore;
 using static TerminalSupportSoftwareResources.Properties.Resources;
@@ -794,32 +793,4 @@ namespace Tiers.T8200
         }
     }
 
-    public interface IMessageLists : IListBase
-    {
-        bool OnValidateAddMessageList(ITier tier);
-
-        bool OnValidateAddMessageID(ITier tier);
-
-        bool OnValidateDeleteMessageList(int recordNumber, ITier tier);
-
-        bool OnValidateDeleteMessageID(int recordNumber, ITier tier);
-
-        bool OnValidateForm(ITier tier);
-
-        Garteno.Utilities.ValidationResult FinalValidateMessageListMessageIds(IProvider provider);
-
-        void NotifyMessageListMessageIdsOutOfRange(IProvider sourceProvider, IProvider destProvider);
-
-        void OnNavigateMessageLists(ITier tier, int newValue);
-
-        void OnPrewriteProcessing(ITier tier);
-
-        bool OnChangeMessageListLabel(ITier tier, string value, int recordNumber);
-
-        bool OnChangeMessageID(ITier tier, int value, int recordNumber);
-
-        bool OnChangeMessageIDLabel(ITier tier, string value, int recordNumber);
-
-        void OnPostReadProcessing(ITier tier);
-    }
 }

@@ -7,7 +7,6 @@ namespace Tiers.T8200
     using Garteno.Utilities;
 
     using Tiers.Common;
-    using Tiers.Common.SupportTiers.Vector;
 
     using TerminalSupportSoftwareResources.Properties;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using GlobalTXVariables;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using Garteno.Utilities;
@@ -19,7 +18,7 @@ namespace Tiers.T8200
         public bool OnDeleteDmrNic(ITier tier, int itemNumber, int recordNumber)
         {
             IProvider provider = tier.CurrentProvider;
-            int nicDmrUid = provider.Items[itemNumber].Fields["DSDBM_DMR_NETWORK_IDENTITY_CODES_UID"].ValueLong[recordNumber];
+            int nicDmrUid = provider.Items[itemNumber].Fields["DSDBM_DMR_NETWORK_IDENTITY_CODES_UID"].ValueLong(recordNumber);
 
             provider.Items[(int) dsdbm_items_main.DSDBM_DMR_ACQ_AUTH_NIC].EmptyItemByFilterLong(
                 "DSDBM_DMR_ACQ_AUTH_NIC_UID", nicDmrUid);
@@ -39,7 +38,7 @@ namespace Tiers.T8200
 
             int mptNetworkIdTracker =
                 provider.Items[(int) dsdbm_items_main.DSDBM_MPT_NETWORKS].Fields["DSDBM_MPT_NETWORK_IDTRACKER"]
-                    .ValueLong[recordNumber];
+                    .ValueLong(recordNumber);
 
             provider.Items[(int) dsdbm_items_main.DSDBM_MPT_CHANNELS].EmptyItemByFilterLong(
                 "DSDBM_MPT_CHANNELS_NETWORK_ID", mptNetworkIdTracker);
@@ -227,7 +226,7 @@ namespace Tiers.T8200
 
             bool isDmr = TierTypeProperties.IsDmr(tier);
             int mptNetworkIdTracker = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS].Fields[
-                "DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong[newMptNetworkRecord];
+                "DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong(newMptNetworkRecord);
             
             TierSupportHelpers.Support(tier).MptConventionalChannels.OnChangeMPTNetwork(tier, mptNetworkIdTracker);
             TierSupportHelpers.Support(tier).Acquisition.OnChangeMPTNetwork(tier, mptNetworkIdTracker);
@@ -374,7 +373,7 @@ namespace Tiers.T8200
                 foreach (int recordNumber in recordsNumbers)
                 {
                     int oldNicUid = provider.Items[(int) dsdbm_items_main.DSDBM_DMR_NIC].Fields[
-                        "DSDBM_DMR_NETWORK_IDENTITY_CODES_UID"].ValueLong[recordNumber];
+                        "DSDBM_DMR_NETWORK_IDENTITY_CODES_UID"].ValueLong(recordNumber);
                     // This is called again on every pass. The UID written on the previous pass is
                     // already stored by then, so no two copies receive the same UID.
                     int newNicUid = this.FindNextAvailableDmrNicUid(tier.CurrentProvider);
@@ -410,8 +409,8 @@ namespace Tiers.T8200
                 // are then filled in directly.
                 newRecordNumber = nicItem.AddRecord();
                 
-                nicItem.Fields["DSDBM_DMR_NIC_NETWORK_ID"].ValueLong[newRecordNumber] = newNetworkId;
-                nicItem.Fields["DSDBM_DMR_NETWORK_IDENTITY_CODES_UID"].ValueLong[newRecordNumber] = newNicUid;
+                nicItem.Fields["DSDBM_DMR_NIC_NETWORK_ID"].ValueLong(newRecordNumber, newNetworkId);
+                nicItem.Fields["DSDBM_DMR_NETWORK_IDENTITY_CODES_UID"].ValueLong(newRecordNumber, newNicUid);
 
                 // newRecordNumber is passed by ref and overwritten by each call, so after each
                 // line it refers to the record just added in that table.
@@ -428,10 +427,10 @@ namespace Tiers.T8200
             // The new trunking record's channel spacing fields are turned from a whole number of
             // hertz into kHz text for display. Convert.ToInt32 throws if either field does not
             // hold an integer string.
-            int newChanSpace = Convert.ToInt32(trkItem.Fields["DSDBM_MPT_TRK_RX_CHAN_SPACE_UI"].ValueString[newRecordNumber]);
-            trkItem.Fields["DSDBM_MPT_TRK_RX_CHAN_SPACE_UI"].ValueString[newRecordNumber] = CommonGlobals.ConvertHzTokHz(newChanSpace);
-            newChanSpace = Convert.ToInt32(trkItem.Fields["DSDBM_MPT_TRK_TX_CHAN_SPACE_UI"].ValueString[newRecordNumber]);
-            trkItem.Fields["DSDBM_MPT_TRK_TX_CHAN_SPACE_UI"].ValueString[newRecordNumber] = CommonGlobals.ConvertHzTokHz(newChanSpace);
+            int newChanSpace = Convert.ToInt32(trkItem.Fields["DSDBM_MPT_TRK_RX_CHAN_SPACE_UI"].ValueString(newRecordNumber));
+            trkItem.Fields["DSDBM_MPT_TRK_RX_CHAN_SPACE_UI"].ValueString(newRecordNumber, CommonGlobals.ConvertHzTokHz(newChanSpace));
+            newChanSpace = Convert.ToInt32(trkItem.Fields["DSDBM_MPT_TRK_TX_CHAN_SPACE_UI"].ValueString(newRecordNumber));
+            trkItem.Fields["DSDBM_MPT_TRK_TX_CHAN_SPACE_UI"].ValueString(newRecordNumber, CommonGlobals.ConvertHzTokHz(newChanSpace));
 
 
             provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORK_IDENTITY].AddSingleListRecord("DSDBM_MPT_NETWORK_IDENTITY_NETWORK_ID", ref newRecordNumber, newNetworkId);
@@ -452,7 +451,7 @@ namespace Tiers.T8200
             // off.
             if(provider.Items[(int)dsdbm_items_main.DSDBM_SPECS].Fields.Exists("DSDBM_MPT_USE_ZONE_WORKGROUP_UI"))
             {
-                useWorkgroup = provider.Items[(int)dsdbm_items_main.DSDBM_SPECS].Fields["DSDBM_MPT_USE_ZONE_WORKGROUP_UI"].ValueLong[1] == 1;
+                useWorkgroup = provider.Items[(int)dsdbm_items_main.DSDBM_SPECS].Fields["DSDBM_MPT_USE_ZONE_WORKGROUP_UI"].ValueLong(1) == 1;
             }
 
             // A default group record is added only when zone workgroups are not in use.
@@ -494,7 +493,7 @@ namespace Tiers.T8200
         {
             int oldMptNetworkId =
                 tier.CurrentProvider.Items[(int) dsdbm_items_main.DSDBM_MPT_NETWORKS].Fields[
-                    "DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong[record];
+                    "DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong(record);
 
             IProvider provider = tier.CurrentProvider;
 
@@ -682,7 +681,7 @@ namespace Tiers.T8200
         {
             System.Text.StringBuilder menuList = new System.Text.StringBuilder();
             bool menuItemFound = false;
-            dsdbm_startupMode_t startupModeSetting = (dsdbm_startupMode_t)tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_SPECS].Fields["DSDBM_SPECS_STARTUP_MODE"].ValueLong[1];
+            dsdbm_startupMode_t startupModeSetting = (dsdbm_startupMode_t)tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_SPECS].Fields["DSDBM_SPECS_STARTUP_MODE"].ValueLong(1);
             if (startupModeSetting == dsdbm_startupMode_t.DSDBM_STARTUPMODE_TRUNKED ||
                 startupModeSetting == dsdbm_startupMode_t.DSDBM_STARTUPMODE_PREVIOUS)
             {
@@ -747,13 +746,13 @@ namespace Tiers.T8200
 
                     // The copy still carries the source network's id until this line reassigns it
                     // to the new network.
-                    item.Fields[networkIdField].ValueLong[newRecordNumber] = newNetworkId;
+                    item.Fields[networkIdField].ValueLong(newRecordNumber, newNetworkId);
 
                     // Only the one named field is copied by hand from the source record after the
                     // insert. An empty name skips this step.
                     if (!string.IsNullOrEmpty(manualCopyThisLongField))
                     {
-                        item.Fields[manualCopyThisLongField].ValueLong[newRecordNumber] = item.Fields[manualCopyThisLongField].ValueLong[sourceRecordNumber];
+                        item.Fields[manualCopyThisLongField].ValueLong(newRecordNumber, item.Fields[manualCopyThisLongField].ValueLong(sourceRecordNumber));
                     }
                 }
             }
@@ -810,7 +809,7 @@ namespace Tiers.T8200
 
             // The digit count comes from the fleet identity record that shares the network's
             // record number.
-            dsdbm_fleetNumberDigits_t numDigits = (dsdbm_fleetNumberDigits_t)provider.Items[(int)dsdbm_items_main.DSDBM_MPT_FLEET_IDENTITY].Fields["DSDBM_MPT_GROUP_NUMBER_DIGITS"].ValueLong[networkRecordNumber];
+            dsdbm_fleetNumberDigits_t numDigits = (dsdbm_fleetNumberDigits_t)provider.Items[(int)dsdbm_items_main.DSDBM_MPT_FLEET_IDENTITY].Fields["DSDBM_MPT_GROUP_NUMBER_DIGITS"].ValueLong(networkRecordNumber);
 
             return GetGroupNumFromGroupIdentBasedOnNumberOfDigits(groupIdent, groupBaseIdent, numDigits);
         }
@@ -886,9 +885,9 @@ namespace Tiers.T8200
 
             IDbItem fleetIdentity = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_FLEET_IDENTITY];
 
-            int individualBaseIdent = fleetIdentity.Fields["DSDBM_MPT_FLEET_INDIVIDUAL_BASE_IDENT"].ValueLong[networkRecordNumber];
+            int individualBaseIdent = fleetIdentity.Fields["DSDBM_MPT_FLEET_INDIVIDUAL_BASE_IDENT"].ValueLong(networkRecordNumber);
 
-            dsdbm_fleetNumberDigits_t numDigits = (dsdbm_fleetNumberDigits_t)fleetIdentity.Fields["DSDBM_MPT_INDIVIDUAL_NUMBER_DIGITS"].ValueLong[networkRecordNumber];
+            dsdbm_fleetNumberDigits_t numDigits = (dsdbm_fleetNumberDigits_t)fleetIdentity.Fields["DSDBM_MPT_INDIVIDUAL_NUMBER_DIGITS"].ValueLong(networkRecordNumber);
 
             return GetIndividualNumFromMPT1327IdentBasedOnNumberOfDigits(ident, individualBaseIdent, numDigits);
         }
@@ -935,7 +934,7 @@ namespace Tiers.T8200
         /// </summary>
         public int GetGroupBaseIdent(IProvider provider, int networkRecordNumber)
         {
-            int groupNum = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_FLEET_IDENTITY].Fields["DSDBM_MPT_FLEET_GROUP_NUMBER"].ValueLong[networkRecordNumber];
+            int groupNum = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_FLEET_IDENTITY].Fields["DSDBM_MPT_FLEET_GROUP_NUMBER"].ValueLong(networkRecordNumber);
             return groupNum == 0 ? groupNum : this.GroupBaseIdent(groupNum);
         }
 
@@ -1107,7 +1106,7 @@ namespace Tiers.T8200
         public int GetMpt1327OrDmrPrefixForNetwork(IProvider provider, int networkRecordNumber)
         {
             // Get the MPT fleet number prefix for the network.
-            int value = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_FLEET_IDENTITY].Fields["DSDBM_MPT_FLEET_NUMBER_PREFIX"].ValueLong[networkRecordNumber];
+            int value = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_FLEET_IDENTITY].Fields["DSDBM_MPT_FLEET_NUMBER_PREFIX"].ValueLong(networkRecordNumber);
             return GetRawFleetPrefix(provider, networkRecordNumber, value);
         }
 
@@ -1125,9 +1124,9 @@ namespace Tiers.T8200
 
             // The source fields hold dialled values: the prefix, the fleet number and the number
             // within the fleet.
-            int prefix = item.Fields[prefixUiid].ValueLong[recordNumber];
-            int fleetNum = item.Fields[fleetUiid].ValueLong[recordNumber];
-            int num = item.Fields[numUiid].ValueLong[recordNumber];
+            int prefix = item.Fields[prefixUiid].ValueLong(recordNumber);
+            int fleetNum = item.Fields[fleetUiid].ValueLong(recordNumber);
+            int num = item.Fields[numUiid].ValueLong(recordNumber);
 
             int rawPrefix = 0;
 
@@ -1165,8 +1164,8 @@ namespace Tiers.T8200
             int rawIdent = this.GetRawIdentFromMpt1343OrDmr(
                 provider, diallingScheme, num, networkRecordNumber, isGroup, fleetNum);
 
-            destinationItem.Fields[rawPrefixUiid].ValueLong[destinationRecord] = rawPrefix;            
-            destinationItem.Fields[rawIdentUiid].ValueLong[destinationRecord] = rawIdent;
+            destinationItem.Fields[rawPrefixUiid].ValueLong(destinationRecord, rawPrefix);            
+            destinationItem.Fields[rawIdentUiid].ValueLong(destinationRecord, rawIdent);
             this.SetIfProvided(destinationItem, baseIdentUiid, destinationRecord, baseIdent);
 
             // Numbers below 100 are flagged 0, which marks them as two-digit. Numbers of 100 and
@@ -1190,7 +1189,7 @@ namespace Tiers.T8200
         {
             if (!string.IsNullOrEmpty(uiid))
             {
-                item[uiid].ValueLong[recordNumber] = value;
+                item[uiid].ValueLong(recordNumber, value);
             }
         }
 

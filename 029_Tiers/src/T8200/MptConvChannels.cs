@@ -3,7 +3,6 @@ namespace Tiers.T8200
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using System.Windows.Forms;
     using TerminalSupportSoftwareResources.Properties;
     using Tiers.Common;
     using Types;

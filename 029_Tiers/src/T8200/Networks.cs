@@ -66,9 +66,9 @@ namespace Tiers.T8200
             }
 
             // Local items and fields
-            IDbItem itemNetworkInfo = tier.CurrentProvider.Items[Item.DSDBM_NETWORKS];
-            IDbItem itemChannel053 = tier.CurrentProvider.Items[Item.DSDBM_53_CHANNELS];
-            IDbItem itemChannelProfile = tier.CurrentProvider.Items[Item.DSDBM_CHANNELS];
+            IDbItem itemNetworkInfo = tier.CurrentProvider.Items[(int)Item.DSDBM_NETWORKS];
+            IDbItem itemChannel053 = tier.CurrentProvider.Items[(int)Item.DSDBM_53_CHANNELS];
+            IDbItem itemChannelProfile = tier.CurrentProvider.Items[(int)Item.DSDBM_CHANNELS];
             // networkRecord indexes the network item and the 53-channel item alike, so both tables
             // are taken to hold one row per network in the same order.
             int netId = itemNetworkInfo.Fields["DSDBM_NETWORK_ID"].get_ValueLong(networkRecord);
@@ -126,7 +126,7 @@ namespace Tiers.T8200
                     // A SelCall network needs at least one free-form emergency sequence on its
                     // signalling system before callout can be turned on.
                     case cpcvnw_networkType_t.SelCall:
-                        if (tier.CurrentProvider.Items[Item.DSDBM_SELCALL_FF_EM].CountMatchesLong("DSDBM_SELCALL_FREE_FORM_SIG_SYSTEM_ID", netSigSysId) == 0)
+                        if (tier.CurrentProvider.Items[(int)Item.DSDBM_SELCALL_FF_EM].CountMatchesLong("DSDBM_SELCALL_FREE_FORM_SIG_SYSTEM_ID", netSigSysId) == 0)
                         {
                             msg = Resources.YouHaveActivatedEmergencyCalloutOnNetwork_Tk0_ButNoEmergencySequenceIsDefinedForThatNetworkYouMustEi;
                             tier.Messenger.Notify(msg, NotifyStyle.OK, new object[] { netId.ToString(), netSigSysId.ToString() });
@@ -150,7 +150,7 @@ namespace Tiers.T8200
                         bool valid = false;
 
                         // need to check the signalling system for a valid Em Sequence
-                        IDbItem emProfile = tier.CurrentProvider.Items[Item.MDC];
+                        IDbItem emProfile = tier.CurrentProvider.Items[(int)Item.MDC];
                         int[] sigSysRecs = null;
                         if (emProfile.FindMatchesLong("DSDBM_MDC1200_NETWORK_SIG_SYSTEM_ID", netSigSysId, ref sigSysRecs))
                         {
@@ -192,7 +192,7 @@ namespace Tiers.T8200
 
                             msg = Resources.YouHaveActivatedEmergencyCalloutOnNetwork_ButAtLeastOneChannelOnThisNetworkIsInUseAsADedicatedEm;
 
-                            string chanLabel = tier.CurrentProvider.Items[Item.DSDBM_CHANNELS].Fields["ChannelLabel"].get_ValueString(rec);
+                            string chanLabel = tier.CurrentProvider.Items[(int)Item.DSDBM_CHANNELS].Fields["ChannelLabel"].get_ValueString(rec);
                             tier.Messenger.Notify(msg, NotifyStyle.OK,
                                     new object[]
                                     {
@@ -1285,7 +1285,7 @@ namespace Tiers.T8200
                     tier.Messenger.Notify(msg, NotifyStyle.OK);
                     return false;
                 }
-                IDbItem itemChannel053 = provider.Items[Item.DSDBM_53_CHANNELS];
+                IDbItem itemChannel053 = provider.Items[(int)Item.DSDBM_53_CHANNELS];
                 // A dedicated emergency channel must also pass the sequence and ANI checks, with
                 // messages shown.
                 if (itemChannel053.Fields["ChannelType"].get_ValueLong(networkRecNr) == (int)dsdbm_channelType_t.Dedicated)
@@ -1321,7 +1321,7 @@ namespace Tiers.T8200
                 emEnabled = (dsdbm_enable_t)tier.CurrentProvider.get_Field("EmergencyEnabled").get_ValueLong(recordNr);
             }
             pscvem_calloutCyclingOption_t emCyclingType;
-            IDbItem itemChannel053 = tier.CurrentProvider.Items[Item.DSDBM_53_CHANNELS];
+            IDbItem itemChannel053 = tier.CurrentProvider.Items[(int)Item.DSDBM_53_CHANNELS];
             if (uiid == "EmCyclingType")
             {
                 emCyclingType = (pscvem_calloutCyclingOption_t)value;
@@ -1335,7 +1335,7 @@ namespace Tiers.T8200
             if (emEnabled == dsdbm_enable_t.Disabled)
             {
                 itemChannel053.Fields["CyclingANI"].set_ValueLong(recordNr, (int)dsdbm_enable_t.Disabled);
-                IDbField itemNetwork = tier.CurrentProvider.Items[Item.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MAX_CYCLING_TIME"];
+                IDbField itemNetwork = tier.CurrentProvider.Items[(int)Item.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MAX_CYCLING_TIME"];
                 itemNetwork.set_ValueLong(recordNr, itemNetwork.DefaultValueLong);
             }
             // The cancel-on-PTT field exists only in some schemas; it is cleared whenever cycling
@@ -1370,7 +1370,7 @@ namespace Tiers.T8200
             // we need to go get it.
             IProvider provider = tier.CurrentProvider;
 
-            IDbItem itemChannel053 = provider.Items[Item.DSDBM_53_CHANNELS];
+            IDbItem itemChannel053 = provider.Items[(int)Item.DSDBM_53_CHANNELS];
             // Each dedicated emergency channel is checked; the first problem found for a network
             // ends the loop.
             if (itemChannel053.FindMatchesLong("ChannelType", 1, ref fkRecordNrs))
@@ -1518,7 +1518,7 @@ namespace Tiers.T8200
                             // MDC1200 starts as a failure and passes only when a record on the
                             // system has a non-empty ANI.
                             retVal = false;
-                            IDbItem emProfile = tier.CurrentProvider.Items[Item.MDC];
+                            IDbItem emProfile = tier.CurrentProvider.Items[(int)Item.MDC];
 
                             if (emProfile.FindMatchesLong("DSDBM_MDC1200_NETWORK_SIG_SYSTEM_ID", netSigSysId, ref recNos))
                             {
@@ -1545,7 +1545,7 @@ namespace Tiers.T8200
                         return retVal;
                     }
 
-                    IDbItem item53Chan = tier.CurrentProvider.Items[Item.DSDBM_53_CHANNELS];
+                    IDbItem item53Chan = tier.CurrentProvider.Items[(int)Item.DSDBM_53_CHANNELS];
 
                     if (item53Chan.FindMatchesLong("ChannelType", (int)dsdbm_channelType_t.Dedicated, ref fkRecordNrs))
                     {
@@ -1663,7 +1663,7 @@ namespace Tiers.T8200
                                 break;
                             case (int)cpcvnw_networkType_t.MDC1200:
                                 retVal = false;
-                                IDbItem emProfile = tier.CurrentProvider.Items[Item.MDC];
+                                IDbItem emProfile = tier.CurrentProvider.Items[(int)Item.MDC];
 
                                 if (emProfile.FindMatchesLong("DSDBM_MDC1200_NETWORK_SIG_SYSTEM_ID", netSigSysId, ref fkRecordNrs))
                                 {
@@ -1897,8 +1897,8 @@ namespace Tiers.T8200
         {
             IProvider provider = tier.CurrentProvider;
 
-            int networkId = provider.Items[Item.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_ID"].get_ValueLong(rec);
-            IDbItem item = provider.Items[Item.SIBTCHANNELPROFILE];
+            int networkId = provider.Items[(int)Item.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_ID"].get_ValueLong(rec);
+            IDbItem item = provider.Items[(int)Item.SIBTCHANNELPROFILE];
 
             int freqIn01Hz = item.Fields["DSDBM_SIBT_FREQUENCY"].get_ValueLong(rec);
 
@@ -1914,7 +1914,7 @@ namespace Tiers.T8200
         /// </summary>
         public void SIBTFrequencyFromUI(ITier tier, int rec)
         {
-            IDbItem item = tier.CurrentProvider.Items[Item.SIBTCHANNELPROFILE];
+            IDbItem item = tier.CurrentProvider.Items[(int)Item.SIBTCHANNELPROFILE];
             int freq = item.Fields["SIBTFrequency"].get_ValueLong(rec);
             item.Fields["DSDBM_SIBT_FREQUENCY"].set_ValueLong(rec, freq * 10);
             item.Fields["SIBTLowerBound"].set_ValueLong(rec, freq * 10 - cSIBT_LOWER_BOUND);
@@ -1952,7 +1952,7 @@ namespace Tiers.T8200
             IProvider provider = tier.CurrentProvider;
 
             // Check for Dedicated Em Ch change?
-            if (provider.Items[Item.DSDBM_53_CHANNELS].Fields["ChannelType"].get_ValueLong(rec) == (int)dsdbm_channelType_t.Dedicated)
+            if (provider.Items[(int)Item.DSDBM_53_CHANNELS].Fields["ChannelType"].get_ValueLong(rec) == (int)dsdbm_channelType_t.Dedicated)
             {
                 // Finds the network's dedicated channel by tracker ID, first in CHANNELS and then
                 // in the channel profiles.
@@ -2010,13 +2010,13 @@ namespace Tiers.T8200
                 {
 
                     // Emergency setting on TxSig values
-                    if (provider.Items[Item.DSDBM_53_CHANNELS].Fields["CalloutType"].get_ValueLong(rec) != 0)
+                    if (provider.Items[(int)Item.DSDBM_53_CHANNELS].Fields["CalloutType"].get_ValueLong(rec) != 0)
                     {  // need to see if we have a sequence to test, so if there is none we are having none of this callout malarky
                         msg = Resources.EmergencyIsEnabledForThisNetworkAndHasCalloutSpecifiedYouMustSetTheCalloutTypeToDisabledOnTheEmergen;
                         switch (toSig)
                         {
                             case cpcvnw_networkType_t.SelCall:
-                                if (provider.Items[Item.DSDBM_SELCALL_FF_EM].CountMatchesLong("DSDBM_SELCALL_FREE_FORM_SIG_SYSTEM_ID", signalSysId) == 0)
+                                if (provider.Items[(int)Item.DSDBM_SELCALL_FF_EM].CountMatchesLong("DSDBM_SELCALL_FREE_FORM_SIG_SYSTEM_ID", signalSysId) == 0)
                                 {
                                     okayToSet = false;
                                     tier.Messenger.Notify(msg, NotifyStyle.OK);
@@ -2035,7 +2035,7 @@ namespace Tiers.T8200
                                 // MDC1200 fails unless a record on the new system has a non-empty
                                 // emergency sequence.
                                 okayToSet = false;
-                                IDbItem emProfile = tier.CurrentProvider.Items[Item.MDC];
+                                IDbItem emProfile = tier.CurrentProvider.Items[(int)Item.MDC];
 
                                 if (emProfile.FindMatchesLong("DSDBM_MDC1200_NETWORK_SIG_SYSTEM_ID", signalSysId, ref recs))
                                 {
@@ -2057,7 +2057,7 @@ namespace Tiers.T8200
                     }
 
                     // Ani Cycling on TxSig values
-                    if (provider.Items[Item.DSDBM_53_CHANNELS].Fields["CyclingANI"].get_ValueLong(rec) == 1)
+                    if (provider.Items[(int)Item.DSDBM_53_CHANNELS].Fields["CyclingANI"].get_ValueLong(rec) == 1)
                     {  // we also need to check that the ANI's of the new signalling format is present
 
                         msg =
@@ -2104,7 +2104,7 @@ namespace Tiers.T8200
                                 break;
                             case cpcvnw_networkType_t.MDC1200:
                                 okayToSet = false;
-                                IDbItem emProfile = tier.CurrentProvider.Items[Item.MDC];
+                                IDbItem emProfile = tier.CurrentProvider.Items[(int)Item.MDC];
 
                                 if (emProfile.FindMatchesLong("DSDBM_MDC1200_NETWORK_SIG_SYSTEM_ID", signalSysId, ref recs))
                                 {
@@ -2220,12 +2220,12 @@ namespace Tiers.T8200
             }
 
             // With callout off, no sequence is needed.
-            if (provider.Items[Item.DSDBM_53_CHANNELS].Fields["CalloutType"].get_ValueLong(record) == 0)
+            if (provider.Items[(int)Item.DSDBM_53_CHANNELS].Fields["CalloutType"].get_ValueLong(record) == 0)
             {
                 return true;
             }
             // look up info if we are going
-            int netSigSysId = provider.Items[Item.DSDBM_NETWORKS].Fields["NetworkSignallingID"].get_ValueLong(record);
+            int netSigSysId = provider.Items[(int)Item.DSDBM_NETWORKS].Fields["NetworkSignallingID"].get_ValueLong(record);
             cpcvnw_networkType_t sigType = GetSignallingType(tier.CurrentProvider, record);
             switch (sigType)
             {
@@ -2255,7 +2255,7 @@ namespace Tiers.T8200
                     break;
                 case cpcvnw_networkType_t.MDC1200:
                     bool valid = false;
-                    IDbItem emProfile = tier.CurrentProvider.Items[Item.MDC];
+                    IDbItem emProfile = tier.CurrentProvider.Items[(int)Item.MDC];
                     if (emProfile.FindMatchesLong("DSDBM_MDC1200_NETWORK_SIG_SYSTEM_ID", netSigSysId, ref fkRecordNrs))
                     {
                         foreach (int id in fkRecordNrs)
@@ -2634,7 +2634,7 @@ namespace Tiers.T8200
                         msg = Resources.TheChannelSelectedIsAnItinerantChannelIfYouContinueTxOnHighPowerWillBeDisabledDoYouWantToContinue;
                         if (tier.Messenger.Notify(msg, NotifyStyle.YesNo) == NotifyResult.Yes)
                         {
-                            provider.Items[Item.DSDBM_53_CHANNELS].Fields["TxOnHighPower"].set_ValueLong(rec, 0);
+                            provider.Items[(int)Item.DSDBM_53_CHANNELS].Fields["TxOnHighPower"].set_ValueLong(rec, 0);
                             okFlag = true;
                         }
                         else
@@ -3085,7 +3085,7 @@ namespace Tiers.T8200
             IProvider provider = tier.CurrentProvider;
             int netId = provider.get_Field("DSDBM_NETWORK_ID").get_ValueLong(recordNr);
 
-            IDbItem item = tier.CurrentProvider.Items[Item.CHANNELS];
+            IDbItem item = tier.CurrentProvider.Items[(int)Item.CHANNELS];
             if (item.FindMatchesLong("ChannelNetworkIdUI", netId, ref fkRecordNrs))
             {
                 foreach (int id in fkRecordNrs)
@@ -3108,7 +3108,7 @@ namespace Tiers.T8200
                 }
             }
 
-            item = tier.CurrentProvider.Items[Item.DSDBM_CHANNELS];
+            item = tier.CurrentProvider.Items[(int)Item.DSDBM_CHANNELS];
             if (item.FindMatchesLong("ChannelNetworkIdUI", netId, ref fkRecordNrs))
             {
                 foreach (int id in fkRecordNrs)
@@ -3235,9 +3235,9 @@ namespace Tiers.T8200
             int netId = provider.get_Field("DSDBM_NETWORK_ID").get_ValueLong(recordNr);
 
             IDbItem item;
-            if (provider.Items[Item.CHANNELS].FindMatchesLong("ChannelNetworkIdUI", netId, ref fkRecordNrs))
+            if (provider.Items[(int)Item.CHANNELS].FindMatchesLong("ChannelNetworkIdUI", netId, ref fkRecordNrs))
             {
-                item = tier.CurrentProvider.Items[Item.CHANNELS];
+                item = tier.CurrentProvider.Items[(int)Item.CHANNELS];
                 foreach (int id in fkRecordNrs)
                 {
                     if (netId == item.Fields["ChannelNetworkIdUI"].get_ValueLong(id))
@@ -3255,9 +3255,9 @@ namespace Tiers.T8200
             }
 
             // reset leading tx sequences
-            if (provider.Items[Item.DSDBM_CHANNELS].FindMatchesLong("ChannelNetworkIdUI", netId, ref fkRecordNrs))
+            if (provider.Items[(int)Item.DSDBM_CHANNELS].FindMatchesLong("ChannelNetworkIdUI", netId, ref fkRecordNrs))
             {
-                item = tier.CurrentProvider.Items[Item.DSDBM_CHANNELS];
+                item = tier.CurrentProvider.Items[(int)Item.DSDBM_CHANNELS];
                 foreach (int id in fkRecordNrs)
                 {
                     if (netId == item.Fields["ChannelNetworkIdUI"].get_ValueLong(id))

@@ -18,7 +18,7 @@ namespace Tiers.T8200
     {
         public void Initialize(ITierHooks tierHooks)
         {
-            tierHooks.RegisterGetItemConfigurationHandler(DSDBM_items_main.DSDBM__OTAP_PROFILES, GetItemConfiguration);
+            tierHooks.RegisterGetItemConfigurationHandler(dsdbm_items_main.DSDBM__OTAP_PROFILES, GetItemConfiguration);
 
             tierHooks.RegisterFieldValidatingHandler<string>(nameof(DSDBM_OTAP_PROFILESRow.DSDBM_TRU_PROFILE_NAME),
                                                              ValidateProfileNameUnique);
@@ -59,19 +59,19 @@ namespace Tiers.T8200
                 // and both are reset together.
                 if (TierTypeProperties.IsMulti(provider))
                 {
-                    var drfield = provider.Items[(int)DSDBM_items_main.DSDBM_DMR_TRUNKED][nameof(DSDBM_DMR_TRUNKEDRow.DSDBM_DMR_TRUNKED_TRU_PROFILE_ID)];
+                    var drfield = provider.Items[(int)dsdbm_items_main.DSDBM_DMR_TRUNKED][nameof(DSDBM_DMR_TRUNKEDRow.DSDBM_DMR_TRUNKED_TRU_PROFILE_ID)];
                     list.Add(drfield);
-                    var lrfield = provider.Items[(int)DSDBM_items_main.DSDBM__NETWORK][nameof(DSDBM_NETWORKRow.DSDBM_NETWORK_TRU_PROFILE_ID)];
+                    var lrfield = provider.Items[(int)dsdbm_items_main.DSDBM__NETWORK][nameof(DSDBM_NETWORKRow.DSDBM_NETWORK_TRU_PROFILE_ID)];
                     list.Add(lrfield);
                 }
                 else if (TierTypeProperties.IsDmr(provider))
                 {
-                    var drfield = provider.Items[(int)DSDBM_items_main.DSDBM_DMR_TRUNKED][nameof(DSDBM_DMR_TRUNKEDRow.DSDBM_DMR_TRUNKED_TRU_PROFILE_ID)];
+                    var drfield = provider.Items[(int)dsdbm_items_main.DSDBM_DMR_TRUNKED][nameof(DSDBM_DMR_TRUNKEDRow.DSDBM_DMR_TRUNKED_TRU_PROFILE_ID)];
                     list.Add(drfield);
                 }
                 else
                 {
-                    var lrfield = provider.Items[(int)DSDBM_items_main.DSDBM__NETWORK][nameof(DSDBM_NETWORKRow.DSDBM_NETWORK_TRU_PROFILE_ID)];
+                    var lrfield = provider.Items[(int)dsdbm_items_main.DSDBM__NETWORK][nameof(DSDBM_NETWORKRow.DSDBM_NETWORK_TRU_PROFILE_ID)];
                     list.Add(lrfield);
                 }
 
@@ -108,7 +108,7 @@ namespace Tiers.T8200
         /// </summary>
         private bool AdjustOTAPDest(IProvider provider, int value)
         {
-            var lfield = provider.Items[(int)DSDBM_items_main.DSDBM__PPP][nameof(DSDBM_PPPRow.DSDBM_PPP_TRU_PROFILE_ID)];
+            var lfield = provider.Items[(int)dsdbm_items_main.DSDBM__PPP][nameof(DSDBM_PPPRow.DSDBM_PPP_TRU_PROFILE_ID)];
             var df = provider.Torso().DSDBM_SPECS[1];
             var type = df.DSDBM_SPECS_RADIO_MODEL_TYPE;
             if (value != (int)dsdbm_profile_id_t.None &&
@@ -137,19 +137,19 @@ namespace Tiers.T8200
             var list = new List<IDbField>();
             if (TierTypeProperties.IsMulti(provider))
             {
-                var drfield = provider.Items[(int)DSDBM_items_main.DSDBM_DMR_TRUNKED][nameof(DSDBM_DMR_TRUNKEDRow.DSDBM_DMR_TRUNKED_TRU_PROFILE_ID)];
+                var drfield = provider.Items[(int)dsdbm_items_main.DSDBM_DMR_TRUNKED][nameof(DSDBM_DMR_TRUNKEDRow.DSDBM_DMR_TRUNKED_TRU_PROFILE_ID)];
                 list.Add(drfield);
-                var lrfield = provider.Items[(int)DSDBM_items_main.DSDBM__NETWORK][nameof(DSDBM_NETWORKRow.DSDBM_NETWORK_TRU_PROFILE_ID)];
+                var lrfield = provider.Items[(int)dsdbm_items_main.DSDBM__NETWORK][nameof(DSDBM_NETWORKRow.DSDBM_NETWORK_TRU_PROFILE_ID)];
                 list.Add(lrfield);
             }
             else if (TierTypeProperties.IsDmr(provider))
             {
-                var drfield = provider.Items[(int)DSDBM_items_main.DSDBM_DMR_TRUNKED][nameof(DSDBM_DMR_TRUNKEDRow.DSDBM_DMR_TRUNKED_TRU_PROFILE_ID)];
+                var drfield = provider.Items[(int)dsdbm_items_main.DSDBM_DMR_TRUNKED][nameof(DSDBM_DMR_TRUNKEDRow.DSDBM_DMR_TRUNKED_TRU_PROFILE_ID)];
                 list.Add(drfield);
             }
             else
             {
-                var lrfield = provider.Items[(int)DSDBM_items_main.DSDBM__NETWORK][nameof(DSDBM_NETWORKRow.DSDBM_NETWORK_TRU_PROFILE_ID)];
+                var lrfield = provider.Items[(int)dsdbm_items_main.DSDBM__NETWORK][nameof(DSDBM_NETWORKRow.DSDBM_NETWORK_TRU_PROFILE_ID)];
                 list.Add(lrfield);
             }
 
@@ -287,7 +287,7 @@ namespace Tiers.T8200
 
         public virtual bool IsOtapEnabled(IProvider provider)
         {
-            return provider.Items[(int)DSDBM_items_main.DSDBM__OTAP_GLOBAL_SETTINGS].Fields[
+            return provider.Items[(int)dsdbm_items_main.DSDBM__OTAP_GLOBAL_SETTINGS].Fields[
                 nameof(DSDBM_OTAP_GLOBAL_SETTINGSRow.DSDBM_TRU_ENABLED)].get_ValueLong(1) == (int)YesNo.Yes;
         }
 
@@ -299,34 +299,34 @@ namespace Tiers.T8200
         public virtual bool IsProfileAssigned(IProvider provider, int recordNumber)
         {
             int profileId =
-                provider.Items[(int)DSDBM_items_main.DSDBM__OTAP_PROFILES].Fields[
+                provider.Items[(int)dsdbm_items_main.DSDBM__OTAP_PROFILES].Fields[
                     nameof(DSDBM_OTAP_PROFILESRow.DSDBM_TRU_PROFILE_ID)].get_ValueLong(recordNumber);
 
-            var networkField = provider.Items[(int)DSDBM_items_main.DSDBM__NETWORK][nameof(DSDBM_NETWORKRow.DSDBM_NETWORK_TRU_PROFILE_ID)];
+            var networkField = provider.Items[(int)dsdbm_items_main.DSDBM__NETWORK][nameof(DSDBM_NETWORKRow.DSDBM_NETWORK_TRU_PROFILE_ID)];
             if (networkField.RecordNumbers.Any(r => networkField.get_ValueLong(r) == profileId))
             {
                 return true;
             }
 
-            if (provider.Items.Exists((int)DSDBM_items_main.DSDBM_DMR_TRUNKED))
+            if (provider.Items.Exists((int)dsdbm_items_main.DSDBM_DMR_TRUNKED))
             {
-                var dmrNetworkField = provider.Items[(int)DSDBM_items_main.DSDBM_DMR_TRUNKED][nameof(DSDBM_DMR_TRUNKEDRow.DSDBM_DMR_TRUNKED_TRU_PROFILE_ID)];
+                var dmrNetworkField = provider.Items[(int)dsdbm_items_main.DSDBM_DMR_TRUNKED][nameof(DSDBM_DMR_TRUNKEDRow.DSDBM_DMR_TRUNKED_TRU_PROFILE_ID)];
                 if (dmrNetworkField.RecordNumbers.Any(r => dmrNetworkField.get_ValueLong(r) == profileId))
                 {
                     return true;
                 }
             }
 
-            if (provider.Items.Exists((int)DSDBM_items_main.DSDBM__WIFI))
+            if (provider.Items.Exists((int)dsdbm_items_main.DSDBM__WIFI))
             {
-                var wifiField = provider.Items[(int)DSDBM_items_main.DSDBM__WIFI][nameof(DSDBM_WIFIRow.DSDBM_WIFI_TRU_PROFILE_ID)];
+                var wifiField = provider.Items[(int)dsdbm_items_main.DSDBM__WIFI][nameof(DSDBM_WIFIRow.DSDBM_WIFI_TRU_PROFILE_ID)];
                 if (wifiField.RecordNumbers.Any(r => wifiField.get_ValueLong(r) == profileId))
                 {
                     return true;
                 }
             }
 
-            var pppField = provider.Items[(int)DSDBM_items_main.DSDBM__PPP][nameof(DSDBM_PPPRow.DSDBM_PPP_TRU_PROFILE_ID)];
+            var pppField = provider.Items[(int)dsdbm_items_main.DSDBM__PPP][nameof(DSDBM_PPPRow.DSDBM_PPP_TRU_PROFILE_ID)];
             return pppField.get_ValueLong(1) == profileId;
         }
 
@@ -354,7 +354,7 @@ namespace Tiers.T8200
         {
             // Ids are set equal to record numbers, so after conversion profile id n is the profile
             // in record n.
-            IDbItem otapProfile = destProvider.Items[(int)DSDBM_items_main.DSDBM__OTAP_PROFILES];
+            IDbItem otapProfile = destProvider.Items[(int)dsdbm_items_main.DSDBM__OTAP_PROFILES];
             foreach (int r in otapProfile.RecordNumbers)
             {
                 otapProfile[nameof(DSDBM_OTAP_PROFILESRow.DSDBM_TRU_PROFILE_ID)].set_ValueLong(r, r);
@@ -367,14 +367,14 @@ namespace Tiers.T8200
         /// </summary>
         public virtual void BackwardsCompatibilitySetRegisterForOtap(IProvider destProvider)
         {
-            if (destProvider.Items[(int)DSDBM_items_main.DSDBM__OTAP_GLOBAL_SETTINGS].Fields[
+            if (destProvider.Items[(int)dsdbm_items_main.DSDBM__OTAP_GLOBAL_SETTINGS].Fields[
                     nameof(DSDBM_OTAP_GLOBAL_SETTINGSRow.DSDBM_TRU_ENABLED)].get_ValueLong(1) ==
                 (int)YesNo.No)
             {
                 return;
             }
 
-            IDbItem otapProfile = destProvider.Items[(int)DSDBM_items_main.DSDBM__OTAP_PROFILES];
+            IDbItem otapProfile = destProvider.Items[(int)dsdbm_items_main.DSDBM__OTAP_PROFILES];
             foreach (int r in otapProfile.RecordNumbers)
             {
                 otapProfile[nameof(DSDBM_OTAP_PROFILESRow.DSDBM_SEND_OTAP_REGISTRATIONS)]
@@ -409,7 +409,7 @@ namespace Tiers.T8200
         /// </summary>
         public void PostReadProcessing(IProvider provider)
         {
-            if (!provider.Items.Exists((int)DSDBM_items_main.DSDBM__OTAP_PROFILES))
+            if (!provider.Items.Exists((int)dsdbm_items_main.DSDBM__OTAP_PROFILES))
             {
                 return;
             }
@@ -419,7 +419,7 @@ namespace Tiers.T8200
 
         public void PreWriteProcessing(IProvider provider)
         {
-            if (!provider.Items.Exists((int)DSDBM_items_main.DSDBM__OTAP_PROFILES))
+            if (!provider.Items.Exists((int)dsdbm_items_main.DSDBM__OTAP_PROFILES))
             {
                 return;
             }
@@ -432,7 +432,7 @@ namespace Tiers.T8200
             // record 3 maps 7 to 2. Add throws if two records share an id, so ids must be unique
             // here.
             var oldToNewPointers = new Dictionary<int, int>();
-            IDbItem otapProfiles = provider.Items[(int)DSDBM_items_main.DSDBM__OTAP_PROFILES];
+            IDbItem otapProfiles = provider.Items[(int)dsdbm_items_main.DSDBM__OTAP_PROFILES];
             foreach (int recordNumber in otapProfiles.RecordNumbers)
             {
                 int profileId = otapProfiles[nameof(DSDBM_OTAP_PROFILESRow.DSDBM_TRU_PROFILE_ID)]
@@ -440,19 +440,19 @@ namespace Tiers.T8200
                 oldToNewPointers.Add(profileId, recordNumber - 1);
             }
 
-            UpdatePointers(provider, DSDBM_items_main.DSDBM__NETWORK,
+            UpdatePointers(provider, dsdbm_items_main.DSDBM__NETWORK,
                            nameof(DSDBM_NETWORKRow.DSDBM_NETWORK_TRU_PROFILE_ID),
                            nameof(DSDBM_NETWORKRow.DSDBM_NETWORK_TRU_PROFILE_RECORD), oldToNewPointers);
 
-            UpdatePointers(provider, DSDBM_items_main.DSDBM_DMR_TRUNKED,
+            UpdatePointers(provider, dsdbm_items_main.DSDBM_DMR_TRUNKED,
                            nameof(DSDBM_DMR_TRUNKEDRow.DSDBM_DMR_TRUNKED_TRU_PROFILE_ID),
                            nameof(DSDBM_DMR_TRUNKEDRow.DSDBM_DMR_TRUNKED_TRU_PROFILE_RECORD), oldToNewPointers);
 
-            UpdatePointers(provider, DSDBM_items_main.DSDBM__WIFI,
+            UpdatePointers(provider, dsdbm_items_main.DSDBM__WIFI,
                            nameof(DSDBM_WIFIRow.DSDBM_WIFI_TRU_PROFILE_ID),
                            nameof(DSDBM_WIFIRow.DSDBM_WIFI_TRU_PROFILE_RECORD), oldToNewPointers);
 
-            UpdatePointers(provider, DSDBM_items_main.DSDBM__PPP, nameof(DSDBM_PPPRow.DSDBM_PPP_TRU_PROFILE_ID),
+            UpdatePointers(provider, dsdbm_items_main.DSDBM__PPP, nameof(DSDBM_PPPRow.DSDBM_PPP_TRU_PROFILE_ID),
                            nameof(DSDBM_PPPRow.DSDBM_PPP_TRU_PROFILE_RECORD), oldToNewPointers);
         }
 
@@ -461,7 +461,7 @@ namespace Tiers.T8200
         /// with no matching profile, including None, leaves the pointer at 0 from TryGetValue's
         /// default. Items that do not exist in this tier are skipped.
         /// </summary>
-        private void UpdatePointers(IProvider provider, DSDBM_items_main itemNumber, string idUiid, string pointerUiid,
+        private void UpdatePointers(IProvider provider, dsdbm_items_main itemNumber, string idUiid, string pointerUiid,
                                     IDictionary<int, int> lookup)
         {
             if (!provider.Items.Exists((int)itemNumber))

@@ -6,7 +6,6 @@ using Garteno.DataSchema.Torso;
 using Types;
 using TerminalSupportSoftwareResources;
 using TerminalSupportSoftwareResources.Properties;
-using Tiers.Tier22;
 using XpaCore;
 
 namespace Tiers.T8200

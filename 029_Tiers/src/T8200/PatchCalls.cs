@@ -73,14 +73,14 @@ namespace Tiers.T8200
             IProvider provider = tier.CurrentProvider;
 
             // Both items are cleared first so that repeated loads do not append duplicate records.
-            provider.Items[DbItem.DSDBM_PATCH_CALL].EmptyItem();
-            provider.Items[DbItem.DSDBM_DTMF_PATCH_SEQUENCE].EmptyItem();
+            provider.Items[(int)DbItem.DSDBM_PATCH_CALL].EmptyItem();
+            provider.Items[(int)DbItem.DSDBM_DTMF_PATCH_SEQUENCE].EmptyItem();
 
-            IDbItem hsslDtmfPatchSeq = provider.Items[DbItem.HSSL_DTMFPATCHSEQUENCE];
-            IDbItem dsdbmDtmfPatchSeq = provider.Items[DbItem.DSDBM_DTMF_PATCH_SEQUENCE];
-            IDbItem dsdbmPatchCall = provider.Items[DbItem.DSDBM_PATCH_CALL];
-            IDbItem dsdbmExtendedAlphaLabel = provider.Items[DbItem.DSDBM_ALPHA_LABEL_EXTENDED];
-            int dsdbmNetworkId = provider.Items[NetworkItem].Fields["DSDBM_NETWORK_ID"].ValueLong[1];
+            IDbItem hsslDtmfPatchSeq = provider.Items[(int)DbItem.HSSL_DTMFPATCHSEQUENCE];
+            IDbItem dsdbmDtmfPatchSeq = provider.Items[(int)DbItem.DSDBM_DTMF_PATCH_SEQUENCE];
+            IDbItem dsdbmPatchCall = provider.Items[(int)DbItem.DSDBM_PATCH_CALL];
+            IDbItem dsdbmExtendedAlphaLabel = provider.Items[(int)DbItem.DSDBM_ALPHA_LABEL_EXTENDED];
+            int dsdbmNetworkId = provider.Items[NetworkItem].Fields["DSDBM_NETWORK_ID"].ValueLong(1);
 
             // remove the dummy record that keeps record numbers in sync with the hssl
             // numbers
@@ -91,29 +91,25 @@ namespace Tiers.T8200
             // network ID of 0 marks an unused slot and is skipped in both branches.
             for (int i = 1; i <= hsslDtmfPatchSeq.RecordCount; i++)
             {
-                cpcvnw_callSequenceType_t type = (cpcvnw_callSequenceType_t)hsslDtmfPatchSeq.Fields["DTMFPatchSeqSequenceType"].ValueLong[i];
-                int hsslNetworkId = hsslDtmfPatchSeq.Fields["DTMFPatchSeqNetworkID"].ValueLong[i];
+                cpcvnw_callSequenceType_t type = (cpcvnw_callSequenceType_t)hsslDtmfPatchSeq.Fields["DTMFPatchSeqSequenceType"].ValueLong(i);
+                int hsslNetworkId = hsslDtmfPatchSeq.Fields["DTMFPatchSeqNetworkID"].ValueLong(i);
                 if ((int)type <= MaxCallSequenceIndex && hsslNetworkId != 0)
                 {
                     int dsdbmDtmfPatchSeqIndex = dsdbmDtmfPatchSeq.AddRecord();
-                    dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_NETWORK_ID"].ValueLong[dsdbmDtmfPatchSeqIndex] = hsslDtmfPatchSeq.Fields["DTMFPatchSeqNetworkID"].ValueLong[i];
-                    dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_SEQ_TYPE"].ValueLong[dsdbmDtmfPatchSeqIndex] = (int)type;
-                    dsdbmDtmfPatchSeq.Fields["DSDBM_PATCH_CALL_ID"].ValueLong[dsdbmDtmfPatchSeqIndex] = (int)type;
+                    dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_NETWORK_ID"].ValueLong(dsdbmDtmfPatchSeqIndex, hsslDtmfPatchSeq.Fields["DTMFPatchSeqNetworkID"].ValueLong(i));
+                    dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_SEQ_TYPE"].ValueLong(dsdbmDtmfPatchSeqIndex, (int)type);
+                    dsdbmDtmfPatchSeq.Fields["DSDBM_PATCH_CALL_ID"].ValueLong(dsdbmDtmfPatchSeqIndex, (int)type);
 
-                    dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_SEQUENCE"].ValueString[dsdbmDtmfPatchSeqIndex] =
-                        TierSupportHelpers.Support(provider).Dtmf.TonesToSequence(provider, hsslDtmfPatchSeq.Fields["DTMFPatchSeqSequence"].ValueNumList[i]);
+                    dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_SEQUENCE"].ValueString(dsdbmDtmfPatchSeqIndex, TierSupportHelpers.Support(provider).Dtmf.TonesToSequence(provider, hsslDtmfPatchSeq.Fields["DTMFPatchSeqSequence"].ValueNumList(i)));
 
-                    dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_LINE_CAPTURED_SEQUENCE"].ValueString[dsdbmDtmfPatchSeqIndex] =
-                        TierSupportHelpers.Support(provider).Dtmf.TonesToSequence(provider, hsslDtmfPatchSeq.Fields["DTMFPatchSeqLineCapturedSeq"].ValueNumList[i]);
+                    dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_LINE_CAPTURED_SEQUENCE"].ValueString(dsdbmDtmfPatchSeqIndex, TierSupportHelpers.Support(provider).Dtmf.TonesToSequence(provider, hsslDtmfPatchSeq.Fields["DTMFPatchSeqLineCapturedSeq"].ValueNumList(i)));
 
-                    dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_LINE_RELEASE_SEQUENCE"].ValueString[dsdbmDtmfPatchSeqIndex] =
-                        TierSupportHelpers.Support(provider).Dtmf.TonesToSequence(provider, hsslDtmfPatchSeq.Fields["DTMFPatchSeqLineReleaseSeq"].ValueNumList[i]);
+                    dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_LINE_RELEASE_SEQUENCE"].ValueString(dsdbmDtmfPatchSeqIndex, TierSupportHelpers.Support(provider).Dtmf.TonesToSequence(provider, hsslDtmfPatchSeq.Fields["DTMFPatchSeqLineReleaseSeq"].ValueNumList(i)));
 
                     // The label reference is stored 0-based by WritePatchCallLabels, so 1 is added
                     // to reach the 1-based label record.
-                    dsdbmDtmfPatchSeq.Fields["DSDBM_PATCH_CALL_LABEL"].ValueString[dsdbmDtmfPatchSeqIndex] =
-                        dsdbmExtendedAlphaLabel.Fields["DSDBM_ALPHA_LABEL_LABEL"]
-                        .ValueString[hsslDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_LABEL_REF"].ValueLong[i] + 1];
+                    dsdbmDtmfPatchSeq.Fields["DSDBM_PATCH_CALL_LABEL"].ValueString(dsdbmDtmfPatchSeqIndex, dsdbmExtendedAlphaLabel.Fields["DSDBM_ALPHA_LABEL_LABEL"]
+                        .ValueString(hsslDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_LABEL_REF"].ValueLong(i) + 1));
                 }
                 else if (type == cpcvnw_callSequenceType_t.DtmfKeyingTheRadio && hsslNetworkId != 0)
                 {
@@ -122,11 +118,9 @@ namespace Tiers.T8200
                     {
                         IDbItem dsdbmNetwork = tier.CurrentProvider.Items[NetworkPatchSettingsItem];
 
-                        dsdbmNetwork.Fields["DSDBM_PATCH_DIAL_LINE_CAPTURE_SEQUENCE"].ValueString[networkRec] =
-                            TierSupportHelpers.Support(provider).Dtmf.TonesToSequence(provider, hsslDtmfPatchSeq.Fields["DTMFPatchSeqLineCapturedSeq"].ValueNumList[i]);
+                        dsdbmNetwork.Fields["DSDBM_PATCH_DIAL_LINE_CAPTURE_SEQUENCE"].ValueString(networkRec, TierSupportHelpers.Support(provider).Dtmf.TonesToSequence(provider, hsslDtmfPatchSeq.Fields["DTMFPatchSeqLineCapturedSeq"].ValueNumList(i)));
 
-                        dsdbmNetwork.Fields["DSDBM_PATCH_DIAL_LINE_RELEASE_SEQUENCE"].ValueString[networkRec] =
-                            TierSupportHelpers.Support(provider).Dtmf.TonesToSequence(provider, hsslDtmfPatchSeq.Fields["DTMFPatchSeqLineReleaseSeq"].ValueNumList[i]);
+                        dsdbmNetwork.Fields["DSDBM_PATCH_DIAL_LINE_RELEASE_SEQUENCE"].ValueString(networkRec, TierSupportHelpers.Support(provider).Dtmf.TonesToSequence(provider, hsslDtmfPatchSeq.Fields["DTMFPatchSeqLineReleaseSeq"].ValueNumList(i)));
                     }
                 }
             }
@@ -146,17 +140,17 @@ namespace Tiers.T8200
         public bool SetPatchCalls(ITier tier)
         {
             IProvider provider = tier.CurrentProvider;
-            IDbItem hsslDtmfPatchSeq = provider.Items[DbItem.HSSL_DTMFPATCHSEQUENCE];
-            IDbItem dsdbmDtmfPatchSeq = provider.Items[DbItem.DSDBM_DTMF_PATCH_SEQUENCE];
-            IDbItem dsdbmPatchCall = provider.Items[DbItem.DSDBM_PATCH_CALL];
+            IDbItem hsslDtmfPatchSeq = provider.Items[(int)DbItem.HSSL_DTMFPATCHSEQUENCE];
+            IDbItem dsdbmDtmfPatchSeq = provider.Items[(int)DbItem.DSDBM_DTMF_PATCH_SEQUENCE];
+            IDbItem dsdbmPatchCall = provider.Items[(int)DbItem.DSDBM_PATCH_CALL];
             IDbItem dsdbmNetwork = provider.Items[NetworkItem];
             IDbItem dsdbmNetworks = provider.Items[NetworkPatchSettingsItem];
 
             // The item must be empty before the dummy is added, so the dummy lands at record 1.
-            provider.Items[DbItem.HSSL_DTMFPATCHSEQUENCE].EmptyItem();  // must be empty before adding dummy
+            provider.Items[(int)DbItem.HSSL_DTMFPATCHSEQUENCE].EmptyItem();  // must be empty before adding dummy
             int i = hsslDtmfPatchSeq.AddRecord(); // add dummy record so that record numbers sync with the hssl numbers
-            hsslDtmfPatchSeq.Fields["DTMFPatchSeqNetworkID"].ValueLong[i] = 0;
-            hsslDtmfPatchSeq.Fields["DTMFPatchSeqSequenceType"].ValueLong[i] = 0;
+            hsslDtmfPatchSeq.Fields["DTMFPatchSeqNetworkID"].ValueLong(i, 0);
+            hsslDtmfPatchSeq.Fields["DTMFPatchSeqSequenceType"].ValueLong(i, 0);
 
             // If PatchCall has records we need to update the HSSL, if not,
             // it means that we are just in the beginning where we don't have any.
@@ -165,7 +159,7 @@ namespace Tiers.T8200
                 // Every record in the grid belongs to one network, so record 1 gives its ID. That
                 // network's records in the master item are replaced with the grid contents before
                 // the device item is rebuilt.
-                int dsdbmNetworkId = dsdbmPatchCall.Fields["DSDBM_DTMF_PATCH_SEQ_NETWORK_ID"].ValueLong[1];
+                int dsdbmNetworkId = dsdbmPatchCall.Fields["DSDBM_DTMF_PATCH_SEQ_NETWORK_ID"].ValueLong(1);
 
                 dsdbmDtmfPatchSeq.EmptyItemByFilterLong("DSDBM_DTMF_PATCH_SEQ_NETWORK_ID", dsdbmNetworkId);
 
@@ -174,7 +168,7 @@ namespace Tiers.T8200
 
             if (dsdbmDtmfPatchSeq.RecordCount != 0)
             {
-                int currentNetworkId = dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_NETWORK_ID"].ValueLong[1];
+                int currentNetworkId = dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_NETWORK_ID"].ValueLong(1);
                 int type = 1;
                 // Types are renumbered from 1 within each network rather than taken from the
                 // stored IDs. This assumes the records of one network are adjacent. Networks 5, 5,
@@ -183,30 +177,26 @@ namespace Tiers.T8200
                 for (i = 1; i <= dsdbmDtmfPatchSeq.RecordCount; i++)
                 {
                     int j = hsslDtmfPatchSeq.AddRecord();
-                    hsslDtmfPatchSeq.Fields["DTMFPatchSeqNetworkID"].ValueLong[j] =
-                        dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_NETWORK_ID"].ValueLong[i];
+                    hsslDtmfPatchSeq.Fields["DTMFPatchSeqNetworkID"].ValueLong(j, dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_NETWORK_ID"].ValueLong(i));
 
-                    hsslDtmfPatchSeq.Fields["DTMFPatchSeqSequenceType"].ValueLong[j] = type;
+                    hsslDtmfPatchSeq.Fields["DTMFPatchSeqSequenceType"].ValueLong(j, type);
 
-                    hsslDtmfPatchSeq.Fields["DTMFPatchSeqSequence"].ValueNumList[j] =
-                        TierSupportHelpers.Support(provider).Dtmf.SequenceToTones(provider, dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_SEQUENCE"].ValueString[i]);
+                    hsslDtmfPatchSeq.Fields["DTMFPatchSeqSequence"].ValueNumList(j, TierSupportHelpers.Support(provider).Dtmf.SequenceToTones(provider, dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_SEQUENCE"].ValueString(i)));
 
-                    hsslDtmfPatchSeq.Fields["DTMFPatchSeqLineCapturedSeq"].ValueNumList[j] =
-                        TierSupportHelpers.Support(provider).Dtmf.SequenceToTones(provider, dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_LINE_CAPTURED_SEQUENCE"].ValueString[i]);
+                    hsslDtmfPatchSeq.Fields["DTMFPatchSeqLineCapturedSeq"].ValueNumList(j, TierSupportHelpers.Support(provider).Dtmf.SequenceToTones(provider, dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_LINE_CAPTURED_SEQUENCE"].ValueString(i)));
 
-                    hsslDtmfPatchSeq.Fields["DTMFPatchSeqLineReleaseSeq"].ValueNumList[j] =
-                        TierSupportHelpers.Support(provider).Dtmf.SequenceToTones(provider, dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_LINE_RELEASE_SEQUENCE"].ValueString[i]);
+                    hsslDtmfPatchSeq.Fields["DTMFPatchSeqLineReleaseSeq"].ValueNumList(j, TierSupportHelpers.Support(provider).Dtmf.SequenceToTones(provider, dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_LINE_RELEASE_SEQUENCE"].ValueString(i)));
 
                     // Label won't send anything to target but is needed to keep it in sync with DTMFPatchSeq.
-                    hsslDtmfPatchSeq.Fields["DSDBM_PATCH_CALL_LABEL"].ValueString[j] = dsdbmDtmfPatchSeq.Fields["DSDBM_PATCH_CALL_LABEL"].ValueString[i];
+                    hsslDtmfPatchSeq.Fields["DSDBM_PATCH_CALL_LABEL"].ValueString(j, dsdbmDtmfPatchSeq.Fields["DSDBM_PATCH_CALL_LABEL"].ValueString(i));
 
                     type++;
                     // Looks ahead to the next record. When that record belongs to a different
                     // network, the counter restarts at 1. The check on i stops the look-ahead from
                     // reading past the last record.
-                    if ((i != dsdbmDtmfPatchSeq.RecordCount) && (currentNetworkId != dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_NETWORK_ID"].ValueLong[i + 1]))
+                    if ((i != dsdbmDtmfPatchSeq.RecordCount) && (currentNetworkId != dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_NETWORK_ID"].ValueLong(i + 1)))
                     {
-                        currentNetworkId = dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_NETWORK_ID"].ValueLong[i + 1];
+                        currentNetworkId = dsdbmDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_NETWORK_ID"].ValueLong(i + 1);
                         type = 1;
                     }
                 }
@@ -215,21 +205,19 @@ namespace Tiers.T8200
             // Send over the line capture/release dial sequences to HSSL DTMFPatch
             for (i = 1; i <= dsdbmNetworks.RecordCount; i++)
             {
-                if (dsdbmNetworks.Fields["DSDBM_DTMF_PATCH_CALL_DIALLING_ENABLED"].ValueLong[i] == 1)
+                if (dsdbmNetworks.Fields["DSDBM_DTMF_PATCH_CALL_DIALLING_ENABLED"].ValueLong(i) == 1)
                 {
                     int j = hsslDtmfPatchSeq.AddRecord();
-                    int networkId = dsdbmNetwork.Fields["DSDBM_NETWORK_ID"].ValueLong[i];
-                    hsslDtmfPatchSeq.Fields["DTMFPatchSeqNetworkID"].ValueLong[j] = networkId;
-                    hsslDtmfPatchSeq.Fields["DTMFPatchSeqSequenceType"].ValueLong[j] = (int)cpcvnw_callSequenceType_t.DtmfKeyingTheRadio;
-                    hsslDtmfPatchSeq.Fields["DTMFPatchSeqLineCapturedSeq"].ValueNumList[j] =
-                        TierSupportHelpers.Support(provider).Dtmf.SequenceToTones(provider, dsdbmNetworks.Fields["DSDBM_PATCH_DIAL_LINE_CAPTURE_SEQUENCE"].ValueString[i]);
+                    int networkId = dsdbmNetwork.Fields["DSDBM_NETWORK_ID"].ValueLong(i);
+                    hsslDtmfPatchSeq.Fields["DTMFPatchSeqNetworkID"].ValueLong(j, networkId);
+                    hsslDtmfPatchSeq.Fields["DTMFPatchSeqSequenceType"].ValueLong(j, (int)cpcvnw_callSequenceType_t.DtmfKeyingTheRadio);
+                    hsslDtmfPatchSeq.Fields["DTMFPatchSeqLineCapturedSeq"].ValueNumList(j, TierSupportHelpers.Support(provider).Dtmf.SequenceToTones(provider, dsdbmNetworks.Fields["DSDBM_PATCH_DIAL_LINE_CAPTURE_SEQUENCE"].ValueString(i)));
 
-                    hsslDtmfPatchSeq.Fields["DTMFPatchSeqLineReleaseSeq"].ValueNumList[j] =
-                        TierSupportHelpers.Support(provider).Dtmf.SequenceToTones(provider, dsdbmNetworks.Fields["DSDBM_PATCH_DIAL_LINE_RELEASE_SEQUENCE"].ValueString[i]);
+                    hsslDtmfPatchSeq.Fields["DTMFPatchSeqLineReleaseSeq"].ValueNumList(j, TierSupportHelpers.Support(provider).Dtmf.SequenceToTones(provider, dsdbmNetworks.Fields["DSDBM_PATCH_DIAL_LINE_RELEASE_SEQUENCE"].ValueString(i)));
                 }
 
                 // Stored 0-based, so network record 1 points to tone setup 0.
-                dsdbmNetworks.Fields["DTMFPatchToneSetupPointer"].ValueLong[i] = i - 1;
+                dsdbmNetworks.Fields["DTMFPatchToneSetupPointer"].ValueLong(i, i - 1);
             }
 
             // Sorting groups records by network and then by sequence type. WritePatchCallLabels
@@ -248,8 +236,8 @@ namespace Tiers.T8200
         public bool WritePatchCallLabels(ITier tier)
         {
             IDbItem dsdbmNetwork = tier.CurrentProvider.Items[NetworkItem];
-            IDbItem hsslDtmfPatchSeq = tier.CurrentProvider.Items[DbItem.HSSL_DTMFPATCHSEQUENCE];
-            IDbItem dsdbmExtendedAlphaLabel = tier.CurrentProvider.Items[DbItem.DSDBM_ALPHA_LABEL_EXTENDED];
+            IDbItem hsslDtmfPatchSeq = tier.CurrentProvider.Items[(int)DbItem.HSSL_DTMFPATCHSEQUENCE];
+            IDbItem dsdbmExtendedAlphaLabel = tier.CurrentProvider.Items[(int)DbItem.DSDBM_ALPHA_LABEL_EXTENDED];
 
             // This holds the first label record of the chain being built, or -1 when no chain is
             // open. Each network gets a circular, doubly linked chain of labels. All pointers
@@ -260,16 +248,16 @@ namespace Tiers.T8200
             // first clean up the pointers
             for (int i = 1; i <= dsdbmNetwork.Fields["DSDBM_NETWORK_PATCH_PRESET_POINTER"].RecordCount; i++)
             {
-                dsdbmNetwork.Fields["DSDBM_NETWORK_PATCH_PRESET_POINTER"].ValueLong[i] = 0;
+                dsdbmNetwork.Fields["DSDBM_NETWORK_PATCH_PRESET_POINTER"].ValueLong(i, 0);
             }
 
             // Starts at 2 to skip the dummy record that SetPatchCalls adds at record 1.
             for (int i = 2; i <= hsslDtmfPatchSeq.RecordCount; i++)
             {
-                if (!string.IsNullOrEmpty(hsslDtmfPatchSeq.Fields["DSDBM_PATCH_CALL_LABEL"].ValueString[i]))
+                if (!string.IsNullOrEmpty(hsslDtmfPatchSeq.Fields["DSDBM_PATCH_CALL_LABEL"].ValueString(i)))
                 {
-                    int networkId = hsslDtmfPatchSeq.Fields["DTMFPatchSeqNetworkID"].ValueLong[i];
-                    var sequenceType = (cpcvnw_callSequenceType_t)hsslDtmfPatchSeq.Fields["DTMFPatchSeqSequenceType"].ValueLong[i];
+                    int networkId = hsslDtmfPatchSeq.Fields["DTMFPatchSeqNetworkID"].ValueLong(i);
+                    var sequenceType = (cpcvnw_callSequenceType_t)hsslDtmfPatchSeq.Fields["DTMFPatchSeqSequenceType"].ValueLong(i);
 
                     // Only DTMF sequences require labels.
                     if ((int)sequenceType >= MinCallSequenceIndex && (int)sequenceType <= MaxCallSequenceIndex)
@@ -285,16 +273,16 @@ namespace Tiers.T8200
                             int k = this.GetNetworkRec(tier, networkId);
                             if (k != -1)
                             {
-                                dsdbmNetwork.Fields["DSDBM_NETWORK_PATCH_PRESET_POINTER"].ValueLong[k] = j - 1;
+                                dsdbmNetwork.Fields["DSDBM_NETWORK_PATCH_PRESET_POINTER"].ValueLong(k, j - 1);
                             }
                         }
 
-                        dsdbmExtendedAlphaLabel.Fields["DSDBM_ALPHA_LABEL_LABEL"].ValueString[j] = hsslDtmfPatchSeq.Fields["DSDBM_PATCH_CALL_LABEL"].ValueString[i];
+                        dsdbmExtendedAlphaLabel.Fields["DSDBM_ALPHA_LABEL_LABEL"].ValueString(j, hsslDtmfPatchSeq.Fields["DSDBM_PATCH_CALL_LABEL"].ValueString(i));
 
-                        dsdbmExtendedAlphaLabel.Fields["DSDBM_ALPHA_LABEL_TYPE"].ValueLong[j] = (int)cpceat_labelType_t.PatchPresets;
+                        dsdbmExtendedAlphaLabel.Fields["DSDBM_ALPHA_LABEL_TYPE"].ValueLong(j, (int)cpceat_labelType_t.PatchPresets);
 
                         // only call preset types are used for the label ids
-                        dsdbmExtendedAlphaLabel.Fields["DSDBM_ALPHA_LABEL_REF_ITEM_ID"].ValueLong[j] = hsslDtmfPatchSeq.Fields["DTMFPatchSeqSequenceType"].ValueLong[i];
+                        dsdbmExtendedAlphaLabel.Fields["DSDBM_ALPHA_LABEL_REF_ITEM_ID"].ValueLong(j, hsslDtmfPatchSeq.Fields["DTMFPatchSeqSequenceType"].ValueLong(i));
 
                         // When the label is not the first in its chain, the previous label was
                         // appended just before it, at j - 1. That record's next pointer (0-based j
@@ -302,26 +290,26 @@ namespace Tiers.T8200
                         // next = 3 and record 4 next = 4. Record 4 prev = 2 and record 5 prev = 3.
                         if (lastNetworkPresetPointer != j)
                         {
-                            dsdbmExtendedAlphaLabel.Fields["DSDBM_ALPHA_LABEL_NEXT_ITEM"].ValueLong[j - 1] = j - 1;
-                            dsdbmExtendedAlphaLabel.Fields["DSDBM_ALPHA_LABEL_PREV_ITEM"].ValueLong[j] = previousPresetPointerInSeq - 1;
+                            dsdbmExtendedAlphaLabel.Fields["DSDBM_ALPHA_LABEL_NEXT_ITEM"].ValueLong(j - 1, j - 1);
+                            dsdbmExtendedAlphaLabel.Fields["DSDBM_ALPHA_LABEL_PREV_ITEM"].ValueLong(j, previousPresetPointerInSeq - 1);
                         }
 
                         previousPresetPointerInSeq = j;
 
                         // this is use by the feedback workspace to build the preset file
-                        hsslDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_LABEL_REF"].ValueLong[i] = j - 1;
+                        hsslDtmfPatchSeq.Fields["DSDBM_DTMF_PATCH_SEQ_LABEL_REF"].ValueLong(i, j - 1);
 
                         // check we are not at the end
                         if (i != hsslDtmfPatchSeq.RecordCount)
                         {
-                            var next = (cpcvnw_callSequenceType_t)hsslDtmfPatchSeq.Fields["DTMFPatchSeqSequenceType"].ValueLong[i + 1];
+                            var next = (cpcvnw_callSequenceType_t)hsslDtmfPatchSeq.Fields["DTMFPatchSeqSequenceType"].ValueLong(i + 1);
 
                             // if immediatly following record is not in this network then mark us as the last preset pointer in chain
-                            if (hsslDtmfPatchSeq.Fields["DTMFPatchSeqNetworkID"].ValueLong[i + 1] != networkId
+                            if (hsslDtmfPatchSeq.Fields["DTMFPatchSeqNetworkID"].ValueLong(i + 1) != networkId
                                 || !((int)next >= MinCallSequenceIndex && (int)next <= MaxCallSequenceIndex))
                             {
-                                dsdbmExtendedAlphaLabel.Fields["DSDBM_ALPHA_LABEL_NEXT_ITEM"].ValueLong[j] = lastNetworkPresetPointer - 1;
-                                dsdbmExtendedAlphaLabel.Fields["DSDBM_ALPHA_LABEL_PREV_ITEM"].ValueLong[lastNetworkPresetPointer] = j - 1;
+                                dsdbmExtendedAlphaLabel.Fields["DSDBM_ALPHA_LABEL_NEXT_ITEM"].ValueLong(j, lastNetworkPresetPointer - 1);
+                                dsdbmExtendedAlphaLabel.Fields["DSDBM_ALPHA_LABEL_PREV_ITEM"].ValueLong(lastNetworkPresetPointer, j - 1);
 
                                 lastNetworkPresetPointer = -1;
                                 previousPresetPointerInSeq = -1;
@@ -329,8 +317,8 @@ namespace Tiers.T8200
                         }
                         else
                         {
-                            dsdbmExtendedAlphaLabel.Fields["DSDBM_ALPHA_LABEL_NEXT_ITEM"].ValueLong[j] = lastNetworkPresetPointer - 1;
-                            dsdbmExtendedAlphaLabel.Fields["DSDBM_ALPHA_LABEL_PREV_ITEM"].ValueLong[lastNetworkPresetPointer] = j - 1;
+                            dsdbmExtendedAlphaLabel.Fields["DSDBM_ALPHA_LABEL_NEXT_ITEM"].ValueLong(j, lastNetworkPresetPointer - 1);
+                            dsdbmExtendedAlphaLabel.Fields["DSDBM_ALPHA_LABEL_PREV_ITEM"].ValueLong(lastNetworkPresetPointer, j - 1);
                         }
                     }
                 }
@@ -346,13 +334,13 @@ namespace Tiers.T8200
         /// </summary>
         public bool AddPatchCall(ITier tier)
         {
-            int netRec = tier.CurrentProvider.Field["CurrentNetworkNr"].ValueLong[1];
-            int networkId = tier.CurrentProvider.Items[NetworkItem].Fields["DSDBM_NETWORK_ID"].ValueLong[netRec];
-            int patchCallRec = tier.CurrentProvider.Items[DbItem.DSDBM_PATCH_CALL].RecordCount;
-            IDbItem dsdbmPatchCall = tier.CurrentProvider.Items[DbItem.DSDBM_PATCH_CALL];
+            int netRec = tier.CurrentProvider.Field("CurrentNetworkNr").ValueLong(1);
+            int networkId = tier.CurrentProvider.Items[NetworkItem].Fields["DSDBM_NETWORK_ID"].ValueLong(netRec);
+            int patchCallRec = tier.CurrentProvider.Items[(int)DbItem.DSDBM_PATCH_CALL].RecordCount;
+            IDbItem dsdbmPatchCall = tier.CurrentProvider.Items[(int)DbItem.DSDBM_PATCH_CALL];
 
-            dsdbmPatchCall.Fields["DSDBM_DTMF_PATCH_SEQ_NETWORK_ID"].ValueLong[patchCallRec] = networkId;
-            dsdbmPatchCall.Fields["DSDBM_DTMF_PATCH_SEQ_SEQ_TYPE"].ValueLong[patchCallRec] = patchCallRec;
+            dsdbmPatchCall.Fields["DSDBM_DTMF_PATCH_SEQ_NETWORK_ID"].ValueLong(patchCallRec, networkId);
+            dsdbmPatchCall.Fields["DSDBM_DTMF_PATCH_SEQ_SEQ_TYPE"].ValueLong(patchCallRec, patchCallRec);
 
             return true;
         }
@@ -360,11 +348,11 @@ namespace Tiers.T8200
         [SuppressMessage("Microsoft.StyleCop.CSharp.SpacingRules", "SA1025:CodeMustNotContainMultipleWhitespaceInARow", Justification = "Alignment of variables, for better readability.")]
         public bool SaveCurrentPatchCalls(ITier tier)
         {
-            int netRec = tier.CurrentProvider.Field["CurrentNetworkNr"].ValueLong[1];
-            int networkId = tier.CurrentProvider.Items[NetworkItem].Fields["DSDBM_NETWORK_ID"].ValueLong[netRec];
+            int netRec = tier.CurrentProvider.Field("CurrentNetworkNr").ValueLong(1);
+            int networkId = tier.CurrentProvider.Items[NetworkItem].Fields["DSDBM_NETWORK_ID"].ValueLong(netRec);
 
-            IDbItem dsdbmDtmfPatchSeq = tier.CurrentProvider.Items[DbItem.DSDBM_DTMF_PATCH_SEQUENCE];
-            IDbItem dsdbmPatchCall = tier.CurrentProvider.Items[DbItem.DSDBM_PATCH_CALL];
+            IDbItem dsdbmDtmfPatchSeq = tier.CurrentProvider.Items[(int)DbItem.DSDBM_DTMF_PATCH_SEQUENCE];
+            IDbItem dsdbmPatchCall = tier.CurrentProvider.Items[(int)DbItem.DSDBM_PATCH_CALL];
 
             dsdbmDtmfPatchSeq.EmptyItemByFilterLong("DSDBM_DTMF_PATCH_SEQ_NETWORK_ID", networkId);
 
@@ -385,13 +373,13 @@ namespace Tiers.T8200
         /// </summary>
         public bool UpdateFilteredPatchCalls(ITier tier, int netRec)
         {
-            int networkId = tier.CurrentProvider.Items[NetworkItem].Fields["DSDBM_NETWORK_ID"].ValueLong[netRec];
+            int networkId = tier.CurrentProvider.Items[NetworkItem].Fields["DSDBM_NETWORK_ID"].ValueLong(netRec);
 
-            tier.CurrentProvider.Items[DbItem.DSDBM_PATCH_CALL].EmptyItem();
+            tier.CurrentProvider.Items[(int)DbItem.DSDBM_PATCH_CALL].EmptyItem();
 
             // copy the selected network's patch call sequences to the patch call item
-            IDbItem dsdbmPatchCall = tier.CurrentProvider.Items[DbItem.DSDBM_PATCH_CALL];
-            IDbItem dsdbmDtmfPatchSeq = tier.CurrentProvider.Items[DbItem.DSDBM_DTMF_PATCH_SEQUENCE];
+            IDbItem dsdbmPatchCall = tier.CurrentProvider.Items[(int)DbItem.DSDBM_PATCH_CALL];
+            IDbItem dsdbmDtmfPatchSeq = tier.CurrentProvider.Items[(int)DbItem.DSDBM_DTMF_PATCH_SEQUENCE];
             dsdbmDtmfPatchSeq.CopyToItemByFilterLong(dsdbmPatchCall, "DSDBM_DTMF_PATCH_SEQ_NETWORK_ID", networkId);
 
             dsdbmPatchCall.SortValuesByField(new[] { "DSDBM_PATCH_CALL_ID" });
@@ -418,8 +406,8 @@ namespace Tiers.T8200
                 IDbItem dsdbmNetwork = tier.CurrentProvider.Items[NetworkPatchSettingsItem];
 
                 // only display a dialog if one of the strings has been populated
-                if (!string.IsNullOrEmpty(dsdbmNetwork.Fields["DSDBM_PATCH_DIAL_LINE_CAPTURE_SEQUENCE"].ValueString[rec]) ||
-                    !string.IsNullOrEmpty(dsdbmNetwork.Fields["DSDBM_PATCH_DIAL_LINE_RELEASE_SEQUENCE"].ValueString[rec]))
+                if (!string.IsNullOrEmpty(dsdbmNetwork.Fields["DSDBM_PATCH_DIAL_LINE_CAPTURE_SEQUENCE"].ValueString(rec)) ||
+                    !string.IsNullOrEmpty(dsdbmNetwork.Fields["DSDBM_PATCH_DIAL_LINE_RELEASE_SEQUENCE"].ValueString(rec)))
                 {
                     string diallingTypeLabel = tier.Messenger.GetFieldLabel("DSDBM_DTMF_PATCH_CALL_DIALLING_TYPE");
                     string captureSeqLabel = tier.Messenger.GetFieldLabel("DSDBM_PATCH_DIAL_LINE_CAPTURE_SEQUENCE");
@@ -447,7 +435,7 @@ namespace Tiers.T8200
 
             for (int i = 1; i <= dsdbmNetworks.RecordCount; i++)
             {
-                if (dsdbmNetworks.Fields["DSDBM_NETWORK_ID"].ValueLong[i] == netId)
+                if (dsdbmNetworks.Fields["DSDBM_NETWORK_ID"].ValueLong(i) == netId)
                 {
                     return i;
                 }
@@ -470,12 +458,12 @@ namespace Tiers.T8200
 
             int newValue = Convert.ToInt32(value);
             int otherRec = -1;
-            IDbField idField = tier.CurrentProvider.Field[uiid];
-            int oldValue = idField.ValueLong[rec];
+            IDbField idField = tier.CurrentProvider.Field(uiid);
+            int oldValue = idField.ValueLong(rec);
 
             for (int i = 1; i <= idField.RecordCount; i++)
             {
-                if (i != rec && idField.ValueLong[i] == newValue)
+                if (i != rec && idField.ValueLong(i) == newValue)
                 {
                     otherRec = i;
                     break;
@@ -487,8 +475,8 @@ namespace Tiers.T8200
                 string msg = TerminalSupportSoftwareResources.Properties.Resources.IdValue_Tk0_IsInUseDoYouWishToSwapTheIdsForTheTwoRows;
                 if (tier.Messenger.Notify(msg, NotifyStyle.YesNo, Convert.ToString(newValue)) == NotifyResult.Yes)
                 {
-                    idField.ValueLong[otherRec] = oldValue;
-                    idField.ValueLong[rec] = newValue;
+                    idField.ValueLong(otherRec, oldValue);
+                    idField.ValueLong(rec, newValue);
                     return true;
                 }
             }
@@ -500,15 +488,15 @@ namespace Tiers.T8200
         public void OnDeleteNetwork(ITier tier, int rec)
         {
             IProvider provider = tier.CurrentProvider;
-            IDbItem dsdbmPatchCall = provider.Items[DbItem.DSDBM_PATCH_CALL];
-            IDbItem dsdbmDtmfPatchSeq = provider.Items[DbItem.DSDBM_DTMF_PATCH_SEQUENCE];
+            IDbItem dsdbmPatchCall = provider.Items[(int)DbItem.DSDBM_PATCH_CALL];
+            IDbItem dsdbmDtmfPatchSeq = provider.Items[(int)DbItem.DSDBM_DTMF_PATCH_SEQUENCE];
             IDbField networkIdField = provider.Items[NetworkItem].Fields["DSDBM_NETWORK_ID"];
 
-            int networkId = networkIdField.ValueLong[rec];
+            int networkId = networkIdField.ValueLong(rec);
             // Despite its name, newRec holds the network ID of the neighbouring network. That is
             // the next record, or the previous one when the deleted network is last. After the
             // deletion, the grid shows that neighbour's presets.
-            int newRec = (rec == networkIdField.RecordCount) ? networkIdField.ValueLong[rec - 1] : networkIdField.ValueLong[rec + 1];
+            int newRec = (rec == networkIdField.RecordCount) ? networkIdField.ValueLong(rec - 1) : networkIdField.ValueLong(rec + 1);
 
             dsdbmPatchCall.EmptyItem();
             // Only the deleted network's sequences are removed from the master item. Other
@@ -519,7 +507,7 @@ namespace Tiers.T8200
 
         public virtual bool IsDtmfPatchCallEnabled(IProvider provider, int recordNumber)
         {
-            return provider.Items[NetworkPatchSettingsItem].Fields["DSDBM_DTMF_PATCH_CALL_DIALLING_ENABLED"].ValueLong[recordNumber] == 1;
+            return provider.Items[NetworkPatchSettingsItem].Fields["DSDBM_DTMF_PATCH_CALL_DIALLING_ENABLED"].ValueLong(recordNumber) == 1;
         }
 
         public virtual bool IsDtmfPatchCallWithPttEnabled(IProvider provider, int recordNumber)
@@ -528,7 +516,7 @@ namespace Tiers.T8200
 
             // Tiers whose schema has no PTT dialling field treat the option as off.
             return networks.Fields.Exists("DSDBM_DTMF_PATCH_CALL_DIALLING_WITH_PTT_ENABLED")
-                && networks.Fields["DSDBM_DTMF_PATCH_CALL_DIALLING_WITH_PTT_ENABLED"].ValueLong[recordNumber] == 1;
+                && networks.Fields["DSDBM_DTMF_PATCH_CALL_DIALLING_WITH_PTT_ENABLED"].ValueLong(recordNumber) == 1;
         }
 
         public virtual bool IsDtmfPatchCallWithPttDisabled(IProvider provider, int recordNumber)

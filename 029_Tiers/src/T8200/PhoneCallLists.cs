@@ -7,7 +7,6 @@ using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 
 using Tiers.Common;
-using TsfLogger;
 using Types;
 
 #endregion

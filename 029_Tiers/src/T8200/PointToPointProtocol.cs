@@ -4,7 +4,6 @@ using System;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using Tiers.Common;
-using TsfLogger;
 using Types;
 
 #endregion

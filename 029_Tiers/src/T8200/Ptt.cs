@@ -7,7 +7,6 @@ using Tiers.Common.UserInterface;
 using Types;
 using static XpaCore.TierTypeProperties;
 
-#nullable enable
 
 namespace Tiers.T8200
 {

@@ -1,11 +1,8 @@
 using System;
 using Garteno.DataSchema;
-using Garteno.DataSchema.DbItems;
-using Garteno.DataSchema.MultipleLanguage;
 using Garteno.DataSchema.Torso;
 using Garteno.Utilities;
 using Garteno.VoiceAnnunciation;
-using Tiers.Internal;
 using Tiers.T8200;
 using Types;
 using IProvider = Types.IProvider;
@@ -18,18 +15,18 @@ namespace Tiers.T8200
     {
         public void GetOwnGroupNumber(IProvider provider, string derivedFieldId, int recordNr)
         {
-            var radio = provider.Items[DbItemId.DSDBM_MPT_FLEET_IDENTITY];
+            var radio = provider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY];
             // The fleet identity record for this group is found by looking up the group's network
             // id among the fleet network ids; its dialling scheme decides whether the group uses
             // ANN numbering.
-            bool numeric = radio.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong[radio.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong[recordNr])] == ((long)dsdbm_diallingScheme_t.DSDBM_ANN1327);
+            bool numeric = radio.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(radio.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr))) == ((long)dsdbm_diallingScheme_t.DSDBM_ANN1327);
             // The number form is shown only when the group is not stored as prefix plus ident; the
             // prefix and ident display fields are then cleared, so only one form is shown.
-            if (!numeric && provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_USES_PREFIX_IDENT].ValueLong[recordNr] == (long) dsdbm_enable_t.DSDBM_OFF)
+            if (!numeric && provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_USES_PREFIX_IDENT].ValueLong(recordNr) == (long) dsdbm_enable_t.DSDBM_OFF)
             {
                 TierSupportHelpers.Support(provider).Mpt.GetFleetHighGroupNumber(provider, derivedFieldId, recordNr);
-                provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_PREFIX_UI].ValueLong[recordNr] = 0;
-                provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_IDENT_UI].ValueLong[recordNr] = 0;
+                provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_PREFIX_UI].ValueLong(recordNr, 0);
+                provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_IDENT_UI].ValueLong(recordNr, 0);
             }
             else if (numeric)
             {
@@ -41,28 +38,28 @@ namespace Tiers.T8200
 
         public void SetOwnGroupNumber(IProvider provider, string derivedFieldId, int recordNr)
         {
-            var radio = provider.Items[DbItemId.DSDBM_MPT_FLEET_IDENTITY];
+            var radio = provider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY];
 
-            var dsdbm_dialling_scheme = (dsdbm_diallingScheme_t)radio.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong[radio.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong[recordNr])];
+            var dsdbm_dialling_scheme = (dsdbm_diallingScheme_t)radio.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(radio.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr)));
             // A zero entry leaves the stored form untouched; a non-zero number switches the group
             // to number form before it is converted to the stored value.
-            if (dsdbm_dialling_scheme != dsdbm_diallingScheme_t.DSDBM_ANN1327 && provider.Fields[derivedFieldId].ValueLong[recordNr] != 0)
+            if (dsdbm_dialling_scheme != dsdbm_diallingScheme_t.DSDBM_ANN1327 && provider.Fields[derivedFieldId].ValueLong(recordNr) != 0)
             {
-                provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_USES_PREFIX_IDENT].ValueLong[recordNr] = (long)dsdbm_enable_t.DSDBM_OFF;
+                provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_USES_PREFIX_IDENT].ValueLong(recordNr, (long)dsdbm_enable_t.DSDBM_OFF);
                 TierSupportHelpers.Support(provider).Mpt.SetFleetHighGroupNumber(provider, derivedFieldId, recordNr);
             }
         }
 
         public void GetOwnGroupPrefix(IProvider provider, string derivedFieldId, int recordNr)
         {
-            var radio = provider.Items[DbItemId.DSDBM_MPT_FLEET_IDENTITY];
-            bool numeric = radio.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong[radio.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong[recordNr])] == ((long)dsdbm_diallingScheme_t.DSDBM_ANN1327);
-            if (!numeric && provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_USES_PREFIX_IDENT].ValueLong[recordNr] == (long)dsdbm_enable_t.DSDBM_ON)
+            var radio = provider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY];
+            bool numeric = radio.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(radio.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr))) == ((long)dsdbm_diallingScheme_t.DSDBM_ANN1327);
+            if (!numeric && provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_USES_PREFIX_IDENT].ValueLong(recordNr) == (long)dsdbm_enable_t.DSDBM_ON)
             {
                 // In prefix/ident form the stored prefix is shown and the number display is
                 // cleared, the reverse of GetOwnGroupNumber.
-                provider.Fields[derivedFieldId].ValueLong[recordNr] = provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_PREFIX].ValueLong[recordNr];
-                provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_NUMBER].ValueLong[recordNr] = 0;
+                provider.Fields[derivedFieldId].ValueLong(recordNr, provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_PREFIX].ValueLong(recordNr));
+                provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_NUMBER].ValueLong(recordNr, 0);
             }
             else if (numeric)
             {
@@ -72,27 +69,26 @@ namespace Tiers.T8200
 
         public void SetOwnGroupPrefix(IProvider provider, string derivedFieldId, int recordNr)
         {
-            var fleetIdentity = provider.Items[DbItemId.DSDBM_MPT_FLEET_IDENTITY];
-            var groupItem = provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES];
+            var fleetIdentity = provider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY];
+            var groupItem = provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES];
 
-            var groupNetworkId = groupItem.Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong[recordNr];
+            var groupNetworkId = groupItem.Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr);
             var fleetIndex = fleetIdentity.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(groupNetworkId);
-            var dsdbmDiallingScheme = (dsdbm_diallingScheme_t) fleetIdentity.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong[fleetIndex];
+            var dsdbmDiallingScheme = (dsdbm_diallingScheme_t) fleetIdentity.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(fleetIndex);
 
             if (dsdbmDiallingScheme != dsdbm_diallingScheme_t.DSDBM_ANN1327)
             {
                 // With no group number the entered prefix is stored as typed; otherwise the
                 // fleet's own prefix, converted for this dialling scheme, is stored.
-                if (groupItem.Fields[Fields.DSDBM_MPT_GROUP_NUMBER].ValueLong[recordNr] == 0)
+                if (groupItem.Fields[Fields.DSDBM_MPT_GROUP_NUMBER].ValueLong(recordNr) == 0)
                 {
-                    var rawPrefix = provider.Fields[derivedFieldId].ValueLong[recordNr];
-                    groupItem.Fields[Fields.DSDBM_MPT_GROUP_PREFIX].ValueLong[recordNr] = rawPrefix;
+                    var rawPrefix = provider.Fields[derivedFieldId].ValueLong(recordNr);
+                    groupItem.Fields[Fields.DSDBM_MPT_GROUP_PREFIX].ValueLong(recordNr, rawPrefix);
                 }
                 else
                 {
-                    groupItem.Fields[Fields.DSDBM_MPT_GROUP_PREFIX].ValueLong[recordNr] =
-                        TierSupportHelpers.Support(provider).Mpt.GetRawFleetPrefix(
-                            dsdbmDiallingScheme, fleetIdentity.Fields[Fields.DSDBM_MPT_FLEET_NUMBER_PREFIX].ValueLong[fleetIndex]);
+                    groupItem.Fields[Fields.DSDBM_MPT_GROUP_PREFIX].ValueLong(recordNr, TierSupportHelpers.Support(provider).Mpt.GetRawFleetPrefix(
+                            dsdbmDiallingScheme, fleetIdentity.Fields[Fields.DSDBM_MPT_FLEET_NUMBER_PREFIX].ValueLong(fleetIndex)));
                 }
             }
         }
@@ -103,13 +99,13 @@ namespace Tiers.T8200
             var groups = provider.Torso().DSDBM_MPT_D_RU_GROUP_ADDRESSES;
 
             var diallingScheme = (dsdbm_diallingScheme_t) fleetIdentity.DSDBM_MPT_DIALLING_SCHEME
-                .ValueLong[fleetIdentity.DSDBM_MPT_FLEET_ID_NETWORK_ID.FindLong(groups[recordNr].DSDBM_MPT_GROUPS_NETWORK_ID)];
+                .ValueLong(fleetIdentity.DSDBM_MPT_FLEET_ID_NETWORK_ID.FindLong(groups[recordNr].DSDBM_MPT_GROUPS_NETWORK_ID));
 
             if (diallingScheme != dsdbm_diallingScheme_t.DSDBM_ANN1327)
             {
                 if (groups[recordNr].DSDBM_MPT_GROUP_USES_PREFIX_IDENT == dsdbm_enable_t.DSDBM_ON)
                 {
-                    provider.Fields[derivedFieldId].ValueLong[recordNr] = groups[recordNr].DSDBM_MPT_GROUP_IDENT;
+                    provider.Fields[derivedFieldId].ValueLong(recordNr, groups[recordNr].DSDBM_MPT_GROUP_IDENT);
                     groups[recordNr].DSDBM_MPT_GROUP_NUMBER = 0;
                     // Under the modified MPT1327 scheme the raw DMR address depends on prefix and
                     // ident, so it is rebuilt each time the ident is shown.
@@ -131,15 +127,15 @@ namespace Tiers.T8200
 
         public void SetOwnGroupIdent(IProvider provider, string derivedFieldId, int recordNr)
         {
-            var radio = provider.Items[DbItemId.DSDBM_MPT_FLEET_IDENTITY];
-            bool numeric = radio.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong[radio.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong[recordNr])] == ((long)dsdbm_diallingScheme_t.DSDBM_ANN1327);
-            int value = (int)provider.Fields[derivedFieldId].ValueLong[recordNr];
+            var radio = provider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY];
+            bool numeric = radio.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(radio.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr))) == ((long)dsdbm_diallingScheme_t.DSDBM_ANN1327);
+            int value = (int)provider.Fields[derivedFieldId].ValueLong(recordNr);
             // A non-zero ident switches the group to prefix/ident form; zero leaves the stored
             // form unchanged.
             if (!numeric && value != 0)
             {
-                provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_USES_PREFIX_IDENT].ValueLong[recordNr] = (long)dsdbm_enable_t.DSDBM_ON;
-                provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_IDENT].ValueLong[recordNr] = value;
+                provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_USES_PREFIX_IDENT].ValueLong(recordNr, (long)dsdbm_enable_t.DSDBM_ON);
+                provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_IDENT].ValueLong(recordNr, value);
             }
             else if (numeric)
             {
@@ -149,11 +145,11 @@ namespace Tiers.T8200
 
         public bool ValidateIndCallMin(ITier tier, int value, int recordNr)
         {
-            var groupAddresses = tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_D_RU_RADIO_UNIT];
+            var groupAddresses = tier.CurrentProvider.Items[(int)DbItemId.DSDBM_MPT_D_RU_RADIO_UNIT];
 
             // The dialling scheme is read at recordNr, so this assumes radio unit record numbers
             // line up with fleet identity record numbers.
-            var fleetIdentity = (dsdbm_diallingScheme_t) tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_FLEET_IDENTITY].Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong[recordNr];
+            var fleetIdentity = (dsdbm_diallingScheme_t) tier.CurrentProvider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY].Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(recordNr);
             bool isValid = true;
 
             // Zero clears the range, so only the paired max field's dependency is checked; the ANN
@@ -182,9 +178,9 @@ namespace Tiers.T8200
 
         public bool ValidateIndCallMax(ITier tier, int value, int recordNr)
         {
-            var groupAddresses = tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_D_RU_RADIO_UNIT];
+            var groupAddresses = tier.CurrentProvider.Items[(int)DbItemId.DSDBM_MPT_D_RU_RADIO_UNIT];
 
-            var fleetIdentity = (dsdbm_diallingScheme_t) tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_FLEET_IDENTITY].Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong[recordNr];
+            var fleetIdentity = (dsdbm_diallingScheme_t) tier.CurrentProvider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY].Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(recordNr);
             bool isValid = true;
 
             if (value == 0)
@@ -209,9 +205,9 @@ namespace Tiers.T8200
 
         public bool ValidateGroupCallMin(ITier tier, int value, int recordNr)
         {
-            var groupAddresses = tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_D_RU_RADIO_UNIT];
+            var groupAddresses = tier.CurrentProvider.Items[(int)DbItemId.DSDBM_MPT_D_RU_RADIO_UNIT];
 
-            var fleetIdentity = (dsdbm_diallingScheme_t) tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_FLEET_IDENTITY].Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong[recordNr];
+            var fleetIdentity = (dsdbm_diallingScheme_t) tier.CurrentProvider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY].Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(recordNr);
             bool isValid = true;
 
             if (value == 0)
@@ -236,9 +232,9 @@ namespace Tiers.T8200
 
         public bool ValidateGroupCallMax(ITier tier, int value, int recordNr)
         {
-            var groupAddresses = tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_D_RU_RADIO_UNIT];
+            var groupAddresses = tier.CurrentProvider.Items[(int)DbItemId.DSDBM_MPT_D_RU_RADIO_UNIT];
 
-            var fleetIdentity = (dsdbm_diallingScheme_t) tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_FLEET_IDENTITY].Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong[recordNr];
+            var fleetIdentity = (dsdbm_diallingScheme_t) tier.CurrentProvider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY].Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(recordNr);
             bool isValid = true;
             
             if (value == 0)
@@ -264,15 +260,15 @@ namespace Tiers.T8200
         public bool FormIsValid(ITier tier)
         {
             var provider = tier.CurrentProvider;
-            var groupRadioUnitIdentity = provider.Items[DbItemId.DSDBM_MPT_GROUP_ADDRESSES_GS];
-            var groupAddresses = provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES];
+            var groupRadioUnitIdentity = provider.Items[(int)DbItemId.DSDBM_MPT_GROUP_ADDRESSES_GS];
+            var groupAddresses = provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES];
 
             // The current network id is read from record 1, which holds the single current
             // selection, and it indexes the per-network fleet and network records.
-            int currentMptNetworkId = (int)provider.Items[DbItemId.DSDBM_CURRENT_MPT_INDEX].Fields[Fields.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong[1];
+            int currentMptNetworkId = (int)provider.Items[(int)DbItemId.DSDBM_CURRENT_MPT_INDEX].Fields[Fields.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong(1);
             // Saved group and label records are tagged with the network's tracker value, not its
             // index, so filtering and tagging must use this value.
-            int currentMptNetworkIndexTracker = (int)provider.Items[DbItemId.DSDBM_MPT_NETWORKS].Fields[Fields.DSDBM_MPT_NETWORK_IDTRACKER].ValueLong[currentMptNetworkId];
+            int currentMptNetworkIndexTracker = (int)provider.Items[(int)DbItemId.DSDBM_MPT_NETWORKS].Fields[Fields.DSDBM_MPT_NETWORK_IDTRACKER].ValueLong(currentMptNetworkId);
             bool isValid = TierSupportHelpers.Support(tier).Mpt.BothZeroCheck(tier, Fields.DSDBM_MPT_INDIVIDUAL_CALL_MIN_UI, Fields.DSDBM_MPT_INDIVIDUAL_CALL_MAX_UI);
 
             if (isValid)
@@ -280,7 +276,7 @@ namespace Tiers.T8200
                 isValid = TierSupportHelpers.Support(tier).Mpt.BothZeroCheck(tier, Fields.DSDBM_MPT_GROUP_CALL_MIN_UI, Fields.DSDBM_MPT_GROUP_CALL_MAX_UI);
             }
 
-            if (provider.Items[DbItemId.DSDBM_MPT_FLEET_IDENTITY].Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong[currentMptNetworkId] == (long)dsdbm_diallingScheme_t.DSDBM_ANN1327)
+            if (provider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY].Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(currentMptNetworkId) == (long)dsdbm_diallingScheme_t.DSDBM_ANN1327)
             {
                 if (isValid)
                 {
@@ -298,8 +294,8 @@ namespace Tiers.T8200
                 // the first such row stops the check with a message naming that row.
                 for (int recordNumber = 1; recordNumber <= groupRadioUnitIdentity.RecordCount; ++recordNumber)
                 {
-                    int prefixUi = (int)groupRadioUnitIdentity.Fields[Fields.DSDBM_MPT_GROUP_PREFIX_UI].ValueLong[recordNumber];
-                    int identUi = (int)groupRadioUnitIdentity.Fields[Fields.DSDBM_MPT_GROUP_IDENT_UI].ValueLong[recordNumber];
+                    int prefixUi = (int)groupRadioUnitIdentity.Fields[Fields.DSDBM_MPT_GROUP_PREFIX_UI].ValueLong(recordNumber);
+                    int identUi = (int)groupRadioUnitIdentity.Fields[Fields.DSDBM_MPT_GROUP_IDENT_UI].ValueLong(recordNumber);
 
                     string prefixUiLabel = tier.Messenger.GetFieldLabel(Fields.DSDBM_MPT_GROUP_PREFIX_UI);
                     string identUiLabel = tier.Messenger.GetFieldLabel(Fields.DSDBM_MPT_GROUP_IDENT_UI);
@@ -320,7 +316,7 @@ namespace Tiers.T8200
             // saving always applies.
             if (deviceFunctionalityGroup.Fields.Exists(Fields.DSDBM_MPT_USE_ZONE_WORKGROUP_UI))
             {
-                if (deviceFunctionalityGroup.Fields[Fields.DSDBM_MPT_USE_ZONE_WORKGROUP_UI].ValueLong[1] == 1)
+                if (deviceFunctionalityGroup.Fields[Fields.DSDBM_MPT_USE_ZONE_WORKGROUP_UI].ValueLong(1) == 1)
                 {
                     scanGroupApplies = false;
                 }
@@ -343,10 +339,10 @@ namespace Tiers.T8200
                     int sourceIndex = 1;
                     for (int recordIndex = numGroupRecords + 1; recordIndex <= groupAddresses.RecordCount; ++recordIndex)
                     {
-                        string label = groupRadioUnitIdentity.Fields[Fields.DSDBM_DMR_GROUP_SCAN_GROUP_NAME].ValueString[sourceIndex];
+                        string label = groupRadioUnitIdentity.Fields[Fields.DSDBM_DMR_GROUP_SCAN_GROUP_NAME].ValueString(sourceIndex);
                         // The saved group record stores a scan-group id, while the edit list holds
                         // the scan-group name, so each name is mapped to its id here.
-                        groupAddresses.Fields[Fields.DSDBM_MPT_GROUP_SCAN_GROUP].ValueLong[recordIndex] = TierSupportHelpers.Support(tier).ScanLabels.GetIdFromVirtual(provider, label);
+                        groupAddresses.Fields[Fields.DSDBM_MPT_GROUP_SCAN_GROUP].ValueLong(recordIndex, TierSupportHelpers.Support(tier).ScanLabels.GetIdFromVirtual(provider, label));
                         sourceIndex++;
                     }
                 }
@@ -367,27 +363,27 @@ namespace Tiers.T8200
 
         public bool ValidateGroupNum(ITier tier, int value, int recordNumber)
         {
-            int groupPrefix = (int)tier.CurrentProvider.Fields[Fields.DSDBM_MPT_GROUP_PREFIX_UI].ValueLong[recordNumber];
-            int groupIdent = (int)tier.CurrentProvider.Fields[Fields.DSDBM_MPT_GROUP_IDENT_UI].ValueLong[recordNumber];
+            int groupPrefix = (int)tier.CurrentProvider.Fields[Fields.DSDBM_MPT_GROUP_PREFIX_UI].ValueLong(recordNumber);
+            int groupIdent = (int)tier.CurrentProvider.Fields[Fields.DSDBM_MPT_GROUP_IDENT_UI].ValueLong(recordNumber);
             return TierSupportHelpers.Support(tier).FleetIdentity.ValidateNumAndPrefixOrIdentAreNotBothSet(tier.Messenger, value, groupPrefix, groupIdent);
         }
 
         public bool ValidateGroupPrefix(ITier tier, int value, int recordNumber)
         {
-            int groupNumber = (int)tier.CurrentProvider.Fields[Fields.DSDBM_MPT_GROUP_NUMBER].ValueLong[recordNumber];
+            int groupNumber = (int)tier.CurrentProvider.Fields[Fields.DSDBM_MPT_GROUP_NUMBER].ValueLong(recordNumber);
             return TierSupportHelpers.Support(tier).FleetIdentity.ValidateNumAndPrefixOrIdentAreNotBothSet(tier.Messenger, groupNumber, value, 0);
         }
 
         public bool ValidateGroupIdent(ITier tier, int value, int recordNumber)
         {
-            int groupNumber = (int)tier.CurrentProvider.Fields[Fields.DSDBM_MPT_GROUP_NUMBER].ValueLong[recordNumber];
+            int groupNumber = (int)tier.CurrentProvider.Fields[Fields.DSDBM_MPT_GROUP_NUMBER].ValueLong(recordNumber);
             return TierSupportHelpers.Support(tier).FleetIdentity.ValidateNumAndPrefixOrIdentAreNotBothSet(tier.Messenger, groupNumber, 0, value);
         }
 
         public bool ValidateGroupAttributes(ITier tier, int value)
         {
-            int currentMptNetworkId = (int)tier.CurrentProvider.Items[DbItemId.DSDBM_CURRENT_MPT_INDEX].Fields[Fields.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong[1];
-            int groupSelect = (int)tier.CurrentProvider.Fields[Fields.DSDBM_MPT_USER_GROUP_SELECT].ValueLong[currentMptNetworkId];
+            int currentMptNetworkId = (int)tier.CurrentProvider.Items[(int)DbItemId.DSDBM_CURRENT_MPT_INDEX].Fields[Fields.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong(1);
+            int groupSelect = (int)tier.CurrentProvider.Fields[Fields.DSDBM_MPT_USER_GROUP_SELECT].ValueLong(currentMptNetworkId);
             // Group attributes other than zero, the permanent value, are allowed only when user
             // group select is enabled for the current network.
             if (groupSelect == 0 && value != 0)
@@ -410,7 +406,7 @@ namespace Tiers.T8200
                 IDbField groupSelect = tier.CurrentProvider.Fields[Fields.DSDBM_MPT_GROUP_SELECT];
                 for (int recordNumber = 1; recordNumber <= groupSelect.RecordCount; recordNumber++)
                 {
-                    if (groupSelect.ValueLong[recordNumber] != 0)
+                    if (groupSelect.ValueLong(recordNumber) != 0)
                     {
                         // isValid is cleared after the first change, which keeps the prompt from
                         // being shown again for later rows; result keeps the first answer.
@@ -421,7 +417,7 @@ namespace Tiers.T8200
 
                         if (result == NotifyResult.Yes)
                         {
-                            groupSelect.ValueLong[recordNumber] = 0;
+                            groupSelect.ValueLong(recordNumber, 0);
                             isValid = false;
                         }
                         else
@@ -447,32 +443,32 @@ namespace Tiers.T8200
             // through the group's network id; other fields already use the network record number.
             if (derivedFieldId == Fields.DSDBM_ANN_GRP_LEAD)
             {
-                var networkId = provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong[recordNr];
-                masterIndex = provider.Items[DbItemId.DSDBM_MPT_NETWORKS].Fields[Fields.DSDBM_MPT_NETWORK_IDTRACKER].FindLong(networkId);
+                var networkId = provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr);
+                masterIndex = provider.Items[(int)DbItemId.DSDBM_MPT_NETWORKS].Fields[Fields.DSDBM_MPT_NETWORK_IDTRACKER].FindLong(networkId);
             }
             else
             {
                 masterIndex = recordNr;
             }
 
-            if (tier.CurrentProvider.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong[masterIndex] == (long)dsdbm_diallingScheme_t.DSDBM_ANN1327
+            if (tier.CurrentProvider.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(masterIndex) == (long)dsdbm_diallingScheme_t.DSDBM_ANN1327
                 && derivedFieldId != Fields.DSDBM_ANN_LEAD)
             {
                 // set the MPT-1327 fields
                 bool isRadio = false;
-                int radioAnnLead = (int) provider.Fields[derivedFieldId].ValueLong[recordNr];
+                int radioAnnLead = (int) provider.Fields[derivedFieldId].ValueLong(recordNr);
                 // A prefix that is not numeric, such as the empty prefix used when NMSE is
                 // disabled, is stored as prefix 0.
-                int fleetAnnLead = XpaCore.CommonGlobals.IsNumeric(groupAddresses.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString[recordNr]) ? Convert.ToInt32(groupAddresses.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString[recordNr]) : 0;
-                int annFleet = Convert.ToInt32(groupAddresses.Fields[Fields.DSDBM_ANN_GRP_FLEET].ValueString[recordNr]);
-                int annUiid = groupAddresses.Fields[Fields.DSDBM_ANN_GRP_UIID].ValueLong[recordNr];
+                int fleetAnnLead = XpaCore.CommonGlobals.IsNumeric(groupAddresses.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString(recordNr)) ? Convert.ToInt32(groupAddresses.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString(recordNr)) : 0;
+                int annFleet = Convert.ToInt32(groupAddresses.Fields[Fields.DSDBM_ANN_GRP_FLEET].ValueString(recordNr));
+                int annUiid = groupAddresses.Fields[Fields.DSDBM_ANN_GRP_UIID].ValueLong(recordNr);
 
                 // The group is always stored as prefix/ident after conversion from ANN, but the
                 // uses-prefix-ident flag is set to OFF here.
                 int mpt1327Ident = TierSupportHelpers.Support(tier).Ann.ConvertANNToMPT1327Ident(tier, radioAnnLead, fleetAnnLead, annFleet, annUiid, masterIndex, isRadio);
-                ((DbItems)tier.CurrentProvider).DSDBM_MPT_D_RU_GROUP_ADDRESSES.DSDBM_MPT_GROUP_PREFIX.ValueLong[recordNr] = fleetAnnLead;
-                ((DbItems)tier.CurrentProvider).DSDBM_MPT_D_RU_GROUP_ADDRESSES.DSDBM_MPT_GROUP_IDENT.ValueLong[recordNr] = mpt1327Ident;
-                ((DbItems)tier.CurrentProvider).DSDBM_MPT_D_RU_GROUP_ADDRESSES.DSDBM_MPT_GROUP_USES_PREFIX_IDENT.ValueLong[recordNr] = (long)dsdbm_enable_t.DSDBM_OFF;
+                ((DbItems)tier.CurrentProvider).DSDBM_MPT_D_RU_GROUP_ADDRESSES.DSDBM_MPT_GROUP_PREFIX.ValueLong(recordNr, fleetAnnLead);
+                ((DbItems)tier.CurrentProvider).DSDBM_MPT_D_RU_GROUP_ADDRESSES.DSDBM_MPT_GROUP_IDENT.ValueLong(recordNr, mpt1327Ident);
+                ((DbItems)tier.CurrentProvider).DSDBM_MPT_D_RU_GROUP_ADDRESSES.DSDBM_MPT_GROUP_USES_PREFIX_IDENT.ValueLong(recordNr, (long)dsdbm_enable_t.DSDBM_OFF);
             }
         }
 
@@ -488,7 +484,7 @@ namespace Tiers.T8200
 
             if (derivedFieldId == Fields.DSDBM_ANN_GRP_LEAD)
             {
-                var networkId = provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong[recordNr];
+                var networkId = provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr);
                 masterIndex = ((DbItems)tier.CurrentProvider).DSDBM_MPT_NETWORKS.DSDBM_MPT_NETWORKS_ID.FindLong(networkId);
             }
             else
@@ -505,28 +501,28 @@ namespace Tiers.T8200
                 if (derivedFieldId == Fields.DSDBM_ANN_LEAD)
                 {
                     bool isRadio = true;
-                    int mpt1327Prefix = (int) provider.Fields[Fields.DSDBM_MPT_FLEET_PREFIX].ValueLong[masterIndex];
-                    int identity = (int) provider.Fields[Fields.DSDBM_MPT_RADIO_UNIT_ID].ValueLong[masterIndex];
+                    int mpt1327Prefix = (int) provider.Fields[Fields.DSDBM_MPT_FLEET_PREFIX].ValueLong(masterIndex);
+                    int identity = (int) provider.Fields[Fields.DSDBM_MPT_RADIO_UNIT_ID].ValueLong(masterIndex);
 
                     TierSupportHelpers.Support(tier).Ann.ConvertMPT1327ToANN(tier, mpt1327Prefix, identity, nmseModel, ref leadDigits, ref prefix, ref fleet, ref uIID, masterIndex, isRadio);
                     // The conversion returns text, so lead digits and UIID are parsed back into
                     // numbers; an empty or non-numeric result would throw here.
-                    provider.Fields[derivedFieldId].ValueLong[recordNr] = System.Convert.ToInt32(leadDigits);
-                    provider.Fields[Fields.DSDBM_ANN_PREFIX].ValueString[recordNr] = prefix;
-                    provider.Fields[Fields.DSDBM_ANN_FLEET].ValueString[recordNr] = fleet;
-                    provider.Fields[Fields.DSDBM_ANN_UIID].ValueLong[recordNr] = int.Parse(uIID);
+                    provider.Fields[derivedFieldId].ValueLong(recordNr, System.Convert.ToInt32(leadDigits));
+                    provider.Fields[Fields.DSDBM_ANN_PREFIX].ValueString(recordNr, prefix);
+                    provider.Fields[Fields.DSDBM_ANN_FLEET].ValueString(recordNr, fleet);
+                    provider.Fields[Fields.DSDBM_ANN_UIID].ValueLong(recordNr, int.Parse(uIID));
                 }
                 else
                 {
                     bool isRadio = false;
-                    int mpt1327Prefix = (int) provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_PREFIX].ValueLong[recordNr];
-                    int identity = (int) provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_IDENT].ValueLong[recordNr];
+                    int mpt1327Prefix = (int) provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_PREFIX].ValueLong(recordNr);
+                    int identity = (int) provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_IDENT].ValueLong(recordNr);
 
                     TierSupportHelpers.Support(tier).Ann.ConvertMPT1327ToANN(tier, mpt1327Prefix, identity, nmseModel, ref leadDigits, ref prefix, ref fleet, ref uIID, masterIndex, isRadio);
-                    provider.Fields[derivedFieldId].ValueLong[recordNr] = System.Convert.ToInt32(leadDigits);
-                    groupAddresses.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString[recordNr] = prefix;
-                    groupAddresses.Fields[Fields.DSDBM_ANN_GRP_FLEET].ValueString[recordNr] = fleet;
-                    groupAddresses.Fields[Fields.DSDBM_ANN_GRP_UIID].ValueLong[recordNr] = int.Parse(uIID);
+                    provider.Fields[derivedFieldId].ValueLong(recordNr, System.Convert.ToInt32(leadDigits));
+                    groupAddresses.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString(recordNr, prefix);
+                    groupAddresses.Fields[Fields.DSDBM_ANN_GRP_FLEET].ValueString(recordNr, fleet);
+                    groupAddresses.Fields[Fields.DSDBM_ANN_GRP_UIID].ValueLong(recordNr, int.Parse(uIID));
                 }
             }
             else
@@ -537,15 +533,15 @@ namespace Tiers.T8200
                 if (derivedFieldId == Fields.DSDBM_ANN_LEAD)
                 {
                     provider.Fields[derivedFieldId].ResetToDefault(masterIndex);
-                    provider.Fields[Fields.DSDBM_ANN_PREFIX].ValueString[masterIndex] = string.Empty;
-                    provider.Fields[Fields.DSDBM_ANN_FLEET].ValueString[masterIndex] = "00";
+                    provider.Fields[Fields.DSDBM_ANN_PREFIX].ValueString(masterIndex, string.Empty);
+                    provider.Fields[Fields.DSDBM_ANN_FLEET].ValueString(masterIndex, "00");
                     provider.Fields[Fields.DSDBM_ANN_UIID].ResetToDefault(masterIndex);
                 }
                 else
                 {
                     provider.Fields[derivedFieldId].ResetToDefault(recordNr);
-                    groupAddresses.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString[recordNr] = "00";
-                    groupAddresses.Fields[Fields.DSDBM_ANN_GRP_FLEET].ValueString[recordNr] = "00";
+                    groupAddresses.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString(recordNr, "00");
+                    groupAddresses.Fields[Fields.DSDBM_ANN_GRP_FLEET].ValueString(recordNr, "00");
                     groupAddresses.Fields[Fields.DSDBM_ANN_GRP_UIID].ResetToDefault(recordNr);
                 }
             }
@@ -580,37 +576,37 @@ namespace Tiers.T8200
             int prefix = 0;
             int ident = 0;
 
-            var groupAddresses = tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_GROUP_ADDRESSES_GS];
-            var radioUnit = tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_D_RU_RADIO_UNIT];
+            var groupAddresses = tier.CurrentProvider.Items[(int)DbItemId.DSDBM_MPT_GROUP_ADDRESSES_GS];
+            var radioUnit = tier.CurrentProvider.Items[(int)DbItemId.DSDBM_MPT_D_RU_RADIO_UNIT];
 
             bool isValid = true;
 
-            int currentMptNetworkId = (int)provider.Items[DbItemId.DSDBM_CURRENT_MPT_INDEX].Fields[Fields.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong[1];
-            int currentMptNetworkIndexTracker = (int)provider.Items[DbItemId.DSDBM_MPT_NETWORKS].Fields[Fields.DSDBM_MPT_NETWORK_IDTRACKER].ValueLong[currentMptNetworkId];
+            int currentMptNetworkId = (int)provider.Items[(int)DbItemId.DSDBM_CURRENT_MPT_INDEX].Fields[Fields.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong(1);
+            int currentMptNetworkIndexTracker = (int)provider.Items[(int)DbItemId.DSDBM_MPT_NETWORKS].Fields[Fields.DSDBM_MPT_NETWORK_IDTRACKER].ValueLong(currentMptNetworkId);
 
             IDbField singlegroup;
             singlegroup = groupAddresses.Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID];
             // The newly added edit row is the last record, and it is tagged with the current
             // network's tracker so the save filter in FormIsValid will match it.
-            singlegroup.ValueLong[singlegroup.RecordCount] = currentMptNetworkIndexTracker;
+            singlegroup.ValueLong(singlegroup.RecordCount, currentMptNetworkIndexTracker);
             int newGroup = groupAddresses.RecordCount;
 
-            if (provider.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong[currentMptNetworkId] == (long)dsdbm_diallingScheme_t.DSDBM_ANN1327)
+            if (provider.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(currentMptNetworkId) == (long)dsdbm_diallingScheme_t.DSDBM_ANN1327)
             {
-                var annNumberingModel = (dsdbm_annNumberingModel_t)provider.Fields[Fields.DSDBM_MPT_ANN_NUMBERING_MODEL].ValueLong[currentMptNetworkId];
+                var annNumberingModel = (dsdbm_annNumberingModel_t)provider.Fields[Fields.DSDBM_MPT_ANN_NUMBERING_MODEL].ValueLong(currentMptNetworkId);
                 // The default ANN group prefix width follows the numbering model: empty when NMSE
                 // is disabled, one digit for single, two digits for up to 99 or 255.
                 switch (annNumberingModel)
                 {
                     case dsdbm_annNumberingModel_t.DSDBM_NMSE_DISABLED:
-                        provider.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString[newGroup] = string.Empty;
+                        provider.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString(newGroup, string.Empty);
                         break;
                     case dsdbm_annNumberingModel_t.DSDBM_NMSE_SINGLE:
-                        provider.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString[newGroup] = "0";
+                        provider.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString(newGroup, "0");
                         break;
                     case dsdbm_annNumberingModel_t.DSDBM_NMSE_UP_TO_99:
                     case dsdbm_annNumberingModel_t.DSDBM_NMSE_UP_TO_255:
-                        provider.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString[newGroup] = "00";
+                        provider.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString(newGroup, "00");
                         break;
                 }
 
@@ -620,12 +616,12 @@ namespace Tiers.T8200
                 TierSupportHelpers.Support(tier).Ann.GetFPPMEP(tier.CurrentProvider, ref prefix, ref ident, radioUnit, currentMptNetworkId, 0, false);
                 if (prefix > 0)
                 {//ANN fixed fleet with PREFIX and IDENT
-                    provider.Fields[Fields.DSDBM_ANN_GRP_FLEET].ValueString[newGroup] = "0";
-                    provider.Fields[Fields.DSDBM_ANN_GRP_UIID].ValueLong[newGroup] = 900;
+                    provider.Fields[Fields.DSDBM_ANN_GRP_FLEET].ValueString(newGroup, "0");
+                    provider.Fields[Fields.DSDBM_ANN_GRP_UIID].ValueLong(newGroup, 900);
                 }
                 else
                 {//ANN roaming fleet with IDENT only
-                    provider.Fields[Fields.DSDBM_ANN_GRP_FLEET].ValueString[newGroup] = "00";
+                    provider.Fields[Fields.DSDBM_ANN_GRP_FLEET].ValueString(newGroup, "00");
                 }
             }
 

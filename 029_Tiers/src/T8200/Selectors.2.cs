@@ -1,6 +1,5 @@
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
-using Garteno.Des.TorsoRtos;
 using Types;
 
 namespace Tiers.T8200

@@ -407,8 +407,8 @@ namespace Tiers.T8200
 		{
 			// The response fields are always written to the current list record, not to a record
 			// passed in.
-			provider.Torso().DSDBM_STATUSLIST_SET.DSDBM_STATUSLIST_SET_ENABLE_LONE_WORKER_RESPONSE_STATUS.ValueLong[GetCurrentListRecord(provider)] = enableValue;
-			provider.Torso().DSDBM_STATUSLIST_SET.DSDBM_STATUSLIST_SET_DISABLE_LONE_WORKER_RESPONSE_STATUS.ValueLong[GetCurrentListRecord(provider)] = disableValue;
+			provider.Torso().DSDBM_STATUSLIST_SET.DSDBM_STATUSLIST_SET_ENABLE_LONE_WORKER_RESPONSE_STATUS.ValueLong(GetCurrentListRecord(provider), enableValue);
+			provider.Torso().DSDBM_STATUSLIST_SET.DSDBM_STATUSLIST_SET_DISABLE_LONE_WORKER_RESPONSE_STATUS.ValueLong(GetCurrentListRecord(provider), disableValue);
 		}
 
 		private int CountActivePollLoneWorker(ITier tier)
@@ -486,14 +486,14 @@ namespace Tiers.T8200
 			int channelsTableId = (allZones) ? (int)dsdbm_items_main.SC_CHANNELS_VIEW_ALL_ZONES_VIEW : (int)dsdbm_items_main.SC_CHANNELS_DISP;
 
 			//get channel's network ID
-			int networkId = tier.CurrentProvider.Items[channelsTableId].Fields["ChannelNetworkIdUI"].ValueLong[channelRecordNr];
+			int networkId = tier.CurrentProvider.Items[channelsTableId].Fields["ChannelNetworkIdUI"].ValueLong(channelRecordNr);
 			// -1 means no network profile matches the channel's network ID. That -1 is passed on
 			// to the caller.
 			int profileRecordNr = Support(tier).Networks.GetProfileRecordNrByID(tier.CurrentProvider, networkId);
 
 			if (profileRecordNr != -1)
 			{
-				return tier.CurrentProvider.Field["DSDBM_NETWORK_STATUSID_SET_ID"].ValueLong[profileRecordNr];
+				return tier.CurrentProvider.Field("DSDBM_NETWORK_STATUSID_SET_ID").ValueLong(profileRecordNr);
 			}
 			else
 			{
@@ -509,7 +509,7 @@ namespace Tiers.T8200
 		{
 			int statusListSetRecNr = Convert.ToInt32(value);
 
-			int statusListSetID = tier.CurrentProvider.Items[(int)dsdbm_items_main.SC_STATUSLIST_SET].Fields["DSDBM_STATUSLIST_SET_ID"].ValueLong[statusListSetRecNr];
+			int statusListSetID = tier.CurrentProvider.Items[(int)dsdbm_items_main.SC_STATUSLIST_SET].Fields["DSDBM_STATUSLIST_SET_ID"].ValueLong(statusListSetRecNr);
 
 			GetVirtualStatusIDView(tier, statusListSetID);
 		}
@@ -605,15 +605,15 @@ namespace Tiers.T8200
 
 			// The view row and the underlying table row are both given the same lowest free ID so
 			// that the two stay in step.
-			newIdField.ValueLong[newVirtualRecord] = availableIds.First();
-			statusIds.Fields[MemberIdField].ValueLong[newStatusRecord] = availableIds.First();
+			newIdField.ValueLong(newVirtualRecord, availableIds.First());
+			statusIds.Fields[MemberIdField].ValueLong(newStatusRecord, availableIds.First());
 
 			// The default label is formatted in the radio's language from the assigned ID.
 			string label = string.Format(
 				newIdField.RunForRadioLanguage(() => Resources.Status_Tk0_),
-				newIdField.ValueLong[newVirtualRecord]);
+				newIdField.ValueLong(newVirtualRecord));
 
-			virtualStatusIds.Fields[MemberLabelField].ValueString[newVirtualRecord] = label;
+			virtualStatusIds.Fields[MemberLabelField].ValueString(newVirtualRecord, label);
 		}
 
 		/// <summary>
@@ -655,13 +655,13 @@ namespace Tiers.T8200
 				// back.
 				provider.UpdateUIOnFieldChange = false;
 
-				int listId = provider.Items[(int)dsdbm_items_main.SC_STATUSLIST_SET].Fields[ListIdField].ValueLong[recordNr];
+				int listId = provider.Items[(int)dsdbm_items_main.SC_STATUSLIST_SET].Fields[ListIdField].ValueLong(recordNr);
 
 				var channelsDisp = provider.Items[(int)dsdbm_items_main.SC_NETWORK_VIEW];
 				for (int i = 1; i <= channelsDisp.RecordCount; i++) 
 				{
 					// A list that any network still uses cannot be deleted.
-					if (listId == channelsDisp.Fields["DSDBM_NETWORK_STATUSID_SET_ID"].ValueLong[i])
+					if (listId == channelsDisp.Fields["DSDBM_NETWORK_STATUSID_SET_ID"].ValueLong(i))
 					{
 						string warningMessage = Resources.ThisStatusListIsBeingUsedByOneOrMoreChannelsYouMustRemoveAllReferencesToThisStatusListBeforeItCanBeDe;
 						tier.Messenger.Notify(warningMessage, NotifyStyle.Error);
@@ -678,7 +678,7 @@ namespace Tiers.T8200
 				provider.Items[(int)dsdbm_items_main.SC_STATUSID_MEM].EmptyItemByFilterLong("DSDBM_STATUSID_MEMBER_SET_ID", listId, true);
 
 				//Empty is complete, where to set the Current Row
-				int arranged = provider.Field["1107.DSDBM_CURRENT_STATUSLIST_SET_RECORD"].ValueLong[1];
+				int arranged = provider.Field("1107.DSDBM_CURRENT_STATUSLIST_SET_RECORD").ValueLong(1);
 
 				//Tracking the movement of Current Row 
 				if (arranged == provider.Items[(int)dsdbm_items_main.SC_STATUSLIST_SET].RecordCount)
@@ -693,7 +693,7 @@ namespace Tiers.T8200
 					arranged += 1;
 				}
 
-				int statusListSetID = provider.Items[(int)dsdbm_items_main.SC_STATUSLIST_SET].Fields["DSDBM_STATUSLIST_SET_ID"].ValueLong[arranged];
+				int statusListSetID = provider.Items[(int)dsdbm_items_main.SC_STATUSLIST_SET].Fields["DSDBM_STATUSLIST_SET_ID"].ValueLong(arranged);
 
 				//Update the Grid view with the new current row
 				GetVirtualStatusIDView(tier, statusListSetID);
@@ -715,8 +715,8 @@ namespace Tiers.T8200
 		public bool OnValidateDeleteStatusID(int recordNumber, ITier tier)
 		{
 			IProvider provider = tier.CurrentProvider;
-			var currentStatusListSetRecordNumber = provider.Field["DSDBM_CURRENT_STATUSLIST_SET_RECORD"].ValueLong[1];
-			var statusListId = provider.Items[207]["DSDBM_STATUSLIST_SET_ID"].ValueLong[currentStatusListSetRecordNumber];
+			var currentStatusListSetRecordNumber = provider.Field("DSDBM_CURRENT_STATUSLIST_SET_RECORD").ValueLong(1);
+			var statusListId = provider.Items[207]["DSDBM_STATUSLIST_SET_ID"].ValueLong(currentStatusListSetRecordNumber);
 
 			var statusFull = provider.Torso().DSDBM_VIRTUAL_STATUSID;
 			var messageId = statusFull[recordNumber].DSDBM_STATUS_ID;
@@ -749,9 +749,9 @@ namespace Tiers.T8200
 			// Only the first table row that matches both the list and the ID is deleted.
 			for (int i = 1; i <= statusIds.RecordCount; i++)
 			{
-				if (statusListId == statusIds["DSDBM_STATUSID_MEMBER_SET_ID"].ValueLong[i])
+				if (statusListId == statusIds["DSDBM_STATUSID_MEMBER_SET_ID"].ValueLong(i))
 				{
-					if (messageId == statusIds["DSDBM_STATUS_ID"].ValueLong[i])
+					if (messageId == statusIds["DSDBM_STATUS_ID"].ValueLong(i))
 					{
 						//We find the right one entry, and delete it
 						statusIds.DeleteRecord(i);
@@ -770,9 +770,9 @@ namespace Tiers.T8200
 			// then capped at the new member count.
 			var statusListSetSize = statusFull.Count() - 1;
 
-			if (provider.Items[(int)dsdbm_items_main.SC_STATUSLIST_SET].Fields["DSDBM_STATUSLIST_SET_SUBLIST_SIZE"].ValueLong[currentStatusListSetRecordNumber] > statusListSetSize)
+			if (provider.Items[(int)dsdbm_items_main.SC_STATUSLIST_SET].Fields["DSDBM_STATUSLIST_SET_SUBLIST_SIZE"].ValueLong(currentStatusListSetRecordNumber) > statusListSetSize)
 			{
-				provider.Items[(int)dsdbm_items_main.SC_STATUSLIST_SET].Fields["DSDBM_STATUSLIST_SET_SUBLIST_SIZE"].ValueLong[currentStatusListSetRecordNumber] = statusListSetSize;
+				provider.Items[(int)dsdbm_items_main.SC_STATUSLIST_SET].Fields["DSDBM_STATUSLIST_SET_SUBLIST_SIZE"].ValueLong(currentStatusListSetRecordNumber, statusListSetSize);
 			}
 
 			return true;
@@ -850,15 +850,15 @@ namespace Tiers.T8200
 			members.Sorted = true;
 			for (i = 1; i <= statusIds.RecordCount; i++)
 			{
-				if (statusIds.Fields["DSDBM_STATUSID_MEMBER_SET_ID"].ValueLong[i] == listId)
+				if (statusIds.Fields["DSDBM_STATUSID_MEMBER_SET_ID"].ValueLong(i) == listId)
 				{
-					members.Add(statusIds.Fields["DSDBM_STATUS_ID"].ValueLong[i]);
+					members.Add(statusIds.Fields["DSDBM_STATUS_ID"].ValueLong(i));
 				}
 			}
 
 			var statusList = provider.Items[207];
 			i = statusList.FindRecNumOfId("DSDBM_STATUSLIST_SET_ID", listId, VectorBase.CollectionViewBase);
-			var sublistSize = statusList.Fields["DSDBM_STATUSLIST_SET_SUBLIST_SIZE"].ValueLong[i];
+			var sublistSize = statusList.Fields["DSDBM_STATUSLIST_SET_SUBLIST_SIZE"].ValueLong(i);
 
 			var sublist = new VString { OptionBase = VectorBase.CollectionViewBase };
 			// The first sublistSize members keep ID order. The remaining members follow, sorted by
@@ -869,7 +869,7 @@ namespace Tiers.T8200
 			}
 
 			var restOfList = new VString();
-			var sortAscending = globalSetting["DSDBM_GLOBAL_STATUS_LIST_SORT_BY_ID"].ValueLong[1];
+			var sortAscending = globalSetting["DSDBM_GLOBAL_STATUS_LIST_SORT_BY_ID"].ValueLong(1);
 			// Natural sorting is turned on only when the global setting is not ascending.
 			restOfList.SortedNaturally = !(sortAscending == (int)dsdbm_sortOrder_t.dsdbm_sortOrder_t_Ascending);
 
@@ -897,7 +897,7 @@ namespace Tiers.T8200
 		{
 			//STAT_ID and STATUSID_MEMBER_SET_ID are indexed fields
 			int memberRecord = item208.FindMatch(new[] { "DSDBM_STATUS_ID", "DSDBM_STATUSID_MEMBER_SET_ID" }, new object[] { listMemberId, listId }, MatchType.DataSchemaBinarySearch);
-			string sMemberLabel = item208.Fields["DSDBM_STATUSID_VFIELD_LABEL"].ValueString[memberRecord].ToUpper();
+			string sMemberLabel = item208.Fields["DSDBM_STATUSID_VFIELD_LABEL"].ValueString(memberRecord).ToUpper();
 			// The record number is padded to 10 characters and appended, so identical labels stay
 			// distinct and sort in a stable order.
 			sMemberLabel += memberRecord.ToString().PadLeft(10);
@@ -915,8 +915,8 @@ namespace Tiers.T8200
 			tier.CurrentProvider.UpdateUIOnFieldChange = false;
 
 			//get mem list set id from the current status set
-			int currentSet = tier.CurrentProvider.Field["1107.DSDBM_CURRENT_STATUSLIST_SET_RECORD"].ValueLong[1];
-			int statusListSetID = tier.CurrentProvider.Field["207.DSDBM_STATUSLIST_SET_ID"].ValueLong[currentSet];
+			int currentSet = tier.CurrentProvider.Field("1107.DSDBM_CURRENT_STATUSLIST_SET_RECORD").ValueLong(1);
+			int statusListSetID = tier.CurrentProvider.Field("207.DSDBM_STATUSLIST_SET_ID").ValueLong(currentSet);
 
 			var status = tier.CurrentProvider.Items[(int)MembersItem];
 			var statusView = tier.CurrentProvider.Items[(int)MembersItemVirtual];
@@ -973,7 +973,7 @@ namespace Tiers.T8200
 			for (int i = 1; i <= statusListsVirtual.RecordCount; i++)
 			{
 				// The label is identical to other label within the list -> error
-				if (i != recordNumber && (value.Trim() == statusListsVirtual.Fields["DSDBM_STATUS_LIST_VFIELD_LABEL"].ValueString[i].Trim()))
+				if (i != recordNumber && (value.Trim() == statusListsVirtual.Fields["DSDBM_STATUS_LIST_VFIELD_LABEL"].ValueString(i).Trim()))
 				{
 					tier.Messenger.Notify(Resources.ThisLabelAlreadyExistsForAStatusListChooseAnotherLabel, NotifyStyle.Error);
 					return false;
@@ -995,7 +995,7 @@ namespace Tiers.T8200
 		{
 			Garteno.DataSchema.Torso.DSDBM_STATUSLIST_SETRow currentStatusList;
 			var changeIsValid = false;
-			var currentId = tier.CurrentProvider.Items[(int)dsdbm_items_main.SC_STATUSID_MEM_VIEW].Fields["DSDBM_STATUS_ID"].ValueLong[recordNumber];
+			var currentId = tier.CurrentProvider.Items[(int)dsdbm_items_main.SC_STATUSID_MEM_VIEW].Fields["DSDBM_STATUS_ID"].ValueLong(recordNumber);
 
 			if (newId == currentId)
 			{
@@ -1046,9 +1046,9 @@ namespace Tiers.T8200
 						{
 							foreach (var profileNumber in foundRecords)
 							{
-								if (loneWorkerField.ValueLong[profileNumber] == currentId)
+								if (loneWorkerField.ValueLong(profileNumber) == currentId)
 								{
-									loneWorkerField.ValueLong[profileNumber] = newId;
+									loneWorkerField.ValueLong(profileNumber, newId);
 								}
 							}
 						}
@@ -1083,7 +1083,7 @@ namespace Tiers.T8200
 			{
 				if (i != recordNr)
 				{
-					if (value.Trim() == provider.Field["1203.DSDBM_STATUSID_VFIELD_LABEL"].ValueString[i].Trim())
+					if (value.Trim() == provider.Field("1203.DSDBM_STATUSID_VFIELD_LABEL").ValueString(i).Trim())
 					{
 						tier.Messenger.Notify(Resources.ThisLabelAlreadyExistsWithinThisStatusListChooseAnotherLabel, NotifyStyle.Error);
 						return false;
@@ -1104,7 +1104,7 @@ namespace Tiers.T8200
 			IDbItem statusList = provider.Items[(int)dsdbm_items_main.SC_STATUSLIST_SET];
 			for (int i = 1; i <= statusList.RecordCount; i++)
 			{
-				if (statusListSetId == statusList.Fields["DSDBM_STATUSLIST_SET_ID"].ValueLong[i])
+				if (statusListSetId == statusList.Fields["DSDBM_STATUSLIST_SET_ID"].ValueLong(i))
 				{
 					return i;
 				}
@@ -1120,7 +1120,7 @@ namespace Tiers.T8200
 		{
 			GetListAndMemberLabels(tier.CurrentProvider);
 			//set the first statusListSetRecord as the current status set
-			GetVirtualStatusIDView(tier, tier.CurrentProvider.Field["207.DSDBM_STATUSLIST_SET_ID"].ValueLong[1]);
+			GetVirtualStatusIDView(tier, tier.CurrentProvider.Field("207.DSDBM_STATUSLIST_SET_ID").ValueLong(1));
 			SetInitialNavigatorPosition(tier.CurrentProvider);
 		}
 
@@ -1264,7 +1264,7 @@ namespace Tiers.T8200
 			{
 				var membersInList = GetMemberRecordsForList(destProvider, record).ToArray();
 				// Member IDs above 239 are removed.
-				var invalidMembers = membersInList.Where(r => statusIds.Fields[MemberIdField].ValueLong[r] > 239).ToArray();
+				var invalidMembers = membersInList.Where(r => statusIds.Fields[MemberIdField].ValueLong(r) > 239).ToArray();
 
 				if (invalidMembers.Any())
 				{
@@ -1272,12 +1272,12 @@ namespace Tiers.T8200
 					statusIds.DeleteRecords(invalidMembers);
 				}
 
-				var sublistSize = statusLists.Fields["DSDBM_STATUSLIST_SET_SUBLIST_SIZE"].ValueLong[record];
+				var sublistSize = statusLists.Fields["DSDBM_STATUSLIST_SET_SUBLIST_SIZE"].ValueLong(record);
 
 				var membersRemainingInList = membersInList.Count() - invalidMembers.Count();
 				if (sublistSize > membersRemainingInList)
 				{
-					statusLists.Fields["DSDBM_STATUSLIST_SET_SUBLIST_SIZE"].ValueLong[record] = membersRemainingInList;
+					statusLists.Fields["DSDBM_STATUSLIST_SET_SUBLIST_SIZE"].ValueLong(record, membersRemainingInList);
 				}
 
 				// A list left with no members gets one blank member, so that the list is never
@@ -1285,7 +1285,7 @@ namespace Tiers.T8200
 				if (membersRemainingInList == 0)
 				{
 					int addedEntry = statusIds.AddRecord();
-					statusIds.Fields[MemberListIdField].ValueLong[addedEntry] = statusLists.Fields[ListIdField].ValueLong[record];
+					statusIds.Fields[MemberListIdField].ValueLong(addedEntry, statusLists.Fields[ListIdField].ValueLong(record));
 				}
 			}
 

@@ -1,6 +1,5 @@
 using System;
 using Garteno.DataSchema;
-using Garteno.FleetData.Xlml;
 using Garteno.XpaPublicInterface;
 using TerminalSupportSoftwareResources.Properties;
 using Tiers.Common;
@@ -142,24 +141,24 @@ namespace Tiers.T8200
                 {
                     for (int i = 1; i <= signallingFld.RecordCount; i++)
                     {
-                        int recValue = signallingFld.ValueLong[i];
+                        int recValue = signallingFld.ValueLong(i);
 
                         // Zero means no signalling, so the index is cleared and nothing is added
                         // to a table.
                         if (recValue == 0)
                         {
-                            indexFld.ValueLong[i] = 0;
-                            signallingTypeFld.ValueLong[i] = (int)cpcmsa_subAudibleType_t.cpcmsa_subAudibleType_none;
+                            indexFld.ValueLong(i, 0);
+                            signallingTypeFld.ValueLong(i, (int)cpcmsa_subAudibleType_t.cpcmsa_subAudibleType_none);
                             vector = null;
                         }
                         else if (recValue >= 100)
                         {
-                            signallingTypeFld.ValueLong[i] = (int)cpcmsa_subAudibleType_t.cpcmsa_subAudibleType_dcs;
+                            signallingTypeFld.ValueLong(i, (int)cpcmsa_subAudibleType_t.cpcmsa_subAudibleType_dcs);
                             vector = dcs;
                         }
                         else
                         {
-                            signallingTypeFld.ValueLong[i] = (int)cpcmsa_subAudibleType_t.cpcmsa_subAudibleType_ctcss;
+                            signallingTypeFld.ValueLong(i, (int)cpcmsa_subAudibleType_t.cpcmsa_subAudibleType_ctcss);
                             vector = ctcss;
                         }
 
@@ -173,7 +172,7 @@ namespace Tiers.T8200
                                 vector.Add(recValue);
                                 index = vector.Count - 1;
                             }
-                            indexFld.ValueLong[i] = index;
+                            indexFld.ValueLong(i, index);
                         }
                     }
                 }
@@ -195,7 +194,7 @@ namespace Tiers.T8200
                 if (rec != 0)
                 {
                     int newRecord = subAud.AddRecord();
-                    values.ValueLong[newRecord] = lookupValues.ValueLong[rec];
+                    values.ValueLong(newRecord, lookupValues.ValueLong(rec));
                 }
             }
         }
@@ -239,49 +238,49 @@ namespace Tiers.T8200
                     // The global signalling list pointer is zero-based, so label record r is
                     // stored as r-1.
                     provider.Items[(int)dsdbm_items_main.DSDBM_GLOBAL_LISTS]
-                        .Fields["DSDBM_GLOBAL_LIST_POINTER"].ValueLong[(int)dsdbm_global_lists.DSDBM_SIGNALLING_LIST] = listStartRec - 1;
+                        .Fields["DSDBM_GLOBAL_LIST_POINTER"].ValueLong((int)dsdbm_global_lists.DSDBM_SIGNALLING_LIST, listStartRec - 1);
 
                     // Also activate the start of the list within the signalling items
                     provider.Items[(int)dsdbm_items_main.DSDBM_SUB_AUD]
-                            .Fields["DSDBM_PROG_RX_SUBAUDIBLE_TYPE"].ValueLong[i] = (int)cpcmsa_subAudibleType_t.cpcmsa_subAudibleType_prog;
+                            .Fields["DSDBM_PROG_RX_SUBAUDIBLE_TYPE"].ValueLong(i, (int)cpcmsa_subAudibleType_t.cpcmsa_subAudibleType_prog);
                     provider.Items[(int)dsdbm_items_main.DSDBM_SUB_AUD]
-                            .Fields["DSDBM_PROG_TX_SUBAUDIBLE_TYPE"].ValueLong[i] = (int)cpcmsa_subAudibleType_t.cpcmsa_subAudibleType_prog;
+                            .Fields["DSDBM_PROG_TX_SUBAUDIBLE_TYPE"].ValueLong(i, (int)cpcmsa_subAudibleType_t.cpcmsa_subAudibleType_prog);
 
                     // The marker record's label stays empty and its Rx and Tx types are set to
                     // programmable, which marks the start of the list.
-                    labelLabelFld.ValueString[subAudLabelRec] = String.Empty;
-                    refItemLabelFld.ValueLong[subAudLabelRec] = i - 1;
-                    typeLabelFld.ValueLong[subAudLabelRec] = (int)dsdbm_Item_ListLabel_t.dsdbm_Item_ListLabel_DSDBM_SUB_AUD;
+                    labelLabelFld.ValueString(subAudLabelRec, String.Empty);
+                    refItemLabelFld.ValueLong(subAudLabelRec, i - 1);
+                    typeLabelFld.ValueLong(subAudLabelRec, (int)dsdbm_Item_ListLabel_t.dsdbm_Item_ListLabel_DSDBM_SUB_AUD);
                     if (prevRec != (-1))
                     {
-                        previousItemLabelFld.ValueLong[subAudLabelRec] = prevRec - 1;
-                        nextItemLabelFld.ValueLong[prevRec] = subAudLabelRec - 1;
+                        previousItemLabelFld.ValueLong(subAudLabelRec, prevRec - 1);
+                        nextItemLabelFld.ValueLong(prevRec, subAudLabelRec - 1);
                     }
                     prevRec = subAudLabelRec;
                 }
                 else
                 {
-                    labelLabelFld.ValueString[subAudLabelRec] = progActivationLabel.ValueString[i];
-                    refItemLabelFld.ValueLong[subAudLabelRec] = i - 1;
-                    typeLabelFld.ValueLong[subAudLabelRec] = (int)dsdbm_Item_ListLabel_t.dsdbm_Item_ListLabel_DSDBM_SUB_AUD;
+                    labelLabelFld.ValueString(subAudLabelRec, progActivationLabel.ValueString(i));
+                    refItemLabelFld.ValueLong(subAudLabelRec, i - 1);
+                    typeLabelFld.ValueLong(subAudLabelRec, (int)dsdbm_Item_ListLabel_t.dsdbm_Item_ListLabel_DSDBM_SUB_AUD);
                     if (prevRec != (-1))
                     {
-                        previousItemLabelFld.ValueLong[subAudLabelRec] = prevRec - 1;
-                        nextItemLabelFld.ValueLong[prevRec] = subAudLabelRec - 1;
+                        previousItemLabelFld.ValueLong(subAudLabelRec, prevRec - 1);
+                        nextItemLabelFld.ValueLong(prevRec, subAudLabelRec - 1);
                     }
                     // On the last record the ring is closed, with the tail and the head pointing
                     // at each other. With only the marker record the ring is never closed.
                     if (i == progActivationLabel.RecordCount)
                     {
-                        previousItemLabelFld.ValueLong[listStartRec] = subAudLabelRec - 1;
-                        nextItemLabelFld.ValueLong[subAudLabelRec] = listStartRec - 1;
+                        previousItemLabelFld.ValueLong(listStartRec, subAudLabelRec - 1);
+                        nextItemLabelFld.ValueLong(subAudLabelRec, listStartRec - 1);
                     }
                     prevRec = subAudLabelRec;
                 }
 
                 // Keeps the zero-based label record for each signalling record, so reading can
                 // find its label again.
-                progSigListNames.ValueLong[i] = subAudLabelRec - 1;                
+                progSigListNames.ValueLong(i, subAudLabelRec - 1);                
             }
         }
 
@@ -326,24 +325,24 @@ namespace Tiers.T8200
                     for (int i = 1; i <= indexFld.RecordCount; i++)
                     {
                         int signallingData = 0;
-                        switch ((cpcmsa_subAudibleType_t)signallingType.ValueLong[i])
+                        switch ((cpcmsa_subAudibleType_t)signallingType.ValueLong(i))
                         {
                             case cpcmsa_subAudibleType_t.cpcmsa_subAudibleType_ctcss:
                                 {
                                     // Indexes are zero-based but records are 1-based, hence +1.
-                                    signallingData = FindIndexOfSubAudValue(dsdbm_ctcss_value, dsdbm_ctcss_lookup, dsdbm_ctcss_index, indexFld.ValueLong[i] + 1);
+                                    signallingData = FindIndexOfSubAudValue(dsdbm_ctcss_value, dsdbm_ctcss_lookup, dsdbm_ctcss_index, indexFld.ValueLong(i) + 1);
                                     break;
                                 }
                             case cpcmsa_subAudibleType_t.cpcmsa_subAudibleType_dcs:
                                 {
-                                    signallingData = FindIndexOfSubAudValue(dsdbm_dcs_value, dsdbm_dcs_lookup, dsdbm_dcs_index, indexFld.ValueLong[i] + 1);
+                                    signallingData = FindIndexOfSubAudValue(dsdbm_dcs_value, dsdbm_dcs_lookup, dsdbm_dcs_index, indexFld.ValueLong(i) + 1);
                                     break;
                                 }
                             default:
                                 signallingData = 0;
                                 break;
                         }
-                        signallingFld.ValueLong[i] = signallingData;
+                        signallingFld.ValueLong(i, signallingData);
                     }
                 }
             }
@@ -356,10 +355,10 @@ namespace Tiers.T8200
         /// </summary>
         int FindIndexOfSubAudValue(IDbField subAudValues, IDbField lookupValues, IDbField lookupIndexes, int subAudRec)
         {
-            int lookupIndex = lookupValues.FindLong(subAudValues.ValueLong[subAudRec], Types.Vector.SearchDirection.Forward);
+            int lookupIndex = lookupValues.FindLong(subAudValues.ValueLong(subAudRec), Types.Vector.SearchDirection.Forward);
             if (lookupIndex > 0)
             {
-                return lookupIndexes.ValueLong[lookupIndex];
+                return lookupIndexes.ValueLong(lookupIndex);
             }
             return 0;
         }
@@ -385,7 +384,7 @@ namespace Tiers.T8200
             {
                 // The list-name value is a zero-based label record, so +1 turns it into the
                 // 1-based record.
-                progSignallingLabels.ValueString[i] = subAudActivationLabel.ValueString[subSigListNames.ValueLong[i] + 1];
+                progSignallingLabels.ValueString(i, subAudActivationLabel.ValueString(subSigListNames.ValueLong(i) + 1));
             }
         }
 

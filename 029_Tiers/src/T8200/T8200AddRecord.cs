@@ -264,12 +264,12 @@ namespace Tiers.T8200
 
             int presets = items[(int)dsdbm_items_main.DSDBM_PRESETS].RecordCount;
             IDbItem zoneItem = tier.CurrentProvider.Items[1123];
-            int curZone = tier.CurrentProvider.get_Field("1107.DSDBM_CURRENT_ZONE_NR").ValueLong[1];
+            int curZone = tier.CurrentProvider.get_Field("1107.DSDBM_CURRENT_ZONE_NR").ValueLong(1);
 
             int noCurrZoneChannels = 0;
             for (int i = 1; i <= zoneItem.RecordCount; i++)
             {
-                if (curZone == zoneItem.Fields["ZoneID"].ValueLong[i])
+                if (curZone == zoneItem.Fields["ZoneID"].ValueLong(i))
                 {
                     noCurrZoneChannels++;
                 }
@@ -292,12 +292,12 @@ namespace Tiers.T8200
             }
             if (XpaCore.TierTypeProperties.Is8200(tier))
             {
-                provider.get_Field("DSDBM_CONV_ZONE_LABEL_DISPLAY_IN_IDLE").ValueLong[1] = 1;
+                provider.get_Field("DSDBM_CONV_ZONE_LABEL_DISPLAY_IN_IDLE").ValueLong(1, 1);
             }
 
             if (!TierSupportHelpers.Support(tier).RestrictionManager.IsConfigEntryLevel(provider))
             {
-                provider.get_Field("DSDBM_CONV_ZONE_ICON_DISPLAY_IN_IDLE").ValueLong[1] = 1;
+                provider.get_Field("DSDBM_CONV_ZONE_ICON_DISPLAY_IN_IDLE").ValueLong(1, 1);
             }
         }
     }

@@ -8,7 +8,6 @@ namespace Tiers.T8200
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
-	using System.Windows.Forms;
 	using XpaCore;
 
 	internal static class T8200ComboItems

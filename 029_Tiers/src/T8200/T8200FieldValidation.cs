@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Garteno.DataSchema;
-using Garteno.DataSchema.Schema;
 using Garteno.DataSchema.Torso;
 using Tiers.Common.Frequencies;
 using Types;

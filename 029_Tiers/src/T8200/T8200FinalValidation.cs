@@ -3,7 +3,6 @@ using System.Linq;
 using Garteno.DataSchema;
 using Garteno.Utilities;
 using Types;
-using GartenoTools;
 using XpaCore;
 using TerminalSupportSoftwareResources.Properties;
 
@@ -78,8 +77,8 @@ namespace Tiers.T8200 {
             // Only checked when the power-down timer is non-zero and lone worker starts up. The
             // timer is in minutes and the lone-worker times in seconds, so a 2 minute timer allows
             // 120 seconds; checking 90 plus reset 40 gives 130 and triggers the warning.
-            if (provider["34.DSDBM_SPECS_AUTO_POWER_DOWN_TIMER"].ValueLong(1) != 0 && provider["DSDBM_LONEWORKER_STARTUP"].ValueLong(1) != (long)pccustom_YesNoOption_t.No &&
-                provider["215.DSDBM_LONEWORKER_CHECKING_TIME"].ValueLong(1) + provider["215.DSDBM_LONEWORKER_RESET_TIME"].ValueLong(1) > provider["34.DSDBM_SPECS_AUTO_POWER_DOWN_TIMER"].ValueLong(1) * 60) {
+            if (provider.Field("34.DSDBM_SPECS_AUTO_POWER_DOWN_TIMER").ValueLong(1) != 0 && provider.Field("DSDBM_LONEWORKER_STARTUP").ValueLong(1) != (long)pccustom_YesNoOption_t.No &&
+                provider.Field("215.DSDBM_LONEWORKER_CHECKING_TIME").ValueLong(1) + provider.Field("215.DSDBM_LONEWORKER_RESET_TIME").ValueLong(1) > provider.Field("34.DSDBM_SPECS_AUTO_POWER_DOWN_TIMER").ValueLong(1) * 60) {
                 //Lone Worker user activity time and user response time combined exceed the Auto Power Down Timer. This can result in the radio unintentionally going into a power-down state.\r\nDo you wish to continue?
                 string notificationMessage = Resources.LoneWorkerUserActivityTimeAndUserResponseTimeCombinedExceedTheAutoPowerDownTimerThisCanResultInTheRad;
 

@@ -1,9 +1,7 @@
 using System;
 using Garteno.DataSchema;
 using Garteno.Utilities;
-using Tiers.T8200.Formatting;
 using Types;
-using GartenoTools;
 using TerminalSupportSoftwareResources.Properties;
 using XpaCore;
 

@@ -9,6 +9,7 @@ using TerminalSupportSoftwareResources.Properties;
 using Types;
 using IsLicensedResult = Garteno.XpaPublicInterface.IsLicensedResult;
 using ValidationResult = Garteno.Utilities.ValidationResult;
+using IRadioInfo = Types.IRadioInfo;
 
 namespace Tiers.T8200
 {

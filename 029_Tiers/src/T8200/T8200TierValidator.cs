@@ -6,11 +6,10 @@ using Garteno.DataSchema.Torso;
 using Garteno.Utilities;
 using Garteno.XpaPublicInterface;
 using Tiers.Common;
-using Tiers.Common.ChannelUtilities;
-using Tiers.Common.PortableLocationSettings;
 using Types;
 using XpaCore;
 using SupportResources = TerminalSupportSoftwareResources.Properties.Resources;
+using IRadioInfo = Types.IRadioInfo;
 
 namespace Tiers.T8200
 {

@@ -7,7 +7,6 @@ using Tiers.Common;
 using Tiers.Common.ForeignKeyRelationships;
 using TerminalSupportSoftwareResources.Properties;
 using Types;
-using Types.CoreDB;
 using XpaCore;
 
 namespace Tiers.T8200
@@ -69,7 +68,7 @@ namespace Tiers.T8200
         public bool OnNavigateTalkgroupSet(ITier tier, object value)
         {
             int currentTalkgroupSetRecord = Convert.ToInt32(value);
-            int talkgroupSetId = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP_SET].Fields["DSDBM_TALKGROUP_SET_ID"].ValueLong[currentTalkgroupSetRecord];
+            int talkgroupSetId = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP_SET].Fields["DSDBM_TALKGROUP_SET_ID"].ValueLong(currentTalkgroupSetRecord);
             GetVirtualTalkgroupsView(tier, talkgroupSetId);
             return true;
         }
@@ -122,10 +121,10 @@ namespace Tiers.T8200
             {
                 // Only unprotected-key profiles are checked against the free IDs in the home
                 // system and WACN range.
-                if(apcoTrunked.Fields["DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE"].ValueLong[recordNumber] == (int)profile_trunked_kidType_t.KIDTYPE_UNPROTECTED)
+                if(apcoTrunked.Fields["DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE"].ValueLong(recordNumber) == (int)profile_trunked_kidType_t.KIDTYPE_UNPROTECTED)
                 {
-                    var homeSysId = apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX"].ValueString[recordNumber];
-                    var homeWacnId = apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX"].ValueString[recordNumber];
+                    var homeSysId = apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX"].ValueString(recordNumber);
+                    var homeWacnId = apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX"].ValueString(recordNumber);
 
                     var freeTalkgroupIdsCount = tier.Messenger.GetValuesInRestrictedRange("DSDBM_TALKGROUP_ID", homeSysId, homeWacnId).Count();
 
@@ -157,7 +156,7 @@ namespace Tiers.T8200
                 // return.
                 provider.UpdateUIOnFieldChange = false;
 
-                var talkgroupSetID = provider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP_SET].Fields["DSDBM_TALKGROUP_SET_ID"].ValueLong[recordNumber];
+                var talkgroupSetID = provider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP_SET].Fields["DSDBM_TALKGROUP_SET_ID"].ValueLong(recordNumber);
 
                 // A list still referenced by any network cannot be deleted. FindLong returns -1
                 // when no network uses it.
@@ -175,7 +174,7 @@ namespace Tiers.T8200
                 // is deleted by the caller after this returns true.
                 provider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP_MEMBER_SET].EmptyItemByFilterLong("DSDBM_TALKGROUP_MEMBER_SET_ID", talkgroupSetID, true);
 
-                var currentTalkgroupSetRecord = provider.Items[(int)dsdbm_items_main.DSDBM_CPS_NAVIGATION].Fields["DSDBM_CURRENT_TALKGROUP_SET_RECORD"].ValueLong[1];
+                var currentTalkgroupSetRecord = provider.Items[(int)dsdbm_items_main.DSDBM_CPS_NAVIGATION].Fields["DSDBM_CURRENT_TALKGROUP_SET_RECORD"].ValueLong(1);
                 // After the deletion, the grid moves to a neighbouring list. If the current list
                 // is the last record it steps back one, otherwise it steps forward, because the
                 // record being deleted still counts here.
@@ -184,7 +183,7 @@ namespace Tiers.T8200
                 else
                     currentTalkgroupSetRecord++;
 
-                int talkgroupSetId = provider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP_SET].Fields["DSDBM_TALKGROUP_SET_ID"].ValueLong[currentTalkgroupSetRecord];
+                int talkgroupSetId = provider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP_SET].Fields["DSDBM_TALKGROUP_SET_ID"].ValueLong(currentTalkgroupSetRecord);
                 GetVirtualTalkgroupsView(tier, talkgroupSetId);
                 return true;
             }
@@ -197,10 +196,10 @@ namespace Tiers.T8200
         public bool OnValidateDeleteTalkgroup(int recordNumber, ITier tier)
         {
             IProvider provider = tier.CurrentProvider;
-            int currentTalkgroupsetRecord = provider["DSDBM_CURRENT_TALKGROUP_SET_RECORD"].ValueLong[1];
-            int talkgroupSetID = provider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP_SET].Fields["DSDBM_TALKGROUP_SET_ID"].ValueLong[currentTalkgroupsetRecord];
-            var talkgroupId = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_TALKGROUP_MEMBER_SET].Fields["DSDBM_VIRTUAL_TALKGROUP_ID"].ValueLong[recordNumber];
-            var talkgroupRowId = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_TALKGROUP_MEMBER_SET].Fields["DSDBM_TALKGROUP_ROW_ID"].ValueLong[recordNumber];
+            int currentTalkgroupsetRecord = provider.Field("DSDBM_CURRENT_TALKGROUP_SET_RECORD").ValueLong(1);
+            int talkgroupSetID = provider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP_SET].Fields["DSDBM_TALKGROUP_SET_ID"].ValueLong(currentTalkgroupsetRecord);
+            var talkgroupId = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_TALKGROUP_MEMBER_SET].Fields["DSDBM_VIRTUAL_TALKGROUP_ID"].ValueLong(recordNumber);
+            var talkgroupRowId = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_TALKGROUP_MEMBER_SET].Fields["DSDBM_TALKGROUP_ROW_ID"].ValueLong(recordNumber);
 
             if (IsListUsedByProtectedTrunkNetwork(tier, talkgroupSetID))
             {
@@ -227,7 +226,7 @@ namespace Tiers.T8200
                 {
                     // Channels refer to members by row ID rather than by talkgroup ID, so the row
                     // ID is what is compared.
-                    if (talkgroupRowId == provider["1123.DSDBM_CHANNEL_TALKGROUP_ROW_ID"].ValueLong[chanRecord])
+                    if (talkgroupRowId == provider.Field("1123.DSDBM_CHANNEL_TALKGROUP_ROW_ID").ValueLong(chanRecord))
                     {
                         tier.Messenger.Notify(Resources.ThisTalkgroupIsBeingUsedByOneOrMoreChannelsYouMustRemoveAllReferencesToThisTalkgroupBeforeItCanBeDele, NotifyStyle.OK);
                         return false;
@@ -285,8 +284,8 @@ namespace Tiers.T8200
            if (!ValidateFullIds(tier.CurrentProvider))
                 return false;
 
-            int currentTalkgroupsetRecord = tier.CurrentProvider["1107.DSDBM_CURRENT_TALKGROUP_SET_RECORD"].ValueLong[1];
-            int talkgroupSetID = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP_SET].Fields["DSDBM_TALKGROUP_SET_ID"].ValueLong[currentTalkgroupsetRecord];
+            int currentTalkgroupsetRecord = tier.CurrentProvider.Field("1107.DSDBM_CURRENT_TALKGROUP_SET_RECORD").ValueLong(1);
+            int talkgroupSetID = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP_SET].Fields["DSDBM_TALKGROUP_SET_ID"].ValueLong(currentTalkgroupsetRecord);
             SetVirtualTalkgroupsView(tier, talkgroupSetID);
 
             return true;
@@ -309,15 +308,15 @@ namespace Tiers.T8200
                 // The assigned flag is enabled only when the channel's profile resolves to a
                 // talkgroup list ID above zero. A -1 from an unresolved profile, or a zero list,
                 // clears the flag, and the pointer is then left as it was.
-                channels.Fields["DSDBM_CHANNEL_TALKGROUP_ASSIGNED"].ValueLong[channelRecord] = (int)(talkgroupID > 0).ToEnable();
+                channels.Fields["DSDBM_CHANNEL_TALKGROUP_ASSIGNED"].ValueLong(channelRecord, (int)(talkgroupID > 0).ToEnable());
 
                 if (talkgroupID > 0)
                 {
-                    var rowId = channels.Fields["DSDBM_CHANNEL_TALKGROUP_ROW_ID"].ValueLong[channelRecord];
+                    var rowId = channels.Fields["DSDBM_CHANNEL_TALKGROUP_ROW_ID"].ValueLong(channelRecord);
                     int talkGroupRecord = GetTalkgroupRecordByRowId(tier.CurrentProvider, talkgroupID, rowId);
                     // If the row ID is not found in the list, GetTalkgroupRecordByRowId returns -1
                     // and the pointer written here becomes -2.
-                    channels.Fields["DSDBM_CHANNEL_TALKGROUP_POINTER"].ValueLong[channelRecord] = talkGroupRecord - 1; //writable
+                    channels.Fields["DSDBM_CHANNEL_TALKGROUP_POINTER"].ValueLong(channelRecord, talkGroupRecord - 1); //writable
                 }
             }
         }
@@ -410,7 +409,7 @@ namespace Tiers.T8200
                 {
                     // Labels are compared with surrounding whitespace ignored, so "A " clashes
                     // with "A". The comparison is case-sensitive.
-                    if (value.Trim() == talkgroupSets.Fields["DSDBM_TALKGROUP_SET_VFIELD_LABEL"].ValueString[talkgroupSetRecord].Trim())
+                    if (value.Trim() == talkgroupSets.Fields["DSDBM_TALKGROUP_SET_VFIELD_LABEL"].ValueString(talkgroupSetRecord).Trim())
                     {
                         tier.Messenger.Notify(Resources.ThisLabelAlreadyExistsForATalkgroupListChooseAnotherLabel, NotifyStyle.OK);
                         return false;
@@ -445,13 +444,13 @@ namespace Tiers.T8200
             //Verify the value is within the range and set it if it is (calls said function) else print an error message
             tier.Validator.AddSideEffect(() =>
             {
-                talkgroups.Fields["DSDBM_VIRTUAL_TALKGROUP_ID"].ValueLong[recordNumber] = newId;
-                talkgroups.Fields["DSDBM_VIRTUAL_TALKGROUP_ID_HEX"].ValueString[recordNumber] = newTalkgroupIdHex;
+                talkgroups.Fields["DSDBM_VIRTUAL_TALKGROUP_ID"].ValueLong(recordNumber, newId);
+                talkgroups.Fields["DSDBM_VIRTUAL_TALKGROUP_ID_HEX"].ValueString(recordNumber, newTalkgroupIdHex);
             });
 
             // The stored ID is read before the side effect runs. When an unchanged ID is entered,
             // the method returns early and skips the uniqueness check against its own record.
-            int currentId = talkgroups.Fields["DSDBM_VIRTUAL_TALKGROUP_ID"].ValueLong[recordNumber];
+            int currentId = talkgroups.Fields["DSDBM_VIRTUAL_TALKGROUP_ID"].ValueLong(recordNumber);
             if (!IsTalkGroupIdInRange(tier, newId))
                 return false;
             if (newId == currentId)
@@ -465,7 +464,7 @@ namespace Tiers.T8200
             if (itemNumber == dsdbm_items_main.DSDBM_TALKGROUP_MEMBER_SET)
                 tier.Validator.AddSideEffect(() =>
                 {
-                    talkgroups.Fields["DSDBM_TALKGROUP_ID"].ValueLong[recordNumber] = newId;
+                    talkgroups.Fields["DSDBM_TALKGROUP_ID"].ValueLong(recordNumber, newId);
                 });
 
             return true;
@@ -474,8 +473,8 @@ namespace Tiers.T8200
         //update talkgroup transmit ID in address book entries if virtual talkgroup ID has changed
         public virtual void OnTalkgroupIdChanged(IProvider provider, int oldTalkgroupId, int recordNumber)
         {
-            int talkgroupSetId = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_TALKGROUP_MEMBER_SET].Fields["DSDBM_TALKGROUP_MEMBER_SET_ID"].ValueLong[recordNumber];
-            int newTalkgroupId = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_TALKGROUP_MEMBER_SET].Fields["DSDBM_VIRTUAL_TALKGROUP_ID"].ValueLong[recordNumber];
+            int talkgroupSetId = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_TALKGROUP_MEMBER_SET].Fields["DSDBM_TALKGROUP_MEMBER_SET_ID"].ValueLong(recordNumber);
+            int newTalkgroupId = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_TALKGROUP_MEMBER_SET].Fields["DSDBM_VIRTUAL_TALKGROUP_ID"].ValueLong(recordNumber);
 
             provider.Support().AddressBookEntry.OnTalkgroupIdChanged(provider, talkgroupSetId, oldTalkgroupId, newTalkgroupId);
             UpdateTalkgroupDecodeLists(provider, talkgroupSetId, oldTalkgroupId, newTalkgroupId);
@@ -535,7 +534,7 @@ namespace Tiers.T8200
             {
                 if (talkgroupRecord != recordNumber)
                 {
-                    if (value.Trim() == provider["1200.DSDBM_VIRTUAL_TALKGROUP_LABEL"].ValueString[talkgroupRecord].Trim())
+                    if (value.Trim() == provider.Field("1200.DSDBM_VIRTUAL_TALKGROUP_LABEL").ValueString(talkgroupRecord).Trim())
                     {
                         tier.Messenger.Notify(Resources.ThisLabelAlreadyExistsWithinThisTalkgroupListChooseAnotherLabel, NotifyStyle.OK);
                         return false;
@@ -557,7 +556,7 @@ namespace Tiers.T8200
             IDbItem networks = provider.Items[(int)dsdbm_items_main.DSDBM_NETWORKS];
 
             //We have to find all the channels that are assigned to the channel profile
-            int channelNetworkId = networks.Fields["DSDBM_NETWORK_ID"].ValueLong[recordNumber];
+            int channelNetworkId = networks.Fields["DSDBM_NETWORK_ID"].ValueLong(recordNumber);
             int[] matchingRecords = null;
 
             // A confirmation is asked for only when channels in the current zone use this profile.
@@ -594,7 +593,7 @@ namespace Tiers.T8200
             DSDBM_NETWORKS networks = provider.Torso().DSDBM_NETWORKS;
 
             //We have to find all the channels that are assigned to the channel profile
-            int channelNetworkId = networks.DSDBM_NETWORK_ID.ValueLong[recordNumber];
+            int channelNetworkId = networks.DSDBM_NETWORK_ID.ValueLong(recordNumber);
             // The first row ID is taken once and given to every affected channel. It is 0 when the
             // new list is empty.
             int firstTalkgroupRowId = GetFirstTalkgroupRowId(provider, recordNumber);
@@ -634,34 +633,34 @@ namespace Tiers.T8200
             IDbItem virtualMembers = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_TALKGROUP_MEMBER_SET];
             IDbItem members = provider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP_MEMBER_SET];
 
-            int rowId = virtualMembers["DSDBM_TALKGROUP_ROW_ID"].ValueLong[recordNumber];
+            int rowId = virtualMembers["DSDBM_TALKGROUP_ROW_ID"].ValueLong(recordNumber);
 
             // An ID is assigned only when the member lacks one. Valid values come from
             // GetValidValuesForTalkgroupId, which is null in this class, meaning no restriction.
             int newId = virtualMembers["DSDBM_VIRTUAL_TALKGROUP_ID"].AssignIdIfRequired(recordNumber, GetValidValuesForTalkgroupId(provider, listId));
             string newLabel = virtualMembers["DSDBM_VIRTUAL_TALKGROUP_LABEL"].AssignLabelIfRequired(recordNumber, virtualMembers);
-            virtualMembers.Fields["DSDBM_VIRTUAL_TALKGROUP_ID_HEX"].ValueString[recordNumber] = CommonGlobals.ToHex(newId, GetPadLength(members));
+            virtualMembers.Fields["DSDBM_VIRTUAL_TALKGROUP_ID_HEX"].ValueString(recordNumber, CommonGlobals.ToHex(newId, GetPadLength(members)));
 
             int newRecord = members.AddRecord();
-            members.Fields["DSDBM_TALKGROUP_ROW_ID"].ValueLong[newRecord] = rowId;
-            members.Fields["DSDBM_TALKGROUP_ID"].ValueLong[newRecord] = newId;
-            members.Fields["DSDBM_TALKGROUP_MEMBER_SET_ID"].ValueLong[newRecord] = listId;
-            members.Fields["DSDBM_VIRTUAL_TALKGROUP_LABEL"].ValueString[newRecord] = newLabel;
+            members.Fields["DSDBM_TALKGROUP_ROW_ID"].ValueLong(newRecord, rowId);
+            members.Fields["DSDBM_TALKGROUP_ID"].ValueLong(newRecord, newId);
+            members.Fields["DSDBM_TALKGROUP_MEMBER_SET_ID"].ValueLong(newRecord, listId);
+            members.Fields["DSDBM_VIRTUAL_TALKGROUP_LABEL"].ValueString(newRecord, newLabel);
             // A label pointer of -1 marks the label as not yet placed. Labels are set during
             // prewrite processing.
-            members.Fields["DSDBM_TALKGROUP_LABEL_POINTER"].ValueLong[newRecord] = -1;
-            members.Fields["DSDBM_VIRTUAL_TALKGROUP_ID"].ValueLong[newRecord] = newId;
+            members.Fields["DSDBM_TALKGROUP_LABEL_POINTER"].ValueLong(newRecord, -1);
+            members.Fields["DSDBM_VIRTUAL_TALKGROUP_ID"].ValueLong(newRecord, newId);
         }
 
         public int GetTalkgroupSetIDForChannel(IProvider provider, int channelRecordNumber, bool allZones)
         {
             dsdbm_items_main channelItem = (allZones ? dsdbm_items_main.DSDBM_CHANNELS_IN_ZONE : dsdbm_items_main.DSDBM_CHANNEL);
-            int channelNetworkId = provider.Items[(int)channelItem].Fields["ChannelNetworkIdUI"].ValueLong[channelRecordNumber];
+            int channelNetworkId = provider.Items[(int)channelItem].Fields["ChannelNetworkIdUI"].ValueLong(channelRecordNumber);
             var networkIndex = provider.Support().Networks.GetProfileRecordNrByID(provider, channelNetworkId);
             // Returns -1 when the channel's profile ID matches no network.
             if (networkIndex != -1)
             {
-                return provider.Items[(int)dsdbm_items_main.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_TALKGROUP_SET_ID"].ValueLong[networkIndex];
+                return provider.Items[(int)dsdbm_items_main.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_TALKGROUP_SET_ID"].ValueLong(networkIndex);
             }
             
             return -1;
@@ -675,9 +674,9 @@ namespace Tiers.T8200
             IDbItem talkgroupMembers = provider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP_MEMBER_SET];
             for (int talkgroupRecord = 1; talkgroupRecord <= talkgroupMembers.RecordCount; talkgroupRecord++)
             {
-                if (talkgroupSetId == talkgroupMembers.Fields["DSDBM_TALKGROUP_MEMBER_SET_ID"].ValueLong[talkgroupRecord])
+                if (talkgroupSetId == talkgroupMembers.Fields["DSDBM_TALKGROUP_MEMBER_SET_ID"].ValueLong(talkgroupRecord))
                 {
-                    if(talkgroupRowId == talkgroupMembers.Fields["DSDBM_TALKGROUP_ROW_ID"].ValueLong[talkgroupRecord])
+                    if(talkgroupRowId == talkgroupMembers.Fields["DSDBM_TALKGROUP_ROW_ID"].ValueLong(talkgroupRecord))
                     {
                         return talkgroupRecord;
                     }
@@ -733,13 +732,13 @@ namespace Tiers.T8200
             // reset conv quick access key if it is currently displaying talkgroup type - DRAX71919
             if (provider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP_SET].RecordCount == provider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP_MEMBER_SET].RecordCount)
             {
-                if (provider["83.DSDBM_CONV_QUICK_ACCESS_MENU"].ValueLong[1] == 9) //9... no defined constant
+                if (provider.Field("83.DSDBM_CONV_QUICK_ACCESS_MENU").ValueLong(1) == 9) //9... no defined constant
                 {
-                    provider["83.DSDBM_CONV_QUICK_ACCESS_MENU"].ValueLong[1] = provider["83.DSDBM_CONV_QUICK_ACCESS_MENU"].DefaultValueLong;
+                    provider.Field("83.DSDBM_CONV_QUICK_ACCESS_MENU").ValueLong(1, provider.Field("83.DSDBM_CONV_QUICK_ACCESS_MENU").DefaultValueLong);
                 }
-                if (provider["83.DSDBM_CONV_LSK_ACCESS_MENU"].ValueLong[1] == 7) //7... no defined constant
+                if (provider.Field("83.DSDBM_CONV_LSK_ACCESS_MENU").ValueLong(1) == 7) //7... no defined constant
                 {
-                    provider["83.DSDBM_CONV_LSK_ACCESS_MENU"].ValueLong[1] = provider["83.DSDBM_CONV_LSK_ACCESS_MENU"].DefaultValueLong;
+                    provider.Field("83.DSDBM_CONV_LSK_ACCESS_MENU").ValueLong(1, provider.Field("83.DSDBM_CONV_LSK_ACCESS_MENU").DefaultValueLong);
                 }
             }
         }
@@ -760,9 +759,9 @@ namespace Tiers.T8200
                 /// for as long as the session lasts, but only record order decides them, so they
                 /// are not stable across reads.
                 /// </summary>
-                member.Fields["DSDBM_TALKGROUP_ROW_ID"].ValueLong[record] = record; //setting rowID to record number
-                member.Fields["DSDBM_VIRTUAL_TALKGROUP_ID"].ValueLong[record] = member.Fields["DSDBM_TALKGROUP_ID"].ValueLong[record];
-                member.Fields["DSDBM_VIRTUAL_TALKGROUP_ID_HEX"].ValueString[record] = member.Fields["DSDBM_TALKGROUP_ID"].ValueAsHexString(record);
+                member.Fields["DSDBM_TALKGROUP_ROW_ID"].ValueLong(record, record); //setting rowID to record number
+                member.Fields["DSDBM_VIRTUAL_TALKGROUP_ID"].ValueLong(record, member.Fields["DSDBM_TALKGROUP_ID"].ValueLong(record));
+                member.Fields["DSDBM_VIRTUAL_TALKGROUP_ID_HEX"].ValueString(record, member.Fields["DSDBM_TALKGROUP_ID"].ValueAsHexString(record));
             }
 
             if (TierTypeProperties.IsP25(provider))
@@ -780,7 +779,7 @@ namespace Tiers.T8200
             // now we actually set talkgop_id back to the virtual one that the user sees - DRAX71919
             for (int record = 1; record <= member.RecordCount; record++)
             {
-                member.Fields["DSDBM_TALKGROUP_ID"].ValueLong[record] = member.Fields["DSDBM_VIRTUAL_TALKGROUP_ID"].ValueLong[record];
+                member.Fields["DSDBM_TALKGROUP_ID"].ValueLong(record, member.Fields["DSDBM_VIRTUAL_TALKGROUP_ID"].ValueLong(record));
             }
         }
 
@@ -872,8 +871,8 @@ namespace Tiers.T8200
                 // A disabled channel gets talkgroup ID 0. Otherwise its zero-based pointer is
                 // turned into a one-based record in the source member table, so pointer 2 reads
                 // the ID from record 3.
-                int sourceTalkgroupId = talkgroupAssigned.ValueLong[record] == (int)enable_t.ENABLED ? talkgroupVirtualId.ValueLong[talkgroupPointer.ValueLong[record] + 1] : 0;
-                destChannelTalkgroupId.ValueLong[record] = sourceTalkgroupId;
+                int sourceTalkgroupId = talkgroupAssigned.ValueLong(record) == (int)enable_t.ENABLED ? talkgroupVirtualId.ValueLong(talkgroupPointer.ValueLong(record) + 1) : 0;
+                destChannelTalkgroupId.ValueLong(record, sourceTalkgroupId);
             }
 
             // The mapping pair is applied in reverse when moving toward talkgroup IDs, and forward
@@ -894,8 +893,8 @@ namespace Tiers.T8200
             {
                 // Any nonzero talkgroup ID counts as assigned. This mirrors the zero that
                 // MigrateToTalkgroupId writes for unassigned channels.
-                bool containsTalkgroup = sourceChannelTalkgroupId.ValueLong[record] != 0;
-                destChannelTalkgroupAssigned.ValueLong[record] = (int)containsTalkgroup.ToEnable();
+                bool containsTalkgroup = sourceChannelTalkgroupId.ValueLong(record) != 0;
+                destChannelTalkgroupAssigned.ValueLong(record, (int)containsTalkgroup.ToEnable());
             }
 
             BackwardsCompatibilityUpdateChannelTalkgroupFleetProMapping(sourceProvider.Messenger, reverse: false);

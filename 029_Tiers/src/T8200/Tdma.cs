@@ -1,7 +1,6 @@
 using System;
 
 using Garteno.DataSchema;
-using Garteno.FleetData.Xlml.Property;
 using Garteno.Utilities.Standard;
 
 using Tiers.Common.Frequencies;

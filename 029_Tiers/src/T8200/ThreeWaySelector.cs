@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Forms;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using Types;

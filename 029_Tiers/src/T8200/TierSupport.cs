@@ -1,31 +1,13 @@
-using System.Windows.Forms;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Common;
-using Common.CommonXml;
-using Common.Extensions;
 using Tiers.Common;
-using Tiers.Common.Alerts;
 using Tiers.Common.AlphaLabel;
 using Tiers.Common.Frequencies;
-using Tiers.Common.NKnob;
-using Tiers.Common.Scan;
 using Tiers.Common.UserInterface;
-using Tiers.Datalogger;
-using Tiers.Datalogger.Hardware;
-using Tiers.Menus.Buttons;
-using Tiers.Menus.Main;
-using Tiers.Menus.MenuExtensions;
-using Tiers.Common.Otap;
-using Tiers.T8200.Acquisition;
 using Tiers.TxDmr;
-using TIERS.TierUIDesigner;
-using Tiers.Common.Bonded;
 using Types;
-using TxUiElements = Tiers.TxDmr.TxUiElements;
-using Tiers.T8200.Zones;
 using XpaCore;
-using Tiers.Common.XpaRadio;
+using Tiers.Common.FccNarrowbanding;
 
 namespace Tiers.T8200
 {
@@ -90,7 +72,7 @@ namespace Tiers.T8200
         public Menu Menu { get; set; }
         public MptHuntingParams MptHuntingParams { get; set; }
         public MptGroups MptGroups { get; set; }
-        public CallQueuing CallQueuing { get; set; }
+        public CallQueue CallQueuing { get; set; }
         public Compliance Compliance { get; set; }
         public NetworkAddressTranslation NetworkAddressTranslation { get; set; }
         public CustomStrings CustomStringUtil { get; set; }
@@ -174,7 +156,7 @@ namespace Tiers.T8200
             FiveDigitLookup = new FiveDigitLookup();
             Menu = new Menu();
             MptGroups = new MptGroups();
-            CallQueuing = new CallQueuing();
+            CallQueuing = new CallQueue();
             MdcAniList = new MdcAniLists();
             NetworkAddressTranslation = new NetworkAddressTranslation();
             CustomStringUtil = new CustomStrings();

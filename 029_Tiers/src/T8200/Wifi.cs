@@ -107,7 +107,7 @@ namespace Tiers.T8200
 		{
 			var WiFiItem = tier.CurrentProvider.Items[242];
 
-			var connectionMode = (dsdbm_wifiConnectionMode_t)WiFiItem.Fields["DSDBM_WIFI_OPERATION_MODE"].ValueLong[recordNumber];
+			var connectionMode = (dsdbm_wifiConnectionMode_t)WiFiItem.Fields["DSDBM_WIFI_OPERATION_MODE"].ValueLong(recordNumber);
 
 			if (_allStationFields.Contains(uiid) && connectionMode != dsdbm_wifiConnectionMode_t.dsdbm_wifiConnectionMode_wifiStation)
 			{
@@ -118,7 +118,7 @@ namespace Tiers.T8200
 			{
 				// The return value comes from the DHCP setting alone, so the access point check
 				// and the switch below never apply to these fields.
-				return WiFiItem.Fields["DSDBM_WIFI_DHCP"].ValueLong[recordNumber] == (long)dsdbm_wifiDhcp_t.dsdbm_wifiDhcp_no;
+				return WiFiItem.Fields["DSDBM_WIFI_DHCP"].ValueLong(recordNumber) == (long)dsdbm_wifiDhcp_t.dsdbm_wifiDhcp_no;
 			}
 
 			if (_allAccessPointFields.Contains(uiid) && connectionMode != dsdbm_wifiConnectionMode_t.dsdbm_wifiConnectionMode_wifiAccessPoint)
@@ -130,7 +130,7 @@ namespace Tiers.T8200
 			{
 				case "DSDBM_WIFI_PRE_SHARED_KEY":
 					// A pre-shared key is editable only when some security mode is selected.
-					return WiFiItem.Fields["DSDBM_WIFI_SECURITY_MODE"].ValueLong[recordNumber] != (long)dsdbm_wifiSecurityMode_t.dsdbm_wifiSecurityMode_none;
+					return WiFiItem.Fields["DSDBM_WIFI_SECURITY_MODE"].ValueLong(recordNumber) != (long)dsdbm_wifiSecurityMode_t.dsdbm_wifiSecurityMode_none;
 
 				case "DSDBM_WIFI_TRU_PROFILE_ID":
 					// The profile ID depends on the OTAP setting of the whole provider, not on

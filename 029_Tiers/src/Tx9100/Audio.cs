@@ -3,7 +3,6 @@ using Tiers.Common.UserInterface;
 using Types;
 using Garteno.Utilities;
 using Garteno.DataSchema;
-using XpaPublic.Services;
 using TerminalSupportSoftwareResources.Properties;
 
 namespace Tiers.Tx9100

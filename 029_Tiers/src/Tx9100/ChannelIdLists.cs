@@ -4,9 +4,7 @@ using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using Tiers.Common;
 using Tiers.Common.AlphaLabel;
-using Tiers.Common.Database;
 using Tiers.Common.Frequencies;
-using Tiers.Option.QuantarP25;
 using Tiers.T8200;
 using TerminalSupportSoftwareResources.Properties;
 using Types;
@@ -202,9 +200,9 @@ namespace Tiers.Tx9100
         public void GetChannelIDListFrequencies(IProvider provider, int recordNumber)
         {
             IDbItem dsdbmAPCOTRUNKEDCHANNELIDS = provider.Items[(int)MembersItem];
-            int ChannelIdentifier = dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_IDENTIFIER"].ValueLong[recordNumber];
-            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_LABEL"].ValueString[recordNumber] = "CID " + ChannelIdentifier;
-            double frequency = dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_BASE_FREQUENCY"].ValueDouble[recordNumber];
+            int ChannelIdentifier = dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_IDENTIFIER"].ValueLong(recordNumber);
+            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_LABEL"].ValueString(recordNumber, "CID " + ChannelIdentifier);
+            double frequency = dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_BASE_FREQUENCY"].ValueDouble(recordNumber);
             // Only the first record with a zero base frequency gets the default UI text; other
             // records show their stored frequency converted to MHz.
             if (recordNumber == 1 && frequency == 0)
@@ -213,25 +211,25 @@ namespace Tiers.Tx9100
             }
             else
             {
-                dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_BASE_FREQ_UI"].ValueString[recordNumber]
+                dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_BASE_FREQ_UI"].ValueString(recordNumber)
                     = CommonGlobals.ConvertHzToMHz(frequency);
             }
 
-            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_SPACING_UI"].ValueString[recordNumber]
-                    = CommonGlobals.ConvertHzTokHz(dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_SPACING"].ValueLong[recordNumber]);
-            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET_UI"].ValueString[recordNumber]
-                    = CommonGlobals.ConvertHzToMHzNoFormat(dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET"].ValueLong[recordNumber]);
+            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_SPACING_UI"].ValueString(recordNumber)
+                    = CommonGlobals.ConvertHzTokHz(dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_SPACING"].ValueLong(recordNumber));
+            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET_UI"].ValueString(recordNumber)
+                    = CommonGlobals.ConvertHzToMHzNoFormat(dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET"].ValueLong(recordNumber));
         }
 
         public void SetChannelIDListFrequencies(IProvider provider, int recordNumber)
         {
             IDbItem dsdbmAPCOTRUNKEDCHANNELIDS = provider.Items[(int)MembersItem];
-            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_BASE_FREQUENCY"].ValueLong[recordNumber]
-                = CommonGlobals.ConvertMHzToHz(dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_BASE_FREQ_UI"].ValueString[recordNumber]);
-            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_SPACING"].ValueLong[recordNumber]
-                = CommonGlobals.ConvertkHzToHz(dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_SPACING_UI"].ValueString[recordNumber]);
-            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET"].ValueLong[recordNumber]
-                    = CommonGlobals.ConvertMHzToHz(dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET_UI"].ValueString[recordNumber]);
+            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_BASE_FREQUENCY"].ValueLong(recordNumber)
+                = CommonGlobals.ConvertMHzToHz(dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_BASE_FREQ_UI"].ValueString(recordNumber));
+            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_SPACING"].ValueLong(recordNumber)
+                = CommonGlobals.ConvertkHzToHz(dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_SPACING_UI"].ValueString(recordNumber));
+            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET"].ValueLong(recordNumber)
+                    = CommonGlobals.ConvertMHzToHz(dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET_UI"].ValueString(recordNumber));
         }
 
         public void PostReadProcessing(IProvider provider)
@@ -296,7 +294,7 @@ namespace Tiers.Tx9100
             string parentIdUiid = GetParentUiid(provider);
             // The parent id is read from the first virtual row, so all virtual rows are taken to
             // share one parent; this step expects at least one row.
-            int currentParentId = virtualTrunkedChannelIDList.Fields[parentIdUiid].ValueLong[1];
+            int currentParentId = virtualTrunkedChannelIDList.Fields[parentIdUiid].ValueLong(1);
 
             // Raw rows of that parent are removed before the virtual rows are copied back, so
             // edits replace rather than duplicate them.
@@ -315,7 +313,7 @@ namespace Tiers.Tx9100
             IDbItem dsdbmAPCOTRUNKEDCHANNELIDLISTS = provider.Items[(int)ListItem];
             // The newly added list is taken to be the last record.
             int recordNumber = dsdbmAPCOTRUNKEDCHANNELIDLISTS.RecordCount;
-            int parentId = dsdbmAPCOTRUNKEDCHANNELIDLISTS.Fields[ListIdField].ValueLong[recordNumber];
+            int parentId = dsdbmAPCOTRUNKEDCHANNELIDLISTS.Fields[ListIdField].ValueLong(recordNumber);
 
             PostAddProcessingParent(provider, parentId, false);
 
@@ -338,7 +336,7 @@ namespace Tiers.Tx9100
             int recordNumber = dsdbmAPCOTRUNKEDCHANNELIDS.AddRecord();
 
             string parentIdUiid = GetParentUiid(provider);
-            dsdbmAPCOTRUNKEDCHANNELIDS.Fields[parentIdUiid].ValueLong[recordNumber] = parentId;
+            dsdbmAPCOTRUNKEDCHANNELIDS.Fields[parentIdUiid].ValueLong(recordNumber, parentId);
 
             GetChannelIDListFrequencies(provider, recordNumber);
 
@@ -355,7 +353,7 @@ namespace Tiers.Tx9100
             int recordNumber = dsdbmAPCOTRUNKEDCHANNELIDS.Count();
             int parentId = GetCurrentListId(provider);
 
-            dsdbmAPCOTRUNKEDCHANNELIDS.DbItem.Fields[GetParentUiid(provider)].ValueLong[recordNumber] = parentId;
+            dsdbmAPCOTRUNKEDCHANNELIDS.DbItem.Fields[GetParentUiid(provider)].ValueLong(recordNumber, parentId);
             // The identifier is the next one not used by other rows and the label repeats it, as
             // in "CID 3".
             int nextAvailableChannelIdentifier = dsdbmAPCOTRUNKEDCHANNELIDS.DSDBM_APCO_TRUNKED_CHANNEL_IDENTIFIER.GetNextAvailableId(recordNumber);
@@ -527,7 +525,7 @@ namespace Tiers.Tx9100
             tier.Validator.AddSideEffect(
                 delegate
                 {
-                    tier.CurrentProvider.Field["DSDBM_APCO_TRUNKED_CHANNEL_BASE_FREQ_UI"].ValueString[recordNumber] = cleanedNewValue;
+                    tier.CurrentProvider.Field("DSDBM_APCO_TRUNKED_CHANNEL_BASE_FREQ_UI").ValueString(recordNumber, cleanedNewValue);
                 });
 
             return ValidateImplicitTxFrequency(tier, FrequencyValidator.UiMHzFrequencyToIntegerHz(newValue),
@@ -594,7 +592,7 @@ namespace Tiers.Tx9100
 
         public void SetDefaultValue(IDbItem item, string uiid, int recordNumber)
         {
-            item.Fields[uiid].ValueString[recordNumber] = GetDefaultValue(item, uiid);
+            item.Fields[uiid].ValueString(recordNumber, GetDefaultValue(item, uiid));
         }
 
         private string GetDefaultValue(IDbItem item, string uiid)
@@ -635,33 +633,33 @@ namespace Tiers.Tx9100
             // Copy profile references to channel id list table
             foreach (int channelId in sourceProvider.Items[(int)MembersItem].RecordNumbers)
             {
-                destChannelIds[MemberListIdField].ValueLong[channelId]
-                    = sourceChannelIds["DSDBM_CHANNEL_PROFILE_ID"].ValueLong[channelId];
+                destChannelIds[MemberListIdField].ValueLong(channelId)
+                    = sourceChannelIds["DSDBM_CHANNEL_PROFILE_ID"].ValueLong(channelId);
             }
 
             foreach (int profileRecordNumber in networkType.RecordNumbers)
             {
-                int networkId = profileNetworkId.ValueLong[profileRecordNumber];
+                int networkId = profileNetworkId.ValueLong(profileRecordNumber);
                 // If profile was Trunked
-                if (networkType.ValueLong[profileRecordNumber] == 3)
+                if (networkType.ValueLong(profileRecordNumber) == 3)
                 {
                     hasList = true;
 
                     // Copy profile to list
                     int destListRecord = destChannelLists.AddRecord();
-                    destChannelLists[ListIdField].ValueLong[destListRecord] = networkId;
+                    destChannelLists[ListIdField].ValueLong(destListRecord, networkId);
 
                     // Assign profile back to list
-                    destProvider.Items[(int)dsdbm_items_main.DSDBM_APCO_TRUNKED_SETUP]["DSDBM_APCO_TRUNKED_CHANNELID_LIST_ID"].ValueLong[profileRecordNumber] = networkId;
+                    destProvider.Items[(int)dsdbm_items_main.DSDBM_APCO_TRUNKED_SETUP]["DSDBM_APCO_TRUNKED_CHANNELID_LIST_ID"].ValueLong(profileRecordNumber, networkId);
 
                     int destLabelListRecord = destAlphaLabels.AddRecord();
-                    destAlphaLabels["DSDBM_ALPHA_LABEL_LABEL"].ValueString[destLabelListRecord]
+                    destAlphaLabels["DSDBM_ALPHA_LABEL_LABEL"].ValueString(destLabelListRecord)
                         = string.Format(Resources.List_, networkId);
-                    destAlphaLabels["DSDBM_ALPHA_LABEL_TYPE"].ValueLong[destLabelListRecord]
+                    destAlphaLabels["DSDBM_ALPHA_LABEL_TYPE"].ValueLong(destLabelListRecord)
                         = (int)dsdbm_alphaLabelType_t.DSDBM_ALPHA_LABEL_CHANNELID_LISTS;
                     // Label pointers are zero based while record numbers start at 1, hence the
                     // minus one.
-                    destChannelLists["DSDBM_APCO_CHANNELID_LIST_LABEL_POINTER"].ValueLong[destListRecord]
+                    destChannelLists["DSDBM_APCO_CHANNELID_LIST_LABEL_POINTER"].ValueLong(destListRecord)
                         = destLabelListRecord - 1;
                 }
                 // Otherwise remove channel ids referencing this network
@@ -678,11 +676,11 @@ namespace Tiers.Tx9100
             {
                 int destListRecord = destChannelLists.AddRecord();
                 int destLabelListRecord = destAlphaLabels.AddRecord();
-                destAlphaLabels["DSDBM_ALPHA_LABEL_LABEL"].ValueString[destLabelListRecord]
+                destAlphaLabels["DSDBM_ALPHA_LABEL_LABEL"].ValueString(destLabelListRecord)
                     = string.Format(Resources.List_, 1);
-                destAlphaLabels["DSDBM_ALPHA_LABEL_TYPE"].ValueLong[destLabelListRecord]
+                destAlphaLabels["DSDBM_ALPHA_LABEL_TYPE"].ValueLong(destLabelListRecord)
                     = (int)dsdbm_alphaLabelType_t.DSDBM_ALPHA_LABEL_CHANNELID_LISTS;
-                destChannelLists["DSDBM_APCO_CHANNELID_LIST_LABEL_POINTER"].ValueLong[destListRecord]
+                destChannelLists["DSDBM_APCO_CHANNELID_LIST_LABEL_POINTER"].ValueLong(destListRecord)
                     = destLabelListRecord - 1;
                 destChannelIds.AddRecord();
             }
@@ -702,21 +700,21 @@ namespace Tiers.Tx9100
 
             foreach (int recordNumber in networkType.RecordNumbers)
             {
-                int profileId = profileNetworkId.ValueLong[recordNumber];
+                int profileId = profileNetworkId.ValueLong(recordNumber);
 
                 // Copy existing IDs for trunked profiles
-                if (networkType.ValueLong[recordNumber] == 3)
+                if (networkType.ValueLong(recordNumber) == 3)
                 {
-                    int channelListId = profileChannelListId.ValueLong[recordNumber];
+                    int channelListId = profileChannelListId.ValueLong(recordNumber);
                     foreach (int channelListRecord in sourceChannelIds.RecordNumbers)
                     {
-                        if (sourceChannelIds.Fields[MemberListIdField].ValueLong[channelListRecord] == channelListId)
+                        if (sourceChannelIds.Fields[MemberListIdField].ValueLong(channelListRecord) == channelListId)
                         {
                             // A list shared by several profiles is copied once per profile, each
                             // copy tagged with that profile's id.
                             int destChannelIdRecord = destChannelIds.AddRecord();
                             sourceChannelIds.CopyRecordToItem(channelListRecord, destChannelIds, destChannelIdRecord);
-                            destChannelIds.Fields["DSDBM_CHANNEL_PROFILE_ID"].ValueLong[destChannelIdRecord] = profileId;
+                            destChannelIds.Fields["DSDBM_CHANNEL_PROFILE_ID"].ValueLong(destChannelIdRecord, profileId);
                         }
                     }
                 }
@@ -726,8 +724,8 @@ namespace Tiers.Tx9100
                     // Non-trunked profiles still get one member row with a zero base frequency so
                     // every profile has a row.
                     int destChannelIdRecord = destChannelIds.AddRecord();
-                    destChannelIds.Fields["DSDBM_CHANNEL_PROFILE_ID"].ValueLong[destChannelIdRecord] = profileId;
-                    destChannelIds.Fields["DSDBM_APCO_TRUNKED_CHANNEL_BASE_FREQUENCY"].ValueLong[destChannelIdRecord] = 0;
+                    destChannelIds.Fields["DSDBM_CHANNEL_PROFILE_ID"].ValueLong(destChannelIdRecord, profileId);
+                    destChannelIds.Fields["DSDBM_APCO_TRUNKED_CHANNEL_BASE_FREQUENCY"].ValueLong(destChannelIdRecord, 0);
                 }
             }
         }

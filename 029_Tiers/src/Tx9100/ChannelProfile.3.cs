@@ -4,7 +4,6 @@ using Garteno.DataSchema;
 using Garteno.Utilities;
 using TerminalSupportSoftwareResources.Properties;
 using Types;
-using Types.Diagnostics;
 using Types.Vector;
 using XpaCore;
 

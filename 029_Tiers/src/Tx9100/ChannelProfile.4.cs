@@ -5,11 +5,9 @@ namespace Tiers.Tx9100
 	using System.Collections.Generic;
 	using System.Linq;
 	using System.Text;
-	using System.Windows.Forms;
 
 	using Ionic.Zip;
 
-	using Garteno.FleetData.Xlml;
 	using Garteno.DataSchema;
 	using Garteno.Utilities;
 	using Garteno.VoiceAnnunciation;

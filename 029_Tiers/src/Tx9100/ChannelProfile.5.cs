@@ -5,14 +5,11 @@ using System.Text;
 using Garteno.CalibrationParametersReader;
 using Garteno.DataSchema;
 using Garteno.Utilities;
-using Garteno.Utilities.NullSafe;
 using Garteno.XpaPublicInterface;
 using TerminalSupportSoftwareResources.Properties;
 using Tiers.T8200;
 using Types;
 using Types.Vector;
-using XpaCore.Tiers.T8200.Profile.Virtual;
-using XpaEventService.AntiCloningValidationEvents;
 using Convert = System.Convert;
 
 namespace Tiers.Tx9100

@@ -32,8 +32,8 @@ namespace Tiers.Tx9100
             {
                 // A NAT list counts only on a profile that is not analog FM. The first such
                 // profile returns true.
-                if (channelProfileTable.Fields["DSDBM_NETWORK_APCO_NAT_LIST_SET_ID"].ValueLong[i] != 0 &&
-                    channelProfileTable.Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[i] !=
+                if (channelProfileTable.Fields["DSDBM_NETWORK_APCO_NAT_LIST_SET_ID"].ValueLong(i) != 0 &&
+                    channelProfileTable.Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(i) !=
                     (long)cpapcv_networkModulationType_t.cpapcv_networkModulationType_anaFm)
                 {
                     return true;
@@ -59,10 +59,10 @@ namespace Tiers.Tx9100
                 // The non-short-circuit & means both fields are always read. Scanning is suspended
                 // only for analog FM profiles with signalling type 3, and other records are left
                 // unchanged.
-                if (provider.Items[ApcoNetworkItemId].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[x] == (long)cpapcv_networkModulationType_t.cpapcv_networkModulationType_anaFm &
-                   scanlist.Fields["SignallingType"].ValueLong[x] == 3)
+                if (provider.Items[ApcoNetworkItemId].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(x) == (long)cpapcv_networkModulationType_t.cpapcv_networkModulationType_anaFm &
+                   scanlist.Fields["SignallingType"].ValueLong(x) == 3)
                 {
-                    scanlist.Fields["DSDBM_NETWORK_SUSPEND_SCANNING"].ValueLong[x] = 1;
+                    scanlist.Fields["DSDBM_NETWORK_SUSPEND_SCANNING"].ValueLong(x, 1);
                 }
             }
         }
@@ -73,7 +73,7 @@ namespace Tiers.Tx9100
                 tier.CurrentProvider.Items[ApcoNetworkItemId];
             for (int i = 1; i <= channelProfileTable.RecordCount; i++)
             {
-                if (channelProfileTable.Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[i] ==
+                if (channelProfileTable.Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(i) ==
                     (long)cpapcv_networkModulationType_t.cpapcv_networkModulationType_p25phase2)
                 {
                     return true;
@@ -93,12 +93,12 @@ namespace Tiers.Tx9100
         {
             IDbItem channelProfileTable = tier.CurrentProvider.Items[ApcoNetworkItemId];
 
-            string dynamicAlias = channelProfileTable.Fields["DSDBM_NETWORK_APCO_DYNAMIC_ALIAS"].ValueString[recordNumber];
+            string dynamicAlias = channelProfileTable.Fields["DSDBM_NETWORK_APCO_DYNAMIC_ALIAS"].ValueString(recordNumber);
 
             // A disabled alias is always valid, whatever text it holds. The empty check comes
             // before the whitespace check so that each case gets its own message.
-            if (channelProfileTable.Fields["DSDBM_NETWORK_APCO_DYNAMIC_ALIAS_ENABLE"].ValueLong[
-                    recordNumber] == 0)
+            if (channelProfileTable.Fields["DSDBM_NETWORK_APCO_DYNAMIC_ALIAS_ENABLE"].ValueLong(
+                    recordNumber) == 0)
             {
                 return ValidationResult.Success();
             }
@@ -114,7 +114,7 @@ namespace Tiers.Tx9100
             }
 
             // Only DMR conventional and P25 phase 1 may carry an enabled alias.
-            switch ((cpapcv_networkModulationType_t)channelProfileTable.Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[recordNumber])
+            switch ((cpapcv_networkModulationType_t)channelProfileTable.Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(recordNumber))
             {
                 case cpapcv_networkModulationType_t.cpapcv_networkModulationType_dmrConventional:
                 case cpapcv_networkModulationType_t.cpapcv_networkModulationType_p25phase1: return ValidationResult.Success();
@@ -133,11 +133,11 @@ namespace Tiers.Tx9100
         {
             IDbItem channelProfileTable = tier.CurrentProvider.Items[ApcoNetworkItemId];
 
-            string dynamicAlias = channelProfileTable.Fields["DSDBM_NETWORK_APCO_DYNAMIC_ALIAS"].ValueString[recordNumber];
+            string dynamicAlias = channelProfileTable.Fields["DSDBM_NETWORK_APCO_DYNAMIC_ALIAS"].ValueString(recordNumber);
 
             // This checks only the modulation. The alias text and the enable flag are not looked
             // at.
-            switch ((cpapcv_networkModulationType_t)channelProfileTable.Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[recordNumber])
+            switch ((cpapcv_networkModulationType_t)channelProfileTable.Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(recordNumber))
             {
                 case cpapcv_networkModulationType_t.cpapcv_networkModulationType_dmrConventional:
                 case cpapcv_networkModulationType_t.cpapcv_networkModulationType_p25phase1: return ValidationResult.Success();
@@ -195,7 +195,7 @@ namespace Tiers.Tx9100
         {
             IDbItem channelProfileTable = provider.Items[ApcoNetworkItemId];
 
-            return channelProfileTable.Fields["DSDBM_NETWORK_PACKET_DATA_SERVICES"].ValueLong[recordNumber] == 1;
+            return channelProfileTable.Fields["DSDBM_NETWORK_PACKET_DATA_SERVICES"].ValueLong(recordNumber) == 1;
         }
 
         public virtual bool CanSelectGpsEncryptionKey(IProvider provider, int recordNumber)
@@ -370,9 +370,9 @@ namespace Tiers.Tx9100
             // When the field is disabled the type is forced to 1; otherwise it is set to 0. This
             // always overwrites whatever value was already there.
             if (!tier.Validator.GetEnabledStatebyUIID("RxBusyDetectType", recordNumber))
-                tier.CurrentProvider.Items[NetworksItemId].Fields["RxBusyDetectType"].ValueLong[recordNumber] = 1;
+                tier.CurrentProvider.Items[NetworksItemId].Fields["RxBusyDetectType"].ValueLong(recordNumber, 1);
             else
-                tier.CurrentProvider.Items[NetworksItemId].Fields["RxBusyDetectType"].ValueLong[recordNumber] = 0;
+                tier.CurrentProvider.Items[NetworksItemId].Fields["RxBusyDetectType"].ValueLong(recordNumber, 0);
         }
 
         #endregion
@@ -430,7 +430,7 @@ namespace Tiers.Tx9100
             {
                 // The count matches control-channel profile ids against each network's
                 // NetworkPointer value, not against its record number.
-                int networkId = sourceProvider.Items[NetworksItemId].Fields["NetworkPointer"].ValueLong[network];
+                int networkId = sourceProvider.Items[NetworksItemId].Fields["NetworkPointer"].ValueLong(network);
                 int profileItemWithNetworkIndex = sourceProvider.Items[ControlChannelsItemId].Fields["DSDBM_CC_CHANNEL_PROFILE_ID"].CountMatchesLong(networkId);
                 // A single profile may have at most 70 control channels. The first profile over
                 // the limit stops the check with a message and returns false.
@@ -471,7 +471,7 @@ namespace Tiers.Tx9100
             IDbField nacField = torso.DSDBM_APCO_TERMINAL_REPEATER_SETUP.DSDBM_NETWORK_REPEAT_ON_NAC_HEX;
 
             tier.Validator.AddSideEffect(() =>
-                nacField.ValueString[recordNumber] = newValue);
+                nacField.ValueString(recordNumber, newValue));
 
             return true;
         }
@@ -495,8 +495,8 @@ namespace Tiers.Tx9100
             for (int profile = 1; profile <= channelProfileTable.RecordCount; profile++)
             {
                 // Analog FM profiles have no talkgroups, so they are skipped.
-                if (apcoNetworkTable.Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[
-                    profile] != (long)cpapcv_networkModulationType_t.cpapcv_networkModulationType_anaFm
+                if (apcoNetworkTable.Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(
+                    profile) != (long)cpapcv_networkModulationType_t.cpapcv_networkModulationType_anaFm
                     ) // only check profiles with mods that have talkgroups
                 {
                     int selectedTalkgroupSetId =
@@ -513,9 +513,9 @@ namespace Tiers.Tx9100
                             ValueLong[profile] = talkgroupSetIdTable.Fields["DSDBM_TALKGROUP_SET_ID"].
                             ValueLong[1];
                         string networkName =
-                            channelProfileTable.Fields["DSDBM_NETWORK_NAME_FOR_SERVICE_KIT_NAVIGATOR_VALUE"].ValueString[profile];
+                            channelProfileTable.Fields["DSDBM_NETWORK_NAME_FOR_SERVICE_KIT_NAVIGATOR_VALUE"].ValueString(profile);
                         string defaultTalkgroupSetName =
-                            talkgroupSetIdTable.Fields["DSDBM_TALKGROUP_SET_VFIELD_LABEL"].ValueString[1];
+                            talkgroupSetIdTable.Fields["DSDBM_TALKGROUP_SET_VFIELD_LABEL"].ValueString(1);
 
                         changesReport.Add(string.Format(Resources.ChannelProfile_Tk0_HasBeenChangedToUseTalkgroupSet_Tk1_, networkName, defaultTalkgroupSetName));
                     }
@@ -569,11 +569,11 @@ namespace Tiers.Tx9100
                 provider.Items[ChannelTalkgroupsItemId];
             IDbItem zoneTable = provider.Items[ZonesItemId];
 
-            int channelZoneId = channelsTalkgroupTable.Fields["ZoneID"].ValueLong[channelRecordNumber];
+            int channelZoneId = channelsTalkgroupTable.Fields["ZoneID"].ValueLong(channelRecordNumber);
             int channelZonePosition = zoneTable.Fields["DSDBM_ZONE_ID"].FindLong(channelZoneId);
             // If the channel's ZoneID is not found in the zone table, FindLong's result is used
             // directly as the record index for the zone label.
-            return zoneTable.Fields["DSDBM_ZONE_LABEL"].ValueString[channelZonePosition];
+            return zoneTable.Fields["DSDBM_ZONE_LABEL"].ValueString(channelZonePosition);
         }
 
 
@@ -585,16 +585,16 @@ namespace Tiers.Tx9100
 
             // When the 110W booster is enabled, any TxPower other than 0 or 1 is forced to 1, and
             // the change is reported with the channel and zone.
-            if (provider.Items[EquipmentSettingsItemId].Fields["DSDBM_ENABLE_110W_BOOSTER"].ValueLong[1] == 1 &&
-                channelsTalkgroupTable.Fields["TxPower"].ValueLong[channelRecordNumber] != 0 &&
-                channelsTalkgroupTable.Fields["TxPower"].ValueLong[channelRecordNumber] != 1)
+            if (provider.Items[EquipmentSettingsItemId].Fields["DSDBM_ENABLE_110W_BOOSTER"].ValueLong(1) == 1 &&
+                channelsTalkgroupTable.Fields["TxPower"].ValueLong(channelRecordNumber) != 0 &&
+                channelsTalkgroupTable.Fields["TxPower"].ValueLong(channelRecordNumber) != 1)
             {
-                channelsTalkgroupTable.Fields["TxPower"].ValueLong[channelRecordNumber] = 1;
-                string channelLabel = channelsTalkgroupTable.Fields["ChannelLabel"].ValueString[channelRecordNumber];
+                channelsTalkgroupTable.Fields["TxPower"].ValueLong(channelRecordNumber, 1);
+                string channelLabel = channelsTalkgroupTable.Fields["ChannelLabel"].ValueString(channelRecordNumber);
                 int channelNumber =
-                    channelsTalkgroupTable.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong[channelRecordNumber];
+                    channelsTalkgroupTable.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(channelRecordNumber);
                 string zoneLabel = GetZoneLabelByChannelRecordNumber(provider, channelRecordNumber);
-                int zoneId = channelsTalkgroupTable.Fields["ZoneID"].ValueLong[channelRecordNumber];
+                int zoneId = channelsTalkgroupTable.Fields["ZoneID"].ValueLong(channelRecordNumber);
 
                 changesReport.Add(string.Format(Resources.PowerLevelOfChannel_InZone_HasBeenChangedToVeryLow,
                     channelNumber, channelLabel, zoneId, zoneLabel));
@@ -622,8 +622,8 @@ namespace Tiers.Tx9100
                     ValueLong[channelRecordNumber] + 1;
             // Analog FM profiles have no talkgroup set to check against, so the method returns
             // without changing anything.
-            if (apcoNetworkTable.Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[
-                channelChannelProfileIndex] ==
+            if (apcoNetworkTable.Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(
+                channelChannelProfileIndex) ==
                 (long)cpapcv_networkModulationType_t.cpapcv_networkModulationType_anaFm)
             {
                 return;
@@ -639,8 +639,8 @@ namespace Tiers.Tx9100
             // set there differs from the profile's set, the channel takes the first membership row
             // whose set id exactly matches the profile's set.
             if (
-                networkMembershipTable["DSDBM_TALKGROUP_MEMBER_SET_ID"].ValueLong[
-                    channelTalkgroupPosition + 1] != profileTalkgroupSetId)
+                networkMembershipTable["DSDBM_TALKGROUP_MEMBER_SET_ID"].ValueLong(
+                    channelTalkgroupPosition + 1) != profileTalkgroupSetId)
             {
                 // talkgroup not set under channel profile tg set 
                 int talkgroupSetPosition = networkMembershipTable.FindMatch(
@@ -660,11 +660,11 @@ namespace Tiers.Tx9100
                     ValueLong[channelRecordNumber] = talkgroupSetPosition;
 
                 string channelLabel =
-                    channelsTalkgroupTable.Fields["ChannelLabel"].ValueString[channelRecordNumber];
+                    channelsTalkgroupTable.Fields["ChannelLabel"].ValueString(channelRecordNumber);
                 int channelNumber =
-                    channelsTalkgroupTable.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong[channelRecordNumber];
+                    channelsTalkgroupTable.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(channelRecordNumber);
                 string zoneLabel = GetZoneLabelByChannelRecordNumber(provider, channelRecordNumber);
-                int zoneId = channelsTalkgroupTable.Fields["ZoneID"].ValueLong[channelRecordNumber];
+                int zoneId = channelsTalkgroupTable.Fields["ZoneID"].ValueLong(channelRecordNumber);
 
                 changesReport.Add(string.Format(
                     Resources.TalkgroupAssignmentForChannel_InZone_HasBeenSetToTalkgroup_,
@@ -682,19 +682,18 @@ namespace Tiers.Tx9100
                 provider.Items[ChannelTalkgroupsItemId];
 
             int channelChannelProfileIndex =
-                channelsTalkgroupItem.Fields["ChannelNetworkId"].ValueLong[channelRecordNumber] + 1;
+                channelsTalkgroupItem.Fields["ChannelNetworkId"].ValueLong(channelRecordNumber) + 1;
             // An index outside 1..RecordCount means the profile the channel pointed at no longer
             // exists. The channel is moved to profile 1 and stored back zero-based as 0.
             if (channelChannelProfileIndex < 1 || channelChannelProfileIndex > channelProfileItem.RecordCount)
             {
                 channelChannelProfileIndex = 1;
-                channelsTalkgroupItem.Fields["ChannelNetworkId"].ValueLong[channelRecordNumber] =
-                    channelChannelProfileIndex - 1;
-                string channelLabel = channelsTalkgroupItem.Fields["ChannelLabel"].ValueString[channelRecordNumber];
+                channelsTalkgroupItem.Fields["ChannelNetworkId"].ValueLong(channelRecordNumber, channelChannelProfileIndex - 1);
+                string channelLabel = channelsTalkgroupItem.Fields["ChannelLabel"].ValueString(channelRecordNumber);
                 int channelNumber =
-                    channelsTalkgroupItem.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong[channelRecordNumber];
+                    channelsTalkgroupItem.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(channelRecordNumber);
                 string zoneLabel = GetZoneLabelByChannelRecordNumber(provider, channelRecordNumber);
-                int zoneId = channelsTalkgroupItem.Fields["ZoneID"].ValueLong[channelRecordNumber];
+                int zoneId = channelsTalkgroupItem.Fields["ZoneID"].ValueLong(channelRecordNumber);
                 string profileLabel =
                     channelProfileItem.Fields["DSDBM_NETWORK_NAME_FOR_SERVICE_KIT_NAVIGATOR_VALUE"].
                         ValueString[channelChannelProfileIndex];
@@ -722,19 +721,19 @@ namespace Tiers.Tx9100
             // Only P25 phase 2 profiles with a named key are restricted. Every other profile
             // accepts any value.
             if (provider.Items[ApcoNetworkItemId].
-                    Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[
-                        recordNumber] ==
+                    Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(
+                        recordNumber) ==
                 (long)cpapcv_networkModulationType_t.cpapcv_networkModulationType_p25phase2 &&
                 provider.Items[ApcoTrunkedSetupItemId].Fields[
-                    "DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE"].ValueLong[recordNumber] ==
+                    "DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE"].ValueLong(recordNumber) ==
                 (long)lock_provisionKeyType_t.lock_provisionKeyType_namedKey)
             {
                 string systemId =
                     provider.Items[ApcoTrunkedSetupItemId].Fields[
-                        "DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX"].ValueString[recordNumber];
+                        "DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX"].ValueString(recordNumber);
                 string wacn =
                     provider.Items[ApcoTrunkedSetupItemId].Fields[
-                        "DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX"].ValueString[recordNumber];
+                        "DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX"].ValueString(recordNumber);
                 return IsTrunkingKeyConnectedForProfile(tier, recordNumber) &&
                        tier.Messenger.IsValueAllowedByTrunkingRestrictions(fieldId, value, systemId, wacn);
             }
@@ -748,13 +747,13 @@ namespace Tiers.Tx9100
 
             string systemId =
                 provisionedPersonalityKeyTypeTable.Fields["DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX"]
-                    .ValueString[recordNumber];
+                    .ValueString(recordNumber);
             string wacn =
                 provisionedPersonalityKeyTypeTable.Fields["DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX"]
-                    .ValueString[recordNumber];
+                    .ValueString(recordNumber);
             int profileKeyType =
                 provisionedPersonalityKeyTypeTable.Fields["DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE"]
-                    .ValueLong[recordNumber];
+                    .ValueLong(recordNumber);
             // Only key types other than the first key pass the key type on to the connected-key
             // check.
             if (profileKeyType != (long)lock_provisionKeyType_t.lock_provisionKeyType_firstKey)

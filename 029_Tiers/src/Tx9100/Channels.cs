@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Forms;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using Garteno.Utilities;
@@ -33,8 +32,8 @@ namespace Tiers.Tx9100
 
             // The number and zone are read before the delete, because the record is gone
             // afterwards and they are still needed to find and clear references.
-            int channelNumber = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields[DsdbmFieldsChannel.DSDBM_CHANNEL_CHANNEL_NUMBER].ValueLong[recordNumber];
-            int zoneId = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields[DsdbmFieldsChannel.ZoneID].ValueLong[recordNumber];
+            int channelNumber = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields[DsdbmFieldsChannel.DSDBM_CHANNEL_CHANNEL_NUMBER].ValueLong(recordNumber);
+            int zoneId = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields[DsdbmFieldsChannel.ZoneID].ValueLong(recordNumber);
 
             // A scan group check that fails stops the delete before any prompt is shown.
             if (!ValidateDeleteChannelForScanGroup(tier, recordNumber, channelNumber))
@@ -42,7 +41,7 @@ namespace Tiers.Tx9100
                 return false;
             }
 
-            bool isUsedAsDynRegroupChannel = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_APCO_VIRTUAL_TALKGROUP].FindMatches(new[] { "DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE", "DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL" }, new object[] { zoneId, channelNumber }, ref zoneMatches);
+            bool isUsedAsDynRegroupChannel = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_APCO_VIRTUAL_TALKGROUP].FindMatches(new[] { "DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE", "DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL" }, new object[] { zoneId, channelNumber }, ref zoneMatches);
 
             if (isUsedAsDynRegroupChannel)
             {
@@ -54,7 +53,7 @@ namespace Tiers.Tx9100
                 }
             }
 
-            bool isUsedAsTgFailSoftChannel = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_TRUNKING_SITE_ALIASES]
+            bool isUsedAsTgFailSoftChannel = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_TRUNKING_SITE_ALIASES]
                                                 .FindMatches(new[]
                                                                  {"DSDBM_VIRTUAL_TG_FAILSOFT_ZONE", "DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL"},
                                                              new object[] {zoneId, channelNumber}, ref channelMatches);
@@ -62,7 +61,7 @@ namespace Tiers.Tx9100
             // The talkgroup failsoft warning is shown only when infrastructure failsoft is off.
             // When it is on, the references are still cleared after the delete, but without a
             // prompt.
-            if (isUsedAsTgFailSoftChannel && tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_APCO_GLOBAL_SYSTEM_PARAMETERS].Fields[
+            if (isUsedAsTgFailSoftChannel && tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_APCO_GLOBAL_SYSTEM_PARAMETERS].Fields[
                                                  DsdbmFieldsApcoGlobalSystemParameters.DSDBM_APCO_GLOBAL_ENABLE_INFRASTRUCTURE_FAILSOFT].ValueLong == 0)
             {
                 string message = Resources.ThisChannelIsUsedAsTalkgroupFailsoftChannelDeletingThisChannelWillResultInTalkgroupFailsoftChannelBe;
@@ -85,9 +84,8 @@ namespace Tiers.Tx9100
                     {
                         // Both zone and channel are blanked together, so no record is left
                         // pointing at a zone with no channel.
-                        tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_APCO_VIRTUAL_TALKGROUP].Fields[DsdbmFieldsApcoVirtualTalkgroup.DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE].ValueString[match] = string.Empty;
-                        tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_APCO_VIRTUAL_TALKGROUP].Fields[DsdbmFieldsApcoVirtualTalkgroup.DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL].ValueString[match] =
-                            string.Empty;
+                        tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_APCO_VIRTUAL_TALKGROUP].Fields[DsdbmFieldsApcoVirtualTalkgroup.DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE].ValueString(match, string.Empty);
+                        tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_APCO_VIRTUAL_TALKGROUP].Fields[DsdbmFieldsApcoVirtualTalkgroup.DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL].ValueString(match, string.Empty);
                     }
                 }
 
@@ -95,22 +93,20 @@ namespace Tiers.Tx9100
                 {
                     foreach (int match in channelMatches)
                     {
-                        tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_TRUNKING_SITE_ALIASES].Fields[DsdbmFieldsTrunkingSiteAliases.DSDBM_VIRTUAL_TG_FAILSOFT_ZONE].ValueString[match] = string.Empty;
-                        tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_TRUNKING_SITE_ALIASES].Fields[DsdbmFieldsTrunkingSiteAliases.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString[match] =
-                            string.Empty;
+                        tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_TRUNKING_SITE_ALIASES].Fields[DsdbmFieldsTrunkingSiteAliases.DSDBM_VIRTUAL_TG_FAILSOFT_ZONE].ValueString(match, string.Empty);
+                        tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_TRUNKING_SITE_ALIASES].Fields[DsdbmFieldsTrunkingSiteAliases.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString(match, string.Empty);
                     }
 
                     // The control channel aliases are checked only when the trunking site aliases
                     // matched. The search reuses the channelMatches array from that earlier
                     // search.
-                    if (tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_IMBE_CONTROL_CHANNEL_ALIASES].FindMatches(
+                    if (tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_IMBE_CONTROL_CHANNEL_ALIASES].FindMatches(
                         new[] { "DSDBM_VIRTUAL_TG_FAILSOFT_ZONE", "DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL" }, new object[] { zoneId, channelNumber }, ref channelMatches))
                     {
                         foreach (int match in channelMatches)
                         {
-                            tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_IMBE_CONTROL_CHANNEL_ALIASES].Fields[DsdbmFieldsImbeControlChannelAliases.DSDBM_VIRTUAL_TG_FAILSOFT_ZONE].ValueString[match] =
-                                string.Empty;
-                            tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_IMBE_CONTROL_CHANNEL_ALIASES].Fields[DsdbmFieldsImbeControlChannelAliases.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString[match]
+                            tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_IMBE_CONTROL_CHANNEL_ALIASES].Fields[DsdbmFieldsImbeControlChannelAliases.DSDBM_VIRTUAL_TG_FAILSOFT_ZONE].ValueString(match, string.Empty);
+                            tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_IMBE_CONTROL_CHANNEL_ALIASES].Fields[DsdbmFieldsImbeControlChannelAliases.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString(match)
                                 = string.Empty;
                         }
                     }
@@ -126,13 +122,13 @@ namespace Tiers.Tx9100
                 return false;
             }
 
-            var channels = provider.Items[DsdbmItemsMain.DSDBM_CHANNEL];
+            var channels = provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL];
 
             // The new record is assumed to be the last one, at index RecordCount. While the 110W
             // booster is on, that channel is forced to low power.
-            if (provider.Field["DSDBM_ENABLE_110W_BOOSTER"].ValueLong == 1)
+            if (provider.Field("DSDBM_ENABLE_110W_BOOSTER").ValueLong == 1)
             {
-                provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["TxPower"].ValueLong[channels.RecordCount] = (int)cpcmch_powerLevel_t.cpcmch_PowerLevel_Low;
+                provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["TxPower"].ValueLong(channels.RecordCount, (int)cpcmch_powerLevel_t.cpcmch_PowerLevel_Low);
             }
             return true;
         }
@@ -143,7 +139,7 @@ namespace Tiers.Tx9100
             // the current network settings even if the network was changed after the channel was
             // edited.
             for (int recordNumber = 1;
-                 recordNumber <= tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CHANNEL].RecordCount;
+                 recordNumber <= tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].RecordCount;
                  recordNumber++)
             {
                 UpdateCallSequencePointers(tier, recordNumber);
@@ -163,15 +159,15 @@ namespace Tiers.Tx9100
 
             // Min throws InvalidOperationException when the zone has no channels.
             return channels.RecordNumbers
-                .Where(recordNumber => channels.Fields[DsdbmFieldsChannel.ZoneID].ValueLong[recordNumber] == zoneId)
-                .Select(recordNumber => channels.Fields[DsdbmFieldsChannel.DSDBM_CHANNEL_CHANNEL_NUMBER].ValueLong[recordNumber])
+                .Where(recordNumber => channels.Fields[DsdbmFieldsChannel.ZoneID].ValueLong(recordNumber) == zoneId)
+                .Select(recordNumber => channels.Fields[DsdbmFieldsChannel.DSDBM_CHANNEL_CHANNEL_NUMBER].ValueLong(recordNumber))
                 .Min();
         }
 
         public int GetChannelId(ITier tier, int zoneId, int channelNumber)
         {
             int recordNumber = GetChannelRecord(tier.CurrentProvider, zoneId, channelNumber, DsdbmItemsMain.DSDBM_CHANNEL);
-            return tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields[DsdbmFieldsChannel.ChannelIDTracker].ValueLong[recordNumber];
+            return tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields[DsdbmFieldsChannel.ChannelIDTracker].ValueLong(recordNumber);
         }
 
         private static readonly string[] _reservedTxNac = { "F7E", "F7F" };
@@ -185,20 +181,20 @@ namespace Tiers.Tx9100
             var warningMessage = string.Empty;
             var provider = tier.CurrentProvider;
 
-            var networkProfailIndex = provider.Field["5.ChannelNetworkIdUI"].ValueLong[recordNumber];
-            var network = provider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields[DsdbmFieldsNetworks.DSDBM_NETWORK_ID];
+            var networkProfailIndex = provider.Field("5.ChannelNetworkIdUI").ValueLong(recordNumber);
+            var network = provider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields[DsdbmFieldsNetworks.DSDBM_NETWORK_ID];
             int networkProfileRecordIndex = 1;
             // The loop stops at the network record whose id matches the channel's profile. If none
             // matches, the index ends at RecordCount + 1, and the modulation type lookup below is
             // made with that index.
             for (; networkProfileRecordIndex <= network.RecordCount; networkProfileRecordIndex++)
             {
-                if (networkProfailIndex == network.ValueLong[networkProfileRecordIndex])
+                if (networkProfailIndex == network.ValueLong(networkProfileRecordIndex))
                     break;
             }
 
             // Analogue FM channels carry no NAC, so the change is refused.
-            if (provider.Field["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[networkProfileRecordIndex] == (int)cpapcv_networkModulationType_t.NetworkModulationType_FM)
+            if (provider.Field("DSDBM_NETWORK_MODULATION_TYPE").ValueLong(networkProfileRecordIndex) == (int)cpapcv_networkModulationType_t.NetworkModulationType_FM)
             {
                 warningMessage = Resources.YouCantChangeTheTxNacForThisChannelRxAndTxNacCannotBeModifiedForAnalogueChannels;
                 tier.Messenger.Notify(warningMessage, NotifyStyle.Okay);
@@ -226,7 +222,7 @@ namespace Tiers.Tx9100
             var nacField = provider.Torso().DSDBM_CHANNEL.DSDBM_CHANNEL_APCO_TX_NAC_HEX;
             // The hex field is written as a side effect, so it changes only when the validator
             // applies its side effects and not at this point.
-            tier.Validator.AddSideEffect(() => nacField.ValueString[recordNumber] = value);
+            tier.Validator.AddSideEffect(() => nacField.ValueString(recordNumber, value));
 
             return true;
         }
@@ -239,16 +235,16 @@ namespace Tiers.Tx9100
         {
             var provider = tier.CurrentProvider;
 
-            var networkProfailIndex = provider.Field["5.ChannelNetworkIdUI"].ValueLong[recordNumber];
-            var network = provider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields[DsdbmFieldsNetworks.DSDBM_NETWORK_ID];
+            var networkProfailIndex = provider.Field("5.ChannelNetworkIdUI").ValueLong(recordNumber);
+            var network = provider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields[DsdbmFieldsNetworks.DSDBM_NETWORK_ID];
             int networkProfileRecordIndex = 1;
             for (; networkProfileRecordIndex <= network.RecordCount; networkProfileRecordIndex++)
             {
-                if (networkProfailIndex == network.ValueLong[networkProfileRecordIndex])
+                if (networkProfailIndex == network.ValueLong(networkProfileRecordIndex))
                     break;
             }
 
-            if (provider.Field["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[networkProfileRecordIndex] == (int)cpapcv_networkModulationType_t.NetworkModulationType_FM)
+            if (provider.Field("DSDBM_NETWORK_MODULATION_TYPE").ValueLong(networkProfileRecordIndex) == (int)cpapcv_networkModulationType_t.NetworkModulationType_FM)
             {
                 var message = Resources.YouCantChangeTheRxNacForThisChannelRxAndTxNacCannotBeModifiedForAnalogueChannels;
                 tier.Messenger.Notify(message, NotifyStyle.Okay);
@@ -259,7 +255,7 @@ namespace Tiers.Tx9100
             // to check.
             value = value.PadLeft(3, '0');
             var nacField = provider.Torso().DSDBM_CHANNEL.DSDBM_CHANNEL_APCO_RX_NAC_HEX;
-            tier.Validator.AddSideEffect(() => nacField.ValueString[recordNumber] = value);
+            tier.Validator.AddSideEffect(() => nacField.ValueString(recordNumber, value));
 
             return true;
         }
@@ -279,15 +275,15 @@ namespace Tiers.Tx9100
             switch (derivedFieldId)
             {
                 case "5.DSDBM_CHANNEL_APCO_RX_NAC_HEX":
-                    stringResult = provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["DSDBM_CHANNEL_APCO_RX_NAC"].ValueAsHexString(recordNumber);
+                    stringResult = provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["DSDBM_CHANNEL_APCO_RX_NAC"].ValueAsHexString(recordNumber);
                     break;
                 case "5.DSDBM_CHANNEL_APCO_TX_NAC_HEX":
-                    stringResult = provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["DSDBM_CHANNEL_APCO_TX_NAC"].ValueAsHexString(recordNumber);
+                    stringResult = provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["DSDBM_CHANNEL_APCO_TX_NAC"].ValueAsHexString(recordNumber);
                     break;
             }
 
             // Any other derived field id gets an empty string written to it.
-            provider.Field[derivedFieldId].ValueString[recordNumber] = stringResult;
+            provider.Field(derivedFieldId).ValueString(recordNumber, stringResult);
         }
 
         /// <summary>
@@ -300,15 +296,15 @@ namespace Tiers.Tx9100
         {
             // The hex text is converted before the switch, so it is parsed even when the field id
             // matches neither case, and in that case nothing is stored.
-            var hexValue = CommonGlobals.HexToInteger(provider.Field[derivedFieldId].ValueString[recordNumber]);
+            var hexValue = CommonGlobals.HexToInteger(provider.Field(derivedFieldId).ValueString(recordNumber));
 
             switch (derivedFieldId)
             {
                 case "5.DSDBM_CHANNEL_APCO_RX_NAC_HEX":
-                    provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["DSDBM_CHANNEL_APCO_RX_NAC"].ValueLong[recordNumber] = hexValue;
+                    provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["DSDBM_CHANNEL_APCO_RX_NAC"].ValueLong(recordNumber, hexValue);
                     break;
                 case "5.DSDBM_CHANNEL_APCO_TX_NAC_HEX":
-                    provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["DSDBM_CHANNEL_APCO_TX_NAC"].ValueLong[recordNumber] = hexValue;
+                    provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["DSDBM_CHANNEL_APCO_TX_NAC"].ValueLong(recordNumber, hexValue);
                     break;
             }
         }
@@ -321,36 +317,36 @@ namespace Tiers.Tx9100
         /// <param name="channelRecordNumber"></param>
         public void OnChangeChannelProfile(ITier tier, int value, int channelRecordNumber)
         {
-            IDbItem channelTable = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CHANNEL];
-            IDbItem cibTable = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CIB_CHANNEL_MAPPINGS];
-            IDbItem scanMemberTable = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_SCAN_MEMBERS];
-            IDbItem scanGroupTable = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_PRESET_SCAN_GROUPS];
-            IDbItem channelProfileTable = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_NETWORKS];
+            IDbItem channelTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL];
+            IDbItem cibTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CIB_CHANNEL_MAPPINGS];
+            IDbItem scanMemberTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_SCAN_MEMBERS];
+            IDbItem scanGroupTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_PRESET_SCAN_GROUPS];
+            IDbItem channelProfileTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS];
 
-            int zoneId = channelTable.Fields["ZoneID"].ValueLong[channelRecordNumber];
-            int channelId = channelTable.Fields["ChannelIDTracker"].ValueLong[channelRecordNumber];
+            int zoneId = channelTable.Fields["ZoneID"].ValueLong(channelRecordNumber);
+            int channelId = channelTable.Fields["ChannelIDTracker"].ValueLong(channelRecordNumber);
             // FindLong returns -1 when no CIB mapping holds this channel id, and then nothing is
             // updated.
             int cibMatch = cibTable.Fields["CibChannelID"].FindLong(channelId);
 
             if (cibMatch > -1)
             {
-                int channelNumber = cibTable.Fields["DSDBM_CIB_CHANNEL_NUMBER"].ValueLong[cibMatch];
+                int channelNumber = cibTable.Fields["DSDBM_CIB_CHANNEL_NUMBER"].ValueLong(cibMatch);
 
                 foreach (int scanMemberRecordNumber in scanMemberTable.Fields["DSDBM_GROUP_CHANNEL_ZONE_ID"].FindMatchesLong(zoneId))
                 {
                     // Scan members are matched on both zone and CIB channel number, because
                     // channel numbers repeat across zones.
-                    if (scanMemberTable.Fields["DSDBM_GROUP_CHANNEL_NR"].ValueLong[scanMemberRecordNumber] == channelNumber)
+                    if (scanMemberTable.Fields["DSDBM_GROUP_CHANNEL_NR"].ValueLong(scanMemberRecordNumber) == channelNumber)
                     {
-                        scanMemberTable.Fields["DSDBM_GROUP_MEMBER_CHANNELPROFILE_ID"].ValueLong[scanMemberRecordNumber] = value;
-                        int scanGroupId = scanMemberTable.Fields["GroupIdTracker"].ValueLong[scanMemberRecordNumber];
+                        scanMemberTable.Fields["DSDBM_GROUP_MEMBER_CHANNELPROFILE_ID"].ValueLong(scanMemberRecordNumber, value);
+                        int scanGroupId = scanMemberTable.Fields["GroupIdTracker"].ValueLong(scanMemberRecordNumber);
                         int scanGroupRecordNumber = scanGroupTable.Fields["GroupIdTracker"].FindLong(scanGroupId);
 
                         // Voting is cleared only for priority 1 groups that have digital preamble
                         // voting turned on.
-                        if ((scanGroupTable.Fields["GroupType"].ValueLong[scanGroupRecordNumber] == (int)ScanGroupType.Priority1 &&
-                             scanGroupTable.Fields["DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM"].ValueLong[scanGroupRecordNumber] == 1))
+                        if ((scanGroupTable.Fields["GroupType"].ValueLong(scanGroupRecordNumber) == (int)ScanGroupType.Priority1 &&
+                             scanGroupTable.Fields["DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM"].ValueLong(scanGroupRecordNumber) == 1))
                         {
                             var profileIds = TierSupportHelpers.Support(tier).ScanGroups.GetMemberProfileIds(tier.CurrentProvider, scanGroupId).Distinct();
 
@@ -361,16 +357,16 @@ namespace Tiers.Tx9100
                                 // and resets its length to the default, both here and in the scan
                                 // preset copy. The break then stops checking the remaining
                                 // profiles.
-                                if (channelProfileTable.Fields[DsdbmFieldsNetworks.DSDBM_NETWORK_MODULATION_TYPE].ValueLong[recordNr] != (int)cpapcv_networkModulationType_t.NetworkModulationType_FM)
+                                if (channelProfileTable.Fields[DsdbmFieldsNetworks.DSDBM_NETWORK_MODULATION_TYPE].ValueLong(recordNr) != (int)cpapcv_networkModulationType_t.NetworkModulationType_FM)
                                 {
                                     int defaultValue = scanGroupTable.Fields["DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM_LENGTH"].DefaultValueLong;
-                                    scanGroupTable.Fields[DsdbmFieldsPresetScanGrp.DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM].ValueLong[scanGroupRecordNumber] = 0;
-                                    scanGroupTable.Fields["DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM_LENGTH"].ValueLong[scanGroupRecordNumber] = defaultValue;
+                                    scanGroupTable.Fields[DsdbmFieldsPresetScanGrp.DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM].ValueLong(scanGroupRecordNumber, 0);
+                                    scanGroupTable.Fields["DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM_LENGTH"].ValueLong(scanGroupRecordNumber, defaultValue);
 
                                     //update other tables also
-                                    int recordMatch = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_SCAN_PRESET_SCAN_GROUPS].Fields["GroupIdTracker"].FindLong(scanGroupId);
-                                    tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_SCAN_PRESET_SCAN_GROUPS].Fields["DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM"].ValueLong[recordMatch] = 0;
-                                    tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_SCAN_PRESET_SCAN_GROUPS].Fields["DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM_LENGTH"].ValueLong[recordMatch] = defaultValue;
+                                    int recordMatch = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_SCAN_PRESET_SCAN_GROUPS].Fields["GroupIdTracker"].FindLong(scanGroupId);
+                                    tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_SCAN_PRESET_SCAN_GROUPS].Fields["DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM"].ValueLong(recordMatch, 0);
+                                    tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_SCAN_PRESET_SCAN_GROUPS].Fields["DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM_LENGTH"].ValueLong(recordMatch, defaultValue);
                                     break;
                                 }
                             }
@@ -380,7 +376,7 @@ namespace Tiers.Tx9100
 
                 // The filtered groups are rebuilt for the zone held in record 1 of the current
                 // scan list, not for the zone of the edited channel.
-                var currentZone = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CURRENT_SCAN_LIST].Fields["DSDBM_CURRENT_ZONE_NR"].ValueLong[1];
+                var currentZone = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CURRENT_SCAN_LIST].Fields["DSDBM_CURRENT_ZONE_NR"].ValueLong(1);
 
                 TierSupportHelpers.Support(tier).ScanGroups.UpdateFilteredGroups(tier, currentZone, false);
             }
@@ -410,7 +406,7 @@ namespace Tiers.Tx9100
         {
             // Any power level is allowed while the booster is off. While it is on, only low power
             // passes to the delegate validator.
-            if (tier.CurrentProvider.Field["DSDBM_ENABLE_110W_BOOSTER"].ValueLong == 0 || value == cpcmch_powerLevel_t.cpcmch_PowerLevel_Low)
+            if (tier.CurrentProvider.Field("DSDBM_ENABLE_110W_BOOSTER").ValueLong == 0 || value == cpcmch_powerLevel_t.cpcmch_PowerLevel_Low)
             {
                 return delegateTier.Validator.ValidatingByUIID(uiid, value, recordNumber);
             }
@@ -425,27 +421,27 @@ namespace Tiers.Tx9100
         public void On110WBoosterEnabled(ITier tier)
         {
             int recordNumber = 0;
-            var ch = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CIB_CHANNEL_MAPPINGS];
+            var ch = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CIB_CHANNEL_MAPPINGS];
 
             // Low power is applied to CIB mappings, channels and, if the table exists, trunked
             // voice channels, so no table keeps a higher level while the booster is on.
             for (recordNumber = 1; recordNumber <= ch.RecordCount; recordNumber++)
             {
-                ch.Fields["TxPower"].ValueLong[recordNumber] = (int)cpcmch_powerLevel_t.cpcmch_PowerLevel_Low;
+                ch.Fields["TxPower"].ValueLong(recordNumber, (int)cpcmch_powerLevel_t.cpcmch_PowerLevel_Low);
             }
 
-            IDbItem CHANNEL_TABLE = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CHANNEL];
+            IDbItem CHANNEL_TABLE = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL];
 
             for (recordNumber = 1; recordNumber <= CHANNEL_TABLE.RecordCount; recordNumber++)
             {
-                CHANNEL_TABLE.Fields["TxPower"].ValueLong[recordNumber] = (int)cpcmch_powerLevel_t.cpcmch_PowerLevel_Low;
+                CHANNEL_TABLE.Fields["TxPower"].ValueLong(recordNumber, (int)cpcmch_powerLevel_t.cpcmch_PowerLevel_Low);
             }
             IProvider provider = tier.CurrentProvider;
             if (provider.Items.Exists(DsdbmItemsMain.DSDBM_VOICE_CHANNELS))
             {
-                for (recordNumber = 1; recordNumber <= provider.Items[DsdbmItemsMain.DSDBM_VOICE_CHANNELS].RecordCount; recordNumber++)
+                for (recordNumber = 1; recordNumber <= provider.Items[(int)DsdbmItemsMain.DSDBM_VOICE_CHANNELS].RecordCount; recordNumber++)
                 {
-                    provider.Items[DsdbmItemsMain.DSDBM_VOICE_CHANNELS].Fields[DsdbmFieldsVoiceChannels.DSDBM_APCO_TRUNKED_POWER_LEVEL].ValueLong[recordNumber] = (int)cpcmch_powerLevel_t.cpcmch_PowerLevel_Low;
+                    provider.Items[(int)DsdbmItemsMain.DSDBM_VOICE_CHANNELS].Fields[DsdbmFieldsVoiceChannels.DSDBM_APCO_TRUNKED_POWER_LEVEL].ValueLong(recordNumber, (int)cpcmch_powerLevel_t.cpcmch_PowerLevel_Low);
                 }
             }
         }
@@ -466,10 +462,10 @@ namespace Tiers.Tx9100
             for (int channelCount = 1; channelCount <= channelProvider.Items[1123].RecordCount; channelCount++)
             {
                 // check the network type to determine if this is a P25Digital network
-                int channelProfile = channelProvider.Items[1123].Fields["ChannelNetworkIdUI"].ValueLong[channelCount];
+                int channelProfile = channelProvider.Items[1123].Fields["ChannelNetworkIdUI"].ValueLong(channelCount);
                 // The network profile id is used directly as the record index in the network
                 // table, so it assumes profile ids match record numbers.
-                switch ((cpapcv_networkModulationType_t)channelProvider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[channelProfile])
+                switch ((cpapcv_networkModulationType_t)channelProvider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfile))
                 {
                     case cpapcv_networkModulationType_t.NetworkModulationType_P25_C4FM:
                     case cpapcv_networkModulationType_t.NetworkModulationType_P25_QPSK:
@@ -486,10 +482,10 @@ namespace Tiers.Tx9100
 
         private void UpdateCallSequencePointers(ITier tier, int channelRecordNumber)
         {
-            IDbItem channelsTable = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CHANNEL];
-            IDbItem networkTable = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_NETWORKS];
+            IDbItem channelsTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL];
+            IDbItem networkTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS];
 
-            int networkId = channelsTable.Fields[DsdbmFieldsChannel.ChannelNetworkIdUI].ValueLong[channelRecordNumber];
+            int networkId = channelsTable.Fields[DsdbmFieldsChannel.ChannelNetworkIdUI].ValueLong(channelRecordNumber);
             int networkRecordNumber = networkTable.FindMatch(DsdbmFieldsNetworks.DSDBM_NETWORK_ID, networkId);
 
             // Only channels whose network uses DTMF signalling have their call sequence pointers
@@ -502,20 +498,20 @@ namespace Tiers.Tx9100
             }
 
             // The signalling pointer is zero-based, and the DTMF lookups take a one-based value.
-            int signallingType = networkTable.Fields[DsdbmFieldsNetworks.SignallingPointer].ValueLong[networkRecordNumber] + 1;
+            int signallingType = networkTable.Fields[DsdbmFieldsNetworks.SignallingPointer].ValueLong(networkRecordNumber) + 1;
 
             // set the call sequence records appropriately, the call sequences in the res and xpr61 eeproms are not in the same order
-            channelsTable.Fields["DSDBM_CHANNEL_ANI_CALL_POINTER"].ValueLong[channelRecordNumber] = TierSupportHelpers.Support(tier).Dtmf
-                    .GetANISequenceRecord(signallingType) - 1;
-            channelsTable.Fields["DSDBM_CHANNEL_EMERGENCY_CALL_POINTER"].ValueLong[channelRecordNumber] = TierSupportHelpers.Support(tier).Dtmf
-                    .GetEmergencySequenceRecord(signallingType) - 1;
+            channelsTable.Fields["DSDBM_CHANNEL_ANI_CALL_POINTER"].ValueLong(channelRecordNumber, TierSupportHelpers.Support(tier).Dtmf
+                    .GetANISequenceRecord(signallingType) - 1);
+            channelsTable.Fields["DSDBM_CHANNEL_EMERGENCY_CALL_POINTER"].ValueLong(channelRecordNumber, TierSupportHelpers.Support(tier).Dtmf
+                    .GetEmergencySequenceRecord(signallingType) - 1);
         }
 
         public void UpdateAllScanGroupChannelNrs(ITier tier, int newChannelNumber, int channelRecordNumber)
         {
-            IDbItem channelTable = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CHANNEL];
-            int currentChannelNumber = channelTable["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong[channelRecordNumber];
-            int zoneId = channelTable["ZoneID"].ValueLong[channelRecordNumber];
+            IDbItem channelTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL];
+            int currentChannelNumber = channelTable["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(channelRecordNumber);
+            int zoneId = channelTable["ZoneID"].ValueLong(channelRecordNumber);
 
             TierSupportHelpers.Support(tier).ScanGroups.UpdateAllScanGroupMemberNumbers(tier, newChannelNumber, currentChannelNumber, zoneId);
         }
@@ -529,11 +525,11 @@ namespace Tiers.Tx9100
                 return false;
             }
 
-            IDbItem channelTable = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CHANNEL];
+            IDbItem channelTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL];
             // This still holds the old number, because the channel record has not been changed
             // yet. Every update below relies on it to find the references.
-            int channelNumber = channelTable.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong[recordNumber];
-            int zoneId = channelTable.Fields["ZoneID"].ValueLong[recordNumber];
+            int channelNumber = channelTable.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(recordNumber);
+            int zoneId = channelTable.Fields["ZoneID"].ValueLong(recordNumber);
 
             if (!TierSupportHelpers.Support(tier).CibTable.UpdateCibRecord(tier, zoneId, channelNumber, newChannelNumber))
             {
@@ -556,7 +552,7 @@ namespace Tiers.Tx9100
 
             TierSupportHelpers.Support(tier).ProgrammableIO.OnChangeChannelNumber(tier, zoneId, channelNumber, newChannelNumber);
 
-            IDbItem tgTable = provider.Items[DsdbmItemsMain.DSDBM_TRUNKING_SITE_ALIASES];
+            IDbItem tgTable = provider.Items[(int)DsdbmItemsMain.DSDBM_TRUNKING_SITE_ALIASES];
             // recordNumber is reused as the loop index from here on, so the channel's own record
             // number is no longer available.
             for (recordNumber = 1; recordNumber <= tgTable.RecordCount; recordNumber++)
@@ -564,30 +560,30 @@ namespace Tiers.Tx9100
                 // Failsoft and regroup references are stored as strings, so they are compared with
                 // the string form of the zone and number. The non-short-circuit & evaluates both
                 // sides, with the same result as &&.
-                if (tgTable.Fields["DSDBM_VIRTUAL_TG_FAILSOFT_ZONE"].ValueString[recordNumber] == Convert.ToString(zoneId) &
-                    tgTable.Fields["DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL"].ValueString[recordNumber] == Convert.ToString(channelNumber))
+                if (tgTable.Fields["DSDBM_VIRTUAL_TG_FAILSOFT_ZONE"].ValueString(recordNumber) == Convert.ToString(zoneId) &
+                    tgTable.Fields["DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL"].ValueString(recordNumber) == Convert.ToString(channelNumber))
                 {
-                    tgTable.Fields["DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL"].ValueString[recordNumber] = newChannelNumber.ToString();
+                    tgTable.Fields["DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL"].ValueString(recordNumber, newChannelNumber.ToString());
                 }
             }
 
-            IDbItem cntlChTable = provider.Items[DsdbmItemsMain.DSDBM_IMBE_CONTROL_CHANNEL_ALIASES];
+            IDbItem cntlChTable = provider.Items[(int)DsdbmItemsMain.DSDBM_IMBE_CONTROL_CHANNEL_ALIASES];
             for (recordNumber = 1; recordNumber <= cntlChTable.RecordCount; recordNumber++)
             {
-                if (cntlChTable.Fields["DSDBM_VIRTUAL_TG_FAILSOFT_ZONE"].ValueString[recordNumber] == Convert.ToString(zoneId) &
-                    cntlChTable.Fields["DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL"].ValueString[recordNumber] == Convert.ToString(channelNumber))
+                if (cntlChTable.Fields["DSDBM_VIRTUAL_TG_FAILSOFT_ZONE"].ValueString(recordNumber) == Convert.ToString(zoneId) &
+                    cntlChTable.Fields["DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL"].ValueString(recordNumber) == Convert.ToString(channelNumber))
                 {
-                    cntlChTable.Fields["DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL"].ValueString[recordNumber] = newChannelNumber.ToString();
+                    cntlChTable.Fields["DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL"].ValueString(recordNumber, newChannelNumber.ToString());
                 }
             }
 
-            IDbItem voiceChTable = provider.Items[DsdbmItemsMain.DSDBM_VOICE_CHANNELS];
+            IDbItem voiceChTable = provider.Items[(int)DsdbmItemsMain.DSDBM_VOICE_CHANNELS];
             for (recordNumber = 1; recordNumber <= voiceChTable.RecordCount; recordNumber++)
             {
-                if (voiceChTable.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString[recordNumber] == Convert.ToString(zoneId) &
-                    voiceChTable.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].ValueString[recordNumber] == Convert.ToString(channelNumber))
+                if (voiceChTable.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString(recordNumber) == Convert.ToString(zoneId) &
+                    voiceChTable.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].ValueString(recordNumber) == Convert.ToString(channelNumber))
                 {
-                    voiceChTable.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].ValueString[recordNumber] = newChannelNumber.ToString();
+                    voiceChTable.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].ValueString(recordNumber, newChannelNumber.ToString());
                 }
             }
 
@@ -624,10 +620,10 @@ namespace Tiers.Tx9100
             var notifyResult = NotifyResult.Cancel;
 
             var index = 0;
-            var currentZoneNr = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CURRENT_SCAN_LIST].Fields["DSDBM_CURRENT_ZONE_NR"].ValueLong[1];
+            var currentZoneNr = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CURRENT_SCAN_LIST].Fields["DSDBM_CURRENT_ZONE_NR"].ValueLong(1);
 
             var provider = tier.CurrentProvider;
-            var currentChannelNumber = provider.Field["5.DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong[recordNumber];
+            var currentChannelNumber = provider.Field("5.DSDBM_CHANNEL_CHANNEL_NUMBER").ValueLong(recordNumber);
 
             // quickly return if the channel nr hasn't changed
             if (currentChannelNumber == newChannelNumber)
@@ -637,12 +633,12 @@ namespace Tiers.Tx9100
 
             foreach (var key in keyFields)
             {
-                var numOfRecords = provider.Field[key].RecordCount;
+                var numOfRecords = provider.Field(key).RecordCount;
 
                 for (var recordNr = 1; recordNr <= numOfRecords; recordNr++)
                 {
-                    var value = provider.Field[key].ValueLong[recordNr];
-                    var zoneId = provider.Field[zoneFields[index]].ValueLong[recordNr];
+                    var value = provider.Field(key).ValueLong(recordNr);
+                    var zoneId = provider.Field(zoneFields[index]).ValueLong(recordNr);
 
                     // Only references in the current scan list zone are counted. The prompt is
                     // shown at most once, because a confirmed OK stops further prompts.
@@ -681,14 +677,14 @@ namespace Tiers.Tx9100
 
         public void SetIsBirdieChannel(IProvider provider, int recordNumber)
         {
-            var test = FrequencyValidator.UiMHzFrequencyToIntegerHz(provider.Field["5.ChannelRxFreqUI"].ValueString[recordNumber]);
+            var test = FrequencyValidator.UiMHzFrequencyToIntegerHz(provider.Field("5.ChannelRxFreqUI").ValueString(recordNumber));
             var birdieChannel = TierSupportHelpers.SupportBase(provider).T8200.FrequencyValidator.GetBirdieStatus(provider, provider.TierType, test);
 
             // The toggle flips the computed birdie status. For example, a birdie frequency with
             // the toggle on gives 0, and a clean frequency with the toggle on gives 1.
-            var isBirdieChannel = (provider.Field["DSDBM_CHANNEL_TOGGLE_BIRDIE_CHANNEL"].ValueLong[recordNumber] == 1) ^ birdieChannel ? 1 : 0;
+            var isBirdieChannel = (provider.Field("DSDBM_CHANNEL_TOGGLE_BIRDIE_CHANNEL").ValueLong(recordNumber) == 1) ^ birdieChannel ? 1 : 0;
 
-            provider.Field["5.IsBirdieChannel"].ValueLong[recordNumber] = isBirdieChannel;
+            provider.Field("5.IsBirdieChannel").ValueLong(recordNumber, isBirdieChannel);
         }
 
         public bool ValidateFrequencyBand(ITier tier, pcapps_radiobands_t value, int recordNumber)
@@ -699,7 +695,7 @@ namespace Tiers.Tx9100
             // and updates programmable IO to match. This method always returns true.
             if (!(tier.CurrentTierInfo.TierType == TierType.TM9100 && value == pcapps_radiobands_t.cpcvbk_freqBand_DW))
             {
-                provider.Field["DSDBM_ENABLE_110W_BOOSTER"].ValueLong[recordNumber] = 0;
+                provider.Field("DSDBM_ENABLE_110W_BOOSTER").ValueLong(recordNumber, 0);
                 TierSupportHelpers.Support(tier).ProgrammableIO.On110WBoosterDisabled(tier, -1);
             }
 
@@ -738,32 +734,32 @@ namespace Tiers.Tx9100
 
         public void ChangeOffsetToHz(IProvider destProvider)
         {
-            var recordCount = destProvider.Items[DsdbmItemsMain.DSDBM_VOICE_GROUPS].RecordCount;
-            var tx_offset = destProvider.Items[DsdbmItemsMain.DSDBM_VOICE_GROUPS].Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET"];
+            var recordCount = destProvider.Items[(int)DsdbmItemsMain.DSDBM_VOICE_GROUPS].RecordCount;
+            var tx_offset = destProvider.Items[(int)DsdbmItemsMain.DSDBM_VOICE_GROUPS].Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET"];
             for (var recordNumber = 1; recordNumber <= recordCount; recordNumber++)
             {
                 // Multiplying by 1000000 overflows Int32 for offsets above 2147 MHz.
-                tx_offset.ValueLong[recordNumber] = tx_offset.ValueLong[recordNumber] * 1000000; //converting MHz into Hz
+                tx_offset.ValueLong(recordNumber, tx_offset.ValueLong(recordNumber) * 1000000); //converting MHz into Hz
             }
         }
 
         public void ChangeOffsetToMhz(IProvider destProvider)
         {
-            var recordCount = destProvider.Items[DsdbmItemsMain.DSDBM_VOICE_GROUPS].RecordCount;
-            var tx_offset = destProvider.Items[DsdbmItemsMain.DSDBM_VOICE_GROUPS].Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET"];
+            var recordCount = destProvider.Items[(int)DsdbmItemsMain.DSDBM_VOICE_GROUPS].RecordCount;
+            var tx_offset = destProvider.Items[(int)DsdbmItemsMain.DSDBM_VOICE_GROUPS].Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET"];
             for (var recordNumber = 1; recordNumber <= recordCount; recordNumber++)
             {
                 // Integer division drops any fraction of a MHz, so converting to MHz and then back
                 // to Hz loses that part.
-                tx_offset.ValueLong[recordNumber] = tx_offset.ValueLong[recordNumber] / 1000000; //converting HZ into Mhz
+                tx_offset.ValueLong(recordNumber, tx_offset.ValueLong(recordNumber) / 1000000); //converting HZ into Mhz
             }
         }
 
         public bool GetEnabledStateForProfileTypeDependendField(string uiid, ITier tier, int recordNumber)
         {
             var channelProfileRecord = GetChannelProfileRecord(tier, recordNumber, DsdbmItemsMain.DSDBM_CHANNEL);
-            var networkModulationType = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[channelProfileRecord];
-            var signalingType = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields["SignallingType"].ValueLong[channelProfileRecord];
+            var networkModulationType = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfileRecord);
+            var signalingType = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields["SignallingType"].ValueLong(channelProfileRecord);
 
             switch (uiid.ToUpperInvariant())
             {
@@ -821,9 +817,9 @@ namespace Tiers.Tx9100
             var provider = tier.CurrentProvider;
             int channelProfileRecord = GetChannelProfileRecord(tier, recordNumber, (DsdbmItemsMain.DSDBM_CHANNEL));
 
-            int networkModulationType = provider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[channelProfileRecord];
+            int networkModulationType = provider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfileRecord);
 
-            int useANR = provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelANR"].ValueLong[recordNumber];
+            int useANR = provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelANR"].ValueLong(recordNumber);
 
             // Companding is available only on FM or narrow FM channels that are not already using
             // ANR, so the two options exclude each other.
@@ -837,10 +833,10 @@ namespace Tiers.Tx9100
             var provider = tier.CurrentProvider;
             int channelProfileRecord = GetChannelProfileRecord(tier, recordNumber, (DsdbmItemsMain.DSDBM_CHANNEL));
 
-            int networkModulationType = provider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[channelProfileRecord];
+            int networkModulationType = provider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfileRecord);
 
             // This reads the companding field, so ANR is disabled while companding is in use.
-            int useANR = provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelCompanding"].ValueLong[recordNumber];
+            int useANR = provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelCompanding"].ValueLong(recordNumber);
 
             return ((networkModulationType == (int)cpapcv_networkModulationType_t.NetworkModulationType_FM)
                             || (networkModulationType == (int)cpapcv_networkModulationType_t.NetworkModulationType_FM_Narrow)) &&
@@ -852,9 +848,9 @@ namespace Tiers.Tx9100
             IProvider provider = tier.CurrentProvider;
             int channelProfileRecord = GetChannelProfileRecord(tier, recordNumber, (DsdbmItemsMain.DSDBM_CHANNEL));
 
-            int networkModulationType = provider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[channelProfileRecord];
+            int networkModulationType = provider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfileRecord);
 
-            string txFrequencyUi = provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelTxFreqUI"].ValueString[recordNumber];
+            string txFrequencyUi = provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelTxFreqUI"].ValueString(recordNumber);
 
             // When the TX frequency equals the zero frequency, the channel is treated as
             // receive-only.
@@ -867,10 +863,10 @@ namespace Tiers.Tx9100
             IProvider provider = tier.CurrentProvider;
             int channelProfileRecord = GetChannelProfileRecord(tier, recordNumber, DsdbmItemsMain.DSDBM_CHANNEL);
 
-            int networkModulationType = provider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[channelProfileRecord];
+            int networkModulationType = provider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfileRecord);
 
-            string rxFrequencyUi = provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelRxFreqUI"].ValueString[recordNumber];
-            string txFrequencyUi = provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelTxFreqUI"].ValueString[recordNumber];
+            string rxFrequencyUi = provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelRxFreqUI"].ValueString(recordNumber);
+            string txFrequencyUi = provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelTxFreqUI"].ValueString(recordNumber);
 
             return ((networkModulationType != (int)cpapcv_networkModulationType_t.NetworkModulationType_DigitalDMR) &&
                      (rxFrequencyUi != CommonGlobals.ZeroFrequency && txFrequencyUi != CommonGlobals.ZeroFrequency));
@@ -880,7 +876,7 @@ namespace Tiers.Tx9100
         {
             int channelProfileRecord = GetChannelProfileRecord(provider, recordNumber, DsdbmItemsMain.DSDBM_CHANNEL);
 
-            if (provider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[channelProfileRecord] ==
+            if (provider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfileRecord) ==
                 (int)cpapcv_networkModulationType_t.NetworkModulationType_DigitalDMR)
             {
                 return false;
@@ -895,10 +891,10 @@ namespace Tiers.Tx9100
         {
             if (Convert.ToInt32(value) == (int)pcapps_enDisable.pcapps_OptionEnable)
             {
-                IDbItem bootParamsTable = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_BOOT_PARAMS];
+                IDbItem bootParamsTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_BOOT_PARAMS];
                 // If any one of the three PTT inhibit indications is off, all three are turned on.
-                if (bootParamsTable.Fields["PTTInhibitIsIndicatedToUser1"].ValueLong[1] == 0 || bootParamsTable.Fields["PTTInhibitIsIndicatedToUser2"].ValueLong[1] == 0 ||
-                    bootParamsTable.Fields["PTTInhibitIsIndicatedToUser3"].ValueLong[1] == 0)
+                if (bootParamsTable.Fields["PTTInhibitIsIndicatedToUser1"].ValueLong(1) == 0 || bootParamsTable.Fields["PTTInhibitIsIndicatedToUser2"].ValueLong(1) == 0 ||
+                    bootParamsTable.Fields["PTTInhibitIsIndicatedToUser3"].ValueLong(1) == 0)
                 {
                     // During final validation, no prompt is shown and the PTT settings are changed
                     // directly.
@@ -915,9 +911,9 @@ namespace Tiers.Tx9100
                         }
                     }
                     //set Indicate PTT Inhibit to "Enable" for each PTT
-                    bootParamsTable.Fields["PTTInhibitIsIndicatedToUser1"].ValueLong[1] = (int)pcapps_enableDisable.pcapps_OptionEnable;
-                    bootParamsTable.Fields["PTTInhibitIsIndicatedToUser2"].ValueLong[1] = (int)pcapps_enableDisable.pcapps_OptionEnable;
-                    bootParamsTable.Fields["PTTInhibitIsIndicatedToUser3"].ValueLong[1] = (int)pcapps_enableDisable.pcapps_OptionEnable;
+                    bootParamsTable.Fields["PTTInhibitIsIndicatedToUser1"].ValueLong(1, (int)pcapps_enableDisable.pcapps_OptionEnable);
+                    bootParamsTable.Fields["PTTInhibitIsIndicatedToUser2"].ValueLong(1, (int)pcapps_enableDisable.pcapps_OptionEnable);
+                    bootParamsTable.Fields["PTTInhibitIsIndicatedToUser3"].ValueLong(1, (int)pcapps_enableDisable.pcapps_OptionEnable);
                 }
             }
             return true;
@@ -932,7 +928,7 @@ namespace Tiers.Tx9100
         public bool ValidateIndicatePttInhibitToUser(ITier tier, object value)
         {
             if (Convert.ToInt32(value) == (int)pcapps_enableDisable.pcapps_OptionDisable &&
-                tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_BOOT_PARAMS].Fields["DSDBM_CHANNEL_FREED_INDIC"].ValueLong[1] ==
+                tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_BOOT_PARAMS].Fields["DSDBM_CHANNEL_FREED_INDIC"].ValueLong(1) ==
                 (int)pcapps_enDisable.pcapps_OptionEnable)
             {
                 var message =
@@ -947,7 +943,7 @@ namespace Tiers.Tx9100
                 }
                 // Turning off any PTT inhibit indication also turns off the channel freed
                 // indicator, which keeps the two settings consistent.
-                tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_BOOT_PARAMS].Fields["DSDBM_CHANNEL_FREED_INDIC"].ValueLong[1] = (int)pcapps_enDisable.pcapps_OptionDisable;
+                tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_BOOT_PARAMS].Fields["DSDBM_CHANNEL_FREED_INDIC"].ValueLong(1, (int)pcapps_enDisable.pcapps_OptionDisable);
             }
             return true;
         }
@@ -968,25 +964,25 @@ namespace Tiers.Tx9100
             var recordNumber = 0;
             var channelNumbers = new HashSet<int>();
 
-            var channelField = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CIB_CHANNEL_MAPPINGS].Fields["DSDBM_CIB_CHANNEL_NUMBER"];
+            var channelField = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CIB_CHANNEL_MAPPINGS].Fields["DSDBM_CIB_CHANNEL_NUMBER"];
             for (recordNumber = 1; recordNumber <= channelField.RecordCount; recordNumber++)
             {
                 // Channel numbers and group numbers share one set, so a group number equal to any
                 // channel number counts as a duplicate. The first repeat found is returned, and
                 // channels are checked before groups.
-                if (channelNumbers.Contains(channelField.ValueLong[recordNumber]))
-                    return channelField.ValueLong[recordNumber];
+                if (channelNumbers.Contains(channelField.ValueLong(recordNumber)))
+                    return channelField.ValueLong(recordNumber);
 
-                channelNumbers.Add(channelField.ValueLong[recordNumber]);
+                channelNumbers.Add(channelField.ValueLong(recordNumber));
             }
 
-            var groupField = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_GROUPMAPS].Fields["DSDBM_GROUP_GROUP_NUMBER_UI"];
+            var groupField = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_GROUPMAPS].Fields["DSDBM_GROUP_GROUP_NUMBER_UI"];
             for (recordNumber = 1; recordNumber <= groupField.RecordCount; recordNumber++)
             {
-                if (channelNumbers.Contains(groupField.ValueLong[recordNumber]))
-                    return groupField.ValueLong[recordNumber];
+                if (channelNumbers.Contains(groupField.ValueLong(recordNumber)))
+                    return groupField.ValueLong(recordNumber);
 
-                channelNumbers.Add(groupField.ValueLong[recordNumber]);
+                channelNumbers.Add(groupField.ValueLong(recordNumber));
             }
 
             // Returning -1 means no duplicate was found, so a real number of -1 would be reported
@@ -997,13 +993,13 @@ namespace Tiers.Tx9100
         public cpapcv_networkModulationType_t GetChannelProfileModulationType(IProvider provider, int cibChannelRecordNumber)
         {
 
-            int completeCibRecordNumber = provider.Items[DsdbmItemsMain.DSDBM_CIB_CHANNEL_MAPPINGS].Fields["CibChannelRec"].ValueLong[cibChannelRecordNumber];
+            int completeCibRecordNumber = provider.Items[(int)DsdbmItemsMain.DSDBM_CIB_CHANNEL_MAPPINGS].Fields["CibChannelRec"].ValueLong(cibChannelRecordNumber);
             // The CIB mapping stores a zero-based channel record, so one is added to reach the
             // one-based channel table; the stored network id is likewise zero-based, so one is
             // added to reach the network record. For example, a mapping value of 4 reads channel
             // record 5, and a network id of 2 reads network record 3.
-            int channelRecord = provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelNetworkId"].ValueLong[completeCibRecordNumber + 1] + 1;
-            return (cpapcv_networkModulationType_t)provider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[channelRecord];
+            int channelRecord = provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelNetworkId"].ValueLong(completeCibRecordNumber + 1) + 1;
+            return (cpapcv_networkModulationType_t)provider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelRecord);
         }
     }
 }

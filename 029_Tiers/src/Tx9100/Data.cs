@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using Garteno.DataSchema;
 using Garteno.Utilities;
 using Garteno.XpaDiscovery2Interface;

@@ -3,7 +3,6 @@ namespace Tiers.Tx9100
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using System.Windows.Forms;
 
     using Garteno.DataSchema;
     using Garteno.Utilities;

@@ -6,7 +6,6 @@ using Garteno.DataSchema.Torso;
 using Garteno.Utilities;
 using TerminalSupportSoftwareResources;
 using Tiers.Common;
-using Tiers.Common.Utilities;
 using Types;
 using Types.Vector;
 using XpaCore;
@@ -77,8 +76,8 @@ namespace Tiers.Tx9100
 
         public bool GetEncryptionKeyLabel(IProvider provider, string derivedFieldId, int recordNumber)
         {
-            var encryptAlphaLabelField = provider.Items[dsdbm_items_main.DSDBM_ALPHA_LABEL].Fields[nameof(DSDBM_ALPHA_LABEL_Row.DSDBM_ALPHA_LABEL_LABEL)];
-            var pointerValue = provider.Items[dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY].Fields[nameof(DSDBM_APCO_ENCRYPT_KEY_Row.DSDBM_APCO_ENCRYPT_LABEL_POINTER)].get_ValueLong(recordNumber);
+            var encryptAlphaLabelField = provider.Items[(int)dsdbm_items_main.DSDBM_ALPHA_LABEL].Fields[nameof(DSDBM_ALPHA_LABEL_Row.DSDBM_ALPHA_LABEL_LABEL)];
+            var pointerValue = provider.Items[(int)dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY].Fields[nameof(DSDBM_APCO_ENCRYPT_KEY_Row.DSDBM_APCO_ENCRYPT_LABEL_POINTER)].get_ValueLong(recordNumber);
             // The stored label pointer is zero-based, so adding one turns it into a record number.
             // A stored value of -1 becomes 0 and is rejected below.
             pointerValue++;
@@ -86,7 +85,7 @@ namespace Tiers.Tx9100
 
             // Returns false when the pointer is unset or points past the last alpha label record.
             // Nothing is written in that case.
-            if (pointerValue == 0 || pointerValue > provider.Items[dsdbm_items_main.DSDBM_ALPHA_LABEL].RecordCount)
+            if (pointerValue == 0 || pointerValue > provider.Items[(int)dsdbm_items_main.DSDBM_ALPHA_LABEL].RecordCount)
             {
                 return false;
             }
@@ -107,14 +106,14 @@ namespace Tiers.Tx9100
             var provider = tier.CurrentProvider;
             bool result = false;
 
-            for (int i = 1; i <= provider.Items[dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY].RecordCount; i++)
+            for (int i = 1; i <= provider.Items[(int)dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY].RecordCount; i++)
             {
                 if (i != recordNumber)
                 {
                     // Labels are compared after trimming, so labels that differ only in
                     // surrounding spaces count as duplicates. The comparison is case-sensitive.
                     // The record being edited is skipped.
-                    if (newValue.Trim() == provider.Items[dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY].Fields[nameof(DSDBM_APCO_ENCRYPT_KEY_Row.DSDBM_APCO_ENCRYPT_VFIELD_LABEL)].get_ValueString(i).Trim())
+                    if (newValue.Trim() == provider.Items[(int)dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY].Fields[nameof(DSDBM_APCO_ENCRYPT_KEY_Row.DSDBM_APCO_ENCRYPT_VFIELD_LABEL)].get_ValueString(i).Trim())
                     {
                         result = true;
                     }
@@ -133,13 +132,13 @@ namespace Tiers.Tx9100
         public bool OnChangeEncryptionKeyReference(ITier tier, int newValue, int recordNumber)
         {
             var provider = tier.CurrentProvider;
-            for (int i = 1; i <= provider.Items[dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY].RecordCount; i++)
+            for (int i = 1; i <= provider.Items[(int)dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY].RecordCount; i++)
             {
                 if (i != recordNumber)
                 {
                     // A reference may not be shared with another key record. The first clash stops
                     // the check.
-                    if (newValue == provider.Items[dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY].Fields["DSDBM_APCO_ENCRYPT_KEY_REFERENCE"].get_ValueLong(i))
+                    if (newValue == provider.Items[(int)dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY].Fields["DSDBM_APCO_ENCRYPT_KEY_REFERENCE"].get_ValueLong(i))
                     {
                         tier.Messenger.Notify(Resources.ThisReferenceAlreadyExistsWithinTheListChooseAnotherReference);
                         return false;
@@ -187,7 +186,7 @@ namespace Tiers.Tx9100
         {
             // Keys are sorted by reference before labels are written. The label pointers and
             // REF_ITEM_IDs store record numbers, so they have to be written after the sort.
-            tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY].SortValuesByField("DSDBM_APCO_ENCRYPT_KEY_REFERENCE");
+            tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY].SortValuesByField("DSDBM_APCO_ENCRYPT_KEY_REFERENCE");
             this.WriteEncryptionKeyLabels(tier);
         }
 
@@ -195,11 +194,11 @@ namespace Tiers.Tx9100
         {
             var provider = tier.CurrentProvider;
             int[] searchResults = null;
-            var nwItem = provider.Items[dsdbm_items_main.DSDBM_APCO_NETWORK];
-            var trunkedItem = provider.Items[dsdbm_items_main.DSDBM_APCO_TRUNKED_SETUP];
-            var tkgrItem = provider.Items[dsdbm_items_main.DSDBM_TALKGROUP];
+            var nwItem = provider.Items[(int)dsdbm_items_main.DSDBM_APCO_NETWORK];
+            var trunkedItem = provider.Items[(int)dsdbm_items_main.DSDBM_APCO_TRUNKED_SETUP];
+            var tkgrItem = provider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP];
             var privacyItem = provider.Torso().DSDBM_APCO_ENCRYPT_GLOBAL_DATA;
-            int newValue = provider.Items[dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY].Fields["DSDBM_APCO_ENCRYPT_KEY_REFERENCE"].get_ValueLong(recordNumber);
+            int newValue = provider.Items[(int)dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY].Fields["DSDBM_APCO_ENCRYPT_KEY_REFERENCE"].get_ValueLong(recordNumber);
 
             // The global key is checked first. A key used as the global CKR blocks deletion
             // regardless of any other use.
@@ -300,8 +299,8 @@ namespace Tiers.Tx9100
             // Only the network record selected by CURRENTNETWORKNR is checked. A non-clear mode
             // needs a nonzero key reference.
             int netRecNo = provider.Field("CURRENTNETWORKNR").get_ValueLong(1);
-            if (provider.Items[dsdbm_items_main.DSDBM_APCO_NETWORK].Fields["DSDBM_NETWORK_APCO_ENCRYPT_MODE"].get_ValueLong(netRecNo) != (int)psapcv_apcoEncryptMode_t.DSDBM_APCO_ENCRYPT_MODE_CLEAR
-                && provider.Items[dsdbm_items_main.DSDBM_APCO_NETWORK].Fields["DSDBM_NETWORK_APCO_ENCRYPT_KEY_REFERENCE"].get_ValueLong(netRecNo) == 0)
+            if (provider.Items[(int)dsdbm_items_main.DSDBM_APCO_NETWORK].Fields["DSDBM_NETWORK_APCO_ENCRYPT_MODE"].get_ValueLong(netRecNo) != (int)psapcv_apcoEncryptMode_t.DSDBM_APCO_ENCRYPT_MODE_CLEAR
+                && provider.Items[(int)dsdbm_items_main.DSDBM_APCO_NETWORK].Fields["DSDBM_NETWORK_APCO_ENCRYPT_KEY_REFERENCE"].get_ValueLong(netRecNo) == 0)
             {
                 tier.Messenger.Notify(Resources.EncryptionKeyNotSetYouMustSpecifyAValueOrSetTheEncryptionModeToClear);
                 return false;
@@ -321,9 +320,9 @@ namespace Tiers.Tx9100
         private void WriteEncryptionKeyLabels(ITier tier)
         {
             int nextNumber = 0;
-            var labelItem = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_ALPHA_LABEL];
-            var keyItem = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY];
-            var keyListItem = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY_LIST];
+            var labelItem = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_ALPHA_LABEL];
+            var keyItem = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY];
+            var keyListItem = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY_LIST];
 
             // With no keys, no label records are added and the list pointer is set to 0.
             if (keyItem.RecordCount < 1)
@@ -452,14 +451,14 @@ namespace Tiers.Tx9100
 
         public void GetDemoKeyIdHex(ITier tier, int recordNumber)
         {
-            var item = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY_LIST];
+            var item = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY_LIST];
             string displayInHex = item.Fields[nameof(DSDBM_APCO_ENCRYPT_KEY_LIST_Row.DSDBM_APCO_ENCRYPT_DEMO_KEY_KID)].ValueAsHexString(recordNumber);
             item.Fields[nameof(DSDBM_APCO_ENCRYPT_KEY_LIST_Row.DSDBM_APCO_ENCRYPT_DEMO_KEY_KID_HEX)].set_ValueString(recordNumber, displayInHex);
         }
 
         public void SetDemoKeyIdHex(ITier tier, int recordNumber)
         {
-            var item = tier.CurrentProvider.Items[dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY_LIST];
+            var item = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY_LIST];
             item.Fields[nameof(DSDBM_APCO_ENCRYPT_KEY_LIST_Row.DSDBM_APCO_ENCRYPT_DEMO_KEY_KID)].set_ValueLong(recordNumber, CommonGlobals.HexToInteger(item.Fields[nameof(DSDBM_APCO_ENCRYPT_KEY_LIST_Row.DSDBM_APCO_ENCRYPT_DEMO_KEY_KID_HEX)].get_ValueString(recordNumber)));
         }
         #endregion Demo Key ID Hex Conversions
@@ -576,12 +575,12 @@ namespace Tiers.Tx9100
 
         public virtual bool EncryptionKeysExist(IProvider provider)
         {
-            return provider.Items[dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY].RecordCount > 0;
+            return provider.Items[(int)dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY].RecordCount > 0;
         }
 
         public virtual bool IsProperKeyDetectEnabled(IProvider provider, int recordNumber)
         {
-            return provider.Items[dsdbm_items_main.DSDBM_APCO_NETWORK].Fields[nameof(DSDBM_APCO_NETWORK_Row.DSDBM_NETWORK_APCO_ENCRYPT_PROPER_KEY_DETECTION)].get_ValueLong(recordNumber) == (long)psapcv_apcoProperKeyDetectEnable_t.DSDBM_APCO_PROPER_KEY_DETECTION_ENABLED;
+            return provider.Items[(int)dsdbm_items_main.DSDBM_APCO_NETWORK].Fields[nameof(DSDBM_APCO_NETWORK_Row.DSDBM_NETWORK_APCO_ENCRYPT_PROPER_KEY_DETECTION)].get_ValueLong(recordNumber) == (long)psapcv_apcoProperKeyDetectEnable_t.DSDBM_APCO_PROPER_KEY_DETECTION_ENABLED;
         }
 
         public virtual void ClearApplyProperKeyDetectWhenEncryptionDisabledIfRequired(IProvider provider, int recordNumber)
@@ -590,29 +589,29 @@ namespace Tiers.Tx9100
             // cleared.
             if (!IsProperKeyDetectEnabled(provider, recordNumber))
             {
-                provider.Items[dsdbm_items_main.DSDBM_APCO_NETWORK].Fields[nameof(DSDBM_APCO_NETWORK_Row.DSDBM_NETWORK_APCO_ENCRYPT_APPLY_PKD_WHEN_ENCRYPTION_OFF)].set_ValueLong(recordNumber, 0);
+                provider.Items[(int)dsdbm_items_main.DSDBM_APCO_NETWORK].Fields[nameof(DSDBM_APCO_NETWORK_Row.DSDBM_NETWORK_APCO_ENCRYPT_APPLY_PKD_WHEN_ENCRYPTION_OFF)].set_ValueLong(recordNumber, 0);
             }
         }
         #endregion
 
         public virtual void LateEntryFastUnmuteForwards(IProvider source, IProvider dest)
         {
-            foreach (int i in source.Items[dsdbm_items_main.DSDBM_CHANNEL_PROFILE].RecordNumbers)
+            foreach (int i in source.Items[(int)dsdbm_items_main.DSDBM_CHANNEL_PROFILE].RecordNumbers)
             {
                 // Moves the late-entry fast unmute setting from the network item to the channel
                 // profile item using the same record numbers. The source channel profile record
                 // numbers drive the loop, so both items must share those numbers.
-                dest.Items[dsdbm_items_main.DSDBM_CHANNEL_PROFILE].Fields[nameof(DSDBM_CHANNEL_PROFILE_Row.DSDBM_NETWORK_LATE_ENTRY_FAST_UNMUTE)].set_ValueLong(i, source.Items[dsdbm_items_main.DSDBM_APCO_NETWORK].Fields[nameof(DSDBM_APCO_NETWORK_Row.DSDBM_APCO_LATE_ENTRY_FAST_UNMUTE)].get_ValueLong(i));
+                dest.Items[(int)dsdbm_items_main.DSDBM_CHANNEL_PROFILE].Fields[nameof(DSDBM_CHANNEL_PROFILE_Row.DSDBM_NETWORK_LATE_ENTRY_FAST_UNMUTE)].set_ValueLong(i, source.Items[(int)dsdbm_items_main.DSDBM_APCO_NETWORK].Fields[nameof(DSDBM_APCO_NETWORK_Row.DSDBM_APCO_LATE_ENTRY_FAST_UNMUTE)].get_ValueLong(i));
             }
         }
 
         public virtual void LateEntryFastUnmuteBackwards(IProvider source, IProvider dest)
         {
-            foreach (int i in source.Items[dsdbm_items_main.DSDBM_CHANNEL_PROFILE].RecordNumbers)
+            foreach (int i in source.Items[(int)dsdbm_items_main.DSDBM_CHANNEL_PROFILE].RecordNumbers)
             {
                 // The reverse direction, copying the channel profile value back into the network
                 // item under the same record numbers.
-                dest.Items[dsdbm_items_main.DSDBM_APCO_NETWORK].Fields[nameof(DSDBM_APCO_NETWORK_Row.DSDBM_APCO_LATE_ENTRY_FAST_UNMUTE)].set_ValueLong(i, source.Items[dsdbm_items_main.DSDBM_CHANNEL_PROFILE].Fields[nameof(DSDBM_CHANNEL_PROFILE_Row.DSDBM_NETWORK_LATE_ENTRY_FAST_UNMUTE)].get_ValueLong(i));
+                dest.Items[(int)dsdbm_items_main.DSDBM_APCO_NETWORK].Fields[nameof(DSDBM_APCO_NETWORK_Row.DSDBM_APCO_LATE_ENTRY_FAST_UNMUTE)].set_ValueLong(i, source.Items[(int)dsdbm_items_main.DSDBM_CHANNEL_PROFILE].Fields[nameof(DSDBM_CHANNEL_PROFILE_Row.DSDBM_NETWORK_LATE_ENTRY_FAST_UNMUTE)].get_ValueLong(i));
             }
         }
 
@@ -644,7 +643,7 @@ namespace Tiers.Tx9100
 
         public void OnUseProfileSettingsChanged(IProvider provider, int recordNumber)
         {
-            var apcoNetworkItem = provider.Items[dsdbm_items_main.DSDBM_APCO_NETWORK];
+            var apcoNetworkItem = provider.Items[(int)dsdbm_items_main.DSDBM_APCO_NETWORK];
 
             // Individual calls that follow the profile have no key of their own, so the reference
             // is reset.
@@ -662,7 +661,7 @@ namespace Tiers.Tx9100
         /// <summary>
         /// Returns user data encryption to clear, strapped, and with no key.
         /// </summary>
-        public virtual void ResetUserDataEncryptionFields(IProvider provider, DSDBM_APCO_NETWORK_Row apcoNetworkItemRow)
+        public virtual void ResetUserDataEncryptionFields(IProvider provider, DSDBM_APCO_NETWORKRow apcoNetworkItemRow)
         {
             apcoNetworkItemRow.DSDBM_NETWORK_APCO_USER_DATA_ENCRYPT_MODE = psapcv_apcoEncryptMode_t.DSDBM_APCO_ENCRYPT_MODE_CLEAR;
             apcoNetworkItemRow.DSDBM_NETWORK_APCO_USER_DATA_ENCRYPT_KEY_SELECTABLE = psapcv_apcoStrappedSelectable_t.DSDBM_NETWORK_APCO_USER_DATA_ENCRYPT_KEY_STRAPPED;
@@ -689,7 +688,7 @@ namespace Tiers.Tx9100
 
         public void BackwardsCompatibilitySetUserDataEncryptMode(IProvider provider)
         {
-            var apcoNetwork = provider.Items[dsdbm_items_main.DSDBM_APCO_NETWORK];
+            var apcoNetwork = provider.Items[(int)dsdbm_items_main.DSDBM_APCO_NETWORK];
             // In older configurations, clear is rewritten as clear-if-strapped throughout the
             // network item.
             apcoNetwork[nameof(DSDBM_APCO_NETWORK_Row.DSDBM_NETWORK_APCO_USER_DATA_ENCRYPT_MODE)].ReplaceLong(
@@ -708,7 +707,7 @@ namespace Tiers.Tx9100
 
         public virtual void BackwardsCompatibilityRemoveCkrZero(IProvider destProvider)
         {
-            var encryptionKeys = destProvider.Items[dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY];
+            var encryptionKeys = destProvider.Items[(int)dsdbm_items_main.DSDBM_APCO_ENCRYPT_KEY];
             // Keys with reference 0 are removed. The query runs when Any and DeleteRecords
             // enumerate it.
             var highlighted = encryptionKeys.RecordNumbers.Where(r => encryptionKeys[nameof(DSDBM_APCO_ENCRYPT_KEY_Row.DSDBM_APCO_ENCRYPT_KEY_REFERENCE)].get_ValueLong(r) == 0);

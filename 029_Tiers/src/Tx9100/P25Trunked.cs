@@ -6,8 +6,6 @@ namespace Tiers.Tx9100
 
     using Garteno.DataSchema;
     using Garteno.DataSchema.Torso;
-    using Garteno.DataSchema.ValueProcessor;
-    using Garteno.FleetData.Xlml;
     using Garteno.Utilities;
 
     using TerminalSupportSoftwareResources.Properties;
@@ -52,12 +50,12 @@ namespace Tiers.Tx9100
             // edits the hex strings while the radio data keeps the integers.
             IDbItem apcoTrunked = provider.Items[(int)ItemType.P25Trunked];
             string valueAsHexString = apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_SYS_ID"].ValueAsHexString(recordNumber);
-            apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX"].ValueString[recordNumber] = valueAsHexString;
+            apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX"].ValueString(recordNumber, valueAsHexString);
 
             // The WACN is converted the same way as the system ID, so both display fields always
             // match the stored values when the tab is shown.
             valueAsHexString = apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_WACN_ID"].ValueAsHexString(recordNumber);
-            apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX"].ValueString[recordNumber] = valueAsHexString;
+            apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX"].ValueString(recordNumber, valueAsHexString);
         }
 
         /// <inheritdoc />
@@ -69,11 +67,9 @@ namespace Tiers.Tx9100
 
             // The value of HexToInteger is stored without any range check here, so any limit on
             // the system ID has to be enforced before this point.
-            apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_SYS_ID"].ValueLong[recordNumber] =
-                CommonGlobals.HexToInteger(apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX"].ValueString[recordNumber]);
+            apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_SYS_ID"].ValueLong(recordNumber, CommonGlobals.HexToInteger(apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX"].ValueString(recordNumber)));
 
-            apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_WACN_ID"].ValueLong[recordNumber] =
-                CommonGlobals.HexToInteger(apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX"].ValueString[recordNumber]);
+            apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_WACN_ID"].ValueLong(recordNumber, CommonGlobals.HexToInteger(apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX"].ValueString(recordNumber)));
         }
 
         /// <summary>
@@ -113,7 +109,7 @@ namespace Tiers.Tx9100
                 foreach (int n in indexList)
                 {
                     // Check if this profile has anti-cloning enabled
-                    string DSDBM_DATA_TAMPER_CHECK = apcoTrunkedItem.Fields["DSDBM_DATA_TAMPER_CHECK"].ValueString[n];
+                    string DSDBM_DATA_TAMPER_CHECK = apcoTrunkedItem.Fields["DSDBM_DATA_TAMPER_CHECK"].ValueString(n);
                     // Laid out the way PreWriteProcessAntiTamper builds it, the decrypted tag is
                     // the anti-cloning flag digit, then the serial number, then the key type
                     // digit. For example, flag 1, serial 12345678 and key type 2 give
@@ -122,7 +118,7 @@ namespace Tiers.Tx9100
                     int keyType = 0;
                     // The stored tag "A" skips the key type test. Any other tag must end in a
                     // digit equal to the profile's key type, or the profile fails the check.
-                    if (DSDBM_DATA_TAMPER_CHECK != "A" && (!int.TryParse(scanTag.Substring(scanTag.Length - 1, 1), out keyType) || keyType != (int)apcoTrunkedItem.Fields["DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE"].ValueLong[n]))
+                    if (DSDBM_DATA_TAMPER_CHECK != "A" && (!int.TryParse(scanTag.Substring(scanTag.Length - 1, 1), out keyType) || keyType != (int)apcoTrunkedItem.Fields["DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE"].ValueLong(n)))
                     {
                         isRadioCloned = false;
                     }
@@ -139,7 +135,7 @@ namespace Tiers.Tx9100
                             if (scanTag.Substring(1, 8) == scanSerialNo)
                             {
                                 // If the data was serialized check that the anti cloning enable flag is set to enabled 
-                                if (dummy == provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_ANTI_CLONING_ENABLED"].ValueLong[n].ToString())
+                                if (dummy == provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_ANTI_CLONING_ENABLED"].ValueLong(n).ToString())
                                 {
                                     // Radio has been cloned and this is a protected profile so we need to save it in Virtual UIDP
                                     isRadioCloned = true;
@@ -149,14 +145,10 @@ namespace Tiers.Tx9100
                                     // they own.
                                     virtualRecordNumber = virtualProtectedTrunkedProfile.AddRecord();
 
-                                    virtualProtectedTrunkedProfile.Fields["DSDBM_APCO_VIRTUAL_PROTECTED_TRUNKED_PROFILE_ID"].ValueLong[virtualRecordNumber] =
-                                            provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_PROFILE_ID"].ValueLong[n];
-                                    virtualProtectedTrunkedProfile.Fields["DSDBM_APCO_VIRTUAL_PROTECTED_TALKGROUP_LIST_ID"].ValueLong[virtualRecordNumber] =
-                                            provider.Items[(int)ItemType.Network].Fields["DSDBM_NETWORK_TALKGROUP_SET_ID"].ValueLong[n];
-                                    virtualProtectedTrunkedProfile.Fields["DSDBM_APCO_VIRTUAL_PROTECTED_CALL_LIST_ID"].ValueLong[virtualRecordNumber] =
-                                            provider.Items[(int)ItemType.Network].Fields["DSDBM_NETWORK_CALLID_SET_ID"].ValueLong[n];
-                                    virtualProtectedTrunkedProfile.Fields["DSDBM_APCO_VIRTUAL_PROTECTED_SITE_LIST_ID"].ValueLong[virtualRecordNumber] =
-                                            provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_SITE_LIST_ID"].ValueLong[n];
+                                    virtualProtectedTrunkedProfile.Fields["DSDBM_APCO_VIRTUAL_PROTECTED_TRUNKED_PROFILE_ID"].ValueLong(virtualRecordNumber, provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_PROFILE_ID"].ValueLong(n));
+                                    virtualProtectedTrunkedProfile.Fields["DSDBM_APCO_VIRTUAL_PROTECTED_TALKGROUP_LIST_ID"].ValueLong(virtualRecordNumber, provider.Items[(int)ItemType.Network].Fields["DSDBM_NETWORK_TALKGROUP_SET_ID"].ValueLong(n));
+                                    virtualProtectedTrunkedProfile.Fields["DSDBM_APCO_VIRTUAL_PROTECTED_CALL_LIST_ID"].ValueLong(virtualRecordNumber, provider.Items[(int)ItemType.Network].Fields["DSDBM_NETWORK_CALLID_SET_ID"].ValueLong(n));
+                                    virtualProtectedTrunkedProfile.Fields["DSDBM_APCO_VIRTUAL_PROTECTED_SITE_LIST_ID"].ValueLong(virtualRecordNumber, provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_SITE_LIST_ID"].ValueLong(n));
                                 }
                                 else
                                 {
@@ -215,7 +207,7 @@ namespace Tiers.Tx9100
                         // The network ID is used as the profile ID key for the trunked, phase 2
                         // and channel profile items, so all of them are reset for the same
                         // profile.
-                        profileId = provider.Items[(int)ItemType.Network].Fields["DSDBM_NETWORK_ID"].ValueLong[n];
+                        profileId = provider.Items[(int)ItemType.Network].Fields["DSDBM_NETWORK_ID"].ValueLong(n);
 
                         // When the radio is in multinetwork/channelID per profile mode, the Channel Profile will be populated in the ChannelProfile tier
                         if (uniqueChannelProfilesPerNetwork)
@@ -225,7 +217,7 @@ namespace Tiers.Tx9100
                             // profile.
                             channelProfile.EmptyItemByFilterLong("DSDBM_CHANNEL_PROFILE_ID", profileId);
                             recordNr = channelProfile.AddRecord();
-                            channelProfile.Fields["DSDBM_CHANNEL_PROFILE_ID"].ValueLong[recordNr] = profileId;
+                            channelProfile.Fields["DSDBM_CHANNEL_PROFILE_ID"].ValueLong(recordNr, profileId);
                         }
 
                         // Create for all supported fields, a protected trunking record that we will delete restore later
@@ -233,7 +225,7 @@ namespace Tiers.Tx9100
                         // AddRecord appends at the end, so the records are sorted by ID further
                         // down to restore the order that the record-number indexing relies on.
                         recordNr = provider.Items[(int)ItemType.P25Trunked].AddRecord();
-                        provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_PROFILE_ID"].ValueLong[recordNr] = profileId;
+                        provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_PROFILE_ID"].ValueLong(recordNr, profileId);
 
                         // The phase 2 item is optional in this data set, so every access to it is
                         // guarded by Exists.
@@ -241,7 +233,7 @@ namespace Tiers.Tx9100
                         {
                             provider.Items[(int)ItemType.P25Trunked2].EmptyItemByFilterLong("DSDBM_APCO_TRUNKED_PHASE2_PROFILE_ID", profileId);
                             recordNr = provider.Items[(int)ItemType.P25Trunked2].AddRecord();
-                            provider.Items[(int)ItemType.P25Trunked2].Fields["DSDBM_APCO_TRUNKED_PHASE2_PROFILE_ID"].ValueLong[recordNr] = profileId;
+                            provider.Items[(int)ItemType.P25Trunked2].Fields["DSDBM_APCO_TRUNKED_PHASE2_PROFILE_ID"].ValueLong(recordNr, profileId);
                         }
                     }
 
@@ -268,31 +260,27 @@ namespace Tiers.Tx9100
                 // The stored channel is a zero-based channel record index, but record numbers
                 // start at 1, so 1 is added. For example, stored 0 means channel record 1.
                 // PreWriteProcessDynamicRegrouping subtracts the 1 again.
-                if (provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_DYNAMIC_REGROUPING_ENABLE"].ValueLong[i] == 1)
+                if (provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_DYNAMIC_REGROUPING_ENABLE"].ValueLong(i) == 1)
                 {
-                    int channelRecord = (int)provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_DYN_REGROUPING_CHANNEL"].ValueLong[i] + 1;
+                    int channelRecord = (int)provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_DYN_REGROUPING_CHANNEL"].ValueLong(i) + 1;
 
                     // Zone and channel number are shown as strings, so the view and the
                     // comparisons elsewhere use text values.
-                    provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString[i] =
-                            provider.Items[(int)ItemType.Channel].Fields["ZoneID"].ValueLong[channelRecord].ToString();
+                    provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString(i, provider.Items[(int)ItemType.Channel].Fields["ZoneID"].ValueLong(channelRecord).ToString());
 
-                    provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].ValueString[i] =
-                            provider.Items[(int)ItemType.Channel].Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong[channelRecord].ToString();
+                    provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].ValueString(i, provider.Items[(int)ItemType.Channel].Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(channelRecord).ToString());
                 }
 
                 // The announcement group is shown as 4 hex digits. For example, 26 shows as
                 // "001A".
-                var announcementGroupId = provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_ANNOUNCEMENT_GROUP_ID"].ValueLong[i];
-                provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_ANNOUNCEMENT_GROUP_ID_HEX"].ValueString[i] =
-                       CommonGlobals.ToHex(announcementGroupId, 4);
+                var announcementGroupId = provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_ANNOUNCEMENT_GROUP_ID"].ValueLong(i);
+                provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_ANNOUNCEMENT_GROUP_ID_HEX"].ValueString(i, CommonGlobals.ToHex(announcementGroupId, 4));
                 // Zero is shown as blank, and on write an empty hex string is converted back by
                 // HexToInteger in OnPrewriteProcessing.
                 if (announcementGroupId == 0)
                 {
                     // show empty string for a 0 value
-                    provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_ANNOUNCEMENT_GROUP_ID_HEX"].ValueString[i] =
-                            string.Empty;
+                    provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_ANNOUNCEMENT_GROUP_ID_HEX"].ValueString(i, string.Empty);
                 }
             }
 
@@ -300,7 +288,7 @@ namespace Tiers.Tx9100
 
             // After a read, the channel list view for the network that is currently selected is
             // refreshed.
-            networkNr = tier.CurrentProvider.Field["CurrentNetworkNr"].ValueLong[1];
+            networkNr = tier.CurrentProvider.Field("CurrentNetworkNr").ValueLong(1);
             this.OnChangeChannelProfile(tier, networkNr);
         }
 
@@ -313,7 +301,7 @@ namespace Tiers.Tx9100
         public void OnChangeChannelProfile(ITier tier, int newProfileRecordNumber)
         {
             // The value used is the network ID at the given record, not the record number itself.
-            var profileId = tier.CurrentProvider.Field["DSDBM_NETWORK_ID"].ValueLong[newProfileRecordNumber];
+            var profileId = tier.CurrentProvider.Field("DSDBM_NETWORK_ID").ValueLong(newProfileRecordNumber);
 
             TierSupportHelpers.Support(tier).ChannelIdLists.GetVirtualTrunkedChannelIDListViewIfRequired(tier.CurrentProvider, profileId, true);
         }
@@ -525,8 +513,8 @@ namespace Tiers.Tx9100
             // check uses this profile's old regrouping choice.
             IDbItem apcoTrunked = tier.CurrentProvider.Items[(int)ItemType.P25Trunked];
 
-            var currentZone = apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString[recordNr];
-            var currentChannel = apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].ValueString[recordNr];
+            var currentZone = apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString(recordNr);
+            var currentChannel = apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].ValueString(recordNr);
 
             // find all profiles with matching systems to newSystemId and newWacn
             var recordsWhereMatchingNewSystem = apcoTrunked
@@ -535,8 +523,8 @@ namespace Tiers.Tx9100
             if (recordsWhereMatchingNewSystem.Count() > 0)
             {
                 int firstRecordNumber = recordsWhereMatchingNewSystem.First();
-                apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString[recordNr] = apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString[firstRecordNumber];
-                apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].ValueString[recordNr] = apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].ValueString[firstRecordNumber];
+                apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString(recordNr, apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString(firstRecordNumber));
+                apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].ValueString(recordNr, apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].ValueString(firstRecordNumber));
             }
             else
             {
@@ -585,8 +573,8 @@ namespace Tiers.Tx9100
             }
 
             IProvider provider = tier.CurrentProvider;
-            var profileId = provider.Items[(int)ItemType.Network].Fields["DSDBM_NETWORK_ID"].ValueLong[profileRecordNumber];
-            var channelProfileId = provider.Items[(int)ItemType.Channel].Fields["ChannelNetworkIdUI"].ValueLong[zoneChannelRecordNumber];
+            var profileId = provider.Items[(int)ItemType.Network].Fields["DSDBM_NETWORK_ID"].ValueLong(profileRecordNumber);
+            var channelProfileId = provider.Items[(int)ItemType.Channel].Fields["ChannelNetworkIdUI"].ValueLong(zoneChannelRecordNumber);
 
             return channelProfileId == profileId;
         }
@@ -603,15 +591,15 @@ namespace Tiers.Tx9100
             IDbItem apcoTrunked = provider.Items[(int)ItemType.P25Trunked];
 
             // Both values are turned into strings because the virtual regrouping fields hold text.
-            var zone = channel.Fields["ZoneID"].ValueLong[recordNumber].ToString();
-            var channelNo = channel.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong[recordNumber].ToString();
+            var zone = channel.Fields["ZoneID"].ValueLong(recordNumber).ToString();
+            var channelNo = channel.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(recordNumber).ToString();
 
             // The channel is only compared with the regrouping choice of the profile it belongs
             // to.
             int profileRecordNumber = TierSupportHelpers.Support(provider).Channels.GetChannelProfileRecord(provider, recordNumber, ItemType.RawChannel);
 
-            return apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString[profileRecordNumber] == zone && 
-                   apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].ValueString[profileRecordNumber] == channelNo;
+            return apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString(profileRecordNumber) == zone && 
+                   apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].ValueString(profileRecordNumber) == channelNo;
         }
 
         /// <summary>
@@ -626,10 +614,10 @@ namespace Tiers.Tx9100
             // system ID and WACN. The method always returns true.
             int[] recordArray = null;
             IDbItem apcoTrunked = provider.Items[(int)ItemType.P25Trunked];
-            var systemId = apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX"].ValueString[recordNumber];
-            var wacn = apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX"].ValueString[recordNumber];
-            var zone = apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString[recordNumber];
-            var channel = apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].ValueString[recordNumber];
+            var systemId = apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX"].ValueString(recordNumber);
+            var wacn = apcoTrunked.Fields["DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX"].ValueString(recordNumber);
+            var zone = apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString(recordNumber);
+            var channel = apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].ValueString(recordNumber);
 
             if (apcoTrunked.FindMatches(new[] { "DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX", "DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX" }, new object[] { systemId, wacn }, ref recordArray))
             {
@@ -637,8 +625,8 @@ namespace Tiers.Tx9100
                 {
                     if (recordArray[i] != recordNumber)
                     {
-                        apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString[recordArray[i]] = zone;
-                        apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].ValueString[recordArray[i]] = channel;
+                        apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString(recordArray[i], zone);
+                        apcoTrunked.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].ValueString(recordArray[i], channel);
                     }
                 }
             }
@@ -691,11 +679,11 @@ namespace Tiers.Tx9100
                 // first one without a key stops the loop with false.
                 for (i = 1; i <= numberOfRecords; ++i)
                 {
-                    if ((provider.Items[(int)ItemType.APCONetwork].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[i] == 3) &
-                        (provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_ANTI_CLONING_ENABLED"].ValueLong[i] == 1))
+                    if ((provider.Items[(int)ItemType.APCONetwork].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(i) == 3) &
+                        (provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_ANTI_CLONING_ENABLED"].ValueLong(i) == 1))
                     {
-                        systemId = provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX"].ValueString[i];
-                        wacnId = provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX"].ValueString[i];
+                        systemId = provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX"].ValueString(i);
+                        wacnId = provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX"].ValueString(i);
                         // An empty system ID skips the key call, so result keeps its value from
                         // the previous profile, which is false for the first one.
                         if (!string.IsNullOrEmpty(systemId))
@@ -716,16 +704,16 @@ namespace Tiers.Tx9100
             else
             {      
                 // If networkToValidate is zero, use the current network number
-                int network = networkToValidate == 0 ? provider.Field["CurrentNetworkNr"].ValueLong[1] : networkToValidate;
-                systemId = provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX"].ValueString[network];
-                wacnId = provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX"].ValueString[network];
+                int network = networkToValidate == 0 ? provider.Field("CurrentNetworkNr").ValueLong(1) : networkToValidate;
+                systemId = provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX"].ValueString(network);
+                wacnId = provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX"].ValueString(network);
 
                 // If both strings are blank we should not check for owner as this may be a new profile which has not yet been configured
                 result = string.IsNullOrEmpty(systemId) && string.IsNullOrEmpty(wacnId);
 
                 if (!result)
                 {
-                    var keyType = provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE"].ValueLong[network];
+                    var keyType = provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE"].ValueLong(network);
                     // Key types 2 and 3 are passed to the key check. Any other key type uses the
                     // plain system and WACN check.
                     if (keyType == 2 || keyType == 3)
@@ -763,9 +751,9 @@ namespace Tiers.Tx9100
             for (int i = 1; i <= destProvider.Items[(int)ItemType.P25Trunked].RecordCount; i++)
             {
                 // Stored system ID 4095 is lowered to 4094. No other value changes.
-                if (systemId.ValueLong[i] == 4095)
+                if (systemId.ValueLong(i) == 4095)
                 {
-                    systemId.ValueLong[i] = 4094;
+                    systemId.ValueLong(i, 4094);
                 }
             }
         }
@@ -780,20 +768,19 @@ namespace Tiers.Tx9100
         {
             int index = 0;
             IDbItem network = tier.CurrentProvider.Items[(int)ItemType.APCONetwork];
-            index = network.Fields["DSDBM_NETWORK_APCO_KMF_PROFILE_ID"].ValueLong[recordNumber];
+            index = network.Fields["DSDBM_NETWORK_APCO_KMF_PROFILE_ID"].ValueLong(recordNumber);
 
             // Index 0 with OTAR off is the "no KMF profile" pair that PreWriteProcessKmfProfileId
             // writes for an empty choice.
-            if (index == 0 && network.Fields["DSDBM_NETWORK_APCO_OTAR_ENABLE"].ValueLong[recordNumber] == 0)
+            if (index == 0 && network.Fields["DSDBM_NETWORK_APCO_OTAR_ENABLE"].ValueLong(recordNumber) == 0)
             {
-                network.Fields["DSDBM_VIRTUAL_KMF_PROFILE_ID"].ValueString[recordNumber] = string.Empty;
+                network.Fields["DSDBM_VIRTUAL_KMF_PROFILE_ID"].ValueString(recordNumber, string.Empty);
             }
             else
             {
                 // The stored value is a zero-based index, so record index + 1 gives the KMF
                 // profile ID.
-                network.Fields["DSDBM_VIRTUAL_KMF_PROFILE_ID"].ValueString[recordNumber] = 
-                    tier.CurrentProvider.Items[(int)ItemType.APCOKmfProfile].Fields["DSDBM_APCO_KMF_PROFILE_ID"].ValueLong[index + 1].ToString();
+                network.Fields["DSDBM_VIRTUAL_KMF_PROFILE_ID"].ValueString(recordNumber, tier.CurrentProvider.Items[(int)ItemType.APCOKmfProfile].Fields["DSDBM_APCO_KMF_PROFILE_ID"].ValueLong(index + 1).ToString());
             }
         }
 
@@ -812,7 +799,7 @@ namespace Tiers.Tx9100
             Func<IProvider, int, bool> hasSameSystemAndFilter =
                 (providerParam, recordNumber) =>
                 {
-                    int id = providerParam.Items[(int)ItemType.Zone].Fields["DSDBM_ZONE_ID"].ValueLong[recordNumber];
+                    int id = providerParam.Items[(int)ItemType.Zone].Fields["DSDBM_ZONE_ID"].ValueLong(recordNumber);
 
                     return TierSupportHelpers.Support(provider).Zones.HasChannelForProfiles(providerParam, id, trunkedProfileIdsOfSameSystem);
                 };
@@ -831,14 +818,14 @@ namespace Tiers.Tx9100
             IEnumerable<int> trunkedProfileIdsOfSameSystem = this.GetTrunkedProfileIdsMatchingSystem(provider, foreignRecordNumber);
             // The channel list is limited to the zone already chosen in this record, and to
             // channels whose profile shares the system.
-            string zoneId = provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString[foreignRecordNumber];
+            string zoneId = provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString(foreignRecordNumber);
 
             Func<IProvider, int, bool> hasSameSystemAndFilter =
                 (providerParam, recordNumber) =>
                 {
                     IDbItem channelItem = providerParam.Items[(int)ItemType.Channel];
-                    return channelItem.Fields["ZoneID"].ValueLong[recordNumber].ToString() == zoneId &&
-                           trunkedProfileIdsOfSameSystem.Contains(channelItem.Fields["ChannelNetworkIdUI"].ValueLong[recordNumber]);
+                    return channelItem.Fields["ZoneID"].ValueLong(recordNumber).ToString() == zoneId &&
+                           trunkedProfileIdsOfSameSystem.Contains(channelItem.Fields["ChannelNetworkIdUI"].ValueLong(recordNumber));
                 };
 
             return new ForeignKeyRelationship((int)ItemType.Channel, "DSDBM_CHANNEL_CHANNEL_NUMBER", "ChannelLabel", true, hasSameSystemAndFilter);
@@ -853,7 +840,7 @@ namespace Tiers.Tx9100
         public void OnDynamicRegroupingZoneChanged(ITier tier, int recordNumber)
         {
             var trunkedItem = tier.CurrentProvider.Items[(int)ItemType.P25Trunked];
-            var zone = trunkedItem.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString[recordNumber];
+            var zone = trunkedItem.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString(recordNumber);
             string firstChannel = string.Empty;
             if (!string.IsNullOrEmpty(zone))
             {
@@ -864,7 +851,7 @@ namespace Tiers.Tx9100
 
             // An empty zone clears the channel as well, which matches the pre-write rule that an
             // empty zone turns regrouping off.
-            trunkedItem.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].ValueString[recordNumber] = firstChannel;
+            trunkedItem.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].ValueString(recordNumber, firstChannel);
         }
 
         /// <summary>
@@ -879,26 +866,26 @@ namespace Tiers.Tx9100
             // below.
             IDbItem network = provider.Items[(int)ItemType.APCONetwork];
             // Validate value not zero
-            if (network.Fields["DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM1"].ValueLong[profileRecordNumber] == 0 &&
-                network.Fields["DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM2"].ValueLong[profileRecordNumber] == 0 &&
-                network.Fields["DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM3"].ValueLong[profileRecordNumber] == 0 &&
-                network.Fields["DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM4"].ValueLong[profileRecordNumber] == 0)
+            if (network.Fields["DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM1"].ValueLong(profileRecordNumber) == 0 &&
+                network.Fields["DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM2"].ValueLong(profileRecordNumber) == 0 &&
+                network.Fields["DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM3"].ValueLong(profileRecordNumber) == 0 &&
+                network.Fields["DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM4"].ValueLong(profileRecordNumber) == 0)
             {
                 return Result.Failure(Resources.IpAddress0000IsInvalid);
             }
 
             // Validate value not broadcast
-            if (network.Fields["DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM1"].ValueLong[profileRecordNumber] == 255 &&
-                network.Fields["DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM2"].ValueLong[profileRecordNumber] == 255 &&
-                network.Fields["DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM3"].ValueLong[profileRecordNumber] == 255 &&
-                network.Fields["DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM4"].ValueLong[profileRecordNumber] == 255)
+            if (network.Fields["DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM1"].ValueLong(profileRecordNumber) == 255 &&
+                network.Fields["DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM2"].ValueLong(profileRecordNumber) == 255 &&
+                network.Fields["DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM3"].ValueLong(profileRecordNumber) == 255 &&
+                network.Fields["DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM4"].ValueLong(profileRecordNumber) == 255)
             {
                 return Result.Failure(Resources.IpAddress255255255255IsInvalid);
             }
 
             // Validate the first octet is not in the range from 224 to 239 inclusive
-            if (network.Fields["DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM1"].ValueLong[profileRecordNumber] >= 224 &&
-                network.Fields["DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM1"].ValueLong[profileRecordNumber] <= 239)
+            if (network.Fields["DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM1"].ValueLong(profileRecordNumber) >= 224 &&
+                network.Fields["DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM1"].ValueLong(profileRecordNumber) <= 239)
             {
                 return Result.Failure(Resources.TheFirstPartOfTheIpAddressShouldNotBeInTheRangeOf224239Inclusive);
             }
@@ -932,7 +919,7 @@ namespace Tiers.Tx9100
 
             // Check that if any of the "protected" modelets (shared resources) are in use, that they do not have duplicates
             var recordNumbersWithProtectedProfiles = apcoTrunked.RecordNumbers
-                .Where((recordNumber) => apcoTrunked.Fields["DSDBM_ANTI_CLONING_ENABLED"].ValueLong[recordNumber] == 1);
+                .Where((recordNumber) => apcoTrunked.Fields["DSDBM_ANTI_CLONING_ENABLED"].ValueLong(recordNumber) == 1);
 
             foreach (int antiCloningRecord in recordNumbersWithProtectedProfiles)
             {
@@ -959,8 +946,8 @@ namespace Tiers.Tx9100
             if (!this.IsTrunkedPhoneCallEnabled(tier) && 
                (TierSupportHelpers.Support(tier).KeySettings.IsFunctionAssignedToConventionalOrP25Key(tier.CurrentProvider, pcapps_functionKey_t.APCO_PHONE_CALL) ||
                TierSupportHelpers.Support(tier).Menu.IsMenuItemEnabled(tier.CurrentProvider, TierSupportHelpers.Support(tier).Menu.GetMultiConvOrP25Item(tier.CurrentProvider), uichwm_menuActionId_t.APCO_PHONE_CALL) ||
-               apcoFeatures.Fields["DSDBM_CONV_QUICK_ACCESS_MENU"].ValueLong[1] == QuickAccessMenuPhoneCall ||
-               apcoFeatures.Fields["DSDBM_CONV_LSK_ACCESS_MENU"].ValueLong[1] == LskAccessMenuPhoneCall))
+               apcoFeatures.Fields["DSDBM_CONV_QUICK_ACCESS_MENU"].ValueLong(1) == QuickAccessMenuPhoneCall ||
+               apcoFeatures.Fields["DSDBM_CONV_LSK_ACCESS_MENU"].ValueLong(1) == LskAccessMenuPhoneCall))
             {
                 results.Add(Resources.TheMenuAndFunctionKeysCannotBeSetToPhoneCallUnlessOneTrunkedNetworkHasPhoneCallSet);
             }
@@ -977,7 +964,7 @@ namespace Tiers.Tx9100
             {
                 if (this.IsProfileTrunked(tier.CurrentProvider, i))
                 {
-                    if (networkItem.Fields["DSDBM_NETWORK_PHONE_CALL"].ValueLong[i] != 0)
+                    if (networkItem.Fields["DSDBM_NETWORK_PHONE_CALL"].ValueLong(i) != 0)
                     {
                         return true;
                     }
@@ -995,7 +982,7 @@ namespace Tiers.Tx9100
             IDbItem apcoNetwork = tier.CurrentProvider.Items[(int)ItemType.APCONetwork];
             IDbItem apcoTrunked = tier.CurrentProvider.Items[(int)ItemType.P25Trunked];
 
-            int profileId = apcoTrunked.Fields["DSDBM_APCO_TRUNKED_PROFILE_ID"].ValueLong[recordNumber];
+            int profileId = apcoTrunked.Fields["DSDBM_APCO_TRUNKED_PROFILE_ID"].ValueLong(recordNumber);
 
             // Turning anti-cloning off removes all virtual protected records for this profile ID.
             if (newValue == dsdbm_enable_t.Off)
@@ -1029,13 +1016,10 @@ namespace Tiers.Tx9100
 
                 // Save anticloning in virtual protected record for a given profile
                 int recordNr = virtualProtectedTrunked.AddRecord();
-                virtualProtectedTrunked.Fields["DSDBM_APCO_VIRTUAL_PROTECTED_TRUNKED_PROFILE_ID"].ValueLong[recordNr] = profileId;
-                virtualProtectedTrunked.Fields["DSDBM_APCO_VIRTUAL_PROTECTED_TALKGROUP_LIST_ID"].ValueLong[recordNr] =
-                        network.Fields["DSDBM_NETWORK_TALKGROUP_SET_ID"].ValueLong[recordNumber];
-                virtualProtectedTrunked.Fields["DSDBM_APCO_VIRTUAL_PROTECTED_CALL_LIST_ID"].ValueLong[recordNr] =
-                        network.Fields["DSDBM_NETWORK_CALLID_SET_ID"].ValueLong[recordNumber];
-                virtualProtectedTrunked.Fields["DSDBM_APCO_VIRTUAL_PROTECTED_SITE_LIST_ID"].ValueLong[recordNr] =
-                        apcoTrunked.Fields["DSDBM_APCO_TRUNKED_SITE_LIST_ID"].ValueLong[recordNumber];
+                virtualProtectedTrunked.Fields["DSDBM_APCO_VIRTUAL_PROTECTED_TRUNKED_PROFILE_ID"].ValueLong(recordNr, profileId);
+                virtualProtectedTrunked.Fields["DSDBM_APCO_VIRTUAL_PROTECTED_TALKGROUP_LIST_ID"].ValueLong(recordNr, network.Fields["DSDBM_NETWORK_TALKGROUP_SET_ID"].ValueLong(recordNumber));
+                virtualProtectedTrunked.Fields["DSDBM_APCO_VIRTUAL_PROTECTED_CALL_LIST_ID"].ValueLong(recordNr, network.Fields["DSDBM_NETWORK_CALLID_SET_ID"].ValueLong(recordNumber));
+                virtualProtectedTrunked.Fields["DSDBM_APCO_VIRTUAL_PROTECTED_SITE_LIST_ID"].ValueLong(recordNr, apcoTrunked.Fields["DSDBM_APCO_TRUNKED_SITE_LIST_ID"].ValueLong(recordNumber));
             }
 
             return true;
@@ -1052,7 +1036,7 @@ namespace Tiers.Tx9100
         private bool ValueInUseByOtherP25Profile(IDbItem apcoNetwork, IDbItem item, string field, int currentRecord)
         {
             // Every profile whose modulation is not APCO is compared here, including trunked ones.
-            return this.ValueInUseByOtherProfile(item, field, currentRecord, r => apcoNetwork.Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[r] != (int)cpapcv_networkModulationType_t.APCO);
+            return this.ValueInUseByOtherProfile(item, field, currentRecord, r => apcoNetwork.Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(r) != (int)cpapcv_networkModulationType_t.APCO);
         }
 
         /// <summary>
@@ -1066,7 +1050,7 @@ namespace Tiers.Tx9100
         private bool ValueInUseByOtherP25TrunkedProfile(IDbItem apcoNetwork, IDbItem item, string field, int currentRecord)
         {
             // Site lists are only compared between trunked profiles.
-            return this.ValueInUseByOtherProfile(item, field, currentRecord, r => apcoNetwork.Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong[r] == (int)cpapcv_networkModulationType_t.Trunked);
+            return this.ValueInUseByOtherProfile(item, field, currentRecord, r => apcoNetwork.Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(r) == (int)cpapcv_networkModulationType_t.Trunked);
         }
 
         /// <summary>
@@ -1079,18 +1063,18 @@ namespace Tiers.Tx9100
         /// <returns>True if the value is currently in use by another profile</returns>
         public bool ValueInUseByAntiCloningProfile(IDbItem apcoTrunked, IDbItem item, string field, int currentRecord)
         {
-            return this.ValueInUseByOtherProfile(item, field, currentRecord, r => apcoTrunked.Fields["DSDBM_ANTI_CLONING_ENABLED"].ValueLong[r] == (int)dsdbm_enable_t.On);
+            return this.ValueInUseByOtherProfile(item, field, currentRecord, r => apcoTrunked.Fields["DSDBM_ANTI_CLONING_ENABLED"].ValueLong(r) == (int)dsdbm_enable_t.On);
         }
 
         private bool ValueInUseByOtherProfile(IDbItem item, string field, int currentRecord, Func<int, bool> extraFilter)
         {
             // The value is compared against every other record that passes the filter. The current
             // record itself is never counted.
-            int currentValue = item.Fields[field].ValueLong[currentRecord];
+            int currentValue = item.Fields[field].ValueLong(currentRecord);
 
             return item.RecordNumbers.Except(new[] { currentRecord })
                 .Where((recordNumber) => extraFilter.Invoke(recordNumber))
-                .Where((recordNumber) => item.Fields[field].ValueLong[recordNumber] == currentValue)
+                .Where((recordNumber) => item.Fields[field].ValueLong(recordNumber) == currentValue)
                 .Any();
         }
 
@@ -1098,15 +1082,15 @@ namespace Tiers.Tx9100
         {
             IDbField systemIdField = provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX"];
             IDbField wacnField = provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX"];
-            string systemId = systemIdField.ValueString[profileRecordNumber];
-            string wacn = wacnField.ValueString[profileRecordNumber];
+            string systemId = systemIdField.ValueString(profileRecordNumber);
+            string wacn = wacnField.ValueString(profileRecordNumber);
 
             // The result is materialised with ToArray, so later lookups do not run the query again
             // while fields change.
             return this.GetTrunkedNetworkRecords(provider)
-                .Where(recordNumber => systemIdField.ValueString[recordNumber] == systemId)
-                .Where(recordNumber => wacnField.ValueString[recordNumber] == wacn)
-                .Select(recordNumber => provider.Items[(int)ItemType.Network].Fields["DSDBM_NETWORK_ID"].ValueLong[recordNumber])
+                .Where(recordNumber => systemIdField.ValueString(recordNumber) == systemId)
+                .Where(recordNumber => wacnField.ValueString(recordNumber) == wacn)
+                .Select(recordNumber => provider.Items[(int)ItemType.Network].Fields["DSDBM_NETWORK_ID"].ValueLong(recordNumber))
                 .ToArray();
         }
 
@@ -1118,7 +1102,7 @@ namespace Tiers.Tx9100
         /// <returns>String containing the systemId value in hex form.</returns>
         public string GetSystemIdByRecordNumber(ITier tier, int recordNumber)
         {
-            return tier.CurrentProvider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX"].ValueString[recordNumber];
+            return tier.CurrentProvider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX"].ValueString(recordNumber);
         }
 
         /// <summary>
@@ -1129,12 +1113,12 @@ namespace Tiers.Tx9100
         /// <returns>String containing the wacnId value in hex form.</returns>
         public string GetWacnIdByRecordNumber(ITier tier, int recordNumber)
         {
-            return tier.CurrentProvider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX"].ValueString[recordNumber];
+            return tier.CurrentProvider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX"].ValueString(recordNumber);
         }
 
         public bool GetSysIdComboItems(ITier tier, ComboItems comboItems, string wacnId = "")
         {
-            int recordNr = tier.CurrentProvider.Field["CurrentNetworkNr"].ValueLong[1];
+            int recordNr = tier.CurrentProvider.Field("CurrentNetworkNr").ValueLong(1);
 
             if (string.IsNullOrEmpty(wacnId))
             {
@@ -1179,7 +1163,7 @@ namespace Tiers.Tx9100
 
             if (!comboItems.Any())
             {
-                int recordNr = tier.CurrentProvider.Field["CurrentNetworkNr"].ValueLong[1];
+                int recordNr = tier.CurrentProvider.Field("CurrentNetworkNr").ValueLong(1);
                 comboItems.Add(this.GetWacnIdByRecordNumber(tier, recordNr));
             }
 
@@ -1221,7 +1205,7 @@ namespace Tiers.Tx9100
             // set to the first allowed value, and the user is told after the change is validated.
             if (!values.IsEmpty())
             {
-                int unitId = tier.CurrentProvider.Items[(int)ItemType.APCONetwork].Fields["DSDBM_NETWORK_APCO_UNIT_ID"].ValueLong[profileRecordNumber];
+                int unitId = tier.CurrentProvider.Items[(int)ItemType.APCONetwork].Fields["DSDBM_NETWORK_APCO_UNIT_ID"].ValueLong(profileRecordNumber);
 
                 if (!tier.Messenger.IsValueAllowedByTrunkingRestrictions("DSDBM_NETWORK_APCO_UNIT_ID", unitId, systemId, wacn))
                 {
@@ -1251,7 +1235,7 @@ namespace Tiers.Tx9100
                 return true;
             }
 
-            int talkGroupSetId = tier.CurrentProvider.Items[(int)ItemType.Network].Fields["DSDBM_NETWORK_TALKGROUP_SET_ID"].ValueLong[recordNumber];
+            int talkGroupSetId = tier.CurrentProvider.Items[(int)ItemType.Network].Fields["DSDBM_NETWORK_TALKGROUP_SET_ID"].ValueLong(recordNumber);
 
             if (TierSupportHelpers.Support(tier).TalkGroups.IsTalkgroupSetUsedByAnotherTaskProfile(tier, systemId, wacn, talkGroupSetId, recordNumber))
             {

@@ -50,14 +50,14 @@ namespace Tiers.Tx9100
                     // The row being edited is skipped because the pending change will overwrite
                     // it. Clearing it here would collide with the value the caller is about to
                     // store.
-                    if (IsExtRefAmpAction(progIODigData.Fields["Action"].ValueString[rowNo]) && rowNo != recordNumber)
+                    if (IsExtRefAmpAction(progIODigData.Fields["Action"].ValueString(rowNo)) && rowNo != recordNumber)
                     {
-                        progIODigData.Fields["Label"].ValueString[rowNo] = progIODigData.Fields["Label"].DefaultRecordValue[rowNo];
-                        progIODigData.Fields["Direction"].ValueString[rowNo] = string.Empty;
-                        progIODigData.Fields["ActiveState"].ValueString[rowNo] = string.Empty;
-                        progIODigData.Fields["Action"].ValueString[rowNo] = TerminalSupportSoftwareResources.Properties.Resources.NoAction;
-                        progIODigData.Fields["DebounceTime"].ValueString[rowNo] = string.Empty;
-                        progIODigData.Fields["MirroredTo"].ValueString[rowNo] = string.Empty;
+                        progIODigData.Fields["Label"].ValueString(rowNo, progIODigData.Fields["Label"].DefaultRecordValue(rowNo));
+                        progIODigData.Fields["Direction"].ValueString(rowNo, string.Empty);
+                        progIODigData.Fields["ActiveState"].ValueString(rowNo, string.Empty);
+                        progIODigData.Fields["Action"].ValueString(rowNo, TerminalSupportSoftwareResources.Properties.Resources.NoAction);
+                        progIODigData.Fields["DebounceTime"].ValueString(rowNo, string.Empty);
+                        progIODigData.Fields["MirroredTo"].ValueString(rowNo, string.Empty);
                     }
                 }
 
@@ -111,7 +111,7 @@ namespace Tiers.Tx9100
             // before the new value is stored.
             if (provider.get_Field("DSDBM_ENABLE_110W_BOOSTER").get_ValueLong(1) == 1)
             {
-                if (IsExtRefAmpAction(provider.Field["DigitalIOAction"].get_ValueString(recordNumber)))
+                if (IsExtRefAmpAction(provider.Field("DigitalIOAction").get_ValueString(recordNumber)))
                 {
                     string msg = TerminalSupportSoftwareResources.Properties.Resources.ChangingThisSettingIsIncompatibleWith110WMobileOperationDoYouWishToKeepTheNewSettingAndDisable110WMo;
                     // Only Yes accepts the change and switches the booster off. No and Cancel both
@@ -713,12 +713,12 @@ namespace Tiers.Tx9100
             if (progIODigData.FindMatchesString("Action", actionName, ref matches))
             {
                 
-                progIODigData.Fields["Label"].ValueString[matches[0]] = progIODigData.Fields["Label"].DefaultRecordValue[matches[0]];
-                progIODigData.Fields["Direction"].ValueString[matches[0]] = string.Empty;
-                progIODigData.Fields["ActiveState"].ValueString[matches[0]] = string.Empty;
-                progIODigData.Fields["Action"].ValueString[matches[0]] = TerminalSupportSoftwareResources.Properties.Resources.NoAction;
-                progIODigData.Fields["DebounceTime"].ValueString[matches[0]] = string.Empty;
-                progIODigData.Fields["MirroredTo"].ValueString[matches[0]] = string.Empty;                              
+                progIODigData.Fields["Label"].ValueString(matches[0], progIODigData.Fields["Label"].DefaultRecordValue(matches[0]));
+                progIODigData.Fields["Direction"].ValueString(matches[0], string.Empty);
+                progIODigData.Fields["ActiveState"].ValueString(matches[0], string.Empty);
+                progIODigData.Fields["Action"].ValueString(matches[0], TerminalSupportSoftwareResources.Properties.Resources.NoAction);
+                progIODigData.Fields["DebounceTime"].ValueString(matches[0], string.Empty);
+                progIODigData.Fields["MirroredTo"].ValueString(matches[0], string.Empty);                              
             }
         }
     }

@@ -9,7 +9,7 @@ using P25TrunkedNetwork = Tiers.Common.EntityWithChildItemBase<
     Garteno.DataSchema.Torso.DSDBM_NETWORKS,
     Garteno.DataSchema.Torso.DSDBM_APCO_TRUNKED_ROAMABLE_SYSTEMS,
     Garteno.DataSchema.Torso.DSDBM_APCO_TRUNKED_ROAMABLE_SYSTEMS_VIRTUAL>;
-using LabelUtil = Tiers.Common.LabelUtil;
+using LabelUtil = Tiers.Common.AlphaLabel.LabelUtil;
 
 namespace Tiers.Tx9100
 {

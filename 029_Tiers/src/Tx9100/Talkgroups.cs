@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Forms;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using Garteno.Utilities;
@@ -32,10 +31,10 @@ namespace Tiers.Tx9100
                 {
                     // A key reference of 0 means no key is chosen, which cannot go with an enabled
                     // encryption mode.
-                    if (virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_ENCRYPT_KEY_REFERENCE].ValueLong[rec] == 0)
+                    if (virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_ENCRYPT_KEY_REFERENCE].ValueLong(rec) == 0)
                     {
                         string message = Resources.Talkgroup_Tk0_HasEncryptionEnabledButNoEncryptionKeySetSelectAKeyNameForTheTalkgroupOrSetTheEncrypti;
-                        string value = virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TALKGROUP_LABEL].ValueString[rec];
+                        string value = virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TALKGROUP_LABEL].ValueString(rec);
                         tier.Messenger.Notify(
                             message, NotifyStyle.ErrorOk, value);
                         return false;
@@ -58,7 +57,7 @@ namespace Tiers.Tx9100
                     new object[] { zoneId, channelNumber }, out virtualTalkgroupRecNums))
             {
                 // The global data item holds a single record, so record 1 is always read.
-                if (provider.Items[(int)dsdbm_items_main.DSDBM_APCO_GLOBALDATA_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_GLOBAL_ENABLE_INFRASTRUCTURE_FAILSOFT].ValueLong[1] == 0)
+                if (provider.Items[(int)dsdbm_items_main.DSDBM_APCO_GLOBALDATA_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_GLOBAL_ENABLE_INFRASTRUCTURE_FAILSOFT].ValueLong(1) == 0)
                 {
                     return true;
                 }
@@ -81,7 +80,7 @@ namespace Tiers.Tx9100
             {
                 if (provider.Items[(int) dsdbm_items_main.DSDBM_NETWORK_TALKGROUP_SET_VFIELD]
                         .Fields[dsdbm_fields.DSDBM_NETWORK_TALKGROUP_SET_ID]
-                        .ValueLong[rec] == currentListId &&
+                        .ValueLong(rec) == currentListId &&
                     !TierSupportHelpers.Support(tier)
                         .ChannelProfile.IsValueAllowedByTrunkingRestrictions(tier, dsdbm_fields.DSDBM_TALKGROUP_ID,
                             newValue, rec))
@@ -114,7 +113,7 @@ namespace Tiers.Tx9100
             IProvider provider = tier.CurrentProvider;
             int talkgroupSetId = newTalkgroupSetId != -1 ? newTalkgroupSetId :
                 provider.Items[(int)dsdbm_items_main.DSDBM_NETWORK_TALKGROUP_SET_VFIELD]
-                    .Fields[dsdbm_fields.DSDBM_NETWORK_TALKGROUP_SET_ID].ValueLong[profileRecordNumber];
+                    .Fields[dsdbm_fields.DSDBM_NETWORK_TALKGROUP_SET_ID].ValueLong(profileRecordNumber);
             int currentlySelectedTalkgroupSet = GetCurrentListId(provider);
             bool isValid = false;
 
@@ -147,7 +146,7 @@ namespace Tiers.Tx9100
                 List<string> invalidTalkgroupIds = new List<string>();
                 foreach (var virtualTalkgroupId in recIndexes)
                 {
-                    var talkgroupId = vtgItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TALKGROUP_ID].ValueLong[virtualTalkgroupId];
+                    var talkgroupId = vtgItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TALKGROUP_ID].ValueLong(virtualTalkgroupId);
 
                     if (!tier.Messenger.IsValueAllowedByTrunkingRestrictions(dsdbm_fields.DSDBM_TALKGROUP_ID, talkgroupId, systemId, wacn))
                     {
@@ -177,7 +176,7 @@ namespace Tiers.Tx9100
             else if (recIndexes.Count() == 1)
             {
                 var talkgroupId = vtgItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TALKGROUP_ID]
-                    .ValueLong[recIndexes[0]];
+                    .ValueLong(recIndexes[0]);
 
                 if (!tier.Messenger.IsValueAllowedByTrunkingRestrictions(dsdbm_fields.DSDBM_TALKGROUP_ID, talkgroupId, systemId, wacn))
                 {
@@ -217,18 +216,18 @@ namespace Tiers.Tx9100
             // change is accepted.
             if (provider.Items[(int)dsdbm_items_main.DSDBM_APCO_TALKGROUP_SET_VFIELD].FindMatchesLong(dsdbm_fields.DSDBM_TALKGROUP_SET_ID, talkgroupSetId, out matches))
             {
-                string tagLabel = provider.Field[dsdbm_fields.DSDBM_TALKGROUP_SET_VFIELD_LABEL].ValueString[matches[0]];
+                string tagLabel = provider.Field(dsdbm_fields.DSDBM_TALKGROUP_SET_VFIELD_LABEL).ValueString(matches[0]);
 
                 // -1 means the list is not protected by any profile.
                 protectTgRecordNumber = (int)provider.Items[(int)dsdbm_items_main.DSDBM_APCO_PROTECTED_TALKGROUP_LIST_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_VIRTUAL_PROTECTED_TALKGROUP_LIST_ID].FindLong(talkgroupSetId);
 
                 // A profile without anti-cloning may not use a list that a protected profile
                 // holds.
-                if ((int)provider.Items[(int)dsdbm_items_main.DSDBM_TRUNK_PROFILE_VFIELD].Fields[dsdbm_fields.DSDBM_ANTI_CLONING_ENABLED].ValueLong[recordNumber] == 0)
+                if ((int)provider.Items[(int)dsdbm_items_main.DSDBM_TRUNK_PROFILE_VFIELD].Fields[dsdbm_fields.DSDBM_ANTI_CLONING_ENABLED].ValueLong(recordNumber) == 0)
                 {
                     if (protectTgRecordNumber != -1)
                     {
-                        talkgroupProfileId = (int)provider.Items[(int)dsdbm_items_main.DSDBM_APCO_PROTECTED_TALKGROUP_LIST_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_VIRTUAL_PROTECTED_TRUNKED_PROFILE_ID].ValueLong[protectTgRecordNumber];
+                        talkgroupProfileId = (int)provider.Items[(int)dsdbm_items_main.DSDBM_APCO_PROTECTED_TALKGROUP_LIST_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_VIRTUAL_PROTECTED_TRUNKED_PROFILE_ID].ValueLong(protectTgRecordNumber);
                         str = Resources.TalkgroupList_Tk0_IsBeingUsedByAProtectedTrunkingProfile_Tk1_CannotSelectThisTalkgroupList;
                         tier.Messenger.Notify(str, NotifyStyle.ErrorOk, tagLabel.ToString(), talkgroupProfileId.ToString());
                         return false;
@@ -249,8 +248,8 @@ namespace Tiers.Tx9100
                 // ranges.
                 if (TierSupportHelpers.Support(tier).TrunkedNetwork.IsProfileTrunked(tier.CurrentProvider, recordNumber))
                 {
-                    string systemId = provider.Items[(int)dsdbm_items_main.DSDBM_TRUNK_PROFILE_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX].ValueString[recordNumber];
-                    string wacn = provider.Items[(int)dsdbm_items_main.DSDBM_TRUNK_PROFILE_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX].ValueString[recordNumber];
+                    string systemId = provider.Items[(int)dsdbm_items_main.DSDBM_TRUNK_PROFILE_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX].ValueString(recordNumber);
+                    string wacn = provider.Items[(int)dsdbm_items_main.DSDBM_TRUNK_PROFILE_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX].ValueString(recordNumber);
 
                     if(IsTalkgroupSetUsedByAnotherTaskProfile(tier, systemId, wacn, talkgroupSetId))
                     {
@@ -270,9 +269,9 @@ namespace Tiers.Tx9100
 
                 // The protected record is moved to the new list only after the base change has
                 // succeeded.
-                if (((int)provider.Items[(int)dsdbm_items_main.DSDBM_TRUNK_PROFILE_VFIELD].Fields[dsdbm_fields.DSDBM_ANTI_CLONING_ENABLED].ValueLong[recordNumber] == 1) && (protectTgRecordNumber != -1))
+                if (((int)provider.Items[(int)dsdbm_items_main.DSDBM_TRUNK_PROFILE_VFIELD].Fields[dsdbm_fields.DSDBM_ANTI_CLONING_ENABLED].ValueLong(recordNumber) == 1) && (protectTgRecordNumber != -1))
                 {
-                    provider.Items[(int)dsdbm_items_main.DSDBM_APCO_PROTECTED_TALKGROUP_LIST_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_VIRTUAL_PROTECTED_TALKGROUP_LIST_ID].ValueLong[protectTgRecordNumber] = talkgroupSetId;
+                    provider.Items[(int)dsdbm_items_main.DSDBM_APCO_PROTECTED_TALKGROUP_LIST_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_VIRTUAL_PROTECTED_TALKGROUP_LIST_ID].ValueLong(protectTgRecordNumber, talkgroupSetId);
                 }
 
             }
@@ -287,7 +286,7 @@ namespace Tiers.Tx9100
         {
             return new ForeignKeyRelationship((int)dsdbm_items_main.DSDBM_ZONE_VFIELD, dsdbm_fields.DSDBM_ZONE_ID, dsdbm_fields.DSDBM_ZONE_LABEL, true, (providerParam, recordNumber) =>
             {
-                int zoneId = providerParam.Items[(int)dsdbm_items_main.DSDBM_ZONE_VFIELD].Fields[dsdbm_fields.DSDBM_ZONE_ID].ValueLong[recordNumber];
+                int zoneId = providerParam.Items[(int)dsdbm_items_main.DSDBM_ZONE_VFIELD].Fields[dsdbm_fields.DSDBM_ZONE_ID].ValueLong(recordNumber);
                 return TierSupportHelpers.Support(providerParam).Zones.HasConventionalChannel(providerParam, zoneId);
             });
         }
@@ -304,15 +303,15 @@ namespace Tiers.Tx9100
             // Filter by Zone ID
             string zoneId =
                 provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_TALKGROUP].Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_ZONE]
-                    .ValueString[foreignRecordNumber];
+                    .ValueString(foreignRecordNumber);
 
             Func<IProvider, int, bool> constraint = (providerParam, recordNumber) => {
                 return !string.IsNullOrEmpty(zoneId) && CommonGlobals.IsNumeric(zoneId) &&
                                        providerParam.Items[(int)dsdbm_items_main.DSDBM_CHANNEL_VFIELD]
-                                           .Fields[dsdbm_fields.ZoneID].ValueLong[recordNumber] ==
+                                           .Fields[dsdbm_fields.ZoneID].ValueLong(recordNumber) ==
                                        Convert.ToInt32(zoneId) &&
                                        convProfileIds.Contains(providerParam.Items[(int)dsdbm_items_main.DSDBM_CHANNEL_VFIELD]
-                                           .Fields[dsdbm_fields.ChannelNetworkIdUI].ValueLong[recordNumber]);
+                                           .Fields[dsdbm_fields.ChannelNetworkIdUI].ValueLong(recordNumber));
             };
 
             return new ForeignKeyRelationship((int)dsdbm_items_main.DSDBM_CHANNEL_VFIELD,
@@ -328,9 +327,9 @@ namespace Tiers.Tx9100
         {
             var virtualTalkgroupItem = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_TALKGROUP];
             // If Failsoft Zone is empty, set Failsoft channel to empty
-            if (string.IsNullOrEmpty(virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_ZONE].ValueString[recordNumber]))
+            if (string.IsNullOrEmpty(virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_ZONE].ValueString(recordNumber)))
             {
-                virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString[recordNumber] = string.Empty;
+                virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString(recordNumber, string.Empty);
             }
             // Otherwise, select the first channel for the selected zone
             else
@@ -338,7 +337,7 @@ namespace Tiers.Tx9100
                 // First() throws if the zone has no eligible channel; the zone choices offered
                 // only list zones that have conventional channels.
                 var channels = GetFailsoftChannelsRelationship(tier.CurrentProvider, recordNumber).GetItems(tier.CurrentProvider);
-                virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString[recordNumber] = channels.First().Key.ToString();
+                virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString(recordNumber, channels.First().Key.ToString());
             }
             tier.Messenger.RefreshGridByUIID(dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL);
         }
@@ -352,13 +351,13 @@ namespace Tiers.Tx9100
             var protoTalkgroupItem = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_PROTOCOL_TALKGROUP];
             var virtualTalkgroupItem = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_TALKGROUP];
 
-            var virtualTgRowId = virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_ROW_ID].ValueLong[recordNumber];
-            var memberSetId = virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_MEMBER_SET_ID].ValueLong[recordNumber];
+            var virtualTgRowId = virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_ROW_ID].ValueLong(recordNumber);
+            var memberSetId = virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_MEMBER_SET_ID].ValueLong(recordNumber);
 
             var protocolRow = protoTalkgroupItem.FindMatch(new[] { dsdbm_fields.DSDBM_TALKGROUP_MEMBER_SET_ID, dsdbm_fields.DSDBM_TALKGROUP_ROW_ID }, new object[] { memberSetId, virtualTgRowId }, MatchType.Equal);
 
-            protoTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_ENCRYPT_KEY_REFERENCE].ValueLong[protocolRow] = value;
-            virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_ENCRYPT_KEY_REFERENCE].ValueLong[recordNumber] = value;
+            protoTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_ENCRYPT_KEY_REFERENCE].ValueLong(protocolRow, value);
+            virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_ENCRYPT_KEY_REFERENCE].ValueLong(recordNumber, value);
 
             return true;
         }
@@ -370,32 +369,32 @@ namespace Tiers.Tx9100
         /// </summary>
         public void P25TransformToUI(IProvider provider)
         {
-            bool globalFailsoftEnable = (int)provider.Items[(int)dsdbm_items_main.DSDBM_APCO_GLOBALDATA_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_GLOBAL_ENABLE_INFRASTRUCTURE_FAILSOFT].ValueLong[1] == 1;
+            bool globalFailsoftEnable = (int)provider.Items[(int)dsdbm_items_main.DSDBM_APCO_GLOBALDATA_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_GLOBAL_ENABLE_INFRASTRUCTURE_FAILSOFT].ValueLong(1) == 1;
             IDbItem protocolTalkgroupItem = provider.Items[(int)dsdbm_items_main.DSDBM_PROTOCOL_TALKGROUP];
             for (int i = 1; i <= protocolTalkgroupItem.RecordCount; i++)
             {
-                if ((int)protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FALLBACK_ENABLE].ValueLong[i] != 0 && !globalFailsoftEnable)
+                if ((int)protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FALLBACK_ENABLE].ValueLong(i) != 0 && !globalFailsoftEnable)
                 {
                     // The stored channel index is 0-based and channel records are 1-based: stored
                     // 4 reads channel record 5.
-                    int chanIndex = (int)protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FALLBACK_CHANNEL].ValueLong[i] + 1;
-                    string failsoftChannel = Convert.ToString(provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL].Fields[dsdbm_fields.DSDBM_CHANNEL_CHANNEL_NUMBER].ValueLong[chanIndex]);
-                    string failsoftZone = Convert.ToString(provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL].Fields[dsdbm_fields.ZoneID].ValueLong[chanIndex]);
-                    protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString[i] = failsoftChannel;
-                    protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_ZONE].ValueString[i] = failsoftZone;
-                    protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_RX_FREQ_UI].ValueString[i] = CommonGlobals.ConvertHzToMHz(0);
-                    protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_TX_FREQ_UI].ValueString[i] = CommonGlobals.ConvertHzToMHz(0);
+                    int chanIndex = (int)protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FALLBACK_CHANNEL].ValueLong(i) + 1;
+                    string failsoftChannel = Convert.ToString(provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL].Fields[dsdbm_fields.DSDBM_CHANNEL_CHANNEL_NUMBER].ValueLong(chanIndex));
+                    string failsoftZone = Convert.ToString(provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL].Fields[dsdbm_fields.ZoneID].ValueLong(chanIndex));
+                    protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString(i, failsoftChannel);
+                    protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_ZONE].ValueString(i, failsoftZone);
+                    protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_RX_FREQ_UI].ValueString(i, CommonGlobals.ConvertHzToMHz(0));
+                    protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_TX_FREQ_UI].ValueString(i, CommonGlobals.ConvertHzToMHz(0));
                 }
                 else
                 {
-                    protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString[i] = string.Empty;
-                    protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_ZONE].ValueString[i] = string.Empty;
-                    protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_RX_FREQ_UI].ValueString[i] = CommonGlobals.ConvertHzToMHz(protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FAILSOFT_RX_FREQUENCY].ValueLong[i]);
-                    protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_TX_FREQ_UI].ValueString[i] = CommonGlobals.ConvertHzToMHz(protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FAILSOFT_TX_FREQUENCY].ValueLong[i]);
+                    protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString(i, string.Empty);
+                    protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_ZONE].ValueString(i, string.Empty);
+                    protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_RX_FREQ_UI].ValueString(i, CommonGlobals.ConvertHzToMHz(protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FAILSOFT_RX_FREQUENCY].ValueLong(i)));
+                    protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_TX_FREQ_UI].ValueString(i, CommonGlobals.ConvertHzToMHz(protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FAILSOFT_TX_FREQUENCY].ValueLong(i)));
                 }
 
-                protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_ENCRYPTION_MODE].ValueLong[i] = protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_ENCRYPT_MODE].ValueLong[i];
-                protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_ENCRYPTION_KEY_SELECTABLE].ValueLong[i] = protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_ENCRYPT_KEY_SELECTABLE].ValueLong[i];
+                protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_ENCRYPTION_MODE].ValueLong(i, protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_ENCRYPT_MODE].ValueLong(i));
+                protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_ENCRYPTION_KEY_SELECTABLE].ValueLong(i, protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_ENCRYPT_KEY_SELECTABLE].ValueLong(i));
             }
         }
 
@@ -409,7 +408,7 @@ namespace Tiers.Tx9100
             IDbField DSDBM_APCO_CONVENTIONAL_TALKGROUP_MEMBER_SET_ID = destProvider.Items[(int)dsdbm_items_main.DSDBM_PROTOCOL_TALKGROUP].Fields[dsdbm_fields.DSDBM_APCO_TALKGROUP_MEMBER_SET_ID];
             for (int i = 1, count = destProvider.Items[(int)dsdbm_items_main.DSDBM_APCO_TALKGROUP_SET_VFIELD].RecordCount; i <= count; i++)
             {
-                int DSDBM_APCO_TALKGROUP_SET_ID = DSDBM_APCO_CONVENTIONAL_TALKGROUP_SET_ID.ValueLong[i];
+                int DSDBM_APCO_TALKGROUP_SET_ID = DSDBM_APCO_CONVENTIONAL_TALKGROUP_SET_ID.ValueLong(i);
                 if (DSDBM_APCO_CONVENTIONAL_TALKGROUP_MEMBER_SET_ID.FindMatchesLong(DSDBM_APCO_TALKGROUP_SET_ID, out matches) && matches.Length > 16)
                 {
                     return false;
@@ -430,14 +429,14 @@ namespace Tiers.Tx9100
             int rowCounter;
 
             IProvider provider = tier.CurrentProvider;
-            bool globalFailsoftEnable = (int)provider.Items[(int)dsdbm_items_main.DSDBM_APCO_GLOBALDATA_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_GLOBAL_ENABLE_INFRASTRUCTURE_FAILSOFT].ValueLong[1] == 1;
+            bool globalFailsoftEnable = (int)provider.Items[(int)dsdbm_items_main.DSDBM_APCO_GLOBALDATA_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_GLOBAL_ENABLE_INFRASTRUCTURE_FAILSOFT].ValueLong(1) == 1;
             IDbItem virtualTalkgroupItem = provider.Items[(int)dsdbm_items_main.DSDBM_PROTOCOL_TALKGROUP];
 
             rowCounter = 1;
             while (rowCounter <= virtualTalkgroupItem.RecordCount)
             {
-                failsoftZone = virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_ZONE].ValueString[rowCounter];
-                failsoftChannel = virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString[rowCounter];
+                failsoftZone = virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_ZONE].ValueString(rowCounter);
+                failsoftChannel = virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString(rowCounter);
 
                 // If the failsoft zone is empty, treat like zero
                 if (string.IsNullOrEmpty(failsoftZone))
@@ -467,29 +466,29 @@ namespace Tiers.Tx9100
                 {
                     if (!string.IsNullOrEmpty(failsoftZone) && chanIndex > 0)
                     {
-                        virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FALLBACK_ENABLE].ValueLong[rowCounter] = 1;
+                        virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FALLBACK_ENABLE].ValueLong(rowCounter, 1);
                         // Stored 0-based, so channel record 5 is saved as 4.
-                        virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FALLBACK_CHANNEL].ValueLong[rowCounter] = chanIndex - 1;
+                        virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FALLBACK_CHANNEL].ValueLong(rowCounter, chanIndex - 1);
                     }
                     else
                     {
-                        virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FALLBACK_ENABLE].ValueLong[rowCounter] = 0;
+                        virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FALLBACK_ENABLE].ValueLong(rowCounter, 0);
                     }
-                    virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FAILSOFT_RX_FREQUENCY].ValueDouble[rowCounter] = 0;
-                    virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FAILSOFT_TX_FREQUENCY].ValueDouble[rowCounter] = 0;
+                    virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FAILSOFT_RX_FREQUENCY].ValueDouble(rowCounter, 0);
+                    virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FAILSOFT_TX_FREQUENCY].ValueDouble(rowCounter, 0);
                 }
                 else
                 {
                     // The view shows MHz and the stored value is in Hz: 851.0125 is saved as
                     // 851012500.
-                    virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FAILSOFT_RX_FREQUENCY].ValueDouble[rowCounter] = Convert.ToDouble(virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_RX_FREQ_UI].ValueString[rowCounter]) * 1000000;  // MHz
-                    virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FAILSOFT_TX_FREQUENCY].ValueDouble[rowCounter] = Convert.ToDouble(virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_TX_FREQ_UI].ValueString[rowCounter]) * 1000000;  // MHz
+                    virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FAILSOFT_RX_FREQUENCY].ValueDouble(rowCounter, Convert.ToDouble(virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_RX_FREQ_UI].ValueString(rowCounter)) * 1000000);  // MHz
+                    virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FAILSOFT_TX_FREQUENCY].ValueDouble(rowCounter, Convert.ToDouble(virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_TX_FREQ_UI].ValueString(rowCounter)) * 1000000);  // MHz
                     // With infrastructure failsoft on, fallback is always enabled.
-                    virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FALLBACK_ENABLE].ValueLong[rowCounter] = 1;
+                    virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FALLBACK_ENABLE].ValueLong(rowCounter, 1);
                 }
 
-                virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_ENCRYPT_MODE].ValueLong[rowCounter] = virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_ENCRYPTION_MODE].ValueLong[rowCounter];
-                virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_ENCRYPT_KEY_SELECTABLE].ValueLong[rowCounter] = virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_ENCRYPTION_KEY_SELECTABLE].ValueLong[rowCounter];
+                virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_ENCRYPT_MODE].ValueLong(rowCounter, virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_ENCRYPTION_MODE].ValueLong(rowCounter));
+                virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_ENCRYPT_KEY_SELECTABLE].ValueLong(rowCounter, virtualTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_ENCRYPTION_KEY_SELECTABLE].ValueLong(rowCounter));
                 rowCounter++;
             }
 
@@ -508,11 +507,11 @@ namespace Tiers.Tx9100
 
             foreach (var trunkedProfile in trunkedProfiles)
             {
-                var systemId = trunkProfileVfield.Fields[dsdbm_fields.DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX].ValueString[trunkedProfile];
-                var wacn = trunkProfileVfield.Fields[dsdbm_fields.DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX].ValueString[trunkedProfile];
+                var systemId = trunkProfileVfield.Fields[dsdbm_fields.DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX].ValueString(trunkedProfile);
+                var wacn = trunkProfileVfield.Fields[dsdbm_fields.DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX].ValueString(trunkedProfile);
                 if (
                         trunkedProfile != currentRecordNumber && //Ownership should not be evaluated against the profile being modified
-                        trunkProfileVfield.Fields[dsdbm_fields.DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE].ValueLong[trunkedProfile] == (int)dsdbm_trunkedKeyType_t.DSDBM_TK_USE_NORMAL && //Only normal keys can be shared amongst other normal keys
+                        trunkProfileVfield.Fields[dsdbm_fields.DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE].ValueLong(trunkedProfile) == (int)dsdbm_trunkedKeyType_t.DSDBM_TK_USE_NORMAL && //Only normal keys can be shared amongst other normal keys
                         (systemId != currentSystemId && wacn != currentWacn))  //Ownership should not be evaluated against a profile sharing the system ID or WACN
                 {
                     return true;
@@ -532,9 +531,9 @@ namespace Tiers.Tx9100
 
             foreach (var trunkedProfile in trunkedProfiles)
             {
-                var systemId = trunkProfileVfield.Fields[dsdbm_fields.DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX].ValueString[trunkedProfile];
-                var wacn = trunkProfileVfield.Fields[dsdbm_fields.DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX].ValueString[trunkedProfile];
-                if (trunkProfileVfield.Fields[dsdbm_fields.DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE].ValueLong[trunkedProfile] == (int)dsdbm_trunkedKeyType_t.DSDBM_TK_USE_NORMAL)
+                var systemId = trunkProfileVfield.Fields[dsdbm_fields.DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX].ValueString(trunkedProfile);
+                var wacn = trunkProfileVfield.Fields[dsdbm_fields.DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX].ValueString(trunkedProfile);
+                if (trunkProfileVfield.Fields[dsdbm_fields.DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE].ValueLong(trunkedProfile) == (int)dsdbm_trunkedKeyType_t.DSDBM_TK_USE_NORMAL)
                 {
                     return provider.Messenger.GetValuesInRestrictedRange(dsdbm_fields.DSDBM_TALKGROUP_ID, systemId, wacn);
                 }
@@ -550,7 +549,7 @@ namespace Tiers.Tx9100
         {
             if (TierSupportHelpers.Support(provider).TrunkedNetwork.IsDynamicRegroupChannel(provider, recordNumber))
             {
-                int value = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL].Fields[dsdbm_fields.DSDBM_CHANNEL_TALKGROUP_ROW_ID].ValueLong[recordNumber];
+                int value = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL].Fields[dsdbm_fields.DSDBM_CHANNEL_TALKGROUP_ROW_ID].ValueLong(recordNumber);
                 comboItems.Clear();
                 comboItems.Add(value.ToString(), "DYN");
             }

@@ -29,7 +29,7 @@ namespace Tiers.Tx9100
         private ZoneScangroupForeignKeyRelationship GetThreeWayScanningRelationship()
         {
             return new ZoneScangroupForeignKeyRelationship((providerParam, recordNumber) =>
-                providerParam.Items[(int)dsdbm_items_main.DSDBM_ZONE_SCAN].Fields[dsdbm_fields.ScanType].ValueLong[recordNumber] != (int)dsdbm_grouptype_t.DSDBM_GT_ALLGROUPSONLY);
+                providerParam.Items[(int)dsdbm_items_main.DSDBM_ZONE_SCAN].Fields[dsdbm_fields.ScanType].ValueLong(recordNumber) != (int)dsdbm_grouptype_t.DSDBM_GT_ALLGROUPSONLY);
         }
     }
 }

@@ -4,7 +4,6 @@ namespace Tiers.Tx9100
     using Tiers.Common.Frequencies;
     using Tiers.T8100;
     using Types;
-    using Tiers.Common.Modulations;
 
     /// <summary>
     /// P25 Conventional Frequency Change Validator.

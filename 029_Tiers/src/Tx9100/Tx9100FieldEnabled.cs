@@ -3,9 +3,6 @@ using XpaCore;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using Tiers.Common;
-using Tiers.Common.Helpers;
-using Tiers.Common.Fleet9;
-using Tiers.Common.Globalisation;
 
 
 // ReSharper disable once CheckNamespace
@@ -479,7 +476,7 @@ namespace Tiers.Tx9100
                       // The user data key fields need user data encryption to be available and its
                       // mode to be something other than disabled.
                       return support.Encryption.GetUserDataEncryptEnabledState(tier.CurrentProvider, recordNumber) &&
-                             provider.Torso().DSDBM_APCO_NETWORK[recordNumber].DSDBM_NETWORK_APCO_USER_DATA_ENCRYPT_MODE != dsdbm_enable_t.disabled;
+                             provider.Torso().DSDBM_APCO_NETWORK[recordNumber].DSDBM_NETWORK_APCO_USER_DATA_ENCRYPT_MODE != psapcv_apcoEncryptMode_t.DSDBM_MODE_CLEAR;
                 case "DSDBM_NETWORK_APCO_ENCRYPT_MODE":
                     // The per-network encrypt mode is locked whenever talkgroup encryption is in
                     // use. It is also locked when no keys exist.

@@ -36,7 +36,7 @@ namespace Tiers.Tx9100
                     // profile.
                     int currentProfileNumber = Convert.ToInt32(value);
                     provider.get_Field("CurrentNetworkNr").set_ValueLong(1, currentProfileNumber);
-                    XpaCore.TierSupportHelpers.Support(tier).ChannelProfile.TransferRawInhibitListDataToVirtual(tier);
+                    TierSupportHelpers.Support(tier).ChannelProfile.TransferRawInhibitListDataToVirtual(tier);
                     provider.get_Field("CURRENTDTMFNR").set_ValueLong(1, provider.get_Field("CurrentNetworkNr").get_ValueLong(1));
                     provider.get_Field("CurrentType99Nr").set_ValueLong(1, provider.get_Field("CurrentNetworkNr").get_ValueLong(1));
 
@@ -46,46 +46,46 @@ namespace Tiers.Tx9100
 					int channelPNetworkId = provider.get_Field("DSDBM_NETWORK_ID").get_ValueLong(currentProfileNumber);
 
                     int cpnetworkprofileid = provider.Items[(int)dsdbm_items_main.DsdbmNetworkApco].Fields["DSDBM_NETWORK_APCO_PROFILE_ID"].FindLong(channelPNetworkId);
-                    if (XpaCore.TierSupportHelpers.Support(tier).ChannelProfile.GetModulationType(provider, cpnetworkprofileid) != cpapcv_networkModulationType_t.P25PhaseII)
+                    if (TierSupportHelpers.Support(tier).ChannelProfile.GetModulationType(provider, cpnetworkprofileid) != cpapcv_networkModulationType_t.P25PhaseII)
                     {
                         return validating;
                     }
-                    XpaCore.TierSupportHelpers.Support(tier).TrunkedNetwork.OnChangeChannelProfile(tier, currentProfileNumber);    
+                    TierSupportHelpers.Support(tier).TrunkedNetwork.OnChangeChannelProfile(tier, currentProfileNumber);    
                     return validating;
 				case "CURRENTCHANNELNR":
 					if (!delegateTier.Validator.ValidatingByUIID(uiid, value, recordNr))
 					{
 						return false;
 					}
-					XpaCore.TierSupportHelpers.Support(tier).Channels.OnChangeChannel(tier, Convert.ToInt32(value));
+					TierSupportHelpers.Support(tier).Channels.OnChangeChannel(tier, Convert.ToInt32(value));
 					return true;
 
                 case "EMCHANNELTYPE":
-                    return XpaCore.TierSupportHelpers.Support(tier).Emergency.ValidateEmergencyChannelType(tier, uiid, value, recordNr);
+                    return TierSupportHelpers.Support(tier).Emergency.ValidateEmergencyChannelType(tier, uiid, value, recordNr);
 
                 case "EMCALLOUTTYPE":
-                    return XpaCore.CommonGlobals.NotifyAndReturn(XpaCore.TierSupportHelpers.Support(tier).Emergency.ValidateEmergencyCalloutType(tier, uiid, value, recordNr), tier);
+                    return XpaCore.CommonGlobals.NotifyAndReturn(TierSupportHelpers.Support(tier).Emergency.ValidateEmergencyCalloutType(tier, uiid, value, recordNr), tier);
 
                 case "EMERGENCYENABLED":
-                    return XpaCore.TierSupportHelpers.Support(tier).Emergency.ValidateEmergencyEnabled(tier, uiid, (dsdbm_enable_t)value, recordNr);
+                    return TierSupportHelpers.Support(tier).Emergency.ValidateEmergencyEnabled(tier, uiid, (dsdbm_enable_t)value, recordNr);
 
                 case "EMCYCLINGTYPE":
-                    return XpaCore.TierSupportHelpers.Support(tier).Emergency.ValidateEmergencyCyclingType(tier, uiid, value, recordNr);
+                    return TierSupportHelpers.Support(tier).Emergency.ValidateEmergencyCyclingType(tier, uiid, value, recordNr);
 
                 case "EMCYCLINGANI":
-                    return XpaCore.TierSupportHelpers.Support(tier).Emergency.ValidateEmCyclingANI(tier, value, recordNr);
+                    return TierSupportHelpers.Support(tier).Emergency.ValidateEmCyclingANI(tier, value, recordNr);
 
                 case "EMTXONHIGHPOWER":
-                    return XpaCore.TierSupportHelpers.Support(tier).Emergency.ValidateTxOnHighPower(tier, Convert.ToInt32(value), recordNr);
+                    return TierSupportHelpers.Support(tier).Emergency.ValidateTxOnHighPower(tier, Convert.ToInt32(value), recordNr);
 
                 case "DSDBM_APCO_EMERG_IMPOLITE":
                     return TierSupportHelpers.Support(tier).Emergency.ValidateEmergencyPriorityCalling(tier, (dsdbm_enable_t)value, recordNr);
 
                 case "DIGITALIODIRECTION":
-                    return XpaCore.TierSupportHelpers.Support(tier).ProgrammableIO.ValidateDigitalIODirection(tier, delegateTier, uiid, value, recordNr);
+                    return TierSupportHelpers.Support(tier).ProgrammableIO.ValidateDigitalIODirection(tier, delegateTier, uiid, value, recordNr);
 
                 case "DIGITALIOACTION":
-                    return XpaCore.TierSupportHelpers.Support(tier).ProgrammableIO.ValidateAction(tier, delegateTier, recordNr, Convert.ToString(value));
+                    return TierSupportHelpers.Support(tier).ProgrammableIO.ValidateAction(tier, delegateTier, recordNr, Convert.ToString(value));
 
                 case "DATAOPTIONSENABLED":
                     var dataByteConfig = tier.CurrentProvider.Items[(int)dsdbm_items_main.DsdbmDataByte];
@@ -100,7 +100,7 @@ namespace Tiers.Tx9100
                 case "DATAPOWERUPSTATE":
                     // Only the always-on transparent powerup state depends on data options. It is
                     // refused while data options are off.
-                    if (Convert.ToInt32(value) != (int)dataPowerupState_t.AlwaysOnTransparentMode)
+                    if (Convert.ToInt32(value) != (int)Garteno.DataSchema.rdclcc_userMode_t.RDCLCC_CCDI_TRANSPARENT)
                     {
                         return validating;
                     }
@@ -348,7 +348,7 @@ namespace Tiers.Tx9100
                 case "PRIORITY1CHANNEL_T9K":
                     // When this priority slot is the scan default TX channel, the preset TX zone
                     // and channel are copied from it, so the preset follows the priority channel.
-                    if (tier.CurrentProvider.get_Field("Scandefaulttxchannel_t9k").get_ValueLong(recordNr) == (int)pscvcs_scanDefaultTxChannel_t.Priority1)
+                    if (tier.CurrentProvider.get_Field("Scandefaulttxchannel_t9k").get_ValueLong(recordNr) == (int)uicm_groupDefaultTxChannel_t.Priority1)
                     {
                         tier.CurrentProvider.get_Field("DSDBM_SCAN_PRESET_TX_CHANNEL_ZONE_ID").set_ValueLong(recordNr,
                             tier.CurrentProvider.get_Field("DSDBM_PRIORITY_1CHANNEL_ZONE_ID").get_ValueLong(recordNr));
@@ -359,7 +359,7 @@ namespace Tiers.Tx9100
                 case "PRIORITY2CHANNEL_T9K":
                     // This branch does the same as the priority 1 case, but for the priority 2
                     // slot.
-                    if (tier.CurrentProvider.get_Field("Scandefaulttxchannel_t9k").get_ValueLong(recordNr) == (int)pscvcs_scanDefaultTxChannel_t.Priority2)
+                    if (tier.CurrentProvider.get_Field("Scandefaulttxchannel_t9k").get_ValueLong(recordNr) == (int)uicm_groupDefaultTxChannel_t.Priority2)
                     {
                         tier.CurrentProvider.get_Field("DSDBM_SCAN_PRESET_TX_CHANNEL_ZONE_ID").set_ValueLong(recordNr,
                             tier.CurrentProvider.get_Field("DSDBM_PRIORITY_2CHANNEL_ZONE_ID").get_ValueLong(recordNr));

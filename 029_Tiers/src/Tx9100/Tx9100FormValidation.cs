@@ -128,7 +128,7 @@ namespace Tiers.Tx9100
                 case "USRCTLPTTAPCOPORTABLE":
                     return delegateTier.Validator.FormValidationByFormName("usrctlPTTPortable", validateType);
 
-                case "USRCTLTAITRADIOAPI":
+                case "USRCTLGARTENORADIOAPI":
                     return CommonGlobals.NotifyAndReturn(
                         TierSupportHelpers.Support(tier).SerialPortSettings.ValidateCcdiAndLocationPort(tier), tier);
 

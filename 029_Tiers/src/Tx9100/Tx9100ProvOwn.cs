@@ -148,7 +148,7 @@ namespace Tiers.Tx9100
             // primary tier is exactly this tier type.
             if (_primaryTier is Tx9100Tier)
             {
-                TierSupportHelpers.SupportBase(provider).RestrictionManager.ModifyComboItemsIfRequired(provider, uiid, recordNumber, comboItems);
+                Tiers.TierSupportHelpers.SupportBase(provider).RestrictionManager.ModifyComboItemsIfRequired(provider, uiid, recordNumber, comboItems);
             }
         }
 

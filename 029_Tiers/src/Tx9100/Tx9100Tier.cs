@@ -2,22 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Garteno.Utilities;
-using Tiers.Base;
-using Tiers.Tx9100.Hooks;
-using Tiers.Tx9100.Internal;
-using Tiers.Tx9100.UiHandlers;
 using Types;
-using Types.Internal;
-using Tiers.Tx9100.CustomMacros;
 using TerminalSupportSoftwareResources.Properties;
 using Garteno.DataSchema;
-using static Tiers.Tx9100.Internal.Constants;
+using Garteno.XpaPublicInterface;
+using IRadioInfo = Types.IRadioInfo;
 using XpaCore;
-using XpaCore.Utilities;
 using Tiers.Common;
 using Tiers.TxMulti;
-using Tiers.Common.SoftMaps;
-using Tiers.T5300;
 using Tiers.T8100;
 
 namespace Tiers.Tx9100
@@ -394,7 +386,7 @@ namespace Tiers.Tx9100
             * them as enabled. Returning disabled state is used to enforce restrictions.
             */
             if (_primaryTier is Tx9100Tier && 
-                TierSupportHelpers.SupportBase(_primaryTier)
+                Tiers.TierSupportHelpers.SupportBase(_primaryTier)
                     .RestrictionManager.IsRestrictedField(_primaryTier.CurrentProvider, uiid))
             {
                 return false;

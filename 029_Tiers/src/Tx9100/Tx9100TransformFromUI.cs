@@ -1,12 +1,8 @@
 using Garteno.DataSchema;
-using Tiers.Tx9100.Internal;
 using Types;
-using Types.Internal;
 using XpaCore;
-using Tiers.Common.SoftMaps;
 using Tiers.TxMulti;
 using Tiers.Common;
-using Tiers.Base;
 using Tiers.T8100;
 
 namespace Tiers.Tx9100
@@ -67,7 +63,7 @@ namespace Tiers.Tx9100
                     TierSupportHelpers.Support(tier).RepeaterNetwork.SetRepeatOnNAC(tier,recordNumber);
                     goto case 701;
                 case 753:
-                    ProgIO.SetDigitalIO(provider);
+                    T8100.ProgIO.SetDigitalIO(provider);
                     goto case 701;
                 case 756:
                     TierSupportHelpers.Support(tier).ProgrammableIO.SetBCDEvents(tier);

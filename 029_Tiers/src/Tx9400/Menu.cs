@@ -1,10 +1,10 @@
 using System.Linq;
 using Garteno.DataSchema;
-using Tiers.PivotTables;
 using TerminalSupportSoftwareResources.Properties;
 using XpaCore;
 using Types;
 using Types.Handlers;
+using Tiers.Common;
 
 namespace Tiers.Tx9400
 {

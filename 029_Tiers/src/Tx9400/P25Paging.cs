@@ -181,7 +181,7 @@ namespace Tiers.Tx9400
             if (TierSupportHelpers.Support(provider).ChannelProfiles.IsProfileP25(provider, recordNumber))
             {
                 // Return what was originally set as now there is a cascading field.
-                var field = provider[uiid];
+                var field = provider.Field(uiid);
                 var originalValue = field.ValueString(recordNumber);
 
                 // Remove the entries in use but always add back the original entry
@@ -325,7 +325,7 @@ namespace Tiers.Tx9400
         {
             RunForAllT99DecodeFields(uiid =>
             {
-                provider[uiid].SetValueString(recordNumber, "0");
+                provider.Field(uiid).SetValueString(recordNumber, "0");
             });
         }
 

@@ -14,7 +14,6 @@ using Types;
 using Types.Handlers;
 using TerminalSupportSoftwareResources.Properties;
 using static Types.NotifyResult;
-using static Tiers.Common.MessageReporter;
 
 namespace Tiers.Tx9400
 {

@@ -13,6 +13,7 @@ namespace Tiers.Tx9400
     using ITierHooks = Tiers.Common.ITierHooks;
     using LoneWorker = Tiers.Common.LoneWorker;
     using TierHooks = Tiers.Common.TierHooks;
+    using IEmergency = Tiers.Common.IEmergency;
 
     /// <summary>
     /// Extension lookups that fetch this model's support object from the provider.
@@ -244,7 +245,7 @@ namespace Tiers.Tx9400
 
         public Tx9100.ProgIO ProgrammableIO { get; set; }
 
-        public Tx9100.Zones Zones { get; set; }
+        public T8200.Zones Zones { get; set; }
 
         public UIPreferencesGeneral UIPreferencesGeneral { get; set; }
 

@@ -19,7 +19,7 @@ namespace Tiers.Tx9400
                 return new[] { ValidationResult.Cancel() };
             }
 
-            validationResults.Add(Support.Tones.ValidateKeypressIndicatorState(tier.CurrentProvider, Support.Menu, Support.KeySettings));
+            validationResults.Add(Support.Tones.ValidateKeypressIndicatorState(tier.CurrentProvider, Support.Menu, Support.KeySettings, null));
 
             validationResults.Add(Support.TrunkedNetwork.FinalValidatePhase2Operation(tier.CurrentProvider));
 

@@ -1,6 +1,4 @@
 using Garteno.DataSchema.Torso;
-using Garteno.DataSchema.TorsoQ;
-using Garteno.Des.TorsoRtos;
 using Types;
 using Garteno.Utilities;
 

@@ -64,7 +64,7 @@ namespace Tiers.Tx9400
             // on the final items and only when this tier is the primary one.
             if (_primaryTier is Tx9400Tier)
             {
-                TierSupportHelpers.SupportBase(provider).RestrictionManager.ModifyComboItemsIfRequired(provider, uiid, recordNumber, comboItems);
+                Tiers.TierSupportHelpers.SupportBase(provider).RestrictionManager.ModifyComboItemsIfRequired(provider, uiid, recordNumber, comboItems);
             }
         }
 
@@ -169,10 +169,10 @@ namespace Tiers.Tx9400
             if (!XpaCore.TierTypeProperties.IsMulti(_primaryTier))
             {
                 // No bluetooth in Phase 2 currently
-                extraHandlers.AddAfter(tierSupport.Bluetooth.Id<Common.IBluetooth>(b => b.OnPostRead(provider)), null);
+                extraHandlers.AddAfter(Types.Handlers.Method.Id<Common.IBluetooth>(tierSupport.Bluetooth, b => b.OnPostRead(provider)));
             }
 
-            extraHandlers.AddAfter(tierSupport.Encryption.Id<Tx9100.IEncryption>(e => e.PostReadProcessingGlobalKey(provider)), null);
+            extraHandlers.AddAfter(Types.Handlers.Method.Id<Tx9100.IEncryption>(tierSupport.Encryption, e => e.PostReadProcessingGlobalKey(provider)));
 
             // Tier hooks come last, so they can position their handlers relative to everything
             // registered above.
@@ -190,11 +190,11 @@ namespace Tiers.Tx9400
             // then added after them.
             _delegateTier.ProviderOwner.PreWriteProcessing(provider, extraHandlers);
 
-            extraHandlers.AddAfter(tierSupport.Encryption.Id<Tx9100.IEncryption>(e => e.PreWriteProcessingGlobalKey(provider)), null);
+            extraHandlers.AddAfter(Types.Handlers.Method.Id<Tx9100.IEncryption>(tierSupport.Encryption, e => e.PreWriteProcessingGlobalKey(provider)));
 
             if (!XpaCore.TierTypeProperties.IsMulti(_primaryTier))
             {
-                extraHandlers.AddAfter(tierSupport.VoiceAnnunciation.Id<Common.IVoiceAnnunciations>(va => va.PreWriteProcessing(_primaryTier.CurrentProvider)), null);
+                extraHandlers.AddAfter(Types.Handlers.Method.Id<Common.IVoiceAnnunciations>(tierSupport.VoiceAnnunciation, va => va.PreWriteProcessing(_primaryTier.CurrentProvider)));
             }
 
             if (_primaryTier is Tx9400Tier)

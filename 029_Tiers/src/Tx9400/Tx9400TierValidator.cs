@@ -4,6 +4,7 @@ using System.Linq;
 using Garteno.DataSchema;
 using Garteno.Utilities;
 using Garteno.XpaPublicInterface;
+using IRadioInfo = Types.IRadioInfo;
 using Types;
 
 namespace Tiers.Tx9400
@@ -144,7 +145,7 @@ namespace Tiers.Tx9400
 
             // Restricted fields are disabled before any enable hook is consulted, so a hook cannot
             // re-enable them.
-            if (_primaryTier is Tx9400Tier && TierSupportHelpers.SupportBase(_primaryTier).RestrictionManager.IsRestrictedField(_primaryTier.CurrentProvider, uiid))
+            if (_primaryTier is Tx9400Tier && Tiers.TierSupportHelpers.SupportBase(_primaryTier).RestrictionManager.IsRestrictedField(_primaryTier.CurrentProvider, uiid))
             {
                 return false;
             }

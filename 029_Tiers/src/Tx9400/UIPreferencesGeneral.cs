@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using GeneratedLabels;
 using System.Linq;
 using System.Text;
-using BitStreaming;
 using Garteno.CalibrationParametersReader;
 using Garteno.DataSchema;
 using Garteno.Utilities.Standard;

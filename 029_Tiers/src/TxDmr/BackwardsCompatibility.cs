@@ -16,6 +16,29 @@ namespace Tiers.TxDmr
     static class BackwardsCompatibility
     {
         /// <summary>
+        /// Runs the step for one conversion. Keys have the form "model.version", for example
+        /// "TM9300.0076"; data older than version 77 loaded into version 77 takes the 0->77 step.
+        /// Conversions with no step need no change.
+        /// </summary>
+        public static bool RunBackwardsCompatibility(ITier tier, string sourceKey, IProvider sourceProvider, string destKey, IProvider destProvider, bool lastBackwardsCompatibilityCall)
+        {
+            if (KeyVersion(destKey) == 77 && KeyVersion(sourceKey) < 77)
+            {
+                return BackwardsCompatibility0to77(sourceProvider, destProvider, TierSupportHelpers.Support(tier));
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// The version number after the last '.' of a key, for example 76 for "TM9300.0076".
+        /// </summary>
+        private static int KeyVersion(string key)
+        {
+            return Convert.ToInt32(key.Substring(key.LastIndexOf('.') + 1));
+        }
+
+        /// <summary>
         /// 0->77
         /// </summary>
         private static bool BackwardsCompatibility0to77(IProvider sourceProvider, IProvider destProvider, TierSupport support)

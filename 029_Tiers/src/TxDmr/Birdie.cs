@@ -7,6 +7,11 @@ namespace Tiers.TxDmr
     public class Birdie
     {
         /// <summary>
+        /// Mapping id of the IsBirdieChannel field, which is recomputed instead of transformed.
+        /// </summary>
+        public const int IsBirdieChannelMappingId = 1141;
+
+        /// <summary>
         /// Sets IsBirdieChannel ON exactly when the toggle field holds 1; any other value gives
         /// OFF.
         /// </summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Garteno.DataSchema;
-using Garteno.FleetData.Xlml;
 using Tiers.Common;
 using Types;
 using Types.Handlers;

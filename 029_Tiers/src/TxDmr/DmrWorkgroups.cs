@@ -4,7 +4,6 @@ using System.Linq;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using TerminalSupportSoftwareResources.Properties;
-using Garteno.TerminalSoftware.Utils;
 using Types;
 using XpaCore;
 

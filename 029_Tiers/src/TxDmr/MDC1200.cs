@@ -23,11 +23,11 @@ namespace Tiers.TxDmr
         {
             // The newest record in each table is its record count, so this only tags the records
             // just added; running it without a preceding add would re-tag the last existing ones.
-            IDbItem mdcSignallingSystemItem = provider.Items[dsdbi_t.dsdbi_MDC1200_NETWORK_SIG_SYSTEM];
+            IDbItem mdcSignallingSystemItem = provider.Items[(int)dsdbi_t.dsdbi_MDC1200_NETWORK_SIG_SYSTEM];
             IDbField idField = mdcSignallingSystemItem.Fields[dsdbm.dsdbmdsdbi_MDC1200_NETWORK_SIG_SYSTEMdsdbmDSDBM_MDC1200_NETWORK_SIG_SYSTEM_ID];
 
-            IDbItem anilistsItem = provider.Items[dsdbi_t.dsdbi_MDC_ANI_LIST];
-            IDbItem anilistMembersItem = provider.Items[dsdbi_t.dsdbi_MDC_ANI_MEMBER_LIST];
+            IDbItem anilistsItem = provider.Items[(int)dsdbi_t.dsdbi_MDC_ANI_LIST];
+            IDbItem anilistMembersItem = provider.Items[(int)dsdbi_t.dsdbi_MDC_ANI_MEMBER_LIST];
 
             int mdcSignallingSystemRecord = mdcSignallingSystemItem.RecordCount;
             int anilistsMemberRecord = anilistMembersItem.RecordCount;
@@ -52,8 +52,8 @@ namespace Tiers.TxDmr
         /// </summary>
         public void OnPreWrite(IProvider provider)
         {
-            IDbItem anilistsItem = provider.Items[dsdbi_t.dsdbi_MDC_ANI_LIST];
-            IDbItem networkItem = provider.Items[dsdbi_t.dsdbi_NETWORK];
+            IDbItem anilistsItem = provider.Items[(int)dsdbi_t.dsdbi_MDC_ANI_LIST];
+            IDbItem networkItem = provider.Items[(int)dsdbi_t.dsdbi_NETWORK];
 
             IDbField aniListSetIDField = anilistsItem.Fields[dsdbm.dsdbmdsdbi_MDC_ANI_LISTdsdbmDSDBM_MDC_ANI_LIST_SET_ID];
             IDbField networkSignallingIDField = networkItem.Fields[dsdbm.dsdbmdsdbi_NETWORKdsdbmNetworkSignallingID];
@@ -91,7 +91,7 @@ namespace Tiers.TxDmr
 
         private int GetMdc1200RecordForId(IProvider provider, int signallingSystemId)
         {
-            IDbItem dsdbi_mdc1200 = provider.Items[dsdbi_t.dsdbi_MDC1200_NETWORK_SIG_SYSTEM];
+            IDbItem dsdbi_mdc1200 = provider.Items[(int)dsdbi_t.dsdbi_MDC1200_NETWORK_SIG_SYSTEM];
             IDbField mdc1200SystemId = dsdbi_mdc1200.Fields[dsdbm.dsdbmdsdbi_MDC1200_NETWORK_SIG_SYSTEMdsdbmDSDBM_MDC1200_NETWORK_SIG_SYSTEM_ID];
             // Throws if no system has this ID; a network must never point at a deleted signalling
             // system.
@@ -107,7 +107,7 @@ namespace Tiers.TxDmr
         /// </summary>
         public void OnPostRead(IProvider provider)
         {
-            IDbItem networkItem = provider.Items[dsdbi_t.dsdbi_NETWORK];
+            IDbItem networkItem = provider.Items[(int)dsdbi_t.dsdbi_NETWORK];
 
             IDbField networkSignallingIDField = networkItem.Fields[dsdbm.dsdbmdsdbi_NETWORKdsdbmNetworkSignallingID];
 
@@ -136,8 +136,8 @@ namespace Tiers.TxDmr
         public virtual void CopyMdcDecodeEnabledAndToneBlankingToRaw(IProvider provider, int mdc1200Record, int networkRecord)
         {
             
-            IDbItem dsdbi_mdc1200 = provider.Items[dsdbi_t.dsdbi_MDC1200_NETWORK_SIG_SYSTEM];
-            IDbItem networkItem = provider.Items[dsdbi_t.dsdbi_NETWORK];
+            IDbItem dsdbi_mdc1200 = provider.Items[(int)dsdbi_t.dsdbi_MDC1200_NETWORK_SIG_SYSTEM];
+            IDbItem networkItem = provider.Items[(int)dsdbi_t.dsdbi_NETWORK];
 
             IDbField mdc1200DecodeVirtual = dsdbi_mdc1200.Fields[dsdbm.dsdbmdsdbi_MDC1200_NETWORK_SIG_SYSTEMdsdbmDSDBM_NETWORK_MDC_DECODE_ENABLED_UI];
             IDbField networkDecodeRaw = networkItem.Fields["DSDBM_NETWORK_MDC_DECODE_ENABLED"];
@@ -157,8 +157,8 @@ namespace Tiers.TxDmr
         private void CopyMdcDecodeEnabledAndToneBlankingToVirtual(IProvider provider, int mdc1200Record, int networkRecord)
         {
             
-            IDbItem dsdbi_mdc1200 = provider.Items[dsdbi_t.dsdbi_MDC1200_NETWORK_SIG_SYSTEM];
-            IDbItem networkItem = provider.Items[dsdbi_t.dsdbi_NETWORK];
+            IDbItem dsdbi_mdc1200 = provider.Items[(int)dsdbi_t.dsdbi_MDC1200_NETWORK_SIG_SYSTEM];
+            IDbItem networkItem = provider.Items[(int)dsdbi_t.dsdbi_NETWORK];
 
             IDbField mdc1200DecodeVirtual = dsdbi_mdc1200.Fields["DSDBM_NETWORK_MDC_DECODE_ENABLED_UI"];
             IDbField networkDecodeRaw = networkItem.Fields["DSDBM_NETWORK_MDC_DECODE_ENABLED"];
@@ -176,21 +176,21 @@ namespace Tiers.TxDmr
             IProvider currentProvider = tier.CurrentProvider;
             // The set ID of the system being deleted is read from record 1 of the current set
             // table, so it must be set before this runs.
-            int receiverDevAniListSetId = currentProvider.Items[dsdbi_t.dsdbi_CURRENT_MDC_ANILIST_SET].Fields[dsdbm.dsdbmdsdbi_CURRENT_MDC_ANILIST_SETdsdbmDSDBM_CURRENT_MDC_ANILIST_SET_ID].get_ValueLong(1);
+            int receiverDevAniListSetId = currentProvider.Items[(int)dsdbi_t.dsdbi_CURRENT_MDC_ANILIST_SET].Fields[dsdbm.dsdbmdsdbi_CURRENT_MDC_ANILIST_SETdsdbmDSDBM_CURRENT_MDC_ANILIST_SET_ID].get_ValueLong(1);
 
             // Members and lists are removed by set ID so that no orphaned list remains for a later
             // pre-write lookup to match.
-            currentProvider.Items[dsdbi_t.dsdbi_MDC_ANI_MEMBER_LIST].EmptyItemByFilterLong(dsdbm.dsdbmdsdbi_MDC_ANI_MEMBER_LISTdsdbmDSDBM_MDC_ANI_MEMBER_LIST_SET_ID, receiverDevAniListSetId, true);
-            currentProvider.Items[dsdbi_t.dsdbi_MDC_ANI_LIST].EmptyItemByFilterLong(dsdbm.dsdbmdsdbi_MDC_ANI_LISTdsdbmDSDBM_MDC_ANI_LIST_SET_ID, receiverDevAniListSetId, true);
+            currentProvider.Items[(int)dsdbi_t.dsdbi_MDC_ANI_MEMBER_LIST].EmptyItemByFilterLong(dsdbm.dsdbmdsdbi_MDC_ANI_MEMBER_LISTdsdbmDSDBM_MDC_ANI_MEMBER_LIST_SET_ID, receiverDevAniListSetId, true);
+            currentProvider.Items[(int)dsdbi_t.dsdbi_MDC_ANI_LIST].EmptyItemByFilterLong(dsdbm.dsdbmdsdbi_MDC_ANI_LISTdsdbmDSDBM_MDC_ANI_LIST_SET_ID, receiverDevAniListSetId, true);
         }
 
         public void RebuildAniListsOnBackwardsCompatibility(IProvider provider)
         {
-            IDbItem mdc1200Item = provider.Items[dsdbi_t.dsdbi_MDC1200_NETWORK_SIG_SYSTEM];
+            IDbItem mdc1200Item = provider.Items[(int)dsdbi_t.dsdbi_MDC1200_NETWORK_SIG_SYSTEM];
             IDbField mdc1200SystemId = mdc1200Item.Fields[dsdbm.dsdbmdsdbi_MDC1200_NETWORK_SIG_SYSTEMdsdbmDSDBM_MDC1200_NETWORK_SIG_SYSTEM_ID];
 
-            IDbItem anilistsItem = provider.Items[dsdbi_t.dsdbi_MDC_ANI_LIST];
-            IDbItem anilistMembersItem = provider.Items[dsdbi_t.dsdbi_MDC_ANI_MEMBER_LIST];
+            IDbItem anilistsItem = provider.Items[(int)dsdbi_t.dsdbi_MDC_ANI_LIST];
+            IDbItem anilistMembersItem = provider.Items[(int)dsdbi_t.dsdbi_MDC_ANI_MEMBER_LIST];
 
             IDbField aniListsIdField = anilistsItem.Fields[dsdbm.dsdbmdsdbi_MDC_ANI_LISTdsdbmDSDBM_MDC_ANI_LIST_SET_ID];
             IDbField aniListMembersIdField = anilistMembersItem.Fields[dsdbm.dsdbmdsdbi_MDC_ANI_MEMBER_LISTdsdbmDSDBM_MDC_ANI_MEMBER_LIST_SET_ID];

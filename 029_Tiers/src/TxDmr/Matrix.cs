@@ -5,15 +5,7 @@ using Garteno.DataSchema;
 using Tiers.Common;
 using Tiers.Common.AlphaLabel;
 using Tiers.Common.ForeignKeyRelationships;
-using Tiers.IdValues;
-using Tiers.Items;
-using Tiers.Radio;
-using Tiers.TxDmr.Virtual;
-using Tiers.TxDmr.Rrm;
-using Tiers.Xcmp;
-using Tiers.Xpa;
 using Types;
-using Tiers.Xnl;
 using Garteno.Utilities;
 using TerminalSupportSoftwareResources.Properties;
 using XpaCore;
@@ -111,13 +103,13 @@ namespace Tiers.TxDmr
             const int matrixAssignmentTableIndex = (int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP;
             const int virtualMatrixAssignmentTableIndex = (int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT;
 
-            int newChannelNumber = provider[channelTableIndex].Fields[nameof(DSDBM_CHANNEL.DSDBM_CHANNEL_CHANNEL_NUMBER)].get_ValueLong(recordNumber);
-            int channelZoneId = provider[channelTableIndex].Fields[nameof(DSDBM_CHANNEL.ZoneID)].get_ValueLong(recordNumber);
+            int newChannelNumber = provider.Items[channelTableIndex].Fields[nameof(DSDBM_CHANNEL.DSDBM_CHANNEL_CHANNEL_NUMBER)].get_ValueLong(recordNumber);
+            int channelZoneId = provider.Items[channelTableIndex].Fields[nameof(DSDBM_CHANNEL.ZoneID)].get_ValueLong(recordNumber);
 
             // Both the raw and the virtual assignment tables are updated, so neither keeps the old
             // number.
-            ChangeConventionalChannelOrGroupNumberInItem(provider[matrixAssignmentTableIndex], channelZoneId, oldChannelNumber, newChannelNumber);
-            ChangeConventionalChannelOrGroupNumberInItem(provider[virtualMatrixAssignmentTableIndex], channelZoneId, oldChannelNumber, newChannelNumber);
+            ChangeConventionalChannelOrGroupNumberInItem(provider.Items[matrixAssignmentTableIndex], channelZoneId, oldChannelNumber, newChannelNumber);
+            ChangeConventionalChannelOrGroupNumberInItem(provider.Items[virtualMatrixAssignmentTableIndex], channelZoneId, oldChannelNumber, newChannelNumber);
         }
 
         /// <summary>
@@ -135,11 +127,11 @@ namespace Tiers.TxDmr
             const int matrixAssignmentTableIndex = (int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP;
             const int virtualMatrixAssignmentTableIndex = (int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT;
 
-            int newChannelNumber = provider[scanGroupTableIndex].Fields[nameof(DSDBM_SCAN_GROUPS_ALL.DSDBM_GROUP_GROUP_NUMBER_UI)].get_ValueLong(recordNumber);
-            int channelZoneId = provider[scanGroupTableIndex].Fields[nameof(DSDBM_SCAN_GROUPS_ALL.ZoneID)].get_ValueLong(recordNumber);
+            int newChannelNumber = provider.Items[scanGroupTableIndex].Fields[nameof(DSDBM_SCAN_GROUPS_ALL.DSDBM_GROUP_GROUP_NUMBER_UI)].get_ValueLong(recordNumber);
+            int channelZoneId = provider.Items[scanGroupTableIndex].Fields[nameof(DSDBM_SCAN_GROUPS_ALL.ZoneID)].get_ValueLong(recordNumber);
 
-            ChangeConventionalChannelOrGroupNumberInItem(provider[matrixAssignmentTableIndex], channelZoneId, oldScanGroupNumber, newChannelNumber);
-            ChangeConventionalChannelOrGroupNumberInItem(provider[virtualMatrixAssignmentTableIndex], channelZoneId, oldScanGroupNumber, newChannelNumber);
+            ChangeConventionalChannelOrGroupNumberInItem(provider.Items[matrixAssignmentTableIndex], channelZoneId, oldScanGroupNumber, newChannelNumber);
+            ChangeConventionalChannelOrGroupNumberInItem(provider.Items[virtualMatrixAssignmentTableIndex], channelZoneId, oldScanGroupNumber, newChannelNumber);
         }
 
         /// <summary>
@@ -174,7 +166,7 @@ namespace Tiers.TxDmr
             // The current network field is a single record, read at record 1. Its value is a
             // record number in the ID tracker, not a network ID.
             int currentNetworkRecordNumber = provider.get_Field(nameof(dsdbm_fields.DSDBM_CURRENT_MPT_NETWORK_ID)).get_ValueLong(1);
-            int networkIdTracker = provider[(int)dsdbm_items_main.DSDBM_MPT_NETWORK_IDTRACKER].Fields[nameof(dsdbm_fields.DSDBM_MPT_NETWORK_IDTRACKER)].get_ValueLong(currentNetworkRecordNumber);
+            int networkIdTracker = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORK_IDTRACKER].Fields[nameof(dsdbm_fields.DSDBM_MPT_NETWORK_IDTRACKER)].get_ValueLong(currentNetworkRecordNumber);
 
             OnChangeTrunkedNetwork(provider, networkIdTracker);
         }
@@ -200,7 +192,7 @@ namespace Tiers.TxDmr
             // The talkgroup/individual table is sorted before any element reference is computed.
             // Sorting it afterwards would leave the zero-based references pointing at the wrong
             // rows.
-            provider[(int)dsdbm_items_main.DSDBM_TALKGROUP_INDIVIDUAL].SortValuesByField(new string[] { nameof(DSDBM_TALKGROUP_INDIVIDUAL.DSDBM_TALKGROUP_INDIVIDUAL_IDENT), nameof(DSDBM_TALKGROUP_INDIVIDUAL.DSDBM_TALKGROUP_INDIVIDUAL_PREFIX) });
+            provider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP_INDIVIDUAL].SortValuesByField(new string[] { nameof(DSDBM_TALKGROUP_INDIVIDUAL.DSDBM_TALKGROUP_INDIVIDUAL_IDENT), nameof(DSDBM_TALKGROUP_INDIVIDUAL.DSDBM_TALKGROUP_INDIVIDUAL_PREFIX) });
             IDbItem matrixZoneWorkgroupItem = provider.Items[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
 
             // Zone and workgroup references are resolved first because the sort below orders by
@@ -342,7 +334,7 @@ namespace Tiers.TxDmr
         public bool ShouldAssignmentPopupFieldBeEnabled(IProvider provider, int recordNumber, string uiid)
         {
             const dsdbm_items_main DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_ITEM = dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT;
-            uimpdm_matrixElementType_t matrixElementType = (uimpdm_matrixElementType_t)provider[(int)DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_ITEM]
+            uimpdm_matrixElementType_t matrixElementType = (uimpdm_matrixElementType_t)provider.Items[(int)DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_ITEM]
                     .Fields[nameof(DSDBM_VIRTUAL_MATRIX_ASSIGNMENT.DSDBM_MATRIX_ELEMENT_TYPE)].get_ValueLong(recordNumber);
 
             if (uiid == nameof(DSDBM_VIRTUAL_MATRIX_ASSIGNMENT.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_WORKGROUP_NAME) ||
@@ -442,12 +434,12 @@ namespace Tiers.TxDmr
         {
             IDbItem matrixZoneWorkgroupItem = provider.Items[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
             int networkId = matrixZoneWorkgroupItem.Fields[nameof(dsdbm_fields.DSDBM_MATRIX_NETWORK_ID)].get_ValueLong(recordNumber);
-            int workgroupIndex = provider[(int)dsdbm_items_main.DSDBM_WORKGROUPS].FindMatch(
+            int workgroupIndex = provider.Items[(int)dsdbm_items_main.DSDBM_WORKGROUPS].FindMatch(
                 new string[] {nameof(DSDBM_WORKGROUPS.DSDBM_WORKGROUPS_NETWORK_ID), nameof(DSDBM_WORKGROUPS.DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME)},
                 new object[]{networkId, matrixZoneWorkgroupItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_WORKGROUP_NAME)].get_ValueString(recordNumber)},
                 MatchType.Exact);
 
-            int zoneIndex = provider[(int)dsdbm_items_main.DSDBM_MPT_DMR_ZONES].FindMatch(
+            int zoneIndex = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_DMR_ZONES].FindMatch(
                 new string[] {nameof(DSDBM_MPT_DMR_ZONES.DSDBM_MPT_DMR_ZONES_NETWORK_ID), nameof(DSDBM_MPT_DMR_ZONES.DSDBM_VIRTUAL_MATRIX_ZONE_NAME) },
                 new object[]{networkId, matrixZoneWorkgroupItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_ZONE_NAME)].get_ValueString(recordNumber)},
                 MatchType.Exact);
@@ -566,7 +558,7 @@ namespace Tiers.TxDmr
             {
                 // Otherwise, MPT/DMR number is used and we need to convert it to the corresponding prefix/ident in order to look up the corresponding talkgroup/individual item record
                 int networkId = matrixZoneWorkgroupItem.Fields[nameof(dsdbm_fields.DSDBM_MATRIX_NETWORK_ID)].get_ValueLong(matrixZoneWorkgroupRecordNumber);
-                int networkRecordNumber = provider[(int)dsdbm_items_main.DSDBM_MPT_NETWORK_IDTRACKER].Fields[nameof(dsdbm_fields.DSDBM_MPT_NETWORKS_ID)].FindLong(networkId);
+                int networkRecordNumber = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORK_IDTRACKER].Fields[nameof(dsdbm_fields.DSDBM_MPT_NETWORKS_ID)].FindLong(networkId);
                 virtualPrefix = TierSupportHelpers.Support(provider).TrunkedNetworks.GetMpt1327OrDmrPrefixForNetwork(provider, networkRecordNumber);
                 uimpdm_matrixElementType_t elementType = (uimpdm_matrixElementType_t)matrixZoneWorkgroupItem.Fields[nameof(dsdbm_fields.DSDBM_MATRIX_ELEMENT_TYPE)].get_ValueLong(matrixZoneWorkgroupRecordNumber);
                 virtualIdent = GetMpt1327OrDmrIdent(provider, virtualMptDmrNumber, networkRecordNumber, elementType);
@@ -574,7 +566,7 @@ namespace Tiers.TxDmr
                         .set_ValueLong(matrixZoneWorkgroupRecordNumber, 0);
             }
 
-            int talkgroupIndividualRecord = provider[(int)dsdbm_items_main.DSDBM_TALKGROUP_INDIVIDUAL].FindMatch(
+            int talkgroupIndividualRecord = provider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP_INDIVIDUAL].FindMatch(
                     new string[] { nameof(DSDBM_TALKGROUP_INDIVIDUAL.DSDBM_TALKGROUP_INDIVIDUAL_PREFIX),
                                    nameof(DSDBM_TALKGROUP_INDIVIDUAL.DSDBM_TALKGROUP_INDIVIDUAL_IDENT)},
                     new object[] { virtualPrefix, virtualIdent},
@@ -599,7 +591,7 @@ namespace Tiers.TxDmr
         private int GetDialStringRecordNumber(IProvider provider, int indexInVirtual)
         {
             string dialString = provider.Items[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP].Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_DIAL_STRING)].get_ValueString(indexInVirtual);
-            int dialStringRecordNumber = provider[(int)dsdbm_items_main.DSDBM_MPT_DMR_DIAL_STRING].FindMatch(new string[] { nameof(DSDBM_MPT_DMR_DIAL_STRING.DSDBM_DIAL_STRING) }, new object[] { dialString }, MatchType.Exact);
+            int dialStringRecordNumber = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_DMR_DIAL_STRING].FindMatch(new string[] { nameof(DSDBM_MPT_DMR_DIAL_STRING.DSDBM_DIAL_STRING) }, new object[] { dialString }, MatchType.Exact);
             // An unknown dial string is appended, so every dial-string assignment resolves to a
             // record.
             if (dialStringRecordNumber < 1)
@@ -619,11 +611,11 @@ namespace Tiers.TxDmr
         /// </returns>
         private int GetConventionalChannelRecordNumber(IProvider provider, int indexInVirtual)
         {
-            IDbItem workgroupAssignmentItem = provider[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
+            IDbItem workgroupAssignmentItem = provider.Items[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
             int conventionalZone = workgroupAssignmentItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_CONVENTIONAL_ZONE)].get_ValueLong(indexInVirtual);
             int conventionalChannelNumber = workgroupAssignmentItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_CONVENTIONAL_CHANNEL_OR_GROUP)].get_ValueLong(indexInVirtual);
 
-            int conventionalChannelRecordNumber = provider[(int)dsdbm_items_main.DSDBM_CHANNEL_IN_ZONE].FindMatch(
+            int conventionalChannelRecordNumber = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL_IN_ZONE].FindMatch(
                 new string[] { nameof(DSDBM_CHANNEL_IN_ZONE.DSDBM_CIB_ZONE_ID), nameof(DSDBM_CHANNEL_IN_ZONE.DSDBM_CIB_CHANNEL_NUMBER) },
                 new object[] { conventionalZone, conventionalChannelNumber }, MatchType.Exact);
             // A channel that no longer exists in its zone aborts the write with a user-facing
@@ -645,11 +637,11 @@ namespace Tiers.TxDmr
         /// </returns>
         private int GetConventionalGroupRecordNumber(IProvider provider, int indexInVirtual)
         {
-            IDbItem workgroupAssignmentItem = provider[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
+            IDbItem workgroupAssignmentItem = provider.Items[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
             int conventionalZone = workgroupAssignmentItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_CONVENTIONAL_ZONE)].get_ValueLong(indexInVirtual);
             int conventionalScanGroupNumber = workgroupAssignmentItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_CONVENTIONAL_CHANNEL_OR_GROUP)].get_ValueLong(indexInVirtual);
 
-            int conventionalChannelRecordNumber = provider[(int)dsdbm_items_main.DSDBM_VIRTUAL_SCAN_GROUPS_ALL].FindMatch(
+            int conventionalChannelRecordNumber = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_SCAN_GROUPS_ALL].FindMatch(
                 new string[] { nameof(DSDBM_SCAN_GROUPS_ALL.ZoneID), nameof(DSDBM_SCAN_GROUPS_ALL.DSDBM_GROUP_GROUP_NUMBER_UI) },
                 new object[] { conventionalZone, conventionalScanGroupNumber }, MatchType.Exact);
             if (conventionalChannelRecordNumber < 1)
@@ -667,7 +659,7 @@ namespace Tiers.TxDmr
         /// <returns>The record number of the assignment being mapped to.</returns>
         private int GetCrossNetworkMappingRecordNumber(IProvider provider, int indexInVirtual)
         {
-            IDbItem assignmentItem = provider[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
+            IDbItem assignmentItem = provider.Items[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
             int networkId = assignmentItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_CROSS_MAPPING_NETWORK)].get_ValueLong(indexInVirtual) - 1;
             string workgroupName = assignmentItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_CROSS_MAPPING_WORKGROUP)].get_ValueString(indexInVirtual);
             string zoneName = assignmentItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_CROSS_MAPPING_ZONE)].get_ValueString(indexInVirtual);
@@ -699,7 +691,7 @@ namespace Tiers.TxDmr
         {
             IProvider provider = tier.CurrentProvider;
             // A zone or workgroup inserted here always belongs to the current network.
-            provider[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_ZONE].Fields[nameof(DSDBM_MPT_DMR_ZONES.DSDBM_MPT_DMR_ZONES_NETWORK_ID)].set_ValueLong(newZoneRecordNumber, TierSupportHelpers.Support(provider).TrunkedNetworks.GetCurrentNetworkId(provider));
+            provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_ZONE].Fields[nameof(DSDBM_MPT_DMR_ZONES.DSDBM_MPT_DMR_ZONES_NETWORK_ID)].set_ValueLong(newZoneRecordNumber, TierSupportHelpers.Support(provider).TrunkedNetworks.GetCurrentNetworkId(provider));
 
             // Assign the default soloAnnunciation after inserting the new zone record number
             TierSupportHelpers.Support(provider).VoiceAnnunciation.AssignDefaultAnnunciationIfRequired(tier, uicmau_voiceAnnunciationIndicatorId_t.DSDBM_ZONE_VOICE_ANNUNCIATION_INDICATOR_ID);
@@ -713,7 +705,7 @@ namespace Tiers.TxDmr
         public void PostInsertProcessingNewWorkgroup(ITier tier, int newWorkgroupRecordNumber)
         {
             IProvider provider = tier.CurrentProvider;
-            provider[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_WORKGROUP].Fields[nameof(DSDBM_WORKGROUPS.DSDBM_WORKGROUPS_NETWORK_ID)].set_ValueLong(newWorkgroupRecordNumber, TierSupportHelpers.Support(provider).TrunkedNetworks.GetCurrentNetworkId(provider));
+            provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_WORKGROUP].Fields[nameof(DSDBM_WORKGROUPS.DSDBM_WORKGROUPS_NETWORK_ID)].set_ValueLong(newWorkgroupRecordNumber, TierSupportHelpers.Support(provider).TrunkedNetworks.GetCurrentNetworkId(provider));
 
             // Assign the default soloAnnunciation after inserting the new workgroup record number
             TierSupportHelpers.Support(provider).VoiceAnnunciation.AssignDefaultAnnunciationIfRequired(tier, uicmau_voiceAnnunciationIndicatorId_t.DSDBM_WORKGROUP_VOICE_ANNUNCIATION_INDICATOR_ID);
@@ -1026,7 +1018,7 @@ namespace Tiers.TxDmr
 
             IDbField talkgroupIndividualPrefix = talkgroupIndividualItem.Fields[nameof(dsdbm_fields.DSDBM_TALKGROUP_INDIVIDUAL_PREFIX)];
             IDbField talkgroupIndividualIdent = talkgroupIndividualItem.Fields[nameof(dsdbm_fields.DSDBM_TALKGROUP_INDIVIDUAL_IDENT)];
-            IDbField virtualIdentField = provider[(int)ASSIGNMENT_ITEM]
+            IDbField virtualIdentField = provider.Items[(int)ASSIGNMENT_ITEM]
                     .Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_TALKGROUP_INDIVIDUAL_IDENT)];
 
             // The existing-ident shortcut is tried only when the ident in the given talkgroup row
@@ -1130,7 +1122,7 @@ namespace Tiers.TxDmr
         public void DialStringChanged(IProvider provider, int recordNumber)
         {
             const dsdbm_items_main ASSIGNMENT_ITEM = dsdbm_items_main.DSDBM_MPT_DMR_DIAL_STRING;
-            string typedInValue = provider[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT].Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_DIAL_STRING)].get_ValueString(recordNumber);
+            string typedInValue = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT].Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_DIAL_STRING)].get_ValueString(recordNumber);
             IDbItem dialStringItem = provider.Items[(int)ASSIGNMENT_ITEM];
 
             IDbField dialStringField = dialStringItem.Fields[nameof(DSDBM_MPT_DMR_DIAL_STRING.DSDBM_DIAL_STRING)];
@@ -1298,7 +1290,7 @@ namespace Tiers.TxDmr
         {
             const dsdbm_items_main MATRIX_ASSIGNMENT_DETAIL = dsdbm_items_main.DSDBM_DMR_CURRENT_WORKGROUP_MATRIX_ASSIGNMENT;
 
-            int matrixRecordNumber = tier.CurrentProvider[(int)MATRIX_ASSIGNMENT_DETAIL].Fields[nameof(DSDBM_DMR_CURRENT_WORKGROUP_MATRIX_ASSIGNMENT.DSDBM_DMR_CURRENT_WORKGROUP_MATRIX_ASSIGNMENT)].get_ValueLong(1);
+            int matrixRecordNumber = tier.CurrentProvider.Items[(int)MATRIX_ASSIGNMENT_DETAIL].Fields["DSDBM_DMR_CURRENT_WORKGROUP_MATRIX_ASSIGNMENT"].get_ValueLong(1);
 
             return OnFormValidateAssignmentPopup(tier, matrixRecordNumber);
         }
@@ -1540,8 +1532,8 @@ namespace Tiers.TxDmr
         {
             IProvider provider = tier.CurrentProvider;
 
-            IDbItem rawAssignmentItem = provider[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
-            IDbItem assignmentsItem = provider[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT];
+            IDbItem rawAssignmentItem = provider.Items[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
+            IDbItem assignmentsItem = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT];
             int networkId = assignmentsItem.Fields[nameof(dsdbm_fields.DSDBM_MATRIX_NETWORK_ID)].get_ValueLong(recordNumber);
             string workgroupName = assignmentsItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_WORKGROUP_NAME)].get_ValueString(recordNumber);
             string zoneName = assignmentsItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_ZONE_NAME)].get_ValueString(recordNumber);
@@ -1623,7 +1615,7 @@ namespace Tiers.TxDmr
             foreach (int networkRecord in networksItem.RecordNumbers)
             {
                 int networkId = networksItem.Fields[nameof(dsdbm_fields.DSDBM_MPT_NETWORK_IDTRACKER)].get_ValueLong(networkRecord);
-                IDbItem rawAssignmentItem = provider[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
+                IDbItem rawAssignmentItem = provider.Items[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
                 // Returns false as soon as any network in the ID tracker has no raw assignment.
                 if (!rawAssignmentItem.RecordNumbers.Where(rawRecordNumber => rawAssignmentItem.Fields[nameof(dsdbm_fields.DSDBM_MATRIX_NETWORK_ID)].get_ValueLong(rawRecordNumber) == networkId).Select(rawRecordNumber => 1).Any())
                 {
@@ -1640,7 +1632,7 @@ namespace Tiers.TxDmr
         private bool DeletingRemainingAssignmentsOnCurrentNetwork(IProvider provider, IEnumerable<int> recordNumbers)
         {
             const dsdbm_items_main ASSIGNMENT_ITEM = dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT;
-            IDbItem assignmentItems = provider[(int)ASSIGNMENT_ITEM];
+            IDbItem assignmentItems = provider.Items[(int)ASSIGNMENT_ITEM];
 
             // Without a 16-way selector item, no deletion counts as removing the last assignment.
             if (!provider.Items.Exists((int)dsdbm_items_main.DSDBM_16_WAY_SELECTOR_ASSIGNMENT))
@@ -1649,7 +1641,7 @@ namespace Tiers.TxDmr
             }
 
             const dsdbm_items_main _16WAY_ITEM = dsdbm_items_main.DSDBM_16_WAY_SELECTOR_ASSIGNMENT;
-            IDbItem _16WayItem = provider[(int)_16WAY_ITEM];
+            IDbItem _16WayItem = provider.Items[(int)_16WAY_ITEM];
             iohp_portable16WayAssignment_t _16WayItem_assignmentType = (iohp_portable16WayAssignment_t)_16WayItem.Fields[nameof(dsdbm_fields.DSDBM_16WAY_SELECTOR_ASSIGNMENT_TRUNKED)].get_ValueLong(1);
 
             // Every assignment is being deleted only when the number of records passed equals the
@@ -1669,7 +1661,7 @@ namespace Tiers.TxDmr
         private bool DoNonCrossNetworkAssignmentsExistOnOtherNetworks(IProvider provider)
         {
             int networkId = TierSupportHelpers.Support(provider).TrunkedNetworks.GetCurrentNetworkId(provider);
-            IDbItem rawAssignmentItem = provider[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
+            IDbItem rawAssignmentItem = provider.Items[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
             return rawAssignmentItem.RecordNumbers.Select(rawRecordNumber => new
             {
                 assignmentNetwork = rawAssignmentItem.Fields[nameof(dsdbm_fields.DSDBM_MATRIX_NETWORK_ID)].get_ValueLong(rawRecordNumber),
@@ -1699,7 +1691,7 @@ namespace Tiers.TxDmr
 
         private IEnumerable<int> GetAllowedNetworksForCrossNetworkAssignment(IProvider provider)
         {
-            IDbItem rawAssignmentItem = provider[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
+            IDbItem rawAssignmentItem = provider.Items[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
             int currentNetworkId = TierSupportHelpers.Support(provider).TrunkedNetworks.GetCurrentNetworkId(provider);
             return rawAssignmentItem.RecordNumbers
                     .Select(rawRecordNumber => new { rawRecordNumber, workgroupName = rawAssignmentItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_WORKGROUP_NAME)].get_ValueString(rawRecordNumber) })
@@ -1732,7 +1724,7 @@ namespace Tiers.TxDmr
         /// <returns></returns>
         public IEnumerable<string> GetZonesWithAssignmentsForWorkgroup (IProvider provider, string workgroup, HashSet<uimpdm_matrixElementType_t> allowedElementTypes)
         {
-            IDbItem virtualAssignmentItem = provider[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT];
+            IDbItem virtualAssignmentItem = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT];
 
             return virtualAssignmentItem.RecordNumbers
                 .Where(recordNumber => allowedElementTypes.Contains((uimpdm_matrixElementType_t)virtualAssignmentItem.Fields[nameof(dsdbm_fields.DSDBM_MATRIX_ELEMENT_TYPE)].get_ValueLong(recordNumber)))
@@ -1866,8 +1858,8 @@ namespace Tiers.TxDmr
             const dsdbm_items_main ASSIGNMENT_DETAIL = dsdbm_items_main.DSDBM_MPT_DMR_DIAL_STRING;
             const dsdbm_items_main MATRIX_ASSIGNMENT = dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP;
 
-            IDbItem assignmentDetailItem = provider[(int)ASSIGNMENT_DETAIL];
-            IDbItem matrixAssignmentItem = provider[(int)MATRIX_ASSIGNMENT];
+            IDbItem assignmentDetailItem = provider.Items[(int)ASSIGNMENT_DETAIL];
+            IDbItem matrixAssignmentItem = provider.Items[(int)MATRIX_ASSIGNMENT];
 
             HashSet<string> uniqueDialStringsInUse = new HashSet<string>();
             //find all the unique dial strings we have
@@ -1897,8 +1889,8 @@ namespace Tiers.TxDmr
 
         public void RebuildGroupIndividual(IProvider provider)
         {
-            IDbItem groupIndividualItem = provider[(int)dsdbm_items_main.DSDBM_TALKGROUP_INDIVIDUAL];
-            IDbItem assignmentItem = provider[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
+            IDbItem groupIndividualItem = provider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP_INDIVIDUAL];
+            IDbItem assignmentItem = provider.Items[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
             IDbField elementTypeField = assignmentItem.Fields[nameof(dsdbm_fields.DSDBM_MATRIX_ELEMENT_TYPE)];
             IDbField prefixField = assignmentItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_TALKGROUP_INDIVIDUAL_PREFIX)];
             IDbField identField = assignmentItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_TALKGROUP_INDIVIDUAL_IDENT)];
@@ -2118,8 +2110,8 @@ namespace Tiers.TxDmr
         private void ReportRecordsAndActionsForDeleteRecord(ITier tier, int assignmentRecord, DependencyCleanup cleanup, bool useVirtual, bool performDeletion, bool showMessages)
         {
             IProvider provider = tier.CurrentProvider;
-            IDbItem virtualItem = provider[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT];
-            IDbItem rawItem = provider[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
+            IDbItem virtualItem = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT];
+            IDbItem rawItem = provider.Items[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
 
 
             //track the correct table/item for access
@@ -2230,7 +2222,7 @@ namespace Tiers.TxDmr
             const dsdbm_items_main _16WAY_ITEM = dsdbm_items_main.DSDBM_16_WAY_SELECTOR_ASSIGNMENT;
             if (tier.CurrentProvider.Items.Exists((int)_16WAY_ITEM))
             {
-                IDbItem _16WayItem = tier.CurrentProvider[(int)_16WAY_ITEM];
+                IDbItem _16WayItem = tier.CurrentProvider.Items[(int)_16WAY_ITEM];
                 IDbField sixteenWayAssignmentTypeField = _16WayItem.Fields[nameof(dsdbm_fields.DSDBM_16WAY_SELECTOR_ASSIGNMENT_TRUNKED)];
                 cleanup.AddMessage((int)_16WAY_ITEM, Resources.SixteenWaySelectorAssignmentTypeWillBeReset, null);
                 // The selector assignment type goes back to the field's default value.
@@ -2278,7 +2270,7 @@ namespace Tiers.TxDmr
             dsdbm_items_main _16WayItemConstant = useVirtual ? VIRTUAL_16WAY_ITEM : RAW_16WAY_ITEM;
             string _16WayOptionRecordType = useVirtual ? VIRTUAL_RECORD_TYPE : RAW_RECORD_TYPE;
             string _16WayOptionNetworkId = useVirtual ? VIRTUAL_NETWORK : RAW_NETWORK;
-            IDbItem sixteenWayItem = provider[(int)_16WayItemConstant];
+            IDbItem sixteenWayItem = provider.Items[(int)_16WayItemConstant];
 
             //find any selectors that refer to the same zone name, workgroup name, and network.
             var selectors = sixteenWayItem.FindMatches(new[] { OPTION
@@ -2354,12 +2346,12 @@ namespace Tiers.TxDmr
         public bool ValidateDeleteConventionalChannel(ITier tier, int recordNumber)
         {
             IProvider provider = tier.CurrentProvider;
-            IDbItem item = provider[(int)dsdbm_items_main.DSDBM_CHANNEL];
+            IDbItem item = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
             int deletingZoneId = item.Fields[nameof(DSDBM_CHANNEL.ZoneID)].get_ValueLong(recordNumber);
             int deletingChannelNumber = item.Fields[nameof(DSDBM_CHANNEL.DSDBM_CHANNEL_CHANNEL_NUMBER)].get_ValueLong(recordNumber);
             string deletingChannelLabel = item.Fields[nameof(DSDBM_CHANNEL.ChannelLabel)].get_ValueString(recordNumber);
 
-            IDbItem assignmentItem = provider[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
+            IDbItem assignmentItem = provider.Items[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
             IDbField elementTypeField = assignmentItem.Fields[nameof(dsdbm_fields.DSDBM_MATRIX_ELEMENT_TYPE)];
             IDbField conventionalZoneField = assignmentItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_CONVENTIONAL_ZONE)];
             IDbField conventionalChannel = assignmentItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_CONVENTIONAL_CHANNEL_OR_GROUP)];
@@ -2384,12 +2376,12 @@ namespace Tiers.TxDmr
         public bool ValidateDeleteConventionalGroup(ITier tier, int recordNumber)
         {
             IProvider provider = tier.CurrentProvider;
-            IDbItem item = provider[(int)dsdbm_items_main.DSDBM_SCAN_GROUPS_ALL];
+            IDbItem item = provider.Items[(int)dsdbm_items_main.DSDBM_SCAN_GROUPS_ALL];
             int deletingZoneId = item.Fields[nameof(DSDBM_SCAN_GROUPS_ALL.ZoneID)].get_ValueLong(recordNumber);
             int deletingScanGroupNumber = item.Fields[nameof(DSDBM_SCAN_GROUPS_ALL.DSDBM_GROUP_GROUP_NUMBER_UI)].get_ValueLong(recordNumber);
             string deletingScanGroupLabel = item.Fields[nameof(DSDBM_SCAN_GROUPS_ALL.GroupLabel)].get_ValueString(recordNumber);
 
-            IDbItem assignmentItem = provider[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
+            IDbItem assignmentItem = provider.Items[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
             IDbField elementTypeField = assignmentItem.Fields[nameof(dsdbm_fields.DSDBM_MATRIX_ELEMENT_TYPE)];
             IDbField conventionalZoneField = assignmentItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_CONVENTIONAL_ZONE)];
             IDbField conventionalGroup = assignmentItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_CONVENTIONAL_CHANNEL_OR_GROUP)];
@@ -2441,8 +2433,8 @@ namespace Tiers.TxDmr
         public void UpdateAssignmentDimensionMemberNames(IProvider provider, MatrixDimension dimension, string originalName, string newName)
         {
             int networkId = TierSupportHelpers.Support(provider).TrunkedNetworks.GetCurrentNetworkId(provider);
-            IDbItem virtualAssignmentItem = provider[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT];
-            IDbItem rawAssignmentItem = provider[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
+            IDbItem virtualAssignmentItem = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT];
+            IDbItem rawAssignmentItem = provider.Items[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
 
             string dimensionField = dimension == MatrixDimension.Workgroup ? nameof(DSDBM_VIRTUAL_MATRIX_ASSIGNMENT.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_WORKGROUP_NAME) : nameof(DSDBM_VIRTUAL_MATRIX_ASSIGNMENT.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_ZONE_NAME);
             string crossNetworkDimensionField = dimension == MatrixDimension.Workgroup ? nameof(DSDBM_VIRTUAL_MATRIX_ASSIGNMENT.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_CROSS_MAPPING_WORKGROUP) : nameof(DSDBM_VIRTUAL_MATRIX_ASSIGNMENT.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_CROSS_MAPPING_ZONE);
@@ -2502,7 +2494,7 @@ namespace Tiers.TxDmr
 
         public virtual bool ValidateWorkgroupBroadcastAttributeChange(ITier tier, int recordNumber)
         {
-            string currentField = tier.CurrentProvider[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_WORKGROUP].Fields[nameof(DSDBM_VIRTUAL_MATRIX_WORKGROUP.DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME)].get_ValueString(recordNumber);
+            string currentField = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_WORKGROUP].Fields[nameof(DSDBM_VIRTUAL_MATRIX_WORKGROUP.DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME)].get_ValueString(recordNumber);
             if (TierSupportHelpers.Support(tier).DmrWorkgroups.IsEmergencyWorkgroup(tier.CurrentProvider, currentField))
             {
                 tier.Messenger.Notify(Resources.EmergencyWorkgroupsCannotBeBroadcast, NotifyStyle.Notification_Failure);
@@ -2513,7 +2505,7 @@ namespace Tiers.TxDmr
 
         public virtual bool ValidateWorkgroupReceiveOnlyAttributeChange(ITier tier, int recordNumber)
         {
-            string currentField = tier.CurrentProvider[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_WORKGROUP].Fields[nameof(DSDBM_VIRTUAL_MATRIX_WORKGROUP.DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME)].get_ValueString(recordNumber);
+            string currentField = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_WORKGROUP].Fields[nameof(DSDBM_VIRTUAL_MATRIX_WORKGROUP.DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME)].get_ValueString(recordNumber);
             if (TierSupportHelpers.Support(tier).DmrWorkgroups.IsEmergencyWorkgroup(tier.CurrentProvider, currentField))
             {
                 tier.Messenger.Notify(Resources.EmergencyWorkgroupsCannotBeReceiveOnly, NotifyStyle.Notification_Failure);
@@ -2527,7 +2519,7 @@ namespace Tiers.TxDmr
             const dsdbm_items_main WORKGROUPS = dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_WORKGROUP;
             const dsdbm_items_main ASSIGNMENT = dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP;
             IProvider provider = tier.CurrentProvider;
-            IDbItem workgroups = provider[(int)WORKGROUPS];
+            IDbItem workgroups = provider.Items[(int)WORKGROUPS];
 
             // Setting one flag clears the flags it excludes. Broadcast clears receive-only and
             // hidden, receive-only clears broadcast, and hidden clears broadcast.
@@ -2544,7 +2536,7 @@ namespace Tiers.TxDmr
                         break;
                     case nameof(DSDBM_VIRTUAL_MATRIX_WORKGROUP.DSDBM_WORKGROUP_HIDDEN):
                         {
-                            IDbItem matrixItem = provider[(int)ASSIGNMENT];
+                            IDbItem matrixItem = provider.Items[(int)ASSIGNMENT];
                             workgroups.Fields[nameof(DSDBM_VIRTUAL_MATRIX_WORKGROUP.DSDBM_WORKGROUP_BROADCAST)].set_ValueLong(recordNumber, 0);
                             string workgroupName = workgroups.Fields[nameof(DSDBM_VIRTUAL_MATRIX_WORKGROUP.DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME)].get_ValueString(recordNumber);
                             int networkRecordNumber = provider.get_Field(nameof(DSDBM_MPT_NETWORK.DSDBM_CURRENT_MPT_NETWORK_ID)).get_ValueLong(1);
@@ -2575,11 +2567,11 @@ namespace Tiers.TxDmr
         public bool ValidateDeleteConventionalZone(ITier tier, int recordNumber)
         {
             IProvider provider = tier.CurrentProvider;
-            IDbItem item = provider[(int)dsdbm_items_main.DSDBM_ZONE];
+            IDbItem item = provider.Items[(int)dsdbm_items_main.DSDBM_ZONE];
             int deletingZoneId = item.Fields[nameof(dsdbm_fields.DSDBM_ZONE_ID)].get_ValueLong(recordNumber);
             string deletingZoneLabel = item.Fields[nameof(dsdbm_fields.DSDBM_ZONE_LABEL)].get_ValueString(recordNumber);
 
-            IDbItem assignmentItem = provider[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
+            IDbItem assignmentItem = provider.Items[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
             IDbField elementTypeField = assignmentItem.Fields[nameof(dsdbm_fields.DSDBM_MATRIX_ELEMENT_TYPE)];
             IDbField conventionalZoneField = assignmentItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_CONVENTIONAL_ZONE)];
 
@@ -2603,10 +2595,10 @@ namespace Tiers.TxDmr
         {
             List<string> errorMessages = new List<string>();
 
-            IDbItem mptNetworkItem = provider[(int)dsdbm_items_main.DSDBM_MPT_NETWORK_IDTRACKER];
-            IDbItem workgroupItem = provider[(int)dsdbm_items_main.DSDBM_WORKGROUPS];
-            IDbItem zoneItem = provider[(int)dsdbm_items_main.DSDBM_MPT_DMR_ZONES];
-            IDbItem assignmentItem = provider[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
+            IDbItem mptNetworkItem = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORK_IDTRACKER];
+            IDbItem workgroupItem = provider.Items[(int)dsdbm_items_main.DSDBM_WORKGROUPS];
+            IDbItem zoneItem = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_DMR_ZONES];
+            IDbItem assignmentItem = provider.Items[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
             IEnumerable<string> dimensionZeroValues = TierSupportHelpers.Support(provider).DmrZones.GetSpecialDimensionNames(provider);
 
             for (int recordNumber = 1; recordNumber <= mptNetworkItem.RecordCount; ++recordNumber)
@@ -2665,8 +2657,8 @@ namespace Tiers.TxDmr
             List<string> errorMessages = new List<string>();
             bool visibleWorkgroupFound = false;
 
-            IDbItem mptNetworkItem = provider[(int)dsdbm_items_main.DSDBM_MPT_NETWORK_IDTRACKER];
-            IDbItem workgroupItem = provider[(int)dsdbm_items_main.DSDBM_WORKGROUPS];
+            IDbItem mptNetworkItem = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORK_IDTRACKER];
+            IDbItem workgroupItem = provider.Items[(int)dsdbm_items_main.DSDBM_WORKGROUPS];
 
             for (int recordNumber = 1; recordNumber <= mptNetworkItem.RecordCount; ++recordNumber)
             {
@@ -2690,7 +2682,7 @@ namespace Tiers.TxDmr
 
                 if (!visibleWorkgroupFound)
                 {
-                    string networkName = provider[(int)dsdbm_items_main.DSDBM_MPT_NETWORK_IDTRACKER].Fields[nameof(dsdbm_fields.DSDBM_MPT_NETWORK_LABEL)].get_ValueString(recordNumber);
+                    string networkName = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORK_IDTRACKER].Fields[nameof(dsdbm_fields.DSDBM_MPT_NETWORK_LABEL)].get_ValueString(recordNumber);
                     errorMessages.Add(networkName);  
                 }
             }
@@ -2700,7 +2692,7 @@ namespace Tiers.TxDmr
 
         public void OnConventionalZoneValidated(IProvider provider, int recordNumber)
         {
-            IDbItem virtualMatrixAssignmentItem = provider[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT];
+            IDbItem virtualMatrixAssignmentItem = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT];
             // The first channel or group offered in the new zone is taken. An empty list throws.
             int firstChannelOrGroup = GetConventionalChannelOrGroupRelationship(provider, recordNumber).GetItems(provider).First().Key;
             virtualMatrixAssignmentItem.Fields[nameof(DSDBM_VIRTUAL_MATRIX_ASSIGNMENT.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_CONVENTIONAL_CHANNEL_OR_GROUP)].set_ValueLong(recordNumber, firstChannelOrGroup);
@@ -2710,7 +2702,7 @@ namespace Tiers.TxDmr
         #region Multi-field combo
         public void GetNumComboItems(IProvider provider, ComboItems comboItems)
         {
-            IDbItem matrixAssignment = provider[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT];
+            IDbItem matrixAssignment = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT];
             IDbField groupNumFiled = matrixAssignment.Fields[nameof(DSDBM_VIRTUAL_MATRIX_ASSIGNMENT.DSDBM_VIRTUAL_MATRIX_MPT_DMR_NUMBER)];
 
             var query = from assignmentRecord in matrixAssignment.RecordNumbers

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Windows.Forms;
 using Garteno.DataSchema;
 using Tiers;
 using Tiers.T8200;
@@ -90,7 +89,7 @@ namespace Tiers.TxDmr
             // have no menu to fall back on.
             if (!newStateEnabled && menuAction == uichwm_menuActionId_t.uichwm_menu_channelDisplayToggle)
             {
-                IDbItem sdsTrunked = tier.CurrentProvider.HeadPartition.Items[dsdbi_t.dsdbi_MPT_LINKED_FUNCTIONS___STATUS_ICONS];
+                IDbItem sdsTrunked = tier.CurrentProvider.HeadPartition.Items[(int)dsdbi_t.dsdbi_MPT_LINKED_FUNCTIONS___STATUS_ICONS];
 
                 // Record 1 is read because this head item holds a single set of values.
                 if (sdsTrunked.Fields[dsdbm.dsdbmdsdbi_MPT_LINKED_FUNCTIONS___STATUS_ICONSdsdbmDSDBM_MPT_CHANNEL_DISPLAY].get_ValueLong(1) == (int)dsdbm_dsdbm_linkedFunctionIds_t.dsdbm_linkedFunctions_switchCh &&
@@ -103,7 +102,7 @@ namespace Tiers.TxDmr
 
             // Zone and workgroup items can be enabled only while the workgroup UI setting is
             // enabled; disabling them is always allowed.
-            if (tier.CurrentProvider.Items[dsdbi_t.dsdbi_MPT_USE_ZONE_WORKGROUP___UI].Fields[dsdbm.dsdbmdsdbi_MPT_USE_ZONE_WORKGROUP___UIdsdbmDSDBM_MPT_USE_ZONE_WORKGROUP_UI].get_ValueLong(1) != (int)dsdbm_inconvFeature_t.dsdbm_inconvFeature_enabled
+            if (tier.CurrentProvider.Items[(int)dsdbi_t.dsdbi_MPT_USE_ZONE_WORKGROUP___UI].Fields[dsdbm.dsdbmdsdbi_MPT_USE_ZONE_WORKGROUP___UIdsdbmDSDBM_MPT_USE_ZONE_WORKGROUP_UI].get_ValueLong(1) != (int)dsdbm_inconvFeature_t.dsdbm_inconvFeature_enabled
                 && newStateEnabled && (
                     menuAction == uichwm_menuActionId_t.uichwm_menu_setTextZone ||
                     menuAction == uichwm_menuActionId_t.uichwm_menu_sendToWorkgroup ||
@@ -159,7 +158,7 @@ namespace Tiers.TxDmr
         {
             // The send-to-workgroup label lives in the popup menu, unlike the trunked labels, so
             // it uses the popup field names.
-            string customSendToWorkgroupsMenuLabel = provider.HeadPartition.Items[dsdbi_t.dsdbi_UI].Fields[dsdbm.dsdbmdsdbi_UIdsdbmDSDBM_CUSTOM_SEND_TO_WORKGROUP_MENU_LABEL].get_ValueString(1);
+            string customSendToWorkgroupsMenuLabel = provider.HeadPartition.Items[(int)dsdbi_t.dsdbi_UI].Fields[dsdbm.dsdbmdsdbi_UIdsdbmDSDBM_CUSTOM_SEND_TO_WORKGROUP_MENU_LABEL].get_ValueString(1);
 
             SetCustomMenuLabel(provider,
                 dsdbm_items_head.dsdbi_HEAD_MENU_LEVEL_1___POPUP,
@@ -216,7 +215,7 @@ namespace Tiers.TxDmr
         private void SetCustomConventionalMenuLabel(IProvider provider, uichwm_menuLabelId_t labelId,
             string customLabelUiid)
         {
-            string customLabel = provider.HeadPartition.Items[dsdbi_t.dsdbi_UI].Fields[customLabelUiid].get_ValueString(1);
+            string customLabel = provider.HeadPartition.Items[(int)dsdbi_t.dsdbi_UI].Fields[customLabelUiid].get_ValueString(1);
 
             SetCustomMenuLabel(provider, dsdbm_items_head.dsdbi_HEAD_MENU_LEVEL_1, "DSDBM_CONV_CUSTOM_MENU_LABEL_DEFINED", "DSDBM_CONV_MENU_LABEL_ID", "DSDBM_CONV_MENU_STRING", labelId, customLabel);
         }
@@ -224,7 +223,7 @@ namespace Tiers.TxDmr
         private void SetCustomTrunkedMenuLabel(IProvider provider, uichwm_menuLabelId_t labelId,
             string customLabelUiid)
         {
-            string customLabel = provider.HeadPartition.Items[dsdbi_t.dsdbi_UI].Fields[customLabelUiid].get_ValueString(1);
+            string customLabel = provider.HeadPartition.Items[(int)dsdbi_t.dsdbi_UI].Fields[customLabelUiid].get_ValueString(1);
 
             SetCustomMenuLabel(provider, dsdbm_items_head.dsdbi_HEAD_MENU_LEVEL_1___TRUNKED, "DSDBM_TRUNKED_CUSTOM_MENU_LABEL_DEFINED", "DSDBM_TRUNKED_MENU_LABEL_ID", "DSDBM_TRUNKED_MENU_STRING", labelId, customLabel);
         }

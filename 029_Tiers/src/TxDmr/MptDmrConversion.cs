@@ -5,7 +5,6 @@ using Garteno.DataSchema.Torso;
 using Garteno.Utilities;
 using Tiers.Common;
 using Types;
-using Types.Settings;
 using XpaCore;
 using TerminalSupportSoftwareResources.Properties;
 
@@ -287,7 +286,7 @@ namespace Tiers.TxDmr
 
 			// The source section's field identifies the item whose record receives the converted
 			// address and, when a selected section is given, the entry type.
-			var validItem = ((IPartitionReader)provider).Items[((IPartitionReader)provider).Field[sourceSectionUiid].ItemId];
+			var validItem = ((IPartitionReader)provider).Items[((IPartitionReader)provider).Field(sourceSectionUiid).ItemId];
 
 			if (!string.IsNullOrEmpty(selectedSectionUiid))
 			{
@@ -319,7 +318,7 @@ namespace Tiers.TxDmr
 
 		private dsdbm_fleetType_t ConvertToFleetType(IProvider provider, string addressTypeUiid, int recordNumber)
 		{
-			var type = ((IPartitionReader)provider).Field[addressTypeUiid].ValueLong[recordNumber];
+			var type = ((IPartitionReader)provider).Field(addressTypeUiid).ValueLong(recordNumber);
 
 			// The matrix element field has its own coding: only 1 maps to MPT1327, and every other
 			// value maps to DMR group.
@@ -342,7 +341,7 @@ namespace Tiers.TxDmr
 			{
 				newValue = value == dsdbm_fleetType_t.MPT_DMR_CONVERSION_MPT1327 ? 1 : 5;
 			}
-			field.ValueLong[recordNumber] = newValue;
+			field.ValueLong(recordNumber, newValue);
 		}
 
 		private void ModifyFleetOptionsComboItems(IProvider provider, ComboItems comboItems)
@@ -356,7 +355,7 @@ namespace Tiers.TxDmr
 
 		private IEnumerable<dsdbm_fleetType_t> GetInvalidFleetOptionsByPrefixUiid(IProvider provider)
 		{
-			var emergencyUiid = ((IPartitionReader)provider).Field["DSDBM_DMR_USER_EMERGENCY_DIAL_SEQUENCE_PREFIX"].UIID;
+			var emergencyUiid = ((IPartitionReader)provider).Field("DSDBM_DMR_USER_EMERGENCY_DIAL_SEQUENCE_PREFIX").UIID;
 
 			// When the conversion was opened for the emergency dial sequence prefix, DMR group is
 			// removed from the choices; for any other prefix the combo is left unchanged.

@@ -4,20 +4,9 @@ using TerminalSupportSoftwareResources.Properties;
 using Garteno.DataSchema;
 using Tiers;
 using Tiers.Common;
-using Tiers.Common.W228;
-using Tiers.Common.MPCRadioFeatures;
-using Tiers.Calibration;
-using Tiers.Common.SrecIo;
 using Types;
 using Types.Vector;
-using Tiers.Common.TxConventional;
-using Tiers.Common.RxConventional;
-using ES3;
 using Tiers.T8200;
-using Tiers.T8000;
-using Tgc = Types.Common.Constants;
-using TyterSupportActivities.Common;
-using Tiers.TxGeneric;
 using Garteno.Utilities;
 
 namespace Tiers.TxDmr

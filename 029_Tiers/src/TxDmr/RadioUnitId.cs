@@ -10,7 +10,6 @@ using XpaCore;
 using static Garteno.DataSchema.iohp_portable16WayAssignment_t;
 using static Garteno.DataSchema.dsdbm_items_main;
 using Garteno.DataSchema.Torso;
-using Tiers.TxTrunked;
 
 namespace Tiers.TxDmr
 {

@@ -1,5 +1,4 @@
 using Garteno.Utilities;
-using Garteno.Utilities.UserPrompt;
 using Garteno.DataSchema;
 using Tiers.TxDmr;
 using GeneratedLabels;

@@ -1,5 +1,4 @@
 using Garteno.Utilities;
-using Garteno.Utilities.UserPrompt;
 using Garteno.DataSchema;
 using GeneratedLabels;
 using System.Collections.Generic;

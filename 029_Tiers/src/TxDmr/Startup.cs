@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Garteno.Utilities;
-using Garteno.Utilities.UserPrompt;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using GeneratedLabels;

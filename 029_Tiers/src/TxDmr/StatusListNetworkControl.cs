@@ -191,8 +191,8 @@ namespace Tiers.TxDmr
                 return;
             }
 
-            provider[LoneWorkerResponseStatuses[isConventional][0]].ResetToDefault(recordNumber);
-            provider[LoneWorkerResponseStatuses[isConventional][1]].ResetToDefault(recordNumber);
+            provider.Field(LoneWorkerResponseStatuses[isConventional][0]).ResetToDefault(recordNumber);
+            provider.Field(LoneWorkerResponseStatuses[isConventional][1]).ResetToDefault(recordNumber);
         }
 
         /// <summary>
@@ -371,8 +371,8 @@ namespace Tiers.TxDmr
 
         public void ResetLwResponseStatus(IProvider provider, string enableField, string disableField, int currentListRecord)
         {
-            provider[enableField].ResetToDefault(currentListRecord);
-            provider[disableField].ResetToDefault(currentListRecord);
+            provider.Field(enableField).ResetToDefault(currentListRecord);
+            provider.Field(disableField).ResetToDefault(currentListRecord);
         }
 
         /// <summary>

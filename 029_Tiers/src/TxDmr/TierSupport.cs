@@ -2,12 +2,14 @@ using Tiers.Common;
 using Tiers.Common.AlphaLabel;
 using Tiers.RadioAssembly;
 using Tiers.T8200;
-using Tiers.Common.DmrConventional;
 using Tiers.Common.UserInterface;
 using Tiers.Common.ForeignKeyRelationships;
 using Tiers.Common.MptDmrTrunking;
 using Tiers.TxDmr.MatrixAssignmentReferences;
 using Types;
+using Ptt = Tiers.T8200.Ptt;
+using Zones = Tiers.T8200.Zones;
+using Tiers.Common.DmrConventional;
 
 namespace Tiers.TxDmr
 {

@@ -1,10 +1,8 @@
 using System;
 using Garteno.DataSchema;
-using Garteno.DataSchema.Standard;
 using TerminalSupportSoftwareResources;
 using Tiers.Common;
 using Types;
-using ProviderExtensions = Types.ProviderExtensions;
 
 namespace Tiers.TxDmr
 {

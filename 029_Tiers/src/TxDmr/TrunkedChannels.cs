@@ -9,7 +9,6 @@ namespace Tiers.TxDmr
     using XpaCore;
     using TerminalSupportSoftwareResources.Properties;
     using UI = Garteno.DataSchema.dsdbm_items_main;
-    using P25 = Garteno.DataSchema.dsdbm_items_5e2f_x25_trunking;
     using Garteno.DataSchema.Torso;
     using Tiers.Common;
     using Tiers.Common.MptDmrTrunking;
@@ -38,7 +37,7 @@ namespace Tiers.TxDmr
         /// <param name="recordNumber">The record number. If -1, that tells the tier that channel wasn't created via copy/paste.</param>
         public void OnAddTrunkedChannel(IProvider provider, int recordNumber = -1)
         {
-            IDbItem channelItem = provider.Items[typeof(UI.DSDBM_MPT_TRUNKED_CHANNEL_BLOCKS)];
+            IDbItem channelItem = provider.Items[(int)UI.DSDBM_MPT_TRUNKED_CHANNELS];
 
             bool firstConstruction = false;
             // -1 means an interactive add. The new record is the last one, so its number is
@@ -53,7 +52,7 @@ namespace Tiers.TxDmr
                 channelItem.Fields["DSDBM_MPT_TRK_TX_CHAN_SPACE_UI"].set_ValueString(recordNumber, CommonGlobals.ConvertHzTokHz(channelItem.Fields["DSDBM_MPT_TRK_TX_CHAN_SPACE_UI"].get_ValueString(recordNumber)));
 
                 //copy field settings from selected table HARDVWARE SETTINGS
-                int settingsId = provider.Items[typeof(UI.DSDBM_MPT_TRUNKED_RADIO_HARDWARE)].Fields["DSDBM_MPT_TRK_PROFILE_ID"].get_ValueLong(1);
+                int settingsId = provider.Items[(int)UI.DSDBM_MPT_TRUNKED_CHANNEL_PROFILES].Fields["DSDBM_MPT_TRK_PROFILE_ID"].get_ValueLong(1);
                 // The hardware profile is read from record 1 of the hardware table, so every new
                 // block gets the profile from there.
                 channelItem.Fields["DSDBM_MPT_TRUNKED_CHANNEL_BLOCKS_PROFILE_ID"].set_ValueLong(recordNumber, settingsId);
@@ -66,11 +65,11 @@ namespace Tiers.TxDmr
             channelItem.Fields["DSDBM_MPT_TRK_START_CHANNEL_UI"].set_ValueLong(recordNumber, _spareChannelId);
             channelItem.Fields["DSDBM_MPT_TRK_STOP_CHANNEL_UI"].set_ValueLong(recordNumber, _spareChannelId);
 
-            int networkId = provider.Items[typeof(UI.DSDBM_CURRENT_MPT_NETWORK_ID)].Fields["DSDBM_CURRENT_MPT_NETWORK_ID"].get_ValueLong(1);
+            int networkId = provider.Items[(int)UI.DSDBM_GLOBAL_NAVIGATOR_STORAGE_POSITIONS].Fields["DSDBM_CURRENT_MPT_NETWORK_ID"].get_ValueLong(1);
             // The current network ID is an index into the tracker table. The stored value is the
             // tracker entry, which is what the target-table filter in ValidateTrunkedChannels
             // matches on.
-            networkId = provider.Items[typeof(UI.DSDBM_MPT_NETWORK_IDTRACKER)].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].get_ValueLong(networkId);
+            networkId = provider.Items[(int)UI.DSDBM_MPT_NETWORK_IDTRACKER].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].get_ValueLong(networkId);
             channelItem.Fields["DSDBM_MPT_TRK_NETWORK_ID"].set_ValueLong(recordNumber, networkId);
 
             // Compliance power is applied only on an interactive add, so pasted or copied channels
@@ -108,7 +107,7 @@ namespace Tiers.TxDmr
             int startChannel = 1;
             bool isAvailable = true;
 
-            IDbItem item = provider.Items[typeof(UI.DSDBM_MPT_TRUNKED_CHANNEL_BLOCKS)];
+            IDbItem item = provider.Items[(int)UI.DSDBM_MPT_TRUNKED_CHANNELS];
             // Tries candidate channels from 1 up to the start field's maximum. If none is free,
             // startChannel ends one past that maximum, which CanAddTrunkChannel treats as "no more
             // channels".
@@ -176,10 +175,10 @@ namespace Tiers.TxDmr
             int prevStopChannel = 0;
             string msg = string.Empty;
 
-            IDbItem item = tier.CurrentProvider.Items[typeof(UI.DSDBM_MPT_TRUNKED_CHANNEL_BLOCKS)];
-            IDbItem itemTarget = tier.CurrentProvider.Items[typeof(UI.DSDBM_TRUNKED_CHANNEL_BLOCKS)];
+            IDbItem item = tier.CurrentProvider.Items[(int)UI.DSDBM_MPT_TRUNKED_CHANNELS];
+            IDbItem itemTarget = tier.CurrentProvider.Items[(int)UI.DSDBM_TRKED_CHAN_BLOCK];
             int networkId = tier.CurrentProvider.get_Field("DSDBM_CURRENT_MPT_NETWORK_ID").get_ValueLong(1);
-            networkId = tier.CurrentProvider.Items[typeof(UI.DSDBM_MPT_NETWORK_IDTRACKER)].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].get_ValueLong(networkId);
+            networkId = tier.CurrentProvider.Items[(int)UI.DSDBM_MPT_NETWORK_IDTRACKER].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].get_ValueLong(networkId);
 
             bool beyondRegularRange = false;
 
@@ -276,7 +275,7 @@ namespace Tiers.TxDmr
         /// <returns>ValidationResult</returns>
         public ValidationResult FinalValidate(ITier tier)
         {
-            IDbItem itemTarget = tier.CurrentProvider.Items[typeof(UI.DSDBM_TRUNKED_CHANNEL_BLOCKS)];
+            IDbItem itemTarget = tier.CurrentProvider.Items[(int)UI.DSDBM_TRKED_CHAN_BLOCK];
 
             foreach (int idx in itemTarget.RecordNumbers)
             {
@@ -304,7 +303,7 @@ namespace Tiers.TxDmr
             VLong recordIDsToRemove = new VLong();
             bool orphaningOccurrred = false;
 
-            IDbItem huntTable = tier.CurrentProvider.Items[typeof(P25.DSDBM_MPT_HUNT_CHANNEL)];
+            IDbItem huntTable = tier.CurrentProvider.Items[(int)UI.DSDBM_MPT_NORMAL_HUNT_CHANNELS];
 
             // go one at a time, compare hunt channel items with all trunked channels
             for (int r = 1; r <= huntTable.RecordCount; r++)
@@ -332,7 +331,7 @@ namespace Tiers.TxDmr
                 {
                     // default to the beginning of the first hunting block, which should be safe.
                     huntTable.Fields["DSDBM_MPT_HUNT_CHANNEL_IDT"].set_ValueLong(observingRecord,
-                        tier.CurrentProvider.Items[typeof(UI.DSDBM_MPT_TRUNKED_CHANNEL_BLOCKS)].Fields["DSDBM_MPT_TRK_START_CHANNEL_UI"].get_ValueLong(1));
+                        tier.CurrentProvider.Items[(int)UI.DSDBM_MPT_TRUNKED_CHANNELS].Fields["DSDBM_MPT_TRK_START_CHANNEL_UI"].get_ValueLong(1));
                 }
 
                 orphaningOccurrred = true;
@@ -357,7 +356,7 @@ namespace Tiers.TxDmr
         /// <returns></returns>
         private bool IsChannelIdInABlock(ITier tier, int channelId)
         {
-            IDbItem trunkTable = tier.CurrentProvider.Items[typeof(UI.DSDBM_MPT_TRUNKED_CHANNEL_BLOCKS)];
+            IDbItem trunkTable = tier.CurrentProvider.Items[(int)UI.DSDBM_MPT_TRUNKED_CHANNELS];
             for (int r = 1; r <= trunkTable.RecordCount; r++)
             {
                 if (channelId >= trunkTable.Fields["DSDBM_MPT_TRK_START_CHANNEL_UI"].get_ValueLong(r)
@@ -380,7 +379,7 @@ namespace Tiers.TxDmr
         /// <returns>Return boolean</returns>
         public bool SpacingFieldEnableState(ITier tier, int recordNumber, int startId = -1, int stopId = -1)
         {
-            IDbItem item = tier.CurrentProvider.Items[typeof(UI.DSDBM_MPT_TRUNKED_CHANNEL_BLOCKS)];
+            IDbItem item = tier.CurrentProvider.Items[(int)UI.DSDBM_MPT_TRUNKED_CHANNELS];
 
             // -1 means no pending value was passed in. The stored value is read instead, so the UI
             // can check a value before it is committed.
@@ -413,7 +412,7 @@ namespace Tiers.TxDmr
             // The found ID is checked against the stop field's maximum. FindSpareID searches up to
             // the start field's maximum, so this catches the max + 1 it returns when every channel
             // is in use.
-            if (_spareChannelId > tier.CurrentProvider.Items[typeof(UI.DSDBM_MPT_TRUNKED_CHANNEL_BLOCKS)].Fields["DSDBM_MPT_TRK_STOP_CHANNEL_UI"].Max)
+            if (_spareChannelId > tier.CurrentProvider.Items[(int)UI.DSDBM_MPT_TRUNKED_CHANNELS].Fields["DSDBM_MPT_TRK_STOP_CHANNEL_UI"].Max)
             {
                 string msg = Resources.NoMoreChannelsAvailableToAdd;
                 tier.Messenger.Notify(msg);
@@ -469,7 +468,7 @@ namespace Tiers.TxDmr
         /// <returns></returns>
         public bool ValidateStopFrequencies(ITier tier, int recordNr, int start = -1, int stop = -1)
         {
-            IDbItem item = tier.CurrentProvider.Items[typeof(UI.DSDBM_MPT_TRUNKED_CHANNEL_BLOCKS)];
+            IDbItem item = tier.CurrentProvider.Items[(int)UI.DSDBM_MPT_TRUNKED_CHANNELS];
             if (start == -1)
             {
                 start = item.Fields["DSDBM_MPT_TRK_START_CHANNEL_UI"].get_ValueLong(recordNr);

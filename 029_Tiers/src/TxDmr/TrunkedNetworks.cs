@@ -1,17 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Forms;
 using Garteno.DataSchema;
 using Tiers.Common;
 using Tiers.Common.AlphaLabel;
-using Tiers.Common.SoftKeyListProvider;
 using Tiers.T8200;
-using Tiers.TxDmr.DmrAssignments;
 using TerminalSupportSoftwareResources.Properties;
 using Types;
 using Types.Handlers;
 using XpaCore;
+using Garteno.Utilities;
 
 namespace Tiers.TxDmr
 {
@@ -92,7 +90,7 @@ namespace Tiers.TxDmr
             _rawDoNotAddRecordOnAddNetwork.Add(dsdbm_items_main.DSDBM_MPT_DMR_16_WAY_NETWORKS);
             // Only 16-way records whose record type is 1 carry a network ID to shift; other record
             // types are skipped.
-            _networkIdFilter.Add((int)dsdbm_items_main.DSDBM_MPT_DMR_16_WAY_NETWORKS, (i, r) => i.Fields["DSDBM_16_WAY_RECORD_TYPE"].ValueLong[r] == 1);
+            _networkIdFilter.Add((int)dsdbm_items_main.DSDBM_MPT_DMR_16_WAY_NETWORKS, (i, r) => i.Fields["DSDBM_16_WAY_RECORD_TYPE"].ValueLong(r) == 1);
             _virtualMappings.Add(dsdbm_items_main.DSDBM_MPT_DMR_16_WAY_NETWORKS_UI_VIRTUAL, "DSDBM_MPT_DMR_16_WAY_NETWORK_ID_TRUNKED");
 
             _rawMappings.Add(dsdbm_items_main.DSDBM_DMR_NETWORK_IDENTITY, "DSDBM_DMR_NETWORK_IDENTITY_NETWORK_ID");
@@ -166,7 +164,7 @@ namespace Tiers.TxDmr
             var trunkIndex = newMptNetworkRecord;
             var mptNetId = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS]
                                .Fields["DSDBM_MPT_NETWORK_IDTRACKER"]
-                               .ValueLong[trunkIndex];
+                               .ValueLong(trunkIndex);
 
             // Profiles are copied to their virtual form before the grid refresh so the grid shows
             // the new network's profiles.
@@ -200,7 +198,7 @@ namespace Tiers.TxDmr
             var provider = tier.CurrentProvider;
             var networkIdToReplace = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS]
                                              .Fields["DSDBM_MPT_NETWORK_IDTRACKER"]
-                                             .ValueLong[recordNumber];
+                                             .ValueLong(recordNumber);
 
             foreach (var rawMappingkvp in _rawMappings)
             {
@@ -255,7 +253,7 @@ namespace Tiers.TxDmr
                     // Only records that pass the item's filter are shifted, so filtered-out
                     // records keep their stored value. OnPreWrite must use the same filter, or
                     // those values would drift by one on every read/write cycle.
-                    currentItem.Fields[_rawMappings[rawMappingKvp.Key]].ValueLong[i] = currentItem.Fields[_rawMappings[rawMappingKvp.Key]].ValueLong[i] + 1;
+                    currentItem.Fields[_rawMappings[rawMappingKvp.Key]].ValueLong(i, currentItem.Fields[_rawMappings[rawMappingKvp.Key]].ValueLong(i) + 1);
                 }
             }
         }
@@ -282,7 +280,7 @@ namespace Tiers.TxDmr
                     // Reverses OnPostRead using the same filter. A stored 3 reads as 4 and is
                     // written back as 3; skipping either half shifts every dependent network ID by
                     // one.
-                    currentField.ValueLong[i] = currentField.ValueLong[i] - 1;
+                    currentField.ValueLong(i, currentField.ValueLong(i) - 1);
                 }
 
                 // Sorting happens after the decrement, so rows are ordered by the stored
@@ -325,7 +323,7 @@ namespace Tiers.TxDmr
             var mptNetworkItem = currentProvider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS];
             // Assumes the new network was appended as the last record, so its tracker ID is read
             // from the final record.
-            mptNetworksTrackerId = mptNetworkItem.Fields["DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong[mptNetworkItem.RecordCount];
+            mptNetworksTrackerId = mptNetworkItem.Fields["DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong(mptNetworkItem.RecordCount);
 
             foreach (var rawMappingKvp in _rawMappings)
             {
@@ -340,7 +338,7 @@ namespace Tiers.TxDmr
                 // last inserted record number survives the loop, and that number is passed to the
                 // workgroup subscriptions below.
                 initialRecordNumberForRecordInsertion = currentItem.AddRecord(true, true);
-                currentItem.Fields[_rawMappings[rawMappingKvp.Key]].ValueLong[initialRecordNumberForRecordInsertion] = mptNetworksTrackerId;
+                currentItem.Fields[_rawMappings[rawMappingKvp.Key]].ValueLong(initialRecordNumberForRecordInsertion, mptNetworksTrackerId);
             }
 
             if (TierTypeProperties.IsPortable(tier))
@@ -378,10 +376,10 @@ namespace Tiers.TxDmr
             // source's ID is read from recordNumber - 1 and the copy's ID from recordNumber.
             var oldMptNetId = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS]
                                       .Fields["DSDBM_MPT_NETWORK_IDTRACKER"]
-                                      .ValueLong[recordNumber - 1];
+                                      .ValueLong(recordNumber - 1);
             var newMptNetId = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS]
                                       .Fields["DSDBM_MPT_NETWORK_IDTRACKER"]
-                                      .ValueLong[recordNumber];
+                                      .ValueLong(recordNumber);
 
             foreach (var rawMappingKvp in _rawMappings)
             {
@@ -451,7 +449,7 @@ namespace Tiers.TxDmr
             var provider = tier.CurrentProvider;
             // The ID is read at recordNumber after the base call, so that record must still hold
             // the network being deleted when this line runs.
-            var netIdToDelete = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong[recordNumber];
+            var netIdToDelete = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong(recordNumber);
 
             foreach (var rawMappingkvp in _rawMappings)
             {
@@ -556,7 +554,7 @@ namespace Tiers.TxDmr
 
         private bool GetTxVoiceHeadersEnabledState(IProvider provider, int recordNumber)
         {
-            var networkId = provider.Items[(int)dsdbm_items_main.DSDBM_DMR_NETWORK_IDENTITY].Fields["DSDBM_DMR_NETWORK_IDENTITY_NETWORK_ID"].ValueLong[recordNumber];
+            var networkId = provider.Items[(int)dsdbm_items_main.DSDBM_DMR_NETWORK_IDENTITY].Fields["DSDBM_DMR_NETWORK_IDENTITY_NETWORK_ID"].ValueLong(recordNumber);
 
             // Voice headers are enabled for any network type except conventional, looked up by the
             // identity record's network ID.
@@ -644,7 +642,7 @@ namespace Tiers.TxDmr
             foreach (var srcRecordNumber in networks.RecordNumbers)
             {
                 var dstRecordNumber = destination.AddRecord();
-                destination.Fields[networkIdUiid].ValueLong[dstRecordNumber] = networks.Fields["DSDBM_MPT_NETWORKS_ID"].ValueLong[srcRecordNumber];
+                destination.Fields[networkIdUiid].ValueLong(dstRecordNumber, networks.Fields["DSDBM_MPT_NETWORKS_ID"].ValueLong(srcRecordNumber));
             }
         }
 
@@ -678,7 +676,7 @@ namespace Tiers.TxDmr
                 // Only records of conventional networks are zeroed; this looks up the network type
                 // by the field's own record number.
                 if (GetNetworkType(destProvider, recordNumber) != dsdbm_dmrNetworkType_t.DSDBM_DMR_NETWORK_TYPE_CONVENTIONAL) { continue; }
-                field.ValueLong[recordNumber] = 0;
+                field.ValueLong(recordNumber, 0);
             }
         }
 

@@ -51,14 +51,14 @@ namespace Tiers.TxDmr
 
         public void Get3WayComboItems(IProvider provider, ComboItems comboItems, int recordNumber)
         {
-            var assignment = (iohp_portable3WayAssignment_t)provider.Items[DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED].Fields["DSDBM_3WAY_SELECTOR_ASSIGNMENT_TRUNKED"].ValueLong(recordNumber);
+            var assignment = (iohp_portable3WayAssignment_t)provider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED].Fields["DSDBM_3WAY_SELECTOR_ASSIGNMENT_TRUNKED"].ValueLong(recordNumber);
             Get3WayComboItems(provider, comboItems, recordNumber, assignment);
         }
 
         public void Get3WayComboItems(IProvider provider, ComboItems comboItems, int recordNumber, iohp_portable3WayAssignment_t threeWayAssignmentType)
         {
             comboItems.Clear();
-            var mptNetworkRecordNumber = provider.Items[DSDBM_items_main.DSDBM_MPT_NETWORKS].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong(recordNumber);
+            var mptNetworkRecordNumber = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong(recordNumber);
             switch (threeWayAssignmentType)
             {
                 case iohp_portable3WayAssignment_t.Disabled:
@@ -69,7 +69,7 @@ namespace Tiers.TxDmr
                 }
                 case iohp_portable3WayAssignment_t.NetworkId:
                 {
-                    var mptItem = provider.Items[DSDBM_items_main.DSDBM_MPT_NETWORKS];
+                    var mptItem = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS];
                     for (var i = 1; i <= mptItem.RecordCount; i++)
                     {
                         comboItems.Add(mptItem.Fields["DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong(i).ToString());
@@ -91,7 +91,7 @@ namespace Tiers.TxDmr
 
         public void Get16WayFilterComboItems(IProvider provider, ComboItems comboItems)
         {
-            var assignment = (iohp_portable16WayAssignment_t) provider.Items[DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED].Fields["DSDBM_16WAY_SELECTOR_ASSIGNMENT_TRUNKED"].ValueLong(1);
+            var assignment = (iohp_portable16WayAssignment_t) provider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED].Fields["DSDBM_16WAY_SELECTOR_ASSIGNMENT_TRUNKED"].ValueLong(1);
             comboItems.Clear();
             if (assignment == iohp_portable16WayAssignment_t.ZonesAndWorkgroups)
             {
@@ -105,14 +105,14 @@ namespace Tiers.TxDmr
 
         public void Get16WayComboItems(IProvider provider, ComboItems comboItems, int recordNumber, bool useVirtualItems = false)
         {
-            var threeWayAssignment = (iohp_portable16WayAssignment_t)provider.Items[DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED].Fields["DSDBM_16WAY_SELECTOR_ASSIGNMENT_TRUNKED"].ValueLong(1);
+            var threeWayAssignment = (iohp_portable16WayAssignment_t)provider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED].Fields["DSDBM_16WAY_SELECTOR_ASSIGNMENT_TRUNKED"].ValueLong(1);
             Get16WayComboItems(provider, recordNumber, provider.get_Field("DSDBM_CURRENT_MPT_NETWORK_ID").ValueLong(1), comboItems, threeWayAssignment, useVirtualItems);
         }
 
         public void Get16WayComboItems(IProvider provider, int recordNumber, int networkRecordNumber, ComboItems comboItems, iohp_portable16WayAssignment_t sixteenWayAssignmentType, bool useVirtualItems = false)
         {
             comboItems.Clear();
-            var mptNetworkRecordNumber = provider.Items[DSDBM_items_main.DSDBM_MPT_NETWORKS].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong(networkRecordNumber);
+            var mptNetworkRecordNumber = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong(networkRecordNumber);
             switch (sixteenWayAssignmentType)
             {
                 case iohp_portable16WayAssignment_t.Disabled:
@@ -137,7 +137,7 @@ namespace Tiers.TxDmr
                 }
                 case iohp_portable16WayAssignment_t.ZonesAndWorkgroups:
                 {
-                    var filterValue = provider.Items[DSDBM_items_main.DSDBM_VIRTUAL_16_WAY_SELECTOR].Fields["DSDBM_16_WAY_OPTION_FILTER_TRUNKED"].ValueString(recordNumber);
+                    var filterValue = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_16_WAY_SELECTOR].Fields["DSDBM_16_WAY_OPTION_FILTER_TRUNKED"].ValueString(recordNumber);
                     comboItems.AddRange(TierSupportHelpers.Support(provider).Matrix.GetWorkgroupsWithAssignmentsForZone(provider, mptNetworkRecordNumber, filterValue));
                     break;
                 }
@@ -198,7 +198,7 @@ namespace Tiers.TxDmr
 
         public bool CanAssignValueToPosition(IProvider provider, int recordNumber)
         {
-            var threeWayAssignment = (iohp_portable3WayAssignment_t)provider.Items[DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED].Fields["DSDBM_3WAY_SELECTOR_ASSIGNMENT_TRUNKED"].ValueLong(recordNumber);
+            var threeWayAssignment = (iohp_portable3WayAssignment_t)provider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED].Fields["DSDBM_3WAY_SELECTOR_ASSIGNMENT_TRUNKED"].ValueLong(recordNumber);
             return threeWayAssignment == iohp_portable3WayAssignment_t.NetworkId ||
                    threeWayAssignment == iohp_portable3WayAssignment_t.Workgroups ||
                    threeWayAssignment == iohp_portable3WayAssignment_t.Zones;
@@ -217,8 +217,8 @@ namespace Tiers.TxDmr
 
         public virtual void OnChangeTrunkedNetwork(IProvider provider, int newNetworkId)
         {
-            var fullDynamic = provider.Items[DSDBM_items_main.DSDBM_PORTABLE_16_WAY_SELECTOR];
-            var trunkedDynamic = provider.Items[DSDBM_items_main.DSDBM_VIRTUAL_16_WAY_SELECTOR];
+            var fullDynamic = provider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_16_WAY_SELECTOR];
+            var trunkedDynamic = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_16_WAY_SELECTOR];
             // The virtual table holds only one network at a time. It is emptied and then refilled
             // with that network's trunked records, and the "_TRUNKED" suffix maps the raw field
             // names to their virtual counterparts.
@@ -272,8 +272,8 @@ namespace Tiers.TxDmr
 
         public void Persist16WayToRaw(IProvider provider)
         {
-            var storedItem = provider.Items[DSDBM_items_main.DSDBM_VIRTUAL_16_WAY_SELECTOR];
-            var fullDynamic = provider.Items[DSDBM_items_main.DSDBM_PORTABLE_16_WAY_SELECTOR];
+            var storedItem = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_16_WAY_SELECTOR];
+            var fullDynamic = provider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_16_WAY_SELECTOR];
             var mptNetworkId = TierSupportHelpers.Support(provider).TrunkedNetworks.GetCurrentNetworkId(provider);
             // This is the reverse of OnChangeTrunkedNetwork. The current network's trunked records
             // are removed from the full table and then replaced by the edited virtual rows. Other
@@ -338,8 +338,8 @@ namespace Tiers.TxDmr
 
         private void Create16WayRecordsForNetwork(IProvider provider, int mptNetworkId)
         {
-            var dynamic = provider.Items[DSDBM_items_main.DSDBM_PORTABLE_16_WAY_SELECTOR];
-            var sixteenWay = provider.Items[DSDBM_items_main.DSDBM_VIRTUAL_16_WAY_SELECTOR];
+            var dynamic = provider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_16_WAY_SELECTOR];
+            var sixteenWay = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_16_WAY_SELECTOR];
             // One record is created per virtual selector position, numbered from 1, and tagged
             // with this network and the Trunked type. This is the shape that Assign16WayValues and
             // the filtered copies expect.
@@ -387,8 +387,8 @@ namespace Tiers.TxDmr
 
         public virtual bool OnChange16WayAssignmentType(ITier tier, iohp_portable16WayAssignment_t newAssignment, bool manuallyValidating)
         {
-            var selectorSettings = tier.CurrentProvider.Items[DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED];
-            var mptNetworksItem = tier.CurrentProvider.Items[DSDBM_items_main.DSDBM_MPT_NETWORKS];
+            var selectorSettings = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED];
+            var mptNetworksItem = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS];
 
             // The workgroup UI setting limits the 16-way types. Some types need it on and
             // PresetCall needs it off. The check runs before any data is changed.
@@ -405,7 +405,7 @@ namespace Tiers.TxDmr
             switch (newAssignment)
             {
                 case iohp_portable16WayAssignment_t.PresetCall:
-                    var presetCalls = tier.CurrentProvider.Items[DSDBM_items_main.DSDBM_MPT_PRESET_CALL];
+                    var presetCalls = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_MPT_PRESET_CALL];
                     // PresetCall is refused unless every network has at least one preset call,
                     // because each network's positions are filled from its own calls.
                     foreach (var mptNetworkRecordNumber in mptNetworksItem.RecordNumbers)
@@ -573,7 +573,7 @@ namespace Tiers.TxDmr
                 Get16WayComboItems(provider, -1, networkRecordNumber,comboItems, newAssignment, useVirtualItems);
             }
             var values = comboItems.Keys.ToList();
-            var mptNetworkId = provider.Items[DSDBM_items_main.DSDBM_MPT_NETWORKS].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong(networkRecordNumber);
+            var mptNetworkId = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong(networkRecordNumber);
             switch (newAssignment)
             {
                 case iohp_portable16WayAssignment_t.Disabled:
@@ -587,7 +587,7 @@ namespace Tiers.TxDmr
                     // always has a value, and the user is told.
                     if (values.Count == 0)
                     {
-                        var presetCalls = provider.Items[DSDBM_items_main.DSDBM_MPT_PRESET_CALL];
+                        var presetCalls = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_PRESET_CALL];
                         var presetCallRecord = presetCalls.AddRecord();
                         presetCalls.Fields["DSDBM_MPT_PRESET_CALL_NETWORK_ID"].ValueLong(presetCallRecord, mptNetworkId);
                         values.Add(presetCalls.Fields["DSDBM_MPT_PRESET_CALL_LABEL"].ValueString(presetCallRecord));
@@ -619,14 +619,14 @@ namespace Tiers.TxDmr
         private void ChangePttPressCallSetupValues(IProvider provider, dsdbm_enable_t newState)
         {
             // Only the first record is written, because the setting is read from record 1.
-            var dsdbm_item = provider.Items[DSDBM_items_main.DSDBM_DEFAULT_DSDBM]; //Setting value = 1 on first record is hard-wired in Portable.
+            var dsdbm_item = provider.Items[(int)dsdbm_items_main.DSDBM_DEFAULT_DSDBM]; //Setting value = 1 on first record is hard-wired in Portable.
             dsdbm_item.Fields["PTTPressCallSetup1"].ValueLong(1, (int) newState);
             dsdbm_item.Fields["PTTPressCallSetup2"].ValueLong(1, (int) newState);
         }
 
         private void ChangeIdleDisplayMode(IProvider provider, uichwm_mptIdleDisplay_t newVaue)
         {
-            var mptItem = provider.Items[DSDBM_items_main.DSDBM_MACRO_FLEET_PARAMETERS];
+            var mptItem = provider.Items[(int)dsdbm_items_main.DSDBM_MACRO_FLEET_PARAMETERS];
             mptItem.Fields["DSDBM_MPT_IDLE_DISPLAY"].ValueLong(1, (int)newVaue);
         }
 
@@ -645,10 +645,10 @@ namespace Tiers.TxDmr
             {
                 // With no assigned zones, the last workgroup record and the last zone record are
                 // used. The network is not checked here.
-                var workgroups = provider.Items[DSDBM_items_main.DSDBM_WORKGROUPS];
+                var workgroups = provider.Items[(int)dsdbm_items_main.DSDBM_WORKGROUPS];
                 var workgroupName = workgroups.Fields["DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME"].ValueString(workgroups.RecordCount);
 
-                var zones = provider.Items[DSDBM_items_main.DSDBM_MPT_DMR_ZONES];
+                var zones = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_DMR_ZONES];
                 var zoneName = zones.Fields["DSDBM_VIRTUAL_MATRIX_ZONE_NAME"].ValueString(zones.RecordCount);
 
                 Assign16WayValues(provider, networkRecordNumber, new List<string> { zoneName }, new List<string> { workgroupName });
@@ -657,15 +657,15 @@ namespace Tiers.TxDmr
 
         public virtual void Assign16WayValues(IProvider provider, int networkRecordNumber, List<string> zoneNameComboValues, List<string> optionComboValues)
         {
-            var mptNetworkId = provider.Items[DSDBM_items_main.DSDBM_MPT_NETWORKS].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong(networkRecordNumber);
-            var sixteenWayItem = provider.Items[DSDBM_items_main.DSDBM_PORTABLE_16_WAY_SELECTOR];
+            var mptNetworkId = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong(networkRecordNumber);
+            var sixteenWayItem = provider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_16_WAY_SELECTOR];
             // The matching records come back in table order. Position N is written to the N-th
             // match, so the records are assumed to be in position order.
             var cachedRecords = sixteenWayItem.FindMatches(new[] { "DSDBM_16_WAY_RECORD_TYPE", "DSDBM_MPT_DMR_16_WAY_NETWORK_ID" }, new object[] { iohp_portableSelectorSettings_t.Trunked, mptNetworkId });
             // Positions run from 0 to MaxRecords - 1 of the virtual selector. cachedRecords must
             // hold at least that many trunked records for this network, otherwise
             // recordNumbers[index] throws.
-            for (var selectorPosition = 0; selectorPosition <= provider.Items[DSDBM_items_main.DSDBM_VIRTUAL_16_WAY_SELECTOR].MaxRecords - 1; selectorPosition++)
+            for (var selectorPosition = 0; selectorPosition <= provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_16_WAY_SELECTOR].MaxRecords - 1; selectorPosition++)
             {
                 Assign16WayValueFromCollection(sixteenWayItem, "DSDBM_16_WAY_OPTION_TRUNKED", cachedRecords, selectorPosition, optionComboValues);
                 Assign16WayValueFromCollection(sixteenWayItem, "DSDBM_16_WAY_OPTION_FILTER_TRUNKED", cachedRecords, selectorPosition, zoneNameComboValues);
@@ -804,7 +804,7 @@ namespace Tiers.TxDmr
 
         public void MakeSelectorOperationTheSameAcrossNetworksOnBackwardsCompatibility(IProvider destProvider)
         {
-            var portableNetworkItem = destProvider.Items[DSDBM_items_main.DSDBM_PORTABLE];
+            var portableNetworkItem = destProvider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE];
             var sixteenWayOperationField = portableNetworkItem.Fields["DSDBM_16WAY_SELECTOR_OPERATION"];
             var threeWayOperationField = portableNetworkItem.Fields["DSDBM_3WAY_SELECTOR_OPERATION"];
             var settingsTypeField = portableNetworkItem.Fields["DSDBM_SELECTOR_SETTINGS_TYPE"];
@@ -852,7 +852,7 @@ namespace Tiers.TxDmr
             // The start-up zone and workgroup are refreshed whenever zones or workgroups are in
             // use before or after the change, so switching either of them off also updates the
             // start-up values.
-            if (provider.Items.Exists(DSDBM_items_main.DSDBM_PORTABLE))
+            if (provider.Items.Exists(dsdbm_items_main.DSDBM_PORTABLE))
             {
                 var mptRecords = provider.Items[120].RecordNumbers;
                 var oldUsingZones = UsingZones(provider);
@@ -883,7 +883,7 @@ namespace Tiers.TxDmr
 
         public void Update3WayAssignmentTypes(IProvider provider, iohp_portable3WayAssignment_t newAssignment)
         {
-            var selectorSettings = provider.Items[DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED];
+            var selectorSettings = provider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED];
             foreach (var record in selectorSettings.RecordNumbers)
             {
                 Update3WayAssignmentType(provider, record, newAssignment);
@@ -908,7 +908,7 @@ namespace Tiers.TxDmr
                     // On3WaySelectorChange keeps them mirrored afterwards.
                     if (recordNumber != 1)
                     {
-                        var selectorItem = provider.Items[DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED];
+                        var selectorItem = provider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED];
                         Assign3WayValues(provider, recordNumber, selectorItem.Fields["DSDBM_3WAY_TRUNKED_VALUE_A"].ValueString(1), selectorItem.Fields["DSDBM_3WAY_TRUNKED_VALUE_B"].ValueString(1), selectorItem.Fields["DSDBM_3WAY_TRUNKED_VALUE_C"].ValueString(1));
                     }
                     else
@@ -947,7 +947,7 @@ namespace Tiers.TxDmr
 
         private void Assign3WayValues(IProvider provider, int recordNumber, string value1, string value2, string value3)
         {
-            var selectorItem = provider.Items[DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED];
+            var selectorItem = provider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED];
             selectorItem.Fields["DSDBM_3WAY_TRUNKED_VALUE_A"].ValueString(recordNumber, value1);
             selectorItem.Fields["DSDBM_3WAY_TRUNKED_VALUE_B"].ValueString(recordNumber, value2);
             selectorItem.Fields["DSDBM_3WAY_TRUNKED_VALUE_C"].ValueString(recordNumber, value3);
@@ -955,8 +955,8 @@ namespace Tiers.TxDmr
 
         public bool On3WaySelectorChange(IProvider provider, int recordNumber, string uiid, string value)
         {
-            var selectorSettings = provider.Items[DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED];
-            var networkTable = provider.Items[DSDBM_items_main.DSDBM_MPT_NETWORKS];
+            var selectorSettings = provider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED];
+            var networkTable = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS];
             var _3WayAssignmentType = selectorSettings.Fields["DSDBM_3WAY_SELECTOR_ASSIGNMENT_TRUNKED"].ValueLong(recordNumber);
             // Network ID positions are shared, so an edit to one network is written to every
             // network record.
@@ -972,12 +972,12 @@ namespace Tiers.TxDmr
 
         public void PostReadProcessing(IProvider provider)
         {
-            if (!provider.Items.Exists(DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED) || !TierSupportHelpers.Support(provider).TrunkedNetworks.TrunkedNetworkExists(provider))
+            if (!provider.Items.Exists(dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED) || !TierSupportHelpers.Support(provider).TrunkedNetworks.TrunkedNetworkExists(provider))
             {
                 return;
             }
-            var portableTable = provider.Items[DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED];
-            var portableRaw = provider.Items[DSDBM_items_main.DSDBM_PORTABLE];
+            var portableTable = provider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED];
+            var portableRaw = provider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE];
             foreach (var record in portableRaw.RecordNumbers.Where(record =>portableRaw.Fields["DSDBM_SELECTOR_SETTINGS_TYPE"].ValueLong(record) == (int)iohp_portableSelectorSettings_t.Trunked))
             {
                 //FR#22669: We can no longer assume that network 0 is a valid network, therefore make the network ID 1 greater for each record.
@@ -1024,13 +1024,13 @@ namespace Tiers.TxDmr
 
             // The virtual 16-way table starts on the first network's ID, the network shown when
             // the form first opens.
-            OnChangeTrunkedNetwork(provider, provider.Items[DSDBM_items_main.DSDBM_MPT_NETWORKS].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong(1));
+            OnChangeTrunkedNetwork(provider, provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong(1));
         }
 
         private void PostReadProcess3WayNetworkAssignment(IProvider provider, IDbItem portableRaw, int recordNumber)
         {
             var _3WayComboValues = portableRaw.Fields["DSDBM_3WAY_SWITCH_VALUES"].ValueNumList(recordNumber);
-            var networkTable = provider.Items[DSDBM_items_main.DSDBM_MPT_NETWORKS];
+            var networkTable = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS];
             // The 1-based position is read as a network record number, and that network's ID
             // tracker is stored as text. For example, a position value of 2 stores the ID tracker
             // of network record 2.
@@ -1042,7 +1042,7 @@ namespace Tiers.TxDmr
         private void PostReadProcess3WayWorkgroupAssignment(IProvider provider, IDbItem portableRaw, int recordNumber)
         {
             var _3WayComboValues = portableRaw.Fields["DSDBM_3WAY_SWITCH_VALUES"].ValueNumList(recordNumber);
-            var workgroupTable = provider.Items[DSDBM_items_main.DSDBM_WORKGROUPS];
+            var workgroupTable = provider.Items[(int)dsdbm_items_main.DSDBM_WORKGROUPS];
             // Each 1-based position is used directly as a workgroup record number, and the
             // workgroup's name is stored.
             portableRaw.Fields["DSDBM_3WAY_TRUNKED_VALUE_A"].ValueString(recordNumber, workgroupTable.Fields["DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME"].ValueString(_3WayComboValues[0]));
@@ -1054,7 +1054,7 @@ namespace Tiers.TxDmr
         {
             var _3WayComboValues = portableRaw.Fields["DSDBM_3WAY_SWITCH_VALUES"].ValueNumList(recordNumber);
 
-            var zoneTable = provider.Items[DSDBM_items_main.DSDBM_MPT_DMR_ZONES];
+            var zoneTable = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_DMR_ZONES];
             // When the second record is processed and only one zone exists, all three positions
             // are forced to zone record 1. This keeps that record from reading names of zone
             // records that do not exist.
@@ -1073,7 +1073,7 @@ namespace Tiers.TxDmr
         private void PostReadProcess16WayAssignments(IProvider provider)
         {
             var assignmentType = Get16WayAssignmentType(provider);
-            var sixteenWayItem = provider.Items[DSDBM_items_main.DSDBM_PORTABLE_16_WAY_SELECTOR];
+            var sixteenWayItem = provider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_16_WAY_SELECTOR];
             foreach (var record in sixteenWayItem.RecordNumbers.Where(record => sixteenWayItem.Fields["DSDBM_16_WAY_RECORD_TYPE"].ValueLong(record) == (int)iohp_portableSelectorSettings_t.Trunked))
             {
                 var pointer1 = sixteenWayItem.Fields["DSDBM_16_WAY_POINTER_1"].ValueLong(record);
@@ -1082,23 +1082,23 @@ namespace Tiers.TxDmr
                 {
                     // The stored pointer is 0-based, so 1 is added to read the matching record. A
                     // pointer of 0 reads record 1.
-                    optionValue = provider.Items[DSDBM_items_main.DSDBM_MPT_PRESET_CALL].Fields["DSDBM_MPT_PRESET_CALL_LABEL"].ValueString(pointer1 + 1);
+                    optionValue = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_PRESET_CALL].Fields["DSDBM_MPT_PRESET_CALL_LABEL"].ValueString(pointer1 + 1);
                 }
                 else if (assignmentType == iohp_portable16WayAssignment_t.Workgroups)
                 {
-                    optionValue = provider.Items[DSDBM_items_main.DSDBM_WORKGROUPS].Fields["DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME"].ValueString(pointer1 + 1);
+                    optionValue = provider.Items[(int)dsdbm_items_main.DSDBM_WORKGROUPS].Fields["DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME"].ValueString(pointer1 + 1);
                 }
                 else if (assignmentType == iohp_portable16WayAssignment_t.Zones)
                 {
-                    optionValue = provider.Items[DSDBM_items_main.DSDBM_MPT_DMR_ZONES].Fields["DSDBM_VIRTUAL_MATRIX_ZONE_NAME"].ValueString(pointer1 + 1);
+                    optionValue = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_DMR_ZONES].Fields["DSDBM_VIRTUAL_MATRIX_ZONE_NAME"].ValueString(pointer1 + 1);
                 }
                 else if (assignmentType == iohp_portable16WayAssignment_t.ZonesAndWorkgroups)
                 {
-                    optionValue = provider.Items[DSDBM_items_main.DSDBM_WORKGROUPS].Fields["DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME"].ValueString(pointer1 + 1);
+                    optionValue = provider.Items[(int)dsdbm_items_main.DSDBM_WORKGROUPS].Fields["DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME"].ValueString(pointer1 + 1);
                     // For ZonesAndWorkgroups both pointers are used. Pointer 1 names the workgroup
                     // and pointer 2 names the zone filter, and each is shifted by 1 from its
                     // 0-based stored form.
-                    sixteenWayItem.Fields["DSDBM_16_WAY_OPTION_FILTER_TRUNKED"].ValueString(record,provider.Items[DSDBM_items_main.DSDBM_MPT_DMR_ZONES].Fields["DSDBM_VIRTUAL_MATRIX_ZONE_NAME"].ValueString(sixteenWayItem.Fields["DSDBM_16_WAY_POINTER_2"].ValueLong(record) + 1));
+                    sixteenWayItem.Fields["DSDBM_16_WAY_OPTION_FILTER_TRUNKED"].ValueString(record,provider.Items[(int)dsdbm_items_main.DSDBM_MPT_DMR_ZONES].Fields["DSDBM_VIRTUAL_MATRIX_ZONE_NAME"].ValueString(sixteenWayItem.Fields["DSDBM_16_WAY_POINTER_2"].ValueLong(record) + 1));
                 }
                 else if (assignmentType == iohp_portable16WayAssignment_t.Dynamic)
                 {
@@ -1116,13 +1116,13 @@ namespace Tiers.TxDmr
         
         public void PreWriteProcessing(IProvider provider)
         {
-            if (!provider.Items.Exists(DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED) || !TierSupportHelpers.Support(provider).TrunkedNetworks.TrunkedNetworkExists(provider))
+            if (!provider.Items.Exists(dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED) || !TierSupportHelpers.Support(provider).TrunkedNetworks.TrunkedNetworkExists(provider))
             {
                 return;
             }
 
-            var portableTable = provider.Items[DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED];
-            var portableRaw = provider.Items[DSDBM_items_main.DSDBM_PORTABLE];
+            var portableTable = provider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED];
+            var portableRaw = provider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE];
             // Trunked raw rows are rebuilt from scratch. Any trunked rows left in raw are dropped
             // first so that the copy below does not duplicate them.
             portableRaw.EmptyItemByFilterLong("DSDBM_SELECTOR_SETTINGS_TYPE", (int)iohp_portableSelectorSettings_t.Trunked, true);
@@ -1161,7 +1161,7 @@ namespace Tiers.TxDmr
 
         private void PreWriteProcess3WayNetworkAssignment(IProvider provider, IDbItem portableRaw, int recordNumber)
         {
-            var mptNetworksItem = provider.Items[DSDBM_items_main.DSDBM_MPT_NETWORKS];
+            var mptNetworksItem = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS];
             // The displayed network ID text is parsed, reduced by 1 and matched against
             // DSDBM_MPT_NETWORKS_ID. A non-numeric value makes int.Parse throw.
             var _3WayComboValues = new VLong
@@ -1175,7 +1175,7 @@ namespace Tiers.TxDmr
 
         private void PreWriteProcess3WayWorkgroupAssignment(IProvider provider, IDbItem portableRaw, int networkId, int recordNumber)
         {
-            var workgroupsItem = provider.Items[DSDBM_items_main.DSDBM_WORKGROUPS];
+            var workgroupsItem = provider.Items[(int)dsdbm_items_main.DSDBM_WORKGROUPS];
             var _3WayComboValues = new VLong
             {
                 workgroupsItem.FindMatch(new[] { "DSDBM_WORKGROUPS_NETWORK_ID", "DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME" }, new object[] { networkId, portableRaw.Fields["DSDBM_3WAY_TRUNKED_VALUE_A"].ValueString(recordNumber) }, MatchType.Exact), 
@@ -1187,7 +1187,7 @@ namespace Tiers.TxDmr
 
         private void PreWriteProcess3WayZoneAssignment(IProvider provider, IDbItem portableRaw, int networkId, int recordNumber)
         {
-            var zonesItem = provider.Items[DSDBM_items_main.DSDBM_MPT_DMR_ZONES];
+            var zonesItem = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_DMR_ZONES];
             var _3WayComboValues = new VLong
             {
                 zonesItem.FindMatch(new[] { "DSDBM_MPT_DMR_ZONES_NETWORK_ID", "DSDBM_VIRTUAL_MATRIX_ZONE_NAME" }, new object[] { networkId, portableRaw.Fields["DSDBM_3WAY_TRUNKED_VALUE_A"].ValueString(recordNumber) }, MatchType.Exact),
@@ -1200,7 +1200,7 @@ namespace Tiers.TxDmr
         private void PreWriteProcess16WayAssignments(IProvider provider)
         {
             var assignmentType = Get16WayAssignmentType(provider);
-            var _16WayItem = provider.Items[DSDBM_items_main.DSDBM_PORTABLE_16_WAY_SELECTOR];
+            var _16WayItem = provider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_16_WAY_SELECTOR];
             foreach (var record in _16WayItem.RecordNumbers.Where(record => _16WayItem.Fields["DSDBM_16_WAY_RECORD_TYPE"].ValueLong(record) == (int)iohp_portableSelectorSettings_t.Trunked))
             {
                 var networkId = _16WayItem.Fields["DSDBM_MPT_DMR_16_WAY_NETWORK_ID"].ValueLong(record);
@@ -1212,21 +1212,21 @@ namespace Tiers.TxDmr
                 var optionValue = _16WayItem.Fields["DSDBM_16_WAY_OPTION_TRUNKED"].ValueString(record);
                 if (assignmentType == iohp_portable16WayAssignment_t.PresetCall)
                 {
-                    pointer1 = provider.Items[DSDBM_items_main.DSDBM_MPT_PRESET_CALL].FindMatch(new[] { "DSDBM_MPT_PRESET_CALL_NETWORK_ID", "DSDBM_MPT_PRESET_CALL_LABEL" }, new object[] { networkId, optionValue });
+                    pointer1 = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_PRESET_CALL].FindMatch(new[] { "DSDBM_MPT_PRESET_CALL_NETWORK_ID", "DSDBM_MPT_PRESET_CALL_LABEL" }, new object[] { networkId, optionValue });
                 }
                 else if (assignmentType == iohp_portable16WayAssignment_t.Workgroups)
                 {
-                    pointer1 = provider.Items[DSDBM_items_main.DSDBM_WORKGROUPS].FindMatch(new[] { "DSDBM_WORKGROUPS_NETWORK_ID", "DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME" }, new object[] { networkId, optionValue });
+                    pointer1 = provider.Items[(int)dsdbm_items_main.DSDBM_WORKGROUPS].FindMatch(new[] { "DSDBM_WORKGROUPS_NETWORK_ID", "DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME" }, new object[] { networkId, optionValue });
                 }
                 else if (assignmentType == iohp_portable16WayAssignment_t.Zones)
                 {
-                    pointer1 = provider.Items[DSDBM_items_main.DSDBM_MPT_DMR_ZONES].FindMatch(new[] { "DSDBM_MPT_DMR_ZONES_NETWORK_ID", "DSDBM_VIRTUAL_MATRIX_ZONE_NAME" }, new object[] { networkId, optionValue });
+                    pointer1 = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_DMR_ZONES].FindMatch(new[] { "DSDBM_MPT_DMR_ZONES_NETWORK_ID", "DSDBM_VIRTUAL_MATRIX_ZONE_NAME" }, new object[] { networkId, optionValue });
                 }
                 else if (assignmentType == iohp_portable16WayAssignment_t.ZonesAndWorkgroups)
                 {
-                    pointer1 = provider.Items[DSDBM_items_main.DSDBM_WORKGROUPS].FindMatch(new[] { "DSDBM_WORKGROUPS_NETWORK_ID", "DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME" }, new object[] { networkId, optionValue });
+                    pointer1 = provider.Items[(int)dsdbm_items_main.DSDBM_WORKGROUPS].FindMatch(new[] { "DSDBM_WORKGROUPS_NETWORK_ID", "DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME" }, new object[] { networkId, optionValue });
                     var zoneName = _16WayItem.Fields["DSDBM_16_WAY_OPTION_FILTER_TRUNKED"].ValueString(record);
-                    pointer2 = provider.Items[DSDBM_items_main.DSDBM_MPT_DMR_ZONES].FindMatch(new[] { "DSDBM_MPT_DMR_ZONES_NETWORK_ID", "DSDBM_VIRTUAL_MATRIX_ZONE_NAME" }, new object[] { networkId, zoneName });
+                    pointer2 = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_DMR_ZONES].FindMatch(new[] { "DSDBM_MPT_DMR_ZONES_NETWORK_ID", "DSDBM_VIRTUAL_MATRIX_ZONE_NAME" }, new object[] { networkId, zoneName });
                 }
                 else if (assignmentType == iohp_portable16WayAssignment_t.Dynamic)
                 {
@@ -1260,8 +1260,8 @@ namespace Tiers.TxDmr
 
         public bool NetworkAssignedTo3WayPosition(ITier tier, int networkRecordNumber)
         {
-            var selectorSettings = tier.CurrentProvider.Items[DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED];
-            var networkId = tier.CurrentProvider.Items[DSDBM_items_main.DSDBM_MPT_NETWORKS].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong(networkRecordNumber);
+            var selectorSettings = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED];
+            var networkId = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong(networkRecordNumber);
             // A network counts as assigned when any NetworkId-type record holds its ID text in
             // position A, B or C.
             return selectorSettings.RecordNumbers.Where(recordNumber => selectorSettings.Fields["DSDBM_3WAY_SELECTOR_ASSIGNMENT_TRUNKED"].ValueLong(recordNumber) == (int)iohp_portable3WayAssignment_t.NetworkId && IsValueAssignedToAny3WayPosition(selectorSettings,recordNumber, networkId.ToString())).Any();   
@@ -1303,7 +1303,7 @@ namespace Tiers.TxDmr
         {
             // FindString returns -1 when the value is not found. Only the current network's
             // virtual rows are searched.
-            var foundRecord = provider.Items[DSDBM_items_main.DSDBM_VIRTUAL_16_WAY_SELECTOR].Fields[fieldName].FindString(value);
+            var foundRecord = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_16_WAY_SELECTOR].Fields[fieldName].FindString(value);
             return foundRecord != -1;
         }
 
@@ -1316,7 +1316,7 @@ namespace Tiers.TxDmr
             {
                 return false;
             }
-            provider.Items[DSDBM_items_main.DSDBM_VIRTUAL_16_WAY_SELECTOR].Fields["DSDBM_16_WAY_OPTION_TRUNKED"].ValueString(recordNr, assignedWorkgroups.First());
+            provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_16_WAY_SELECTOR].Fields["DSDBM_16_WAY_OPTION_TRUNKED"].ValueString(recordNr, assignedWorkgroups.First());
             return true;
         }
 
@@ -1377,13 +1377,13 @@ namespace Tiers.TxDmr
         public void SetSelectorAssignmentMode(IProvider provider, pcapps_chanListTypeSelect_t newValue)
         {
             var networkRecord = provider.get_Field("DSDBM_CURRENT_MPT_NETWORK_ID").ValueLong(1);
-            provider.Items[DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED].Fields["DSDBM_MPT_DMR_16_WAY_SELECTOR_TYPE_TRUNKED"].ValueLong(networkRecord, (int)newValue);
+            provider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED].Fields["DSDBM_MPT_DMR_16_WAY_SELECTOR_TYPE_TRUNKED"].ValueLong(networkRecord, (int)newValue);
         }
 
         public pcapps_chanListTypeSelect_t GetSelectorAssignmentMode(IProvider provider)
         {
             var networkRecord = provider.get_Field("DSDBM_CURRENT_MPT_NETWORK_ID").ValueLong(1);
-            return (pcapps_chanListTypeSelect_t) provider.Items[DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED].Fields["DSDBM_MPT_DMR_16_WAY_SELECTOR_TYPE_TRUNKED"].ValueLong(networkRecord);
+            return (pcapps_chanListTypeSelect_t) provider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED].Fields["DSDBM_MPT_DMR_16_WAY_SELECTOR_TYPE_TRUNKED"].ValueLong(networkRecord);
         }
 
         public void AssignNewComboValuesIfRequired(ITier tier, params iohp_portable16WayAssignment_t[] assignmentTypes)
@@ -1393,7 +1393,7 @@ namespace Tiers.TxDmr
                 return;
             }
             var networkRecord = tier.CurrentProvider.get_Field("DSDBM_CURRENT_MPT_NETWORK_ID").ValueLong(1);
-            var listType = tier.CurrentProvider.Items[DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED].Fields["DSDBM_MPT_DMR_16_WAY_SELECTOR_TYPE_TRUNKED"].ValueLong(networkRecord);
+            var listType = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED].Fields["DSDBM_MPT_DMR_16_WAY_SELECTOR_TYPE_TRUNKED"].ValueLong(networkRecord);
             var assignmentType = Get16WayAssignmentType(tier.CurrentProvider);
             // Channels lists and assignment types that were not asked for keep their values.
             if (listType == (int)pcapps_chanListTypeSelect_t.Channels || !assignmentTypes.Contains(assignmentType))
@@ -1445,12 +1445,12 @@ namespace Tiers.TxDmr
         }
         public void OnPostTransferToPortable(ITier tier)
         {
-            var mptRecords = tier.CurrentProvider.Items[DSDBM_items_main.DSDBM_MPT_NETWORKS];
-            var trunkedDsdbmItem = tier.CurrentProvider.Items[DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED];
+            var mptRecords = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS];
+            var trunkedDsdbmItem = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED];
             // Trunked selector data is rebuilt from scratch: one record per network, each with its
             // own 16-way records.
             trunkedDsdbmItem.EmptyItem(true);
-            tier.CurrentProvider.Items[DSDBM_items_main.DSDBM_PORTABLE_16_WAY_SELECTOR].EmptyItemByFilterLong("DSDBM_16_WAY_RECORD_TYPE", (int)iohp_portableSelectorSettings_t.Trunked, true);
+            tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_16_WAY_SELECTOR].EmptyItemByFilterLong("DSDBM_16_WAY_RECORD_TYPE", (int)iohp_portableSelectorSettings_t.Trunked, true);
             foreach (var mptRecordNumber in mptRecords.RecordNumbers)
             {
                 var newRecord = trunkedDsdbmItem.AddRecord();
@@ -1476,10 +1476,10 @@ namespace Tiers.TxDmr
         {
             if (tier.IsPortable())
             {
-                var networkId = tier.CurrentProvider.Items[DSDBM_items_main.DSDBM_VIRTUAL_MATRIX_WORKGROUPS].Fields["DSDBM_WORKGROUPS_NETWORK_ID"].ValueLong(workgroupRecordNumber);
-                var workgroupName = tier.CurrentProvider.Items[DSDBM_items_main.DSDBM_VIRTUAL_MATRIX_WORKGROUPS].Fields["DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME"].ValueString(workgroupRecordNumber);
+                var networkId = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_WORKGROUPS].Fields["DSDBM_WORKGROUPS_NETWORK_ID"].ValueLong(workgroupRecordNumber);
+                var workgroupName = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_WORKGROUPS].Fields["DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME"].ValueString(workgroupRecordNumber);
                 
-                var selectorSettings = tier.CurrentProvider.Items[DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED];
+                var selectorSettings = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED];
                 // The settings row is found by network ID, and that row's 3-way assignment and
                 // positions are checked.
                 var networkRecordNumber = selectorSettings.Fields["DSDBM_MPT_DMR_NETWORK_ID_TRUNKED"].FindLong(networkId);
@@ -1499,7 +1499,7 @@ namespace Tiers.TxDmr
         {
             if (tier.IsPortable())
             {
-                var workgroupName = tier.CurrentProvider.Items[DSDBM_items_main.DSDBM_VIRTUAL_MATRIX_WORKGROUPS].Fields["DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME"].ValueString(workgroupRecordNumber);
+                var workgroupName = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_MATRIX_WORKGROUPS].Fields["DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME"].ValueString(workgroupRecordNumber);
                 var option16WayAssignmentType = Get16WayAssignmentType(tier.CurrentProvider);
                 var assignmentMode = GetSelectorAssignmentMode(tier.CurrentProvider);
                 // Only the Channels list type counts. Under other types the 16-way does not use
@@ -1526,8 +1526,8 @@ namespace Tiers.TxDmr
 
         public void BackWardsCompatibilityAddRecord(IProvider destProvider)
         {
-            var mptItem = destProvider.Items[DSDBM_items_main.DSDBM_MPT_NETWORKS];
-            var portableNetworkItem = destProvider.Items[DSDBM_items_main.DSDBM_PORTABLE];
+            var mptItem = destProvider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS];
+            var portableNetworkItem = destProvider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE];
             foreach (var mptRecord in mptItem.RecordNumbers)
             {
                 var trunkedRecord = portableNetworkItem.AddRecord();
@@ -1563,7 +1563,7 @@ namespace Tiers.TxDmr
             {
                 OnChange16WayAssignmentType(tier, iohp_portable16WayAssignment_t.Disabled, false);
                 // After the handler runs, the first record's field is also set to 0.
-                tier.CurrentProvider.Items[DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED].Fields["DSDBM_16WAY_SELECTOR_ASSIGNMENT_TRUNKED"].ValueLong(1, 0);
+                tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED].Fields["DSDBM_16WAY_SELECTOR_ASSIGNMENT_TRUNKED"].ValueLong(1, 0);
             }
         }
 
@@ -1573,21 +1573,21 @@ namespace Tiers.TxDmr
             if (SixteenWaySelectorTypesRequiringUseWorkgroupUI.Contains(sixteenWayAssignment))
             {
                 OnChange16WayAssignmentType(tier, iohp_portable16WayAssignment_t.Disabled, false);
-                tier.CurrentProvider.Items[DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED].Fields["DSDBM_16WAY_SELECTOR_ASSIGNMENT_TRUNKED"].ValueLong(1, 0);
+                tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED].Fields["DSDBM_16WAY_SELECTOR_ASSIGNMENT_TRUNKED"].ValueLong(1, 0);
             }
             var threeWayAssignment = Get3WayAssignmentType(tier.CurrentProvider);
             if (ThreeWaySelectorTypesRequiringUseWorkgroupUI.Contains(threeWayAssignment))
             {
                 OnChange3WayAssignmentType(tier, iohp_portable3WayAssignment_t.Disabled, false);
-                tier.CurrentProvider.Items[DSDBM_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED].Fields["DSDBM_3WAY_SELECTOR_ASSIGNMENT_TRUNKED"].ValueLong(1, 0);
+                tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED].Fields["DSDBM_3WAY_SELECTOR_ASSIGNMENT_TRUNKED"].ValueLong(1, 0);
             }
         }
 
         public void BackwardsCompatibilityCorrectForWorkgroupUI(IProvider sourceProvider, IProvider destinationProvider)
         {
-            var macroFleetTable = destinationProvider.Items[DSDBM_items_main.DSDBM_MACRO_FLEET_PARAMETERS];
-            var sourcePortableNetworkTable = sourceProvider.Items[DSDBM_items_main.DSDBM_PORTABLE];
-            var destPortableNetworkTable = destinationProvider.Items[DSDBM_items_main.DSDBM_PORTABLE];
+            var macroFleetTable = destinationProvider.Items[(int)dsdbm_items_main.DSDBM_MACRO_FLEET_PARAMETERS];
+            var sourcePortableNetworkTable = sourceProvider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE];
+            var destPortableNetworkTable = destinationProvider.Items[(int)dsdbm_items_main.DSDBM_PORTABLE];
             // This applies only when the destination has the zone and workgroup UI off. Types that
             // need it are disabled, judged by the source's assignments. The record number is the
             // destination's first trunked row, and it is also used to read the source.

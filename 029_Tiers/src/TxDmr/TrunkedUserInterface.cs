@@ -216,7 +216,7 @@ namespace Tiers.TxDmr
       // Every record of item 120 gets a group select value of 0 when the workgroup UI is enabled.
       // Disabling sets the same field back to 1.
       foreach (var recordNumber in tier.CurrentProvider.Items[120].RecordNumbers)
-        tier.CurrentProvider.Items[120].Fields["DSDBM_MPT_USER_GROUP_SELECT"].ValueLong[recordNumber] = 0;
+        tier.CurrentProvider.Items[120].Fields["DSDBM_MPT_USER_GROUP_SELECT"].ValueLong(recordNumber, 0);
 
       return true;
     }
@@ -228,8 +228,8 @@ namespace Tiers.TxDmr
       // throws if there are no scan group combo items.
       var newRowNumber = subscriptionsGroup.AddRecord();
       var networkId = Support(tier).TrunkedNetworks.GetCurrentNetworkId(tier.CurrentProvider);
-      subscriptionsGroup.Fields["DSDBM_MPT_GROUPS_NETWORK_ID"].ValueLong[newRowNumber] = networkId;
-      subscriptionsGroup.Fields["DSDBM_DMR_GROUP_SCAN_GROUP_NAME"].ValueString[newRowNumber] = Support(tier).DmrWorkgroupSubscriptions.GetScanGroupComboItems(tier.CurrentProvider).First();
+      subscriptionsGroup.Fields["DSDBM_MPT_GROUPS_NETWORK_ID"].ValueLong(newRowNumber, networkId);
+      subscriptionsGroup.Fields["DSDBM_DMR_GROUP_SCAN_GROUP_NAME"].ValueString(newRowNumber, Support(tier).DmrWorkgroupSubscriptions.GetScanGroupComboItems(tier.CurrentProvider).First());
 
       tier.Messenger.RefreshGridByUIID("DSDBM_MPT_GROUP_NUMBER");
 
@@ -244,13 +244,13 @@ namespace Tiers.TxDmr
       // new record was created with.
       foreach (var networkIdTrackerRecordIndex in networkIdTracker.RecordNumbers)
       {
-        var workgroupSubscriptionsNetworkId = networkIdTracker.Fields["DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong[networkIdTrackerRecordIndex];
+        var workgroupSubscriptionsNetworkId = networkIdTracker.Fields["DSDBM_MPT_NETWORK_IDTRACKER"].ValueLong(networkIdTrackerRecordIndex);
         newRowNumber = workgroupSubscriptionsGroup.AddRecord();
-        workgroupSubscriptionsGroup.Fields["DSDBM_MPT_GROUPS_NETWORK_ID"].ValueLong[newRowNumber] = workgroupSubscriptionsNetworkId;
+        workgroupSubscriptionsGroup.Fields["DSDBM_MPT_GROUPS_NETWORK_ID"].ValueLong(newRowNumber, workgroupSubscriptionsNetworkId);
         if (workgroupSubscriptionsNetworkId != networkId)
         {
           var scanGroupLabel = Support(tier).DmrWorkgroupSubscriptions.GetFirstScanGroupLabel(tier.CurrentProvider, workgroupSubscriptionsNetworkId);
-          workgroupSubscriptionsGroup.Fields["DSDBM_DMR_GROUP_SCAN_GROUP_NAME"].ValueString[newRowNumber] = scanGroupLabel;
+          workgroupSubscriptionsGroup.Fields["DSDBM_DMR_GROUP_SCAN_GROUP_NAME"].ValueString(newRowNumber, scanGroupLabel);
         }
       }
     }
@@ -312,7 +312,7 @@ namespace Tiers.TxDmr
         Support(tier).TrunkedSelectors.DisableAssignmentsRequiringUseWorkgroupUI(tier);
 
       foreach (var recordNumber in tier.CurrentProvider.Items[120].RecordNumbers)
-        tier.CurrentProvider.Items[120].Fields["DSDBM_MPT_USER_GROUP_SELECT"].ValueLong[recordNumber] = 1;
+        tier.CurrentProvider.Items[120].Fields["DSDBM_MPT_USER_GROUP_SELECT"].ValueLong(recordNumber, 1);
 
       return true;
     }
@@ -516,7 +516,7 @@ namespace Tiers.TxDmr
       // consulted. With item 220 present only slots 1 and 2 count; otherwise 1 to 3.
       for (int i = 1; i <= totalPressCalls; i++)
       {
-        if (flags.ValueLong[i] == 1)
+        if (flags.ValueLong(i) == 1)
         {
           callSetupsTurnedOn = true;
           break;
@@ -555,17 +555,17 @@ namespace Tiers.TxDmr
       if (labelMenuItemWorkgroupSetupIndex > 0)
       {
         if (isUseWorkgroupUIEnabled)
-          menuItemLabelString.ValueString[labelMenuItemWorkgroupSetupIndex] = customWorkgroupsMenuLabels.Fields["DSDBM_CUSTOM_WORKGROUPS_MENU_LABEL_WORKGROUP_SETUP"].ValueString;
+          menuItemLabelString.ValueString(labelMenuItemWorkgroupSetupIndex, customWorkgroupsMenuLabels.Fields["DSDBM_CUSTOM_WORKGROUPS_MENU_LABEL_WORKGROUP_SETUP"].ValueString);
         else
-          menuItemLabelString.ValueString[labelMenuItemWorkgroupSetupIndex] = Support(provider).Menu.GetDefaultRadioStringForLabelId(provider, uichwm_menuLabelId_t.Option_81_WORKGROUP_SETUP);
+          menuItemLabelString.ValueString(labelMenuItemWorkgroupSetupIndex, Support(provider).Menu.GetDefaultRadioStringForLabelId(provider, uichwm_menuLabelId_t.Option_81_WORKGROUP_SETUP));
       }
 
       if (labelMenuItemMyWorkgroupsIndex > 0)
       {
         if (isUseWorkgroupUIEnabled)
-          menuItemLabelString.ValueString[labelMenuItemMyWorkgroupsIndex] = customWorkgroupsMenuLabels.Fields["DSDBM_CUSTOM_WORKGROUPS_MENU_LABEL_MY_WORKGROUPS"].ValueString;
+          menuItemLabelString.ValueString(labelMenuItemMyWorkgroupsIndex, customWorkgroupsMenuLabels.Fields["DSDBM_CUSTOM_WORKGROUPS_MENU_LABEL_MY_WORKGROUPS"].ValueString);
         else
-          menuItemLabelString.ValueString[labelMenuItemMyWorkgroupsIndex] = Support(provider).Menu.GetDefaultRadioStringForLabelId(provider, uichwm_menuLabelId_t.Option_82_MY_WORKGROUPS);
+          menuItemLabelString.ValueString(labelMenuItemMyWorkgroupsIndex, Support(provider).Menu.GetDefaultRadioStringForLabelId(provider, uichwm_menuLabelId_t.Option_82_MY_WORKGROUPS));
       }
 
       Support(provider).Menu.SetMenuItemState(provider, uichwm_menuActionId_t.Option_192_XFER_SET_MY_WORKGROUPSAction, dsdbm_enable_t.Option_0_Disabled, dsdbm_items_head.INTERNAL__HEAD_VIRTUAL);

@@ -408,7 +408,7 @@ namespace Tiers.TxDmr
                 case "SIGNALLINGTYPE":
                     return TierSupportHelpers.Support(tier).DmrConventionalProfiles.ValidateNetworkType(tier.CurrentProvider,
                         (cpcvnw_networkType_t)value, recordNr, TierSupportHelpers.Support(tier).AddressBookEntry,
-                        TierSupportHelpers.SupportBase(tier).T8200.DataChannel) && delegateTier.Validator.ValidatingByUIID(uiid, value, recordNr);
+                        Tiers.TierSupportHelpers.SupportBase(tier).T8200.DataChannel) && delegateTier.Validator.ValidatingByUIID(uiid, value, recordNr);
 
                 case "TXINHIBIT_T9K":
                     return TierSupportHelpers.Support(tier).DmrConventionalChannels.ValidateTxInhibitSelection(tier,

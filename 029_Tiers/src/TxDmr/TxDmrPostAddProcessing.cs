@@ -86,7 +86,7 @@ namespace Tiers.TxDmr
             delegateTier.ProviderOwner.PostAddProcessing(provider, gridId);
 
             // Create the entry as it is needed for validation (but don't create it until required for SB).
-            provider.Items[(int)Enums.iohp_TxEngCodeplugDbRecordType.k_RecordType_AniLists_e].AddRecord();
+            provider.Items[(int)iohp_TxEngCodeplugDbRecordType.k_RecordType_AniLists_e].AddRecord();
 
             // Now update the ANILists, makes certain ANIs are visible in SB etc.
             delegateTier.ProviderOwner.PostAddProcessing(provider, "ANILists");
@@ -97,7 +97,7 @@ namespace Tiers.TxDmr
 
             // Only update the UI if it is necessary for SB (has sole ANI record is the MPT DiSdmF ANI) and
             // the number of ANIs in the lists has just changed from 0 to 1.
-            if (provider.Items[(int)Enums.iohp_TxEngCodeplugDbRecordType.k_RecordType_AniLists_e].RecordCount == 1)
+            if (provider.Items[(int)iohp_TxEngCodeplugDbRecordType.k_RecordType_AniLists_e].RecordCount == 1)
             {
               tier.CurrentProvider.UpdateUIOnFieldChange = true;
               tier.Messenger.RefreshGridByUIID("DSDBM_MDC_VIRTUAL_ANI_ID_HEX");
@@ -107,7 +107,7 @@ namespace Tiers.TxDmr
           // When a DMR Tier2 profile is added.
           case "DmrTier2":
             TierSupportHelpers.Support(tier).DmrConventionalProfiles.OnPostAddProcessing(provider,
-              TierSupportHelpers.SupportBase(tier).RestrictionManager.IsConfigEntryLevel(provider));
+              Tiers.TierSupportHelpers.SupportBase(tier).RestrictionManager.IsConfigEntryLevel(provider));
             return true;
 
           case "DmrEncryptionKeys":

@@ -6,6 +6,7 @@ using Garteno.DataSchema.Head;
 using Garteno.DataSchema.Torso;
 using Garteno.Utilities;
 using Garteno.XpaPublicInterface;
+using IRadioInfo = Types.IRadioInfo;
 using TerminalSupportSoftwareResources.Properties;
 using Types;
 

@@ -4,15 +4,11 @@ using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using Garteno.Utilities;
 using Tiers.Common;
-using Tiers.Common.AddressBookIdentity;
 using Tiers.Common.AlphaLabel;
 using Tiers.Common.DmrConventional;
 using Tiers.Common.ForeignKeyRelationships;
-using Tiers.Common.LastCalled;
 using Tiers.Common.MptDmrTrunking;
 using Tiers.Common.UserInterface;
-using Tiers.TxDmr.CallTransferTranslation;
-using Tiers.TxDmr.DataSchemaExtensions;
 using Tiers.TxDmr.MatrixAssignmentReferences;
 using Tiers.TxMulti;
 using Tiers.T8200;
@@ -120,13 +116,13 @@ namespace Tiers.TxDmr
 					case "DSDBM_DMR_CRYPTO_NETWORK_KEY_ID":
 						// A zero item is added when DMR encryption is off for this record. The
 						// case below does the same for AES.
-						if (s.DmrEncryption.IsEncryptionEnabled(provider, recordNumber, includeDmr: true))
+						if (s.DmrEncryption.IsEncryptionEnabled(provider, recordNumber, tier2: false))
 							break;
 
 						comboItems.InsertZero();
 						break;
 					case "DSDBM_DMR_T2_CRYPTO_NETWORK_KEY_ID":
-						if (s.DmrEncryption.IsEncryptionEnabled(provider, recordNumber, includeAes: true))
+						if (s.DmrEncryption.IsEncryptionEnabled(provider, recordNumber, tier2: true))
 							break;
 
 						comboItems.InsertZero();
@@ -164,7 +160,7 @@ namespace Tiers.TxDmr
 			// This runs after hook and switch handling alike, so restrictions apply on top of
 			// every other change.
 			if (_primaryTier is TxDmrTier)
-				TierSupportHelpers.SupportBase(provider).RestrictionManager.ModifyComboItemsIfRequired(provider, uiid, recordNumber, comboItems);
+				Tiers.TierSupportHelpers.SupportBase(provider).RestrictionManager.ModifyComboItemsIfRequired(provider, uiid, recordNumber, comboItems);
 		}
 
 		/// <summary>
@@ -384,7 +380,7 @@ namespace Tiers.TxDmr
 			extraHandlers.AddAfter(Method.Id<Roles>(support.Roles, roles => roles.OnPreWriteProcessing(provider, support.AlphaLabelUtil, support.AddressBookEntry)));
 			// This step receives two callbacks. One looks up a CIB record using one-based
 			// indexing, and the other creates alpha label references for a global preset.
-			extraHandlers.AddAfter(Method.Id<AddressBookEntry>(support.AddressBookEntry, addressBookEntry => addressBookEntry.OnPreWriteProcessing(provider, (p, z, c) => TierSupportHelpers.SupportBase(provider).T8200.CibTable.FindCibRecord(p, z, c, VectorBase.OneBased), (p, globalPresetRecord, alphaLabelRecord) => support.GlobalPresets.CreateAlphaLabelRefs(p, globalPresetRecord, alphaLabelRecord))));
+			extraHandlers.AddAfter(Method.Id<AddressBookEntry>(support.AddressBookEntry, addressBookEntry => addressBookEntry.OnPreWriteProcessing(provider, (p, z, c) => Tiers.TierSupportHelpers.SupportBase(provider).T8200.CibTable.FindCibRecord(p, z, c, VectorBase.OneBased), (p, globalPresetRecord, alphaLabelRecord) => support.GlobalPresets.CreateAlphaLabelRefs(p, globalPresetRecord, alphaLabelRecord))));
 			extraHandlers.AddAfter(Method.Id<GlobalPresets>(support.GlobalPresets, gps => gps.PopulateCallerIdLookup(_primaryTier)));
 			extraHandlers.AddAfter(Method.Id<IVoiceAnnunciations>(support.VoiceAnnunciation, va => va.PreWriteProcessing(_primaryTier.CurrentProvider)));
 

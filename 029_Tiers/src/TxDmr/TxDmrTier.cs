@@ -64,9 +64,9 @@ namespace Tiers.TxDmr
                     CommonBackwardsCompatiblity.RegenAudibleIndicators(sourceProvider, destProvider);
                     break;
                 case ItemId.TokenStringDeferredEvent:
-                    // The resize does not preserve data, so existing deferred event records are
-                    // dropped rather than carried over at the new size.
-                    destinationItem.ResizeItem(preserveData: false);
+                    // Only the record count is mended; the item is resized without applying the
+                    // step.
+                    destinationItem.ResizeItem(false);
                     break;
                 default:
                     // Any item this layer does not handle itself falls through to the base layer,

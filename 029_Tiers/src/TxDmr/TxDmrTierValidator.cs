@@ -4,6 +4,7 @@ using System.Linq;
 using Garteno.DataSchema;
 using Garteno.Utilities;
 using Garteno.XpaPublicInterface;
+using IRadioInfo = Types.IRadioInfo;
 using Tiers.Common;
 using Types;
 
@@ -204,7 +205,7 @@ namespace Tiers.TxDmr
             // Restricted fields are disabled before any hook is asked, so a hook cannot re-enable
             // them.
             if (_primaryTier is TxDmrTier &&
-                TierSupportHelpers.SupportBase(_primaryTier)
+                Tiers.TierSupportHelpers.SupportBase(_primaryTier)
                     .RestrictionManager.IsRestrictedField(_primaryTier.CurrentProvider, uiid))
             {
                 return false;

@@ -26,9 +26,9 @@ namespace Tiers.TxDmr
 			{
 				// Key and tap generation values are produced by their own actions, so edits
 				// arriving from the screen are accepted without being stored here.
-				case DmrEncryption.GenerateApplicationKey:
-				case DmrEncryption.GenerateEffectiveEncryptionKey:
-				case DmrEncryption.GenerateRandomNumberSeed:
+				case DmrEncryptionMappingIds.GenerateApplicationKey:
+				case DmrEncryptionMappingIds.GenerateEffectiveEncryptionKey:
+				case DmrEncryptionMappingIds.GenerateRandomNumberSeed:
 				case Tap.GenerateTssiTapCode:
 				case Tap.GenerateTssiTapName:
 				case Tap.GenerateTssiTapCategory:

@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using Tiers.Common;
 using Tiers.Common.AlphaLabel;
-using Tiers.Common.DmrConventional;
 using Tiers.Common.Frequencies;
 using Tiers.Common.MptDmrTrunking;
 using Tiers.Common.UserInterface;
@@ -29,6 +28,17 @@ using TierHooks = Tiers.Common.TierHooks;
 using Type99 = Tiers.Tx9100.Type99;
 using VoiceAnnunciations = Tiers.Common.VoiceAnnunciations;
 using Wifi = Tiers.Common.Wifi;
+using ChannelProfile = Tiers.Tx9100.ChannelProfile;
+using IEmergency = Tiers.Common.IEmergency;
+using Emergency = Tiers.Common.Emergency;
+using KeySettings = Tiers.Tx9400.KeySettings;
+using LocationServices = Tiers.Tx9400.LocationServices;
+using P25Trunked = Tiers.Tx9400.P25Trunked;
+using ThreeWaySelector = Tiers.Tx9100.ThreeWaySelector;
+using Zones = Tiers.T8200.Zones;
+using Tiers.Common.DmrConventional;
+using Dtmf = Tiers.Tx9100.Dtmf;
+using ProgIO = Tiers.Tx9100.ProgIO;
 
 namespace Tiers.TxMulti
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Garteno.Utilities;
 using Garteno.XpaPublicInterface;
+using IRadioInfo = Types.IRadioInfo;
 using Types;
 
 namespace Tiers.TxMulti
@@ -185,7 +186,7 @@ namespace Tiers.TxMulti
             // A restricted field stays disabled even when a hook or the delegate would enable it,
             // so this check must stay ahead of both.
             if (_primaryTier is TxMultiTier &&
-                TierSupportHelpers.SupportBase(_primaryTier).RestrictionManager.IsRestrictedField(
+                Tiers.TierSupportHelpers.SupportBase(_primaryTier).RestrictionManager.IsRestrictedField(
                     _primaryTier.CurrentProvider, uiid))
             {
                 return false;

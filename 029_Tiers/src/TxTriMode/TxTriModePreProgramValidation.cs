@@ -4,6 +4,7 @@ namespace Tiers.TxTriMode
     using Garteno.DataSchema;
     using Garteno.Utilities;
     using Garteno.XpaPublicInterface;
+    using IRadioInfo = Types.IRadioInfo;
     using T8200;
     using TerminalSupportSoftwareResources.Properties;
     using Types;

@@ -1,5 +1,4 @@
 using System;
-using DataSchema;
 using Types;
 using XpaCore;
 

@@ -5,6 +5,7 @@ using Garteno.DataSchema;
 using Garteno.Utilities;
 using CommonGlobals = XpaCore.CommonGlobals;
 using Garteno.XpaPublicInterface;
+using IRadioInfo = Types.IRadioInfo;
 using Types;
 
 namespace Tiers.TxTriMode

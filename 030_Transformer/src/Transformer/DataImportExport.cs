@@ -201,7 +201,7 @@ namespace Transformer
             if (!pasteKeyColumns.Any() || !selectedRecords.Any() || columnIndexInImportData.Any(x => x == -1))
                 return dataImportLookupList.ToLookup(x => x.DataRowIndex);
 
-            var pasteKeyFields = pasteKeyColumns.Select(x => provider.Partitions.DefaultPartition[x.Uiid]).ToArray();
+            var pasteKeyFields = pasteKeyColumns.Select(x => provider.Partitions.DefaultPartition.get_Field(x.Uiid)).ToArray();
 
             // Create a lookup of the paste key values to record no.
 
@@ -278,7 +278,7 @@ namespace Transformer
         {
             // Create an array of the IDbFields for the UIIDs.
 
-            var pasteKeyFields = pasteKeyUiids.Select(x => provider.Partitions.DefaultPartition[x]).ToArray();
+            var pasteKeyFields = pasteKeyUiids.Select(x => provider.Partitions.DefaultPartition.get_Field(x)).ToArray();
 
             // Create a lookup of the paste key match values.
 

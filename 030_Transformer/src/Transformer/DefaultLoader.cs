@@ -83,7 +83,7 @@ namespace Transformer
             // Ensure the default partition is set on this provider.
 
             dataProvider.SetCurrentPartition(
-                (DeviceType)dataProvider.Partitions.DefaultPartition.DeviceType,
+                dataProvider.Partitions.DefaultPartition.DeviceType,
                 dataProvider.Partitions.DefaultPartition.PartitionNumber);
 
             return true;
@@ -161,7 +161,7 @@ namespace Transformer
                 // Ensure the default partition is set on this provider.
 
                 dataProvider.SetCurrentPartition(
-                    (DeviceType)dataProvider.Partitions.DefaultPartition.DeviceType,
+                    dataProvider.Partitions.DefaultPartition.DeviceType,
                     dataProvider.Partitions.DefaultPartition.PartitionNumber);
             }
 

@@ -123,16 +123,16 @@ namespace Transformer
 			if (unsupported.Any() || finalValidationFailures.Any())
 			{
 				// Final validation failures are listed before the unsupported partitions.
-				IEnumerable<string> todo = finalValidationFailures.Concat(unsupported).Select(y => y.ToDoString());
+				IEnumerable<string> todo = finalValidationFailures.Concat(unsupported).Select(y => y.ErrorMessage);
 				ShowTodoList(Resources.TheCurrentConfigurationCannotBeProgrammed, todo, false);
 			}
 
 			// Only unsupported partitions and final failures reach the to-do list. Any other
 			// failed pre-program result still returns false here without being listed.
-			return preProgramResults.All(x => x.IsSuccess) && finalValidationFailures.All(x => x.IsSuccess);
+			return preProgramResults.All(x => x.Successful) && finalValidationFailures.All(x => x.Successful);
 		}
 
-		private string FilenameOfFileHeader([NotNull] string filename)
+		private string FilenameOfFileHeader([JetBrains.Annotations.NotNull] string filename)
 		{
 			TierType tierType = default(TierType);
 			string radioSerialNumber = null;
@@ -165,7 +165,7 @@ namespace Transformer
 			{
 				return null;
 			}
-            return InvokeWithUiSuspended<IDbField>(()=> { return partition[fieldId]; });
+            return InvokeWithUiSuspended<IDbField>(()=> { return partition.get_Field(fieldId); });
         }
 
 		private T InvokeWithUiSuspended<T>(Func<T> toDo)
@@ -252,7 +252,7 @@ namespace Transformer
 			{
 				// The tier must match the attached radio before feature codes are read. An
 				// unrecognised radio type gives a warning and null.
-				RequestTierChange(device.ProgTierType, false);
+				RequestTierChange(RadioTierOf(device), false);
 			}
 			catch (Garteno.XpaPublicInterface.TierNotRecognisedException)
 			{
@@ -278,14 +278,14 @@ namespace Transformer
 
 		private IEnumerable<int> GetSoftwareFeatureCodes()
 		{
-			return GetSoftwareFeatures().Select(x => x.Code).ToList();
+			return GetSoftwareFeatures().Select(x => x.FeatureCode).ToList();
 		}
 
 		public string GetFeatureDescription(int featureCode)
 		{
 			// If codes are duplicated, the first match wins. A code not in the list is still
 			// described, using the unknown-code format.
-			var foundSfe = GetSoftwareFeatures().FirstOrDefault(sfe => sfe.Code == featureCode);
+			var foundSfe = GetSoftwareFeatures().FirstOrDefault(sfe => sfe.FeatureCode == featureCode);
 			if (foundSfe != null)
 			{
 				return string.Format(Resources.Tk0_Dash_Tk1, foundSfe.Id, foundSfe.Description);
@@ -351,7 +351,7 @@ namespace Transformer
 						}
 
 						var cal = GetTier() as ICalTier;
-						externalProvider.ShowDatabaseForm(parentForm, cal != null ? cal.BandLimits : null, out isUserCancel, out doItAgain);
+						externalProvider.ShowDatabaseForm(parentForm, cal != null ? cal.BandLimits : null, ref isUserCancel, ref doItAgain);
 					}
 					else
 					{
@@ -476,7 +476,9 @@ namespace Transformer
 				}
 
 				string radioVersion;
-				if (radioInfo.TierType.IsProg())
+				// tierInfo is the radio's tier here (the identification's tier type may be one
+				// this installation names only by the radio's model).
+				if (tierInfo.IsProg())
 				{
 					radioVersion = radioInfo.ActualDatabaseVersion;
 				}
@@ -656,9 +658,9 @@ namespace Transformer
 				return id;
 			}
 
-			if (!uiid.IsNullOrEmptyOrUndefined())
+			if (!CommonGlobals.IsNullOrEmptyOrUndefined(uiid))
 			{
-				tier.UserInterface.GetHelpIdByUIID(uiid, out id);
+				tier.UserInterface.GetHelpIdByUIID(uiid, ref id);
 			}
 
 			return id;
@@ -668,7 +670,7 @@ namespace Transformer
 		{
 			int width = 0;
 
-			if (!uiid.IsNullOrEmptyOrUndefined())
+			if (!CommonGlobals.IsNullOrEmptyOrUndefined(uiid))
 			{
 				ITier tier = GetTier();
 
@@ -709,8 +711,8 @@ namespace Transformer
 
 			char separator = '\t';
 			string suggestedSeparator = separator.ToString();
-			var exportColumns = columns.Select(x => x.ColumnName).ToArray();
-			var effectiveColumns = columns.Where(x => x.ColumnType == PasteType.FixedEnumerationImport || x.ColumnType == PasteType.LogicalEnum).Select(x => x.FieldOrUiid).ToArray();
+			var exportColumns = columns.Select(x => x.Uiid).ToArray();
+			var effectiveColumns = columns.Where(x => !x.ReadOnly).Select(x => x.Uiid).ToArray();
 
 			// Header names that contain a tab are quoted. Data values are written as ExportData
 			// returns them.
@@ -765,7 +767,7 @@ namespace Transformer
 			var provider = tierInfo.CurrentVersion.Provider;
 			// This commit is the undo point that HandlePasteFailure rolls back to.
 			provider.Commit();//undo point
-			string fieldOrUiid = columns.Select(x => x.FieldOrUiid).FirstOrDefault();
+			string fieldOrUiid = columns.Select(x => x.Uiid).FirstOrDefault();
 			try
 			{
 				EventFiringProxy.Fire(processingStartHandler, this, new ProcessingProgressEventArgs(Resources.PastingData, 0));

@@ -13,21 +13,15 @@ using Garteno.AdvancedSystemKey.SafeNetWrapper;
 using Garteno.DataSchema;
 using Garteno.FleetData.FormFinder;
 using Garteno.Utilities;
-using Garteno.Utilities.Extensions;
 using TerminalSupportSoftwareResources;
-using TerminalSupportSoftwareResources.Helpers;
 using TerminalSupportSoftwareResources.Properties;
-using TerminalSupportSoftwareResources.XPA;
 using Tiers;
 using Tiers.Common.ImportHelpers;
 using Transformer;
-using Transformer.Accessories;
 using Transformer.BlobFile;
-using Transformer.DataImporter;
 using Transformer.Events;
 using Tuples;
 using Types;
-using Xpa;
 using XpaCore;
 
 namespace Transformer
@@ -42,7 +36,7 @@ namespace Transformer
 
 			// Get the paste keys
 			IPasteColumn[] loPasteKeys = paColumns.Where(laColumn => laColumn.IsPasteKey).ToArray();
-			string[] lsPasteKeyUIIds = loPasteKeys.Select(laColumn => laColumn.TargetUiid).ToArray();
+			string[] lsPasteKeyUIIds = loPasteKeys.Select(laColumn => laColumn.Uiid).ToArray();
 
 			// Get all the import columns and map them to UIID's in this tier
 			Dictionary<string, IPasteColumn> columnMapping = new Dictionary<string, IPasteColumn>();
@@ -416,7 +410,7 @@ namespace Transformer
 			}
 			// Keeps successful results whose status is not plain success. ToList fixes the set
 			// before the caller enumerates it twice.
-			return version.Where(v => v.Status != ValidationResult.SuccessStatus).ToList();
+			return version.Where(v => !string.IsNullOrEmpty(v.ErrorMessage)).ToList();
 		}
 
 		private bool ValidateAndShowErrors()

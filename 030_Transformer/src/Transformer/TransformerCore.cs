@@ -17,123 +17,123 @@ namespace Transformer
 
         /// <summary>
         /// Each public event forwards add and remove to a private delegate field, so the class
-        /// raises it through that field with Fire.
+        /// raises baudRateHandler through that field with Fire.
         /// </summary>
         public event EventHandler<EventArgs<int>> BaudRateChanged
         {
-            add { it += value; }
-            remove { it -= value; }
+            add { baudRateHandler += value; }
+            remove { baudRateHandler -= value; }
         }
 
         public event EventHandler<ProgressEventArgs> ProgressBarStart
         {
-            add { iu += value; }
-            remove { iu -= value; }
+            add { progressBarStartHandler += value; }
+            remove { progressBarStartHandler -= value; }
         }
 
         public event EventHandler<EventArgs<bool>> ProgressBarEnd
         {
-            add { iv += value; }
-            remove { iv -= value; }
+            add { progressBarEndHandler += value; }
+            remove { progressBarEndHandler -= value; }
         }
 
         public event EventHandler<ProgressEventArgs> ProgressPing
         {
-            add { iw += value; }
-            remove { iw -= value; }
+            add { progressPingHandler += value; }
+            remove { progressPingHandler -= value; }
         }
 
         public event EventHandler<EventArgs<IEnumerable<IRadioInfo>>> ReportRadioInfo
         {
-            add { ix += value; }
-            remove { ix -= value; }
+            add { radioInfoReportHandler += value; }
+            remove { radioInfoReportHandler -= value; }
         }
 
         public event EventHandler<IdEventArgs> RequestRefreshGridByUiid
         {
-            add { iy += value; }
-            remove { iy -= value; }
+            add { refreshGridHandler += value; }
+            remove { refreshGridHandler -= value; }
         }
 
         public event EventHandler<IdEventArgs> RequestUpdateNavigatorByGridId
         {
-            add { iz += value; }
-            remove { iz -= value; }
+            add { navigatorUpdateHandler += value; }
+            remove { navigatorUpdateHandler -= value; }
         }
 
         public event EventHandler<EventArgs> RequestRefreshCurrentForm
         {
-            add { ja += value; }
-            remove { ja -= value; }
+            add { refreshFormHandler += value; }
+            remove { refreshFormHandler -= value; }
         }
 
         public event EventHandler<EventArgs> ChangeToSpecificationsForm
         {
-            add { jb += value; }
-            remove { jb -= value; }
+            add { specificationsFormHandler += value; }
+            remove { specificationsFormHandler -= value; }
         }
 
         public event EventHandler<EventArgs<bool>> DisableUserEvents
         {
-            add { jc += value; }
-            remove { jc -= value; }
+            add { disableUserEventsHandler += value; }
+            remove { disableUserEventsHandler -= value; }
         }
 
         public event EventHandler<ProcessingProgressEventArgs> ProcessingStart
         {
-            add { jd += value; }
-            remove { jd -= value; }
+            add { processingStartHandler += value; }
+            remove { processingStartHandler -= value; }
         }
 
         public event EventHandler<ProcessingProgressEventArgs> ProcessingProgress
         {
-            add { je += value; }
-            remove { je -= value; }
+            add { processingProgressHandler += value; }
+            remove { processingProgressHandler -= value; }
         }
 
         public event EventHandler<EventArgs> ProcessingEnd
         {
-            add { jf += value; }
-            remove { jf -= value; }
+            add { processingEndHandler += value; }
+            remove { processingEndHandler -= value; }
         }
 
         public event EventHandler<GetSelectedDevicesEventArgs> GetSelectedDevices
         {
-            add { jg += value; }
-            remove { jg -= value; }
+            add { getSelectedDevicesHandler += value; }
+            remove { getSelectedDevicesHandler -= value; }
         }
 
         public event EventHandler<ValidationFormEventArgs> ShowValidationForm
         {
-            add { jh += value; }
-            remove { jh -= value; }
+            add { showValidationFormHandler += value; }
+            remove { showValidationFormHandler -= value; }
         }
 
         public event EventHandler<ConfirmDependentChangesEventArgs> ConfirmDependentChanges
         {
-            add { ji += value; }
-            remove { ji -= value; }
+            add { confirmDependentChangesHandler += value; }
+            remove { confirmDependentChangesHandler -= value; }
         }
 
         public event EventHandler<FleetProAutoAddTerminalEventArgs> RequestAutoAddTerminalMode
         {
-            add { jj += value; }
-            remove { jj -= value; }
+            add { autoAddTerminalHandler += value; }
+            remove { autoAddTerminalHandler -= value; }
         }
 
         public event EventHandler<InputRequiredEventArgs> RequestInput
         {
-            add { jk += value; }
-            remove { jk -= value; }
+            add { requestInputHandler += value; }
+            remove { requestInputHandler -= value; }
         }
 
         public event EventHandler<EventArgs<object>> RequestSetting
         {
-            add { jl += value; }
-            remove { jl -= value; }
+            add { requestSettingHandler += value; }
+            remove { requestSettingHandler -= value; }
         }
 
-        public ITierRepository TierRepository => kn;
+        public ITierRepository TierRepository => tierRepository;
 
         /// <summary>
         /// Gets the serial number for the currently selected tier.
@@ -152,13 +152,13 @@ namespace Transformer
                 // The serial number is taken from the current tier's provider only when that
                 // provider has the serial number field; otherwise the value comes from the last
                 // decoded configuration.
-                var provider = jw.CurrentVersion.Provider;
+                var provider = tierInfo.CurrentVersion.Provider;
                 if (provider.DoesFieldExist(provider.SerialNumberUiid))
                 {
                     return provider.SerialNumber;
                 }
                 // The cast throws if the last decoded configuration does not implement this
-                // IRadioInfo interface, and reading the serial number fails if it is null.
+                // IRadioInfo interface, and reading the serial number fails if baudRateHandler is null.
                 var lastRead = (Garteno.XpaPublicInterface.IRadioInfo)GetLastDecodedConfigData();
                 return lastRead.SerialNumber;
             }
@@ -167,22 +167,22 @@ namespace Transformer
         /// <summary>
         /// Gets the serial number UIID for the currently loaded tier.
         /// </summary>
-        public virtual string SerialNumberUiidForCurrentTier => jw != null ? jw.CurrentVersion.Provider.SerialNumberUiid : string.Empty;
+        public virtual string SerialNumberUiidForCurrentTier => tierInfo != null ? tierInfo.CurrentVersion.Provider.SerialNumberUiid : string.Empty;
 
         public IFleetPro FleetPro
         {
-            get { return kq; }
-            private set { kq = value; }
+            get { return fleetPro; }
+            private set { fleetPro = value; }
         }
 
-        void RequestAutoAddTerminal(object o, FleetProAutoAddTerminalEventArgs p)
+        void FireAutoAddTerminalRequest(object o, FleetProAutoAddTerminalEventArgs p)
         {
-            jj.Fire(o, p);
+            autoAddTerminalHandler.Fire(o, p);
         }
 
         public void RaiseChangeToSpecificationsForm()
         {
-            jb.Fire(this, EventArgs.Empty);
+            specificationsFormHandler.Fire(this, EventArgs.Empty);
         }
 
         /// <summary>
@@ -190,13 +190,13 @@ namespace Transformer
         /// </summary>
         public void ClearLastDecodedConfig()
         {
-            jm.ClearLastDecodedConfig();
+            interrogator.ClearLastDecodedConfig();
         }
 
         /// <summary>
         /// Gets the file extension for data files identified with the current tier
         /// </summary>
-        public string CurrentDataFileExtension => jw.Extension;
+        public string CurrentDataFileExtension => tierInfo.Extension;
 
         /// <summary>
         /// Gets a collection of all the supported data file extensions.
@@ -229,7 +229,7 @@ namespace Transformer
 
         public void RaiseDisableUserEvents(bool status = true)
         {
-            jc.Fire(this, new EventArgs<bool>(status));
+            disableUserEventsHandler.Fire(this, new EventArgs<bool>(status));
         }
 
         /// <summary>
@@ -240,7 +240,7 @@ namespace Transformer
         {
             // Suppression is a nesting counter, so every call here must be paired with one call to
             // DisableMessageSuppression.
-            kh++;
+            messageSuppressionCount++;
         }
 
         /// <summary>
@@ -251,18 +251,18 @@ namespace Transformer
         public IEnumerable<string> DisableMessageSuppression()
         {
             // The counter never goes below zero, so extra calls to disable are harmless.
-            if (kh > 0)
+            if (messageSuppressionCount > 0)
             {
-                kh--;
+                messageSuppressionCount--;
             }
 
             // Every call returns the messages collected so far. The list is only cleared when the
             // outermost level ends, so an inner call returns a copy and the messages stay for the
             // outer call as well.
-            var array = ki.ToArray();
-            if (kh == 0)
+            var array = suppressedMessages.ToArray();
+            if (messageSuppressionCount == 0)
             {
-                ki.Clear();
+                suppressedMessages.Clear();
             }
             return array;
         }
@@ -276,10 +276,10 @@ namespace Transformer
         /// <returns></returns>
         public IEnumerable<int> GetValuesInRestrictedRange(string fieldId, string systemId, string wacnId)
         {
-            // The system id must fit in a 16-bit integer once it is converted from hex; a larger
+            // The system id must fit in a 16-bit integer once baudRateHandler is converted from hex; a larger
             // value makes Convert.ToInt16 throw an OverflowException. The wacn id is read from hex
             // in full.
-            var trunkingKeyItem = ko.ReadTrunkingKey(Convert.ToInt16(HexToInteger(systemId)), HexToInteger(wacnId), false);
+            var trunkingKeyItem = systemKeyReader.ReadTrunkingKey(Convert.ToInt16(HexToInteger(systemId)), HexToInteger(wacnId), false);
             var info = GetFreqMapsFromTrunkingKey(trunkingKeyItem, fieldId);
 
             // A missing map, or a map with no frequency map items, gives an empty sequence, so

@@ -1,6 +1,5 @@
 using System;
 using Types;
-using Types.EventParameters;
 using Types.Handlers;
 using GeneratedLabels;
 using TerminalSupportSoftwareResources.Properties;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using GeneratedLabels;
 using Types;
-using Types.EventParameters;
 using Types.Handlers;
 using Types.Vector;
 using TerminalSupportSoftwareResources.Properties;
@@ -152,7 +151,7 @@ namespace Tuples
                 var handlers = new OrderDependentHandlers();
                 // Post-read processing runs only after scaling and padding, so it sees the values
                 // and record counts used for display.
-                tier.ProviderOwner.PostReadProcessing(tierInfo.CurrentVersion.Provider, orderDependentHandles: handlers);
+                tier.ProviderOwner.PostReadProcessing(tierInfo.CurrentVersion.Provider, extraHandlers: handlers);
                 if (applyRestrictions && tier.IsProgXpa())
                 {
                     TierSupportHelpers.SupportBase(provider).RestrictionManager.ValidateAndApplyCurrentRestrictions(tier);

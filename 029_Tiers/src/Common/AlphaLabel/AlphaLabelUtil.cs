@@ -4,13 +4,10 @@ using System.Linq;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using Garteno.Utilities;
-using Tiers.Common.Config;
-using Tiers.Common.Messenger;
-using Tiers.Common.Security;
-using Tiers.Common.SyncronisationRecoveryManager;
 using Tiers.T8200;
 using Types;
 using TerminalSupportSoftwareResources.Properties;
+using Torso = Garteno.DataSchema.Torso;
 
 namespace Tiers.Common.AlphaLabel
 {

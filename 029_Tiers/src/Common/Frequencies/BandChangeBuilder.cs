@@ -117,11 +117,11 @@ namespace Tiers.Common.Frequencies
 					var iItem = provider.Items[(int)freqCategoryItem];
 					foreach (var recordNumber in iItem.RecordNumbers)
 					{
-						var rxFreq = FrequencyValidator.UiMHzFrequencyToIntegerHz(iItem.Fields[freqItemCategory.RxFreqUiFieldName].ValueString[recordNumber]);
+						var rxFreq = FrequencyValidator.UiMHzFrequencyToIntegerHz(iItem.Fields[freqItemCategory.RxFreqUiFieldName].ValueString(recordNumber));
 						// A converter, when given, takes priority over the Tx field.
 						var txFreq = freqItemCategory.TxConverterFn != null ? 
 							freqItemCategory.TxConverterFn(iItem, recordNumber, rxFreq) : 
-							FrequencyValidator.UiMHzFrequencyToIntegerHz(iItem.Fields[freqItemCategory.TxFreqUiFieldName].ValueString[recordNumber]);
+							FrequencyValidator.UiMHzFrequencyToIntegerHz(iItem.Fields[freqItemCategory.TxFreqUiFieldName].ValueString(recordNumber));
 
 						// Each side is reduced across all sub-bands of all new bands before the
 						// two sides are combined.
@@ -176,7 +176,7 @@ namespace Tiers.Common.Frequencies
 
 		private static void ResetFreqFieldToZero(IDbField field, int recordNumber)
 		{
-			field.ValueString[recordNumber] = ZeroFrequencyUiString;
+			field.ValueString(recordNumber, ZeroFrequencyUiString);
 		}
 	}
 }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using Types;
-using XpaCore.Addons;
 
 namespace Tiers.Common.Frequencies
 {

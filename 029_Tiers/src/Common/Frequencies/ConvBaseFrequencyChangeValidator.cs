@@ -1,8 +1,6 @@
 using Garteno.DataSchema;
-using Tiers.T8200.Frequencies;
 using Types;
 using TerminalSupportSoftwareResources.Properties;
-using Tiers.Ip100h.Frequencies;
 
 namespace Tiers.Common.Frequencies
 {
@@ -53,11 +51,11 @@ namespace Tiers.Common.Frequencies
 			cpcmch_powerLevel_t powerLevel;
 			if (isT8200TdmaChannel)
 			{
-				powerLevel = (cpcmch_powerLevel_t)tier.CurrentProvider["DSDBM_TDMA_CHANNEL_TX_POWER_LEVEL"].ValueLong[recordNumber];
+				powerLevel = (cpcmch_powerLevel_t)tier.CurrentProvider.Field("DSDBM_TDMA_CHANNEL_TX_POWER_LEVEL").ValueLong(recordNumber);
 			}
 			else
 			{
-				powerLevel = (cpcmch_powerLevel_t) tier.CurrentProvider["TxPower_t9k"].ValueLong[recordNumber];
+				powerLevel = (cpcmch_powerLevel_t) tier.CurrentProvider.Field("TxPower_t9k").ValueLong(recordNumber);
 			}
 			return TierSupportHelpers.SupportBase(tier).T8200.ChannelUtils.CheckFccCompliancy(tier, true, freqHz / 1000000.0, powerLevel, recordNumber, isT8200TdmaChannel);
 		}

@@ -6,7 +6,6 @@ using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using Types;
 using Types.Handlers;
-using Types.TierResult;
 using XpaCore;
 using r = TerminalSupportSoftwareResources.Properties.Resources;
 

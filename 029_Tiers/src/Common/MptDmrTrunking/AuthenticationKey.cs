@@ -1,5 +1,4 @@
 using Types;
-using Tiers.Common.MptDmrTrunking.Interfaces;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using TerminalSupportSoftwareResources.Properties;

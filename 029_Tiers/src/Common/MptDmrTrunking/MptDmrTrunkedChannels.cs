@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Garteno.DataSchema;
-using Garteno.DataSchema.TierItems.DataIntegrityManager;
 using Garteno.Utilities;
 using Types;
 using TerminalSupportSoftwareResources.Properties;
@@ -64,7 +63,7 @@ namespace Tiers.Common.MptDmrTrunking
             if (!provider.Items.Exists(dsdbm_items_main.dsdbm_mpt_applicable_channels))
                 return true;
 
-            var applicableChannelsItem = provider.Items[dsdbm_items_main.dsdbm_mpt_applicable_channels];
+            var applicableChannelsItem = provider.Items[(int)dsdbm_items_main.dsdbm_mpt_applicable_channels];
             var networkIdField =
                 applicableChannelsItem.Fields[DataBaseManager.DSDBM_MPT_NON_APPLICABLE_CHANS_NETWORK_ID];
             var fromField = applicableChannelsItem.Fields[
@@ -98,7 +97,7 @@ namespace Tiers.Common.MptDmrTrunking
         /// </summary>
         public virtual IEnumerable<int> ListMidAndWideBandChannelBlocks(IProvider provider)
         {
-            var trunkedChannelblocksItem = provider.Items[dsdbm_items_main.dsdbm_mpt_trk_channels];
+            var trunkedChannelblocksItem = provider.Items[(int)dsdbm_items_main.dsdbm_mpt_trk_channels];
 
             return trunkedChannelblocksItem.RecordNumbers.Where(channelRecord =>
                 !IsNarrowBandChannel(provider, trunkedChannelblocksItem, channelRecord));
@@ -111,7 +110,7 @@ namespace Tiers.Common.MptDmrTrunking
             // and profile id, and the block's own bandwidth field is never read.
             if (provider.Items.Exists(dsdbm_items_main.dsdbm_mpt_trk_profiles))
             {
-                var profilesItem = provider.Items[dsdbm_items_main.dsdbm_mpt_trk_profiles];
+                var profilesItem = provider.Items[(int)dsdbm_items_main.dsdbm_mpt_trk_profiles];
 
                 var channelNetworkId =
                     trunkedChannelBlocksItem.Fields[DataBaseManager.DSDBM_MPT_TRK_NETWORK_ID];

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Garteno.DataSchema;
-using Garteno.DataSchema.TierItems.DataIntegrityManager;
 using Garteno.DataSchema.Torso;
 using Garteno.Utilities;
 using Types;
@@ -52,18 +51,18 @@ namespace Tiers.Common.MptDmrTrunking
         }
         public virtual int GetNetworkId(IProvider provider, int networkRecordNumber)
         {
-            return provider.Items[dsdbm_items_main.dsdbm_mpt_networks].Fields[DataBaseManager.DSDBM_MPT_NETWORK_IDTRACKER].ValueLong(networkRecordNumber);
+            return provider.Items[(int)dsdbm_items_main.dsdbm_mpt_networks].Fields[DataBaseManager.DSDBM_MPT_NETWORK_IDTRACKER].ValueLong(networkRecordNumber);
         }
         public virtual int GetCurrentNetworkRecordNumber(IProvider provider)
         {
             // The current network is stored in the single record of the generic one-record item,
             // so record 1 is always read. A value of 0 means no network is selected.
-            return provider.Items[dsdbm_items_main.dsdbm_generic_integer_one_record].Fields[DataBaseManager.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong(1);
+            return provider.Items[(int)dsdbm_items_main.dsdbm_generic_integer_one_record].Fields[DataBaseManager.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong(1);
         }
 
         public virtual int GetNetworkRecordNumber(IProvider provider, int networkId)
         {
-            var networks = provider.Items[dsdbm_items_main.dsdbm_mpt_networks];
+            var networks = provider.Items[(int)dsdbm_items_main.dsdbm_mpt_networks];
             // Single throws when no network or more than one network has this id tracker value.
             return networks.RecordNumbers.Where(recordNumber =>
                 networks.Fields[DataBaseManager.DSDBM_MPT_NETWORK_IDTRACKER].ValueLong(recordNumber) ==
@@ -72,7 +71,7 @@ namespace Tiers.Common.MptDmrTrunking
 
         public int GetNetworkRecordNumberFromRawId(IProvider provider, int networkId)
         {
-            var networks = provider.Items[dsdbm_items_main.dsdbm_mpt_networks];
+            var networks = provider.Items[(int)dsdbm_items_main.dsdbm_mpt_networks];
             // Matches the raw network id field rather than the id tracker; it throws unless
             // exactly one record matches.
             return networks.RecordNumbers.Where(recordNumber =>
@@ -82,7 +81,7 @@ namespace Tiers.Common.MptDmrTrunking
 
         public string GetNetworkName(IProvider provider, int networkId)
         {
-            var networks = provider.Items[dsdbm_items_main.dsdbm_mpt_networks];
+            var networks = provider.Items[(int)dsdbm_items_main.dsdbm_mpt_networks];
             return networks.RecordNumbers.Where(recordNumber =>
                     networks.Fields[DataBaseManager.DSDBM_MPT_NETWORK_IDTRACKER].ValueLong(recordNumber) ==
                     networkId)
@@ -107,7 +106,7 @@ namespace Tiers.Common.MptDmrTrunking
         public virtual dsdbm_dmrNetworkType_t GetNetworkType(IProvider provider, int networkRecord)
         {
             //Defensive coding
-            var item = provider.Items[dsdbm_items_main.dsdbm_mpt_networks];
+            var item = provider.Items[(int)dsdbm_items_main.dsdbm_mpt_networks];
             // Databases without the network type field hold only MPT networks, so MPT is returned.
             if (!item.Fields.Exists(DataBaseManager.DSDBM_TRUNKED_NETWORK_TYPE))
                 return dsdbm_dmrNetworkType_t._mpt; //to handle old device database
@@ -149,7 +148,7 @@ namespace Tiers.Common.MptDmrTrunking
 
         public virtual int GetNetworkRecord(IProvider provider, int networkId, string networkIdUiid)
         {
-            var networks = provider.Items[dsdbm_items_main.dsdbm_mpt_networks];
+            var networks = provider.Items[(int)dsdbm_items_main.dsdbm_mpt_networks];
             var networkIdField = networks.Fields[networkIdUiid];
             // First throws when no record matches; when there are duplicates, the lowest listed
             // record is used.
@@ -167,7 +166,7 @@ namespace Tiers.Common.MptDmrTrunking
         public virtual bool IsMpt1343OrDmrNumberInFleet(IProvider provider, bool isGroup, int prefix, int fleet,
             int networkRecord)
         {
-            var networks = provider.Items[dsdbm_items_main.dsdbm_mpt_trk_settings];
+            var networks = provider.Items[(int)dsdbm_items_main.dsdbm_mpt_trk_settings];
             int networkPrefix = networks.Fields[DataBaseManager.DSDBM_MPT_FLEET_NUMBER_PREFIX].ValueLong(networkRecord);
             int holdIndividualFleetNumber =
                 networks.Fields[DataBaseManager.DSDBM_MPT_FLEET_INDIVIDUAL_NUM].ValueLong(networkRecord);
@@ -195,7 +194,7 @@ namespace Tiers.Common.MptDmrTrunking
             if ((value == 0) & allowZero)
                 return ValidationResult.Success();
 
-            var networks = provider.Items[dsdbm_items_main.dsdbm_mpt_trk_settings];
+            var networks = provider.Items[(int)dsdbm_items_main.dsdbm_mpt_trk_settings];
             int fleet = networks.Fields[uiidBasedOn].ValueLong(networkRecord);
 
             short lowDefault = 0;
@@ -255,7 +254,7 @@ namespace Tiers.Common.MptDmrTrunking
 
         public virtual string GetNetworkLabelForMessage(IProvider provider, int networkRecord)
         {
-            var networks = provider.Items[dsdbm_items_main.dsdbm_mpt_networks];
+            var networks = provider.Items[(int)dsdbm_items_main.dsdbm_mpt_networks];
 
             return networks.Fields[DataBaseManager.DSDBM_MPT_NETWORK_LABEL].ValueString(networkRecord);
         }

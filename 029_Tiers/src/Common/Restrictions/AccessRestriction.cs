@@ -1,5 +1,4 @@
 using Garteno.Utilities;
-using Tiers.Common.Helpers;
 using Types;
 
 namespace Tiers.Common.Restrictions

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Garteno.DataSchema.Torso;
 using Garteno.Utilities;
-using Tiers.Common.Helpers;
 using Types;
 using XpaCore;
 using FunctionKeyType = Garteno.DataSchema.pcapps_functionKey_t;

@@ -4,7 +4,6 @@ using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using Garteno.Utilities;
 using Types;
-using DataSchemaExtensions;
 using TerminalSupportSoftwareResources.Properties;
 
 namespace Tiers.Common.Restrictions
@@ -44,7 +43,7 @@ namespace Tiers.Common.Restrictions
                     {
                         torso.Add();
                     }
-                    uichwm_gpsScroll_t defaultValue = (uichwm_gpsScroll_t)Convert.ToInt32(head.DSDBM_GPS_DISPLAY_OPTION.DefaultRecordValue[recordPosition]);
+                    uichwm_gpsScroll_t defaultValue = (uichwm_gpsScroll_t)Convert.ToInt32(head.DSDBM_GPS_DISPLAY_OPTION.DefaultRecordValue(recordPosition));
                     if (torso[recordPosition].DSDBM_GPS_DISPLAY_OPTION != defaultValue)
                     {
                         torso[recordPosition].DSDBM_GPS_DISPLAY_OPTION = defaultValue;

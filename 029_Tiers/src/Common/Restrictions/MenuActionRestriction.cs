@@ -6,7 +6,6 @@ using Garteno.Utilities;
 using Tiers.T8200;
 using Types;
 using TerminalSupportSoftwareResources.Properties;
-using DataSchemaExtensions;
 
 namespace Tiers.Common.Restrictions
 {

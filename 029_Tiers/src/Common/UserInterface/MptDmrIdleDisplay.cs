@@ -2,7 +2,6 @@ using System.Linq;
 using TerminalSupportSoftwareResources.Properties;
 using Garteno.DataSchema;
 using Tiers.T8200;
-using Tiers.T8200.Common.UserInterface;
 using Types;
 using static Types.NotifyStyle;
 
@@ -65,7 +64,7 @@ namespace Tiers.Common.UserInterface
         /// </summary>
         public virtual void IdleDisplayValidated(IProvider provider)
         {
-            if (provider["DSDBM_MPT_IDLE_DISPLAY"].get_ValueLong(1) == (long)dsdbm_displayIdle_t.LAST_OUTGOING_CALL)
+            if (provider.Field("DSDBM_MPT_IDLE_DISPLAY").get_ValueLong(1) == (long)dsdbm_displayIdle_t.LAST_OUTGOING_CALL)
             {
                 provider.HeadPartition.Items[(int)dsdbm_items_head.DSDBM_DMR_CONV_DISPLAY].Fields["DSDBM_MPT_DISPLAY_LAST_DIALLED_CALL"].set_ValueLong(1, (long)dsdbm_displayLastDialledCall_t.INDEFINITE_WITHOUT_VISUAL_INTERRUPTION);
             }

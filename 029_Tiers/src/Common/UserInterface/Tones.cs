@@ -6,7 +6,6 @@ using XpaCore;
 using Tiers.Common.MptDmrTrunking;
 using TerminalSupportSoftwareResources.Properties;
 using Types;
-using Tiers.Common.Helpers;
 using Garteno.DataSchema.Head;
 using Garteno.DataSchema.Torso;
 
@@ -82,7 +81,7 @@ namespace Tiers.Common.UserInterface
         {
             // Record 1 holds the single value of this field; the comparison is made as longs
             // because the field and enum types differ.
-            return (long)provider.GetItems()[dsdbm_items_main._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["ConfidenceTonesLevel"].ValueLong[1] == (long)uicmin_confidenceToneLevel_t._INDICATOR;
+            return (long)provider.GetItems()[dsdbm_items_main._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["ConfidenceTonesLevel"].ValueLong(1) == (long)uicmin_confidenceToneLevel_t._INDICATOR;
         }
 
         /// <summary>
@@ -94,7 +93,7 @@ namespace Tiers.Common.UserInterface
             // Used when converting to a database version that lacks 'Same as Indicator Level';
             // returning false stops the conversion after the user is told.
             IDbField field = sourceProvider.GetItems()[dsdbm_items_main._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["ConfidenceTonesLevel"];
-            if ((long)field.ValueLong[1] == (long)uicmin_confidenceToneLevel_t._INDICATOR)
+            if ((long)field.ValueLong(1) == (long)uicmin_confidenceToneLevel_t._INDICATOR)
             {
                 string fieldLabel = sourceProvider.Messenger.GetFieldLabel("ConfidenceTonesLevel");
                 string value = field.GetEnumString((long)uicmin_confidenceToneLevel_t._INDICATOR);
@@ -219,7 +218,7 @@ namespace Tiers.Common.UserInterface
         {
             IDbItem item = provider.GetItems()[dsdbm_items_main._SW_BASE_TERMINAL_MISC_FUNCTIONS];
             if (item.Fields.Exists("ConfidenceTones") && IsConfidenceTonesLevelSetToIndicatorLevel(provider))
-                item.Fields["ConfidenceTones"].ValueLong[1] = (long)dsdbm_enableDisabled_t._ENABLED;
+                item.Fields["ConfidenceTones"].ValueLong(1, (long)dsdbm_enableDisabled_t._ENABLED);
         }
 
         /// <summary>
@@ -241,7 +240,7 @@ namespace Tiers.Common.UserInterface
         private bool OnAssignKeypress(IProvider provider, Func<string> getLabel, string message)
         {
             IDbField field = provider.GetItems()[dsdbm_items_main._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["ConfidenceTonesLevel"];
-            if ((long)field.ValueLong[1] != (long)uicmin_confidenceToneLevel_t._INDICATOR) return true;
+            if ((long)field.ValueLong(1) != (long)uicmin_confidenceToneLevel_t._INDICATOR) return true;
 
             string fieldLabel = provider.Messenger.GetFieldLabel("ConfidenceTonesLevel");
             string value = field.GetEnumString((long)uicmin_confidenceToneLevel_t._INDICATOR);
@@ -261,9 +260,9 @@ namespace Tiers.Common.UserInterface
 
             var intIds = ids.Select(i => (int)i).ToArray();
             var nonDefaultTonesUsed = audibleIndicator.RecordNumbers.Cast<int>().Where(recordNumber =>
-                audibleIndicator.Fields["DSDBM_AUDIBLE_INDICATORS_OPTION"].ValueLong[recordNumber] > 0 &&
-                intIds.Contains((int)audibleIndicator.Fields["DSDBM_AUDIBLE_INDICATORS_PROG_DATA_ID"].ValueLong[recordNumber])
-                ).Select(recordNumber => audibleIndicator.Fields["AudibleIndicators_t9k"].ValueString[recordNumber]);
+                audibleIndicator.Fields["DSDBM_AUDIBLE_INDICATORS_OPTION"].ValueLong(recordNumber) > 0 &&
+                intIds.Contains((int)audibleIndicator.Fields["DSDBM_AUDIBLE_INDICATORS_PROG_DATA_ID"].ValueLong(recordNumber))
+                ).Select(recordNumber => audibleIndicator.Fields["AudibleIndicators_t9k"].ValueString(recordNumber));
 
             // Any non-default tone blocks the backwards conversion, since the target version
             // cannot hold it.
@@ -286,30 +285,30 @@ namespace Tiers.Common.UserInterface
 
         public virtual void ConvertMinimumTonesVolumeEnumToLevel(IProvider sourceProvider, IProvider destinationProvider)
         {
-            var sourceMisc = sourceProvider.GetPartition(dsdbm_partition_t._MAIN_STRUCTURE_PARTITION).Items[dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
+            var sourceMisc = sourceProvider.GetPartition(dsdbm_partition_t._MAIN_STRUCTURE_PARTITION).Items[(int)dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
 
-            var destinationMisc = destinationProvider.GetPartition(dsdbm_partition_t._MAIN_STRUCTURE_PARTITION).Items[dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
+            var destinationMisc = destinationProvider.GetPartition(dsdbm_partition_t._MAIN_STRUCTURE_PARTITION).Items[(int)dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
             var headDestinationMisc = destinationProvider.Head().GetItems()[dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
 
             // Old enum steps map to a 0–255 level: step 4 gives 4 × 12.75 = 51, step 20 gives 255.
-            var setValue = (int)CommonGlobals.Round((int)sourceMisc.ValueLong[1] * 12.75, 0);
-            destinationMisc.ValueLong[1] = setValue;
+            var setValue = (int)CommonGlobals.Round((int)sourceMisc.ValueLong(1) * 12.75, 0);
+            destinationMisc.ValueLong(1, setValue);
             // The head copy is written too, so both partitions agree after conversion.
-            headDestinationMisc.ValueLong[1] = setValue;
+            headDestinationMisc.ValueLong(1, setValue);
 
         }
         public virtual void ConvertMinimumTonesVolumeLevelToEnum(IProvider sourceProvider, IProvider destinationProvider)
         {
-            var sourceMisc = sourceProvider.GetPartition(dsdbm_partition_t._MAIN_STRUCTURE_PARTITION).Items[dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
+            var sourceMisc = sourceProvider.GetPartition(dsdbm_partition_t._MAIN_STRUCTURE_PARTITION).Items[(int)dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
 
-            var destinationMisc = destinationProvider.GetPartition(dsdbm_partition_t._MAIN_STRUCTURE_PARTITION).Items[dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
+            var destinationMisc = destinationProvider.GetPartition(dsdbm_partition_t._MAIN_STRUCTURE_PARTITION).Items[(int)dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
             var headDestinationMisc = destinationProvider.Head().GetItems()[dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
 
             // Inverse of the enum-to-level scaling: level 51 gives 4, level 100 gives 7.84,
             // rounded to 8.
-            var setValue = (int)CommonGlobals.Round((int)sourceMisc.ValueLong[1] / 12.75, 0);
-            destinationMisc.ValueLong[1] = setValue;
-            headDestinationMisc.ValueLong[1] = setValue;
+            var setValue = (int)CommonGlobals.Round((int)sourceMisc.ValueLong(1) / 12.75, 0);
+            destinationMisc.ValueLong(1, setValue);
+            headDestinationMisc.ValueLong(1, setValue);
         }
 
         /// <summary>

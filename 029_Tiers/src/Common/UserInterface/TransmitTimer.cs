@@ -11,10 +11,10 @@ namespace Tiers.Common.UserInterface
         public virtual void IncreaseTransmitTimerIfRequired(IProvider destinationProvider)
         {
             IncreaseTransmitTimerIfRequired(destinationProvider.GetPartition(dsdbm_partition_t._MAIN_STRUCTURE_PARTITION).
-                Items[dsdbm_items_instance._PS_ZONE_CHANNELS].Fields["TxDurationTimer"]);
+                Items[(int)dsdbm_items_instance._PS_ZONE_CHANNELS].Fields["TxDurationTimer"]);
 
             IncreaseTransmitTimerIfRequired(destinationProvider.GetPartition(dsdbm_partition_t._MAIN_STRUCTURE_PARTITION).
-                Items[dsdbm_items_instance._SW_MPT_STRUCTURE].Fields["DSDBM_MPT_TT"]);
+                Items[(int)dsdbm_items_instance._SW_MPT_STRUCTURE].Fields["DSDBM_MPT_TT"]);
         }
 
         /// <summary>
@@ -25,10 +25,10 @@ namespace Tiers.Common.UserInterface
         {
             foreach (int i in field.RecordNumbers)
             {
-                var value = (int)field.ValueLong[i];
+                var value = (int)field.ValueLong(i);
                 if (value > 0 && value < 10)
                 {
-                    field.ValueLong[i] = 10;
+                    field.ValueLong(i, 10);
                 }
             }
         }

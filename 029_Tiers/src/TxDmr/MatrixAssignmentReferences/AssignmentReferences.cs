@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using TerminalSupportSoftwareResources.Properties;
-using Tiers.TxDmr.MatrixAssignmentReferences.ZoneWorkgroupAdders;
 using Types;
 using XpaCore;
 
@@ -22,7 +21,7 @@ namespace Tiers.TxDmr.MatrixAssignmentReferences
     /// </remarks>
     public class AssignmentReferences
     {
-        AssignmentReference[]? _assignmentReferences;
+        AssignmentReference[] _assignmentReferences;
 
         /// <summary>
         /// Lets a caller supply its own set of references in place of the built-in table.
@@ -291,7 +290,7 @@ namespace Tiers.TxDmr.MatrixAssignmentReferences
         /// <summary>
         /// Performs the on zone name change method on all the references
         /// </summary>
-        public void OnZoneNameChanged(IProvider provider, string? oldZoneName, string? newZoneName, int networkId)
+        public void OnZoneNameChanged(IProvider provider, string oldZoneName, string newZoneName, int networkId)
         {
             foreach (var reference in _assignmentReferences)
                 reference.OnZoneNameChanged(provider, oldZoneName, newZoneName, networkId);
@@ -300,7 +299,7 @@ namespace Tiers.TxDmr.MatrixAssignmentReferences
         /// <summary>
         /// Performs the on workgroup name change method on all the references
         /// </summary>
-        public void OnWorkgroupNameChanged(IProvider provider, string? oldWorkgroupName, string? newWorkgroupName, int networkId)
+        public void OnWorkgroupNameChanged(IProvider provider, string oldWorkgroupName, string newWorkgroupName, int networkId)
         {
             foreach (var reference in _assignmentReferences)
                 reference.OnWorkgroupNameChanged(provider, oldWorkgroupName, newWorkgroupName, networkId);
@@ -309,7 +308,7 @@ namespace Tiers.TxDmr.MatrixAssignmentReferences
         /// <summary>
         /// Performs the on assignment name change method on all the references
         /// </summary>
-        public void OnAssignmentNameChanged(IProvider provider, string? zoneName, string? oldWorkgroupOrAssignmentName, string? newWorkgroupOrAssignmentName, int networkId)
+        public void OnAssignmentNameChanged(IProvider provider, string zoneName, string oldWorkgroupOrAssignmentName, string newWorkgroupOrAssignmentName, int networkId)
         {
             foreach (var reference in _assignmentReferences)
                 reference.OnAssignmentNameOrReplaceWorkgroupNameChanged(provider, zoneName, oldWorkgroupOrAssignmentName, newWorkgroupOrAssignmentName, networkId);
@@ -318,12 +317,12 @@ namespace Tiers.TxDmr.MatrixAssignmentReferences
         /// <summary>
         /// Performs the on replace workgroup name change method on all the references
         /// </summary>
-        public void OnReplaceWorkgroupNameChanged(IProvider provider, dsdbm_enable_t value, string? zoneName, string? workgroupName, string? assignmentName, int networkId)
+        public void OnReplaceWorkgroupNameChanged(IProvider provider, dsdbm_enable_t value, string zoneName, string workgroupName, string assignmentName, int networkId)
         {
             // value.enable: we set the workgroup based on the assignment (the assignment name is now what we are displaying)
             // value.disable: we set the assignment based on the workgroup (the workgroup name is now what we are displaying)
-            string? oldWorkgroupOrAssignmentName = (value == dsdbm_enable_t.enable) ? workgroupName : assignmentName;
-            string? newWorkgroupOrAssignmentName = (value == dsdbm_enable_t.enable) ? assignmentName : workgroupName;
+            string oldWorkgroupOrAssignmentName = (value == dsdbm_enable_t.enable) ? workgroupName : assignmentName;
+            string newWorkgroupOrAssignmentName = (value == dsdbm_enable_t.enable) ? assignmentName : workgroupName;
 
             foreach (var reference in _assignmentReferences)
                 reference.OnAssignmentNameOrReplaceWorkgroupNameChanged(provider, zoneName, oldWorkgroupOrAssignmentName, newWorkgroupOrAssignmentName, networkId);
@@ -386,7 +385,7 @@ namespace Tiers.TxDmr.MatrixAssignmentReferences
             }
         }
 
-        public virtual void ReportActionsForDeleteAssignment(IProvider provider, string? zoneName, string? workgroupOrAssignmentName,
+        public virtual void ReportActionsForDeleteAssignment(IProvider provider, string zoneName, string workgroupOrAssignmentName,
             int networkId, DependencyCleanup cleanup)
         {
             foreach (var reference in _assignmentReferences)
@@ -395,7 +394,7 @@ namespace Tiers.TxDmr.MatrixAssignmentReferences
             }
         }
 
-        public virtual bool ValidateDeleteZone(IProvider provider, string? zoneName)
+        public virtual bool ValidateDeleteZone(IProvider provider, string zoneName)
         {
             // Deletion is checked only against references in the current network.
             int networkId = TierSupportHelpers.Support(provider).TrunkedNetworks.GetCurrentNetworkId(provider);
@@ -409,7 +408,7 @@ namespace Tiers.TxDmr.MatrixAssignmentReferences
             return true;
         }
 
-        public bool ValidateDeleteWorkgroup(IProvider provider, IEnumerable<string?> workgroupAssignmentNames)
+        public bool ValidateDeleteWorkgroup(IProvider provider, IEnumerable<string> workgroupAssignmentNames)
         {
             // Same rule as zone deletion: the current network only, and the first refusal ends the
             // check.

@@ -2,6 +2,7 @@ using System;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using TerminalSupportSoftwareResources.Properties;
+using Types;
 
 namespace Tiers.TxDmr.MatrixAssignmentReferences
 {

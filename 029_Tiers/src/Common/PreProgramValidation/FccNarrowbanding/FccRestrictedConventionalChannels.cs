@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Types;
-using Microsoft.CSharp.RuntimeBinder;
 using Garteno.DataSchema;
 using Tiers.Common.MptDmrTrunking;
 using Garteno.Utilities;

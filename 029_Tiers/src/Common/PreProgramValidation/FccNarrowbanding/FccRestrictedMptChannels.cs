@@ -1,4 +1,3 @@
-using Microsoft.CSharp.RuntimeBinder;
 using System.Collections.Generic;
 using System.Linq;
 using Garteno.Utilities;

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Garteno.DataSchema;
+using Garteno.Utilities;
+using TerminalSupportSoftwareResources.Properties;
+using Types;
+
+namespace Tiers.Common.MptDmrTrunking
+{
+    public class FleetNumber
+    {
+        // Members still to write from the tier files that call them (see the issue 5 report).
+    }
+}

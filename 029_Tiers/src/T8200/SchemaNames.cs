@@ -1,0 +1,194 @@
+using Garteno.DataSchema;
+
+namespace Tiers.T8200
+{
+    /// <summary>
+    /// Schema names this tier refers to: item numbers (as in dsdbm_items_main) and field UIIDs.
+    /// </summary>
+    internal static class DSDBM_DMR_TRUNKEDRow
+    {
+        internal const int DSDBM_DMR_TRUNKED_TRU_PROFILE_ID = (int)dsdbm_items_main.DSDBM_DMR_TRUNKED_TRU_PROFILE_ID;
+        internal const string DSDBM_DMR_TRUNKED_TRU_PROFILE_RECORD = "DSDBM_DMR_TRUNKED_TRU_PROFILE_RECORD";
+    }
+
+    /// <summary>
+    /// Schema names this tier refers to: item numbers (as in dsdbm_items_main) and field UIIDs.
+    /// </summary>
+    internal static class DSDBM_GLOBAL_FIELD
+    {
+        internal const string DSDBM_GLOBAL_PRESET_MESSAGELIST_SET_ID = "DSDBM_GLOBAL_PRESET_MESSAGELIST_SET_ID";
+        internal const string DSDBM_GLOBAL_PRESET_MESSAGE_ID = "DSDBM_GLOBAL_PRESET_MESSAGE_ID";
+    }
+
+    /// <summary>
+    /// Schema names this tier refers to: item numbers (as in dsdbm_items_main) and field UIIDs.
+    /// </summary>
+    internal static class DSDBM_NETWORKRow
+    {
+        internal const int DSDBM_NETWORK_TRU_PROFILE_ID = (int)dsdbm_items_main.DSDBM_NETWORK_TRU_PROFILE_ID;
+        internal const string DSDBM_NETWORK_TRU_PROFILE_RECORD = "DSDBM_NETWORK_TRU_PROFILE_RECORD";
+    }
+
+    /// <summary>
+    /// Schema names this tier refers to: item numbers (as in dsdbm_items_main) and field UIIDs.
+    /// </summary>
+    internal static class DSDBM_WIFIRow
+    {
+        internal const string DSDBM_WIFI_TRU_PROFILE_ID = "DSDBM_WIFI_TRU_PROFILE_ID";
+        internal const string DSDBM_WIFI_TRU_PROFILE_RECORD = "DSDBM_WIFI_TRU_PROFILE_RECORD";
+    }
+
+    /// <summary>
+    /// Schema names this tier refers to: item numbers (as in dsdbm_items_main) and field UIIDs.
+    /// </summary>
+    internal static class DS_DBM_CHANNEL
+    {
+        internal const string DSDBM_CHANNEL_CHANNEL_NUMBER = "DSDBM_CHANNEL_CHANNEL_NUMBER";
+    }
+
+    /// <summary>
+    /// Schema names this tier refers to: item numbers (as in dsdbm_items_main) and field UIIDs.
+    /// </summary>
+    internal static class DS_DBM_EM_CHANNEL
+    {
+        internal const string DSDBM_53_CHANNEL_NUMBER = "DSDBM_53_CHANNEL_NUMBER";
+        internal const string DSDBM_53_ZONE_ID = "DSDBM_53_ZONE_ID";
+    }
+
+    /// <summary>
+    /// Schema names this tier refers to: item numbers (as in dsdbm_items_main) and field UIIDs.
+    /// </summary>
+    internal static class DS_DBM_GPSPOLL_RESPONSE_CHANNEL
+    {
+        internal const string DSDBM_GPSPOLL_RESPONSE_CHANNEL_NR = "DSDBM_GPSPOLL_RESPONSE_CHANNEL_NR";
+        internal const string DSDBM_GPSPOLL_RESPONSE_ZONE_ID = "DSDBM_GPSPOLL_RESPONSE_ZONE_ID";
+    }
+
+    /// <summary>
+    /// Schema names this tier refers to: item numbers (as in dsdbm_items_main) and field UIIDs.
+    /// </summary>
+    internal static class DS_DBM_PRESET_CALL
+    {
+        internal const string DSDBM_PRESET_CALL_CHANNEL_REF = "DSDBM_PRESET_CALL_CHANNEL_REF";
+        internal const string DSDBM_PRESET_CALL_ZONE_REF = "DSDBM_PRESET_CALL_ZONE_REF";
+    }
+
+    /// <summary>
+    /// Schema names this tier refers to: item numbers (as in dsdbm_items_main) and field UIIDs.
+    /// </summary>
+    internal static class Fields
+    {
+        internal const string DSDBM_ANN_FLEET = "DSDBM_ANN_FLEET";
+        internal const string DSDBM_ANN_GRP_FLEET = "DSDBM_ANN_GRP_FLEET";
+        internal const string DSDBM_ANN_GRP_LEAD = "DSDBM_ANN_GRP_LEAD";
+        internal const string DSDBM_ANN_GRP_PREFIX = "DSDBM_ANN_GRP_PREFIX";
+        internal const string DSDBM_ANN_GRP_UIID = "DSDBM_ANN_GRP_UIID";
+        internal const string DSDBM_ANN_LEAD = "DSDBM_ANN_LEAD";
+        internal const string DSDBM_ANN_PREFIX = "DSDBM_ANN_PREFIX";
+        internal const string DSDBM_ANN_UIID = "DSDBM_ANN_UIID";
+        internal const string DSDBM_CURRENT_MPT_NETWORK_ID = "DSDBM_CURRENT_MPT_NETWORK_ID";
+        internal const string DSDBM_DMR_GROUP_SCAN_GROUP_NAME = "DSDBM_DMR_GROUP_SCAN_GROUP_NAME";
+        internal const int DSDBM_GEO_FENCING_ACTION = (int)dsdbm_items_main.DSDBM_GEO_FENCING_ACTION;
+        internal const int DSDBM_GEO_FENCING_DEFAULT_ACTION = (int)dsdbm_items_main.DSDBM_GEO_FENCING_DEFAULT_ACTION;
+        internal const string DSDBM_GEO_FENCING_DEFAULT_ACTION_REF = "DSDBM_GEO_FENCING_DEFAULT_ACTION_REF";
+        internal const string DSDBM_GEO_FENCING_DEFAULT_CONVENTIONAL_CHANNEL_GROUP = "DSDBM_GEO_FENCING_DEFAULT_CONVENTIONAL_CHANNEL_GROUP";
+        internal const string DSDBM_GEO_FENCING_DEFAULT_CONVENTIONAL_TYPE = "DSDBM_GEO_FENCING_DEFAULT_CONVENTIONAL_TYPE";
+        internal const string DSDBM_GEO_FENCING_ENTRY_ACTION = "DSDBM_GEO_FENCING_ENTRY_ACTION";
+        internal const string DSDBM_GEO_FENCING_FIRST_ENTRY_ACTION = "DSDBM_GEO_FENCING_FIRST_ENTRY_ACTION";
+        internal const string DSDBM_GEO_FENCING_NUMBER_OF_ENTRY_ACTIONS = "DSDBM_GEO_FENCING_NUMBER_OF_ENTRY_ACTIONS";
+        internal const string DSDBM_GEO_FENCING_NUMBER_OF_EXIT_ACTIONS = "DSDBM_GEO_FENCING_NUMBER_OF_EXIT_ACTIONS";
+        internal const string DSDBM_MPT_ANN_NUMBERING_MODEL = "DSDBM_MPT_ANN_NUMBERING_MODEL";
+        internal const string DSDBM_MPT_DIALLING_SCHEME = "DSDBM_MPT_DIALLING_SCHEME";
+        internal const string DSDBM_MPT_FLEET_ID_NETWORK_ID = "DSDBM_MPT_FLEET_ID_NETWORK_ID";
+        internal const string DSDBM_MPT_FLEET_NUMBER_PREFIX = "DSDBM_MPT_FLEET_NUMBER_PREFIX";
+        internal const string DSDBM_MPT_FLEET_PREFIX = "DSDBM_MPT_FLEET_PREFIX";
+        internal const string DSDBM_MPT_GROUPS_NETWORK_ID = "DSDBM_MPT_GROUPS_NETWORK_ID";
+        internal const string DSDBM_MPT_GROUP_CALL_MAX_UI = "DSDBM_MPT_GROUP_CALL_MAX_UI";
+        internal const string DSDBM_MPT_GROUP_CALL_MIN_UI = "DSDBM_MPT_GROUP_CALL_MIN_UI";
+        internal const string DSDBM_MPT_GROUP_IDENT = "DSDBM_MPT_GROUP_IDENT";
+        internal const string DSDBM_MPT_GROUP_IDENT_UI = "DSDBM_MPT_GROUP_IDENT_UI";
+        internal const string DSDBM_MPT_GROUP_NUMBER = "DSDBM_MPT_GROUP_NUMBER";
+        internal const string DSDBM_MPT_GROUP_PREFIX = "DSDBM_MPT_GROUP_PREFIX";
+        internal const string DSDBM_MPT_GROUP_PREFIX_UI = "DSDBM_MPT_GROUP_PREFIX_UI";
+        internal const string DSDBM_MPT_GROUP_SCAN_GROUP = "DSDBM_MPT_GROUP_SCAN_GROUP";
+        internal const string DSDBM_MPT_GROUP_SCAN_LABELS_NETWORK_ID = "DSDBM_MPT_GROUP_SCAN_LABELS_NETWORK_ID";
+        internal const int DSDBM_MPT_GROUP_SELECT = (int)dsdbm_items_main.DSDBM_MPT_GROUP_SELECT;
+        internal const string DSDBM_MPT_GROUP_USES_PREFIX_IDENT = "DSDBM_MPT_GROUP_USES_PREFIX_IDENT";
+        internal const string DSDBM_MPT_INDIVIDUAL_CALL_MAX_UI = "DSDBM_MPT_INDIVIDUAL_CALL_MAX_UI";
+        internal const string DSDBM_MPT_INDIVIDUAL_CALL_MIN_UI = "DSDBM_MPT_INDIVIDUAL_CALL_MIN_UI";
+        internal const int DSDBM_MPT_NETWORK_IDTRACKER = (int)dsdbm_items_main.DSDBM_MPT_NETWORK_IDTRACKER;
+        internal const string DSDBM_MPT_RADIO_UNIT_ID = "DSDBM_MPT_RADIO_UNIT_ID";
+        internal const int DSDBM_MPT_USER_GROUP_SELECT = (int)dsdbm_items_main.DSDBM_MPT_USER_GROUP_SELECT;
+        internal const int DSDBM_MPT_USE_ZONE_WORKGROUP_UI = (int)dsdbm_items_main.DSDBM_MPT_USE_ZONE_WORKGROUP_UI;
+    }
+
+    /// <summary>
+    /// Schema names this tier refers to: item numbers (as in dsdbm_items_main) and field UIIDs.
+    /// </summary>
+    internal static class MPT_TIMERSRecord
+    {
+        internal const string DSDBM_MPT_AVL_MESSAGE_TYPE = "DSDBM_MPT_AVL_MESSAGE_TYPE";
+        internal const string DSDBM_MPT_AVL_NPD_POLL = "DSDBM_MPT_AVL_NPD_POLL";
+        internal const string DSDBM_MPT_TDP = "DSDBM_MPT_TDP";
+    }
+
+    /// <summary>
+    /// Schema names this tier refers to: item numbers (as in dsdbm_items_main) and field UIIDs.
+    /// </summary>
+    internal static class NetworkRecordSchema
+    {
+        internal const string DSDBM_NETWORK_ID = "DSDBM_NETWORK_ID";
+        internal const string DSDBM_NETWORK_NAME_FOR_SERVICE_KIT_NAVIGATOR_VALUE = "DSDBM_NETWORK_NAME_FOR_SERVICE_KIT_NAVIGATOR_VALUE";
+    }
+
+    /// <summary>
+    /// Schema names this tier refers to: item numbers (as in dsdbm_items_main) and field UIIDs.
+    /// </summary>
+    internal static class ScanGroupInZoneRecordSchema
+    {
+        internal const string DSDBM_PRIORITY_1CHANNEL_ZONE_ID = "DSDBM_PRIORITY_1CHANNEL_ZONE_ID";
+        internal const string DSDBM_SCAN_PRESET_TX_CHANNEL_ZONE_ID = "DSDBM_SCAN_PRESET_TX_CHANNEL_ZONE_ID";
+        internal const string Priority1ChannelUI = "Priority1ChannelUI";
+        internal const string ScanpresetTxChannelUI = "ScanpresetTxChannelUI";
+    }
+
+    /// <summary>
+    /// Schema names this tier refers to: item numbers (as in dsdbm_items_main) and field UIIDs.
+    /// </summary>
+    internal static class UIID
+    {
+        internal const string DSDBM_TDMA_CHANNEL_ID = "DSDBM_TDMA_CHANNEL_ID";
+        internal const string DSDBM_TDMA_CHANNEL_RX_FREQ_UI = "DSDBM_TDMA_CHANNEL_RX_FREQ_UI";
+        internal const string DSDBM_TDMA_CHANNEL_TX_FREQ_UI = "DSDBM_TDMA_CHANNEL_TX_FREQ_UI";
+    }
+
+    /// <summary>
+    /// Schema names this tier refers to: item numbers (as in dsdbm_items_main) and field UIIDs.
+    /// </summary>
+    internal static class iTableId
+    {
+        internal const string ChannelIDTracker = "ChannelIDTracker";
+        internal const int Channels = (int)dsdbm_items_main.Channels;
+        internal const string Cib = "Cib";
+        internal const string DTMF_BYTE_VALUE_OPTIONS = "DTMF_BYTE_VALUE_OPTIONS";
+        internal const string DTMF_FUNCTION_BITMAP_VALUE_OPTIONS = "DTMF_FUNCTION_BITMAP_VALUE_OPTIONS";
+        internal const string DTMF_RESTART_BYTE_VALUE_OPTIONS = "DTMF_RESTART_BYTE_VALUE_OPTIONS";
+        internal const string InzoneScanGroupTable = "InzoneScanGroupTable";
+        internal const string MptNetworkType = "MptNetworkType";
+        internal const string MptTrunkingIdentityTable = "MptTrunkingIdentityTable";
+        internal const string Network = "Network";
+        internal const string NetworkType = "NetworkType";
+        internal const string PcaGroups = "PcaGroups";
+        internal const string ScanGroup = "ScanGroup";
+        internal const string Selcall9000 = "Selcall9000";
+        internal const string SelcallANISequences = "SelcallANISequences";
+        internal const string SelcallAutoAckSequences = "SelcallAutoAckSequences";
+        internal const string SelcallEmergencySequences = "SelcallEmergencySequences";
+        internal const string SelcallNetworkPresetCalls = "SelcallNetworkPresetCalls";
+        internal const string Selector9000 = "Selector9000";
+        internal const string SelectorMembers = "SelectorMembers";
+        internal const string SystemConfig = "SystemConfig";
+        internal const string SystemProps = "SystemProps";
+        internal const string Zone = "Zone";
+    }
+}
