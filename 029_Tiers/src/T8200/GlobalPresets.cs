@@ -2567,7 +2567,7 @@ namespace Tiers.T8200
             // dedicated group, which CanAddGlobalPreset requires to exist.
             int numberOfGlobalPresets = globalPresets.RecordCount;
 
-            if (TierSupportHelpers.Support(tier).ZoneChannels.FirstVisibleChannel(tier.CurrentProvider, ref zoneId, ref chanGroupNum))
+            if (TierSupportHelpers.Support(tier).ZoneChannels.FirstVisibleChannel(tier.CurrentProvider, ref chanGroupNum, ref zoneId))
             {
                 globalPresets.Fields["DSDBM_GLOBAL_PRESET_CHANNEL_TYPE"].set_ValueLong(numberOfGlobalPresets, (int)pscmgp_globalPresetsChannelType_t.ctChannel);
             }

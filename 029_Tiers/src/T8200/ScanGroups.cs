@@ -16,6 +16,723 @@ namespace Tiers.T8200
     public class ScanGroups : Common.ScanGroups
     {
         // Members still to write from the tier files that call them (see the issue 5 report).
+        /// <summary>All scan groups (item 16), all group members (item 18) and the members of the current group (item 1019).</summary>
+        protected const int GroupItem = 16;
+        protected const int GroupMemberItem = 18;
+        protected const int CurrentGroupMemberItem = 1019;
+
+        /// <summary>
+        /// The record of the scan group (item 16) with the given id tracker, or 0 when none has it.
+        /// </summary>
+        protected int FindGroupRecordById(IProvider provider, int groupId)
+        {
+            IDbItem groups = provider.Items[GroupItem];
+            return groups.RecordNumbers.FirstOrDefault(rec => groups.Fields["GroupIDTracker"].ValueLong(rec) == groupId);
+        }
+
+        /// <summary>
+        /// The scan type of the scan group with the given id tracker; standard when the group is not found.
+        /// </summary>
+        public pscvcs_scanType_t GetScanTypeById(IProvider provider, int groupId)
+        {
+            int groupRecord = FindGroupRecordById(provider, groupId);
+            return groupRecord == 0 ? pscvcs_scanType_t.PSCVCS_STANDARD_SCANNING
+                                    : (pscvcs_scanType_t)provider.Items[GroupItem].Fields["ScanType"].ValueLong(groupRecord);
+        }
+
+        /// <summary>
+        /// The scan type of the scan group currently selected (CURRENTSCANGROUP).
+        /// </summary>
+        public pscvcs_scanType_t GetCurrentScanType(IProvider provider)
+        {
+            int groupRecord = provider.get_Field("CURRENTSCANGROUP").get_ValueLong(1);
+            IDbItem groups = provider.Items[GroupItem];
+            if (groupRecord < 1 || groupRecord > groups.RecordCount)
+            {
+                return pscvcs_scanType_t.PSCVCS_STANDARD_SCANNING;
+            }
+
+            return (pscvcs_scanType_t)groups.Fields["ScanType"].ValueLong(groupRecord);
+        }
+
+        /// <summary>
+        /// True when the group's first priority channel is the given zone and channel.
+        /// </summary>
+        public bool IsChannelPriority1(IDbItem scanGroups, int groupRecord, int zoneId, int channelNumber)
+        {
+            return scanGroups.Fields["DSDBM_PRIORITY_1CHANNEL_ZONE_ID"].ValueLong(groupRecord) == zoneId &&
+                   scanGroups.Fields["Priority1Channel"].ValueLong(groupRecord) == channelNumber;
+        }
+
+        /// <summary>
+        /// True when the group's second priority channel is the given zone and channel.
+        /// </summary>
+        public bool IsChannelPriority2(IDbItem scanGroups, int groupRecord, int zoneId, int channelNumber)
+        {
+            return scanGroups.Fields["DSDBM_PRIORITY_2CHANNEL_ZONE_ID"].ValueLong(groupRecord) == zoneId &&
+                   scanGroups.Fields["Priority2Channel"].ValueLong(groupRecord) == channelNumber;
+        }
+
+        /// <summary>
+        /// True when the group's first priority channel is on a trunked profile.
+        /// </summary>
+        public bool IsPriority1Trunked(IProvider provider, IDbItem scanGroups, int groupRecord)
+        {
+            return TierSupportHelpers.Support(provider).ChannelUtils.IsTrunkingChannel(provider,
+                scanGroups.Fields["DSDBM_PRIORITY_1CHANNEL_ZONE_ID"].ValueLong(groupRecord),
+                scanGroups.Fields["Priority1Channel"].ValueLong(groupRecord));
+        }
+
+        /// <summary>
+        /// True when the group's second priority channel is on a trunked profile.
+        /// </summary>
+        public bool IsPriority2Trunked(IProvider provider, IDbItem scanGroups, int groupRecord)
+        {
+            return TierSupportHelpers.Support(provider).ChannelUtils.IsTrunkingChannel(provider,
+                scanGroups.Fields["DSDBM_PRIORITY_2CHANNEL_ZONE_ID"].ValueLong(groupRecord),
+                scanGroups.Fields["Priority2Channel"].ValueLong(groupRecord));
+        }
+
+        /// <summary>
+        /// The member type of the given zone and channel in the current group; a plain channel
+        /// member when the channel is not a member.
+        /// </summary>
+        public dsdbm_scanGroupMember_t GetMemberType(IProvider provider, int zoneId, int channelNumber)
+        {
+            IDbItem members = provider.Items[CurrentGroupMemberItem];
+            int memberRecord = members.RecordNumbers.FirstOrDefault(rec =>
+                members.Fields["DSDBM_GROUP_CHANNEL_ZONE_ID"].ValueLong(rec) == zoneId &&
+                members.Fields["DSDBM_GROUP_CHANNEL_NR"].ValueLong(rec) == channelNumber);
+
+            return memberRecord == 0 ? dsdbm_scanGroupMember_t.DSDBM_GROUP_MEMBER_CHANNEL
+                                     : (dsdbm_scanGroupMember_t)members.Fields["DSDBM_GROUP_MEMBER_TYPE"].ValueLong(memberRecord);
+        }
+
+        /// <summary>
+        /// The channel profile id of the channel with the given zone and channel number; 0 when
+        /// there is no such channel.
+        /// </summary>
+        public int FindMemberChannelProfileID(IProvider provider, int zoneId, int channelNumber)
+        {
+            IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
+            int channelRecord = channels.RecordNumbers.FirstOrDefault(rec =>
+                channels.Fields["ZoneID"].ValueLong(rec) == zoneId &&
+                channels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(rec) == channelNumber);
+
+            return channelRecord == 0 ? 0 : channels.Fields["ChannelNetworkId"].ValueLong(channelRecord);
+        }
+
+        /// <summary>
+        /// The channel profile ids of the members of the scan group with the given id tracker.
+        /// </summary>
+        public IEnumerable<int> GetMemberProfileIds(IProvider provider, int scanGroupId)
+        {
+            IDbItem members = provider.Items[GroupMemberItem];
+            return members.RecordNumbers
+                          .Where(rec => members.Fields["GroupIdTracker"].ValueLong(rec) == scanGroupId)
+                          .Select(rec => members.Fields["DSDBM_GROUP_MEMBER_CHANNELPROFILE_ID"].ValueLong(rec))
+                          .ToList();
+        }
+
+        /// <summary>
+        /// True when at least one member of the scan group with the given id tracker is a trunked channel.
+        /// </summary>
+        public bool DoesGroupHaveTrunkedMembers(IProvider provider, int groupId)
+        {
+            IDbItem members = provider.Items[GroupMemberItem];
+            var channelUtils = TierSupportHelpers.Support(provider).ChannelUtils;
+            return members.RecordNumbers.Any(rec =>
+                members.Fields["GroupIdTracker"].ValueLong(rec) == groupId &&
+                channelUtils.IsTrunkingChannel(provider, members.Fields["DSDBM_GROUP_CHANNEL_ZONE_ID"].ValueLong(rec),
+                                                         members.Fields["DSDBM_GROUP_CHANNEL_NR"].ValueLong(rec)));
+        }
+
+        /// <summary>
+        /// The number of conventional (not trunked) channel members of the current group.
+        /// </summary>
+        public int ConventionalChannelCountInCurrentScanGroup(IProvider provider)
+        {
+            IDbItem members = provider.Items[CurrentGroupMemberItem];
+            var channelUtils = TierSupportHelpers.Support(provider).ChannelUtils;
+            return members.RecordNumbers.Count(rec =>
+                !channelUtils.IsTrunkingChannel(provider, members.Fields["DSDBM_GROUP_CHANNEL_ZONE_ID"].ValueLong(rec),
+                                                          members.Fields["DSDBM_GROUP_CHANNEL_NR"].ValueLong(rec)));
+        }
+
+        /// <summary>
+        /// Counts the trunked and conventional channel members of the scan group with the given id tracker.
+        /// </summary>
+        public ScanGroupMemberSummary GetScanGroupMemberSummary(IProvider provider, int groupId)
+        {
+            IDbItem members = provider.Items[GroupMemberItem];
+            var channelUtils = TierSupportHelpers.Support(provider).ChannelUtils;
+            var summary = new ScanGroupMemberSummary();
+
+            foreach (int rec in members.RecordNumbers.Where(rec => members.Fields["GroupIdTracker"].ValueLong(rec) == groupId))
+            {
+                if (channelUtils.IsTrunkingChannel(provider, members.Fields["DSDBM_GROUP_CHANNEL_ZONE_ID"].ValueLong(rec),
+                                                   members.Fields["DSDBM_GROUP_CHANNEL_NR"].ValueLong(rec)))
+                {
+                    summary.TrunkedChannelCount++;
+                }
+                else
+                {
+                    summary.ConventionalChannelCount++;
+                }
+            }
+
+            return summary;
+        }
+
+        /// <summary>
+        /// The number of members of all scan groups, leaving out the members of the group with the
+        /// id tracker excludeGroupId (-1 leaves out none).
+        /// </summary>
+        public int GroupMemberCountAllGroups(IProvider provider, int excludeGroupId)
+        {
+            IDbItem members = provider.Items[GroupMemberItem];
+            return members.RecordNumbers.Count(rec => members.Fields["GroupIdTracker"].ValueLong(rec) != excludeGroupId);
+        }
+
+        /// <summary>
+        /// True when any scan group uses in-zone scanning.
+        /// </summary>
+        public bool InZoneScanGroupExists(IProvider provider)
+        {
+            IDbItem groups = provider.Items[GroupItem];
+            return groups.RecordNumbers.Any(rec => groups.Fields["ScanType"].ValueLong(rec) == (int)pscvcs_scanType_t.PSCVCS_INZONE_SCANNING);
+        }
+
+        /// <summary>
+        /// The label of the scan group with the given number in the zone, for messages; empty when
+        /// there is no such group.
+        /// </summary>
+        public string GetScanGroupLabelForMessage(IProvider provider, int zoneId, int groupNumber)
+        {
+            int groupRecord = GetScanGroupRecord(provider, (dsdbm_items_main)GroupItem, zoneId, groupNumber);
+            return groupRecord == 0 ? string.Empty : provider.Items[GroupItem].Fields["GroupLabel"].ValueString(groupRecord);
+        }
+        /// <summary>
+        /// Adds to comboItems the numbers of the trunked channels of the zone.
+        /// </summary>
+        public void GetTrunkingChannelsListForZone(IProvider provider, List<string> comboItems, int zoneId)
+        {
+            IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
+            var channelUtils = TierSupportHelpers.Support(provider).ChannelUtils;
+
+            foreach (int rec in channels.RecordNumbers.Where(rec => channels.Fields["ZoneID"].ValueLong(rec) == zoneId))
+            {
+                int channelNumber = channels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(rec);
+                if (channelUtils.IsTrunkingChannel(provider, zoneId, channelNumber))
+                {
+                    comboItems.Add(channelNumber.ToString());
+                }
+            }
+        }
+
+        /// <summary>
+        /// Fills comboItems with an empty entry (no channel) followed by the numbers of the
+        /// conventional channels of the zone; a list of the empty entry alone means the zone has
+        /// no conventional channel.
+        /// </summary>
+        public void GetConventionalChannelsListForZone(IProvider provider, List<string> comboItems, int zoneId)
+        {
+            IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
+            var channelUtils = TierSupportHelpers.Support(provider).ChannelUtils;
+
+            comboItems.Add(string.Empty);
+            foreach (int rec in channels.RecordNumbers.Where(rec => channels.Fields["ZoneID"].ValueLong(rec) == zoneId))
+            {
+                int channelNumber = channels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(rec);
+                if (!channelUtils.IsTrunkingChannel(provider, zoneId, channelNumber))
+                {
+                    comboItems.Add(channelNumber.ToString());
+                }
+            }
+        }
+
+        /// <summary>
+        /// Sets one setting to the same value on every in-zone scan group, as in-zone scanning is
+        /// configured once for all zones.
+        /// </summary>
+        public void UpdateInZoneScanParameters(ITier tier, string fieldName, int value)
+        {
+            IDbItem groups = tier.CurrentProvider.Items[GroupItem];
+            foreach (int rec in groups.RecordNumbers.Where(rec => groups.Fields["ScanType"].ValueLong(rec) == (int)pscvcs_scanType_t.PSCVCS_INZONE_SCANNING).ToList())
+            {
+                groups.Fields[fieldName].set_ValueLong(rec, value);
+            }
+        }
+
+        /// <summary>
+        /// The number of the first scan group of the zone that is not an in-zone scan group; 0 when
+        /// the zone has none.
+        /// </summary>
+        public int GetFirstNonInZoneGroupInZone(IProvider provider, int zoneId)
+        {
+            IDbItem groups = provider.Items[GroupItem];
+            int groupRecord = groups.RecordNumbers.FirstOrDefault(rec =>
+                groups.Fields["ZoneID"].ValueLong(rec) == zoneId &&
+                groups.Fields["ScanType"].ValueLong(rec) != (int)pscvcs_scanType_t.PSCVCS_INZONE_SCANNING);
+
+            return groupRecord == 0 ? 0 : groups.Fields["DSDBM_GROUP_GROUP_NUMBER"].ValueLong(groupRecord);
+        }
+
+        /// <summary>
+        /// The zones a scan group member may come from.
+        /// </summary>
+        public IForeignKeyRelationship GetMemberZoneRelationship(IProvider provider, int foreignKeyRecordNumber)
+        {
+            return new ForeignKeyRelationship((int)dsdbm_items_main.DSDBM_ZONES, "DSDBM_ZONE_ID", "DSDBM_ZONE_LABEL", true);
+        }
+
+        /// <summary>
+        /// The zones a priority or preset transmit channel may come from. Without allowing other
+        /// zones only the group's own zone is offered.
+        /// </summary>
+        public IForeignKeyRelationship GetPresetPriorityZoneRelationship(IProvider provider, bool allowOtherZones, int foreignKeyRecordNumber)
+        {
+            int groupZoneId = provider.Items[GroupItem].Fields["ZoneID"].ValueLong(foreignKeyRecordNumber);
+            return new ForeignKeyRelationship((int)dsdbm_items_main.DSDBM_ZONES, "DSDBM_ZONE_ID", "DSDBM_ZONE_LABEL", true,
+                (p, recordNumber) => allowOtherZones ||
+                    p.Items[(int)dsdbm_items_main.DSDBM_ZONES].Fields["DSDBM_ZONE_ID"].ValueLong(recordNumber) == groupZoneId);
+        }
+
+        /// <summary>
+        /// The channels a priority or preset transmit channel may be: those of the zone held in the
+        /// group's zone field (zoneFieldUiid).
+        /// </summary>
+        public IForeignKeyRelationship GetPresetPriorityChannelRelationship(IProvider provider, string zoneFieldUiid, int foreignKeyRecordNumber, bool includeKey)
+        {
+            int zoneId = provider.Items[GroupItem].Fields[zoneFieldUiid].ValueLong(foreignKeyRecordNumber);
+            return new ForeignKeyRelationship((int)dsdbm_items_main.DSDBM_CHANNEL, "DSDBM_CHANNEL_CHANNEL_NUMBER", "ChannelLabel", includeKey,
+                (p, recordNumber) => p.Items[(int)dsdbm_items_main.DSDBM_CHANNEL].Fields["ZoneID"].ValueLong(recordNumber) == zoneId);
+        }
+
+        /// <summary>
+        /// A member can be added while neither the current group nor all groups together are at
+        /// their most members.
+        /// </summary>
+        public bool ValidateAddGroupMember(ITier tier)
+        {
+            IProvider provider = tier.CurrentProvider;
+
+            int maxAllGroups = GetMaxScanGroupMembersAllGroups(provider);
+            if (GroupMemberCountAllGroups(provider, -1) >= maxAllGroups)
+            {
+                tier.Messenger.Notify(Resources.TheMaximumNumberOfScanGroupMembersAllowedAcrossAllScanGroupsIs_Tk0_, NotifyStyle.Information, maxAllGroups);
+                return false;
+            }
+
+            int groupRecord = provider.get_Field("CURRENTSCANGROUP").get_ValueLong(1);
+            int maxInGroup = GetMaxScanGroupMembers(provider, groupRecord);
+            if (provider.Items[CurrentGroupMemberItem].RecordCount >= maxInGroup)
+            {
+                tier.Messenger.Notify(Resources.TheMaximumNumberOfScanGroupMembersAllowedInAScanGroupIs_Tk0_, NotifyStyle.Information, maxInGroup);
+                return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// The label of the current scan group must differ from the labels of the other groups and
+        /// of the channels of its zone.
+        /// </summary>
+        public bool ValidateGroupLabel(ITier tier, string label)
+        {
+            IProvider provider = tier.CurrentProvider;
+            IDbItem groups = provider.Items[GroupItem];
+            IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
+            int groupRecord = provider.get_Field("CURRENTSCANGROUP").get_ValueLong(1);
+
+            if (string.IsNullOrEmpty(label) || groupRecord < 1 || groupRecord > groups.RecordCount)
+            {
+                return true;
+            }
+
+            int zoneId = groups.Fields["ZoneID"].ValueLong(groupRecord);
+            bool duplicate =
+                groups.RecordNumbers.Any(rec => rec != groupRecord && groups.Fields["ZoneID"].ValueLong(rec) == zoneId &&
+                                                groups.Fields["GroupLabel"].ValueString(rec) == label) ||
+                channels.RecordNumbers.Any(rec => channels.Fields["ZoneID"].ValueLong(rec) == zoneId &&
+                                                  channels.Fields["ChannelLabel"].ValueString(rec) == label);
+            if (duplicate)
+            {
+                tier.Messenger.Notify(Resources.LabelsMustBeUniqueForGroupsAndChannelsWithinAZonePleaseEnterAUniqueLabel, NotifyStyle.Error);
+                return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Deletes the members (item 18) of the scan group being deleted.
+        /// </summary>
+        public void DeleteScanGroupMembers(ITier tier, int groupRecord)
+        {
+            IProvider provider = tier.CurrentProvider;
+            int groupId = provider.Items[GroupItem].Fields["GroupIDTracker"].ValueLong(groupRecord);
+            IDbItem members = provider.Items[GroupMemberItem];
+
+            for (int rec = members.RecordCount; rec >= 1; rec--)
+            {
+                if (members.Fields["GroupIdTracker"].ValueLong(rec) == groupId)
+                {
+                    members.DeleteRecord(rec);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Deletes the scan groups of a zone being deleted, with their members.
+        /// </summary>
+        public void DeleteScanGroups(ITier tier, int zoneId)
+        {
+            IDbItem groups = tier.CurrentProvider.Items[GroupItem];
+            for (int rec = groups.RecordCount; rec >= 1; rec--)
+            {
+                if (groups.Fields["ZoneID"].ValueLong(rec) == zoneId)
+                {
+                    DeleteScanGroupMembers(tier, rec);
+                    groups.DeleteRecord(rec);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Voting settings apply only to voting groups; any other group type has them reset so
+        /// stale values do not persist.
+        /// </summary>
+        public virtual void ValidateVoting(ITier tier, pscvcs_groupType_t value, int groupRecordNumber)
+        {
+            if (value == pscvcs_groupType_t.PSCVCS_VOTING_GROUP)
+            {
+                return;
+            }
+
+            IDbItem groups = tier.CurrentProvider.Items[GroupItem];
+            foreach (string field in new[] { "RevoteOnPTTRelease", "DSDBM_VOTE_WITH_SIGNALLING", "GroupVotingLeadinDelay", "ReVoteInterval" })
+            {
+                if (groups.Fields.Exists(field))
+                {
+                    groups.Fields[field].ResetToDefault(groupRecordNumber);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Deletes the in-zone scan groups of every zone, with their members.
+        /// </summary>
+        public void RemoveInZoneScangroups(ITier tier)
+        {
+            IDbItem groups = tier.CurrentProvider.Items[GroupItem];
+            for (int rec = groups.RecordCount; rec >= 1; rec--)
+            {
+                if (groups.Fields["ScanType"].ValueLong(rec) == (int)pscvcs_scanType_t.PSCVCS_INZONE_SCANNING)
+                {
+                    DeleteScanGroupMembers(tier, rec);
+                    groups.DeleteRecord(rec);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A channel may leave the in-zone scan group only while another channel of its zone stays
+        /// a member.
+        /// </summary>
+        public bool ValidateInZoneScanMemberChange(ITier tier, pcapps_controlStatus_t value, int channelRecordNumber)
+        {
+            if (value == pcapps_controlStatus_t.PCAPPS_CONTROL_STATUS_NO &&
+                InZoneScanGroupExists(tier.CurrentProvider) &&
+                TierSupportHelpers.Support(tier).ChannelUtils.IsLastInZoneScanningChannelInZone(tier.CurrentProvider, channelRecordNumber))
+            {
+                tier.Messenger.Notify(Resources.AtLeastOneChannelMustBeAMemberOfTheInzoneScanGroup, NotifyStyle.OK);
+                return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// A scan group chosen as the 3-way selector's scanning group cannot be deleted.
+        /// </summary>
+        public bool ValidateDeleteGroup(ITier tier, int groupRecord, int zoneId, int groupNumber)
+        {
+            IProvider provider = tier.CurrentProvider;
+            if (provider.DoesFieldExist("DSDBM_3WAY_SCANNING_ZONEID") && provider.DoesFieldExist("DSDBM_3WAY_SCANNING_GROUP_NUMBER") &&
+                provider.get_Field("DSDBM_3WAY_SCANNING_ZONEID").get_ValueLong(1) == zoneId &&
+                provider.get_Field("DSDBM_3WAY_SCANNING_GROUP_NUMBER").get_ValueLong(1) == groupNumber)
+            {
+                tier.Messenger.Notify(Resources.CannotDeleteScanGroupUsedByThreeWaySelector, NotifyStyle.Error);
+                return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// What the display shows while the group scans (the ScanGroupDisplayIndicator values).
+        /// </summary>
+        public enum ScanGroupDisplayIndicator
+        {
+            ScanNumber = 0,
+            GroupAlias = 1,
+            TxChannel = 2,
+            FixedGroupLabel = 3,
+            SelectedTxCapturedChannel = 4,
+        }
+
+        /// <summary>
+        /// Finds the first channel, trunked or conventional as asked, and gives its zone and number.
+        /// </summary>
+        private bool FindFirstChannel(IProvider provider, bool trunked, ref int zoneId, ref int channelNumber)
+        {
+            IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
+            var channelUtils = TierSupportHelpers.Support(provider).ChannelUtils;
+
+            foreach (int rec in channels.RecordNumbers)
+            {
+                int zone = channels.Fields["ZoneID"].ValueLong(rec);
+                int number = channels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(rec);
+                if (channelUtils.IsTrunkingChannel(provider, zone, number) == trunked)
+                {
+                    zoneId = zone;
+                    channelNumber = number;
+                    return true;
+                }
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// True when a conventional channel exists; zoneId and channelNumber get the first one.
+        /// </summary>
+        public bool ConventionalChannelExists(IProvider provider, ref int zoneId, ref int channelNumber)
+        {
+            return FindFirstChannel(provider, false, ref zoneId, ref channelNumber);
+        }
+
+        /// <summary>
+        /// True when a trunked channel exists; zoneId and channelNumber get the first one.
+        /// </summary>
+        public bool TrunkingChannelExists(IProvider provider, ref int zoneId, ref int channelNumber)
+        {
+            return FindFirstChannel(provider, true, ref zoneId, ref channelNumber);
+        }
+
+        /// <summary>
+        /// Succeeds, with the record (item 16) of the owning group, when the scan group with the
+        /// given number in the zone is a member of another group; fails otherwise.
+        /// </summary>
+        public ValidationResult<int> IsGroupMemberOfOtherGroup(IProvider provider, int groupNumber, int zoneId)
+        {
+            IDbItem members = provider.Items[GroupMemberItem];
+            int memberRecord = members.RecordNumbers.FirstOrDefault(rec =>
+                members.Fields["DSDBM_GROUP_MEMBER_TYPE"].ValueLong(rec) == (int)dsdbm_scanGroupMember_t.DSDBM_GROUP_MEMBER_GROUP &&
+                members.Fields["DSDBM_GROUP_CHANNEL_ZONE_ID"].ValueLong(rec) == zoneId &&
+                members.Fields["DSDBM_GROUP_CHANNEL_NR"].ValueLong(rec) == groupNumber);
+
+            if (memberRecord == 0)
+            {
+                return ValidationResult<int>.Failure(string.Empty);
+            }
+
+            return ValidationResult<int>.Success(FindGroupRecordById(provider, members.Fields["GroupIdTracker"].ValueLong(memberRecord)));
+        }
+
+        /// <summary>
+        /// When a member of the current group (item 1019) changes channel, the group's priority
+        /// and preset transmit channels that named the old channel follow it to the new one.
+        /// </summary>
+        public bool UpdateGroupMemberRefs(ITier tier, int zoneId, int newChannelNumber, int memberRecordNumber)
+        {
+            IProvider provider = tier.CurrentProvider;
+            IDbItem members = provider.Items[CurrentGroupMemberItem];
+            IDbItem groups = provider.Items[GroupItem];
+
+            int oldZoneId = members.Fields["DSDBM_GROUP_CHANNEL_ZONE_ID"].ValueLong(memberRecordNumber);
+            int oldChannelNumber = members.Fields["DSDBM_GROUP_CHANNEL_NR"].ValueLong(memberRecordNumber);
+            int groupRecord = FindGroupRecordById(provider, members.Fields["GroupIdTracker"].ValueLong(memberRecordNumber));
+            if (groupRecord == 0)
+            {
+                return true;
+            }
+
+            var references = new[]
+            {
+                new { Zone = "DSDBM_PRIORITY_1CHANNEL_ZONE_ID", Channel = "Priority1Channel" },
+                new { Zone = "DSDBM_PRIORITY_2CHANNEL_ZONE_ID", Channel = "Priority2Channel" },
+                new { Zone = "DSDBM_SCAN_PRESET_TX_CHANNEL_ZONE_ID", Channel = "ScanPresetTxChannel" },
+            };
+
+            foreach (var reference in references)
+            {
+                if (groups.Fields[reference.Zone].ValueLong(groupRecord) == oldZoneId &&
+                    groups.Fields[reference.Channel].ValueLong(groupRecord) == oldChannelNumber)
+                {
+                    groups.Fields[reference.Zone].set_ValueLong(groupRecord, zoneId);
+                    groups.Fields[reference.Channel].set_ValueLong(groupRecord, newChannelNumber);
+                }
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Final check that no scan group has more members than it may hold.
+        /// </summary>
+        public IEnumerable<ValidationResult> FinalValidateScanGroupMembers(ITier tier)
+        {
+            IProvider provider = tier.CurrentProvider;
+            IDbItem groups = provider.Items[GroupItem];
+            IDbItem members = provider.Items[GroupMemberItem];
+            var results = new List<ValidationResult>();
+
+            foreach (int groupRecord in groups.RecordNumbers)
+            {
+                int groupId = groups.Fields["GroupIDTracker"].ValueLong(groupRecord);
+                int memberCount = members.RecordNumbers.Count(rec => members.Fields["GroupIdTracker"].ValueLong(rec) == groupId);
+                int maxMembers = GetMaxScanGroupMembers(provider, groupRecord);
+
+                if (memberCount > maxMembers)
+                {
+                    results.Add(ValidationResult.Failure(string.Format(Resources.MaxGroupMembersIs_Zone_Has_MembersPleaseFix,
+                        maxMembers, groups.Fields["GroupLabel"].ValueString(groupRecord), memberCount)));
+                }
+            }
+
+            return results;
+        }
+
+        /// <summary>
+        /// The startup zone and channel or group matter only when the radio starts up on a fixed
+        /// channel or a fixed group.
+        /// </summary>
+        public bool GetEnabledStartupGroup(ITier tier, int recordNumber)
+        {
+            var startupOn = (pscvcs_startupOnChannelOrGroup_t)tier.CurrentProvider.get_Field("DSDBM_STARTUP_ON_CHANNEL_OR_GROUP").get_ValueLong(recordNumber);
+            return startupOn == pscvcs_startupOnChannelOrGroup_t.PSCVCS_STARTUP_ON_FIXED_CHANNEL ||
+                   startupOn == pscvcs_startupOnChannelOrGroup_t.PSCVCS_STARTUP_ON_FIXED_GROUP;
+        }
+
+        /// <summary>
+        /// Members of a group the user may not program are not editable either: switching the
+        /// group's user programming off clears the editable flag of its members (item 18).
+        /// </summary>
+        public bool OnChangeGroupUserProgrammable(ITier tier, dsdbm_enable_t value, int groupRecord)
+        {
+            if (value == dsdbm_enable_t.DSDBM_DISABLED)
+            {
+                IProvider provider = tier.CurrentProvider;
+                int groupId = provider.Items[GroupItem].Fields["GroupIDTracker"].ValueLong(groupRecord);
+                IDbItem members = provider.Items[GroupMemberItem];
+
+                foreach (int rec in members.RecordNumbers.Where(rec => members.Fields["GroupIdTracker"].ValueLong(rec) == groupId).ToList())
+                {
+                    members.Fields["DSDBM_GROUP_MEMBER_IS_EDITABLE"].set_ValueLong(rec, (int)dsdbm_enable_t.DSDBM_DISABLED);
+                }
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// The record (item 16) of the zone's in-zone scan group, or 0 when the zone has none.
+        /// </summary>
+        protected int FindInZoneGroupRecord(IProvider provider, int zoneId)
+        {
+            IDbItem groups = provider.Items[GroupItem];
+            return groups.RecordNumbers.FirstOrDefault(rec =>
+                groups.Fields["ZoneID"].ValueLong(rec) == zoneId &&
+                groups.Fields["ScanType"].ValueLong(rec) == (int)pscvcs_scanType_t.PSCVCS_INZONE_SCANNING);
+        }
+
+        /// <summary>
+        /// Adds a channel as a member (item 18) of its zone's in-zone scan group.
+        /// </summary>
+        public void AddInZoneScangroupMember(IProvider provider, int zoneId, int channelNumber, int channelRecord, int channelId)
+        {
+            int groupRecord = FindInZoneGroupRecord(provider, zoneId);
+            if (groupRecord == 0)
+            {
+                return;
+            }
+
+            IDbItem members = provider.Items[GroupMemberItem];
+            int member = members.AddRecord();
+            members.Fields["GroupRecordNumber"].set_ValueLong(member, groupRecord);
+            members.Fields["GroupIdTracker"].set_ValueLong(member, provider.Items[GroupItem].Fields["GroupIDTracker"].ValueLong(groupRecord));
+            members.Fields["GroupChannelRecordNum"].set_ValueLong(member, channelRecord);
+            members.Fields["DSDBM_GROUP_CHANNEL_ZONE_ID"].set_ValueLong(member, zoneId);
+            members.Fields["DSDBM_GROUP_CHANNEL_NR"].set_ValueLong(member, channelNumber);
+            members.Fields["GroupChannelUI"].set_ValueLong(member, channelId);
+            members.Fields["DSDBM_GROUP_MEMBER_CHANNELPROFILE_ID"].set_ValueLong(member, FindMemberChannelProfileID(provider, zoneId, channelNumber));
+            members.Fields["DSDBM_GROUP_MEMBER_TYPE"].set_ValueLong(member, (int)dsdbm_scanGroupMember_t.DSDBM_GROUP_MEMBER_CHANNEL);
+        }
+
+        /// <summary>
+        /// After a channel's in-zone scan member setting changed, adds the channel to or removes it
+        /// from its zone's in-zone scan group.
+        /// </summary>
+        public void InZoneScanMemberChanged(ITier tier, pcapps_controlStatus_t oldValue, int channelRecord)
+        {
+            IProvider provider = tier.CurrentProvider;
+            IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
+            var newValue = (pcapps_controlStatus_t)channels.Fields["DSDBM_CHANNEL_IS_INZONE_SCAN_MEMBER"].get_ValueLong(channelRecord);
+            if (newValue == oldValue)
+            {
+                return;
+            }
+
+            int zoneId = channels.Fields["ZoneID"].ValueLong(channelRecord);
+            int channelNumber = channels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(channelRecord);
+
+            if (newValue == pcapps_controlStatus_t.PCAPPS_CONTROL_STATUS_YES)
+            {
+                AddInZoneScangroupMember(provider, zoneId, channelNumber, channelRecord, channels.Fields["ChannelIDTracker"].ValueLong(channelRecord));
+                return;
+            }
+
+            int groupRecord = FindInZoneGroupRecord(provider, zoneId);
+            if (groupRecord == 0)
+            {
+                return;
+            }
+
+            int groupId = provider.Items[GroupItem].Fields["GroupIDTracker"].ValueLong(groupRecord);
+            IDbItem members = provider.Items[GroupMemberItem];
+            for (int rec = members.RecordCount; rec >= 1; rec--)
+            {
+                if (members.Fields["GroupIdTracker"].ValueLong(rec) == groupId &&
+                    members.Fields["DSDBM_GROUP_CHANNEL_ZONE_ID"].ValueLong(rec) == zoneId &&
+                    members.Fields["DSDBM_GROUP_CHANNEL_NR"].ValueLong(rec) == channelNumber)
+                {
+                    members.DeleteRecord(rec);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The last member of an in-zone scan group (item 18) cannot be deleted.
+        /// </summary>
+        public bool ValidateDeleteGroupMember(int memberRecord, ITier tier)
+        {
+            IProvider provider = tier.CurrentProvider;
+            IDbItem members = provider.Items[GroupMemberItem];
+            int groupId = members.Fields["GroupIdTracker"].ValueLong(memberRecord);
+
+            if (GetScanTypeById(provider, groupId) == pscvcs_scanType_t.PSCVCS_INZONE_SCANNING &&
+                members.RecordNumbers.Count(rec => members.Fields["GroupIdTracker"].ValueLong(rec) == groupId) == 1)
+            {
+                tier.Messenger.Notify(Resources.AtLeastOneChannelMustBeAMemberOfTheInzoneScanGroup, NotifyStyle.OK);
+                return false;
+            }
+
+            return true;
+        }
+
         /// <summary>
         /// The channels a member of the group may be: those of the zone the group works in.
         /// </summary>

@@ -17,7 +17,7 @@ namespace Transformer
 
         /// <summary>
         /// Each public event forwards add and remove to a private delegate field, so the class
-        /// raises baudRateHandler through that field with Fire.
+        /// raises it through that field with Fire.
         /// </summary>
         public event EventHandler<EventArgs<int>> BaudRateChanged
         {
@@ -158,7 +158,7 @@ namespace Transformer
                     return provider.SerialNumber;
                 }
                 // The cast throws if the last decoded configuration does not implement this
-                // IRadioInfo interface, and reading the serial number fails if baudRateHandler is null.
+                // IRadioInfo interface, and reading the serial number fails if it is null.
                 var lastRead = (Garteno.XpaPublicInterface.IRadioInfo)GetLastDecodedConfigData();
                 return lastRead.SerialNumber;
             }
@@ -276,7 +276,7 @@ namespace Transformer
         /// <returns></returns>
         public IEnumerable<int> GetValuesInRestrictedRange(string fieldId, string systemId, string wacnId)
         {
-            // The system id must fit in a 16-bit integer once baudRateHandler is converted from hex; a larger
+            // The system id must fit in a 16-bit integer once it is converted from hex; a larger
             // value makes Convert.ToInt16 throw an OverflowException. The wacn id is read from hex
             // in full.
             var trunkingKeyItem = systemKeyReader.ReadTrunkingKey(Convert.ToInt16(HexToInteger(systemId)), HexToInteger(wacnId), false);

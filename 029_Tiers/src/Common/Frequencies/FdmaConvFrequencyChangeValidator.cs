@@ -9,8 +9,21 @@ using Tiers.Common;
 
 namespace Tiers.Common.Frequencies
 {
+    /// <summary>
+    /// This validator ties the conventional (FDMA) channel RX and TX fields to the conventional
+    /// frequency checks.
+    /// </summary>
     public class FdmaConvFrequencyChangeValidator : ConvBaseFrequencyChangeValidator
     {
-        // Members still to write from the tier files that call them (see the issue 5 report).
+        public FdmaConvFrequencyChangeValidator()
+            : base("RXFREQ_T9K", "TXFREQ_T9K")
+        {
+        }
+
+        public override bool ValidateTx(ITier tier, int freqHz, int recordNumber)
+        {
+            // As for TDMA channels, compliance is checked only once the base check passes.
+            return base.ValidateTx(tier, freqHz, recordNumber) && CheckCompliance(tier, freqHz, recordNumber, false);
+        }
     }
 }

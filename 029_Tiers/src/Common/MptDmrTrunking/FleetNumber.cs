@@ -8,8 +8,17 @@ using Types;
 
 namespace Tiers.Common.MptDmrTrunking
 {
+    /// <summary>An MPT/DMR dialled identity split into its fleet and its number in the fleet.</summary>
     public class FleetNumber
     {
-        // Members still to write from the tier files that call them (see the issue 5 report).
+        public FleetNumber(int fleet, int number)
+        {
+            Fleet = fleet;
+            Number = number;
+        }
+
+        public int Fleet { get; }
+
+        public int Number { get; }
     }
 }
