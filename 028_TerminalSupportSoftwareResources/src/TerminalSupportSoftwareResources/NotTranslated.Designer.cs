@@ -340,6 +340,15 @@ namespace TerminalSupportSoftwareResources {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Move Sense Calibration Complete.
+        /// </summary>
+        public static string Info_MoveSenseCalibrationComplete {
+            get {
+                return ResourceManager.GetString("Info_MoveSenseCalibrationComplete", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to The assignment type does not meet the requirements to be set against the specified content.
         /// </summary>
         public static string InvalidAssignmentType {
