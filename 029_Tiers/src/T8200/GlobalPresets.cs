@@ -430,7 +430,7 @@ namespace Tiers.T8200
         public void UpdateRecordNumbers(ITier tier)
         {
             var gpItem = tier.CurrentProvider.Items[(int)ItemId.GlobalPresets];
-            ItemId[] ids = { ItemId.PresetCallSequence, ItemId.DTMFPatchSequence, ItemId.DtmfPreset };
+            int[] ids = { ItemId.PresetCallSequence, ItemId.DTMFPatchSequence, ItemId.DtmfPreset };
 
             foreach (var id in ids)
             {

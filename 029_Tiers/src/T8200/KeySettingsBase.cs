@@ -7,6 +7,7 @@ using Garteno.Utilities;
 using TerminalSupportSoftwareResources.Properties;
 using Tiers.Common;
 using Types;
+using Types.Vector;
 using XpaCore;
 
 namespace Tiers.T8200
@@ -18,10 +19,6 @@ namespace Tiers.T8200
     /// </summary>
     public abstract class KeySettingsBase : FunctionKeys
     {
-        // Members still to write from the tier files that call them (see the issue 5 report):
-        // GetMaximumPresetNumber, KeySettingsPostTransferProcessing, SetFunctionKeysToHeadAndTorso and the database
-        // version repairs (CorrectFaultySelectorOptions413, ClearEnabledOnPositionCheckboxes,
-        // EnsureEnabledOnPositionCheckboxesValid).
         /// <summary>Actions that at most one key (short or long press) may be given.</summary>
         protected abstract IEnumerable<pcapps_functionKey_t> UniqueFunctionKeyActions { get; }
 
@@ -275,6 +272,410 @@ namespace Tiers.T8200
             }
 
             return results;
+        }
+
+        /// <summary>
+        /// The highest preset a preset action can pick: the channel, network or MPT preset calls
+        /// the profile holds. Other actions have no presets.
+        /// </summary>
+        public virtual int GetMaximumPresetNumber(IProvider provider, pcapps_functionKey_t action)
+        {
+            switch (action)
+            {
+                case pcapps_functionKey_t.Channel_preset_call:
+                case pcapps_functionKey_t.Detail_channel:
+                    return TierSupportHelpers.Support(provider).Networks.GetMaximumChannelPresetCallNumber(provider);
+                case pcapps_functionKey_t.PCAPPS_SEND_NETWORK_PRESET_CALL:
+                    return TierSupportHelpers.Support(provider).Networks.GetMaximumNetworkPresetCallNumber(provider);
+                case pcapps_functionKey_t.MPT_preset_call:
+                    return TierSupportHelpers.Support(provider).MptPresetCalls.GetMaximumPresetCallNumber(provider);
+                default:
+                    return 0;
+            }
+        }
+
+        /// <summary>
+        /// After a transfer to another tier, each key action the destination does not offer for
+        /// that key and press goes back to no action, and default labels drop their cached
+        /// translations.
+        /// </summary>
+        public virtual void KeySettingsPostTransferProcessing(TierType sourceTierType, TierType destTierType, IProvider destProvider)
+        {
+            if (sourceTierType != destTierType)
+            {
+                foreach (var row in destProvider.Torso().DSDBM_FUNCTION_KEYS_UI.ToList())
+                {
+                    var actions = row.Actions.ToList();
+                    foreach (var action in actions)
+                    {
+                        if (action.Action == pcapps_functionKey_t.PCAPPS_FK_NO_ACTION)
+                        {
+                            continue;
+                        }
+
+                        var otherAction = actions.Where(a => a.IsLongPress != action.IsLongPress)
+                                                 .Select(a => a.Action)
+                                                 .DefaultIfEmpty(pcapps_functionKey_t.PCAPPS_FK_NO_ACTION)
+                                                 .First();
+                        if (!ShouldActionBeVisible(destProvider, action.IsLongPress, row.IsConventionalOrP25, action.Action, otherAction))
+                        {
+                            action.Action = pcapps_functionKey_t.PCAPPS_FK_NO_ACTION;
+                        }
+                    }
+                }
+            }
+
+            ResetCustomFunctionKeyLabelsIfRequired(destProvider);
+        }
+
+        /// <summary>
+        /// Rewrites the raw key actions of the head partition (function keys, proxy pointers and
+        /// head actions, with their labels) so every press has its own pointer and action record,
+        /// then copies the keys and head actions to the torso partition when asked.
+        /// </summary>
+        public virtual void SetFunctionKeysToHeadAndTorso(ITier tier, IProvider provider, bool setHead, bool setTorso)
+        {
+            IDbItem fnKey = provider.HeadPartition.Items[FnKeyItem];
+            IDbItem pointers = provider.HeadPartition.Items[ProxyAssociationItem];
+            IDbItem headActions = provider.HeadPartition.Items[ProgrammableActionItem];
+            IDbItem torsoActions = provider.TorsoPartition.Items[TorsoProxyActionItem];
+
+            if (setHead)
+            {
+                // Read every key first: rewriting the pointers and actions invalidates the references.
+                var keys = new List<FunctionKeyRawData[]>();
+                var modes = new List<rdclcm_uiOpMode_t>();
+                for (int record = 1; record <= fnKey.RecordCount; record++)
+                {
+                    rdclcm_uiOpMode_t mode = (rdclcm_uiOpMode_t)fnKey.Fields["DSDBM_FN_KEY_OP_MODE"].get_ValueLong(record);
+                    var actions = new FunctionKeyRawData[4];
+                    for (int j = 0; j <= 3; j++)
+                    {
+                        int pointerRecord = fnKey.Fields[ProxyRefFields[j]].get_ValueLong(record) + 1;
+                        actions[j] = GetHeadActionFromPointer(pointers, headActions, pointerRecord, mode, (KeyAction)j);
+                        if (actions[j].actionType == rdclcm_proxyActionType_t.rdclcm_NONE)
+                        {
+                            actions[j] = GetTorsoActionFromPointer(pointers, torsoActions, pointerRecord, mode, (KeyAction)j);
+                        }
+                    }
+                    keys.Add(actions);
+                    modes.Add(mode);
+                }
+
+                pointers.EmptyItem();
+                pointers.AddRecord();
+                headActions.EmptyItem();
+                headActions.AddRecord();
+                int next = 0;
+                for (int record = 1; record <= keys.Count; record++)
+                {
+                    var actions = keys[record - 1];
+                    SetActionsToDb(ref actions, fnKey, pointers, headActions, torsoActions, ref next, modes[record - 1], record);
+                }
+            }
+
+            if (setTorso)
+            {
+                IDbItem torsoFnKey = provider.TorsoPartition.Items[FnKeyItem];
+                IDbItem torsoProgActions = provider.TorsoPartition.Items[ProgrammableActionItem];
+                torsoFnKey.EmptyItem();
+                torsoProgActions.EmptyItem();
+                fnKey.CopyToItem(torsoFnKey);
+                headActions.CopyToItem(torsoProgActions);
+            }
+        }
+
+        /// <summary>The raw function keys (DSDBM_FN_KEY).</summary>
+        private const int FnKeyItem = 15;
+
+        /// <summary>The proxy pointers of the keys (DSDBM_UI_FK_PROXY_ASSOCIATION).</summary>
+        private const int ProxyAssociationItem = 14;
+
+        /// <summary>The torso's proxy actions (DSDBM_TORSO_PROXY_ACTION).</summary>
+        private const int TorsoProxyActionItem = 12;
+
+        /// <summary>The proxy reference field of each press, indexed by <see cref="KeyAction"/>.</summary>
+        private static readonly string[] ProxyRefFields =
+        {
+            "DSDBM_FN_KEY_DOWN_PROXY_REF",
+            "DSDBM_FN_KEY_UP_PROXY_REF",
+            "DSDBM_FN_KEY_SHORT_PRESS_PROXY_REF",
+            "DSDBM_FN_KEY_LONG_PRESS_PROXY_REF"
+        };
+
+        /// <summary>A raw action that does nothing: no head or torso action, no parameters, no label.</summary>
+        protected static FunctionKeyRawData NullRawAction()
+        {
+            return new FunctionKeyRawData
+            {
+                actionType = rdclcm_proxyActionType_t.rdclcm_NONE,
+                headAction = uicmpa_uiProgrammableActionType_t.uicmpa_UI_PROGRAMMABLE_ACTION_NONE,
+                torsoAction = 0,
+                param1 = 0,
+                param2 = 0,
+                Label = string.Empty,
+                IsCustomLabel = false
+            };
+        }
+
+        /// <summary>
+        /// Writes the four presses of one key (indexed by <see cref="KeyAction"/>). Each press
+        /// with an action gets the next proxy pointer (its reference is zero-based, so pointer
+        /// record 1 stays the empty pointer that presses without an action refer to) and a new
+        /// head or torso action record the pointer names by its proxy id.
+        /// </summary>
+        protected static void SetActionsToDb(ref FunctionKeyRawData[] actions, IDbItem fnKey, IDbItem pointers, IDbItem headActions,
+            IDbItem torsoActions, ref int nextIndex, rdclcm_uiOpMode_t mode, int record)
+        {
+            while (fnKey.RecordCount < record)
+            {
+                fnKey.AddRecord();
+            }
+
+            for (int j = 0; j <= 3; j++)
+            {
+                int reference = 0;
+                FunctionKeyRawData action = actions[j];
+                if (action.actionType != rdclcm_proxyActionType_t.rdclcm_NONE)
+                {
+                    int proxyId;
+                    if (action.actionType == rdclcm_proxyActionType_t.rdclcm_HEAD)
+                    {
+                        proxyId = headActions.AddRecord();
+                        headActions.Fields["ProgrammableActionType"].set_ValueLong(proxyId, (int)action.headAction);
+                        headActions.Fields["Parameter1"].set_ValueLong(proxyId, action.param1);
+                        headActions.Fields["Parameter2"].set_ValueLong(proxyId, action.param2);
+                        SetIfExists(headActions, "DSDBM_UI_PROG_ACTION_LABEL", proxyId, action.Label);
+                        headActions.Fields["DSDBM_UI_PROG_ACTION_OP_MODE"].set_ValueLong(proxyId, (int)mode);
+                        headActions.Fields["DSDBM_UI_PROG_ACTION_PROXY_ID"].set_ValueLong(proxyId, proxyId);
+                    }
+                    else
+                    {
+                        proxyId = torsoActions.AddRecord();
+                        torsoActions.Fields["DSDBM_TORSO_FN_PROXY_ID"].set_ValueLong(proxyId, proxyId);
+                        torsoActions.Fields["DSDBM_TORSO_FN_PROXY_OP_MODE"].set_ValueLong(proxyId, (int)mode);
+                        torsoActions.Fields["DSDBM_FN_PROXY_ACTION_TYPE"].set_ValueLong(proxyId, (int)action.torsoAction);
+                        torsoActions.Fields["DSDBM_FN_PROXY_ACTION_P1"].set_ValueLong(proxyId, action.param1);
+                        torsoActions.Fields["DSDBM_FN_PROXY_ACTION_P2"].set_ValueLong(proxyId, action.param2);
+                        SetIfExists(torsoActions, "DSDBM_TORSO_PROG_ACTION_LABEL", proxyId, action.Label);
+                        if (torsoActions.Fields.Exists("DSDBM_CUSTOM_TOSRO_PROG_ACTION_LABEL_DEFINED"))
+                        {
+                            torsoActions.Fields["DSDBM_CUSTOM_TOSRO_PROG_ACTION_LABEL_DEFINED"].set_ValueLong(proxyId, action.IsCustomLabel ? 1 : 0);
+                        }
+                    }
+
+                    int pointer = pointers.AddRecord();
+                    pointers.Fields["DSDBM_FN_PROXY_ID"].set_ValueLong(pointer, proxyId);
+                    pointers.Fields["DSDBM_FN_PROXY_TYPE"].set_ValueLong(pointer, (int)action.actionType);
+                    pointers.Fields["DSDBM_FN_PROXY_OP_MODE"].set_ValueLong(pointer, (int)mode);
+                    nextIndex = pointer - 1;
+                    reference = nextIndex;
+                }
+
+                fnKey.Fields[ProxyRefFields[j]].set_ValueLong(record, reference);
+            }
+
+            fnKey.Fields["DSDBM_FN_KEY_OP_MODE"].set_ValueLong(record, (int)mode);
+        }
+
+        private static void SetIfExists(IDbItem item, string field, int record, string value)
+        {
+            if (item.Fields.Exists(field))
+            {
+                item.Fields[field].set_ValueString(record, value ?? string.Empty);
+            }
+        }
+
+        /// <summary>
+        /// The head action a key press's proxy pointer (one-based record) names, or the null
+        /// action when the pointer is missing, is not a head pointer or names no head action.
+        /// </summary>
+        protected static FunctionKeyRawData GetHeadActionFromPointer(IDbItem pointers, IDbItem headActions, int pointerRecord, rdclcm_uiOpMode_t mode, KeyAction key)
+        {
+            FunctionKeyRawData raw = NullRawAction();
+            int actionRecord = FindProxyAction(pointers, headActions, pointerRecord, rdclcm_proxyActionType_t.rdclcm_HEAD, "DSDBM_UI_PROG_ACTION_PROXY_ID");
+            if (actionRecord < 1)
+            {
+                return raw;
+            }
+
+            raw.actionType = rdclcm_proxyActionType_t.rdclcm_HEAD;
+            raw.headAction = (uicmpa_uiProgrammableActionType_t)headActions.Fields["ProgrammableActionType"].get_ValueLong(actionRecord);
+            raw.param1 = headActions.Fields["Parameter1"].get_ValueLong(actionRecord);
+            raw.param2 = headActions.Fields["Parameter2"].get_ValueLong(actionRecord);
+            if (headActions.Fields.Exists("DSDBM_UI_PROG_ACTION_LABEL"))
+            {
+                raw.Label = headActions.Fields["DSDBM_UI_PROG_ACTION_LABEL"].get_ValueString(actionRecord);
+            }
+            return raw;
+        }
+
+        /// <summary>
+        /// The torso action a key press's proxy pointer (one-based record) names, or the null
+        /// action when the pointer is missing, is not a torso pointer or names no torso action.
+        /// </summary>
+        protected static FunctionKeyRawData GetTorsoActionFromPointer(IDbItem pointers, IDbItem torsoActions, int pointerRecord, rdclcm_uiOpMode_t mode, KeyAction key)
+        {
+            FunctionKeyRawData raw = NullRawAction();
+            int actionRecord = FindProxyAction(pointers, torsoActions, pointerRecord, rdclcm_proxyActionType_t.rdclcm_TORSO, "DSDBM_TORSO_FN_PROXY_ID");
+            if (actionRecord < 1)
+            {
+                return raw;
+            }
+
+            raw.actionType = rdclcm_proxyActionType_t.rdclcm_TORSO;
+            raw.torsoAction = (uicmpa_radioProgrammableActionType_t)torsoActions.Fields["DSDBM_FN_PROXY_ACTION_TYPE"].get_ValueLong(actionRecord);
+            raw.param1 = torsoActions.Fields["DSDBM_FN_PROXY_ACTION_P1"].get_ValueLong(actionRecord);
+            raw.param2 = torsoActions.Fields["DSDBM_FN_PROXY_ACTION_P2"].get_ValueLong(actionRecord);
+            if (torsoActions.Fields.Exists("DSDBM_TORSO_PROG_ACTION_LABEL"))
+            {
+                raw.Label = torsoActions.Fields["DSDBM_TORSO_PROG_ACTION_LABEL"].get_ValueString(actionRecord);
+            }
+            if (torsoActions.Fields.Exists("DSDBM_CUSTOM_TOSRO_PROG_ACTION_LABEL_DEFINED"))
+            {
+                raw.IsCustomLabel = torsoActions.Fields["DSDBM_CUSTOM_TOSRO_PROG_ACTION_LABEL_DEFINED"].get_ValueLong(actionRecord) != 0;
+            }
+            return raw;
+        }
+
+        /// <summary>The action record whose proxy id the pointer of the type names, or 0.</summary>
+        private static int FindProxyAction(IDbItem pointers, IDbItem actions, int pointerRecord, rdclcm_proxyActionType_t type, string proxyIdField)
+        {
+            if (pointerRecord < 1 || pointerRecord > pointers.RecordCount ||
+                pointers.Fields["DSDBM_FN_PROXY_TYPE"].get_ValueLong(pointerRecord) != (int)type)
+            {
+                return 0;
+            }
+
+            int proxyId = pointers.Fields["DSDBM_FN_PROXY_ID"].get_ValueLong(pointerRecord);
+            int[] matches = null;
+            if (!actions.FindMatchesLong(proxyIdField, proxyId, ref matches) || matches == null || matches.Length == 0)
+            {
+                return 0;
+            }
+            return matches[0];
+        }
+
+        /// <summary>
+        /// Database 413 could hold 3-way selector options outside their ranges, which the radio
+        /// information screen fails on: those go back to their defaults.
+        /// </summary>
+        public virtual void CorrectFaultySelectorOptions413(IProvider provider)
+        {
+            foreach (string name in new[]
+                     {
+                         "DSDBM_3WAY_SELECTOR_ASSIGNMENT", "DSDBM_3WAY_SELECTOR_ASSIGNMENT_TRUNKED",
+                         "DSDBM_3WAY_SELECTOR_OPERATION", "DSDBM_3WAY_SELECTOR_OPERATION_TRUNKED",
+                         "DSDBM_3WAY_SELECTOR_ZONE_ASSIGNMENT"
+                     })
+            {
+                IDbField field;
+                if (provider.TryGetField(name, out field))
+                {
+                    int value = field.get_ValueLong(1);
+                    if (value < field.Min || value > field.Max)
+                    {
+                        field.ResetToDefault(1);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// The per-position enable checkboxes of the 3-way selector are new in database 422: they
+        /// start as the 3-way assignment needs them (scan enables position A, every other
+        /// assignment none).
+        /// </summary>
+        public virtual void ClearEnabledOnPositionCheckboxes(IProvider provider)
+        {
+            bool scan = IsThreeWaySelectorAssignedToScan(provider);
+            SetEnabledOnPositionCheckboxes(provider, scan, false, false);
+        }
+
+        /// <summary>
+        /// Before going back to a database without the per-position checkboxes, the packed list
+        /// and the checkboxes must agree with the 3-way assignment: only scan may enable
+        /// positions, and it needs at least position A when none is enabled.
+        /// </summary>
+        public virtual void EnsureEnabledOnPositionCheckboxesValid(IProvider provider)
+        {
+            if (!IsThreeWaySelectorAssignedToScan(provider))
+            {
+                SetEnabledOnPositionCheckboxes(provider, false, false, false);
+                return;
+            }
+
+            bool a = IsPositionEnabled(provider, "DSDBM_3WAY_SWITCH_ENABLED_STATE_A");
+            bool b = IsPositionEnabled(provider, "DSDBM_3WAY_SWITCH_ENABLED_STATE_B");
+            bool c = IsPositionEnabled(provider, "DSDBM_3WAY_SWITCH_ENABLED_STATE_C");
+            SetEnabledOnPositionCheckboxes(provider, a || (!b && !c), b, c);
+        }
+
+        private static bool IsThreeWaySelectorAssignedToScan(IProvider provider)
+        {
+            IDbField assignment;
+            return provider.TryGetField("DSDBM_3WAY_SELECTOR_ASSIGNMENT", out assignment) &&
+                   assignment.get_ValueLong(1) == (int)iohp_portable3WayAssignment_t.IOHP_3WAY_ASSIGN_SCAN;
+        }
+
+        private static bool IsPositionEnabled(IProvider provider, string name)
+        {
+            IDbField field;
+            return provider.TryGetField(name, out field) && field.get_ValueLong(1) == (int)dsdbm_enable_t.DSDBM_ENABLED;
+        }
+
+        private static void SetEnabledOnPositionCheckboxes(IProvider provider, bool a, bool b, bool c)
+        {
+            int[] values =
+            {
+                a ? (int)dsdbm_enable_t.DSDBM_ENABLED : (int)dsdbm_enable_t.DSDBM_DISABLED,
+                b ? (int)dsdbm_enable_t.DSDBM_ENABLED : (int)dsdbm_enable_t.DSDBM_DISABLED,
+                c ? (int)dsdbm_enable_t.DSDBM_ENABLED : (int)dsdbm_enable_t.DSDBM_DISABLED
+            };
+            string[] names = { "DSDBM_3WAY_SWITCH_ENABLED_STATE_A", "DSDBM_3WAY_SWITCH_ENABLED_STATE_B", "DSDBM_3WAY_SWITCH_ENABLED_STATE_C" };
+            for (int i = 0; i < names.Length; i++)
+            {
+                IDbField field;
+                if (provider.TryGetField(names[i], out field))
+                {
+                    field.set_ValueLong(1, values[i]);
+                }
+            }
+
+            IDbField packed;
+            if (provider.TryGetField("DSDBM_3WAY_SWITCH_ENABLED_STATE", out packed))
+            {
+                VLong list = new VLong();
+                list.AddRange(values);
+                packed.set_ValueNumList(1, list);
+            }
+        }
+
+        /// <summary>
+        /// Another key than the one being set (record keyNumber, or -1 for none; press
+        /// isLongPress) already has the restricted group scan: background in-zone, or on P25 a
+        /// talkgroup scan group. Returns that key's action, or null.
+        /// </summary>
+        protected FunctionKeyAction RestrictedGroupActionAlreadySelected(ITier tier, int keyNumber, bool isLongPress)
+        {
+            IProvider provider = tier.CurrentProvider;
+            bool isP25 = TierTypeProperties.IsP25(provider);
+            return provider.Torso().DSDBM_FUNCTION_KEYS_UI.AllActions
+                .Where(a => a.Action == pcapps_functionKey_t.Group_scanning_activity)
+                .Where(a => !a.KeyAssignmentIsSameAs(keyNumber, isLongPress))
+                .FirstOrDefault(a => a.Parameter1 == Resources.InZone || (isP25 && IsTalkgroupScanGroup(provider, a)));
+        }
+
+        /// <summary>
+        /// No key's group scan uses the zone and group yet. With oneAlreadyAssigned the key that
+        /// is known to use it is allowed for, so the pair is unique while at most one key has it.
+        /// </summary>
+        protected bool IsUniqueScanGroupAndZone(ITier tier, int zoneId, int groupNumber, bool oneAlreadyAssigned)
+        {
+            int count = tier.CurrentProvider.Torso().DSDBM_FUNCTION_KEYS_UI.AllActions
+                .Count(a => a.Action == pcapps_functionKey_t.Group_scanning_activity &&
+                            a.Parameter1 == zoneId.ToString() && a.Parameter2 == groupNumber);
+            return count <= (oneAlreadyAssigned ? 1 : 0);
         }
     }
 }

@@ -14,6 +14,7 @@ using static Garteno.DataSchema.iohp_portable3WayAssignment_t;
 using static Garteno.DataSchema.uichwm_mptLskAccessMenu_t;
 using static Garteno.DataSchema.uichwm_mptQuickAccessMenu_t;
 using static XpaCore.TierTypeProperties;
+using static Tiers.T8200.QuickReferenceCardSchema;
 
 #pragma warning disable 1591
 namespace Tiers.T8200

@@ -7,6 +7,7 @@ using Garteno.Utilities;
 using TerminalSupportSoftwareResources.Properties;
 using Tiers.Common;
 using Types;
+using Types.Vector;
 
 namespace Tiers.T8200
 {
@@ -15,7 +16,6 @@ namespace Tiers.T8200
     /// </summary>
     public class ScanGroups : Common.ScanGroups
     {
-        // Members still to write from the tier files that call them (see the issue 5 report).
         /// <summary>All scan groups (item 16), all group members (item 18) and the members of the current group (item 1019).</summary>
         protected const int GroupItem = 16;
         protected const int GroupMemberItem = 18;
@@ -166,7 +166,7 @@ namespace Tiers.T8200
         {
             IDbItem members = provider.Items[GroupMemberItem];
             var channelUtils = TierSupportHelpers.Support(provider).ChannelUtils;
-            var summary = new ScanGroupMemberSummary();
+            var summary = new ScanGroupMemberSummary { MaximumConventionalChannels = GetMaximumTalkgroupScanConventionalMembers(provider) };
 
             foreach (int rec in members.RecordNumbers.Where(rec => members.Fields["GroupIdTracker"].ValueLong(rec) == groupId))
             {
@@ -742,6 +742,732 @@ namespace Tiers.T8200
                 p.Items[(int)dsdbm_items_main.DSDBM_CHANNEL_DHPMT].Fields["ZoneID"].ValueLong(recordNumber) == filterZoneId;
 
             return new ForeignKeyRelationship((int)dsdbm_items_main.DSDBM_CHANNEL_DHPMT, "DSDBM_CHANNEL_CHANNEL_NUMBER", "ChannelLabel", true, predicate);
+        }
+            /// <summary>The zones (item 8) and the scan groups of every zone (item 1016).</summary>
+        protected const int ZoneItem = 8;
+        protected const int AllGroupItem = 1016;
+
+        /// <summary>
+        /// The item number of a field key in the form "item.field".
+        /// </summary>
+        private static int ItemOfField(string field)
+        {
+            return Convert.ToInt32(field.Substring(0, field.IndexOf('.')));
+        }
+
+        /// <summary>
+        /// The name of a field key in the form "item.field".
+        /// </summary>
+        private static string NameOfField(string field)
+        {
+            return field.Substring(field.IndexOf('.') + 1);
+        }
+
+        /// <summary>
+        /// The stored field behind a channel field shown on the screens: a member's channel is
+        /// stored as the channel's record index, a group's priority and preset channels as the
+        /// channel number without the "UI" suffix.
+        /// </summary>
+        private static string StoredChannelField(string uiField)
+        {
+            if (uiField == "GroupChannelUI")
+            {
+                return "GroupChannelRecordNum";
+            }
+
+            return uiField.EndsWith("UI") ? uiField.Substring(0, uiField.Length - 2) : uiField;
+        }
+
+        /// <summary>
+        /// The zone field that goes with a channel field of a group or member.
+        /// </summary>
+        private static string ZoneFieldOfChannel(string uiField)
+        {
+            switch (uiField)
+            {
+                case "Priority1ChannelUI":
+                    return "DSDBM_PRIORITY_1CHANNEL_ZONE_ID";
+                case "Priority2ChannelUI":
+                    return "DSDBM_PRIORITY_2CHANNEL_ZONE_ID";
+                case "ScanPresetTxChannelUI":
+                    return "DSDBM_SCAN_PRESET_TX_CHANNEL_ZONE_ID";
+                default:
+                    return "DSDBM_GROUP_CHANNEL_ZONE_ID";
+            }
+        }
+
+        /// <summary>
+        /// The record (item 5) of the channel with the given zone and number, or 0 when there is none.
+        /// </summary>
+        protected int FindChannelRecord(IProvider provider, int zoneId, int channelNumber)
+        {
+            IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
+            return channels.RecordNumbers.FirstOrDefault(rec =>
+                channels.Fields["ZoneID"].ValueLong(rec) == zoneId &&
+                channels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(rec) == channelNumber);
+        }
+
+        /// <summary>
+        /// Shows a stored channel reference on the screens: a member's stored channel record index
+        /// becomes the channel's number, a priority or preset channel is shown as stored.
+        /// </summary>
+        public void GetChannelIndex(IProvider provider, string field, int recordNumber)
+        {
+            IDbItem item = provider.Items[ItemOfField(field)];
+            string uiField = NameOfField(field);
+            string storedField = StoredChannelField(uiField);
+            if (!item.Fields.Exists(storedField) || storedField == uiField)
+            {
+                return;
+            }
+
+            int stored = item.Fields[storedField].ValueLong(recordNumber);
+            if (storedField == "GroupChannelRecordNum")
+            {
+                IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
+                if (stored >= 0 && stored < channels.RecordCount)
+                {
+                    item.Fields[uiField].set_ValueLong(recordNumber, channels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(stored + 1));
+                }
+            }
+            else
+            {
+                item.Fields[uiField].set_ValueLong(recordNumber, stored);
+            }
+        }
+
+        /// <summary>
+        /// Stores a channel chosen on the screens: a member's channel as the record index of the
+        /// channel with that zone and number, a priority or preset channel as its number.
+        /// </summary>
+        public void SetChannelIndex(ITier tier, IProvider provider, string field, int recordNumber)
+        {
+            IDbItem item = provider.Items[ItemOfField(field)];
+            string uiField = NameOfField(field);
+            string storedField = StoredChannelField(uiField);
+            if (!item.Fields.Exists(storedField) || storedField == uiField)
+            {
+                return;
+            }
+
+            int channelNumber = item.Fields[uiField].ValueLong(recordNumber);
+            if (storedField == "GroupChannelRecordNum")
+            {
+                int zoneId = item.Fields[ZoneFieldOfChannel(uiField)].ValueLong(recordNumber);
+                int channelRecord = FindChannelRecord(provider, zoneId, channelNumber);
+                item.Fields[storedField].set_ValueLong(recordNumber, channelRecord - 1);
+                if (item.Fields.Exists("DSDBM_GROUP_CHANNEL_NR"))
+                {
+                    item.Fields["DSDBM_GROUP_CHANNEL_NR"].set_ValueLong(recordNumber, channelNumber);
+                }
+            }
+            else
+            {
+                item.Fields[storedField].set_ValueLong(recordNumber, channelNumber);
+            }
+        }
+
+        /// <summary>
+        /// A new group shows no id yet (0): it is given the first id tracker still unused.
+        /// </summary>
+        public void GetGroupID(IProvider provider, string field, int recordNumber)
+        {
+            IDbField groupId = provider.get_Field(field);
+            if (groupId.get_ValueLong(recordNumber) != 0)
+            {
+                return;
+            }
+
+            VLong unused = groupId.UnusedIds;
+            if (unused.Count != 0)
+            {
+                groupId.set_ValueLong(recordNumber, unused[0]);
+            }
+        }
+
+        /// <summary>
+        /// A group given another id on the screens takes its members (item 18) with it.
+        /// </summary>
+        public void SetGroupID(IProvider provider, string field, int recordNumber)
+        {
+            int newId = provider.get_Field(field).get_ValueLong(recordNumber);
+            IDbItem members = provider.Items[GroupMemberItem];
+
+            foreach (int rec in members.RecordNumbers.Where(rec => members.Fields["GroupRecordNumber"].ValueLong(rec) == recordNumber - 1).ToList())
+            {
+                members.Fields["GroupIdTracker"].set_ValueLong(rec, newId);
+            }
+        }
+
+        /// <summary>
+        /// Shows the stored group number (DSDBM_GROUP_GROUP_NUMBER) in the group number field of the screens.
+        /// </summary>
+        public void GetGroupNumber(ITier tier, string field, int recordNumber)
+        {
+            IDbItem groups = tier.CurrentProvider.Items[ItemOfField(field)];
+            if (groups.Fields.Exists("DSDBM_GROUP_GROUP_NUMBER") && NameOfField(field) != "DSDBM_GROUP_GROUP_NUMBER")
+            {
+                groups.Fields[NameOfField(field)].set_ValueLong(recordNumber, groups.Fields["DSDBM_GROUP_GROUP_NUMBER"].ValueLong(recordNumber));
+            }
+        }
+
+        /// <summary>
+        /// Stores the group number chosen on the screens in DSDBM_GROUP_GROUP_NUMBER.
+        /// </summary>
+        public void SetGroupNumber(ITier tier, string field, int recordNumber)
+        {
+            IDbItem groups = tier.CurrentProvider.Items[ItemOfField(field)];
+            if (groups.Fields.Exists("DSDBM_GROUP_GROUP_NUMBER") && NameOfField(field) != "DSDBM_GROUP_GROUP_NUMBER")
+            {
+                groups.Fields["DSDBM_GROUP_GROUP_NUMBER"].set_ValueLong(recordNumber, groups.Fields[NameOfField(field)].ValueLong(recordNumber));
+            }
+        }
+
+        /// <summary>
+        /// The record (item 16) of the group whose members are shown (CURRENTSCANGROUP), or 0.
+        /// </summary>
+        private int CurrentGroupRecord(IProvider provider)
+        {
+            int groupRecord = provider.get_Field("CURRENTSCANGROUP").get_ValueLong(1);
+            return groupRecord >= 1 && groupRecord <= provider.Items[GroupItem].RecordCount ? groupRecord : 0;
+        }
+
+        /// <summary>The id tracker of the group whose members are shown (item 1019), or -1 when none are.</summary>
+        private int _shownGroupId = -1;
+
+        /// <summary>
+        /// Writes the members shown (item 1019) back to all group members (item 18): the shown
+        /// group's old members there are replaced by the shown ones.
+        /// </summary>
+        public bool SetFilteredGroups(ITier tier)
+        {
+            IProvider provider = tier.CurrentProvider;
+            int groupRecord = FindGroupRecordById(provider, _shownGroupId);
+            if (_shownGroupId < 0 || groupRecord == 0)
+            {
+                return true;
+            }
+
+            IDbItem members = provider.Items[GroupMemberItem];
+            IDbItem shown = provider.Items[CurrentGroupMemberItem];
+
+            for (int rec = members.RecordCount; rec >= 1; rec--)
+            {
+                if (members.Fields["GroupIdTracker"].ValueLong(rec) == _shownGroupId)
+                {
+                    members.DeleteRecord(rec);
+                }
+            }
+
+            foreach (int rec in shown.RecordNumbers.ToList())
+            {
+                shown.Fields["GroupIdTracker"].set_ValueLong(rec, _shownGroupId);
+                shown.Fields["GroupRecordNumber"].set_ValueLong(rec, groupRecord - 1);
+                shown.CopyRecordToItem(rec, members, members.AddRecord());
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Shows the members of another zone's groups: with saveShown the members on show are
+        /// first written back, then the current group becomes the zone's first group, unless the
+        /// current group is in that zone already.
+        /// </summary>
+        public void UpdateFilteredGroups(ITier tier, int zoneId, bool saveShown)
+        {
+            IProvider provider = tier.CurrentProvider;
+            if (saveShown)
+            {
+                SetFilteredGroups(tier);
+            }
+
+            IDbItem groups = provider.Items[GroupItem];
+            int groupRecord = CurrentGroupRecord(provider);
+            if (groupRecord == 0 || groups.Fields["ZoneID"].ValueLong(groupRecord) != zoneId)
+            {
+                groupRecord = groups.RecordNumbers.FirstOrDefault(rec => groups.Fields["ZoneID"].ValueLong(rec) == zoneId);
+            }
+
+            ShowGroupMembers(provider, groupRecord);
+            provider.get_Field("CURRENTSCANGROUP").set_ValueLong(1, groupRecord);
+        }
+
+        /// <summary>
+        /// Fills the members shown (item 1019) with the members (item 18) of the group at
+        /// groupRecord (item 16); none when groupRecord is 0.
+        /// </summary>
+        private void ShowGroupMembers(IProvider provider, int groupRecord)
+        {
+            IDbItem members = provider.Items[GroupMemberItem];
+            IDbItem shown = provider.Items[CurrentGroupMemberItem];
+            shown.EmptyItem(false);
+            _shownGroupId = -1;
+            if (groupRecord < 1 || groupRecord > provider.Items[GroupItem].RecordCount)
+            {
+                return;
+            }
+
+            int groupId = provider.Items[GroupItem].Fields["GroupIDTracker"].ValueLong(groupRecord);
+            _shownGroupId = groupId;
+            foreach (int rec in members.RecordNumbers.Where(rec => members.Fields["GroupIdTracker"].ValueLong(rec) == groupId).ToList())
+            {
+                members.CopyRecordToItem(rec, shown, shown.AddRecord());
+            }
+        }
+
+        /// <summary>
+        /// On leaving the scan groups form the members shown are written back; every group must
+        /// then hold no more members than it may.
+        /// </summary>
+        public bool SetGroupsFormVal(ITier tier)
+        {
+            SetFilteredGroups(tier);
+
+            ValidationResult failure = FinalValidateScanGroupMembers(tier).FirstOrDefault(result => !result.Successful);
+            if (failure != null)
+            {
+                tier.Messenger.Notify(failure.ErrorMessage, NotifyStyle.Error);
+                return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Before writing, every group records the index of its zone (item 8) and every member
+        /// (item 18) the index of its group (item 16) and of its channel.
+        /// </summary>
+        public void ConstructZoneReferences(ITier tier)
+        {
+            IProvider provider = tier.CurrentProvider;
+            IDbItem zones = provider.Items[ZoneItem];
+            IDbItem groups = provider.Items[GroupItem];
+            IDbItem members = provider.Items[GroupMemberItem];
+
+            foreach (int groupRecord in groups.RecordNumbers)
+            {
+                int zoneId = groups.Fields["ZoneID"].ValueLong(groupRecord);
+                int zoneRecord = zones.RecordNumbers.FirstOrDefault(rec => zones.Fields["DSDBM_ZONE_ID"].ValueLong(rec) == zoneId);
+                groups.Fields["DSDBM_GROUP_ZONE_LABEL_REF"].set_ValueLong(groupRecord, zoneRecord - 1);
+            }
+
+            foreach (int memberRecord in members.RecordNumbers)
+            {
+                int groupRecord = FindGroupRecordById(provider, members.Fields["GroupIdTracker"].ValueLong(memberRecord));
+                members.Fields["GroupRecordNumber"].set_ValueLong(memberRecord, groupRecord - 1);
+
+                if (members.Fields["DSDBM_GROUP_MEMBER_TYPE"].ValueLong(memberRecord) != (int)dsdbm_scanGroupMember_t.DSDBM_GROUP_MEMBER_GROUP)
+                {
+                    int channelRecord = FindChannelRecord(provider, members.Fields["DSDBM_GROUP_CHANNEL_ZONE_ID"].ValueLong(memberRecord),
+                                                          members.Fields["DSDBM_GROUP_CHANNEL_NR"].ValueLong(memberRecord));
+                    members.Fields["GroupChannelRecordNum"].set_ValueLong(memberRecord, channelRecord - 1);
+                }
+            }
+        }
+
+        /// <summary>
+        /// After reading, the members (item 18) take the id tracker of the group they point at and
+        /// the first group's members are shown.
+        /// </summary>
+        public void PostReadProcessing(ITier tier)
+        {
+            IProvider provider = tier.CurrentProvider;
+            IDbItem groups = provider.Items[GroupItem];
+            IDbItem members = provider.Items[GroupMemberItem];
+
+            foreach (int memberRecord in members.RecordNumbers)
+            {
+                int groupRecord = members.Fields["GroupRecordNumber"].ValueLong(memberRecord) + 1;
+                if (groupRecord >= 1 && groupRecord <= groups.RecordCount)
+                {
+                    members.Fields["GroupIdTracker"].set_ValueLong(memberRecord, groups.Fields["GroupIDTracker"].ValueLong(groupRecord));
+                }
+            }
+
+            int current = groups.RecordCount > 0 ? 1 : 0;
+            provider.get_Field("CURRENTSCANGROUP").set_ValueLong(1, current);
+            ShowGroupMembers(provider, current);
+        }
+
+        /// <summary>
+        /// Before writing, the members on show are written back to all group members.
+        /// </summary>
+        public void PreWriteProcessing(ITier tier)
+        {
+            SetFilteredGroups(tier);
+        }
+
+        /// <summary>
+        /// Another group is chosen as the current group: the members shown so far are written
+        /// back and the new group's members are shown.
+        /// </summary>
+        public bool UpdateActiveGroupMembers(ITier tier, int groupRecord)
+        {
+            IProvider provider = tier.CurrentProvider;
+            SetFilteredGroups(tier);
+            provider.get_Field("CURRENTSCANGROUP").set_ValueLong(1, groupRecord);
+            ShowGroupMembers(provider, groupRecord);
+            return true;
+        }
+
+        /// <summary>
+        /// The group at deletedRecord is being deleted (its members are gone): the neighbouring
+        /// group at groupRecord is shown instead, and is current at its number after the deletion.
+        /// </summary>
+        public void UpdateActiveGroupMembers(ITier tier, int groupRecord, int deletedRecord)
+        {
+            IProvider provider = tier.CurrentProvider;
+            ShowGroupMembers(provider, groupRecord);
+            int current = groupRecord < 1 ? 0 : (groupRecord > deletedRecord ? groupRecord - 1 : groupRecord);
+            provider.get_Field("CURRENTSCANGROUP").set_ValueLong(1, current);
+        }
+
+        /// <summary>
+        /// The scan group at recordNumber (item 16) is being deleted: its copy among the scan
+        /// groups of all zones (item 1016) goes too, so its id tracker is free again.
+        /// </summary>
+        public void UpdateMasterScanGroupIdTracker(ITier tier, int recordNumber)
+        {
+            IProvider provider = tier.CurrentProvider;
+            int groupId = provider.Items[GroupItem].Fields["GroupIDTracker"].ValueLong(recordNumber);
+            IDbItem allGroups = provider.Items[AllGroupItem];
+
+            for (int rec = allGroups.RecordCount; rec >= 1; rec--)
+            {
+                if (allGroups.Fields["GroupIDTracker"].ValueLong(rec) == groupId)
+                {
+                    allGroups.DeleteRecord(rec);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A new scan group (the last record of item 16) gets a free id tracker, the current zone
+        /// and the next free group number of that zone, and becomes the current group. Fails when
+        /// no id tracker is free.
+        /// </summary>
+        public bool PostAddGroup(ITier tier)
+        {
+            IProvider provider = tier.CurrentProvider;
+            IDbItem groups = provider.Items[GroupItem];
+            int groupRecord = groups.RecordCount;
+
+            IDbField groupIds = groups.Fields["GroupIDTracker"];
+            VLong unused = groupIds.UnusedIds;
+            if (unused.Count == 0)
+            {
+                return false;
+            }
+
+            int zoneId = provider.get_Field("DSDBM_CURRENT_ZONE_NR").get_ValueLong(1);
+            var usedNumbers = new HashSet<int>(groups.RecordNumbers
+                .Where(rec => rec != groupRecord && groups.Fields["ZoneID"].ValueLong(rec) == zoneId)
+                .Select(rec => groups.Fields["DSDBM_GROUP_GROUP_NUMBER_UI"].ValueLong(rec)));
+            int groupNumber = 1;
+            while (usedNumbers.Contains(groupNumber))
+            {
+                groupNumber++;
+            }
+
+            groupIds.set_ValueLong(groupRecord, unused[0]);
+            groups.Fields["ZoneID"].set_ValueLong(groupRecord, zoneId);
+            groups.Fields["DSDBM_GROUP_GROUP_NUMBER_UI"].set_ValueLong(groupRecord, groupNumber);
+            groups.Fields["DSDBM_GROUP_GROUP_NUMBER"].set_ValueLong(groupRecord, groupNumber);
+
+            return UpdateActiveGroupMembers(tier, groupRecord);
+        }
+
+        /// <summary>
+        /// A new member of the group on show (the last record of item 1019) belongs to that group
+        /// and is a channel member.
+        /// </summary>
+        public void PostAddGroupMember(IProvider provider)
+        {
+            IDbItem shown = provider.Items[CurrentGroupMemberItem];
+            int memberRecord = shown.RecordCount;
+            int groupRecord = FindGroupRecordById(provider, _shownGroupId);
+            if (memberRecord < 1 || _shownGroupId < 0 || groupRecord == 0)
+            {
+                return;
+            }
+
+            shown.Fields["GroupIdTracker"].set_ValueLong(memberRecord, _shownGroupId);
+            shown.Fields["GroupRecordNumber"].set_ValueLong(memberRecord, groupRecord - 1);
+            shown.Fields["DSDBM_GROUP_MEMBER_TYPE"].set_ValueLong(memberRecord, (int)dsdbm_scanGroupMember_t.DSDBM_GROUP_MEMBER_CHANNEL);
+            shown.Fields["DSDBM_GROUP_CHANNEL_ZONE_ID"].set_ValueLong(memberRecord, provider.Items[GroupItem].Fields["ZoneID"].ValueLong(groupRecord));
+        }
+
+        /// <summary>
+        /// A zone added while in-zone scanning is used gets its own in-zone scan group, set up as
+        /// the in-zone group of scanZoneId, with its in-zone scan channels as members; channels on
+        /// the trunked profiles given are left out.
+        /// </summary>
+        public void AddInZoneScangroupAndMembers(ITier tier, int insertZoneId, int scanZoneId, int[] trunkedProfileIds)
+        {
+            IProvider provider = tier.CurrentProvider;
+            IDbItem groups = provider.Items[GroupItem];
+            int sourceGroup = FindInZoneGroupRecord(provider, scanZoneId);
+            if (sourceGroup == 0 || FindInZoneGroupRecord(provider, insertZoneId) != 0)
+            {
+                return;
+            }
+
+            VLong unused = groups.Fields["GroupIDTracker"].UnusedIds;
+            if (unused.Count == 0)
+            {
+                return;
+            }
+
+            int groupRecord = groups.AddRecord();
+            groups.CopyRecordToItem(sourceGroup, groups, groupRecord);
+            groups.Fields["GroupIDTracker"].set_ValueLong(groupRecord, unused[0]);
+            groups.Fields["ZoneID"].set_ValueLong(groupRecord, insertZoneId);
+
+            IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
+            foreach (int rec in channels.RecordNumbers.Where(rec => channels.Fields["ZoneID"].ValueLong(rec) == insertZoneId).ToList())
+            {
+                if (channels.Fields["DSDBM_CHANNEL_IS_INZONE_SCAN_MEMBER"].ValueLong(rec) == (int)pcapps_controlStatus_t.PCAPPS_CONTROL_STATUS_YES &&
+                    !trunkedProfileIds.Contains(channels.Fields["ChannelNetworkId"].ValueLong(rec)))
+                {
+                    AddInZoneScangroupMember(provider, insertZoneId, channels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(rec), rec,
+                                             channels.Fields["ChannelIDTracker"].ValueLong(rec));
+                }
+            }
+        }
+
+        /// <summary>
+        /// The in-zone scan groups cannot be deleted (nor their scan type changed) while a function
+        /// key scans the in-zone group.
+        /// </summary>
+        public bool CanDeleteInZoneScanGroup(ITier tier)
+        {
+            IProvider provider = tier.CurrentProvider;
+            var keySettings = TierSupportHelpers.Support(provider).KeySettings;
+            if (provider.Torso().DSDBM_FUNCTION_KEYS_UI.AllActions.Any(action =>
+                    action.Action == pcapps_functionKey_t.Group_scanning_activity && keySettings.IsParameter1InZone(action)))
+            {
+                tier.Messenger.Notify(Resources.YouCannotDeleteOrChangeThisGroupsScanTypeBecauseYouHaveInzoneAssignedToAFunctionKey, NotifyStyle.Error);
+                return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Group members naming the group by its old number follow it to the new one (the number
+        /// list offers free numbers only).
+        /// </summary>
+        public bool ChangeGroupNumber(ITier tier, int newGroupNumber, int recordNumber)
+        {
+            IProvider provider = tier.CurrentProvider;
+            IDbItem groups = provider.Items[GroupItem];
+            int zoneId = groups.Fields["ZoneID"].ValueLong(recordNumber);
+            int oldGroupNumber = groups.Fields["DSDBM_GROUP_GROUP_NUMBER_UI"].ValueLong(recordNumber);
+
+            foreach (IDbItem members in new[] { provider.Items[GroupMemberItem], provider.Items[CurrentGroupMemberItem] })
+            {
+                foreach (int rec in members.RecordNumbers.ToList())
+                {
+                    if (members.Fields["DSDBM_GROUP_MEMBER_TYPE"].ValueLong(rec) == (int)dsdbm_scanGroupMember_t.DSDBM_GROUP_MEMBER_GROUP &&
+                        members.Fields["DSDBM_GROUP_CHANNEL_ZONE_ID"].ValueLong(rec) == zoneId &&
+                        members.Fields["DSDBM_GROUP_CHANNEL_NR"].ValueLong(rec) == oldGroupNumber)
+                    {
+                        members.Fields["DSDBM_GROUP_CHANNEL_NR"].set_ValueLong(rec, newGroupNumber);
+                    }
+                }
+            }
+
+            groups.Fields["DSDBM_GROUP_GROUP_NUMBER"].set_ValueLong(recordNumber, newGroupNumber);
+            return true;
+        }
+
+        /// <summary>
+        /// A group can be added while the scan groups (item 16) are below their most records.
+        /// </summary>
+        public bool ValidateAddGroup(ITier tier)
+        {
+            IDbItem groups = tier.CurrentProvider.Items[GroupItem];
+            if (groups.RecordCount >= groups.MaxRecords)
+            {
+                tier.Messenger.Notify(Resources.TheNumberOfScanGroupsExceeds, NotifyStyle.Information);
+                return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Changing the group type of an in-zone scan group removes the in-zone scan groups of all
+        /// zones, so the user is asked first.
+        /// </summary>
+        public bool ValidateGroupType(ITier tier, ITier delegateTier, pscvcs_groupType_t newGroupType, int recordNumber)
+        {
+            IDbItem groups = tier.CurrentProvider.Items[GroupItem];
+            if (groups.Fields["GroupType"].ValueLong(recordNumber) != (int)newGroupType &&
+                groups.Fields["ScanType"].ValueLong(recordNumber) == (int)pscvcs_scanType_t.PSCVCS_INZONE_SCANNING)
+            {
+                return tier.Messenger.Notify(Resources.ChangingTheGroupTypeForThisScanGroupShallRemoveTheInzoneScanGroupsAcrossAllTheZonesdoYouWishToContinu,
+                                             NotifyStyle.Warn | NotifyStyle.YesNo) == NotifyResult.Yes;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// A zone has one in-zone scan group at most.
+        /// </summary>
+        public bool ValidateScanType(ITier tier, pscvcs_scanType_t value, int recordNumber)
+        {
+            if (value != pscvcs_scanType_t.PSCVCS_INZONE_SCANNING)
+            {
+                return true;
+            }
+
+            IProvider provider = tier.CurrentProvider;
+            int zoneId = provider.Items[GroupItem].Fields["ZoneID"].ValueLong(recordNumber);
+            int inZoneGroup = FindInZoneGroupRecord(provider, zoneId);
+            if (inZoneGroup != 0 && inZoneGroup != recordNumber)
+            {
+                tier.Messenger.Notify(Resources.InZoneGroupAlreadyExists, NotifyStyle.Error);
+                return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// After the scan type changed: a group that became in-zone takes its zone's in-zone scan
+        /// channels as members and every other zone gets a like group; a group that stopped being
+        /// in-zone loses its members, and the other zones' in-zone groups go. The members shown
+        /// are refreshed.
+        /// </summary>
+        public void ScanTypeValidated(ITier tier, pscvcs_scanType_t oldValue, int recordNumber)
+        {
+            IProvider provider = tier.CurrentProvider;
+            IDbItem groups = provider.Items[GroupItem];
+            var newValue = (pscvcs_scanType_t)groups.Fields["ScanType"].ValueLong(recordNumber);
+            if (newValue == oldValue)
+            {
+                return;
+            }
+
+            if (oldValue == pscvcs_scanType_t.PSCVCS_INZONE_SCANNING)
+            {
+                DeleteScanGroupMembers(tier, recordNumber);
+                int groupId = groups.Fields["GroupIDTracker"].ValueLong(recordNumber);
+                for (int rec = groups.RecordCount; rec >= 1; rec--)
+                {
+                    if (rec != recordNumber && groups.Fields["ScanType"].ValueLong(rec) == (int)pscvcs_scanType_t.PSCVCS_INZONE_SCANNING)
+                    {
+                        DeleteScanGroupMembers(tier, rec);
+                        groups.DeleteRecord(rec);
+                    }
+                }
+
+                recordNumber = FindGroupRecordById(provider, groupId);
+            }
+            else if (newValue == pscvcs_scanType_t.PSCVCS_INZONE_SCANNING)
+            {
+                DeleteScanGroupMembers(tier, recordNumber);
+                int zoneId = groups.Fields["ZoneID"].ValueLong(recordNumber);
+                IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
+                foreach (int rec in channels.RecordNumbers.Where(rec => channels.Fields["ZoneID"].ValueLong(rec) == zoneId).ToList())
+                {
+                    if (channels.Fields["DSDBM_CHANNEL_IS_INZONE_SCAN_MEMBER"].ValueLong(rec) == (int)pcapps_controlStatus_t.PCAPPS_CONTROL_STATUS_YES)
+                    {
+                        AddInZoneScangroupMember(provider, zoneId, channels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(rec), rec,
+                                                 channels.Fields["ChannelIDTracker"].ValueLong(rec));
+                    }
+                }
+
+                // In-zone scanning is set up once for all zones: the other zones get their own copy.
+                IDbItem zones = provider.Items[ZoneItem];
+                foreach (int otherZoneId in zones.RecordNumbers.Select(rec => zones.Fields["DSDBM_ZONE_ID"].ValueLong(rec)).Where(id => id != zoneId).ToList())
+                {
+                    AddInZoneScangroupAndMembers(tier, otherZoneId, zoneId, new int[0]);
+                }
+            }
+
+            if (recordNumber != 0 && groups.Fields["GroupIDTracker"].ValueLong(recordNumber) == _shownGroupId)
+            {
+                ShowGroupMembers(provider, recordNumber);
+            }
+        }
+
+        /// <summary>
+        /// A vote group showing its transmit channel (the channel or the captured channel) shows
+        /// the conventional member the vote picks, so the current group needs at least one
+        /// conventional (non-trunked) member for those displays.
+        /// </summary>
+        public bool ValidateVoteGroupDisplayIndicator(ITier tier, int value)
+        {
+            if (value != (int)ScanGroupDisplayIndicator.TxChannel && value != (int)ScanGroupDisplayIndicator.SelectedTxCapturedChannel)
+            {
+                return true;
+            }
+
+            if (ConventionalChannelCountInCurrentScanGroup(tier.CurrentProvider) == 0)
+            {
+                tier.Messenger.Notify(Resources.VoteGroupRuiresNonTrunkingChannel, NotifyStyle.Error);
+                return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// True when the channel with the given number is a channel member of a scan group: with
+        /// isCallback of an in-zone scan group, else of any other group. With isMute only members
+        /// the user may edit count.
+        /// </summary>
+        public bool IsChannelGroupMember(IProvider provider, int channelNumber, bool isCallback, bool isMute)
+        {
+            IDbItem members = provider.Items[GroupMemberItem];
+            return members.RecordNumbers.Any(rec =>
+                members.Fields["DSDBM_GROUP_MEMBER_TYPE"].ValueLong(rec) == (int)dsdbm_scanGroupMember_t.DSDBM_GROUP_MEMBER_CHANNEL &&
+                members.Fields["DSDBM_GROUP_CHANNEL_NR"].ValueLong(rec) == channelNumber &&
+                (GetScanTypeById(provider, members.Fields["GroupIdTracker"].ValueLong(rec)) == pscvcs_scanType_t.PSCVCS_INZONE_SCANNING) == isCallback &&
+                (!isMute || members.Fields["DSDBM_GROUP_MEMBER_IS_EDITABLE"].ValueLong(rec) == (int)dsdbm_enable_t.DSDBM_ENABLED));
+        }
+
+        /// <summary>
+        /// True when every channel member of the current group is on a digital channel profile.
+        /// </summary>
+        public bool IsCurrentScanGroupMembersDigital(IProvider provider)
+        {
+            IDbItem shown = provider.Items[CurrentGroupMemberItem];
+            var channels = Tx9100.TierSupportHelpers.Support(provider).Channels;
+            return shown.RecordNumbers
+                        .Where(rec => shown.Fields["DSDBM_GROUP_MEMBER_TYPE"].ValueLong(rec) == (int)dsdbm_scanGroupMember_t.DSDBM_GROUP_MEMBER_CHANNEL)
+                        .All(rec => channels.GetChannelProfileModulationType(provider, shown.Fields["GroupChannelRecordNum"].ValueLong(rec) + 1)
+                                    != cpapcv_networkModulationType_t.DSDBM_ANALOG_NETWORK);
+        }
+
+        /// <summary>
+        /// The most conventional channels a talkgroup scan group may hold (group globals, item 17).
+        /// </summary>
+        public int GetMaximumTalkgroupScanConventionalMembers(IProvider provider)
+        {
+            return provider.Torso().DSDBM_GROUP_GLOBALS[1].DSDBM_TALKGROUP_SCAN_MAX_CONV_MEMBERS;
+        }
+
+        /// <summary>
+        /// Talkgroup scanning needs a trunked channel.
+        /// </summary>
+        public bool TrunkingChannelExists(IProvider provider)
+        {
+            int zoneId = 0, channelNumber = 0;
+            return TrunkingChannelExists(provider, ref zoneId, ref channelNumber);
+        }
+
+        /// <summary>
+        /// The other scan types need a conventional channel.
+        /// </summary>
+        public bool ConventionalChannelExists(IProvider provider)
+        {
+            int zoneId = 0, channelNumber = 0;
+            return ConventionalChannelExists(provider, ref zoneId, ref channelNumber);
         }
     }
 }

@@ -82,6 +82,9 @@ namespace Tiers.Tx9100
         internal const int DSDB_ALPHA_LABEL_ID = (int)dsdbm_items_main.DSDBM_ALPHA_LABELS;
         internal const int DSDB_DTMF_NETWORK_CFG_ID = (int)dsdbm_items_main.DSDBM_DTMF_NETWORK;
         internal const int DSDB_DTMF_NETWORK_PRESET_SEQ_ID = (int)dsdbm_items_main.DSDBM_DTMF_NETWORK_PRESET_SEQUENCES;
+        internal const int DSDB_DTMF_ANI_ID = (int)dsdbm_items_main.DSDBM_DTMF_CURRENT_NETWORK_PRESET_ANI;
+        internal const int DSDB_DTMF_EMERGENCY_ID = (int)dsdbm_items_main.DSDBM_DTMF_CURRENT_NETWORK_PRESET_EMERGENCY;
+        internal const int DSDB_NETWORK_PROFILE_ID = (int)dsdbm_items_main.DSDBM_NETWORKS;
     }
 
     /// <summary>
@@ -91,6 +94,7 @@ namespace Tiers.Tx9100
     {
         internal const int ICDBM_ApcoTrunkedSetup = (int)dsdbm_items_main.DSDBM_APCO_TRUNKED_SETUP;
         internal const int IPBM_Network = (int)dsdbm_items_main.DSDBM_APCO_NETWORK;
+        internal const int IDDBM_ChannelTable = (int)dsdbm_items_main.DSDBM_CHANNEL;
     }
 
     /// <summary>

@@ -154,9 +154,9 @@ namespace Tiers.Tx9100
     /// <summary>
     /// Schema names this tier refers to: item numbers (as in dsdbm_items_main) and field UIIDs.
     /// </summary>
-    internal static class NetworkglItem
+    internal enum NetworkglItem
     {
-        internal const string Network = "Network";
+        Network = dsdbm_items_main.DSDBM_NETWORKS
     }
 
 

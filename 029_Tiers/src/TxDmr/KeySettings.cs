@@ -39,6 +39,42 @@ namespace Tiers.TxDmr
             }
         }
 
+        /// <summary>
+        /// Trunked left selection key menus that show zones or workgroups, which only the zone and
+        /// workgroup UI offers.
+        /// </summary>
+        public IEnumerable<uichwm_mptLskAccessMenu_t> LeftSelectorItemsRequiringUseWorkgroupUI
+        {
+            get
+            {
+                return new[]
+                    {
+                        uichwm_mptLskAccessMenu_t.UICHWM_MPT_LSK_ACCESS_MENU_ZONES,
+                        uichwm_mptLskAccessMenu_t.UICHWM_MPT_LSK_ACCESS_MENU_ZONES_ALL,
+                        uichwm_mptLskAccessMenu_t.UICHWM_MPT_LSK_ACCESS_MENU_WORKGROUPS,
+                    };
+            }
+        }
+
+        /// <summary>
+        /// Trunked quick access (scroll key) menus that show or scroll zones or workgroups, which
+        /// only the zone and workgroup UI offers.
+        /// </summary>
+        public IEnumerable<uichwm_mptQuickAccessMenu_t> QuickAccessMenuItemsRequiringUseWorkgroupUI
+        {
+            get
+            {
+                return new[]
+                    {
+                        uichwm_mptQuickAccessMenu_t.UICHWM_MPT_QUICK_ACCESS_MENU_ZONE,
+                        uichwm_mptQuickAccessMenu_t.UICHWM_MPT_QUICK_ACCESS_MENU_WORKGROUP,
+                        uichwm_mptQuickAccessMenu_t.UICHWM_MPT_QUICK_ACCESS_SCROLL_ZONE,
+                        uichwm_mptQuickAccessMenu_t.UICHWM_MPT_QUICK_ACCESS_SCROLL_WORKGROUP,
+                        uichwm_mptQuickAccessMenu_t.UICHWM_MPT_QUICK_ACCESS_SCROLL_WORKGROUP_ALL,
+                    };
+            }
+        }
+
         public override void Initialize(ITierHooks tierHooks)
         {
             base.Initialize(tierHooks);
@@ -130,7 +166,7 @@ namespace Tiers.TxDmr
 
                 ((IPartitionReader) tier.CurrentProvider).get_Field("DSDBM_CONV_LSK_ACCESS_MENU")
                     .set_ValueLong(1,
-                        (uint) uichwm_convLskAccessMenu_t.uichwm_conv_lsk_none);
+                        (int) uichwm_convLskAccessMenu_t.uichwm_conv_lsk_none);
             }
 
             // This runs for every value, not only keypad lock: whenever the stored trunked LSK is
@@ -149,7 +185,7 @@ namespace Tiers.TxDmr
 
                 ((IPartitionReader) tier.CurrentProvider).get_Field("DSDBM_CONV_LSK_ACCESS_MENU")
                     .set_ValueLong(1,
-                        (uint) uichwm_convLskAccessMenu_t.uichwm_conv_lsk_base_unset);
+                        (int) uichwm_convLskAccessMenu_t.uichwm_conv_lsk_base_unset);
             }
 
             return true;
