@@ -377,6 +377,7 @@ namespace Garteno.DataSchema
         high = CPCMCH_POWER_HIGH,
         CPCMCH_OPTION_OFF = 8,
         cpcmch_420mW = 9,
+        VeryLow = CPCMCH_POWER_VERY_LOW,
     }
 
     public enum cpcmch_txInhibit_t

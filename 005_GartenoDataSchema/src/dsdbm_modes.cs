@@ -1228,6 +1228,18 @@ namespace Garteno.DataSchema
 		DSDBM_net_sig_tones4 = 2831,
 		DSDBM_net_sig_tones5 = 2832,
 		DSDBM_net_sig_tones6 = 2833,
+		// Names the Tx9100 tier uses for existing items.
+		P25Trunked = DSDBM_APCO_TRUNKED_SETUP,
+		P25Trunked2 = DSDBM_APCO_TRUNKED_SETUP_PHASE2,
+		APCONetwork = DSDBM_APCO_NETWORK,
+		Network = DSDBM_APCO_NETWORK,
+		ChannelProfile = DSDBM_CHANNEL,
+		RawChannel = DSDBM_CHANNEL,
+		Channel = DSDBM_CHANNELS_IN_ZONE,
+		Zone = DSDBM_ZONES,
+		ScanGroups = DSDBM_GROUP,
+		VirtualProtectedTrunkedProfile = DSDBM_APCO_VIRTUAL_PROTECTED_TRUNKING_PROFILE,
+		APCOKmfProfile = DSDBM_APCO_KMF_PROFILES,
 	}
 	/// <summary>
 	/// Enumerations

@@ -523,9 +523,9 @@ namespace Tiers
             // Relative error in ppm from the nearest multiple. For example, 150.016 MHz with a
             // base of 0.256 has the nearest multiple 586 × 0.256 = 150.016, so the error is 0 ppm
             // and the frequency is flagged.
-            var error = (processTimesFreqA * (rxFreqInMHz / processTimesFreqA).Round(0) - rxFreqInMHz) /
+            var error = (processTimesFreqA * CommonGlobals.Round(rxFreqInMHz / processTimesFreqA, 0) - rxFreqInMHz) /
                         rxFreqInMHz * 1000000.0;
-            var error2 = (processTimesFreqB * (rxFreqInMHz / processTimesFreqB).Round(0) - rxFreqInMHz) /
+            var error2 = (processTimesFreqB * CommonGlobals.Round(rxFreqInMHz / processTimesFreqB, 0) - rxFreqInMHz) /
                         rxFreqInMHz * 1000000.0;
 
             return (Math.Abs(error) < 75) || (Math.Abs(error2) < 75);

@@ -59,6 +59,18 @@ namespace Tiers
             field.set_ValueString(recordNumber, value);
         }
 
+        /// <summary>The value of a single-record item's field, which is held in record 1.</summary>
+        public static string ValueString(this IDbField field)
+        {
+            return field.get_ValueString(1);
+        }
+
+        /// <summary>Resets a single-record item's field (record 1) to its default.</summary>
+        public static void ResetToDefault(this IDbField field)
+        {
+            field.ResetToDefault(1);
+        }
+
         public static string GetValueString(this IDbField field, int recordNumber)
         {
             return field.get_ValueString(recordNumber);

@@ -115,7 +115,7 @@ namespace Tiers.CalTmbTpdTpg
                 {
                     // This only warns the technician; initialisation carries on whatever the
                     // result.
-                    message = Properties.Resources.FinalBias1FinalBias2TxDriverBiasLimitAndClampPowerTestsMustBePerformedPriorToPowerControlTest;
+                    message = global::TerminalSupportSoftwareResources.Properties.Resources.FinalBias1FinalBias2TxDriverBiasLimitAndClampPowerTestsMustBePerformedPriorToPowerControlTest;
                     tier.Messenger.Notify(message);
                 }
             }
@@ -134,11 +134,11 @@ namespace Tiers.CalTmbTpdTpg
                     // prerequisite list differs.
                     if (Tiers.TierSupportHelpers.SupportBase(tier).CalTmbTpd.CalMultibandInfo.IsMultiband == false)
                     {
-                        message = Properties.Resources.FinalBias1TxDriverBiasLimitAndClampPowerTestsMustBePerformedPriorToPowerControlTest;
+                        message = global::TerminalSupportSoftwareResources.Properties.Resources.FinalBias1TxDriverBiasLimitAndClampPowerTestsMustBePerformedPriorToPowerControlTest;
                     }
                     else
                     {
-                        message = Properties.Resources.FinalBias1TxDriverMustBePerformedPriorToPowerControlTest;
+                        message = global::TerminalSupportSoftwareResources.Properties.Resources.FinalBias1TxDriverMustBePerformedPriorToPowerControlTest;
                     }
 
                     tier.Messenger.Notify(message);

@@ -138,7 +138,7 @@ namespace Tiers.CalTmbTpdTpg
             // did an error occur?
             if (error)
             {
-                errorMessage = Properties.Resources.cal_RampProfileDataContainsAtLeastOneInvalidValueOrDoesNotContainAllPoints;
+                errorMessage = global::TerminalSupportSoftwareResources.Properties.Resources.cal_RampProfileDataContainsAtLeastOneInvalidValueOrDoesNotContainAllPoints;
                 tier.Messenger.Notify(errorMessage);
             }
             else

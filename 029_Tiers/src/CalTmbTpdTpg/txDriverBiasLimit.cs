@@ -17,7 +17,7 @@ namespace Tiers.CalTmbTpdTpg
         public void TestInitialisation(ICalTier tier)
         {
             CctmCommandCollection commands = new CctmCommandCollection();
-            multibandInfo = TierSupportHelpers.SupportBase(tier).CalTmbTpd.CalMultibandInfo;
+            multibandInfo = Tiers.TierSupportHelpers.SupportBase((ITier)tier).CalTmbTpd.CalMultibandInfo;
 
             commands.Add(Commands.CTFM_DEV_TEST_MODULATION, "1 ");
 

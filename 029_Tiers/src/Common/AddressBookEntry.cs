@@ -1405,7 +1405,7 @@ namespace Tiers.Common
 				string.IsNullOrEmpty(idAddressBook[1].DSDBM_ADDRESS_BOOK_ANALOG_ID_DATA_IDENTITY))
 			{
 				tier.Messenger.Notify(Resources.AddressBookEntryMissingDataId,
-					param: new[]
+					NotifyStyle.Exclamation, new[]
 					{
 						entries.DSDBM_GLOBAL_PRESET_SIGNALLING_TYPE.GetEnumString(
 							(int) pscvgp_globalPresetsSignallingType_t.MESSAGE),
@@ -2103,7 +2103,7 @@ namespace Tiers.Common
 			// user is told to create one.
 			if (item.DbItem.RecordCount == 0)
 			{
-				messenger.Notify(Resources.ThereAreNo_DefinedCreateOne, param: item.DbItem.Description);
+				messenger.Notify(Resources.ThereAreNo_DefinedCreateOne, NotifyStyle.Exclamation, item.DbItem.Description);
 				return false;
 			}
 

@@ -234,7 +234,7 @@ namespace Tiers.Common
         {
             // Only multi-mode DMR conventional profiles are recalculated; every other profile
             // keeps its stored missed-call values.
-            if (!TierSupportHelpers.Support(provider).ChannelProfiles.IsProfileMultiModeDMRConv(provider, recordNumber))
+            if (!TxMulti.TierSupportHelpers.Support(provider).ChannelProfiles.IsProfileMultiModeDMRConv(provider, recordNumber))
             {
                 return;
             }

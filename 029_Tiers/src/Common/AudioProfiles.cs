@@ -536,8 +536,8 @@ namespace Tiers.Common
 
         private bool IsEnumValuesSupported(IProvider provider, IDbField destMicSensitivity, IDbField destAuxMicSensitivity)
         {
-            return _backwardsCompatibility.EnsureEnumValuesSupported(provider.Torso().DSDBM_AUDIO_PROFILES.DSDBM_AUDIO_PROFILE_STD_MIC_MAX_GAIN, destMicSensitivity, provider.Messenger) ||
-                   _backwardsCompatibility.EnsureEnumValuesSupported(provider.Torso().DSDBM_AUDIO_PROFILES.DSDBM_AUDIO_PROFILE_AUX_MIC_MAX_GAIN, destAuxMicSensitivity, provider.Messenger);
+            return _backwardsCompatibility.EnsureEnumValuesSupported(provider.Torso().DSDBM_AUDIO_PROFILES.DSDBM_AUDIO_PROFILE_STD_MIC_MAX_GAIN, destMicSensitivity, provider.Messenger, null) ||
+                   _backwardsCompatibility.EnsureEnumValuesSupported(provider.Torso().DSDBM_AUDIO_PROFILES.DSDBM_AUDIO_PROFILE_AUX_MIC_MAX_GAIN, destAuxMicSensitivity, provider.Messenger, null);
         }
 
         /// <summary>

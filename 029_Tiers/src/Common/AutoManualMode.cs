@@ -103,7 +103,7 @@ namespace Tiers.Common
         internal virtual void ForwardsCompatibilityForAutoModePreference(IProvider destinationProvider)
         {
             var autoMode = destinationProvider.Torso().DSDBM_MPT_NETWORKS.Any() ? dsdbm_mode_t.TRUNKED : dsdbm_mode_t.CONVENTIONAL;
-            destinationProvider.Torso().DSDBM_UI.DbItem[DsdbmUiItem.DSDBM_GLOBAL_AUTO_MODE_PREFERENCE].ValueLong = (int)autoMode;
+            destinationProvider.Torso().DSDBM_UI.DbItem[DsdbmUiItem.DSDBM_GLOBAL_AUTO_MODE_PREFERENCE].ValueLong(1, (int)autoMode);
         }
 
         internal void ForwardsCompatibilityResetAutoModePreference(IProvider destinationProvider)
@@ -127,7 +127,7 @@ namespace Tiers.Common
                 var field = destinationProvider.Torso().DSDBM_MPT_D_RU_RADIO_UNIT.DbItem[DsdbmMptDRuRadioUnitItem.DSDBM_TRUNKED_AUTO_MODE_WORKGROUP_OPTION];
                 foreach (int recordNumber in field.RecordNumbers)
                 {
-                    field[recordNumber].ValueLong = (int)dsdbm_autoModeWorkgroup_t.HIGH;
+                    field.ValueLong(recordNumber, (int)dsdbm_autoModeWorkgroup_t.HIGH);
                 }
             }
         }
@@ -154,7 +154,7 @@ namespace Tiers.Common
             // If auto mode preference is left any other values than None (default) for mpt enabled, restore default (None) before writing. 
             var field = destinationProvider.Torso().DSDBM_UI.DbItem[DsdbmUiItem.DSDBM_GLOBAL_AUTO_MODE_PREFERENCE];
             // MPT is the only value reset here. Any other preference is left as it stands.
-            if (field.ValueLong == (int)dsdbm_mode_t.MPT)
+            if (field.ValueLong(1) == (int)dsdbm_mode_t.MPT)
             {
                 field.ResetToDefault();
             }
@@ -346,9 +346,9 @@ namespace Tiers.Common
         /// </summary>
         public virtual bool BackwardsCompatibilityValidateAutoMode(IProvider sourceProvider)
         {
-            IDbField field = sourceProvider.Items[(int)DsdbmItem.DSDBM_UI].DbItem["DSDBM_GLOBAL_ALLOW_AUTO_MODE"];
+            IDbField field = sourceProvider.Items[(int)DsdbmItem.DSDBM_UI]["DSDBM_GLOBAL_ALLOW_AUTO_MODE"];
             IDbItem dlpmItem = sourceProvider.Items[(int)TierIIIv23ItemIndex.DLPM_ADP_PROFILE];
-            if (dlpmItem.RecordCount > 0 && !field.ValueLong.ToBool())
+            if (dlpmItem.RecordCount > 0 && !((dsdbm_enable_t)field.ValueLong(1)).ToBool())
             {
                 sourceProvider.Messenger.Notify(Resources._Require_InTheTargetDatabaseVersion, NotifyStyle.Ok, dlpmItem.Description, field.GetFieldLabel());
 

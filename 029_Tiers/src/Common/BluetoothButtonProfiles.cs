@@ -57,7 +57,7 @@ namespace Tiers.Common
             tierHooks.RegisterFieldValidatingHandler<string>("DSDBM_BLUETOOTH_BUTTON_PROFILE_IDENTIFIER", ValidateIdentifierUnique);
             // Changing the current profile record triggers OnCurrentEntityChanged, which reloads
             // the virtual config rows for the newly selected profile.
-            tierHooks.RegisterFieldValidatedHandler("DSDBM_CURRENT_BLUETOOTH_BUTTON_PROFILE_RECORD", OnCurrentEntityChanged);
+            tierHooks.RegisterFieldValidatedHandler("DSDBM_CURRENT_BLUETOOTH_BUTTON_PROFILE_RECORD", (ProviderHandler)OnCurrentEntityChanged);
             tierHooks.RegisterAddRecordHandler(dsdbm_items_main.DSDBM_BLUETOOTH_BUTTON_PROFILES, ValidateAddRecord);
             tierHooks.RegisterPostAddProcessingHandler(ProfilesGridId, p =>
                 {

@@ -242,7 +242,7 @@ namespace Tiers.Common
         {
             // Last() throws on an empty sequence. This relies on the new network's record having
             // just been added.
-            if(TierTypeProperties.IsMobile(provider) && TierSupportHelpers.SupportBase(provider).RestrictionManager.IsConfigEntryLevel(provider))
+            if(XpaCore.TierTypeProperties.IsMobile(provider) && TierSupportHelpers.SupportBase(provider).RestrictionManager.IsConfigEntryLevel(provider))
             {
                 // most recently added MPT Call Options profile record is editable at this stage
                 // untick DSDBM_MPT_DMR_CALL_QUEUING_AUTO_VIEW

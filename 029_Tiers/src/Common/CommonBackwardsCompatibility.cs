@@ -615,7 +615,7 @@ namespace Tiers.Common
             int convertedValue = Convert.ToInt32(value);
             // A field whose data type is VT_INVALID always fails and is reported, even when it has
             // no records. For any other type, a field with no records passes.
-            if (field.DataType != VType.VT_INVALID && field.RecordNumbers.All(r => field.ValueLong(r) == convertedValue))
+            if (field.DataType != DataType.Invalid && field.RecordNumbers.All(r => field.ValueLong(r) == convertedValue))
             {
                 return true;
             }

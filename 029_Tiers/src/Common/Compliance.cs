@@ -135,7 +135,7 @@ namespace Tiers.Common
         {
             var band = provider.Torso().DSDBM_SPECS[1].DSDBM_SPECS_RADIO_BAND;
             return IsBrazilComplianceEnabled(provider) &&
-                    ((band != B1) || _channels.IsAnalogTx(provider, DSDBM_CHANNEL, channelRecord, _channelProfile));
+                    ((band != B1) || _channels.IsAnalogTx(provider, dsdbm_items_main.DSDBM_CHANNEL, channelRecord, _channelProfile));
         }
 
         public virtual bool IsBrazilComplianceRequiredForMptDmrTrunkedChannel(Types.IProvider provider, dsdbm_items_main item, int recordNumber)
@@ -147,12 +147,12 @@ namespace Tiers.Common
 
         public bool ValidatePowerLevelChangeConvOrP25(Types.ITier tier, cpcmch_powerLevel_t newValue, int recordNumber)
         {
-            return ValidatePowerLevelChange(tier, newValue, _channels.IsAnalogTx(tier.CurrentProvider, DSDBM_CHANNEL, recordNumber, _channelProfile));
+            return ValidatePowerLevelChange(tier, newValue, _channels.IsAnalogTx(tier.CurrentProvider, dsdbm_items_main.DSDBM_CHANNEL, recordNumber, _channelProfile));
         }
 
         public bool ValidatePowerLevelChangeMpt(Types.ITier tier, cpcmch_powerLevel_t newValue, int recordNumber)
         {
-            return ValidatePowerLevelChange(tier, newValue, _mptTrunkedChannels.IsMptChannel(tier.CurrentProvider, DSDBM_TRKED_CHAN_BLOCK, recordNumber, _mptTrunkedNetworks));
+            return ValidatePowerLevelChange(tier, newValue, _mptTrunkedChannels.IsMptChannel(tier.CurrentProvider, dsdbm_items_main.DSDBM_TRKED_CHAN_BLOCK, recordNumber, _mptTrunkedNetworks));
         }
 
         public bool ValidatePowerLevelChange(Types.ITier tier, cpcmch_powerLevel_t newValue, bool analogTx)
@@ -188,7 +188,7 @@ namespace Tiers.Common
 
         public void ConvertFccSwitchToStandardsCombo(Types.IProvider provider, int record)
         {
-            var item = provider.Items[(int)DSDBM_SPECS];
+            var item = provider.Items[(int)dsdbm_items_main.DSDBM_SPECS];
             if (TTP.Is8200(provider))
             {
                 // Maps the FCC switch onto the standards field: on becomes 0, off becomes 3.
@@ -205,7 +205,7 @@ namespace Tiers.Common
 
         public void ConvertStandardsComboToFccSwitch(Types.IProvider provider, int record)
         {
-            var item = provider.Items[(int)DSDBM_SPECS];
+            var item = provider.Items[(int)dsdbm_items_main.DSDBM_SPECS];
             if (TTP.Is8200(provider))
             {
                 // Inverse mapping: standard value 0 sets the switch on, any other value sets it
@@ -223,7 +223,7 @@ namespace Tiers.Common
 
         private static dsdbm_standardsCompliance_t GetCurrentCompliance(Types.IProvider provider)
         {
-            var specs = provider.Items[(int)DSDBM_SPECS];
+            var specs = provider.Items[(int)dsdbm_items_main.DSDBM_SPECS];
             if (TTP.Is8200(provider))
             {
                 // 8200 radios store FCC as a separate switch in record 1; on means FCC and off
@@ -336,8 +336,8 @@ namespace Tiers.Common
                 // the change.
                 if (messenger.Notify(caption, Types.NotifyStyle.YesNo, bandCode) == Types.NotifyResult.YES)
                 {
-                    SetAllFrequencyRestrictedChannelsToLowPower(provider.Items[(int)DSDBM_CHANNEL]);
-                    SetAllFrequencyRestrictedChannelsToLowPower(provider.Items[(int)DSDBM_CHANNELS_IN_ZONE]);
+                    SetAllFrequencyRestrictedChannelsToLowPower(provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL]);
+                    SetAllFrequencyRestrictedChannelsToLowPower(provider.Items[(int)dsdbm_items_main.DSDBM_CHANNELS_IN_ZONE]);
                     MakeDedicatedEmergencyChannelsFccCompliant(provider);
                     return true;
                 }
@@ -387,9 +387,9 @@ namespace Tiers.Common
             // reports a change; short-circuiting would leave later tables untouched.
             return UpdatePowerLevelForBrazil(torso.DSDBM_CHANNEL, r => r.DSDBM_CHANNEL_TX_POWER_LEVEL,
                                                                     (r, newValue) => { r.DSDBM_CHANNEL_TX_POWER_LEVEL = newValue; },
-                                                                    r => band != B1 || _channels.IsAnalogTx(provider, DSDBM_CHANNEL, r, _channelProfile)) |
+                                                                    r => band != B1 || _channels.IsAnalogTx(provider, dsdbm_items_main.DSDBM_CHANNEL, r, _channelProfile)) |
                     UpdatePowerLevelForBrazil(torso.DSDBM_CHANNELS_IN_ZONE, r => r.DSDBM_TX_POWER, (r, newValue) => { r.DSDBM_TX_POWER = newValue; },
-                                                                    r => band != B1 || _channels.IsAnalogTx(provider, DSDBM_CHANNELS_IN_ZONE, r, _channelProfile)) |
+                                                                    r => band != B1 || _channels.IsAnalogTx(provider, dsdbm_items_main.DSDBM_CHANNELS_IN_ZONE, r, _channelProfile)) |
                     UpdatePowerLevelForBrazil(torso.DSDBM_APCO_TRUNKED_SETUP, r => r.DSDBM_APCO_TRUNKED_POWER_LEVEL, (r, newValue) => { r.DSDBM_APCO_TRUNKED_POWER_LEVEL = newValue; },
                                                                     r => band != B1) |
                     UpdateConventionalOrP25EmergencyConfigurationForBrazilCompliance(provider, band);
@@ -415,9 +415,9 @@ namespace Tiers.Common
                 var torso = provider.Torso();
                 // Single | so both MPT tables are lowered even when the first one already changed.
                 return UpdatePowerLevelForBrazil(torso.DSDBM_MPT_TRUNKED_CHANNELS, r => r.DSDBM_MPT_TRK_TX_POWER, (r, newValue) => { r.DSDBM_MPT_TRK_TX_POWER = newValue; },
-                                                                r => band != B1 || _mptTrunkedChannels.IsMptChannel(provider, DSDBM_MPT_TRUNKED_CHANNELS, r, _mptTrunkedNetworks)) |
+                                                                r => band != B1 || _mptTrunkedChannels.IsMptChannel(provider, dsdbm_items_main.DSDBM_MPT_TRUNKED_CHANNELS, r, _mptTrunkedNetworks)) |
                         UpdatePowerLevelForBrazil(torso.DSDBM_TRKED_CHAN_BLOCK, r => r.DSDBM_MPT_TRK_TX_POWER, (r, newValue) => { r.DSDBM_MPT_TRK_TX_POWER = newValue; },
-                                                                r => band != B1 || _mptTrunkedChannels.IsMptChannel(provider, DSDBM_TRKED_CHAN_BLOCK, r, _mptTrunkedNetworks));
+                                                                r => band != B1 || _mptTrunkedChannels.IsMptChannel(provider, dsdbm_items_main.DSDBM_TRKED_CHAN_BLOCK, r, _mptTrunkedNetworks));
             }
 
             return false;
@@ -499,7 +499,7 @@ namespace Tiers.Common
 
             var item = provider.Torso().DSDBM_MPT_TRUNKED_CHANNELS;
             // The MPT table may be absent, so its existence is checked before querying rows.
-            bool mptPowerLevelInvalid = item.Exists() && item.Any(r => r.DSDBM_MPT_TRK_TX_POWER > VeryLow && IsBrazilComplianceRequiredForMptDmrTrunkedChannel(provider, DSDBM_MPT_TRUNKED_CHANNELS, r.RecordNumber));
+            bool mptPowerLevelInvalid = item.Exists() && item.Any(r => r.DSDBM_MPT_TRK_TX_POWER > VeryLow && IsBrazilComplianceRequiredForMptDmrTrunkedChannel(provider, dsdbm_items_main.DSDBM_MPT_TRUNKED_CHANNELS, r.RecordNumber));
 
             if (conventionalOrP25PowerLevelInvalid || mptPowerLevelInvalid)
             {
@@ -536,8 +536,8 @@ namespace Tiers.Common
         internal virtual void MakeDedicatedEmergencyChannelsFccCompliant(Types.IProvider provider)
         {
             var networksItem = provider.Items[(int)DSDBM_MPT_DMR_TRUNKED_NETWORKS];
-            var emergencyItem = provider.Items[(int)DSDBM_EMERGENCY];
-            var channelsInZoneItem = provider.Items[(int)DSDBM_CHANNELS_IN_ZONE];
+            var emergencyItem = provider.Items[(int)dsdbm_items_main.DSDBM_EMERGENCY];
+            var channelsInZoneItem = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNELS_IN_ZONE];
             // Only networks with emergency enabled are checked; each must have exactly one
             // emergency record with its network ID, or Single throws.
             foreach (var record in networksItem.RecordNumbers.Where(record => networksItem.Fields["EmergencyEnabled"].get_ValueLong(record) == 1))
@@ -678,7 +678,7 @@ namespace Tiers.Common
                     provider.TierType, FrequencyValidator.UiMHzFrequencyToIntegerHz(txFreqUi));
 
                 // A frequency outside every switchable band is not checked and passes.
-                if (txBand is not { } band)
+                if (!(txBand is pcapps_multibandSwitchableBand_t band))
                 {
                     return true;
                 }
@@ -755,11 +755,11 @@ namespace Tiers.Common
         /// </summary>
         private static readonly (dsdbm_items_main Item, string Field)[] _powerFields = new[]
         {
-            (DSDBM_CHANNEL, "TxPower"),
-            (DSDBM_CHANNELS_IN_ZONE, "TxPower"),
-            (DSDBM_APCO_TRUNKED_SETUP, "DSDBM_APCO_TRUNKED_POWER_LEVEL"),
-            (DSDBM_TRKED_CHAN_BLOCK, "DSDBM_MPT_TRK_TX_POWER"),
-            (DSDBM_MPT_TRUNKED_CHANNELS, "DSDBM_MPT_TRK_TX_POWER")
+            (dsdbm_items_main.DSDBM_CHANNEL, "TxPower"),
+            (dsdbm_items_main.DSDBM_CHANNELS_IN_ZONE, "TxPower"),
+            (dsdbm_items_main.DSDBM_APCO_TRUNKED_SETUP, "DSDBM_APCO_TRUNKED_POWER_LEVEL"),
+            (dsdbm_items_main.DSDBM_TRKED_CHAN_BLOCK, "DSDBM_MPT_TRK_TX_POWER"),
+            (dsdbm_items_main.DSDBM_MPT_TRUNKED_CHANNELS, "DSDBM_MPT_TRK_TX_POWER")
         };
 
         public void ResetAllVeryHighPowerRecords(Types.IProvider provider)

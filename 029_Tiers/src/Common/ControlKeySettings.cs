@@ -34,7 +34,7 @@ namespace Tiers.Common
             provider.Messenger.Notify(TerminalSupportSoftwareResources.Properties.Resources._MustBe_When_IsEnabled,
                 NotifyStyle.Warning,
                 new object[] { dialling.DSDBM_CONV_DEFAULT_DIALLING.GetFieldLabel(),
-                dialling.DSDBM_CONV_DEFAULT_DIALLING.GetEnumString(uichwm_convDefaultDialling_t.kDefaultDiallingNone),
+                dialling.DSDBM_CONV_DEFAULT_DIALLING.GetEnumString((int)uichwm_convDefaultDialling_t.kDefaultDiallingNone),
                 DSDBM_UI.DSDBM_STORE_RECALL_ON_NUMERIC_KEYPAD.GetFieldLabel()});
 
             return false;
@@ -63,7 +63,7 @@ namespace Tiers.Common
                 NotifyStyle.Warning | NotifyStyle.YesNo,
                 new object[] { head.DSDBM_UI.DSDBM_STORE_RECALL_ON_NUMERIC_KEYPAD.GetFieldLabel(),
                     dialling.DSDBM_CONV_DEFAULT_DIALLING.GetFieldLabel(),
-                    dialling.DSDBM_CONV_DEFAULT_DIALLING.GetEnumString(uichwm_convDefaultDialling_t.kDefaultDiallingNone) }) == NotifyResult.Yes;
+                    dialling.DSDBM_CONV_DEFAULT_DIALLING.GetEnumString((int)uichwm_convDefaultDialling_t.kDefaultDiallingNone) }) == NotifyResult.Yes;
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace Tiers.Common
 
             // Only rows of key type kConv whose key id is kNumKey0 or later are changed; every
             // other key row keeps its actions.
-            foreach (var tr in functionKeyTrs.Where(r => r.DSDBM_KEY_TYPE == rdclcm_uiOpMode_t.kConv &&  r.DSDBM_KEY_ID >= rffxpm_functionKeyId_t.kNumKey0))
+            foreach (var tr in functionKeyTrs.Where(r => r.DSDBM_KEY_TYPE == rdclcm_uiOpMode_t.kConv &&  (int)r.DSDBM_KEY_ID >= (int)rffxpm_functionKeyId_t.kNumKey0))
             {
                 tr.DSDBM_PRIMARY_ACTION = primaryAction;
                 tr.DSDBM_LONGPRESS_ACTION = longPressAction;

@@ -40,7 +40,7 @@ namespace Tiers.Common
 
 		public virtual void OnPostReadProcessing(IProvider provider)
 		{
-			if (!provider.Items.Exists(dsdbm_items_main.DSDBM_ITEM_CUSTOMER_DATA))
+			if (!provider.Items.Exists((int)dsdbm_items_main.DSDBM_ITEM_CUSTOMER_DATA))
 				return;
 
 			IDbItem customerDataItem = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_CUSTOMER_DATA];
@@ -72,7 +72,7 @@ namespace Tiers.Common
 
 		public virtual void OnPreWriteProcessing(IProvider provider)
 		{
-			if (!provider.Items.Exists(dsdbm_items_main.DSDBM_ITEM_CUSTOMER_DATA))
+			if (!provider.Items.Exists((int)dsdbm_items_main.DSDBM_ITEM_CUSTOMER_DATA))
 				return;
 
 			IDbItem customerDataItem = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_CUSTOMER_DATA];

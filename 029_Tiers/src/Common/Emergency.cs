@@ -8,6 +8,7 @@ using Types;
 using TerminalSupportSoftwareResources.Properties;
 using XpaCore;
 using Tiers.Common.ForeignKeyRelationships;
+using static Garteno.DataSchema.dsdbm_enable_t;
 
 namespace Tiers.Common {
 	public class Emergency : IEmergency, IFeatureModule {
@@ -173,7 +174,7 @@ namespace Tiers.Common {
 		/// the maximum in steps of 1000, e.g. 2500 is rejected in the second case.
 		/// </summary>
 		public virtual FieldRange GetCalloutRepeatIntervalRange(IProvider provider, int recordNumber) {
-			long maxRange = provider.Torso().DSDBM_EMERGENCY.DSDBM_EMERG_CALLOUT_REPEAT_INTERVAL.Max;
+			long maxRange = (long)provider.Torso().DSDBM_EMERGENCY.DSDBM_EMERG_CALLOUT_REPEAT_INTERVAL.Max;
 			
 			if(IsSingleCalloutConfigured(provider, recordNumber)) {
 				return new FieldRange(200, maxRange, 1);
@@ -394,7 +395,7 @@ namespace Tiers.Common {
 		}
 		
 		private bool FieldEnableStayOnEmergChannel(IProvider provider, int recordNumber){
-			return provider.Torso().DSDBM_EMERGENCY.DSDBM_EMERG_CHANNEL_TYPE.ValueLong(recordNumber) == pscvem_emergencyChannelType_t.emergencyChannelType_Dedicated.ToLong();
+			return provider.Torso().DSDBM_EMERGENCY.DSDBM_EMERG_CHANNEL_TYPE.ValueLong(recordNumber) == (long)pscvem_emergencyChannelType_t.emergencyChannelType_Dedicated;
 		}
 		private protected readonly IChannelProfile _channelProfile;
 		private readonly LocationServices _locationServices;

@@ -83,7 +83,7 @@ namespace Tiers.Common
         {
             // After a transfer, the allow-user-fixed-location flag in record 1 of the destination
             // is always disabled, whatever the source held.
-            destProvider.Torso().DSDBM_DEFAULT_GPS.DSDBM_DEFAULT_GPS_ALLOW_USER_FIXED_LOCATION.set_ValueLong(1, (long)dsdbm_enable_t.DISABLE);
+            destProvider.Torso().DSDBM_DEFAULT_GPS.DSDBM_DEFAULT_GPS_ALLOW_USER_FIXED_LOCATION.set_ValueLong(1, (int)dsdbm_enable_t.DISABLE);
         }
 
         /// <summary>

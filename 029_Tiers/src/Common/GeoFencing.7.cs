@@ -221,7 +221,7 @@ namespace Tiers.Common
                 if (!networks.Any() || useWorkgroupUi == dsdbm_enable_t.DSDBM_ENABLE_OFF)
                 {
                     var label = common.DSDBM_MPT_USE_ZONE_WORKGROUP_UI.GetFieldLabel();
-                    provider.Messenger.Notify(Resources.GeoFencingTrunkedNetworkAndUseWorkgroupUIRequired, args: label);
+                    provider.Messenger.Notify(Resources.GeoFencingTrunkedNetworkAndUseWorkgroupUIRequired, NotifyStyle.Exclamation, label);
                     return false;
                 }
             }
@@ -297,7 +297,7 @@ namespace Tiers.Common
             var clear = _progIO.IsPinClear(provider, pin.ToRecordNumber(), true, false);
             if (!clear.Successful)
             {
-                provider.Messenger.Notify(Resources.ThisIoPinIsUsedBy_DisableThatFeature, args: clear.ErrorMessage);
+                provider.Messenger.Notify(Resources.ThisIoPinIsUsedBy_DisableThatFeature, NotifyStyle.Exclamation, clear.ErrorMessage);
                 return false;
             }
 
@@ -312,7 +312,7 @@ namespace Tiers.Common
             }
 
             // Ask user if they want to override
-            var choice = provider.Messenger.Notify(Resources.TheProgrmmabelIoPin_InUseDoYouWishToOverride, NotifyStyle.YesNo, args: new object[] { groupName, subMenuName });
+            var choice = provider.Messenger.Notify(Resources.TheProgrmmabelIoPin_InUseDoYouWishToOverride, NotifyStyle.YesNo, new object[] { groupName, subMenuName });
             return choice == NotifyResult.Yes;
         }
 

@@ -76,6 +76,18 @@ namespace Tiers.Common
             MapToRaw(table.DbItem, rawField.GetPropertyName(), firstOctetField.GetPropertyName().TrimEnd('1'));
         }
 
+        /// <summary>As MapFromRaw, for the raw address field and the first octet field of the item.</summary>
+        public virtual void MapFromRaw(IDbItem item, IDbField rawField, IDbField firstOctetField)
+        {
+            MapFromRaw(item, rawField.FieldName, firstOctetField.FieldName.TrimEnd('1'));
+        }
+
+        /// <summary>As MapToRaw, for the raw address field and the first octet field of the item.</summary>
+        public virtual void MapToRaw(IDbItem item, IDbField rawField, IDbField firstOctetField)
+        {
+            MapToRaw(item, rawField.FieldName, firstOctetField.FieldName.TrimEnd('1'));
+        }
+
         /// <summary>Shows the octet fields of the record in the address's text field, when the item has one.</summary>
         public virtual void SetStringFieldIfExists(IDbItem item, string rawUiid, string virtualFieldNameBase, int recordNumber)
         {

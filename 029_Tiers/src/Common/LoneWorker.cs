@@ -165,15 +165,15 @@ namespace Tiers.Common
         /// </summary>
         public void TransformToUi(IProvider provider, string uiid, int recordNumber)
         {
-            var items = provider.Partition.Items[215];
+            var items = provider.Items[215];
             if (uiid == "DSDBM_LONEWORKER_EMERGENCY_TYPE_CONVENTIONAL_OR_P25" && recordNumber == GetConventionalOrP25RecordNumber(provider))
             {
-                items.Fields["DSDBM_LONEWORKER_EMERGENCY_TYPE_CONVENTIONAL_OR_P25"].SetValueFromLong(recordNumber, items.Fields["DSDBM_LONEWORKER_EMERGENCY_TYPE"].ValueAsLong(recordNumber));
+                items.Fields["DSDBM_LONEWORKER_EMERGENCY_TYPE_CONVENTIONAL_OR_P25"].ValueLong(recordNumber, items.Fields["DSDBM_LONEWORKER_EMERGENCY_TYPE"].ValueLong(recordNumber));
             }
 
             if (uiid == "DSDBM_LONEWORKER_EMERGENCY_TYPE_TRUNKED" && recordNumber == GetTrunkedRecordNumber(provider))
             {
-                items.Fields["DSDBM_LONEWORKER_EMERGENCY_TYPE_TRUNKED"].SetValueFromLong(recordNumber, items.Fields["DSDBM_LONEWORKER_EMERGENCY_TYPE"].ValueAsLong(recordNumber));
+                items.Fields["DSDBM_LONEWORKER_EMERGENCY_TYPE_TRUNKED"].ValueLong(recordNumber, items.Fields["DSDBM_LONEWORKER_EMERGENCY_TYPE"].ValueLong(recordNumber));
             }
         }
 
@@ -183,15 +183,15 @@ namespace Tiers.Common
         /// </summary>
         public void TransformFromUi(IProvider provider, string uiid, int recordNumber)
         {
-            var items = provider.Partition.Items[215];
+            var items = provider.Items[215];
             if (uiid == "DSDBM_LONEWORKER_EMERGENCY_TYPE_CONVENTIONAL_OR_P25" && recordNumber == GetConventionalOrP25RecordNumber(provider))
             {
-                items.Fields["DSDBM_LONEWORKER_EMERGENCY_TYPE"].SetValueFromLong(recordNumber, items.Fields["DSDBM_LONEWORKER_EMERGENCY_TYPE_CONVENTIONAL_OR_P25"].ValueAsLong(recordNumber));
+                items.Fields["DSDBM_LONEWORKER_EMERGENCY_TYPE"].ValueLong(recordNumber, items.Fields["DSDBM_LONEWORKER_EMERGENCY_TYPE_CONVENTIONAL_OR_P25"].ValueLong(recordNumber));
             }
 
             if (uiid == "DSDBM_LONEWORKER_EMERGENCY_TYPE_TRUNKED" && recordNumber == GetTrunkedRecordNumber(provider))
             {
-                items.Fields["DSDBM_LONEWORKER_EMERGENCY_TYPE"].SetValueFromLong(recordNumber, items.Fields["DSDBM_LONEWORKER_EMERGENCY_TYPE_TRUNKED"].ValueAsLong(recordNumber));
+                items.Fields["DSDBM_LONEWORKER_EMERGENCY_TYPE"].ValueLong(recordNumber, items.Fields["DSDBM_LONEWORKER_EMERGENCY_TYPE_TRUNKED"].ValueLong(recordNumber));
             }
         }
 
@@ -266,13 +266,13 @@ namespace Tiers.Common
 
         private bool IsTrunkedLoneWorkerSetToDialString(IProvider provider)
         {
-            var emergencyConfigForTrunked = provider.GetField(215, "DSDBM_LONEWORKER_EMERGENCY_TYPE_TRUNKED").ValueAsLong(GetTrunkedRecordNumber(provider));
+            var emergencyConfigForTrunked = provider.Items[215].Fields["DSDBM_LONEWORKER_EMERGENCY_TYPE_TRUNKED"].ValueLong(GetTrunkedRecordNumber(provider));
             return emergencyConfigForTrunked == (int)uichlw_loneworkerEmergencyType_t.DIALSTRING;
         }
 
         public ValidationResult FinalValidateLoneWorkerDialStrings(IProvider provider)
         {
-            var items = provider.Partition.Items[115];
+            var items = provider.Items[115];
             var dialStringField = items.Fields["DSDBM_MPT_MANDOWN_DIAL_STRING"];
 
             if (IsLoneworkerDialStringEnabled(provider))
@@ -499,10 +499,10 @@ namespace Tiers.Common
 
         private uichlw_loneworkerSensorType_t GetMonitorType(IProvider provider, int recordNumber)
         {
-            var items = provider.Partition.Items[215];
+            var items = provider.Items[215];
             var fields = items.Fields;
 
-            return (uichlw_loneworkerSensorType_t)fields["DSDBM_LONEWORKER_MONITOR_TYPE"].ValueAsLong(recordNumber);
+            return (uichlw_loneworkerSensorType_t)fields["DSDBM_LONEWORKER_MONITOR_TYPE"].ValueLong(recordNumber);
         }
 
         private uichlw_loneworkerStartup_t GetStartupType(IProvider provider, int recordNumber)
@@ -557,13 +557,13 @@ namespace Tiers.Common
         /// </summary>
         public virtual void OnTierTransferToMobile(IProvider provider)
         {
-            var fields = provider.Partition.Items[215].Fields;
+            var fields = provider.Items[215].Fields;
             var monitorType = fields["DSDBM_LONEWORKER_MONITOR_TYPE"];
 
-            var items = provider.Partition.Items[215];
+            var items = provider.Items[215];
             foreach (var record in items.RecordNumbers)
             {
-                monitorType.SetValueFromLong(record, monitorType.DefaultValueLong);
+                monitorType.ValueLong(record, monitorType.DefaultValueLong);
             }
         }
 

@@ -63,7 +63,7 @@ namespace Tiers.Common
 			// Only the first record matching the window id is checked. The entry counts as enabled
 			// only when the enabled field is exactly 1.
 			Found = menuStructure.FindMatchesLong(MapFieldName("DSDBM_MENU_WINDOW_ID", menuStructure.ItemId),
-			                                          (int)menuId, out RecordNumbers);
+			                                          (int)menuId, ref RecordNumbers);
 
 			if (Found)
 			{
@@ -698,7 +698,7 @@ namespace Tiers.Common
 			int [] RecordIds = null;
 
 			IDbItem menuStructure = head.Items[(int) itemId];
-			if (!menuStructure.FindMatchesLong(MapFieldName("DSDBM_MENU_WINDOW_ID", (int) itemId), (int) menuId, out RecordIds))
+			if (!menuStructure.FindMatchesLong(MapFieldName("DSDBM_MENU_WINDOW_ID", (int) itemId), (int) menuId, ref RecordIds))
 			{
 				return false;
 			}

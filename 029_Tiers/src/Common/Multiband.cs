@@ -222,7 +222,7 @@ namespace Tiers.Common
         {
             // The switch keys off how many bands are enabled now: 0 or 1 needs no feature, 2
             // accepts either 103 or 104, and 3 or more needs exactly 104.
-            var numEnabledBands = provider.Torso.DSDBM_ENABLED_BANDS.Count();
+            var numEnabledBands = provider.Torso().DSDBM_ENABLED_BANDS.Count();
 
             switch (numEnabledBands)
             {
@@ -249,7 +249,7 @@ namespace Tiers.Common
 
         private bool CanDeleteEnabledBand(ITier tier, int recordNumber)
         {
-            var enabledBands = tier.CurrentProvider.Torso.DSDBM_ENABLED_BANDS;
+            var enabledBands = tier.CurrentProvider.Torso().DSDBM_ENABLED_BANDS;
 
             // At least one enabled band must always remain, so deleting the only row is refused
             // without asking the frequency module.
@@ -270,7 +270,7 @@ namespace Tiers.Common
         #region Validation methods
         private bool EnabledBandTypeValidating(ITier tier, pcapps_multibandSwitchableBand_t newValue, int recordNumber)
         {
-            var enabledBands = tier.CurrentProvider.Torso.DSDBM_ENABLED_BANDS;
+            var enabledBands = tier.CurrentProvider.Torso().DSDBM_ENABLED_BANDS;
 
             // All existing rows are checked, including the one being edited, so selecting the
             // value a row already holds is also reported as a duplicate.
@@ -296,7 +296,7 @@ namespace Tiers.Common
 
         private void PostAddEnabledBandProcessing(IProvider provider)
         {
-            var enabledBands = provider.Torso.DSDBM_ENABLED_BANDS;
+            var enabledBands = provider.Torso().DSDBM_ENABLED_BANDS;
 
             // The newly added record is already the last row, so it is left out here; that keeps
             // the band being chosen for it from being treated as already in use.
@@ -310,7 +310,7 @@ namespace Tiers.Common
 
             // If every switchable band is already enabled, FirstOrDefault returns the enum
             // default, so the new row gets that value.
-            var recordToAdd = provider.Torso.DSDBM_ENABLED_BANDS.Last();
+            var recordToAdd = provider.Torso().DSDBM_ENABLED_BANDS.Last();
             recordToAdd.DSDBM_ENABLED_BAND_TYPE = additionalBandsToSelectFrom.FirstOrDefault();
             PopulateStringFieldsForBandRecord(provider, recordToAdd);
         }
@@ -319,7 +319,7 @@ namespace Tiers.Common
         // handle unreadable partitions for enum lists. 
         private void PopulateStringFieldsForAllBands(IProvider provider)
         {
-            foreach (var row in provider.Torso.DSDBM_ENABLED_BANDS)
+            foreach (var row in provider.Torso().DSDBM_ENABLED_BANDS)
             {
                 PopulateStringFieldsForBandRecord(provider, row);
             }
@@ -329,13 +329,13 @@ namespace Tiers.Common
         {
             PopulateStringFieldsForBandRecord(
                 provider,
-                provider.Torso.DSDBM_ENABLED_BANDS[recordNumber]);
+                provider.Torso().DSDBM_ENABLED_BANDS[recordNumber]);
         }
 
         private void PopulateStringFieldsForBandRecord(IProvider provider, DSDBM_ENABLED_BANDSRow row)
         {
             var bandRecord = row.DSDBM_ENABLED_BAND_TYPE;
-            var bandInfo = provider.Torso.DSDBM_VIRTUAL_BAND_INFO;
+            var bandInfo = provider.Torso().DSDBM_VIRTUAL_BAND_INFO;
             // Band label arrays are indexed by record number, which starts at 1, so the enum value
             // is shifted by one; for example, a band with enum value 0 reads element 1.
             var recordNumber = ((int)bandRecord) + 1;
@@ -356,7 +356,7 @@ namespace Tiers.Common
 
         public void SortBands(IProvider provider)
         {
-            provider.Torso.DSDBM_ENABLED_BANDS.DbItem.SortValuesByField(provider.Torso.DSDBM_ENABLED_BANDS.DSDBM_ENABLED_BAND_TYPE);
+            provider.Torso().DSDBM_ENABLED_BANDS.DbItem.SortValuesByField(provider.Torso().DSDBM_ENABLED_BANDS.DSDBM_ENABLED_BAND_TYPE);
         }
 
         #endregion Validation methods
@@ -391,13 +391,13 @@ namespace Tiers.Common
             // The multiband record numbers start at 1, so record 1 is the first enabled band; if
             // it has no single bands, FirstOrDefault gives the enum default.
             pcapps_radiobands_t firstSingleBand = multibandProvider
-                .Torso
+                .Torso()
                     .DSDBM_ENABLED_BANDS[1]
                 .DSDBM_ENABLED_BAND_TYPE
                     .GetSingleBands()
                 .FirstOrDefault();
 
-            singlebandProvider.Torso.DSDBM_SPECS[1].DSDBM_SPECS_RADIO_BAND = firstSingleBand;
+            singlebandProvider.Torso().DSDBM_SPECS[1].DSDBM_SPECS_RADIO_BAND = firstSingleBand;
         }
         #endregion
         #region Multiband to single and vice versa
@@ -422,12 +422,12 @@ namespace Tiers.Common
 
             _frequencyBandsModule.SetBandRangeText(singlebandProvider);
 
-            string bandString = singlebandProvider.Torso.DSDBM_SPECS.DSDBM_SPECS_RADIO_BAND.GetEnumString(
-                (int)singlebandProvider.Torso.DSDBM_SPECS[1].DSDBM_SPECS_RADIO_BAND);
+            string bandString = singlebandProvider.Torso().DSDBM_SPECS.DSDBM_SPECS_RADIO_BAND.GetEnumString(
+                (int)singlebandProvider.Torso().DSDBM_SPECS[1].DSDBM_SPECS_RADIO_BAND);
 
             // The message appears only when more than one band had to be dropped; with a single
             // enabled band, no choice was made.
-            if (multibandProvider.Torso.DSDBM_ENABLED_BANDS.Count() > 1)
+            if (multibandProvider.Torso().DSDBM_ENABLED_BANDS.Count() > 1)
             {
                 singlebandProvider.Messenger.Notify(
                     Resources.MultibandToSingleband_BandHasBeenAutomaticallyChosenExplain, 
@@ -445,10 +445,10 @@ namespace Tiers.Common
             // afterwards.
             var oldUpdateUIOnFieldChange = multibandProvider.UpdateUIOnFieldChange;
             multibandProvider.UpdateUIOnFieldChange = false;
-            multibandProvider.Torso.DSDBM_SPECS.DSDBM_SPECS_RADIO_BAND.ResetToDefault(1);
+            multibandProvider.Torso().DSDBM_SPECS.DSDBM_SPECS_RADIO_BAND.ResetToDefault(1);
             multibandProvider.UpdateUIOnFieldChange = oldUpdateUIOnFieldChange;
 
-            pcapps_multibandSwitchableBand_t defaultSwitchableBand = (pcapps_multibandSwitchableBand_t)multibandProvider.Torso.DSDBM_ENABLED_BANDS.DSDBM_ENABLED_BAND_TYPE.DefaultValueLong;
+            pcapps_multibandSwitchableBand_t defaultSwitchableBand = (pcapps_multibandSwitchableBand_t)multibandProvider.Torso().DSDBM_ENABLED_BANDS.DSDBM_ENABLED_BAND_TYPE.DefaultValueLong;
 
             pcapps_multibandSwitchableBand_t preferredSwitchableBand =
                 singlebandProvider.GetBand().TryConvertToSwitchableBand() ??
@@ -460,7 +460,7 @@ namespace Tiers.Common
             {
                 preferredSwitchableBand = defaultSwitchableBand;
             }
-            multibandProvider.Torso.DSDBM_ENABLED_BANDS[1].DSDBM_ENABLED_BAND_TYPE = preferredSwitchableBand;
+            multibandProvider.Torso().DSDBM_ENABLED_BANDS[1].DSDBM_ENABLED_BAND_TYPE = preferredSwitchableBand;
         }
 
         /// <summary>
@@ -471,7 +471,7 @@ namespace Tiers.Common
         {
             _frequencyBandsModule.HandleBandInformationChanging(
                 destProvider, 
-                destProvider.Torso.DSDBM_ENABLED_BANDS.SelectMany(row => row.DSDBM_ENABLED_BAND_TYPE.GetSingleBands()),
+                destProvider.Torso().DSDBM_ENABLED_BANDS.SelectMany(row => row.DSDBM_ENABLED_BAND_TYPE.GetSingleBands()),
                 true);
         }
 
@@ -487,13 +487,13 @@ namespace Tiers.Common
         {
             // A dualband radio (UHF_R1_R2), a non-multiband radio, or a radio with no
             // enabled-bands table never offers VHigh power.
-            if (IsDualBand(provider) || !provider.IsMultiband() || !provider.Torso.DSDBM_ENABLED_BANDS.Exists())
+            if (IsDualBand(provider) || !provider.IsMultiband() || !provider.Torso().DSDBM_ENABLED_BANDS.Exists())
             {
                 return false;
             }
 
             // Any enabled band that supports VHigh power is sufficient
-            var enabledBands = provider.Torso.DSDBM_ENABLED_BANDS.DSDBM_ENABLED_BAND_TYPE;
+            var enabledBands = provider.Torso().DSDBM_ENABLED_BANDS.DSDBM_ENABLED_BAND_TYPE;
 
             // Record numbers here start at 1 and run up to RecordCount inclusive.
             for (int i = 1; i <= enabledBands.RecordCount; i++)
@@ -512,7 +512,7 @@ namespace Tiers.Common
 
         private bool IsDualBand(IProvider provider)
         {
-            return provider.Torso.DSDBM_SPECS[1].DSDBM_SPECS_RADIO_BAND == pcapps_radiobands_t.UHF_R1_R2;
+            return provider.Torso().DSDBM_SPECS[1].DSDBM_SPECS_RADIO_BAND == pcapps_radiobands_t.UHF_R1_R2;
         }
 
         /// <summary>
@@ -524,10 +524,10 @@ namespace Tiers.Common
         {
             var oldUpdateUIOnFieldChange = toMultibandProvider.UpdateUIOnFieldChange;
             toMultibandProvider.UpdateUIOnFieldChange = false;
-            toMultibandProvider.Torso.DSDBM_SPECS.DSDBM_SPECS_RADIO_BAND.ResetToDefault(1);
+            toMultibandProvider.Torso().DSDBM_SPECS.DSDBM_SPECS_RADIO_BAND.ResetToDefault(1);
             toMultibandProvider.UpdateUIOnFieldChange = oldUpdateUIOnFieldChange;
 
-            var ddbEnabledBandTypes = fromDualbandProvider.Torso.DSDBM_ENABLED_BANDS.Select(
+            var ddbEnabledBandTypes = fromDualbandProvider.Torso().DSDBM_ENABLED_BANDS.Select(
                     enable => enable.DSDBM_ENABLED_BAND_TYPE)
                 .ToList();
 
@@ -540,7 +540,7 @@ namespace Tiers.Common
                 if (switchableBands.Contains(ddbEnabledBandTypes[i]))
                 {
                     // bandOne in multiband starts with 1
-                    toMultibandProvider.Torso.DSDBM_ENABLED_BANDS[i + 1].DSDBM_ENABLED_BAND_TYPE = ddbEnabledBandTypes[i];
+                    toMultibandProvider.Torso().DSDBM_ENABLED_BANDS[i + 1].DSDBM_ENABLED_BAND_TYPE = ddbEnabledBandTypes[i];
                 }
             }
         }
@@ -549,13 +549,13 @@ namespace Tiers.Common
         {
             var oldUpdateUIOnFieldChange = toDualbandProvider.UpdateUIOnFieldChange;
             toDualbandProvider.UpdateUIOnFieldChange = false;
-            toDualbandProvider.Torso.DSDBM_SPECS.DSDBM_SPECS_RADIO_BAND.ResetToDefault(1);
+            toDualbandProvider.Torso().DSDBM_SPECS.DSDBM_SPECS_RADIO_BAND.ResetToDefault(1);
             toDualbandProvider.UpdateUIOnFieldChange = oldUpdateUIOnFieldChange;
 
-            var enabledBands = toDualbandProvider.Torso.DSDBM_ENABLED_BANDS;
+            var enabledBands = toDualbandProvider.Torso().DSDBM_ENABLED_BANDS;
             var switchableBands = toDualbandProvider.GetBand().GetMultiBandSwitchableBands();
             var bMbEnabledBandTypes =
-                fromMultibandProvider.Torso.DSDBM_ENABLED_BANDS.Select(
+                fromMultibandProvider.Torso().DSDBM_ENABLED_BANDS.Select(
                         enable => enable.DSDBM_ENABLED_BAND_TYPE).ToList();
 
             // Only set valid enabled bands from MB to DDB
@@ -565,7 +565,7 @@ namespace Tiers.Common
             {
                 if (switchableBands.Contains(bMbEnabledBandTypes[dbRecordNumber - 1]))
                 {
-                    toDualbandProvider.Torso.DSDBM_ENABLED_BANDS[dbRecordNumber].DSDBM_ENABLED_BAND_TYPE =
+                    toDualbandProvider.Torso().DSDBM_ENABLED_BANDS[dbRecordNumber].DSDBM_ENABLED_BAND_TYPE =
                         bMbEnabledBandTypes[dbRecordNumber - 1];
                 }
             }
@@ -576,10 +576,10 @@ namespace Tiers.Common
             List<pcapps_multibandSwitchableBand_t> validBandTypeFromProvider =
                 new List<pcapps_multibandSwitchableBand_t>();
             for (int i = 1;
-                i <= toDualbandProvider.Torso.DSDBM_ENABLED_BANDS.DbItem.RecordCount;
+                i <= toDualbandProvider.Torso().DSDBM_ENABLED_BANDS.DbItem.RecordCount;
                 i++)
             {
-                int mbBandType = toDualbandProvider.Torso.DSDBM_ENABLED_BANDS.DSDBM_ENABLED_BAND_TYPE.ValueLong(i);
+                int mbBandType = toDualbandProvider.Torso().DSDBM_ENABLED_BANDS.DSDBM_ENABLED_BAND_TYPE.ValueLong(i);
                 if (switchableBands.Contains((pcapps_multibandSwitchableBand_t)mbBandType))
                 {
                     validBandTypeFromProvider.Add((pcapps_multibandSwitchableBand_t)mbBandType);
@@ -590,7 +590,7 @@ namespace Tiers.Common
                         switchableBands.Except(validBandTypeFromProvider).FirstOrDefault();
 
                     int unusedBandTypeLong = (int)unusedBandType;
-                    toDualbandProvider.Torso.DSDBM_ENABLED_BANDS.DSDBM_ENABLED_BAND_TYPE.set_ValueLong(i, unusedBandTypeLong);
+                    toDualbandProvider.Torso().DSDBM_ENABLED_BANDS.DSDBM_ENABLED_BAND_TYPE.set_ValueLong(i, unusedBandTypeLong);
                     // The replacement is recorded as used, so later records cannot be given the
                     // same band.
                     validBandTypeFromProvider.Add((pcapps_multibandSwitchableBand_t)unusedBandTypeLong);

@@ -32,7 +32,7 @@ namespace Tiers.Common
         /// <param name="tierHooks">The hooks into the host, which can be used to register the feature module's services.</param>
         public void Initialize(ITierHooks tierHooks)
         {
-            tierHooks.RegisterGetItemConfigurationHandler(ItemId.dsdbm_items_main.PROG_IO, GetItemConfiguration);
+            tierHooks.RegisterGetItemConfigurationHandler((Garteno.DataSchema.dsdbm_items_main)ItemId.dsdbm_items_main.PROG_IO, GetItemConfiguration);
 
             // Field Enable/Disable Handlers
             tierHooks.RegisterFieldEnableHandler("DigitalIOAction", GetEnabledStateByUIID);
@@ -52,8 +52,8 @@ namespace Tiers.Common
             tierHooks.RegisterFieldEnableHandler("DSDBM_RX_DIGITAL_VOICE_DEACT_DELAY", (provider, recordNumber) => IsOutputActionAssigned(provider, recordNumber, uiprio_outputTriggerEvents_t.OPIO_RX_DIGITAL_VOICE));
 
             // Field Validating Handlers
-            tierHooks.RegisterFieldValidatingHandler("IOPCTS", ValidatePinClear);
-            tierHooks.RegisterFieldValidatingHandler("IOPRTS", ValidatePinClear);
+            tierHooks.RegisterFieldValidatingHandler<iogpio_sysLineId_t>("IOPCTS", ValidatePinClear);
+            tierHooks.RegisterFieldValidatingHandler<iogpio_sysLineId_t>("IOPRTS", ValidatePinClear);
             // Assigning the geo-fencing output from the action field is refused; see
             // ValidateGeofencingAction.
             tierHooks.RegisterFieldValidatingHandler<string>("DigitalIOAction", (provider, value, recordNumber) => ValidateGeofencingAction(provider, value, recordNumber));
@@ -111,7 +111,7 @@ namespace Tiers.Common
             tierHooks.RegisterBackwardsCompatibility(TierType.SEA, 461, BackwardsCompatibilityHandleRadioReadyOutputAction);
 
             // Post Read Processing
-            tierHooks.RegisterPostReadProcessing(this, (p, provider) => p.PostReadProcessResetGeofencingProgIoToDefault(provider));
+            tierHooks.RegisterPostReadProcessing(Types.Handlers.Method.Id<ProgIOBase>(this, (p, provider) => p.PostReadProcessResetGeofencingProgIoToDefault(provider)));
         }
 
         /// <summary>
@@ -762,7 +762,7 @@ namespace Tiers.Common
                         var zoneChannel = zone + ":" + channel;
                         // Duplicates do not fail on their own. They set confirmSave, and the user
                         // is asked once after all records have been checked.
-                        if (zoneChannels.Find(zoneChannel) != -1)
+                        if (zoneChannels.IndexOf(zoneChannel) != -1)
                         {
                             confirmSave = true;
                         }
@@ -787,7 +787,7 @@ namespace Tiers.Common
                         // Only the first empty status stops the save. Non-empty status text must
                         // parse as an integer, or Convert.ToInt32 throws.
                         var statusInt = Convert.ToInt32(status);
-                        if (statuses.Find(statusInt) != -1)
+                        if (statuses.IndexOf(statusInt) != -1)
                         {
                             confirmSave = true;
                         }

@@ -13,13 +13,13 @@ namespace Tiers.Common
     {
         public void Initialize(ITierHooks tierHooks)
         {
-            tierHooks.RegisterFieldEnableHandler(DSDBM_FUNCTION_ID.UIID_STR, IsFunctionConfigured);
-            tierHooks.RegisterFieldEnableHandler(DSDBM_FUNCTION_STARTUP_MODE.UIID_STR, IsFunctionConfigured);
-            tierHooks.RegisterModifyComboItemsByUiidHandler(DSDBM_FUNCTION_STARTUP_MODE.UIID_STR, ModifyFunctionStartupModes);
+            tierHooks.RegisterFieldEnableHandler("DSDBM_FUNCTION_ID", IsFunctionConfigured);
+            tierHooks.RegisterFieldEnableHandler("DSDBM_FUNCTION_STARTUP_MODE", IsFunctionConfigured);
+            tierHooks.RegisterModifyComboItemsByUiidHandler("DSDBM_FUNCTION_STARTUP_MODE", ModifyFunctionStartupModes);
 
-            tierHooks.RegisterPostReadProcessing<RadioFunctions>(f => f.PostReadProcessing);
+            tierHooks.RegisterPostReadProcessing(Types.Handlers.Method.Id<RadioFunctions>(this, (f, prov) => f.PostReadProcessing(prov)));
 
-            tierHooks.RegisterPreWriteProcessing<RadioFunctions>(f => f.PreWriteProcessing);
+            tierHooks.RegisterPreWriteProcessing(Types.Handlers.Method.Id<RadioFunctions>(this, (f, prov) => f.PreWriteProcessing(prov)));
 
             tierHooks.RegisterBackwardsCompatibility(TierType.TDKx8200, (int)Tierkx8200BackwardsCompatibility.RadioFunctionOptions, BackwardsCompatibilityCheckStartupOptions);
             tierHooks.RegisterBackwardsCompatibility(TierType.XPR8300, (int)Tierkx8200BackwardsCompatibility.RadioFunctionOptions, BackwardsCompatibilityCheckStartupOptions);
@@ -57,10 +57,10 @@ namespace Tiers.Common
 
         internal void PostReadProcessing(IProvider provider)
         {
-            DSDBM_RADIO_FUNCTIONS radioFunctions = provider.Head().DSDBM_RADIO_FUNCTIONS;
+            Garteno.DataSchema.Head.DSDBM_RADIO_FUNCTIONS radioFunctions = provider.Head().DSDBM_RADIO_FUNCTIONS;
             DSDBM_RADIO_FUNCTIONS_VIRTUAL radioFunctionsVirtual = provider.Head().DSDBM_RADIO_FUNCTIONS_VIRTUAL;
 
-            foreach (DSDBM_RADIO_FUNCTIONSRow radioFunctionsRow in radioFunctions)
+            foreach (Garteno.DataSchema.Head.DSDBM_RADIO_FUNCTIONSRow radioFunctionsRow in radioFunctions)
             {
                 dsdbm_function_t function = (dsdbm_function_t)(radioFunctionsRow.RecordNumber - 1);
 
@@ -77,7 +77,7 @@ namespace Tiers.Common
 
         private void PreWriteProcessing(IProvider provider)
         {
-            DSDBM_RADIO_FUNCTIONS radioFunctions = provider.Head().DSDBM_RADIO_FUNCTIONS;
+            Garteno.DataSchema.Head.DSDBM_RADIO_FUNCTIONS radioFunctions = provider.Head().DSDBM_RADIO_FUNCTIONS;
 
             foreach (DSDBM_RADIO_FUNCTIONS_VIRTUALRow radioFunctionsVirtualFunctionRow in provider.Head().DSDBM_RADIO_FUNCTIONS_VIRTUAL)
             {

@@ -227,9 +227,9 @@ namespace Tiers.Common
 
                 return Result.Failure(Resources.PriorityScanFinalValidation,
                     groupFwdTxChannelAttribute.GetFieldLabel(),
-                    groupFwdTxChannelAttribute.GetEnumString((long)uicm_groupDefaultTxChannel_t.PRI),
-                    groupFwdTxChannelAttribute.GetEnumString((long)uicm_groupDefaultTxChannel_t.BOTH),
-                    scanGroupsAll.DSDBM_PRIORITY_SCAN.GetEnumString((long)cpcvgr_priorityChannelOption_t.CPCVGR_VM_NO_PRIORITY),
+                    groupFwdTxChannelAttribute.GetEnumString((int)uicm_groupDefaultTxChannel_t.PRI),
+                    groupFwdTxChannelAttribute.GetEnumString((int)uicm_groupDefaultTxChannel_t.BOTH),
+                    scanGroupsAll.DSDBM_PRIORITY_SCAN.GetEnumString((int)cpcvgr_priorityChannelOption_t.CPCVGR_VM_NO_PRIORITY),
                     String.Join(Environment.NewLine, incorrectPriorityScanSetting)
                 );
             }
@@ -284,7 +284,7 @@ namespace Tiers.Common
                 // its TX frequency converts to 0 Hz.
                 return TryGetChannelRecordByIdTracker(provider, groupMember.DSDBM_GROUP_CHANNEL_UI, out var channelRecord)
                     && channelRecord.DSDBM_TX_POWER != cpcmch_powerLevel_t.CPCMCH_OPTION_OFF 
-                    && channelRecord.DSDBM_CHANNEL_TX_FREQ_UI.UiMHzFrequencyToIntegerHz() != 0;
+                    && FrequencyValidator.UiMHzFrequencyToIntegerHz(channelRecord.DSDBM_CHANNEL_TX_FREQ_UI) != 0;
             });
         }
 

@@ -66,12 +66,12 @@ namespace Tiers.Common
         /// </summary>
         public virtual void OnPostReadProcessing(IDbItem securityItem, string pinFieldFormat, string pinCode)
         {
-            VLong securityPinCode = securityItem.Fields[pinCode].ValueNumList;
+            VLong securityPinCode = securityItem.Fields[pinCode].ValueNumList(1);
 
             // Inside the for loop split the uploaded pincode into 4 digits and populate its corresponding field
             for (int i = 0; i < securityPinCode.Count; i++)
             {
-                securityItem.Fields[string.Format(pinFieldFormat, i+1)].ValueLong = securityPinCode[i];
+                securityItem.Fields[string.Format(pinFieldFormat, i+1)].ValueLong(1, securityPinCode[i]);
             }
         }
 
@@ -83,16 +83,16 @@ namespace Tiers.Common
             VLong securityPin = new VLong {Capacity = 4};
             for (int i = 1; i <= 4; i++)
             {
-                securityPin.Add(securityItem.Fields[string.Format(pinFieldFormat, i)].ValueLong);
+                securityPin.Add(securityItem.Fields[string.Format(pinFieldFormat, i)].ValueLong(1));
             }
-            securityItem.Fields[pinCode].ValueNumList = securityPin;
+            securityItem.Fields[pinCode].ValueNumList(1, securityPin);
         }
 
         public virtual bool IsTechnicianPinEnabled(IProvider provider)
         {
             // Only the value 1 counts as enabled; any other lock setting disables the digit
             // fields.
-            return provider.HeadPartition.Items[(int)dsdbm_items_head.DSDBM_TECHNICIAN_ACCESS].Fields["DSDBM_TECHNICIAN_ACCESS_LOCK_SETTING"].ValueLong == 1;
+            return provider.HeadPartition.Items[(int)dsdbm_items_head.DSDBM_TECHNICIAN_ACCESS].Fields["DSDBM_TECHNICIAN_ACCESS_LOCK_SETTING"].ValueLong(1) == 1;
         }
     }
 }

@@ -103,7 +103,7 @@ namespace Tiers.Common
             // of the rules below apply to them.
             if (!TierTypeProperties.IsTpgOrTph(tierHooks.ProviderTierType)) return;
 
-            tierHooks.RegisterGetItemConfigurationHandler(Enums.dsdbm_items_main.ResourceWifi, GetItemConfiguration);
+            tierHooks.RegisterGetItemConfigurationHandler(dsdbm_items_main.ResourceWifi, GetItemConfiguration);
 
             tierHooks.RegisterFieldEnableHandler("DSDBM_WIFI_GLOBAL_CONNECTION_TIMEOUT", AnyProfileExists);
             tierHooks.RegisterFieldEnableHandler("DSDBM_WIFI_GLOBAL_PERIODIC_ACTIVATION_INTERVAL", AnyProfileExists);
@@ -162,7 +162,7 @@ namespace Tiers.Common
             // The form-level check runs in addition to the per-field checks above. It enforces the
             // credentials that the selected security mode requires.
             tierHooks.RegisterFormValidationHandler("usrctlWifi", ValidateWifiProfile);
-            tierHooks.RegisterAddRecordHandler(Enums.dsdbm_items_main.ResourceWifi);
+            tierHooks.RegisterAddRecordHandler(dsdbm_items_main.ResourceWifi);
 
             // Runs after a profile is added, so the count it reads already includes the new
             // record.

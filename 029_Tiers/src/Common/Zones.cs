@@ -67,7 +67,7 @@ namespace Tiers.Common
             // at that row.
             var currentZoneNrField = provider.Items[(int)DataSchemaItems.UI]["DSDBM_CURRENT_ZONE_NR"];
 
-            var currentZoneIndex = (int)currentZoneNrField.ValueLong;
+            var currentZoneIndex = currentZoneNrField.ValueLong(1);
 
             return (int)provider.Items[(int)Item].Fields["DSDBM_ZONE_ID"].GetValueLong(currentZoneIndex);
         }
@@ -75,7 +75,7 @@ namespace Tiers.Common
         public void MoveZone(IProvider provider, int currentRow, int newRow)
         {
             var currentZoneField = provider.Items[(int)DataSchemaItems.UI]["DSDBM_CURRENT_ZONE_NR"];
-            var currentZone = (int)currentZoneField.ValueLong;
+            var currentZone = currentZoneField.ValueLong(1);
             // Moving is only allowed from the row the UI cursor is on, because the cursor field is
             // set to newRow after a successful move and would otherwise point at the wrong zone.
             if (currentZone != currentRow)
@@ -108,7 +108,7 @@ namespace Tiers.Common
                 // The IDs are swapped only if the move succeeded, so a failed move leaves every
                 // zone ID and the cursor as they were.
                 _invariant.SwapZoneIds(provider, currentId, newId);
-                currentZoneField.ValueLong = newRow;
+                currentZoneField.ValueLong(1, newRow);
                 //Refresh the the navigator and all of the affected fields
                 provider.Messenger.UpdateNavigatorByGridId("Zones");
                 provider.Messenger.RefreshGridByUIID("DSDBM_ZONE_LABEL");

@@ -530,8 +530,8 @@ namespace Tiers.T8200
         public void OnPreWrite(IProvider provider)
         {
             // Resort the user tables so the network IDs are lined up ready for commit
-            if ((provider.Items.Exists(dsdbm_items_main.DSDBM_ITEM_COMMON_ACQUISITION_AUTHORISATION) == true) &&
-                (provider.Items.Exists(dsdbm_items_main.DSDBM_ITEM_APPLICABLE_ACQ_AUTH_TABLE_VIRTUAL) == true))
+            if ((provider.Items.Exists((int)dsdbm_items_main.DSDBM_ITEM_COMMON_ACQUISITION_AUTHORISATION) == true) &&
+                (provider.Items.Exists((int)dsdbm_items_main.DSDBM_ITEM_APPLICABLE_ACQ_AUTH_TABLE_VIRTUAL) == true))
             {
                 IDbItem acquisitionAuthorisationTable = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_COMMON_ACQUISITION_AUTHORISATION];
 
@@ -552,8 +552,8 @@ namespace Tiers.T8200
                 acquisitionAuthorisationTable.SortValuesByField(sortFields);
             }
 
-            if ((provider.Items.Exists(dsdbm_items_main.DSDBM_ITEM_COMMON_NDD_PREFERENCE) == true) &&
-                (provider.Items.Exists(dsdbm_items_main.DSDBM_ITEM_APPLICABLE_NDD_VIRTUAL) == true))
+            if ((provider.Items.Exists((int)dsdbm_items_main.DSDBM_ITEM_COMMON_NDD_PREFERENCE) == true) &&
+                (provider.Items.Exists((int)dsdbm_items_main.DSDBM_ITEM_APPLICABLE_NDD_VIRTUAL) == true))
             {
                 IDbItem nddPreferenceTable = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_COMMON_NDD_PREFERENCE];
 
@@ -682,8 +682,8 @@ namespace Tiers.T8200
         {
             // Only the raw items are checked; the virtual items are assumed to exist whenever
             // these do.
-            return provider.Items.Exists(dsdbm_items_main.DSDBM_ITEM_DMR_NIC_ACQUISITION_DATA) &&
-                provider.Items.Exists(dsdbm_items_main.DSDBM_ITEM_DMR_NIC_SITE_PREFERENCE_DATA);
+            return provider.Items.Exists((int)dsdbm_items_main.DSDBM_ITEM_DMR_NIC_ACQUISITION_DATA) &&
+                provider.Items.Exists((int)dsdbm_items_main.DSDBM_ITEM_DMR_NIC_SITE_PREFERENCE_DATA);
         }
     }
 }

@@ -25,7 +25,7 @@ namespace Tiers.T8200
                 return;
             }
 
-            TierSupport tierSupport = Helpers.TierSupportHelpers.Support(tier);
+            TierSupport tierSupport = TierSupportHelpers.Support(tier);
             int newSigId = (int)tier.CurrentProvider.get_Field("NetworkSignallingID").get_ValueLong(recordNr);
             cpcvnw_networkType_t newSigType = (cpcvnw_networkType_t)tier.CurrentProvider.get_Field("SignallingType").get_ValueLong(recordNr);
 
@@ -133,7 +133,7 @@ namespace Tiers.T8200
 
             dsdbm53["DSDBM_53_CHANNEL_NUMBER"].set_ValueLong(recordNumber, channelNumber);
             //Also update the channel id
-            dsdbm53["ChannelIDTracker"].set_ValueLong(recordNumber, Helpers.TierSupportHelpers.Support(provider).ZoneUtilities.GetChannelID(provider, zoneId, channelNumber));
+            dsdbm53["ChannelIDTracker"].set_ValueLong(recordNumber, TierSupportHelpers.Support(provider).ZoneUtilities.GetChannelID(provider, zoneId, channelNumber));
         }
     }
 }

@@ -6,6 +6,7 @@ using Tiers.Common;
 using Types;
 using Garteno.Utilities;
 using XpaCore;
+using Torso = Garteno.DataSchema.Torso;
 
 namespace Tiers.T8200
 {
@@ -305,7 +306,7 @@ namespace Tiers.T8200
 
             // The count includes the new channel itself, so the limit is breached only when it
             // goes over maxChannels.
-            if (channels.FindMatches(new[] { "ZoneID", "DSDBM_CHANNEL_IS_INZONE_SCAN_MEMBER" }, newChannelZoneId, 1).Count() > maxChannels)
+            if (channels.FindMatches(new[] { "ZoneID", "DSDBM_CHANNEL_IS_INZONE_SCAN_MEMBER" }, new object[] { newChannelZoneId, 1 }).Count() > maxChannels)
             {
                 channels.Fields["DSDBM_CHANNEL_IS_INZONE_SCAN_MEMBER"].set_ValueLong(newChannelRecord, 0);
                 return;
@@ -355,7 +356,7 @@ namespace Tiers.T8200
         public bool CheckChannelHasANI(ITier tier, int zoneId, int channelNumber)
         {
             IDbItem trunkedChannels = tier.CurrentProvider.Items[(int)dsdbm_items_main.dsdbm_1123_trunkchannels];
-            int record = trunkedChannels.FindMatchBinary(new[] { "ZoneID", "DSDBM_CHANNEL_CHANNEL_NUMBER" }, zoneId, channelNumber);
+            int record = trunkedChannels.FindMatchBinary(new[] { "ZoneID", "DSDBM_CHANNEL_CHANNEL_NUMBER" }, new object[] { zoneId, channelNumber });
             return record != -1 && !string.IsNullOrEmpty(trunkedChannels.Fields["DSDBM_CHANNEL_ANI_SEQUENCE"].get_ValueString(record));
         }
 
@@ -395,7 +396,7 @@ namespace Tiers.T8200
         public bool CheckChannelHasSignallingPreset(ITier tier, int zone, int channel)
         {
             IDbItem channelsItem = tier.CurrentProvider.Items[(int)dsdbm_items_main.dsdbm_5_channels];
-            var recordNumber = channelsItem.FindMatchBinary(new[] { "ZoneID", "DSDBM_CHANNEL_CHANNEL_NUMBER" }, zone, channel);
+            var recordNumber = channelsItem.FindMatchBinary(new[] { "ZoneID", "DSDBM_CHANNEL_CHANNEL_NUMBER" }, new object[] { zone, channel });
             return recordNumber != -1 && (
                     !string.IsNullOrEmpty(channelsItem.Fields["DSDBM_CHANNEL_ANI_SEQUENCE"].get_ValueString(recordNumber)) ||
                     !string.IsNullOrEmpty(channelsItem.Fields["DSDBM_CHANNEL_AUTO_ACK_SEQUENCE"].get_ValueString(recordNumber)) ||

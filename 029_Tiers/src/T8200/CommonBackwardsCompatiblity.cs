@@ -146,7 +146,7 @@ namespace Tiers.T8200
                         "DigitalIOInputDebounceTime",
                         "DSDBM_MPT_GPIO_OP_MODE",
                     };
-                    int inputRecord = inputsItem.FindRecNumOfId("DigitalIOInputPinID", pinID);
+                    int inputRecord = inputsItem.FindRecNumOfId("DigitalIOInputPinID", pinID, Types.Vector.VectorBase.One);
                     for (int k = 0; k <= extraFields.Length - 1; k++)
                     {
                         Types.IDbField fe = inputsItem.Fields[extraFields[k]];

@@ -10,6 +10,7 @@ using Tiers.Common.ForeignKeyRelationships;
 using Types;
 using static Garteno.DataSchema.dsdbm_dmrNetworkType_t;
 using Result = Types.Result;
+using Vector = Types.Vector;
 
 namespace Tiers.T8200
 {
@@ -78,14 +79,14 @@ namespace Tiers.T8200
 
 		public void GetResponseChannels(IProvider provider, string derivedFieldId, int recordNumber)
 		{
-			var gpsPollResponseChannelType = provider.Field("69.GPSPollResponseChannelType").ValueLong;
+			var gpsPollResponseChannelType = provider.Field("69.GPSPollResponseChannelType").get_ValueLong();
 
 			// With response type Either, the derived channel is written as zero and the zone and
 			// channel-number fields are left untouched.
 			if (gpsPollResponseChannelType == (int)enum_cpgps_gpsPollResponseType_t.CPGPS_EITHER)
 			{
 				//Either: set the channel to zero and return
-				provider.Field(derivedFieldId).ValueLong = 0;
+				provider.Field(derivedFieldId).ValueLong(1, 0);
 				return;
 			}
 
@@ -98,37 +99,37 @@ namespace Tiers.T8200
 			// channel would resolve a zero foreign key.
 			rec++;
 			var foreignKeyValue = provider.Field("7.CibChannelID").ValueLong(rec);
-			provider.Field(derivedFieldId).ValueLong = foreignKeyValue;
+			provider.Field(derivedFieldId).ValueLong(1, foreignKeyValue);
 
 			// The zone and channel number are taken from the same table-7 record as the foreign
 			// key, so the derived zone/channel pair always matches the key just written.
 			var cibChannelBlockRec = provider.Items[7].Fields["CibChannelBlockRec"].ValueLong(rec);
 			var dsdbmCibChannelNumber =
 				provider.Items[7].Fields["DSDBM_CIB_CHANNEL_NUMBER"].ValueLong(rec);
-			provider.Field("DSDBM_GPSPOLL_RESPONSE_ZONE_ID").ValueLong = cibChannelBlockRec;
-			provider.Field("DSDBM_GPSPOLL_RESPONSE_CHANNEL_NR").ValueLong = dsdbmCibChannelNumber;
+			provider.Field("DSDBM_GPSPOLL_RESPONSE_ZONE_ID").ValueLong(1, cibChannelBlockRec);
+			provider.Field("DSDBM_GPSPOLL_RESPONSE_CHANNEL_NR").ValueLong(1, dsdbmCibChannelNumber);
 		}
 
 		public void SetResponseChannels(ITier tier, IProvider provider, string derivedFieldId)
 		{
-			var gpsPollResponseChannelType = provider.Field("69.GPSPollResponseChannelType").ValueLong;
+			var gpsPollResponseChannelType = provider.Field("69.GPSPollResponseChannelType").get_ValueLong();
 
 			// This mirrors GetResponseChannels. With Either, nothing is resolved and the channel
 			// number is cleared.
 			if (gpsPollResponseChannelType == (int)enum_cpgps_gpsPollResponseType_t.CPGPS_EITHER)
 			{
-				provider.Field("69.DSDBM_GPSPOLL_RESPONSE_CHANNEL_NR").ValueLong = 0;
+				provider.Field("69.DSDBM_GPSPOLL_RESPONSE_CHANNEL_NR").ValueLong(1, 0);
 				return;
 			}
 
-			var zoneId = provider.Field("DSDBM_GPSPOLL_RESPONSE_ZONE_ID").ValueLong;
-			var channelNr = provider.Field(derivedFieldId).ValueLong;
+			var zoneId = provider.Field("DSDBM_GPSPOLL_RESPONSE_ZONE_ID").get_ValueLong();
+			var channelNr = provider.Field(derivedFieldId).get_ValueLong();
 			// The zone ID plus channel number is turned back into a table-7 record number. This is
 			// the inverse of the lookup in GetResponseChannels.
 			var rec =
 				TierSupportHelpers.Support(tier).CibTable.FindCibRec(tier, zoneId, channelNr, Vector.VectorBase.None);
 
-			provider.Field("69.GPSPollResponseChannel").ValueLong = rec;
+			provider.Field("69.GPSPollResponseChannel").ValueLong(1, rec);
 		}
 
 		private bool TransEllipsoidToUI(ITier tier, IDbPartition destPartition)
@@ -150,18 +151,18 @@ namespace Tiers.T8200
 
 			// Zero means no preset matched. It is only overwritten when both the semi-major axis
 			// and the inverse flattening string-match a row exactly.
-			elipsoidDef.ValueLong = 0;
+			elipsoidDef.ValueLong(1, 0);
 
 			for (var rec = 1; rec <= item.RecordCount; rec++)
 			{
 				// The comparison is an exact string compare, so the same number written with
 				// different formatting will not match a preset.
-				if (utmSemiMajorAxisValue.ValueString ==
+				if (utmSemiMajorAxisValue.get_ValueString() ==
 				    item.Fields["DSDBM_ELLIPSOID_SEMI_MAJOR_AXIS_VALUE"].ValueString(rec) &&
-				    utmInverseFlatteningValue.ValueString ==
+				    utmInverseFlatteningValue.get_ValueString() ==
 				    item.Fields["DSDBM_ELLIPSOID_INVERSE_FLATTENING_VALUE"].ValueString(rec))
 				{
-					elipsoidDef.ValueLong = item.Fields["DSDBM_ELLIPSOID_KEY"].ValueLong(rec);
+					elipsoidDef.ValueLong(1, item.Fields["DSDBM_ELLIPSOID_KEY"].ValueLong(rec));
 					break;
 				}
 			}
@@ -189,29 +190,29 @@ namespace Tiers.T8200
 
 			//This fix is for DB 36 to DB 33 downgrade. DB 36 editor does not have a semi-major-axis and a central meridian in Universal-Mercator definition.
 			// This fix sets these central meridian and semi-major-axis in respective Transverse mercator and ellipsoid definition
-			if ((utmCentralMeridian.ValueLong == -173) && (zoneWidth.ValueLong == 2) &&
-			    (utmCentralScaleFactor.ValueString == "0.9996") && (utmFalseEasting.ValueLong == 1600000) &&
-			    (utmFalseNorthing.ValueLong == 10000000))
+			if ((utmCentralMeridian.get_ValueLong() == -173) && (zoneWidth.get_ValueLong() == 2) &&
+			    (utmCentralScaleFactor.get_ValueString() == "0.9996") && (utmFalseEasting.get_ValueLong() == 1600000) &&
+			    (utmFalseNorthing.get_ValueLong() == 10000000))
 			{
 				//Set the Central Meridian and Width for Default NZ
-				utmCentralMeridian.ValueLong = 173;
-				zoneWidth.ValueLong = 14;
+				utmCentralMeridian.ValueLong(1, 173);
+				zoneWidth.ValueLong(1, 14);
 			}
 
 			// The definition is reset to zero first, so when no preset row matches every field it
 			// stays zero rather than keeping a stale key.
-			mercatorDef.ValueLong = 0;
+			mercatorDef.ValueLong(1, 0);
 
 			for (var rec = 1; rec <= item.RecordCount; rec++)
 			{
-				if (utmCentralScaleFactor.ValueString ==
+				if (utmCentralScaleFactor.get_ValueString() ==
 				    item.Fields["DSDBM_MERCATOR_CENTRAL_SCALE_FACTOR"].ValueString(rec) &&
-				    utmFalseNorthing.ValueLong == item.Fields["DSDBM_MERCATOR_FALSE_NORTHING"].ValueLong(rec) &&
-				    utmFalseEasting.ValueLong == item.Fields["DSDBM_MERCATOR_FALSE_EASTING"].ValueLong(rec) &&
-				    utmCentralMeridian.ValueLong == item.Fields["DSDBM_MERCATOR_CENTRAL_MERIDIAN"].ValueLong(rec) &&
-				    zoneWidth.ValueLong == item.Fields["DSDBM_MERCATOR_ZONE_WIDTH"].ValueLong(rec))
+				    utmFalseNorthing.get_ValueLong() == item.Fields["DSDBM_MERCATOR_FALSE_NORTHING"].ValueLong(rec) &&
+				    utmFalseEasting.get_ValueLong() == item.Fields["DSDBM_MERCATOR_FALSE_EASTING"].ValueLong(rec) &&
+				    utmCentralMeridian.get_ValueLong() == item.Fields["DSDBM_MERCATOR_CENTRAL_MERIDIAN"].ValueLong(rec) &&
+				    zoneWidth.get_ValueLong() == item.Fields["DSDBM_MERCATOR_ZONE_WIDTH"].ValueLong(rec))
 				{
-					mercatorDef.ValueLong = item.Fields["DSDBM_MERCATOR_KEY"].ValueLong(rec);
+					mercatorDef.ValueLong(1, item.Fields["DSDBM_MERCATOR_KEY"].ValueLong(rec));
 					break;
 				}
 			}
@@ -312,7 +313,7 @@ namespace Tiers.T8200
 
 			// This is only reached when every enable precondition passed. Disabling is never
 			// blocked.
-			provider.Items[69].Fields["GPSEnabled"].ValueLong = (int)value;
+			provider.Items[69].Fields["GPSEnabled"].ValueLong(1, (int)value);
 
 			// On disable, the triggers go back to Ignore. Where trigger table 45 exists, every
 			// record is reset. Without it, the single emergency-callout field is set to No.
@@ -332,8 +333,8 @@ namespace Tiers.T8200
 				}
 				else
 				{
-					provider.Field("GPSSendOnEmergencyCallout").ValueLong =
-						(int)enum_cpgps_gpsSendOnEmergencyCalloutType_t.CPGPS_SEND_ON_EMERGENCY_CALL_NO;
+					provider.Field("GPSSendOnEmergencyCallout").ValueLong(1,
+						(int)enum_cpgps_gpsSendOnEmergencyCalloutType_t.CPGPS_SEND_ON_EMERGENCY_CALL_NO);
 				}
 			}
 
@@ -380,11 +381,11 @@ namespace Tiers.T8200
 			var field = tier.CurrentProvider.Field("GPSAVLDespatcherAddress");
 			// Spaces are treated as zeros and the address is left-padded to eight characters. For
 			// example, " 12 34" becomes "00012034".
-			field.ValueString = field.ValueString.Replace(' ', '0').PadLeft(8, '0');
+			field.ValueString(1, field.get_ValueString().Replace(' ', '0').PadLeft(8, '0'));
 
 			//GPS.Default - This will ensure that the SDM Options will be visible on the browse SDMs form.
 			if (!XpaCore.TierTypeProperties.Is8200(tier) && !XpaCore.TierTypeProperties.IsDmr(tier))
-				tier.CurrentProvider.Items[9].Fields["DataSDMOptionsEnabled"].ValueLong = 1;
+				tier.CurrentProvider.Items[9].Fields["DataSDMOptionsEnabled"].ValueLong(1, 1);
 
 			if (!XpaCore.TierTypeProperties.Is8200(tier))
 			{
@@ -543,8 +544,8 @@ namespace Tiers.T8200
 			if (rec.Fields["DSDBM_GPS_LOCATION_SERVICES_ENABLED"].ValueLong(1) ==
 			    (int)dsdbm_enable_t.DSDBM_ENABLE_DISABLED)
 			{
-				rec.Fields["GPSSendOnEmergencyCallout"].ValueLong =
-					(int)enum_cpgps_gpsSendOnEmergencyCalloutType_t.CPGPS_SEND_ON_EMERGENCY_CALL_NO;
+				rec.Fields["GPSSendOnEmergencyCallout"].ValueLong(1,
+					(int)enum_cpgps_gpsSendOnEmergencyCalloutType_t.CPGPS_SEND_ON_EMERGENCY_CALL_NO);
 			}
 		}
 
@@ -557,9 +558,9 @@ namespace Tiers.T8200
 			// A stored 1 becomes Disabled and anything else becomes Enabled, inverting the old 1/2
 			// meaning. Running this twice does not restore the original value when it was neither
 			// 1 nor the Enabled value.
-			enableAwesomeFeatureField.ValueLong = (enableAwesomeFeatureField.ValueLong == 1)
+			enableAwesomeFeatureField.ValueLong(1, (enableAwesomeFeatureField.get_ValueLong() == 1)
 				? (int)dsdbm_enable_t.DSDBM_ENABLE_DISABLED
-				: (int)dsdbm_enable_t.DSDBM_ENABLE_ENABLED;
+				: (int)dsdbm_enable_t.DSDBM_ENABLE_ENABLED);
 		}
 
 		public bool ValidateGpsSerialPort399To398(ITier tier)
@@ -570,8 +571,8 @@ namespace Tiers.T8200
 			// SIERRA-8045: DB399 Radios (i.e. dongle with 8300 FW 2.70 or earlier) or DB48 (FTUT)
 			// only support entire enable/disable of the gps modem and not by specific data source.
 			// If location reporting is enabled, make sure that the gps modem is enabled.
-			if (rec.Fields["GPSEnabled"].ValueLong == (int)dsdbm_enable_t.DSDBM_ENABLE_ENABLED &&
-			    rec.Fields["DSDBM_GPS_SERIAL_PORT_ENABLED"].ValueLong == (int)dsdbm_enable_t.DSDBM_ENABLE_DISABLED)
+			if (rec.Fields["GPSEnabled"].get_ValueLong() == (int)dsdbm_enable_t.DSDBM_ENABLE_ENABLED &&
+			    rec.Fields["DSDBM_GPS_SERIAL_PORT_ENABLED"].get_ValueLong() == (int)dsdbm_enable_t.DSDBM_ENABLE_DISABLED)
 			{
 				tier.Messenger.Notify(
 					Resources

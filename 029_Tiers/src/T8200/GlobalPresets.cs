@@ -35,7 +35,7 @@ namespace Tiers.T8200
 
         public void Initialize(ITierHooks tierHooks)
         {
-            tierHooks.RegisterGetItemConfigurationHandler(ItemId.GlobalPresets, GetItemConfiguration);
+            tierHooks.RegisterGetItemConfigurationHandler((dsdbm_items_main)ItemId.GlobalPresets, GetItemConfiguration);
         }
 
         private TierItemConfiguration GetItemConfiguration()
@@ -169,7 +169,7 @@ namespace Tiers.T8200
             {
                 case pscmgp_globalPresetsChannelType_t.ctCurrent:
                 case pscmgp_globalPresetsChannelType_t.ctChannel:
-                    var channelNum = channels.FindMatch(new[] { "ZoneID", "DSDBM_CHANNEL_CHANNEL_NUMBER" }, new object[] { zoneId, channelGroupNum });
+                    var channelNum = channels.FindMatch(new[] { "ZoneID", "DSDBM_CHANNEL_CHANNEL_NUMBER" }, new object[] { zoneId, channelGroupNum }, MatchType.Exact);
                     // FindMatch returns 0 for no match, and the network ID is then left unchanged.
                     if (channelNum == 0) return false;
                     channelID = channels.Fields["ChannelIDTracker"].get_ValueLong(channelNum);
@@ -213,7 +213,7 @@ namespace Tiers.T8200
                         seenSigError = true;
                     }
 
-                    gpItem.Fields["DSDBM_GLOBAL_PRESET_SIGNALLING_TYPE"].set_ValueLong(record, (long)pscvgp_globalPresetsSignallingType_t.Signalless);
+                    gpItem.Fields["DSDBM_GLOBAL_PRESET_SIGNALLING_TYPE"].ValueLong(record, (long)pscvgp_globalPresetsSignallingType_t.Signalless);
                     gpItem.Fields["DSDBM_GLOBAL_PRESET_CALL_SEQUENCE"].set_ValueString(record, string.Empty);
                     gpItem.Fields["DSDBM_GLOBAL_PRESET_STATUS_VALUE_VIRTUAL"].set_ValueString(record, string.Empty);
                 }
@@ -272,7 +272,7 @@ namespace Tiers.T8200
                         seenSigError = true;
                     }
 
-                    gpItem.Fields["DSDBM_GLOBAL_PRESET_SIGNALLING_TYPE"].set_ValueLong(record, (long)pscvgp_globalPresetsSignallingType_t.Selcall);
+                    gpItem.Fields["DSDBM_GLOBAL_PRESET_SIGNALLING_TYPE"].ValueLong(record, (long)pscvgp_globalPresetsSignallingType_t.Selcall);
                 }
             }
 
@@ -519,7 +519,7 @@ namespace Tiers.T8200
 
                 alphaLabels.Fields["DSDBM_ALPHA_LABEL_LABEL"].set_ValueString(newRecord, gpItem.Fields["DSDBM_GLOBAL_PRESET_NAME"].get_ValueString(record));
                 alphaLabels.Fields["DSDBM_ALPHA_LABEL_ID"].set_ValueLong(newRecord, newRecord - 1);
-                alphaLabels.Fields["DSDBM_ALPHA_LABEL_TYPE"].set_ValueLong(newRecord, (long)dsdbm_alphaLabelType_t.dsdbm_alpha_label_type_preset_call_list);
+                alphaLabels.Fields["DSDBM_ALPHA_LABEL_TYPE"].ValueLong(newRecord, (long)dsdbm_alphaLabelType_t.dsdbm_alpha_label_type_preset_call_list);
                 alphaLabels.Fields["DSDBM_ALPHA_LABEL_REF_ITEM_ID"].set_ValueLong(newRecord, record - 1);
                 // Both links first point to the label itself, so a one-entry list is already
                 // circular. They are overwritten below when there are neighbours.
@@ -899,7 +899,7 @@ namespace Tiers.T8200
                         break;
                     case pscmgp_globalPresetsChannelType_t.ctScanGroup:
                         channelID = ChannelIDForGroup(tier, chanGroup, zone);
-                        int groupRecord = provider.Items[(int)ItemId.UnassignedGroups].FindMatch(new[] { "ZoneID", "DSDBM_GROUP_GROUP_NUMBER_UI" }, new object[] { zone, chanGroup });
+                        int groupRecord = provider.Items[(int)ItemId.UnassignedGroups].FindMatch(new[] { "ZoneID", "DSDBM_GROUP_GROUP_NUMBER_UI" }, new object[] { zone, chanGroup }, MatchType.Exact);
                         // The group list is 1-based, so the value is stored as the record minus 1.
                         // A failed match (0) would be stored as -1.
                         globalPresets.Fields["DSDBM_GLOBAL_PRESET_DEFAULT_CHANNEL"].set_ValueLong(record, groupRecord - 1); // unassignedGroups list is 1 relative
@@ -1313,7 +1313,7 @@ namespace Tiers.T8200
         {
             var provider = tier.CurrentProvider;
             int sigSys = SigSysOfChannel(channelId, tier);
-            int rec = provider.Items[(int)ItemId.FixedFormatAddressBookRawData].FindMatch(new string[] { "FixedFormatSigSystemID", "FixedFormatBurstType", "UGBurstSeq" }, new object[] { sigSys, burstType, burst });
+            int rec = provider.Items[(int)ItemId.FixedFormatAddressBookRawData].FindMatch(new string[] { "FixedFormatSigSystemID", "FixedFormatBurstType", "UGBurstSeq" }, new object[] { sigSys, burstType, burst }, MatchType.Exact);
             // FindMatch returns 1-based records with 0 for no match. Converting to 0-based makes
             // row 1 share the value 0 with 'not found'.
             if (rec > 0)
@@ -1382,7 +1382,7 @@ namespace Tiers.T8200
 
         private void ResetSignallingToNone(IDbItem globalPresets, int recordNumber)
         {
-            globalPresets.Fields["DSDBM_GLOBAL_PRESET_SIGNALLING_TYPE"].set_ValueLong(recordNumber, (long)pscvgp_globalPresetsSignallingType_t.Signalless);
+            globalPresets.Fields["DSDBM_GLOBAL_PRESET_SIGNALLING_TYPE"].ValueLong(recordNumber, (long)pscvgp_globalPresetsSignallingType_t.Signalless);
             ResetStatusAndBurstsToNone(globalPresets, recordNumber);
         }
 
@@ -2129,7 +2129,7 @@ namespace Tiers.T8200
             {
                 if (tier.CurrentProvider.Field("16.ScanType").get_ValueLong(recordNumber) == (long)uicm_groupScanType_t.ugstListScan)
                 {
-                    tier.CurrentProvider.Field("16.ScanGroupDisplayIndicator").set_ValueLong(recordNumber, (long)uicm_groupDisplayIndicator_t.ugdigroupChannelWithAssignedAlphaLabel);
+                    tier.CurrentProvider.Field("16.ScanGroupDisplayIndicator").ValueLong(recordNumber, (long)uicm_groupDisplayIndicator_t.ugdigroupChannelWithAssignedAlphaLabel);
                 }
 
             }
@@ -2494,7 +2494,7 @@ namespace Tiers.T8200
             var groupRecord = provider.Items[(int)ItemId.UnassignedGroups];
 
             //get group record... 
-            int scanGroupRec = TierSupportHelpers.Support(tier).ScanGroups.GetScanGroupRecord(tier.CurrentProvider, ItemId.UnassignedGroups, zoneId, groupNumber);
+            int scanGroupRec = TierSupportHelpers.Support(tier).ScanGroups.GetScanGroupRecord(tier.CurrentProvider, (dsdbm_items_main)ItemId.UnassignedGroups, zoneId, groupNumber);
 
             // The unassigned groups are searched first, then the dedicated groups. Throws if the
             // group is in neither.
@@ -2502,7 +2502,7 @@ namespace Tiers.T8200
             {
                 //dedicated
                 groupRecord = provider.Items[(int)ItemId.DedicatedGroups];
-                scanGroupRec = TierSupportHelpers.Support(tier).ScanGroups.GetScanGroupRecord(tier.CurrentProvider, ItemId.DedicatedGroups, zoneId, groupNumber);
+                scanGroupRec = TierSupportHelpers.Support(tier).ScanGroups.GetScanGroupRecord(tier.CurrentProvider, (dsdbm_items_main)ItemId.DedicatedGroups, zoneId, groupNumber);
 
                 if (scanGroupRec == 0)
                     throw new ArgumentOutOfRangeException("zone or group", "Could not find the scan group matching the provided arguments.");
@@ -2616,7 +2616,7 @@ namespace Tiers.T8200
             // through the source analog FM ref. The stored references are 0-based, hence the +1.
             RunActionOnAlphaLabels(rawAddressSequencePointer, destAlphaLabels, dsdbm_alphaLabelType_t.dsdbm_alpha_label_type_raw_address_sequence_list, r =>
             {
-                alphaLabelType.set_ValueLong(r, (long)dsdbm_alphaLabelType_t.dsdbm_alpha_label_type_preset_call_list);
+                alphaLabelType.ValueLong(r, (long)dsdbm_alphaLabelType_t.dsdbm_alpha_label_type_preset_call_list);
                 alphaLabelItemRef.set_ValueLong(r, sourceAddressBookAnalogRef.get_ValueLong(alphaLabelItemRef.get_ValueLong(r) + 1));
             });
         }

@@ -306,7 +306,7 @@ namespace Tiers.T8200
                         string instanceName = "FN" + keyNum + "_KEY";
                         for (int i = 1; i <= digitalIO.RecordCount; i++)
                         {
-                            if (digitalIO.Fields["Action"].get_ValueString(i) == provider.ProgIODefinitions.GetDigitalIOActionNameByKey(instanceName))
+                            if (digitalIO.Fields["Action"].get_ValueString(i) == provider.ProgIODefinitions.GetDigitalIOActionNameByKey(instanceName, true))
                             {
                                 bool supportedMode = false;
 

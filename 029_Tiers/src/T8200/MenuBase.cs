@@ -688,7 +688,7 @@ namespace Tiers.T8200
             for (lv = 2; lv <= destTable.RecordCount; lv++) // start at 2 because records above one are not valid destination records
             {
                 // Records whose path did not exist before stay at 0, which means disabled.
-                index = menuItemsIDs.Find(BacktrackPathMenuIDs(parentFieldDestTable, menuLabelIdDestTable, lv));
+                index = menuItemsIDs.Find(BacktrackPathMenuIDs(parentFieldDestTable, menuLabelIdDestTable, lv), Types.Vector.SearchDirection.Forward);
 
                 //for legacy branches we might not have an updated tree path
                 //we need to check for any instances of the branch that might be enabled
@@ -705,7 +705,7 @@ namespace Tiers.T8200
                 {
                     // A custom label is matched by label id alone, so every record with that label
                     // id gets the same custom string.
-                    Int32 index1 = menuInputLabelId.Find(destTable.Fields["DSDBM_MENU_LABEL_ID"].get_ValueLong(lv));
+                    Int32 index1 = menuInputLabelId.Find(destTable.Fields["DSDBM_MENU_LABEL_ID"].get_ValueLong(lv), Types.Vector.SearchDirection.Forward);
                     if (index1 != -1)
                     {
                         destTable.Fields["DSDBM_CUSTOM_MENU_LABEL_DEFINED"].set_ValueLong(lv, 1);

@@ -156,7 +156,7 @@ namespace Tiers.T8200
                 for (int index = 1; index <= provider.Items[(int)dsdbm_items_main.DSDBM_DMR_NIC].RecordCount; index++)
                 {
                     if (provider.Items[(int)dsdbm_items_main.DSDBM_DMR_NIC].Fields["DSDBM_DMR_NIC_NETWORK_ID"].
-                            ValueLong[index] == mptNetworkIdTracker)
+                            ValueLong(index) == mptNetworkIdTracker)
                     {
                         OnDeleteDmrNic(tier, (int)dsdbm_items_main.DSDBM_DMR_NIC, index);                        
                     }
@@ -379,7 +379,7 @@ namespace Tiers.T8200
                     int newNicUid = this.FindNextAvailableDmrNicUid(tier.CurrentProvider);
 
                     provider.Items[(int)dsdbm_items_main.DSDBM_DMR_NIC].Fields["DSDBM_DMR_NETWORK_IDENTITY_CODES_UID"].
-                            ValueLong[recordNumber] = newNicUid;
+                            ValueLong(recordNumber, newNicUid);
 
                     RepeatRecordsByNetworkID(tier, provider.Items[(int) dsdbm_items_main.DSDBM_DMR_ACQ_AUTH_NIC],
                     "DSDBM_DMR_ACQ_AUTH_NIC_UID", oldNicUid, newNicUid);
@@ -1278,6 +1278,19 @@ namespace Tiers.T8200
 
             tier.Messenger.UpdateNavigatorByGridId("Trunked Networks");
             return true;
+        }
+    }
+
+    internal static class MptBaseItemExtensions
+    {
+        /// <summary>
+        /// Adds one record to a per-network list item and sets its network id field; the new
+        /// record's number is passed back through recordNumber.
+        /// </summary>
+        internal static void AddSingleListRecord(this IDbItem item, string networkIdField, ref int recordNumber, int networkId)
+        {
+            recordNumber = item.AddRecord();
+            item.Fields[networkIdField].ValueLong(recordNumber, networkId);
         }
     }
 }

@@ -8,6 +8,7 @@ namespace Tiers.T8200
     using Types;
 
     using PresetType = Garteno.DataSchema.pscmgp_globalPresetsChannelType_t;
+    using Vector = Types.Vector;
 
     /// <summary>
     /// Keeps conventional-mode presets in two tables: item 135 holds every network's records as
@@ -151,7 +152,7 @@ namespace Tiers.T8200
                             // FindMatch matches on the UI group number. Its result is turned into
                             // a zero-based index below.
                             convChanId = provider.Items[16]
-                                .FindMatch(new[] {"ZoneID", "DSDBM_GROUP_GROUP_NUMBER_UI"}, new object[] {convert, channelConvert});
+                                .FindMatch(new[] {"ZoneID", "DSDBM_GROUP_GROUP_NUMBER_UI"}, new object[] {convert, channelConvert}, MatchType.Exact);
                             // A match of 0 or less is kept as it is and not decremented. A
                             // record-1 match becomes 0.
                             if (convChanId > 0)

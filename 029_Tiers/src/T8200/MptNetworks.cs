@@ -2,6 +2,7 @@ using System;
 using XpaCore;
 using Types;
 using Garteno.DataSchema;
+using Torso = Garteno.DataSchema.Torso;
 
 namespace Tiers.T8200
 {
@@ -234,7 +235,7 @@ namespace Tiers.T8200
 
 		public bool OnChangeNetworkLabel(ITier tier, String value, int recordNumber)
 		{
-			return TierSupportHelpers.Support(tier).AlphaLabelUtil.ValidateLabelUnique(tier, TierItem.MPTNetworks, 
+			return TierSupportHelpers.Support(tier).AlphaLabelUtil.ValidateLabelUnique(tier, (dsdbm_items_main)TierItem.MPTNetworks, 
 				"DSDBM_MPT_NETWORK_LABEL", value, recordNumber);
 		}
     }

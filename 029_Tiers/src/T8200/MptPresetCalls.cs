@@ -23,7 +23,7 @@ namespace Tiers.T8200
 
         public void Initialize(ITierHooks tierHooks)
         {
-            tierHooks.RegisterGetItemConfigurationHandler(Item.DSDBM_MPT_PRESET_CALLS_CURRENT_MPT_NETWORK, GetItemConfiguration);
+            tierHooks.RegisterGetItemConfigurationHandler((dsdbm_items_main)Item.DSDBM_MPT_PRESET_CALLS_CURRENT_MPT_NETWORK, GetItemConfiguration);
         }
 
         private TierItemConfiguration GetItemConfiguration()
@@ -291,7 +291,7 @@ namespace Tiers.T8200
 	            // still follows the old record order; FindMatch on network and ID finds where that
 	            // same preset call now sits after sorting.
 	            var currentIds = networksWithPresetIds[presetRecord - 1];
-                var newPresetCallRecord = presetCallsItem.FindMatch(new[] {"DSDBM_MPT_PRESET_CALL_NETWORK_ID", "DSDBM_MPT_PRESET_CALL_ID"}, new object[] {currentIds.NetworkId, currentIds.PresetId});
+                var newPresetCallRecord = presetCallsItem.FindMatch(new[] {"DSDBM_MPT_PRESET_CALL_NETWORK_ID", "DSDBM_MPT_PRESET_CALL_ID"}, new object[] {currentIds.NetworkId, currentIds.PresetId}, MatchType.Exact);
                 // Network IDs are held 1-based in memory and written 0-based, so a stored 3 is
                 // written as 2.
                 var sortedPresetCallNetwork = presetCallNetworkIdField.get_ValueLong(newPresetCallRecord) - 1;

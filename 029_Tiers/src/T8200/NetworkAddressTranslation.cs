@@ -12,7 +12,7 @@ namespace Tiers.T8200
     {
         public void Initialize(ITierHooks tierHooks)
         {
-            tierHooks.RegisterGetItemConfigurationHandler(DSDBM_ITEMS_MAIN.DSDBM_ITEMS_NAT_LIST, GetItemConfiguration);
+            tierHooks.RegisterGetItemConfigurationHandler((dsdbm_items_main)DSDBM_ITEMS_MAIN.DSDBM_ITEMS_NAT_LIST, GetItemConfiguration);
         }
 
         private TierItemConfiguration GetItemConfiguration()
@@ -63,7 +63,7 @@ namespace Tiers.T8200
 
         public bool OnChangeNATListLabel(ITier tier, string value, int record)
         {
-            return tier.Support().AlphaLabelUtil.ValidateLabelUnique(tier, DSDBM_ITEMS_MAIN.DSDBM_ITEMS_NAT_LIST,
+            return tier.Support().AlphaLabelUtil.ValidateLabelUnique(tier, (dsdbm_items_main)DSDBM_ITEMS_MAIN.DSDBM_ITEMS_NAT_LIST,
                 "DSDBM_NAT_LIST_SET_VFIELD_LABEL", value, record);
         }
 

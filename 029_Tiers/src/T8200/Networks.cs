@@ -12,6 +12,7 @@ using Tiers.T8100;
 using XpaCore;
 using TerminalSupportSoftwareResources.Properties;
 using ComboItems = Types.ComboItems;
+using MatchTypeEnum = Types.MatchType;
 
 namespace Tiers.T8200
 {
@@ -3340,9 +3341,9 @@ namespace Tiers.T8200
         private void ResetPTTFields(ITier tier, int netRec)
         {
             IProvider provider = tier.CurrentProvider;
-            provider.get_Field("SIGNALLINGONPTTRELEASE_T9K").set_ValueLong(netRec, (long)pscch_signallingDuringBte_t.Disabled);
-            provider.get_Field("SIGNALLINGONPTTPRESS_T9K").set_ValueLong(netRec, (long)psr_pttPressMode_t.Disabled);
-            provider.get_Field("SuppressPTTPressWhenBusy_t9k").set_ValueLong(netRec, (long)pscch_signallingSupressOnPttPress_t.Disabled);
+            provider.get_Field("SIGNALLINGONPTTRELEASE_T9K").ValueLong(netRec, (long)pscch_signallingDuringBte_t.Disabled);
+            provider.get_Field("SIGNALLINGONPTTPRESS_T9K").ValueLong(netRec, (long)psr_pttPressMode_t.Disabled);
+            provider.get_Field("SuppressPTTPressWhenBusy_t9k").ValueLong(netRec, (long)pscch_signallingSupressOnPttPress_t.Disabled);
 
             // The fields below were defaulted for historical reasons. That is, they controlled the Short ANI (DTMF only) and Unlimited Reception (TONE only) functions of the transmitter.
             // But recently these two functions have been moved to the PA api in XP5. The application still reads and writes to these fields

@@ -25,7 +25,7 @@ namespace Tiers.T8200
 
             // Only record 1 of the source field is compared; a value missing from the
             // destination's combo list would leave the destination holding an unselectable mic.
-            bool previousUserMicRecordExists = previousUserDefinedMicField.ComboIndexValues.Contains(latestDefaultMicField.ValueLong());
+            bool previousUserMicRecordExists = previousUserDefinedMicField.ComboIndexValues.Contains(latestDefaultMicField.get_ValueLong());
 
             if (!previousUserMicRecordExists)
             {
@@ -96,7 +96,7 @@ namespace Tiers.T8200
             // mobile destinations.
             if (sourceRawPtt.Fields[RawPttMicSelectFields.POST_PTT_PGM_PTT_1_MIC_SELECT_3].ValueLong(1) == (int)value)
             {
-                if (IsMobile(destinationProvider))
+                if (XpaCore.TierTypeProperties.IsMobile(destinationProvider))
                     shouldNotify = true;
                 destinationRawPtt.Fields[RawPttMicSelectFields.POST_PTT_PGM_PTT_1_MIC_SELECT_3].ValueLong(1, Convert.ToInt32(previousAudioIO.Fields[AudioIOAudioIOMicSource].DefaultRecordValue(4)));
             }
@@ -116,7 +116,7 @@ namespace Tiers.T8200
             const int SrcTapItem = 220; // SRC Tap
             const int AudioItem = 59; // UiAudioIO
 
-            if (!destProvider.Items.Exists(itemNumber: SrcTapItem))
+            if (!destProvider.Items.Exists(itemId: SrcTapItem))
                 return;
             IDbItem audio = destProvider.Items[AudioItem];
             if (audio.RecordCount is 3)
@@ -136,7 +136,7 @@ namespace Tiers.T8200
             const int SrcTapItem = 220; // SRC Tap
             const int AudioItem = 59; // UiAudioIO
 
-            if (!destProvider.Items.Exists(itemNumber: SrcTapItem))
+            if (!destProvider.Items.Exists(itemId: SrcTapItem))
                 return;
 
             IDbItem audio = destProvider.Items[AudioItem];

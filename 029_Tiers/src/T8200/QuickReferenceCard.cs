@@ -48,7 +48,7 @@ namespace Tiers.T8200
         {
             IDbItem networksItem = _provider.Items[MptAndDmrTrunkingFields];
             // A stored network id of 0 gives record 1.
-            return networksItem.Fields[DsdbmMptNetworksId].ValueLong() + 1; // +1 as column id is 0-based
+            return networksItem.Fields[DsdbmMptNetworksId].get_ValueLong() + 1; // +1 as column id is 0-based
         }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace Tiers.T8200
             IDbField specsStartupModeField = _provider.Items[TrunkingSpecifics].Fields["DSDBM_SPECS_STARTUP_MODE"];
             // Trunked only when a trunked network exists and the startup mode is MPT 1329; either
             // one alone gives conventional.
-            if (TierSupportHelpers.Support(_tier).Mpt.TrunkedNetworkExists(_provider) && specsStartupModeField.ValueLong() == (int)Garteno.DataSchema.uichwm_startupMode_t.MPT_1329)
+            if (TierSupportHelpers.Support(_tier).Mpt.TrunkedNetworkExists(_provider) && specsStartupModeField.get_ValueLong() == (int)Garteno.DataSchema.uichwm_startupMode_t.MPT_1329)
             {
                 return true;
             }
@@ -87,7 +87,7 @@ namespace Tiers.T8200
                     const string kConvLskMenuList = DsdbmConvLskAccessMenu;
                     const string kMptLskMenuList = DsdbmMptLskAccessMenu;
                     string uiidToCheck = isTrunked ? kMptLskMenuList : kConvLskMenuList;
-                    int uiidValue = _provider.Field(uiidToCheck).ValueLong();
+                    int uiidValue = _provider.Field(uiidToCheck).get_ValueLong();
                     // Custom trunked menu entries carry a user-set label, so they are read from
                     // the settings rather than from the enum name.
                     if (isTrunked)
@@ -95,9 +95,9 @@ namespace Tiers.T8200
                         switch ((uichwm_mptLskAccessMenu_t)uiidValue)
                         {
                             case CUSTOM_TRUNKED_ZONES:
-                                return _provider.HeadPartition.Items[UiSettings].Fields[Garteno.DataSchema.uichwm_settingsSrk.DSDBM_CUSTOM_TRUNKED_ZONES_SOFT_KEY_LABEL].ValueString();
+                                return _provider.HeadPartition.Items[UiSettings].Fields[Garteno.DataSchema.uichwm_settingsSrk.DSDBM_CUSTOM_TRUNKED_ZONES_SOFT_KEY_LABEL].get_ValueString();
                             case CUSTOM_MPT_WORKGROUP:
-                                return _provider.HeadPartition.Items[UiSettings].Fields[Garteno.DataSchema.uichwm_settingsSrk.DSDBM_CUSTOM_WORKGROUP_SOFT_KEY_LABEL].ValueString();
+                                return _provider.HeadPartition.Items[UiSettings].Fields[Garteno.DataSchema.uichwm_settingsSrk.DSDBM_CUSTOM_WORKGROUP_SOFT_KEY_LABEL].get_ValueString();
                         }
                     }
                     return LookupEnumLabel(uiidToCheck, uiidValue);
@@ -105,7 +105,7 @@ namespace Tiers.T8200
                     // With keypad lock on the right selection key, trunked mode labels it with the
                     // conventional channels entry and conventional mode with the MPT one;
                     // otherwise it shows the menu soft key string.
-                    if (_provider.Field(DsdbmKeypadLockRsk).ValueLong() == (int)pcbool_t.PCBOOL_TRUE)
+                    if (_provider.Field(DsdbmKeypadLockRsk).get_ValueLong() == (int)pcbool_t.PCBOOL_TRUE)
                     {
                         if (isTrunked)
                             return LookupEnumLabel(DsdbmConvLskAccessMenu, (int)uichwm_convLskAccessMenu_t.CHANNELS_NET);
@@ -116,19 +116,19 @@ namespace Tiers.T8200
                     const string kConvQuickAccessMenuList = DsdbmConvQuickAccessMenu;
                     const string kMptQuickAccessMenuList = DsdbmMptQuickAccessMenu;
                     uiidToCheck = isTrunked ? kMptQuickAccessMenuList : kConvQuickAccessMenuList;
-                    uiidValue = _provider.Field(uiidToCheck).ValueLong();
+                    uiidValue = _provider.Field(uiidToCheck).get_ValueLong();
                     if (isTrunked)
                     {
                         switch ((uichwm_mptQuickAccessMenu_t)uiidValue)
                         {
                             case CUSTOM_MPT_WORKGROUP_SCROLLING:
-                                return _provider.HeadPartition.Items[UiSettings].Fields[Garteno.DataSchema.uichwm_settingsSrk.DSDBM_CUSTOM_SCROLL_WORKGROUP_MENU_LABEL].ValueString();
+                                return _provider.HeadPartition.Items[UiSettings].Fields[Garteno.DataSchema.uichwm_settingsSrk.DSDBM_CUSTOM_SCROLL_WORKGROUP_MENU_LABEL].get_ValueString();
                             case CUSTOM_ZONE_MENU_SCROLLING:
-                                return _provider.HeadPartition.Items[UiSettings].Fields[Garteno.DataSchema.uichwm_settingsSrk.DSDBM_CUSTOM_SCROLL_ZONE_MENU_LABEL].ValueString();
+                                return _provider.HeadPartition.Items[UiSettings].Fields[Garteno.DataSchema.uichwm_settingsSrk.DSDBM_CUSTOM_SCROLL_ZONE_MENU_LABEL].get_ValueString();
                             case CUSTOM_MPT_WORKGROUP_LOOP:
-                                return _provider.HeadPartition.Items[UiSettings].Fields[Garteno.DataSchema.uichwm_settingsSrk.DSDBM_CUSTOM_SCROLL_WORKGROUP_LABEL].ValueString();
+                                return _provider.HeadPartition.Items[UiSettings].Fields[Garteno.DataSchema.uichwm_settingsSrk.DSDBM_CUSTOM_SCROLL_WORKGROUP_LABEL].get_ValueString();
                             case CUSTOM_ZONE_SCROLLING:
-                                return _provider.HeadPartition.Items[UiSettings].Fields[Garteno.DataSchema.uichwm_settingsSrk.DSDBM_CUSTOM_SCROLL_ZONE_LABEL].ValueString();
+                                return _provider.HeadPartition.Items[UiSettings].Fields[Garteno.DataSchema.uichwm_settingsSrk.DSDBM_CUSTOM_SCROLL_ZONE_LABEL].get_ValueString();
                         }
                     }
                     return LookupEnumLabel(uiidToCheck, uiidValue);
@@ -197,7 +197,7 @@ namespace Tiers.T8200
                 .Select(action => new
                 {
                     action,
-                    customLabels = Common.FunctionKeys.CustomLabelPairs.Where(c => c.Key == action).Select(c => uiItem[c.Value].ValueString())
+                    customLabels = Common.FunctionKeys.CustomLabelPairs.Where(c => c.Key == action).Select(c => uiItem[c.Value].get_ValueString())
                 })
                 .Select(a => new { a, customLabel = a.customLabels.FirstOrDefault() })
                 .Select(a => !string.IsNullOrEmpty(a.customLabel) ? a.customLabel : keySettings.GetFunctionKeyLabel(_provider, a.a.action));
@@ -239,9 +239,9 @@ namespace Tiers.T8200
                 // before reading the label. A negative id leaves zoneNr at 0.
                 case SOURCE_SELECT_ELEMENT:
                     if (isTrunked)
-                        return item.Fields[fieldName].ValueString();
+                        return item.Fields[fieldName].get_ValueString();
 
-                    int zoneId = item.Fields[fieldName].ValueLong();
+                    int zoneId = item.Fields[fieldName].get_ValueLong();
                     int zoneNr = 0;
                     if (zoneId > -1)
                     {
@@ -256,7 +256,7 @@ namespace Tiers.T8200
                     break;
 
                 case USER_DEFINED_SETTING:
-                    displayName = item.Fields[fieldName].ValueString();
+                    displayName = item.Fields[fieldName].get_ValueString();
                     break;
 
                 // Only PORTABLE_3WAY_MPT rows of the preferred network are considered; First
@@ -284,7 +284,7 @@ namespace Tiers.T8200
         {
             // DMR tiers keep separate trunked and virtual assignment fields; other tiers use a
             // single field.
-            if (IsDmr(_tier))
+            if (XpaCore.TierTypeProperties.IsDmr(_tier))
             {
                 if (IsTrunked())
                     return "DSDBM_3WAY_SELECTOR_ASSIGNMENT_TRUNKED";
@@ -296,7 +296,7 @@ namespace Tiers.T8200
         protected Garteno.DataSchema.iohp_portable3WayAssignment_t GetThreeWaySelectorAssignmentType()
         {
             string uiidToCheck = GetThreeWaySelectorAssignmentUiid();
-            return (Garteno.DataSchema.iohp_portable3WayAssignment_t)_provider.Field(uiidToCheck).ValueLong();
+            return (Garteno.DataSchema.iohp_portable3WayAssignment_t)_provider.Field(uiidToCheck).get_ValueLong();
         }
 
         protected bool IsThreeWaySelectorUsingZonesOrWorkgroups()
@@ -316,7 +316,7 @@ namespace Tiers.T8200
             {
                 assignment = _provider.Items[SelectorItemId].Fields["DSDBM_16WAY_SELECTOR_ASSIGNMENT_VIRTUAL"];
             }
-            return assignment.ValueLong() == (int)Garteno.DataSchema.uichwm_portable16WayAssignment_t.SOURCE_SELECT_ELEMENT || assignment.ValueLong() == (int)Garteno.DataSchema.uichwm_portable16WayAssignment_t.USER_DEFINED_SETTING;
+            return assignment.get_ValueLong() == (int)Garteno.DataSchema.uichwm_portable16WayAssignment_t.SOURCE_SELECT_ELEMENT || assignment.get_ValueLong() == (int)Garteno.DataSchema.uichwm_portable16WayAssignment_t.USER_DEFINED_SETTING;
         }
 
         private string Get16WayTrunkedDisplayName(int position)
@@ -345,18 +345,18 @@ namespace Tiers.T8200
                 // With the zone and workgroup UI on and both selectors on zones or workgroups, the
                 // 3-way and 16-way values combine into a zone and workgroup pair, whose roles swap
                 // by the 16-way assignment type.
-                if (_provider.Items[MptSettings].Fields[Garteno.DataSchema.uichwm_mptSettings.DSDBM_MPT_USE_ZONE_WORKGROUP_UI].ValueLong() == (int)pcbool_t.PCBOOL_TRUE &&
+                if (_provider.Items[MptSettings].Fields[Garteno.DataSchema.uichwm_mptSettings.DSDBM_MPT_USE_ZONE_WORKGROUP_UI].get_ValueLong() == (int)pcbool_t.PCBOOL_TRUE &&
                     IsThreeWaySelectorUsingZonesOrWorkgroups() && Is16WsUsingZonesOrWorkgroups())
                 {
                     IDbItem matrixElementReplacementFields = _provider.Items[MatrixElementReplacementFields];
                     string zoneName = null, workgroupName = null;
                     var threeWsPositionAssignmentType = _provider.Items[TrunkedSelector].Fields["DSDBM_16WAY_SELECTOR_ASSIGNMENT_TRUNKED"];
-                    if (threeWsPositionAssignmentType.ValueLong() == (int)Garteno.DataSchema.uichwm_portable16WayAssignment_t.SOURCE_SELECT_ELEMENT)
+                    if (threeWsPositionAssignmentType.get_ValueLong() == (int)Garteno.DataSchema.uichwm_portable16WayAssignment_t.SOURCE_SELECT_ELEMENT)
                     {
                         workgroupName = Get16WayTrunkedDisplayName(position);
                         zoneName = Resolve3wsPositionDisplayName(threeWsIndex);
                     }
-                    else if (threeWsPositionAssignmentType.ValueLong() == (int)Garteno.DataSchema.uichwm_portable16WayAssignment_t.USER_DEFINED_SETTING)
+                    else if (threeWsPositionAssignmentType.get_ValueLong() == (int)Garteno.DataSchema.uichwm_portable16WayAssignment_t.USER_DEFINED_SETTING)
                     {
                         workgroupName = Resolve3wsPositionDisplayName(threeWsIndex);
                         zoneName = Get16WayTrunkedDisplayName(position);

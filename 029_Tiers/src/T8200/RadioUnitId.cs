@@ -32,7 +32,7 @@ namespace Tiers.T8200
             {
                 // Under ANN numbering the MPT group number has no meaning, so the displayed value
                 // returns to its default.
-                provider.Fields[derivedFieldId].ResetToDefault(recordNr);
+                provider.Field(derivedFieldId).ResetToDefault(recordNr);
             }
         }
 
@@ -43,7 +43,7 @@ namespace Tiers.T8200
             var dsdbm_dialling_scheme = (dsdbm_diallingScheme_t)radio.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(radio.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr)));
             // A zero entry leaves the stored form untouched; a non-zero number switches the group
             // to number form before it is converted to the stored value.
-            if (dsdbm_dialling_scheme != dsdbm_diallingScheme_t.DSDBM_ANN1327 && provider.Fields[derivedFieldId].ValueLong(recordNr) != 0)
+            if (dsdbm_dialling_scheme != dsdbm_diallingScheme_t.DSDBM_ANN1327 && provider.Field(derivedFieldId).ValueLong(recordNr) != 0)
             {
                 provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_USES_PREFIX_IDENT].ValueLong(recordNr, (long)dsdbm_enable_t.DSDBM_OFF);
                 TierSupportHelpers.Support(provider).Mpt.SetFleetHighGroupNumber(provider, derivedFieldId, recordNr);
@@ -58,12 +58,12 @@ namespace Tiers.T8200
             {
                 // In prefix/ident form the stored prefix is shown and the number display is
                 // cleared, the reverse of GetOwnGroupNumber.
-                provider.Fields[derivedFieldId].ValueLong(recordNr, provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_PREFIX].ValueLong(recordNr));
+                provider.Field(derivedFieldId).ValueLong(recordNr, provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_PREFIX].ValueLong(recordNr));
                 provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_NUMBER].ValueLong(recordNr, 0);
             }
             else if (numeric)
             {
-                provider.Fields[derivedFieldId].ResetToDefault(recordNr);
+                provider.Field(derivedFieldId).ResetToDefault(recordNr);
             }
         }
 
@@ -82,7 +82,7 @@ namespace Tiers.T8200
                 // fleet's own prefix, converted for this dialling scheme, is stored.
                 if (groupItem.Fields[Fields.DSDBM_MPT_GROUP_NUMBER].ValueLong(recordNr) == 0)
                 {
-                    var rawPrefix = provider.Fields[derivedFieldId].ValueLong(recordNr);
+                    var rawPrefix = provider.Field(derivedFieldId).ValueLong(recordNr);
                     groupItem.Fields[Fields.DSDBM_MPT_GROUP_PREFIX].ValueLong(recordNr, rawPrefix);
                 }
                 else
@@ -105,7 +105,7 @@ namespace Tiers.T8200
             {
                 if (groups[recordNr].DSDBM_MPT_GROUP_USES_PREFIX_IDENT == dsdbm_enable_t.DSDBM_ON)
                 {
-                    provider.Fields[derivedFieldId].ValueLong(recordNr, groups[recordNr].DSDBM_MPT_GROUP_IDENT);
+                    provider.Field(derivedFieldId).ValueLong(recordNr, groups[recordNr].DSDBM_MPT_GROUP_IDENT);
                     groups[recordNr].DSDBM_MPT_GROUP_NUMBER = 0;
                     // Under the modified MPT1327 scheme the raw DMR address depends on prefix and
                     // ident, so it is rebuilt each time the ident is shown.
@@ -121,7 +121,7 @@ namespace Tiers.T8200
             }
             else
             {
-                provider.Fields[derivedFieldId].ResetToDefault(recordNr);
+                provider.Field(derivedFieldId).ResetToDefault(recordNr);
             }
         }
 
@@ -129,7 +129,7 @@ namespace Tiers.T8200
         {
             var radio = provider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY];
             bool numeric = radio.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(radio.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr))) == ((long)dsdbm_diallingScheme_t.DSDBM_ANN1327);
-            int value = (int)provider.Fields[derivedFieldId].ValueLong(recordNr);
+            int value = (int)provider.Field(derivedFieldId).ValueLong(recordNr);
             // A non-zero ident switches the group to prefix/ident form; zero leaves the stored
             // form unchanged.
             if (!numeric && value != 0)
@@ -139,7 +139,7 @@ namespace Tiers.T8200
             }
             else if (numeric)
             {
-                provider.Fields[derivedFieldId].ResetToDefault(recordNr);
+                provider.Field(derivedFieldId).ResetToDefault(recordNr);
             }
         }
 
@@ -363,27 +363,27 @@ namespace Tiers.T8200
 
         public bool ValidateGroupNum(ITier tier, int value, int recordNumber)
         {
-            int groupPrefix = (int)tier.CurrentProvider.Fields[Fields.DSDBM_MPT_GROUP_PREFIX_UI].ValueLong(recordNumber);
-            int groupIdent = (int)tier.CurrentProvider.Fields[Fields.DSDBM_MPT_GROUP_IDENT_UI].ValueLong(recordNumber);
+            int groupPrefix = (int)tier.CurrentProvider.Field(Fields.DSDBM_MPT_GROUP_PREFIX_UI).ValueLong(recordNumber);
+            int groupIdent = (int)tier.CurrentProvider.Field(Fields.DSDBM_MPT_GROUP_IDENT_UI).ValueLong(recordNumber);
             return TierSupportHelpers.Support(tier).FleetIdentity.ValidateNumAndPrefixOrIdentAreNotBothSet(tier.Messenger, value, groupPrefix, groupIdent);
         }
 
         public bool ValidateGroupPrefix(ITier tier, int value, int recordNumber)
         {
-            int groupNumber = (int)tier.CurrentProvider.Fields[Fields.DSDBM_MPT_GROUP_NUMBER].ValueLong(recordNumber);
+            int groupNumber = (int)tier.CurrentProvider.Field(Fields.DSDBM_MPT_GROUP_NUMBER).ValueLong(recordNumber);
             return TierSupportHelpers.Support(tier).FleetIdentity.ValidateNumAndPrefixOrIdentAreNotBothSet(tier.Messenger, groupNumber, value, 0);
         }
 
         public bool ValidateGroupIdent(ITier tier, int value, int recordNumber)
         {
-            int groupNumber = (int)tier.CurrentProvider.Fields[Fields.DSDBM_MPT_GROUP_NUMBER].ValueLong(recordNumber);
+            int groupNumber = (int)tier.CurrentProvider.Field(Fields.DSDBM_MPT_GROUP_NUMBER).ValueLong(recordNumber);
             return TierSupportHelpers.Support(tier).FleetIdentity.ValidateNumAndPrefixOrIdentAreNotBothSet(tier.Messenger, groupNumber, 0, value);
         }
 
         public bool ValidateGroupAttributes(ITier tier, int value)
         {
             int currentMptNetworkId = (int)tier.CurrentProvider.Items[(int)DbItemId.DSDBM_CURRENT_MPT_INDEX].Fields[Fields.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong(1);
-            int groupSelect = (int)tier.CurrentProvider.Fields[Fields.DSDBM_MPT_USER_GROUP_SELECT].ValueLong(currentMptNetworkId);
+            int groupSelect = (int)tier.CurrentProvider.Field(Fields.DSDBM_MPT_USER_GROUP_SELECT).ValueLong(currentMptNetworkId);
             // Group attributes other than zero, the permanent value, are allowed only when user
             // group select is enabled for the current network.
             if (groupSelect == 0 && value != 0)
@@ -403,7 +403,7 @@ namespace Tiers.T8200
             // asked once and, on Yes, each non-zero group select is set to zero.
             if (value == 0)
             {
-                IDbField groupSelect = tier.CurrentProvider.Fields[Fields.DSDBM_MPT_GROUP_SELECT];
+                IDbField groupSelect = tier.CurrentProvider.Field(Fields.DSDBM_MPT_GROUP_SELECT);
                 for (int recordNumber = 1; recordNumber <= groupSelect.RecordCount; recordNumber++)
                 {
                     if (groupSelect.ValueLong(recordNumber) != 0)
@@ -451,12 +451,12 @@ namespace Tiers.T8200
                 masterIndex = recordNr;
             }
 
-            if (tier.CurrentProvider.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(masterIndex) == (long)dsdbm_diallingScheme_t.DSDBM_ANN1327
+            if (tier.CurrentProvider.Field(Fields.DSDBM_MPT_DIALLING_SCHEME).ValueLong(masterIndex) == (long)dsdbm_diallingScheme_t.DSDBM_ANN1327
                 && derivedFieldId != Fields.DSDBM_ANN_LEAD)
             {
                 // set the MPT-1327 fields
                 bool isRadio = false;
-                int radioAnnLead = (int) provider.Fields[derivedFieldId].ValueLong(recordNr);
+                int radioAnnLead = (int) provider.Field(derivedFieldId).ValueLong(recordNr);
                 // A prefix that is not numeric, such as the empty prefix used when NMSE is
                 // disabled, is stored as prefix 0.
                 int fleetAnnLead = XpaCore.CommonGlobals.IsNumeric(groupAddresses.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString(recordNr)) ? Convert.ToInt32(groupAddresses.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString(recordNr)) : 0;
@@ -501,16 +501,16 @@ namespace Tiers.T8200
                 if (derivedFieldId == Fields.DSDBM_ANN_LEAD)
                 {
                     bool isRadio = true;
-                    int mpt1327Prefix = (int) provider.Fields[Fields.DSDBM_MPT_FLEET_PREFIX].ValueLong(masterIndex);
-                    int identity = (int) provider.Fields[Fields.DSDBM_MPT_RADIO_UNIT_ID].ValueLong(masterIndex);
+                    int mpt1327Prefix = (int) provider.Field(Fields.DSDBM_MPT_FLEET_PREFIX).ValueLong(masterIndex);
+                    int identity = (int) provider.Field(Fields.DSDBM_MPT_RADIO_UNIT_ID).ValueLong(masterIndex);
 
                     TierSupportHelpers.Support(tier).Ann.ConvertMPT1327ToANN(tier, mpt1327Prefix, identity, nmseModel, ref leadDigits, ref prefix, ref fleet, ref uIID, masterIndex, isRadio);
                     // The conversion returns text, so lead digits and UIID are parsed back into
                     // numbers; an empty or non-numeric result would throw here.
-                    provider.Fields[derivedFieldId].ValueLong(recordNr, System.Convert.ToInt32(leadDigits));
-                    provider.Fields[Fields.DSDBM_ANN_PREFIX].ValueString(recordNr, prefix);
-                    provider.Fields[Fields.DSDBM_ANN_FLEET].ValueString(recordNr, fleet);
-                    provider.Fields[Fields.DSDBM_ANN_UIID].ValueLong(recordNr, int.Parse(uIID));
+                    provider.Field(derivedFieldId).ValueLong(recordNr, System.Convert.ToInt32(leadDigits));
+                    provider.Field(Fields.DSDBM_ANN_PREFIX).ValueString(recordNr, prefix);
+                    provider.Field(Fields.DSDBM_ANN_FLEET).ValueString(recordNr, fleet);
+                    provider.Field(Fields.DSDBM_ANN_UIID).ValueLong(recordNr, int.Parse(uIID));
                 }
                 else
                 {
@@ -519,7 +519,7 @@ namespace Tiers.T8200
                     int identity = (int) provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_IDENT].ValueLong(recordNr);
 
                     TierSupportHelpers.Support(tier).Ann.ConvertMPT1327ToANN(tier, mpt1327Prefix, identity, nmseModel, ref leadDigits, ref prefix, ref fleet, ref uIID, masterIndex, isRadio);
-                    provider.Fields[derivedFieldId].ValueLong(recordNr, System.Convert.ToInt32(leadDigits));
+                    provider.Field(derivedFieldId).ValueLong(recordNr, System.Convert.ToInt32(leadDigits));
                     groupAddresses.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString(recordNr, prefix);
                     groupAddresses.Fields[Fields.DSDBM_ANN_GRP_FLEET].ValueString(recordNr, fleet);
                     groupAddresses.Fields[Fields.DSDBM_ANN_GRP_UIID].ValueLong(recordNr, int.Parse(uIID));
@@ -532,14 +532,14 @@ namespace Tiers.T8200
                 // record.
                 if (derivedFieldId == Fields.DSDBM_ANN_LEAD)
                 {
-                    provider.Fields[derivedFieldId].ResetToDefault(masterIndex);
-                    provider.Fields[Fields.DSDBM_ANN_PREFIX].ValueString(masterIndex, string.Empty);
-                    provider.Fields[Fields.DSDBM_ANN_FLEET].ValueString(masterIndex, "00");
-                    provider.Fields[Fields.DSDBM_ANN_UIID].ResetToDefault(masterIndex);
+                    provider.Field(derivedFieldId).ResetToDefault(masterIndex);
+                    provider.Field(Fields.DSDBM_ANN_PREFIX).ValueString(masterIndex, string.Empty);
+                    provider.Field(Fields.DSDBM_ANN_FLEET).ValueString(masterIndex, "00");
+                    provider.Field(Fields.DSDBM_ANN_UIID).ResetToDefault(masterIndex);
                 }
                 else
                 {
-                    provider.Fields[derivedFieldId].ResetToDefault(recordNr);
+                    provider.Field(derivedFieldId).ResetToDefault(recordNr);
                     groupAddresses.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString(recordNr, "00");
                     groupAddresses.Fields[Fields.DSDBM_ANN_GRP_FLEET].ValueString(recordNr, "00");
                     groupAddresses.Fields[Fields.DSDBM_ANN_GRP_UIID].ResetToDefault(recordNr);
@@ -591,22 +591,22 @@ namespace Tiers.T8200
             singlegroup.ValueLong(singlegroup.RecordCount, currentMptNetworkIndexTracker);
             int newGroup = groupAddresses.RecordCount;
 
-            if (provider.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(currentMptNetworkId) == (long)dsdbm_diallingScheme_t.DSDBM_ANN1327)
+            if (provider.Field(Fields.DSDBM_MPT_DIALLING_SCHEME).ValueLong(currentMptNetworkId) == (long)dsdbm_diallingScheme_t.DSDBM_ANN1327)
             {
-                var annNumberingModel = (dsdbm_annNumberingModel_t)provider.Fields[Fields.DSDBM_MPT_ANN_NUMBERING_MODEL].ValueLong(currentMptNetworkId);
+                var annNumberingModel = (dsdbm_annNumberingModel_t)provider.Field(Fields.DSDBM_MPT_ANN_NUMBERING_MODEL).ValueLong(currentMptNetworkId);
                 // The default ANN group prefix width follows the numbering model: empty when NMSE
                 // is disabled, one digit for single, two digits for up to 99 or 255.
                 switch (annNumberingModel)
                 {
                     case dsdbm_annNumberingModel_t.DSDBM_NMSE_DISABLED:
-                        provider.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString(newGroup, string.Empty);
+                        provider.Field(Fields.DSDBM_ANN_GRP_PREFIX).ValueString(newGroup, string.Empty);
                         break;
                     case dsdbm_annNumberingModel_t.DSDBM_NMSE_SINGLE:
-                        provider.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString(newGroup, "0");
+                        provider.Field(Fields.DSDBM_ANN_GRP_PREFIX).ValueString(newGroup, "0");
                         break;
                     case dsdbm_annNumberingModel_t.DSDBM_NMSE_UP_TO_99:
                     case dsdbm_annNumberingModel_t.DSDBM_NMSE_UP_TO_255:
-                        provider.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString(newGroup, "00");
+                        provider.Field(Fields.DSDBM_ANN_GRP_PREFIX).ValueString(newGroup, "00");
                         break;
                 }
 
@@ -616,12 +616,12 @@ namespace Tiers.T8200
                 TierSupportHelpers.Support(tier).Ann.GetFPPMEP(tier.CurrentProvider, ref prefix, ref ident, radioUnit, currentMptNetworkId, 0, false);
                 if (prefix > 0)
                 {//ANN fixed fleet with PREFIX and IDENT
-                    provider.Fields[Fields.DSDBM_ANN_GRP_FLEET].ValueString(newGroup, "0");
-                    provider.Fields[Fields.DSDBM_ANN_GRP_UIID].ValueLong(newGroup, 900);
+                    provider.Field(Fields.DSDBM_ANN_GRP_FLEET).ValueString(newGroup, "0");
+                    provider.Field(Fields.DSDBM_ANN_GRP_UIID).ValueLong(newGroup, 900);
                 }
                 else
                 {//ANN roaming fleet with IDENT only
-                    provider.Fields[Fields.DSDBM_ANN_GRP_FLEET].ValueString(newGroup, "00");
+                    provider.Field(Fields.DSDBM_ANN_GRP_FLEET).ValueString(newGroup, "00");
                 }
             }
 

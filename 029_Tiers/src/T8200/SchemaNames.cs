@@ -116,7 +116,7 @@ namespace Tiers.T8200
         internal const string DSDBM_MPT_GROUP_USES_PREFIX_IDENT = "DSDBM_MPT_GROUP_USES_PREFIX_IDENT";
         internal const string DSDBM_MPT_INDIVIDUAL_CALL_MAX_UI = "DSDBM_MPT_INDIVIDUAL_CALL_MAX_UI";
         internal const string DSDBM_MPT_INDIVIDUAL_CALL_MIN_UI = "DSDBM_MPT_INDIVIDUAL_CALL_MIN_UI";
-        internal const int DSDBM_MPT_NETWORK_IDTRACKER = (int)dsdbm_items_main.DSDBM_MPT_NETWORK_IDTRACKER;
+        internal const string DSDBM_MPT_NETWORK_IDTRACKER = "DSDBM_MPT_NETWORK_IDTRACKER";
         internal const string DSDBM_MPT_RADIO_UNIT_ID = "DSDBM_MPT_RADIO_UNIT_ID";
         internal const int DSDBM_MPT_USER_GROUP_SELECT = (int)dsdbm_items_main.DSDBM_MPT_USER_GROUP_SELECT;
         internal const int DSDBM_MPT_USE_ZONE_WORKGROUP_UI = (int)dsdbm_items_main.DSDBM_MPT_USE_ZONE_WORKGROUP_UI;
@@ -169,26 +169,26 @@ namespace Tiers.T8200
     {
         internal const string ChannelIDTracker = "ChannelIDTracker";
         internal const int Channels = (int)dsdbm_items_main.Channels;
-        internal const string Cib = "Cib";
+        internal const int Cib = (int)dsdbm_items_main.DSDBM_CHANNEL_IN_ZONE;
         internal const string DTMF_BYTE_VALUE_OPTIONS = "DTMF_BYTE_VALUE_OPTIONS";
         internal const string DTMF_FUNCTION_BITMAP_VALUE_OPTIONS = "DTMF_FUNCTION_BITMAP_VALUE_OPTIONS";
         internal const string DTMF_RESTART_BYTE_VALUE_OPTIONS = "DTMF_RESTART_BYTE_VALUE_OPTIONS";
         internal const string InzoneScanGroupTable = "InzoneScanGroupTable";
-        internal const string MptNetworkType = "MptNetworkType";
+        internal const int MptNetworkType = (int)dsdbm_items_main.DSDBM_MPT_NETWORKS;
         internal const string MptTrunkingIdentityTable = "MptTrunkingIdentityTable";
-        internal const string Network = "Network";
-        internal const string NetworkType = "NetworkType";
+        internal const int Network = (int)dsdbm_items_main.DSDBM_NETWORKS;
+        internal const int NetworkType = (int)dsdbm_items_main.DSDBM_APCO_NETWORK;
         internal const string PcaGroups = "PcaGroups";
         internal const string ScanGroup = "ScanGroup";
-        internal const string Selcall9000 = "Selcall9000";
-        internal const string SelcallANISequences = "SelcallANISequences";
-        internal const string SelcallAutoAckSequences = "SelcallAutoAckSequences";
-        internal const string SelcallEmergencySequences = "SelcallEmergencySequences";
-        internal const string SelcallNetworkPresetCalls = "SelcallNetworkPresetCalls";
+        internal const int Selcall9000 = (int)dsdbm_items_main.DSDBM_SELCALL;
+        internal const int SelcallANISequences = (int)dsdbm_items_main.DSDBM_SELCALL_ANI_BURSTS;
+        internal const int SelcallAutoAckSequences = (int)dsdbm_items_main.DSDBM_SELCALL_AUTO_ACKNOWLEDGE_BURSTS;
+        internal const int SelcallEmergencySequences = (int)dsdbm_items_main.DSDBM_SELCALL_EMERGENCY_BURSTS;
+        internal const int SelcallNetworkPresetCalls = (int)dsdbm_items_main.DSDBM_SELCALL_NETWORK_PRESETS;
         internal const string Selector9000 = "Selector9000";
         internal const string SelectorMembers = "SelectorMembers";
-        internal const string SystemConfig = "SystemConfig";
-        internal const string SystemProps = "SystemProps";
-        internal const string Zone = "Zone";
+        internal const int SystemConfig = (int)dsdbm_items_main.DSDBM_UI;
+        internal const int SystemProps = (int)dsdbm_items_main.DSDBM_GLOBAL_NAVIGATOR_STORAGE_POSITIONS;
+        internal const int Zone = (int)dsdbm_items_main.Zone;
     }
 }

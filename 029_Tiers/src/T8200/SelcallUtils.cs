@@ -523,7 +523,7 @@ namespace Tiers.T8200
             int selcallId = tier.CurrentProvider.get_Field("21.NetworkSignallingID").get_ValueLong(networkRecordNr);
             if (selcallId == 0) return false;
 
-            int sigSysRec = tier.CurrentProvider.Items[29].FindRecNumOfId("SignalSystemId", selcallId, 1);
+            int sigSysRec = tier.CurrentProvider.Items[29].FindRecNumOfId("SignalSystemId", selcallId, VectorBase.One);
             if (sigSysRec == -1)
             {
                 string msg = Resources.SelcallRecordNumberNotSet;

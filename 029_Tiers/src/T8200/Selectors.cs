@@ -51,7 +51,7 @@ namespace Tiers.T8200
 			_getModeAssignment = getModeAssignment.Compile();
 			// The mode-assignment field is identified by the property the expression selects, so
 			// the expression must be a plain member access.
-			_modeAssignmentUiid = GetPropertyName(getModeAssignment);
+			_modeAssignmentUiid = ReflectionHelpers.GetPropertyName(getModeAssignment);
 			_modeCategoryUiid = modeCategoryUiid;
 			_conventionalAssignmentUiid = conventionalAssignmentUiid;
 			_trunkedAssignmentUiid = trunkedAssignmentUiid;

@@ -93,9 +93,9 @@ namespace Tiers.T8200
 			// Explicit field names override the names taken from the expressions, for rows whose
 			// property name differs from the field name.
 			if (string.IsNullOrEmpty(enabledFieldName))
-				enabledFieldName = GetPropertyName(getEnabled);
+				enabledFieldName = ReflectionHelpers.GetPropertyName(getEnabled);
 			if (string.IsNullOrEmpty(portFieldName))
-				portFieldName = GetPropertyName(getPort);
+				portFieldName = ReflectionHelpers.GetPropertyName(getPort);
 
 			// Support depends on the port field alone. The enabled field is then assumed to exist
 			// under the resolved name.
@@ -134,7 +134,7 @@ namespace Tiers.T8200
 					_setFlowControl = MakeSetter(getFlowControl).Compile();
 					// This stores the property name rather than a field UIID, unlike the enabled
 					// and port cases.
-					FlowControlUiid = GetPropertyName(getFlowControl);
+					FlowControlUiid = ReflectionHelpers.GetPropertyName(getFlowControl);
 				}
 				else
 				{

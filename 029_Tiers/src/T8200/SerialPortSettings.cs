@@ -464,15 +464,15 @@ namespace Tiers.T8200
             // Items 69 and 34 are looked up by raw index. A port value of 0x01 on location or CCDI
             // conflicts with permit-repeater. Location is checked first, so when both conflict
             // only the location message is returned.
-            if (tier.CurrentProvider.Items[69].Fields["DSDBM_GPS_SERIAL_PORT_ENABLED"].ValueLong == 0x01 &&
-                tier.CurrentProvider.Items[69].Fields["GPSSerialPort"].ValueLong == 0x01 &&
-                tier.CurrentProvider.Items[34].Fields["DSDBM_SPECS_PERMIT_REPEATER_OPERATIONS"].ValueLong == 0x01)
+            if (tier.CurrentProvider.Items[69].Fields["DSDBM_GPS_SERIAL_PORT_ENABLED"].get_ValueLong() == 0x01 &&
+                tier.CurrentProvider.Items[69].Fields["GPSSerialPort"].get_ValueLong() == 0x01 &&
+                tier.CurrentProvider.Items[34].Fields["DSDBM_SPECS_PERMIT_REPEATER_OPERATIONS"].get_ValueLong() == 0x01)
             {
                 return Result.Failure(Resources.CannotHavePermitRepeaterOperationsEnabledAndLocationPortSetToAuxAtTheSameTime);
             }
-            if (tier.CurrentProvider.Items[9].Fields["DSDBM_DATA_CCDI_ENABLED"].ValueLong == 0x01 &&
-                tier.CurrentProvider.Items[9].Fields["DataCCDIPort"].ValueLong == 0x01 &&
-                tier.CurrentProvider.Items[34].Fields["DSDBM_SPECS_PERMIT_REPEATER_OPERATIONS"].ValueLong == 0x01)
+            if (tier.CurrentProvider.Items[9].Fields["DSDBM_DATA_CCDI_ENABLED"].get_ValueLong() == 0x01 &&
+                tier.CurrentProvider.Items[9].Fields["DataCCDIPort"].get_ValueLong() == 0x01 &&
+                tier.CurrentProvider.Items[34].Fields["DSDBM_SPECS_PERMIT_REPEATER_OPERATIONS"].get_ValueLong() == 0x01)
             {
                 return Result.Failure(Resources.CannotHavePermitRepeaterOperationsEnabledAndCcdiUartPortSetToAuxAtTheSmaeTime);
             }
@@ -551,9 +551,9 @@ namespace Tiers.T8200
                 IProvider provider = tier.CurrentProvider;
                 // For CCDI, any of the three flow-control fields set to hardware triggers one
                 // prompt, and only the hardware ones are then set to none.
-                if (provider.Field("DataCMFlowControl").ValueLong == (long)hwscom_flowControl_t.DS_HWSC_FLOW_HARDWARE ||
-                    provider.Field("DataTMFlowControl").ValueLong == (long)hwscom_flowControl_t.DS_HWSC_FLOW_HARDWARE ||
-                    provider.Field("DataHSDFlowControl").ValueLong == (long)hwscom_flowControl_t.DS_HWSC_FLOW_HARDWARE)
+                if (provider.Field("DataCMFlowControl").get_ValueLong() == (long)hwscom_flowControl_t.DS_HWSC_FLOW_HARDWARE ||
+                    provider.Field("DataTMFlowControl").get_ValueLong() == (long)hwscom_flowControl_t.DS_HWSC_FLOW_HARDWARE ||
+                    provider.Field("DataHSDFlowControl").get_ValueLong() == (long)hwscom_flowControl_t.DS_HWSC_FLOW_HARDWARE)
                 {
                     if (!silent)
                     {
@@ -565,19 +565,19 @@ namespace Tiers.T8200
                         }
                     }
 
-                    if (provider.Field("DataCMFlowControl").ValueLong == (long)hwscom_flowControl_t.DS_HWSC_FLOW_HARDWARE)
+                    if (provider.Field("DataCMFlowControl").get_ValueLong() == (long)hwscom_flowControl_t.DS_HWSC_FLOW_HARDWARE)
                     {
-                        provider.Field("DataCMFlowControl").ValueLong = (int)hwscom_flowControl_t.DS_HWSC_FLOW_NONE;
+                        provider.Field("DataCMFlowControl").ValueLong(1, (int)hwscom_flowControl_t.DS_HWSC_FLOW_NONE);
                     }
 
-                    if (provider.Field("DataTMFlowControl").ValueLong == (long)hwscom_flowControl_t.DS_HWSC_FLOW_HARDWARE)
+                    if (provider.Field("DataTMFlowControl").get_ValueLong() == (long)hwscom_flowControl_t.DS_HWSC_FLOW_HARDWARE)
                     {
-                        provider.Field("DataTMFlowControl").ValueLong = (int)hwscom_flowControl_t.DS_HWSC_FLOW_NONE;
+                        provider.Field("DataTMFlowControl").ValueLong(1, (int)hwscom_flowControl_t.DS_HWSC_FLOW_NONE);
                     }
 
-                    if (provider.Field("DataHSDFlowControl").ValueLong == (long)hwscom_flowControl_t.DS_HWSC_FLOW_HARDWARE)
+                    if (provider.Field("DataHSDFlowControl").get_ValueLong() == (long)hwscom_flowControl_t.DS_HWSC_FLOW_HARDWARE)
                     {
-                        provider.Field("DataHSDFlowControl").ValueLong = (int)hwscom_flowControl_t.DS_HWSC_FLOW_NONE;
+                        provider.Field("DataHSDFlowControl").ValueLong(1, (int)hwscom_flowControl_t.DS_HWSC_FLOW_NONE);
                     }
                 }
             }
@@ -623,15 +623,15 @@ namespace Tiers.T8200
             switch (protocol)
             {
                 case SerialPortProtocol.Ccdi:
-                    if (provider.Items[9].Fields["DataCMBaudRate"].ValueLong == (int) hwscom_baudRate_t.DS_HWSC_115200_BAUD)
+                    if (provider.Items[9].Fields["DataCMBaudRate"].get_ValueLong() == (int) hwscom_baudRate_t.DS_HWSC_115200_BAUD)
                     {
                         result = false;
                     }
-                    else if (provider.Items[9].Fields["DataTMBaudRate"].ValueLong == (int) hwscom_baudRate_t.DS_HWSC_115200_BAUD)
+                    else if (provider.Items[9].Fields["DataTMBaudRate"].get_ValueLong() == (int) hwscom_baudRate_t.DS_HWSC_115200_BAUD)
                     {
                         result = false;
                     }
-                    else if (provider.Items[9].Fields["DataHSDBaudRate"].ValueLong == (int) hwscom_baudRate_t.DS_HWSC_115200_BAUD)
+                    else if (provider.Items[9].Fields["DataHSDBaudRate"].get_ValueLong() == (int) hwscom_baudRate_t.DS_HWSC_115200_BAUD)
                     {
                         result = false;
                     }
@@ -641,16 +641,16 @@ namespace Tiers.T8200
                 case SerialPortProtocol.Location:
                     // Location, RAP and PPP pass unless their baud rate is 115200. PPP also passes
                     // when its table is absent.
-                    result = provider.Items[69].Fields["GPSBaudRate"].ValueLong != (int) hwscom_baudRate_t.DS_HWSC_115200_BAUD;
+                    result = provider.Items[69].Fields["GPSBaudRate"].get_ValueLong() != (int) hwscom_baudRate_t.DS_HWSC_115200_BAUD;
                     break;
 
                 case SerialPortProtocol.Rap:
                     string rapBaudRateFieldName = RapOrMap27BaudRateFieldName(tier.CurrentProvider);
-                    result = provider.Items[9].Fields[rapBaudRateFieldName].ValueLong != (int) hwscom_baudRate_t.DS_HWSC_115200_BAUD;
+                    result = provider.Items[9].Fields[rapBaudRateFieldName].get_ValueLong() != (int) hwscom_baudRate_t.DS_HWSC_115200_BAUD;
                     break;
 
                 case SerialPortProtocol.Ppp:
-                    result = provider.Items.Exists(np_GPSIF_sub.n_PPP) ? provider.Items[(int)np_GPSIF_sub.n_PPP].Fields["DSDBM_PPP_SERIAL_PORT_BAUD_RATE"].ValueLong != (int)hwscom_baudRate_t.DS_HWSC_115200_BAUD : true;
+                    result = provider.Items.Exists(np_GPSIF_sub.n_PPP) ? provider.Items[(int)np_GPSIF_sub.n_PPP].Fields["DSDBM_PPP_SERIAL_PORT_BAUD_RATE"].get_ValueLong() != (int)hwscom_baudRate_t.DS_HWSC_115200_BAUD : true;
                     break;
 
                 case SerialPortProtocol.Pai:
@@ -684,36 +684,36 @@ namespace Tiers.T8200
                 switch (protocol)
                 {
                     case SerialPortProtocol.Ccdi:
-                        if (provider.Items[9].Fields["DataCMBaudRate"].ValueLong == (int) hwscom_baudRate_t.DS_HWSC_115200_BAUD)
+                        if (provider.Items[9].Fields["DataCMBaudRate"].get_ValueLong() == (int) hwscom_baudRate_t.DS_HWSC_115200_BAUD)
                         {
-                            provider.Items[9].Fields["DataCMBaudRate"].ValueLong = (int) hwscom_baudRate_t.DS_HWSC_9600_BAUD;
+                            provider.Items[9].Fields["DataCMBaudRate"].ValueLong(1, (int) hwscom_baudRate_t.DS_HWSC_9600_BAUD);
                         }
 
-                        if (provider.Items[9].Fields["DataTMBaudRate"].ValueLong == (int) hwscom_baudRate_t.DS_HWSC_115200_BAUD)
+                        if (provider.Items[9].Fields["DataTMBaudRate"].get_ValueLong() == (int) hwscom_baudRate_t.DS_HWSC_115200_BAUD)
                         {
-                            provider.Items[9].Fields["DataTMBaudRate"].ValueLong = (int) hwscom_baudRate_t.DS_HWSC_9600_BAUD;
+                            provider.Items[9].Fields["DataTMBaudRate"].ValueLong(1, (int) hwscom_baudRate_t.DS_HWSC_9600_BAUD);
                         }
 
-                        if (provider.Items[9].Fields["DataHSDBaudRate"].ValueLong == (int) hwscom_baudRate_t.DS_HWSC_115200_BAUD)
+                        if (provider.Items[9].Fields["DataHSDBaudRate"].get_ValueLong() == (int) hwscom_baudRate_t.DS_HWSC_115200_BAUD)
                         {
-                            provider.Items[9].Fields["DataHSDBaudRate"].ValueLong = (int) hwscom_baudRate_t.DS_HWSC_9600_BAUD;
+                            provider.Items[9].Fields["DataHSDBaudRate"].ValueLong(1, (int) hwscom_baudRate_t.DS_HWSC_9600_BAUD);
                         }
 
                         break;
 
                     case SerialPortProtocol.Location:
-                        provider.Items[69].Fields["GPSBaudRate"].ValueLong = (int) hwscom_baudRate_t.DS_HWSC_9600_BAUD;
+                        provider.Items[69].Fields["GPSBaudRate"].ValueLong(1, (int) hwscom_baudRate_t.DS_HWSC_9600_BAUD);
                         break;
 
                     case SerialPortProtocol.Rap:
                         string rapBaudRateFieldName = RapOrMap27BaudRateFieldName(tier.CurrentProvider);
-                        provider.Items[9].Fields[rapBaudRateFieldName].ValueLong = (int) hwscom_baudRate_t.DS_HWSC_9600_BAUD;
+                        provider.Items[9].Fields[rapBaudRateFieldName].ValueLong(1, (int) hwscom_baudRate_t.DS_HWSC_9600_BAUD);
                         break;
 
                     case SerialPortProtocol.Ppp:
                         if (provider.Items.Exists(np_GPSIF_sub.n_PPP))
                         {
-                            provider.Items[(int)np_GPSIF_sub.n_PPP].Fields["DSDBM_PPP_SERIAL_PORT_BAUD_RATE"].ValueLong = (int) hwscom_baudRate_t.DS_HWSC_9600_BAUD;
+                            provider.Items[(int)np_GPSIF_sub.n_PPP].Fields["DSDBM_PPP_SERIAL_PORT_BAUD_RATE"].ValueLong(1, (int) hwscom_baudRate_t.DS_HWSC_9600_BAUD);
                         }
 
                         break;
@@ -822,7 +822,7 @@ namespace Tiers.T8200
             List<string> triedPorts = new List<string>();
             // Combo keys are parsed as integers and tried in ascending port order, skipping NONE.
             // The first free port is taken, and leaving MIC may silently reset 115200 rates.
-            foreach (dsdbm_portId_t key in tier.Messenger.GetComboItemsByUiid(port.PortUiid).Keys.Select(p => (dsdbm_portId_t)int.Parse(p)).OrderBy(p => p))
+            foreach (dsdbm_portId_t key in tier.Messenger.GetComboItemsByUiid(port.PortUiid, 1).Keys.Select(p => (dsdbm_portId_t)int.Parse(p)).OrderBy(p => p))
             {
                 if (key == dsdbm_portId_t.DSDBM_NONE)
                 {
@@ -840,7 +840,7 @@ namespace Tiers.T8200
 
                     dsdbm_portId_t prevPort = port.Port;
                     port.Port = key;
-                    tier.Validator.FieldValidated(port.PortUiid, prevPort);
+                    tier.Validator.FieldValidated(port.PortUiid, prevPort, 1);
                     break;
                 }
 
@@ -918,7 +918,7 @@ namespace Tiers.T8200
             if (TierSupportHelpers.Support(provider).ProgIO.IsOutputActionAssigned(provider, assignedOutput))
             {
                 string fieldLabel = provider.Torso().DSDBM_PPP.DSDBM_PPP_SERIAL_PORT_ENABLED.GetFieldLabel();
-                string actionName = provider.ProgIODefinitions.GetDigitalIOActionName((byte)assignedOutput);
+                string actionName = provider.ProgIODefinitions.GetDigitalIOActionName((byte)assignedOutput, false);
 
                 provider.Messenger.Notify(Resources.CannotDisableFieldIfProgIOAssigned, NotifyStyle.Information, fieldLabel, actionName);
                 return false;
@@ -1065,7 +1065,7 @@ namespace Tiers.T8200
         {
             // CM flow control counts only when CCDI is enabled, and TM and HSD count only when
             // their own option is also enabled.
-            return (provider.Items[9].Fields["DSDBM_DATA_CCDI_ENABLED"].ValueLong == (int)dsdbm_enable_t.DSDBM_ENABLE) &&
+            return (provider.Items[9].Fields["DSDBM_DATA_CCDI_ENABLED"].get_ValueLong() == (int)dsdbm_enable_t.DSDBM_ENABLE) &&
                    (IsFlowControlInUse(provider.Items[(int)np_GPSIF_sub.n_DATA], "DSDBM_DATA_CCDI_ENABLED", "DataCMFlowControl", flowControl) ||
                     IsFlowControlInUse(provider.Items[(int)np_GPSIF_sub.n_DATA], "DataOptionsEnabled", "DataTMFlowControl", flowControl) ||
                     IsFlowControlInUse(provider.Items[(int)np_GPSIF_sub.n_DATA], "DataTHSDModemEnabled", "DataHSDFlowControl", flowControl));
@@ -1073,7 +1073,7 @@ namespace Tiers.T8200
 
         private bool IsFlowControlInUse(IDbItem item, string enableField, string flowField, hwscom_flowControl_t flowControl)
         {
-            return item.Fields[enableField].ValueLong == (int)dsdbm_enable_t.DSDBM_ENABLE && item.Fields[flowField].ValueLong == (int)flowControl;
+            return item.Fields[enableField].get_ValueLong() == (int)dsdbm_enable_t.DSDBM_ENABLE && item.Fields[flowField].get_ValueLong() == (int)flowControl;
         }
 
         #endregion
@@ -1088,13 +1088,13 @@ namespace Tiers.T8200
             // Only the source is inspected, and GPS port value 0x00 is treated as MIC here. The
             // fix-up is written to the destination and the message goes through the source
             // messenger.
-            if (sourceProvider.Items[69].Fields["DSDBM_GPS_SERIAL_PORT_ENABLED"].ValueLong == 0x01 &&
-                sourceProvider.Items[69].Fields["GPSSerialPort"].ValueLong == 0x00) // MIC
+            if (sourceProvider.Items[69].Fields["DSDBM_GPS_SERIAL_PORT_ENABLED"].get_ValueLong() == 0x01 &&
+                sourceProvider.Items[69].Fields["GPSSerialPort"].get_ValueLong() == 0x00) // MIC
             {
                 // We have GPS port assigned to micport and Location is enabled (bad combination)
                 var gpsItem = destinationProvider.Items[69];
-                gpsItem.Fields["DSDBM_GPS_SERIAL_PORT_ENABLED"].ValueLong = 0x00; // GPS is disabled
-                gpsItem.Fields["GPSSerialPort"].ValueLong = gpsItem.Fields["GPSSerialPort"].DefaultValueLong;
+                gpsItem.Fields["DSDBM_GPS_SERIAL_PORT_ENABLED"].ValueLong(1, 0x00); // GPS is disabled
+                gpsItem.Fields["GPSSerialPort"].ValueLong(1, gpsItem.Fields["GPSSerialPort"].DefaultValueLong);
 
                 sourceProvider.Messenger.Notify(Resources.LocationHasBeenDisabledAsItWasAssignedToTheMicPort, NotifyStyle.Error);
             }
@@ -1134,7 +1134,7 @@ namespace Tiers.T8200
             if (dataData.DSDBM_DATA_RAP_ENABLED == dsdbm_enable_t.DSDBM_ENABLE &&
                 dataData.DSDBM_RAP_LINK_LAYER_TYPE != psmp_linkLayerType_t.DSDBM_RAP_LINK_LAYER_T1 &&
                 diagnosticsData.Fields.Cast<IDbField>()
-                                      .Any(f => !fieldsToIgnore.Contains(f.UIID) && f.ValueLong == 1))
+                                      .Any(f => !fieldsToIgnore.Contains(f.UIID) && f.get_ValueLong() == 1))
             {
                 return Result.Failure(Resources.DiagnosticOptionsNotValidWithRapConfiguration);
             }
@@ -1144,9 +1144,9 @@ namespace Tiers.T8200
 
         public virtual bool BackwardsCompatibilityValidateCcdiPpp(ITier tier, IProvider destinationProvider)
         {
-            if (tier.CurrentProvider.Items[9].Fields["DataCCDIPort"].ValueLong == 0x05) // ICE_TCP_IP_PORT_A
+            if (tier.CurrentProvider.Items[9].Fields["DataCCDIPort"].get_ValueLong() == 0x05) // ICE_TCP_IP_PORT_A
             {
-                if (tier.CurrentProvider.Items[9].Fields["DSDBM_DATA_CCDI_ENABLED"].ValueLong == 0x01)
+                if (tier.CurrentProvider.Items[9].Fields["DSDBM_DATA_CCDI_ENABLED"].get_ValueLong() == 0x01)
                 {
                     tier.Messenger.Notify(Resources.PppNotSupportedInOlderDatabaseVersions, NotifyStyle.Information);
                     return false;
@@ -1168,9 +1168,9 @@ namespace Tiers.T8200
         {
             string enabledFieldName = RapOrMap27EnabledFieldName(provider);
             string portFieldName = RapOrMap27SerialPortFieldName(provider);
-            dsdbm_portId_t port = (dsdbm_portId_t)provider.Field(portFieldName).ValueLong;
+            dsdbm_portId_t port = (dsdbm_portId_t)provider.Field(portFieldName).get_ValueLong();
 
-            return provider.Field(enabledFieldName).ValueLong == 1 && !IsVirtualPort(port);
+            return provider.Field(enabledFieldName).get_ValueLong() == 1 && !IsVirtualPort(port);
         }
 
         /// <summary>
@@ -1186,18 +1186,18 @@ namespace Tiers.T8200
         {
             IDbItem sourceDataItem = sourceProvider.Items[(int)np_GPSIF_sub.n_DATA];
             IDbItem destDataItem = destinationProvider.Items[(int)np_GPSIF_sub.n_DATA];
-            destDataItem.Fields["DSDBM_DATA_RAP_ENABLED"].ValueLong = sourceDataItem.Fields["DSDBM_DATA_MAP27_ENABLED"].ValueLong;
-            destDataItem.Fields["DSDBM_RAP_SERIAL_PORT"].ValueLong = sourceDataItem.Fields["DSDBM_MAP27_SERIAL_PORT"].ValueLong;
-            destDataItem.Fields["DSDBM_RAP_SERIAL_PORT_BAUD_RATE"].ValueLong = sourceDataItem.Fields["DSDBM_MAP27_SERIAL_PORT_BAUD_RATE"].ValueLong;
-            destDataItem.Fields["DSDBM_RAP_LINK_LAYER_TYPE"].ValueLong = sourceDataItem.Fields["DSDBM_MAP27_LINK_LAYER_TYPE"].ValueLong;
+            destDataItem.Fields["DSDBM_DATA_RAP_ENABLED"].ValueLong(1, sourceDataItem.Fields["DSDBM_DATA_MAP27_ENABLED"].get_ValueLong());
+            destDataItem.Fields["DSDBM_RAP_SERIAL_PORT"].ValueLong(1, sourceDataItem.Fields["DSDBM_MAP27_SERIAL_PORT"].get_ValueLong());
+            destDataItem.Fields["DSDBM_RAP_SERIAL_PORT_BAUD_RATE"].ValueLong(1, sourceDataItem.Fields["DSDBM_MAP27_SERIAL_PORT_BAUD_RATE"].get_ValueLong());
+            destDataItem.Fields["DSDBM_RAP_LINK_LAYER_TYPE"].ValueLong(1, sourceDataItem.Fields["DSDBM_MAP27_LINK_LAYER_TYPE"].get_ValueLong());
         }
 
         public virtual void BackwardsCompatibilityEnsureRapLinkTypeValid(IProvider newProvider)
         {
             IDbItem dataItem = newProvider.Items[(int)np_GPSIF_sub.n_DATA];
-            if (IsTcpIpPort((dsdbm_portId_t)dataItem["DSDBM_RAP_SERIAL_PORT"].ValueLong))
+            if (IsTcpIpPort((dsdbm_portId_t)dataItem["DSDBM_RAP_SERIAL_PORT"].get_ValueLong()))
             {
-                dataItem["DSDBM_RAP_LINK_LAYER_TYPE"].ValueLong = (int)psmp_linkLayerType_t.DSDBM_RAP_LINK_LAYER_T1;
+                dataItem["DSDBM_RAP_LINK_LAYER_TYPE"].ValueLong(1, (int)psmp_linkLayerType_t.DSDBM_RAP_LINK_LAYER_T1);
             }
         }
 
@@ -1231,7 +1231,7 @@ namespace Tiers.T8200
                 {
                     // A Bluetooth value that is already selected is shown as unsupported rather
                     // than removed, so the current value stays displayable.
-                    if (provider.Field(uiid).ValueLong == (int)dsdbm_portId_t.DSDBM_PORT_BLUETOOTH)
+                    if (provider.Field(uiid).get_ValueLong() == (int)dsdbm_portId_t.DSDBM_PORT_BLUETOOTH)
                     {
                         comboItems.ReplaceWithUnsupportedValue(i);
                     }
@@ -1254,16 +1254,16 @@ namespace Tiers.T8200
             IDbItem sourceDataItem = sourceProvider.Items[(int)np_GPSIF_sub.n_DATA];
             // Only CCDI enabled on port value 5 needs migrating. Any other combination leaves the
             // destination untouched.
-            if (sourceDataItem["DSDBM_DATA_CCDI_ENABLED"].ValueLong == 0x00 || sourceDataItem["DataCCDIPort"].ValueLong != 5)
+            if (sourceDataItem["DSDBM_DATA_CCDI_ENABLED"].get_ValueLong() == 0x00 || sourceDataItem["DataCCDIPort"].get_ValueLong() != 5)
             {
                 return; // nothing to migrate...
             }
 
             // TCP/IP port + PPP enabled, migrate to new format
-            if (sourceProvider.Items[236].Fields["DSDBM_PPP_SERIAL_PORT_ENABLED"].ValueLong == 0x00) // disabled?
+            if (sourceProvider.Items[236].Fields["DSDBM_PPP_SERIAL_PORT_ENABLED"].get_ValueLong() == 0x00) // disabled?
             {
                 IDbItem destDataItem = destProvider.Items[(int)np_GPSIF_sub.n_DATA];
-                destDataItem["DSDBM_DATA_CCDI_ENABLED"].ValueLong = 0x00;
+                destDataItem["DSDBM_DATA_CCDI_ENABLED"].ValueLong(1, 0x00);
                 destDataItem["DataCCDIPort"].ResetToDefault();
             }
             else

@@ -110,7 +110,7 @@ namespace Tiers.T8200
 
         private static pcapps_chanListTypeSelect_t GetChannelAssignmentTypeForCurrentZone(IProvider provider)
         {
-            return GetChannelAssignmentType(provider, provider.Field("DSDBM_CURRENT_ZONE_NR").ValueLong());
+            return GetChannelAssignmentType(provider, provider.Field("DSDBM_CURRENT_ZONE_NR").get_ValueLong());
         }
 
         internal static pcapps_chanListTypeSelect_t GetChannelAssignmentType(IProvider provider,int zoneRecordNr)
@@ -141,7 +141,7 @@ namespace Tiers.T8200
                             // hand-made assignment is not overwritten by the next automatic fill.
                             // If the user declines, nothing is written and the method returns
                             // false.
-                            provider.Field("DSDBM_16_WAY_SELECTOR_TYPE").ValueLong(provider.Field("DSDBM_CURRENT_ZONE_NR").ValueLong(), (int)pcapps_chanListTypeSelect_t.Manual);
+                            provider.Field("DSDBM_16_WAY_SELECTOR_TYPE").ValueLong(provider.Field("DSDBM_CURRENT_ZONE_NR").get_ValueLong(), (int)pcapps_chanListTypeSelect_t.Manual);
                         }
                         break;
                     }
@@ -152,7 +152,7 @@ namespace Tiers.T8200
                                 NotifyStyle.QuestionYesNo) == NotifyResult.Yes)
                         {
                             bValueWasFound = true;
-                            provider.Field("DSDBM_16_WAY_SELECTOR_TYPE").ValueLong(provider.Field("DSDBM_CURRENT_ZONE_NR").ValueLong(), (int)pcapps_chanListTypeSelect_t.Manual);
+                            provider.Field("DSDBM_16_WAY_SELECTOR_TYPE").ValueLong(provider.Field("DSDBM_CURRENT_ZONE_NR").get_ValueLong(), (int)pcapps_chanListTypeSelect_t.Manual);
                         }
                         break;
                     }
@@ -172,7 +172,7 @@ namespace Tiers.T8200
                 if (provider.Items[(int)Season5ItemNumbers.THE_CHANNEL_ITEM].FindMatchesLong("DSDBM_CHANNEL_CHANNEL_NUMBER", value, ref matchingRecords))
                 {
                     int channelId = provider.Items[(int)Season5ItemNumbers.THE_CHANNEL_ITEM].Fields["ChannelIDTracker"].ValueLong(matchingRecords[0]);
-                    PublishChannelToSelector(tier, channelId, recordNumber, true, false, provider.Field("DSDBM_CURRENT_ZONE_NR").ValueLong());
+                    PublishChannelToSelector(tier, channelId, recordNumber, true, false, provider.Field("DSDBM_CURRENT_ZONE_NR").get_ValueLong());
                 }
                 else if (channelZoneItem.FindMatchesLong("DSDBM_GROUP_GROUP_NUMBER_UI", value, ref matchingRecords))
                 {
@@ -269,7 +269,7 @@ namespace Tiers.T8200
                 if (zoneItem.FindMatchesLong("GroupIDTracker", groupId, ref matchingRecords))
                 {
                     int groupRecordNumber = matchingRecords[0];
-                    int zoneRecordNumber = provider.Field("DSDBM_CURRENT_ZONE_NR").ValueLong();
+                    int zoneRecordNumber = provider.Field("DSDBM_CURRENT_ZONE_NR").get_ValueLong();
                     int groupNumber = zoneItem.Fields["DSDBM_GROUP_GROUP_NUMBER_UI"].ValueLong(groupRecordNumber);
 
                     // If it's not a virtual/portable standard group, it's invalid
@@ -575,7 +575,7 @@ namespace Tiers.T8200
             var zoneItem = provider.Items[GroupItemNumber];
             var publishedFieldsItem = provider.Items[(int)Season5ItemNumbers.THE_16_WAY_ITEM];
 
-            int currentZoneNumber = provider.Field("DSDBM_CURRENT_ZONE_NR").ValueLong();
+            int currentZoneNumber = provider.Field("DSDBM_CURRENT_ZONE_NR").get_ValueLong();
 
 
             // A current zone number past the last zone record means there is no zone to publish,
@@ -744,7 +744,7 @@ namespace Tiers.T8200
                 IProvider provider = tier.CurrentProvider;
                 var selectorItem = provider.Items[(int)Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM];
                 var publishedFieldsItem = provider.Items[(int)Season5ItemNumbers.THE_16_WAY_ITEM];
-                int currentZone = provider.Field("DSDBM_CURRENT_ZONE_NR").ValueLong();
+                int currentZone = provider.Field("DSDBM_CURRENT_ZONE_NR").get_ValueLong();
 
                 oldUpdateUIOnFieldChange = provider.UpdateUIOnFieldChange;
                 provider.UpdateUIOnFieldChange = false;
@@ -943,12 +943,12 @@ namespace Tiers.T8200
         public void OnPostDeleteZoneProcessing(ITier tier)
         {
             IProvider provider = tier.CurrentProvider;
-            int newZoneId = provider.Items[(int)Season5ItemNumbers.THE_ZONE_ITEM].Fields["DSDBM_ZONE_ID"].ValueLong(provider.Field("DSDBM_CURRENT_ZONE_NR").ValueLong());
+            int newZoneId = provider.Items[(int)Season5ItemNumbers.THE_ZONE_ITEM].Fields["DSDBM_ZONE_ID"].ValueLong(provider.Field("DSDBM_CURRENT_ZONE_NR").get_ValueLong());
             
             // Only get newzone data if it's valid
             if (newZoneId > 0)
             {
-                int newZoneRecordNumber = provider.Field("DSDBM_CURRENT_ZONE_NR").ValueLong();
+                int newZoneRecordNumber = provider.Field("DSDBM_CURRENT_ZONE_NR").get_ValueLong();
                 GetFilter(tier, newZoneRecordNumber);
             }
         }

@@ -341,7 +341,7 @@ namespace Tiers.T8200
                 otherUiid = "DSDBM_STARTUP_ON_CHANNEL_OR_GROUP";
 
                 dataPowerupIsData = newValue == (int)Types.DataPowerupState.Data;
-                startupIsScanning = tier.CurrentProvider.Field(otherUiid).ValueLong() ==
+                startupIsScanning = tier.CurrentProvider.Field(otherUiid).get_ValueLong() ==
                               (int)pscvcs_startupOnChannelOrGroup_t.pscvcs_startup_groupSan;
             }
             else if (uiid == "DSDBM_STARTUP_ON_CHANNEL_OR_GROUP")
@@ -349,7 +349,7 @@ namespace Tiers.T8200
                 otherUiid = "DataPowerupState";
 
                 startupIsScanning = newValue == (int)pscvcs_startupOnChannelOrGroup_t.pscvcs_startup_groupSan;
-                dataPowerupIsData = tier.CurrentProvider.Field(otherUiid).ValueLong() == (int)Types.DataPowerupState.Data;
+                dataPowerupIsData = tier.CurrentProvider.Field(otherUiid).get_ValueLong() == (int)Types.DataPowerupState.Data;
             }
 
             if (startupIsScanning && dataPowerupIsData)
@@ -372,7 +372,7 @@ namespace Tiers.T8200
         {
             // The stored startup type is cast without range checks, and any value other than scan
             // groups is treated as channels.
-            var startupType = provider.Items[StartupChannelGroupItemIndex].Fields["DSDBM_STARTUP_ON_CHANNEL_OR_GROUP"].ValueLong();
+            var startupType = provider.Items[StartupChannelGroupItemIndex].Fields["DSDBM_STARTUP_ON_CHANNEL_OR_GROUP"].get_ValueLong();
 
             return GetStartUpZoneRelationship((pscvcs_startupOnChannelOrGroup_t)startupType);
         }
@@ -395,14 +395,14 @@ namespace Tiers.T8200
 
         public IForeignKeyRelationship GetStartUpChannelOrGroupRelationship(IProvider provider)
         {
-            var zoneId = provider.Field("DSDBM_STARTUP_ZONE_ID").ValueLong();
+            var zoneId = provider.Field("DSDBM_STARTUP_ZONE_ID").get_ValueLong();
 
             return GetStartUpChannelOrGroupRelationship(provider, zoneId);
         }
 
         public IForeignKeyRelationship GetStartUpChannelOrGroupRelationship(IProvider provider, int zoneId)
         {
-            var startupType = provider.Items[StartupChannelGroupItemIndex].Fields["DSDBM_STARTUP_ON_CHANNEL_OR_GROUP"].ValueLong();
+            var startupType = provider.Items[StartupChannelGroupItemIndex].Fields["DSDBM_STARTUP_ON_CHANNEL_OR_GROUP"].get_ValueLong();
 
             return GetStartUpChannelOrGroupRelationship(provider, zoneId, (pscvcs_startupOnChannelOrGroup_t)startupType);
         }
@@ -487,7 +487,7 @@ namespace Tiers.T8200
                     }
                     break;
                 case pscvcs_startupOnChannelOrGroup_t.pscvcs_startup_groupSan:
-                    recordIndex = groupsTable.DbItem.FindMatch(new[] { "ZoneID", "DSDBM_GROUP_GROUP_NUMBER_UI" }, new object[] { zoneId, channelOrGroup });
+                    recordIndex = groupsTable.DbItem.FindMatch(new[] { "ZoneID", "DSDBM_GROUP_GROUP_NUMBER_UI" }, new object[] { zoneId, channelOrGroup }, MatchType.Exact);
 
                     // FindMatch results of 0 or less mean no group matched, so the stored group is
                     // kept. A match at record 3 is stored as 2, mirroring the +1 applied when
@@ -514,7 +514,7 @@ namespace Tiers.T8200
             var destHiddenChannels = destProvider.Items[ChannelItemIndex]["HiddenChannel"];
 
             //If old startup was set to last powered on mode
-            if (sourceTorso["DSDBM_SPECS_STARTUP_MODE"].ValueLong() == (int)dsdbm_startupMode_t.dsdm_SpecsStartupMode_last)
+            if (sourceTorso["DSDBM_SPECS_STARTUP_MODE"].get_ValueLong() == (int)dsdbm_startupMode_t.dsdm_SpecsStartupMode_last)
             {
                 //set the new startup option to last powered on mode
                 destTorso["DSDBM_SPECS_STARTUP_OPTION"].ValueLong(1, 1);
@@ -534,12 +534,12 @@ namespace Tiers.T8200
                 {
                     // The stored network ID is the first network record's value plus one, so a
                     // first network value of 0 is written as 1.
-                    destTorso["DSDBM_SPECS_STARTUP_DEFAULT_TRUNKED_NETWORK_ID"].ValueLong(1, networkId.ValueLong() + 1);
+                    destTorso["DSDBM_SPECS_STARTUP_DEFAULT_TRUNKED_NETWORK_ID"].ValueLong(1, networkId.get_ValueLong() + 1);
                 }
             }
 
             //if old startup was on previous, set previous startup
-            if (sourceStartupTable["DSDBM_STARTUP_ON_CHANNEL_OR_GROUP"].ValueLong() == LegacyStartupOnPreviousValue)
+            if (sourceStartupTable["DSDBM_STARTUP_ON_CHANNEL_OR_GROUP"].get_ValueLong() == LegacyStartupOnPreviousValue)
             {
                 //Startup on the first visible channel.  If no visible channel, startup into group activity.
                 var hiddenChannelId = destHiddenChannels.RecordNumbers
@@ -578,13 +578,13 @@ namespace Tiers.T8200
             var destStartupTable = destProvider.Items[StartupChannelGroupItemIndex];
 
             //Set the startup to last powered on mode if the new option is to restore the last mode
-            if (sourceTorso["DSDBM_SPECS_STARTUP_OPTION"].ValueLong() == 1)
+            if (sourceTorso["DSDBM_SPECS_STARTUP_OPTION"].get_ValueLong() == 1)
             {
                 destTorso["DSDBM_SPECS_STARTUP_MODE"].ValueLong(1, (int)(dsdbm_startupMode_t.dsdm_SpecsStartupMode_last));
             }
 
             //restore previous startup
-            if (sourceStartupTable["DSDBM_STARTUP_ON_PREVIOUS"].ValueLong() == 1)
+            if (sourceStartupTable["DSDBM_STARTUP_ON_PREVIOUS"].get_ValueLong() == 1)
             {
                 // Only the legacy value is restored here; the startup channel and group fields are
                 // copied unchanged.

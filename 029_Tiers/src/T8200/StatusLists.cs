@@ -157,7 +157,7 @@ namespace Tiers.T8200
 			// ceiling. For example, 96 records plus two active lists gives 100, which is still
 			// allowed, while 97 records would hide the fields.
 			return (tier.CurrentProvider.Torso().DSDBM_STATUSID.Count() + CountActiveRemoteLoneWorkerOverLists(tier) * 2 <= MAX_STATUS_MESSAGE_RECORD)
-			       && Support(tier).StatusControl.IsPollLoneWorkerAssigned(tier.CurrentProvider, true);
+			       && TierSupportHelpers.Support(tier).StatusControl.IsPollLoneWorkerAssigned(tier.CurrentProvider, true);
 		}
 
 		private bool IsCurrentStatusSetDmr(IProvider provider)
@@ -391,8 +391,8 @@ namespace Tiers.T8200
 		{
 			// Both checks must pass. The second one rejects a response ID that a member of the
 			// current view already uses.
-			return Support(tier).StatusControl.LoneWorkerResponseStatusFieldValidation(tier, uiid, value, true, recordNumber)
-			    && Support(tier).StatusControl.NotifyStatusIdExists(tier.Messenger, tier.CurrentProvider.Items[(int)dsdbm_items_main.SC_STATUSID_MEM_VIEW], MemberIdField, value);
+			return TierSupportHelpers.Support(tier).StatusControl.LoneWorkerResponseStatusFieldValidation(tier, uiid, value, true, recordNumber)
+			    && TierSupportHelpers.Support(tier).StatusControl.NotifyStatusIdExists(tier.Messenger, tier.CurrentProvider.Items[(int)dsdbm_items_main.SC_STATUSID_MEM_VIEW], MemberIdField, value);
 		}
 
 		private bool IsControlStatusRxDisplayOnlyOrDisabled(IProvider provider, int statusRecord)
@@ -444,7 +444,7 @@ namespace Tiers.T8200
 			if (virtualStatusIds[statusRecord].DSDBM_STATUSID_CTRL_STATUS_TYPE != dsdbm_controlType_t.LoneWorkerPoll)
 				return true;
 
-			return Support(tier).StatusControl.ValidateChangeRx(tier, value, oldRx, CountActivePollLoneWorker(tier),
+			return TierSupportHelpers.Support(tier).StatusControl.ValidateChangeRx(tier, value, oldRx, CountActivePollLoneWorker(tier),
 				provider.Items[208].RecordCount, maximumNumberMessages,
 				GetCurrentListRecord(provider), GetAvailableStatusIds(tier, 2, false), SetLoneWorkerResponseStatus, IsLoneWorkerResponseStatusEnabled(tier), true);
 		}
@@ -459,8 +459,8 @@ namespace Tiers.T8200
 		/// <returns>true or false</returns>
 		public bool ValidateChangedControlStatusTypeDmrConv(ITier tier, string uiid, dsdbm_controlType_t newType, int statusRecordNumber)
 		{
-			return Support(tier).StatusControl.ValidateChangedControlStatusTypeDmrConvTrunk(tier, uiid, newType, true, statusRecordNumber)
-			       && Support(tier).StatusLists.ValidateChangedControlStatusTypeConv(tier, newType, statusRecordNumber);
+			return TierSupportHelpers.Support(tier).StatusControl.ValidateChangedControlStatusTypeDmrConvTrunk(tier, uiid, newType, true, statusRecordNumber)
+			       && TierSupportHelpers.Support(tier).StatusLists.ValidateChangedControlStatusTypeConv(tier, newType, statusRecordNumber);
 		}
 
 		public bool ValidateChangedControlStatusTypeConv(ITier tier, dsdbm_controlType_t newType, int statusRecord)
@@ -489,7 +489,7 @@ namespace Tiers.T8200
 			int networkId = tier.CurrentProvider.Items[channelsTableId].Fields["ChannelNetworkIdUI"].ValueLong(channelRecordNr);
 			// -1 means no network profile matches the channel's network ID. That -1 is passed on
 			// to the caller.
-			int profileRecordNr = Support(tier).Networks.GetProfileRecordNrByID(tier.CurrentProvider, networkId);
+			int profileRecordNr = TierSupportHelpers.Support(tier).Networks.GetProfileRecordNrByID(tier.CurrentProvider, networkId);
 
 			if (profileRecordNr != -1)
 			{
@@ -732,7 +732,7 @@ namespace Tiers.T8200
 				networkProfilesToUpdate = networks.Where(n => n.DSDBM_NETWORK_STATUSID_SET_ID == statusListId && apcoNetworks[n.RecordNumber].DSDBM_NETWORK_APCO_LONEWORKER_STATUS == messageId).Select(n => n.RecordNumber).ToArray();
 
 				// The delete is blocked if any of those profiles has lone worker available.
-				if (networkProfilesToUpdate.Any(r => Support(tier).LoneWorker.IsLoneworkerStatusAvailable(provider, r)))
+				if (networkProfilesToUpdate.Any(r => TierSupportHelpers.Support(tier).LoneWorker.IsLoneworkerStatusAvailable(provider, r)))
 				{
 					string warningMessage = Resources.ThisStatusIdIsBeingUsedAsALoneWorkerStatus;
 					tier.Messenger.Notify(warningMessage, NotifyStyle.Error);
@@ -763,7 +763,7 @@ namespace Tiers.T8200
 			// Any remaining profiles that pointed at the deleted ID are reset after the delete.
 			foreach (var profileToUpdate in networkProfilesToUpdate)
 			{
-				Support(tier).StatusSendOptions.SetLoneWorkerStatusToFirstStatusId(provider, profileToUpdate);
+				TierSupportHelpers.Support(tier).StatusSendOptions.SetLoneWorkerStatusToFirstStatusId(provider, profileToUpdate);
 			}
 
 			// statusFull still includes the deleted row, so 1 is subtracted. The sublist size is
@@ -789,7 +789,7 @@ namespace Tiers.T8200
 			if (tier.IsDmr())
 			{
 				// Response IDs are reset because the delete may have freed IDs or room.
-				Support(tier).StatusControl.ResetLoneWorkerResponseStatusValue(tier, true);
+				TierSupportHelpers.Support(tier).StatusControl.ResetLoneWorkerResponseStatusValue(tier, true);
 			}
 		}
 
@@ -1371,7 +1371,7 @@ namespace Tiers.T8200
 		}
 		private bool BackwardsCompatibilityCheckControlStatusValues(IProvider sourceProvider, IProvider destProvider)
 		{
-			return Support(sourceProvider).BackwardsCompatibility.EnsureEnumValuesSupported(
+			return TierSupportHelpers.Support(sourceProvider).BackwardsCompatibility.EnsureEnumValuesSupported(
 				sourceProvider,
 				destProvider,
 				dsdbm_items_main.SC_STATUSID_MEM,
@@ -1381,7 +1381,7 @@ namespace Tiers.T8200
 
 		private bool BackwardsCompatibilityCheckRxValues(IProvider sourceProvider, IProvider destProvider)
 		{
-			return Support(sourceProvider).BackwardsCompatibility.EnsureEnumValuesSupported(
+			return TierSupportHelpers.Support(sourceProvider).BackwardsCompatibility.EnsureEnumValuesSupported(
 				sourceProvider,
 				destProvider,
 				dsdbm_items_main.SC_STATUSID_MEM,
@@ -1391,7 +1391,7 @@ namespace Tiers.T8200
 
 		private bool BackwardsCompatibilityCheckTxValues(IProvider sourceProvider, IProvider destProvider)
 		{
-			return Support(sourceProvider).BackwardsCompatibility.EnsureEnumValuesSupported(
+			return TierSupportHelpers.Support(sourceProvider).BackwardsCompatibility.EnsureEnumValuesSupported(
 				sourceProvider,
 				destProvider,
 				dsdbm_items_main.SC_STATUSID_MEM,
@@ -1401,12 +1401,12 @@ namespace Tiers.T8200
 
 		private bool BackwardsCompatibilityCheckLwEnableResponseStatus(IProvider sourceProvider)
 		{
-			return Support(sourceProvider).BackwardsCompatibility.EnsureFieldNotSet(sourceProvider, "DSDBM_STATUSLIST_SET_ENABLE_LONE_WORKER_RESPONSE_STATUS", Resources.FormName_usrctlStatusLists);
+			return TierSupportHelpers.Support(sourceProvider).BackwardsCompatibility.EnsureFieldNotSet(sourceProvider, "DSDBM_STATUSLIST_SET_ENABLE_LONE_WORKER_RESPONSE_STATUS", Resources.FormName_usrctlStatusLists);
 		}
 
 		private bool BackwardsCompatibilityCheckLwDisableResponseStatus(IProvider sourceProvider)
 		{
-			return Support(sourceProvider).BackwardsCompatibility.EnsureFieldNotSet(sourceProvider, "DSDBM_STATUSLIST_SET_DISABLE_LONE_WORKER_RESPONSE_STATUS", Resources.FormName_usrctlStatusLists);
+			return TierSupportHelpers.Support(sourceProvider).BackwardsCompatibility.EnsureFieldNotSet(sourceProvider, "DSDBM_STATUSLIST_SET_DISABLE_LONE_WORKER_RESPONSE_STATUS", Resources.FormName_usrctlStatusLists);
 		}
 	}
 }

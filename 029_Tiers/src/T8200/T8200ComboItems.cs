@@ -289,13 +289,13 @@ static void GetAvailableChannelNumbers(ITier tier, string uiid, int recordNumber
 		{
 			// Find returns the index within cn, not the record number. Remove takes that index, so
 			// the same lookup result has to be passed to it.
-			unmatchedRecNr = cn.Find(field.get_ValueLong(recIndex));
+			unmatchedRecNr = cn.Find(field.get_ValueLong(recIndex), Types.Vector.SearchDirection.Forward);
 
 			if (unmatchedRecNr != -1)
 			{
 				// The set is marked Unique and is also checked here, so a number used by several
 				// records or scan groups is stored once.
-				if (_removedChannelNumbers.Find(field.get_ValueLong(recIndex)) == -1)
+				if (_removedChannelNumbers.Find(field.get_ValueLong(recIndex), Types.Vector.SearchDirection.Forward) == -1)
 				{
 					_removedChannelNumbers.Add(field.get_ValueLong(recIndex));
 				}
@@ -308,11 +308,11 @@ static void GetAvailableChannelNumbers(ITier tier, string uiid, int recordNumber
 
 		foreach (int value in scanGrpNrs)
 		{
-			unmatchedRecNr = cn.Find(value);
+			unmatchedRecNr = cn.Find(value, Types.Vector.SearchDirection.Forward);
 
 			if (unmatchedRecNr != -1)
 			{
-				if (_removedChannelNumbers.Find(value) == -1)
+				if (_removedChannelNumbers.Find(value, Types.Vector.SearchDirection.Forward) == -1)
 				{
 					_removedChannelNumbers.Add(value);
 				}
@@ -332,7 +332,7 @@ static void GetAvailableChannelNumbers(ITier tier, string uiid, int recordNumber
 			// number never shows twice or becomes offerable while in use.
 			for (recIndex = 0; recIndex <= _removedChannelNumbers.Count - 1; recIndex++)
 			{
-				if (cnUsed.Find(_removedChannelNumbers[recIndex]) == -1 & cn.Find(_removedChannelNumbers[recIndex]) == -1)
+				if (cnUsed.Find(_removedChannelNumbers[recIndex], Types.Vector.SearchDirection.Forward) == -1 & cn.Find(_removedChannelNumbers[recIndex], Types.Vector.SearchDirection.Forward) == -1)
 				{
 					cn.Add(_removedChannelNumbers[recIndex]);
 				}

@@ -4,6 +4,7 @@ using System.Linq;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using TerminalSupportSoftwareResources;
+using Properties = TerminalSupportSoftwareResources.Properties;
 using Tiers;
 using Types;
 using Types.Vector;

@@ -634,7 +634,7 @@ namespace Tiers.T8200
                 channelIdFieldInTrackItem.UnusedIds.Remove(0);
 
                 // Remove the unused number from the table.
-                int unusedIdIndex = channelIdFieldInChannelItem.UnusedIds.Find(aNewUnusedId);
+                int unusedIdIndex = channelIdFieldInChannelItem.UnusedIds.Find(aNewUnusedId, Types.Vector.SearchDirection.Forward);
                 // The identifier may already be missing from the channel table's unused list, and
                 // Find returns -1 in that case. Both tables' used lists then get it, which keeps
                 // them in step.

@@ -32,7 +32,7 @@ namespace Tiers.T8200
             var thsdPagingModeIsEnabled = false;
 
             // Do not allow the THSD modem to be enabled
-            if (tier.CurrentProvider.Items[(int)dsdbm_items_head.DSDBM_DATA].Fields["DataTHSDModemEnabled"].ValueLong() == 1)
+            if (tier.CurrentProvider.Items[(int)dsdbm_items_head.DSDBM_DATA].Fields["DataTHSDModemEnabled"].get_ValueLong() == 1)
             {
                 // SFE_NONE is used as the feature code here, so the hint is reported whenever this
                 // check fails licensing.
@@ -63,7 +63,7 @@ namespace Tiers.T8200
                 featuresRequired.Add(new ExactFeature((int)feature_code.SFE_cloneTrunkedMode, Resources.DisableMptSfeHint));
             }
 
-            if ((tier.CurrentProvider.Items[(int)dsdbm_items_head.DSDBM_GPS].Fields["GPSEnabled"].ValueLong() == 1)
+            if ((tier.CurrentProvider.Items[(int)dsdbm_items_head.DSDBM_GPS].Fields["GPSEnabled"].get_ValueLong() == 1)
                   && (support.Menu.IsMenuItemEnabled(tier.CurrentProvider, dsdbm_items_head.DSDBM_REMOTE_MONITOR_IP, uichwm_menuActionId_t.uichwm_reportLoc_ItemAction)
                   || support.Menu.IsMenuItemEnabled(tier.CurrentProvider, dsdbm_items_head.DSDBM_REMOTE_MONITOR_DMR, uichwm_menuActionId_t.uichwm_reportLoc_ItemAction)))
             {
@@ -125,12 +125,12 @@ namespace Tiers.T8200
             }
 
             // Any call queuing value other than 4 requires the queuing feature.
-            if (tier.CurrentProvider.Items[(int)dsdbm_items_head.DSDBM_CHANNELS_P2].Fields["DSDBM_CALL_QUEUING"].ValueLong() != 4)
+            if (tier.CurrentProvider.Items[(int)dsdbm_items_head.DSDBM_CHANNELS_P2].Fields["DSDBM_CALL_QUEUING"].get_ValueLong() != 4)
             {
                 featuresRequired.Add(new ExactFeature((int)feature_code.SFE_Queue,Resources.SetTheCallQueuingFieldOnTheConventionalUIFormToDisabled));
             }
 
-            if (providerReader.Field("DSDBM_LONEWORKER_STARTUP").ValueLong() != 0)
+            if (providerReader.Field("DSDBM_LONEWORKER_STARTUP").get_ValueLong() != 0)
             {
                 featuresRequired.Add(new ExactFeature((int)feature_code.SFE_Site_Monitor, Resources.SetTheActivationTypeFieldOnTheLoneWorkerFormToDisabled));
             }
@@ -190,9 +190,9 @@ namespace Tiers.T8200
                     // validation at once with a single failure, dropping any unlicensed features
                     // already found.
                     case IsLicensedResult.Licensed: continue;
-                    case IsLicensedResult.Unlicensed: unlicensedFeatures.Add(feature); break;
-                    case IsLicensedResult.UnableToReadLicense: return new[] { ValidationResult.Failure(Resources.UnableToReadTheLicensingInformationFromTheRadio) };
-                    case IsLicensedResult.AbortValidation: return new[] { ValidationResult.Failure(string.Empty) };
+                    case IsLicensedResult.NotLicensed: unlicensedFeatures.Add(feature); break;
+                    case IsLicensedResult.ActionFailed: return new[] { ValidationResult.Failure(Resources.UnableToReadTheLicensingInformationFromTheRadio) };
+                    case IsLicensedResult.ActionCancelled: return new[] { ValidationResult.Failure(string.Empty) };
                 }
             }
 
@@ -246,7 +246,7 @@ namespace Tiers.T8200
                         foreach (var exactFeature in exactFeatures)
                         {
                             // Ignore the FCC2301 codes on non P25 tiers (T7015 ch9, gemini can use FCC2301 code but not have Trans_Prtch64_and_ProVoice)
-                            if ((((ExactFeature)exactFeature).FeatureCode != 64) || TierTypeProperties.IsP25(tier))
+                            if ((((ExactFeature)exactFeature).FeatureCode != 64) || XpaCore.TierTypeProperties.IsP25(tier))
                             {
                                 tier.CurrentProvider.AddSchemaRequiredFeature(((ExactFeature)exactFeature).FeatureCode);
                             }
@@ -278,7 +278,7 @@ namespace Tiers.T8200
 
                 if (!enabledFeatureCodes.Contains((int)featureCode) && enabledFeatureCodes.FirstOrDefault() != int.MaxValue)
                 {
-                    return IsLicensedResult.Unlicensed;
+                    return IsLicensedResult.NotLicensed;
                 }
 
                 return IsLicensedResult.Licensed;
@@ -291,7 +291,7 @@ namespace Tiers.T8200
             switch ((RadioResult)readFlcResponse.Status)
             {
                 case RadioResult.AbortValidation:
-                    ret = IsLicensedResult.AbortValidation;
+                    ret = IsLicensedResult.ActionCancelled;
                     break;
                 case RadioResult.Success:
                     if (this.FeatureIsEnabled(featureCode, readFlcResponse.FeatureCodeResults))
@@ -306,15 +306,15 @@ namespace Tiers.T8200
                         messenger.ClearLastDecodedConfig();
                     }
 
-                    ret = IsLicensedResult.Unlicensed;
+                    ret = IsLicensedResult.NotLicensed;
                     break;
                 case RadioResult.FunctionalityNotAvailableViaApi:
-                    ret = treatUnknownAsUnlicensed ? IsLicensedResult.Unlicensed : IsLicensedResult.Licensed;
+                    ret = treatUnknownAsUnlicensed ? IsLicensedResult.NotLicensed : IsLicensedResult.Licensed;
                     break;
                 // NoAccess and any unlisted status are both reported as an unreadable license.
                 case RadioResult.NoAccess:
                 default:
-                    ret = IsLicensedResult.UnableToReadLicense;
+                    ret = IsLicensedResult.ActionFailed;
                     break;
             }
 

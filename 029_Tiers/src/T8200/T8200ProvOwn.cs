@@ -225,7 +225,7 @@ namespace Tiers.T8200
                 case "DSDBM_GLOBAL_PRESET_ZONE":
                     // 8200 providers never get the zero choice. For other providers it appears
                     // only while the stored zone is 0, read from item 1803.
-                    if (Is8200(provider) || provider.Items[1803]["DSDBM_GLOBAL_PRESET_ZONE"].get_ValueLong(recordNumber) != 0)
+                    if (XpaCore.TierTypeProperties.Is8200(provider) || provider.Items[1803]["DSDBM_GLOBAL_PRESET_ZONE"].get_ValueLong(recordNumber) != 0)
                     {
                         break;
                     }
@@ -234,7 +234,7 @@ namespace Tiers.T8200
                     return;
 
                 case "DSDBM_GLOBAL_PRESET_CHAN_GROUP":
-                    if (Is8200(provider) || provider.Items[1803]["DSDBM_GLOBAL_PRESET_ZONE"].get_ValueLong(recordNumber) != 0 ||
+                    if (XpaCore.TierTypeProperties.Is8200(provider) || provider.Items[1803]["DSDBM_GLOBAL_PRESET_ZONE"].get_ValueLong(recordNumber) != 0 ||
                         provider.Items[1803]["DSDBM_GLOBAL_PRESET_CHAN_GROUP"].get_ValueLong(recordNumber) != 0)
                     {
                         break;
@@ -315,7 +315,7 @@ namespace Tiers.T8200
 
                 case "CHANNELNETWORKID_T9K":
                     // The network link is required only on non-P25 tiers.
-                    bool isRequired = !IsP25(_primaryTier);
+                    bool isRequired = !XpaCore.TierTypeProperties.IsP25(_primaryTier);
                     return new Types.ForeignKeyRelationship(21, "DSDBM_NETWORK_ID", "DSDBM_NETWORK_NAME_FOR_SERVICE_KIT", isRequired);
 
                 case "NETWORKSIGNALLINGID":
@@ -588,7 +588,7 @@ namespace Tiers.T8200
                     return support.AddressBookEntry.GetFleetNumberRange(_primaryTier.CurrentProvider, recordNumber);
 
                 case "DSDBM_VIRTUAL_MATRIX_MPT_DMR_NUMBER":
-                    return TierSupportHelpers.SupportBase(_primaryTier).TxDmr.Matrix.GetFleetNumberRange(_primaryTier.CurrentProvider, recordNumber);
+                    return Tiers.TierSupportHelpers.SupportBase(_primaryTier).TxDmr.Matrix.GetFleetNumberRange(_primaryTier.CurrentProvider, recordNumber);
                 #endregion AddressBook Entry Virtual Fields
                 #region MPT Prefixes
                 case "DSDBM_MPT_AVL_STARTUP_MESSAGE_PREFIX":
@@ -808,7 +808,7 @@ namespace Tiers.T8200
             support.AudibleIndicators.OnPostRead(_primaryTier);
 
             // MDC - VMH is Conventional only
-            if (!IsP25(_primaryTier) && _primaryTier.CurrentProvider.Items.Exists(146))
+            if (!XpaCore.TierTypeProperties.IsP25(_primaryTier) && _primaryTier.CurrentProvider.Items.Exists(146))
             {
                 support.Mdc1200.GetSequences(_primaryTier);
             }
@@ -819,12 +819,12 @@ namespace Tiers.T8200
             }
 
             // TDMA - VMH is Conventional only
-            if (!IsP25(_primaryTier) && _primaryTier.CurrentProvider.Items.Exists(81))
+            if (!XpaCore.TierTypeProperties.IsP25(_primaryTier) && _primaryTier.CurrentProvider.Items.Exists(81))
             {
                 support.Tdma.OnPostRead(_primaryTier);
             }
 
-            if (!Is8200(_primaryTier))
+            if (!XpaCore.TierTypeProperties.Is8200(_primaryTier))
             {
                 support.CustomStringUtil.OnPostRead(provider);
 
@@ -848,10 +848,10 @@ namespace Tiers.T8200
                 support.DataChannel.PostReadProcessing(_primaryTier.CurrentProvider);
 
                 // label needs to be unpacked for the head to read it in
-                SupportBase(provider).TxDmr.ChannelAddressBookPresets.PostReadProcessing(_primaryTier.CurrentProvider);
+                Tiers.TierSupportHelpers.SupportBase(provider).TxDmr.ChannelAddressBookPresets.PostReadProcessing(_primaryTier.CurrentProvider);
 
                 // label needs to be unpacked for the head to read it in
-                SupportBase(provider).TxDmr.NetworkAddressBookPresets.PostReadProcessing(_primaryTier.CurrentProvider);
+                Tiers.TierSupportHelpers.SupportBase(provider).TxDmr.NetworkAddressBookPresets.PostReadProcessing(_primaryTier.CurrentProvider);
 
                 support.Ppp.MapPppIpAddressFromDatabase(_primaryTier);
                 support.Ppp.MapMdtIpAddressFromDatabase(_primaryTier);
@@ -924,7 +924,7 @@ namespace Tiers.T8200
             support.Dtmf.UpdateChannelPresetSequencesPointers(_primaryTier);
 
             // MDC - VMH is Conventional only
-            if (!IsP25(_primaryTier) && _primaryTier.CurrentProvider.Items.Exists(146))
+            if (!XpaCore.TierTypeProperties.IsP25(_primaryTier) && _primaryTier.CurrentProvider.Items.Exists(146))
             {
                 support.Mdc1200.SetSequences(_primaryTier);
             }
@@ -1003,18 +1003,18 @@ namespace Tiers.T8200
 
             support.AudibleIndicators.OnPreWrite(_primaryTier.CurrentProvider);
 
-            if (!Is8200(_primaryTier))
+            if (!XpaCore.TierTypeProperties.Is8200(_primaryTier))
             {
                 support.CustomStringUtil.OnPreWrite(provider);
 
                 // Control status label references are set only for DMR or P25 Phase 2 tiers within
                 // the non-8200 branch.
-                if (IsDmr(_primaryTier) || IsP25Phase2(_primaryTier))
+                if (XpaCore.TierTypeProperties.IsDmr(_primaryTier) || XpaCore.TierTypeProperties.IsP25Phase2(_primaryTier))
                 {
                     Tiers.T8100.ControlStatus.SetControlStatusLabelRef(provider);
                 }
 
-                if (!IsP25(_primaryTier))
+                if (!XpaCore.TierTypeProperties.IsP25(_primaryTier))
                 {
                     support.Talkgroups.OnPrewriteProcessing(_primaryTier);
                 }
@@ -1035,8 +1035,8 @@ namespace Tiers.T8200
                     Dictionary<int, int> presetRecordMapping = provider.Torso().DSDBM_ADDRESS_BOOK
                         .ToDictionary(a => a.DSDBM_ADDRESS_BOOK_ENTRY_ID, a => a.RecordNumber - 1);
 
-                    SupportBase(provider).TxDmr.ChannelAddressBookPresets.PreWriteProcessing(_primaryTier.CurrentProvider, presetRecordMapping);
-                    SupportBase(provider).TxDmr.NetworkAddressBookPresets.PreWriteProcessing(_primaryTier.CurrentProvider, presetRecordMapping);
+                    Tiers.TierSupportHelpers.SupportBase(provider).TxDmr.ChannelAddressBookPresets.PreWriteProcessing(_primaryTier.CurrentProvider, presetRecordMapping);
+                    Tiers.TierSupportHelpers.SupportBase(provider).TxDmr.NetworkAddressBookPresets.PreWriteProcessing(_primaryTier.CurrentProvider, presetRecordMapping);
                 }
 
                 support.Ppp.MapPppIpAddressToDatabase(_primaryTier);
@@ -1085,7 +1085,7 @@ namespace Tiers.T8200
                 support.UI.MapItemToControlHead(provider, dsdbm_items_main.DSDBM_ITEMS_MAIN_BRTNESS);
 
                 // now map the UI options supported on 8200 only tiers
-                if (Is8200(_primaryTier))
+                if (XpaCore.TierTypeProperties.Is8200(_primaryTier))
                 {
                     support.UI.MapItemToControlHead(provider, dsdbm_items_main.DSDBM_ITEMS_MAIN_UICATEGORY, dsdbm_items_head.DSDBM_ITEMS_HEAD_UICATEGORY);
                 }
@@ -1120,7 +1120,7 @@ namespace Tiers.T8200
 
                 // The startup on selectors field is the only one on the head that does not map
                 // one to one with a field in the main. We set the value to the head here.
-                if (!Is8200(_primaryTier))
+                if (!XpaCore.TierTypeProperties.Is8200(_primaryTier))
                 {
                     // Startup value 3 maps to a head value of 1. Every other value maps to 0. For
                     // example, 3 gives 1, and 2 gives 0. Only record 1 is read and written.
@@ -1167,7 +1167,7 @@ namespace Tiers.T8200
                 support.UI.MapItemFromControlHead(provider, dsdbm_items_head.DSDBM_ITEMS_HEAD_BRTNESS);
 
                 // now map the UI options supported on 8200 only tiers
-                if (Is8200(_primaryTier))
+                if (XpaCore.TierTypeProperties.Is8200(_primaryTier))
                 {
                     support.UI.MapItemFromControlHead(provider, dsdbm_items_head.DSDBM_ITEMS_HEAD_UICATEGORY, dsdbm_items_main.DSDBM_ITEMS_MAIN_UICATEGORY);
                 }

@@ -765,7 +765,7 @@ namespace Tiers.T8200
             }
 
             if (TierTypeProperties.IsP25(provider))
-                TierSupportHelpers.SupportBase(provider).Tx9100.TalkGroups.P25TransformToUI(provider);
+                Tiers.TierSupportHelpers.SupportBase(provider).Tx9100.TalkGroups.P25TransformToUI(provider);
         }
 
         /// <summary>

@@ -7,10 +7,11 @@ using Types;
 using Types.Vector;
 using XpaCore;
 using TerminalSupportSoftwareResources.Properties;
-using GeneratedLabels = TerminalSupportSoftwareResources.Properties.Resources;
 
 namespace Tiers.T8200
 {
+    using GeneratedLabels = TerminalSupportSoftwareResources.Properties.Resources;
+
     /// <summary>
     /// Selector logic for the three-position switch on portable radios. It checks what the switch
     /// may be assigned to, fills positions A, B and C with zone IDs, and keeps the per-position
@@ -205,7 +206,7 @@ namespace Tiers.T8200
                 int zoneId = provider.Items[(int)dbIndex.DSDBM_PORTABLE].Fields["DSDBM_3WAY_SCANNING_ZONEID"].get_ValueLong(1);
                 int groupId = provider.Items[(int)dbIndex.DSDBM_PORTABLE].Fields["DSDBM_3WAY_SCANNING_GROUP_NUMBER"].get_ValueLong(1);
 
-                int recordNum = provider.Items[(int)dbIndex.DSDBM_GROUPS].FindMatch(new[] { "ZoneID", "DSDBM_GROUP_GROUP_NUMBER_UI" }, new object[] { zoneId, groupId });
+                int recordNum = provider.Items[(int)dbIndex.DSDBM_GROUPS].FindMatch(new[] { "ZoneID", "DSDBM_GROUP_GROUP_NUMBER_UI" }, new object[] { zoneId, groupId }, MatchType.Exact);
                 if (recordNum > 0)
                 {
                     provider.Items[(int)dbIndex.DSDBM_PORTABLE].Fields["DSDBM_3WAY_SCANNING_GROUP"].set_ValueLong(1, recordNum);
@@ -629,7 +630,7 @@ namespace Tiers.T8200
 
                     for (int i = 1; i <= 3; i++)
                     {
-                        int foundIndex = numList.Find(i);
+                        int foundIndex = numList.Find(i, Types.Vector.SearchDirection.Forward);
                         if (foundIndex > 0)
                         {
                             int foundZone = numList[foundIndex];

@@ -171,7 +171,7 @@ namespace Tiers.T8200
 		{
 			int[] indecies = null;
 			// Only the boolean result is used; the matching indices are discarded.
-			return wifiItem.FindMatchesLong("DSDBM_WIFI_OPERATION_MODE", (long)dsdbm_wifiConnectionMode_t.dsdbm_wifiConnectionMode_wifiAccessPoint, out indecies);
+			return wifiItem.FindMatchesLong("DSDBM_WIFI_OPERATION_MODE", (int)dsdbm_wifiConnectionMode_t.dsdbm_wifiConnectionMode_wifiAccessPoint, ref indecies);
 		}
 		#endregion
 	}

@@ -2804,7 +2804,7 @@ namespace Tiers.Tx9100
                 }
                 else
                 {
-                    CommonBackwardsCompatiblity.RegenStringTables(destProvider, 81);
+                    CommonBackwardsCompatiblity.RegenStringTables(destProvider, new[] { 81 });
                 }
 
                 // From 391 the info, LSK and custom menu title strings are rebuilt. Below 391,
@@ -2817,7 +2817,7 @@ namespace Tiers.Tx9100
                 }
                 else
                 {
-                    CommonBackwardsCompatiblity.RegenStringTables(destProvider, 82, 90);
+                    CommonBackwardsCompatiblity.RegenStringTables(destProvider, new[] { 82, 90 });
                 }
 
                 if (destVersion >= 257)

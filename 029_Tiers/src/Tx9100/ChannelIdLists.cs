@@ -211,25 +211,19 @@ namespace Tiers.Tx9100
             }
             else
             {
-                dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_BASE_FREQ_UI"].ValueString(recordNumber)
-                    = CommonGlobals.ConvertHzToMHz(frequency);
+                dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_BASE_FREQ_UI"].ValueString(recordNumber, CommonGlobals.ConvertHzToMHz(frequency));
             }
 
-            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_SPACING_UI"].ValueString(recordNumber)
-                    = CommonGlobals.ConvertHzTokHz(dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_SPACING"].ValueLong(recordNumber));
-            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET_UI"].ValueString(recordNumber)
-                    = CommonGlobals.ConvertHzToMHzNoFormat(dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET"].ValueLong(recordNumber));
+            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_SPACING_UI"].ValueString(recordNumber, CommonGlobals.ConvertHzTokHz(dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_SPACING"].ValueLong(recordNumber)));
+            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET_UI"].ValueString(recordNumber, CommonGlobals.ConvertHzToMHzNoFormat(dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET"].ValueLong(recordNumber)));
         }
 
         public void SetChannelIDListFrequencies(IProvider provider, int recordNumber)
         {
             IDbItem dsdbmAPCOTRUNKEDCHANNELIDS = provider.Items[(int)MembersItem];
-            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_BASE_FREQUENCY"].ValueLong(recordNumber)
-                = CommonGlobals.ConvertMHzToHz(dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_BASE_FREQ_UI"].ValueString(recordNumber));
-            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_SPACING"].ValueLong(recordNumber)
-                = CommonGlobals.ConvertkHzToHz(dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_SPACING_UI"].ValueString(recordNumber));
-            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET"].ValueLong(recordNumber)
-                    = CommonGlobals.ConvertMHzToHz(dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET_UI"].ValueString(recordNumber));
+            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_BASE_FREQUENCY"].ValueLong(recordNumber, CommonGlobals.ConvertMHzToHz(dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_BASE_FREQ_UI"].ValueString(recordNumber)));
+            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_SPACING"].ValueLong(recordNumber, CommonGlobals.ConvertkHzToHz(dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_SPACING_UI"].ValueString(recordNumber)));
+            dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET"].ValueLong(recordNumber, CommonGlobals.ConvertMHzToHz(dsdbmAPCOTRUNKEDCHANNELIDS.Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET_UI"].ValueString(recordNumber)));
         }
 
         public void PostReadProcessing(IProvider provider)
@@ -552,7 +546,7 @@ namespace Tiers.Tx9100
 
             // An invalid combined state blocks the entry; a tolerant one lets the user accept it
             // with OK.
-            switch (rxState.IntersectionState(txState))
+            switch (FrequencyStateExtensions.IntersectionState(rxState, txState))
             {
                 case FrequencyState.Invalid:
                     tier.Messenger.Notify(Resources.ChannelIdList_OutOfLimits_LimitsAre,
@@ -633,8 +627,7 @@ namespace Tiers.Tx9100
             // Copy profile references to channel id list table
             foreach (int channelId in sourceProvider.Items[(int)MembersItem].RecordNumbers)
             {
-                destChannelIds[MemberListIdField].ValueLong(channelId)
-                    = sourceChannelIds["DSDBM_CHANNEL_PROFILE_ID"].ValueLong(channelId);
+                destChannelIds[MemberListIdField].ValueLong(channelId, sourceChannelIds["DSDBM_CHANNEL_PROFILE_ID"].ValueLong(channelId));
             }
 
             foreach (int profileRecordNumber in networkType.RecordNumbers)
@@ -653,14 +646,11 @@ namespace Tiers.Tx9100
                     destProvider.Items[(int)dsdbm_items_main.DSDBM_APCO_TRUNKED_SETUP]["DSDBM_APCO_TRUNKED_CHANNELID_LIST_ID"].ValueLong(profileRecordNumber, networkId);
 
                     int destLabelListRecord = destAlphaLabels.AddRecord();
-                    destAlphaLabels["DSDBM_ALPHA_LABEL_LABEL"].ValueString(destLabelListRecord)
-                        = string.Format(Resources.List_, networkId);
-                    destAlphaLabels["DSDBM_ALPHA_LABEL_TYPE"].ValueLong(destLabelListRecord)
-                        = (int)dsdbm_alphaLabelType_t.DSDBM_ALPHA_LABEL_CHANNELID_LISTS;
+                    destAlphaLabels["DSDBM_ALPHA_LABEL_LABEL"].ValueString(destLabelListRecord, string.Format(Resources.List_, networkId));
+                    destAlphaLabels["DSDBM_ALPHA_LABEL_TYPE"].ValueLong(destLabelListRecord, (int)dsdbm_alphaLabelType_t.DSDBM_ALPHA_LABEL_CHANNELID_LISTS);
                     // Label pointers are zero based while record numbers start at 1, hence the
                     // minus one.
-                    destChannelLists["DSDBM_APCO_CHANNELID_LIST_LABEL_POINTER"].ValueLong(destListRecord)
-                        = destLabelListRecord - 1;
+                    destChannelLists["DSDBM_APCO_CHANNELID_LIST_LABEL_POINTER"].ValueLong(destListRecord, destLabelListRecord - 1);
                 }
                 // Otherwise remove channel ids referencing this network
                 else
@@ -676,12 +666,9 @@ namespace Tiers.Tx9100
             {
                 int destListRecord = destChannelLists.AddRecord();
                 int destLabelListRecord = destAlphaLabels.AddRecord();
-                destAlphaLabels["DSDBM_ALPHA_LABEL_LABEL"].ValueString(destLabelListRecord)
-                    = string.Format(Resources.List_, 1);
-                destAlphaLabels["DSDBM_ALPHA_LABEL_TYPE"].ValueLong(destLabelListRecord)
-                    = (int)dsdbm_alphaLabelType_t.DSDBM_ALPHA_LABEL_CHANNELID_LISTS;
-                destChannelLists["DSDBM_APCO_CHANNELID_LIST_LABEL_POINTER"].ValueLong(destListRecord)
-                    = destLabelListRecord - 1;
+                destAlphaLabels["DSDBM_ALPHA_LABEL_LABEL"].ValueString(destLabelListRecord, string.Format(Resources.List_, 1));
+                destAlphaLabels["DSDBM_ALPHA_LABEL_TYPE"].ValueLong(destLabelListRecord, (int)dsdbm_alphaLabelType_t.DSDBM_ALPHA_LABEL_CHANNELID_LISTS);
+                destChannelLists["DSDBM_APCO_CHANNELID_LIST_LABEL_POINTER"].ValueLong(destListRecord, destLabelListRecord - 1);
                 destChannelIds.AddRecord();
             }
         }

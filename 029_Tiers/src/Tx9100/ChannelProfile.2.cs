@@ -335,7 +335,7 @@ namespace Tiers.Tx9100
                 }
 
                 UpdateProfileKeyType(tier, trunkedRecordNumber, selectedSysIdValue, selectedWacnValue);
-                TierSupportHelpers.Support(tier).ChannelIdLists.GetVirtualTrunkedChannelIDListViewIfRequired(tier.CurrentProvider, networkId);
+                TierSupportHelpers.Support(tier).ChannelIdLists.GetVirtualTrunkedChannelIDListViewIfRequired(tier.CurrentProvider, networkId, true);
                 
                 // GERRIT 72739 - show the suspend scanning when switching to trunking profile
                 tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_SUSPEND_SCANNING"].set_ValueLong(recordNumber, (int)cpdpeEnable_t.eEnabled);

@@ -470,7 +470,7 @@ namespace Tiers.Tx9100
 
             // FindMatch returns 0 when no channel has this zone and number. In that case every
             // check below is skipped and the change is accepted.
-            int channelDataRecordNumber = dbItem1123.FindMatch(new string[] { "ZoneID", "DSDBM_CHANNEL_CHANNEL_NUMBER" }, new object[] { zoneId, channelNumber });
+            int channelDataRecordNumber = dbItem1123.FindMatch(new string[] { "ZoneID", "DSDBM_CHANNEL_CHANNEL_NUMBER" }, new object[] { zoneId, channelNumber }, MatchType.Exact);
 
             // valid valiues will not be zero
             if (channelDataRecordNumber != 0)
@@ -541,7 +541,7 @@ namespace Tiers.Tx9100
             // The channel table record is found zero-based, so 1 is added to reach the one-based
             // field record. For example, index 4 reads record 5.
             networkId = ((IPartitionReader)tier.CurrentProvider).Items[1123].Fields["ChannelNetworkIdUI"].get_ValueLong(tablesRecord + 1); // +1 bit is for record 0
-            networkProfileRecord = ((IPartitionReader)tier.CurrentProvider).Items[1123].FindMatch(new string[] { "ZoneID", "DSDBM_CHANNEL_CHANNEL_NUMBER" }, new object[] { zoneId, channelNumber });
+            networkProfileRecord = ((IPartitionReader)tier.CurrentProvider).Items[1123].FindMatch(new string[] { "ZoneID", "DSDBM_CHANNEL_CHANNEL_NUMBER" }, new object[] { zoneId, channelNumber }, MatchType.Exact);
 
             pendingChannelsTableRecord = networkProfileRecord;// here we will get the row on which the channel was found
 

@@ -64,7 +64,7 @@ namespace Tiers.Tx9100
 				if (!isTrunkingChannelInAnyZone)
 				{
 					//Check if the channel is part of a scanGroup.
-					if (!TierSupportHelpers.Support(tier).ScanGroups.ValidateTrunkedProfileChange(tier, zoneNumber, channelId, showErrorMessages: true))
+					if (!TierSupportHelpers.Support(tier).ScanGroups.ValidateTrunkedProfileChange(tier, zoneNumber, channelId, changingToTrunked: true))
 					{
 						return false;
 					}
@@ -80,7 +80,7 @@ namespace Tiers.Tx9100
 			}
 			else if (isTrunkingChannelInAnyZone && newTypeOfProfile != (int)cpapcv_networkModulationType_t.dsdbm_NETWORK_MODULATION_TYPE_TRUNKING) //Was the channel previously used in a trunking profile?
 			{
-				if (!TierSupportHelpers.Support(tier).ScanGroups.ValidateTrunkedProfileChange(tier, zoneNumber, channelId, showErrorMessages: false))
+				if (!TierSupportHelpers.Support(tier).ScanGroups.ValidateTrunkedProfileChange(tier, zoneNumber, channelId, changingToTrunked: false))
 				{
 					return false;
 				}
@@ -193,7 +193,7 @@ namespace Tiers.Tx9100
 				{
 					// User events stay disabled for the whole bulk edit; the finally block turns
 					// them back on even if a write throws.
-					tier.Messenger.RaiseDisableUserEvents(enable: true);
+					tier.Messenger.RaiseDisableUserEvents(status: true);
 					var badUnitIdProfiles = new List<string>();
 					// Record numbers are 1-based and run up to RecordCount inclusive.
 					for (var recordNumber = 1; recordNumber <= unitIdField.RecordCount; ++recordNumber)
@@ -255,7 +255,7 @@ namespace Tiers.Tx9100
 				}
 				finally
 				{
-					tier.Messenger.RaiseDisableUserEvents(enable: false);
+					tier.Messenger.RaiseDisableUserEvents(status: false);
 				}
 			}
 		}
@@ -307,7 +307,7 @@ namespace Tiers.Tx9100
 			// With one record or fewer, there is nothing to compare and the check passes.
 			if (networkItem.RecordCount > 1)
 			{
-				if (networkItem.GetMatchingValuesListLong(cpdtfv_fieldname.DSDBM_NETWORK_MODULATION_TYPE.ToString(), modulationValuesForValidation, out recNrs))
+				if (networkItem.GetMatchingValuesListLong(cpdtfv_fieldname.DSDBM_NETWORK_MODULATION_TYPE.ToString(), modulationValuesForValidation, ref recNrs))
 				{
 					// The first matching record is the reference value; every other match is
 					// compared with it.

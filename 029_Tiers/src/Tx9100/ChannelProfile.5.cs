@@ -752,7 +752,7 @@ namespace Tiers.Tx9100
                 TierSupportHelpers.Support(provider).IPAddressUtil.SetStringFieldIfExists(
                     db_item,
                     "DSDBM_NETWORK_SU_CAI_IP_ADDRESS",
-                    ip_Parts,
+                    "DSDBM_VIRTUAL_NETWORK_SU_CAI_IP_ADDRESS_NUM",
                     recordNumber);
             }
         }

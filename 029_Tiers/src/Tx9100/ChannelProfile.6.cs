@@ -501,7 +501,7 @@ namespace Tiers.Tx9100
                 {
                     int selectedTalkgroupSetId =
                         channelProfileTable.Fields["DSDBM_NETWORK_TALKGROUP_SET_ID"].
-                            ValueLong[profile];
+                            ValueLong(profile);
                     if (talkgroupSetIdTable.Fields["DSDBM_TALKGROUP_SET_ID"].
                             FindLong(
                                 selectedTalkgroupSetId) ==
@@ -510,8 +510,8 @@ namespace Tiers.Tx9100
                         // A profile whose set id is not found in the set table is pointed at the
                         // first set record, and the change is reported by network name.
                         channelProfileTable.Fields["DSDBM_NETWORK_TALKGROUP_SET_ID"].
-                            ValueLong[profile] = talkgroupSetIdTable.Fields["DSDBM_TALKGROUP_SET_ID"].
-                            ValueLong[1];
+                            ValueLong(profile, talkgroupSetIdTable.Fields["DSDBM_TALKGROUP_SET_ID"].
+                            ValueLong(1));
                         string networkName =
                             channelProfileTable.Fields["DSDBM_NETWORK_NAME_FOR_SERVICE_KIT_NAVIGATOR_VALUE"].ValueString(profile);
                         string defaultTalkgroupSetName =
@@ -619,7 +619,7 @@ namespace Tiers.Tx9100
             // first for the same record.
             int channelChannelProfileIndex =
                 channelsTalkgroupTable.Fields["ChannelNetworkId"].
-                    ValueLong[channelRecordNumber] + 1;
+                    ValueLong(channelRecordNumber) + 1;
             // Analog FM profiles have no talkgroup set to check against, so the method returns
             // without changing anything.
             if (apcoNetworkTable.Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(
@@ -631,10 +631,10 @@ namespace Tiers.Tx9100
 
             int profileTalkgroupSetId =
                 channelProfileTable.Fields["DSDBM_NETWORK_TALKGROUP_SET_ID"].
-                    ValueLong[channelChannelProfileIndex];
+                    ValueLong(channelChannelProfileIndex);
             int channelTalkgroupPosition =
                 channelsTalkgroupTable.Fields["DSDBM_CHANNEL_TALKGROUP_POINTER"].
-                    ValueLong[channelRecordNumber];
+                    ValueLong(channelRecordNumber);
             // The talkgroup pointer is zero-based, so the membership record is pointer + 1. If the
             // set there differs from the profile's set, the channel takes the first membership row
             // whose set id exactly matches the profile's set.
@@ -647,17 +647,17 @@ namespace Tiers.Tx9100
                     "DSDBM_TALKGROUP_MEMBER_SET_ID", profileTalkgroupSetId, MatchType.Exact);
                 int talkgroupVtgdRowId =
                     networkMembershipTable.Fields["DSDBM_TALKGROUP_ROW_ID"].
-                        ValueLong[talkgroupSetPosition];
+                        ValueLong(talkgroupSetPosition);
                 int talkgroupId = networkMembershipTable.Fields["DSDBM_TALKGROUP_ID"].
-                    ValueLong[talkgroupSetPosition];
+                    ValueLong(talkgroupSetPosition);
                 string talkgroupLabel =
                     networkMembershipTable.Fields["DSDBM_VIRTUAL_TALKGROUP_LABEL"].
-                        ValueString[talkgroupSetPosition];
+                        ValueString(talkgroupSetPosition);
 
                 channelsTalkgroupTable.Fields["DSDBM_CHANNEL_TALKGROUP_ROW_ID"].
-                    ValueLong[channelRecordNumber] = talkgroupVtgdRowId;
+                    ValueLong(channelRecordNumber, talkgroupVtgdRowId);
                 channelsTalkgroupTable.Fields["DSDBM_CHANNEL_TALKGROUP_POINTER"].
-                    ValueLong[channelRecordNumber] = talkgroupSetPosition;
+                    ValueLong(channelRecordNumber, talkgroupSetPosition);
 
                 string channelLabel =
                     channelsTalkgroupTable.Fields["ChannelLabel"].ValueString(channelRecordNumber);
@@ -696,7 +696,7 @@ namespace Tiers.Tx9100
                 int zoneId = channelsTalkgroupItem.Fields["ZoneID"].ValueLong(channelRecordNumber);
                 string profileLabel =
                     channelProfileItem.Fields["DSDBM_NETWORK_NAME_FOR_SERVICE_KIT_NAVIGATOR_VALUE"].
-                        ValueString[channelChannelProfileIndex];
+                        ValueString(channelChannelProfileIndex);
 
                 changesReport.Add(
                     string.Format(Resources.Channel_InZone_HasBeenSetToNetwork_, channelNumber, channelLabel, zoneId,

@@ -45,7 +45,7 @@ namespace Tiers.Tx9100
             // with every portable tier it can transfer to, except tiers in the TX category.
             foreach (var sourceTier in TierType.TX9100.GetTiersForCategory().Where(x => x.IsMobile()))
             {
-                foreach (var destinationTier in sourceTier.GetTransferrableFrom().Where(x => x.IsPortable() && x.ToTierCategory() != TierType.TX))
+                foreach (var destinationTier in TierTypeProperties.GetTransferrableFrom(sourceTier).Where(x => x.IsPortable() && x.ToTierCategory() != TierType.TX))
                 {
                     tierHooks.RegisterPostTransferProcessing(sourceTier, destinationTier, ResetUnsupportedFeatureForPortable);
                 }
@@ -94,7 +94,7 @@ namespace Tiers.Tx9100
 
                 // Disabling the alias and emptying its label are done together, so the destination
                 // never holds a label for a disabled alias.
-                destinationProvider.Items[(int)DSDBM_NETWORK_APCO_DYNAMIC_ALIAS.PROFILE_ID_NR].Fields["DSDBM_NETWORK_APCO_DYNAMIC_ALIAS_ENABLE"].set_ValueLong(recordNumber, (long)dsdbm_enable_t.disable);
+                destinationProvider.Items[(int)DSDBM_NETWORK_APCO_DYNAMIC_ALIAS.PROFILE_ID_NR].Fields["DSDBM_NETWORK_APCO_DYNAMIC_ALIAS_ENABLE"].set_ValueLong(recordNumber, (int)dsdbm_enable_t.disable);
                 destinationProvider.Items[(int)DSDBM_NETWORK_APCO_DYNAMIC_ALIAS.PROFILE_ID_NR].Fields["DSDBM_NETWORK_APCO_DYNAMIC_ALIAS"].set_ValueString(recordNumber, "");
             }
         }
@@ -345,7 +345,7 @@ namespace Tiers.Tx9100
             {
                 // When the booster is enabled, the new profile starts with high-power transmit
                 // disabled.
-                provider.Items[(int)DSDBM_MISCELLANEOUS.PROFILE_ID_NR].Fields["TxOnHighPower"].set_ValueLong(newRecordNr, (long)pcmchm_txOnHighPower_t.disable);
+                provider.Items[(int)DSDBM_MISCELLANEOUS.PROFILE_ID_NR].Fields["TxOnHighPower"].set_ValueLong(newRecordNr, (int)pcmchm_txOnHighPower_t.disable);
             }
 
             // XPA1410 Set high power by default for profiles that require Brazil compliance.
@@ -411,18 +411,18 @@ namespace Tiers.Tx9100
                     {
                         // 2-tone/Type 99 signalling cannot send ANI, so the check is rejected at
                         // once.
-                        case (long)cpcvnw_networkType_t.analogOf2ToneAndType99:
+                        case (int)cpcvnw_networkType_t.analogOf2ToneAndType99:
                             errorMsg = Resources.SignallingOnPttPressCannotBeSetToAniSequenceOnNetworksWithASignallingTypeOf2ToneType99;
 
                             tier.Messenger.Notify(errorMsg, NotifyStyle.Warning);
                             return false;
 
-                        case (long)cpcvnw_networkType_t.dtmf:
+                        case (int)cpcvnw_networkType_t.dtmf:
                             signallingType = "DTMF";
                             aniExists = !string.IsNullOrEmpty(provider.Field("DTMFAniSequence8200").get_ValueString(recordNumber));
                             break;
 
-                        case (long)cpcvnw_networkType_t.p25:
+                        case (int)cpcvnw_networkType_t.p25:
                             signallingType = "MDC1200";
                             aniExists = !string.IsNullOrEmpty(provider.Items[(int)DSDBM_MDC1200.PROFILE_ID_NR].Fields["DSDBM_MDC1200_ANI_SEQUENCE_HEX"].get_ValueString(recordNumber));
                             break;
@@ -472,18 +472,18 @@ namespace Tiers.Tx9100
                 int networkId = provider.Field("DSDBM_NETWORK_ID").get_ValueLong(recordNumber);
                 switch (provider.Field("SignallingType").get_ValueLong(recordNumber))
                 {
-                    case (long)cpcvnw_networkType_t.analogOf2ToneAndType99:
+                    case (int)cpcvnw_networkType_t.analogOf2ToneAndType99:
                         errorMsg = Resources.SignallingOnPttReleaseCannotBeSetToAniSequenceOnNetworksWithASignallingTypeOf2ToneType99;
 
                         tier.Messenger.Notify(errorMsg, NotifyStyle.Warning);
                         return false;
 
-                    case (long)cpcvnw_networkType_t.dtmf:
+                    case (int)cpcvnw_networkType_t.dtmf:
                         signallingType = "DTMF";
                         aniExists = !string.IsNullOrEmpty(provider.Field("DTMFAniSequence8200").get_ValueString(recordNumber));
                         break;
 
-                    case (long)cpcvnw_networkType_t.p25:
+                    case (int)cpcvnw_networkType_t.p25:
                         signallingType = "MDC1200";
                         aniExists = !string.IsNullOrEmpty(provider.Items[(int)DSDBM_MDC1200.PROFILE_ID_NR].Fields["DSDBM_MDC1200_ANI_SEQUENCE_HEX"].get_ValueString(recordNumber));
                         break;

@@ -62,7 +62,7 @@ namespace Tiers.Tx9100
             // When it is on, the references are still cleared after the delete, but without a
             // prompt.
             if (isUsedAsTgFailSoftChannel && tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_APCO_GLOBAL_SYSTEM_PARAMETERS].Fields[
-                                                 DsdbmFieldsApcoGlobalSystemParameters.DSDBM_APCO_GLOBAL_ENABLE_INFRASTRUCTURE_FAILSOFT].ValueLong == 0)
+                                                 DsdbmFieldsApcoGlobalSystemParameters.DSDBM_APCO_GLOBAL_ENABLE_INFRASTRUCTURE_FAILSOFT].ValueLong(1) == 0)
             {
                 string message = Resources.ThisChannelIsUsedAsTalkgroupFailsoftChannelDeletingThisChannelWillResultInTalkgroupFailsoftChannelBe;
 
@@ -106,8 +106,7 @@ namespace Tiers.Tx9100
                         foreach (int match in channelMatches)
                         {
                             tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_IMBE_CONTROL_CHANNEL_ALIASES].Fields[DsdbmFieldsImbeControlChannelAliases.DSDBM_VIRTUAL_TG_FAILSOFT_ZONE].ValueString(match, string.Empty);
-                            tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_IMBE_CONTROL_CHANNEL_ALIASES].Fields[DsdbmFieldsImbeControlChannelAliases.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString(match)
-                                = string.Empty;
+                            tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_IMBE_CONTROL_CHANNEL_ALIASES].Fields[DsdbmFieldsImbeControlChannelAliases.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString(match, string.Empty);
                         }
                     }
                 }
@@ -126,7 +125,7 @@ namespace Tiers.Tx9100
 
             // The new record is assumed to be the last one, at index RecordCount. While the 110W
             // booster is on, that channel is forced to low power.
-            if (provider.Field("DSDBM_ENABLE_110W_BOOSTER").ValueLong == 1)
+            if (provider.Field("DSDBM_ENABLE_110W_BOOSTER").ValueLong(1) == 1)
             {
                 provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["TxPower"].ValueLong(channels.RecordCount, (int)cpcmch_powerLevel_t.cpcmch_PowerLevel_Low);
             }
@@ -166,7 +165,7 @@ namespace Tiers.Tx9100
 
         public int GetChannelId(ITier tier, int zoneId, int channelNumber)
         {
-            int recordNumber = GetChannelRecord(tier.CurrentProvider, zoneId, channelNumber, DsdbmItemsMain.DSDBM_CHANNEL);
+            int recordNumber = GetChannelRecord(tier.CurrentProvider, zoneId, channelNumber, (dsdbm_items_main)DsdbmItemsMain.DSDBM_CHANNEL);
             return tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields[DsdbmFieldsChannel.ChannelIDTracker].ValueLong(recordNumber);
         }
 
@@ -390,7 +389,7 @@ namespace Tiers.Tx9100
         /// <param name="channelRecordNr"></param>
         public void OnChangeChannel(ITier tier, int channelRecordNr)
         {
-            var recordNumber = GetChannelProfileRecord(tier.CurrentProvider, channelRecordNr, DsdbmItemsMain.DSDBM_CHANNEL);
+            var recordNumber = GetChannelProfileRecord(tier.CurrentProvider, channelRecordNr, (dsdbm_items_main)DsdbmItemsMain.DSDBM_CHANNEL);
             tier.Messenger.ValidateAndSetValue("CurrentNetworkNr", recordNumber, 1);
         }
 
@@ -406,7 +405,7 @@ namespace Tiers.Tx9100
         {
             // Any power level is allowed while the booster is off. While it is on, only low power
             // passes to the delegate validator.
-            if (tier.CurrentProvider.Field("DSDBM_ENABLE_110W_BOOSTER").ValueLong == 0 || value == cpcmch_powerLevel_t.cpcmch_PowerLevel_Low)
+            if (tier.CurrentProvider.Field("DSDBM_ENABLE_110W_BOOSTER").ValueLong(1) == 0 || value == cpcmch_powerLevel_t.cpcmch_PowerLevel_Low)
             {
                 return delegateTier.Validator.ValidatingByUIID(uiid, value, recordNumber);
             }
@@ -486,7 +485,7 @@ namespace Tiers.Tx9100
             IDbItem networkTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS];
 
             int networkId = channelsTable.Fields[DsdbmFieldsChannel.ChannelNetworkIdUI].ValueLong(channelRecordNumber);
-            int networkRecordNumber = networkTable.FindMatch(DsdbmFieldsNetworks.DSDBM_NETWORK_ID, networkId);
+            int networkRecordNumber = networkTable.FindMatch(DsdbmFieldsNetworks.DSDBM_NETWORK_ID, networkId, MatchType.Exact);
 
             // Only channels whose network uses DTMF signalling have their call sequence pointers
             // rewritten. All other channels keep whatever values they already hold.
@@ -678,7 +677,7 @@ namespace Tiers.Tx9100
         public void SetIsBirdieChannel(IProvider provider, int recordNumber)
         {
             var test = FrequencyValidator.UiMHzFrequencyToIntegerHz(provider.Field("5.ChannelRxFreqUI").ValueString(recordNumber));
-            var birdieChannel = TierSupportHelpers.SupportBase(provider).T8200.FrequencyValidator.GetBirdieStatus(provider, provider.TierType, test);
+            var birdieChannel = Tiers.TierSupportHelpers.SupportBase(provider).T8200.FrequencyValidator.GetBirdieStatus(provider, provider.TierType, test);
 
             // The toggle flips the computed birdie status. For example, a birdie frequency with
             // the toggle on gives 0, and a clean frequency with the toggle on gives 1.
@@ -874,7 +873,7 @@ namespace Tiers.Tx9100
 
         public bool GetNoiseBlankerEnabledState(IProvider provider, int recordNumber)
         {
-            int channelProfileRecord = GetChannelProfileRecord(provider, recordNumber, DsdbmItemsMain.DSDBM_CHANNEL);
+            int channelProfileRecord = GetChannelProfileRecord(provider, recordNumber, (dsdbm_items_main)DsdbmItemsMain.DSDBM_CHANNEL);
 
             if (provider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfileRecord) ==
                 (int)cpapcv_networkModulationType_t.NetworkModulationType_DigitalDMR)

@@ -68,12 +68,12 @@ namespace Tiers.Tx9100
             var ccRssi = provider.Items[(int)dsdbm_items_main.DSDBM_APCO_TRUNKED_CC_CHANNEL_AND_RSSI_CUTOFF];
 
             ccRssi.Fields[Torso.DSDBM_APCO_TRUNKED_CC_CHANNEL_AND_RSSI_CUTOFF.DSDBM_APCO_CC_RX_FREQ_UI].SetValueString(recordNumber,
-                ccRssi.Fields[Torso.DSDBM_APCO_TRUNKED_CC_CHANNEL_AND_RSSI_CUTOFF.DSDBM_APCO_TRUNKED_CC_RX_FREQUENCY]
-                .GetValueLong(recordNumber).ConvertHzToMHz());
+                CommonGlobals.ConvertHzToMHz(ccRssi.Fields[Torso.DSDBM_APCO_TRUNKED_CC_CHANNEL_AND_RSSI_CUTOFF.DSDBM_APCO_TRUNKED_CC_RX_FREQUENCY]
+                .GetValueLong(recordNumber)));
 
             ccRssi.Fields[Torso.DSDBM_APCO_TRUNKED_CC_CHANNEL_AND_RSSI_CUTOFF.DSDBM_APCO_CC_TX_FREQ_UI].SetValueString(recordNumber,
-                ccRssi.Fields[Torso.DSDBM_APCO_TRUNKED_CC_CHANNEL_AND_RSSI_CUTOFF.DSDBM_APCO_TRUNKED_CC_TX_FREQUENCY]
-                .GetValueLong(recordNumber).ConvertHzToMHz());
+                CommonGlobals.ConvertHzToMHz(ccRssi.Fields[Torso.DSDBM_APCO_TRUNKED_CC_CHANNEL_AND_RSSI_CUTOFF.DSDBM_APCO_TRUNKED_CC_TX_FREQUENCY]
+                .GetValueLong(recordNumber)));
 
             ccRssi.Fields[Torso.DSDBM_APCO_TRUNKED_CC_CHANNEL_AND_RSSI_CUTOFF.DSDBM_APCO_CC_CHANNEL_TYPE_UI]
                 .SetValueLong(recordNumber, ccRssi.Fields[Torso.DSDBM_APCO_TRUNKED_CC_CHANNEL_AND_RSSI_CUTOFF.DSDBM_APCO_TRUNKED_CC_CHANNEL_TYPE]
@@ -89,12 +89,12 @@ namespace Tiers.Tx9100
             var ccRssi = provider.Items[(int)dsdbm_items_main.DSDBM_APCO_TRUNKED_CC_CHANNEL_AND_RSSI_CUTOFF];
 
             ccRssi.Fields[Torso.DSDBM_APCO_TRUNKED_CC_CHANNEL_AND_RSSI_CUTOFF.DSDBM_APCO_TRUNKED_CC_RX_FREQUENCY].SetValueLong(recordNumber,
-                ccRssi.Fields[Torso.DSDBM_APCO_TRUNKED_CC_CHANNEL_AND_RSSI_CUTOFF.DSDBM_APCO_CC_RX_FREQ_UI]
-                .GetValueString(recordNumber).ConvertMHzToHz());
+                CommonGlobals.ConvertMHzToHz(ccRssi.Fields[Torso.DSDBM_APCO_TRUNKED_CC_CHANNEL_AND_RSSI_CUTOFF.DSDBM_APCO_CC_RX_FREQ_UI]
+                .GetValueString(recordNumber)));
 
             ccRssi.Fields[Torso.DSDBM_APCO_TRUNKED_CC_CHANNEL_AND_RSSI_CUTOFF.DSDBM_APCO_TRUNKED_CC_TX_FREQUENCY].SetValueLong(recordNumber,
-                ccRssi.Fields[Torso.DSDBM_APCO_TRUNKED_CC_CHANNEL_AND_RSSI_CUTOFF.DSDBM_APCO_CC_TX_FREQ_UI]
-                .GetValueString(recordNumber).ConvertMHzToHz());
+                CommonGlobals.ConvertMHzToHz(ccRssi.Fields[Torso.DSDBM_APCO_TRUNKED_CC_CHANNEL_AND_RSSI_CUTOFF.DSDBM_APCO_CC_TX_FREQ_UI]
+                .GetValueString(recordNumber)));
 
             ccRssi.Fields[Torso.DSDBM_APCO_TRUNKED_CC_CHANNEL_AND_RSSI_CUTOFF.DSDBM_APCO_TRUNKED_CC_CHANNEL_TYPE].SetValueLong(recordNumber,
                 ccRssi.Fields[Torso.DSDBM_APCO_TRUNKED_CC_CHANNEL_AND_RSSI_CUTOFF.DSDBM_APCO_CC_CHANNEL_TYPE_UI]

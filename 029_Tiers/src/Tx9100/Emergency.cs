@@ -725,7 +725,7 @@ namespace Tiers.Tx9100
                     int rxFreqTableRecordNumber = longRxFreqTable.Fields["ChannelIDTracker"].FindLong(emgChanIdTracker);
                     if (TierSupportHelpers.Support(tier).Compliance.IsFccComplianceEnabledAndFrequencyRestricted(
                         tier.CurrentProvider, 
-                        longRxFreqTable.Fields["ChannelTxFreqUI"].ValueString(rxFreqTableRecordNumber).CDblLocal()))
+                        CommonGlobals.CDblLocal(longRxFreqTable.Fields["ChannelTxFreqUI"].ValueString(rxFreqTableRecordNumber))))
                     {
                         string message = TerminalSupportSoftwareResources.Properties.Resources.TxOnHighPowerCannotBeEnabledBecauseTheDedicatedChannelIsAnItinerantChannel;
                         tier.Messenger.Notify(message, NotifyStyle.Warning);
@@ -758,7 +758,7 @@ namespace Tiers.Tx9100
                 {
                     if (TierSupportHelpers.Support(tier).Compliance.IsFccComplianceEnabledAndFrequencyRestricted(
                         tier.CurrentProvider,
-                        longRxFreqTable.Fields["ChannelTxFreqUI"].ValueString(channelRecord).CDblLocal()))
+                        CommonGlobals.CDblLocal(longRxFreqTable.Fields["ChannelTxFreqUI"].ValueString(channelRecord))))
                     {
                         if (warnUser)
                         {

@@ -5,6 +5,7 @@ using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using Garteno.Utilities;
 using TerminalSupportSoftwareResources;
+using TerminalSupportSoftwareResources.Properties;
 using Tiers.Common;
 using Types;
 using Types.Vector;
@@ -677,7 +678,7 @@ namespace Tiers.Tx9100
         {
             // The caller supplies the field IDs for both the mode and the reference. A clear mode
             // forces the reference to 0.
-            var dbItem = provider.Items[item];
+            var dbItem = provider.Items[(int)item];
             if (dbItem.Fields[encryptionModeUiid].get_ValueLong(recordNumber) == (long)psapcv_apcoEncryptMode_t.DSDBM_APCO_ENCRYPT_MODE_CLEAR)
             {
                 dbItem.Fields[encryptionReferenceUiid].set_ValueLong(recordNumber, (0)); //0 default value

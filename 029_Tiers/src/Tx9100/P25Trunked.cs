@@ -344,7 +344,7 @@ namespace Tiers.Tx9100
             IProvider provider = tier.CurrentProvider;
 
             DSDBM_APCO_NETWORK apcoNetwork = provider.Torso().DSDBM_APCO_NETWORK;
-            DSDBM_APCO_TRUNKED_SETUP apcoTrunked = provider.Torso().DSDBM_APCO_TRUNKED_SETUP;
+            var apcoTrunked = provider.Torso().DSDBM_APCO_TRUNKED_SETUP;
 
             var serialNumber = provider.SerialNumber.ToString();
 
@@ -1256,11 +1256,11 @@ namespace Tiers.Tx9100
         /// <returns></returns>
         public virtual Garteno.Utilities.ValidationResult ValidateTalkGroupScanGroupForDifferentTrunkingChannels(IProvider provider)
         {
-            Torso torso = provider.Torso();
+            var torso = provider.Torso();
 
             DSDBM_SCAN_GROUPS_ALL scanGroupAll = torso.DSDBM_SCAN_GROUPS_ALL;
             DSDBM_APCO_NETWORK apcoNetwork = torso.DSDBM_APCO_NETWORK;
-            DSDBM_APCO_TRUNKED_SETUP apcoTrunked = torso.DSDBM_APCO_TRUNKED_SETUP;
+            var apcoTrunked = torso.DSDBM_APCO_TRUNKED_SETUP;
             DSDBM_SCAN_GROUP_MEMBERS_IN_ZONE membersInZone = torso.DSDBM_SCAN_GROUP_MEMBERS_IN_ZONE;
             DSDBM_ZONES zones = torso.DSDBM_ZONES;
             IEnumerable<int> trunkedProfileIds = this.GetTrunkedProfileIds(provider);

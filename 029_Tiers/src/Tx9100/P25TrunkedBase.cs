@@ -102,7 +102,7 @@ namespace Tiers.Tx9100
 
             IDbItem trunkedSetup = sourceProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
 
-            networkRecords = sourceProvider.Items[(int)IPBM_Conv_Items_Enum.IPBM_Network].Fields["DSDBM_NETWORK_MODULATION_TYPE"].FindMatchesLong((long)cpapcv_networkModulationType_t.cpapcv_networkModulationType_edacsTrunked);
+            networkRecords = sourceProvider.Items[(int)IPBM_Conv_Items_Enum.IPBM_Network].Fields["DSDBM_NETWORK_MODULATION_TYPE"].FindMatchesLong((int)cpapcv_networkModulationType_t.cpapcv_networkModulationType_edacsTrunked);
             if (networkRecords.Length > 0)
             {
                 // Networks with the same system ID and WACN form one system list and end up

@@ -48,7 +48,7 @@ namespace Tiers.Tx9100
             IDbItem networkTable = tier.CurrentProvider.Items[(int)IPBM_Conv_Items_Enum.IPBM_Network];
             // Setting ignoreTrunkingKeyRequirement skips the trunking key check, so only the
             // encryption flag on the network decides.
-            return ( (ignoreTrunkingKeyRequirement || Support(tier).TrunkedNetwork.ValidateForTrunkingKey(tier, false))
+            return ( (ignoreTrunkingKeyRequirement || TierSupportHelpers.Support(tier).TrunkedNetwork.ValidateForTrunkingKey(tier, false))
                      && networkTable.Fields["DSDBM_NETWORK_APCO_USE_TG_ENCRYPTION"].get_ValueLong(recordNumber) == 1);
         }
 

@@ -198,7 +198,7 @@ namespace Tiers.Tx9100
             {
                 //if this is a mobile and the IO setting is assigned
 
-                if (IsMobile(tier) && TierSupportHelpers.Support(tier).ProgrammableIO.IsInputActionAssigned(tier.CurrentProvider,
+                if (tier.IsMobile() && TierSupportHelpers.Support(tier).ProgrammableIO.IsInputActionAssigned(tier.CurrentProvider,
                     uiprio_inputTriggeredActions_t.uiprio_INPUT_TRIGGERED_ACTION_ACTIVATE_REPEATER))
                 {
                     //pop up a message
@@ -240,7 +240,7 @@ namespace Tiers.Tx9100
             TierSupportHelpers.Support(tier).Menu.SetMenuItemState(tier.CurrentProvider, uichwm_menuActionId_t.uichwm_MENU_ACTION_ACTIVATE_REPEATER,
                     dsdbm_enable_t.False, TierSupportHelpers.Support(tier).Menu.GetMultiConvOrP25Item(tier.CurrentProvider));
 
-            if (IsMobile(tier))
+            if (tier.IsMobile())
             {
                 TierSupportHelpers.Support(tier).ProgrammableIO.DisableInputActionIfPresent(tier,
                         uiprio_inputTriggeredActions_t.uiprio_INPUT_TRIGGERED_ACTION_ACTIVATE_REPEATER);

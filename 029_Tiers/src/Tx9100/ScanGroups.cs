@@ -39,7 +39,7 @@ namespace Tiers.Tx9100
 
 			// The lookup is keyed by zone and group number together, because group numbers repeat
 			// across zones.
-			ValidationResult<int> scanMemberOfOtherScanGroup = IsGroupMemberOfOtherGroup(tier.CurrentProvider, deletedScanNumber, deletedScanGroupZone);
+			var scanMemberOfOtherScanGroup = IsGroupMemberOfOtherGroup(tier.CurrentProvider, deletedScanNumber, deletedScanGroupZone);
 
 			if (scanMemberOfOtherScanGroup.Successful)
 			{

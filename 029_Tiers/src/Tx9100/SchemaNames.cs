@@ -210,7 +210,7 @@ namespace Tiers.Tx9100
         internal const string DSDBM_TALKGROUP_FAILSOFT_TX_FREQUENCY = "DSDBM_TALKGROUP_FAILSOFT_TX_FREQUENCY";
         internal const string DSDBM_TALKGROUP_FALLBACK_CHANNEL = "DSDBM_TALKGROUP_FALLBACK_CHANNEL";
         internal const string DSDBM_TALKGROUP_FALLBACK_ENABLE = "DSDBM_TALKGROUP_FALLBACK_ENABLE";
-        internal const int DSDBM_TALKGROUP_ID = (int)dsdbm_items_main.DSDBM_TALKGROUP_ID;
+        internal const string DSDBM_TALKGROUP_ID = "DSDBM_TALKGROUP_ID";
         internal const string DSDBM_TALKGROUP_INDIVIDUAL_IDENT = "DSDBM_TALKGROUP_INDIVIDUAL_IDENT";
         internal const string DSDBM_TALKGROUP_INDIVIDUAL_PREFIX = "DSDBM_TALKGROUP_INDIVIDUAL_PREFIX";
         internal const string DSDBM_TALKGROUP_MEMBER_SET_ID = "DSDBM_TALKGROUP_MEMBER_SET_ID";
@@ -242,7 +242,7 @@ namespace Tiers.Tx9100
         internal const string DSDBM_VIRTUAL_TG_TX_FREQ_UI = "DSDBM_VIRTUAL_TG_TX_FREQ_UI";
         internal const string DSDBM_WORKGROUPS_NETWORK_ID = "DSDBM_WORKGROUPS_NETWORK_ID";
         internal const string DSDBM_WORKGROUP_HIDDEN = "DSDBM_WORKGROUP_HIDDEN";
-        internal const int DSDBM_ZONE_ID = (int)dsdbm_items_main.DSDBM_ZONE_ID;
+        internal const string DSDBM_ZONE_ID = "DSDBM_ZONE_ID";
         internal const string DSDBM_ZONE_LABEL = "DSDBM_ZONE_LABEL";
         internal const string ScanType = "ScanType";
         internal const string ZoneID = "ZoneID";

@@ -25,7 +25,7 @@ namespace Tiers.Tx9100
         {
             IDbItem virtualTalkgroupItem = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_TALKGROUP];
             int[] virtualTalkgroupRecNums = null;
-            if (virtualTalkgroupItem.GetMatchingValuesListLong(dsdbm_fields.DSDBM_VIRTUAL_TG_ENCRYPTION_MODE, new[] { 2, 1 }, out virtualTalkgroupRecNums))
+            if (virtualTalkgroupItem.GetMatchingValuesListLong(dsdbm_fields.DSDBM_VIRTUAL_TG_ENCRYPTION_MODE, new[] { 2, 1 }, ref virtualTalkgroupRecNums))
             {
                 foreach (var rec in virtualTalkgroupRecNums)
                 {
@@ -54,7 +54,7 @@ namespace Tiers.Tx9100
             var provider = tier.CurrentProvider;
             if (provider.Items[(int)dsdbm_items_main.DSDBM_PROTOCOL_TALKGROUP].FindMatches(
                     new[] { dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_ZONE, dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL },
-                    new object[] { zoneId, channelNumber }, out virtualTalkgroupRecNums))
+                    new object[] { zoneId, channelNumber }, ref virtualTalkgroupRecNums))
             {
                 // The global data item holds a single record, so record 1 is always read.
                 if (provider.Items[(int)dsdbm_items_main.DSDBM_APCO_GLOBALDATA_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_GLOBAL_ENABLE_INFRASTRUCTURE_FAILSOFT].ValueLong(1) == 0)
@@ -214,7 +214,7 @@ namespace Tiers.Tx9100
             talkgroupItem = provider.Items[(int)dsdbm_items_main.DSDBM_NETWORK_TALKGROUP_SET_VFIELD];
             // When the new list is not found among the talkgroup sets, no check runs and the
             // change is accepted.
-            if (provider.Items[(int)dsdbm_items_main.DSDBM_APCO_TALKGROUP_SET_VFIELD].FindMatchesLong(dsdbm_fields.DSDBM_TALKGROUP_SET_ID, talkgroupSetId, out matches))
+            if (provider.Items[(int)dsdbm_items_main.DSDBM_APCO_TALKGROUP_SET_VFIELD].FindMatchesLong(dsdbm_fields.DSDBM_TALKGROUP_SET_ID, talkgroupSetId, ref matches))
             {
                 string tagLabel = provider.Field(dsdbm_fields.DSDBM_TALKGROUP_SET_VFIELD_LABEL).ValueString(matches[0]);
 
@@ -409,7 +409,7 @@ namespace Tiers.Tx9100
             for (int i = 1, count = destProvider.Items[(int)dsdbm_items_main.DSDBM_APCO_TALKGROUP_SET_VFIELD].RecordCount; i <= count; i++)
             {
                 int DSDBM_APCO_TALKGROUP_SET_ID = DSDBM_APCO_CONVENTIONAL_TALKGROUP_SET_ID.ValueLong(i);
-                if (DSDBM_APCO_CONVENTIONAL_TALKGROUP_MEMBER_SET_ID.FindMatchesLong(DSDBM_APCO_TALKGROUP_SET_ID, out matches) && matches.Length > 16)
+                if (DSDBM_APCO_CONVENTIONAL_TALKGROUP_MEMBER_SET_ID.FindMatchesLong(DSDBM_APCO_TALKGROUP_SET_ID, ref matches) && matches.Length > 16)
                 {
                     return false;
                 }
@@ -558,6 +558,11 @@ namespace Tiers.Tx9100
         {
             return IsCurrentSet(provider, p => p.Torso().DSDBM_TALKGROUP_SET,
                     talkgroupSet => talkgroupSet.DSDBM_TALKGROUP_SET_PROTOCOL_SELECTOR , dsdbm_protoType_t.DSDBM_PT_P25);
+        }
+
+        public bool IsCurrentListUsedByProtectedTrunkNetwork(ITier tier)
+        {
+            return IsListUsedByProtectedTrunkNetwork(tier, GetCurrentListId(tier.CurrentProvider));
         }
     }
 }

@@ -337,7 +337,7 @@ namespace Tiers.Tx9100
                 case uichwm_menuActionId_t.uichwm_scanMenuToggle:
                     // When item 220 is absent the rule is skipped. When its selector value is 5,
                     // turning scan off is refused.
-                    if (tier.CurrentProvider.Items.Exists(220) && ((tier.CurrentProvider.Items[220].Fields["DSDBM_3WAY_SELECTOR_ASSIGNMENT"].ValueLong() == 5) && !newState))
+                    if (tier.CurrentProvider.Items.Exists(220) && ((tier.CurrentProvider.Items[220].Fields["DSDBM_3WAY_SELECTOR_ASSIGNMENT"].ValueLong(1) == 5) && !newState))
                     {
                         tier.Messenger.Notify(TerminalSupportSoftwareResources.Properties.Resources.CannotAssignMenuToScanningAsThe3WaySelectorHasAlreadyBeenAssigned, NotifyStyle.Information);
                         return false;

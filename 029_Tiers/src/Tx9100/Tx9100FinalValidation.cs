@@ -27,10 +27,10 @@ namespace Tiers.Tx9100
 
             // Australian compliance cannot be used with band value 8. The failure message names
             // the band code selected in item 34.
-            if (tier.CurrentProvider.Field("Band_t9k").ValueLong() == 8 &&
-                tier.CurrentProvider.Field("DSDBM_GLOBAL_STANDARDS_COMPLIANCE").ValueLong() == 2)
+            if (tier.CurrentProvider.Field("Band_t9k").ValueLong(1) == 8 &&
+                tier.CurrentProvider.Field("DSDBM_GLOBAL_STANDARDS_COMPLIANCE").ValueLong(1) == 2)
             {
-                var selectedBand = (pcapps_radiobands_t)tier.CurrentProvider.Items[34].Fields["Band"].ValueLong();
+                var selectedBand = (pcapps_radiobands_t)tier.CurrentProvider.Items[34].Fields["Band"].ValueLong(1);
                 results.Add(Result.Failure(Resources.AustralianComplianceStandardsAreNotAvailableFor_Band, selectedBand.GetBandCode(tier.CurrentProvider)));
             }
 
@@ -52,7 +52,7 @@ namespace Tiers.Tx9100
 
             results.AddRange(tierSupport.ProgrammableIO.FinalValidation(tier));
 
-            tierSupport.Channels.ValidateChannelFreedIndicator(tier, tier.CurrentProvider.Field("DSDBM_CHANNEL_FREED_INDIC").ValueLong(), true);
+            tierSupport.Channels.ValidateChannelFreedIndicator(tier, tier.CurrentProvider.Field("DSDBM_CHANNEL_FREED_INDIC").ValueLong(1), true);
 
             tierSupport.ProgrammableIO.FinalValidateActiveState(tier);
 
@@ -76,7 +76,7 @@ namespace Tiers.Tx9100
                 results.AddRange(tierSupport.SixteenWaySelector.FinalValidateAllSelectorChannels(tier));
                 // The 3-way selector encryption check runs only when the assignment value in item
                 // 220 is 1.
-                if (tier.CurrentProvider.Items[220].Fields["DSDBM_3WAY_SELECTOR_ASSIGNMENT"].ValueLong() == 1)
+                if (tier.CurrentProvider.Items[220].Fields["DSDBM_3WAY_SELECTOR_ASSIGNMENT"].ValueLong(1) == 1)
                 {
                     results.Add(tierSupport.SixteenWaySelector.FinalValidate3WaySelectorEncryptionSetting(tier));
                 }
@@ -88,7 +88,7 @@ namespace Tiers.Tx9100
 
             // Channel and group numbers only need to be unique across zones when across-zone
             // channel dialling is on.
-            if (tier.CurrentProvider.Items[38].Fields["DSDBM_ACROSS_ZONE_CHANNEL_DIALLING"].ValueLong() == 1)
+            if (tier.CurrentProvider.Items[38].Fields["DSDBM_ACROSS_ZONE_CHANNEL_DIALLING"].ValueLong(1) == 1)
             {
                 results.Add(tierSupport.Channels.EnsureChannelAndGroupNumbersUniqueAcrossZones(tier));
             }

@@ -90,7 +90,7 @@ namespace Tiers.Tx9100
 
                 case "USRCTLAPCOANALOG":
                     // Signalling type is read for the network shown on the page, not for record 1.
-                    var networkNr = tier.CurrentProvider.Field("CurrentNetworkNr").ValueLong();
+                    var networkNr = tier.CurrentProvider.Field("CurrentNetworkNr").ValueLong(1);
                     var signallingType = tier.CurrentProvider.Items[21]
                                              .Fields["SignallingType"].ValueLong(networkNr);
                     // Signalling type 2 only refreshes filtered DTMF sequences and cannot fail.

@@ -19,7 +19,7 @@ namespace Tiers.Tx9100
                     // Key types are refreshed before the trunked network reacts to the current
                     // profile, because it depends on them.
                     TierSupportHelpers.Support(tier).ChannelProfile.RefreshAllProfileKeyTypes(tier);
-                    TierSupportHelpers.Support(tier).TrunkedNetwork.OnChangeChannelProfile(tier, tier.CurrentProvider.Field("CURRENTNETWORKNR").ValueLong());
+                    TierSupportHelpers.Support(tier).TrunkedNetwork.OnChangeChannelProfile(tier, tier.CurrentProvider.Field("CURRENTNETWORKNR").ValueLong(1));
                     break;
 
                 case "usrctlTalkGroupsAPCO":
@@ -32,7 +32,7 @@ namespace Tiers.Tx9100
                 case "usrctlChannelsApco9400":
                 case "usrctlChannelsMulti":
                     // Channel state is refreshed for the channel that is currently selected.
-                    TierSupportHelpers.Support(tier).Channels.OnChangeChannel(tier, tier.CurrentProvider.Field("CURRENTCHANNELNR").ValueLong());
+                    TierSupportHelpers.Support(tier).Channels.OnChangeChannel(tier, tier.CurrentProvider.Field("CURRENTCHANNELNR").ValueLong(1));
                     break;
             }
 

@@ -47,7 +47,7 @@ namespace Tiers.Tx9100
             var cibItem = provider.Items[7];
             var channelItem = provider.Items[5];
 
-            var currentZoneNumber = provider.Field("DSDBM_CURRENT_ZONE_NR").ValueLong();
+            var currentZoneNumber = provider.Field("DSDBM_CURRENT_ZONE_NR").ValueLong(1);
             var currentZoneId = zoneItem.Fields["DSDBM_ZONE_ID"].ValueLong(currentZoneNumber);
             // Counts CIB records whose zone ID equals the ID of the current zone.
             var cibChannelsInZone = cibItem.CountMatchesLong("DSDBM_CIB_ZONE_ID", currentZoneId);

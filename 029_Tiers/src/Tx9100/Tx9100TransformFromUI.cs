@@ -41,11 +41,11 @@ namespace Tiers.Tx9100
                         goto case 701;
                     }
 
-                    TierSupportHelpers.Support(tier).ScanGroups.SetChannelIndex(tier, provider, field, recordNumber);
+                    TierSupportHelpers.Support(tier).ScanGroups.SetChannelIndex(tier, provider, path, recordNumber);
                     goto case 701;
                 case 734:
                 case 735:
-                    TierSupportHelpers.Support(tier).ScanGroups.SetChannelIndex(tier, provider, field, recordNumber);
+                    TierSupportHelpers.Support(tier).ScanGroups.SetChannelIndex(tier, provider, path, recordNumber);
                     goto case 701;
                 case 740:
                     var itemP25 = tier.CurrentProvider.Items[9];

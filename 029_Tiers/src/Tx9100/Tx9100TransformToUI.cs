@@ -22,7 +22,7 @@ namespace Tiers.Tx9100
                 case 733:
                 case 734:
                 case 735:
-                    TierSupportHelpers.Support(tier).ScanGroups.GetChannelIndex(provider, field, recordNumber);
+                    TierSupportHelpers.Support(tier).ScanGroups.GetChannelIndex(provider, path, recordNumber);
                     return true;
                 case 740:
                     var itemP25 = tier.CurrentProvider.Items[9];

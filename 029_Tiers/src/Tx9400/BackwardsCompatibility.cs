@@ -481,7 +481,7 @@ namespace Tiers.Tx9400
                     }
 
                     TierSupportHelpers.Support(tier).ChannelProfiles.BackwardsCompatibilityHandlePhoneCallListRenamesToApco(sourceProvider, destProvider);
-                    TierSupportHelpers.SupportBase(tier).T8200.AudibleIndicators.BackwardsCompatibilityMigrateToConfidenceTonesFlag(sourceProvider, destProvider);
+                    tier.SupportBase().T8200.AudibleIndicators.BackwardsCompatibilityMigrateToConfidenceTonesFlag(sourceProvider, destProvider);
                     break;
 
                 case "TM9400.0137->TM9400.0155":
@@ -493,7 +493,7 @@ namespace Tiers.Tx9400
                         TierSupportHelpers.Support(tier).KeySettings.RemoveActionFromTorsoKeySettings(destProvider, uicmpa_radioProgrammableActionType_t.uicmpa_radioProgrammableActionType_confEncrypt);
                     }
 
-                    TierSupportHelpers.SupportBase(tier).T8200.AudibleIndicators.BackwardsCompatibilityMigrateFromConfidenceTonesFlag(sourceProvider, destProvider);
+                    tier.SupportBase().T8200.AudibleIndicators.BackwardsCompatibilityMigrateFromConfidenceTonesFlag(sourceProvider, destProvider);
                     TierSupportHelpers.Support(tier).KeySettings.BackwardsCompatibilityMigrateCustomLongPressDuration(destProvider);
                     TierSupportHelpers.Support(tier).ChannelProfiles.BackwardsCompatibilityHandlePhoneCallListRenamesFromApco(sourceProvider, destProvider);
                     backwardsCompatibility.RebuildAnnunciatorIndicators(destProvider);
@@ -515,12 +515,12 @@ namespace Tiers.Tx9400
                         return false;
                     }
 
-                    TierSupportHelpers.SupportBase(tier).T8200.Startup.BackwardsCompatibilityMigrateFromSplitStartupOptions(sourceProvider, destProvider);
+                    tier.SupportBase().T8200.Startup.BackwardsCompatibilityMigrateFromSplitStartupOptions(sourceProvider, destProvider);
                     break;
 
                 case "TM9400.0155->TM9400.0163":
                 case "TP9400.0155->TP9400.0163":
-                    TierSupportHelpers.SupportBase(tier).T8200.Startup.BackwardsCompatibilityMigrateToSplitStartupOptions(sourceProvider, destProvider);
+                    tier.SupportBase().T8200.Startup.BackwardsCompatibilityMigrateToSplitStartupOptions(sourceProvider, destProvider);
                     break;
 
                 // Take Network RF Networks out of Network Pointer

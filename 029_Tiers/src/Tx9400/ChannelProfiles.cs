@@ -37,9 +37,8 @@ namespace Tiers.Tx9400
 
             // If we can't validate the value, don't proceed.
             object modulationTypeValue = modulationType;
-            // The delegate validator may reject the value or replace it through the ref argument,
-            // so the result is read back before it is used.
-            if (!delegateTier.Validator.ValidatingByUIID("DSDBM_NETWORK_MODULATION_TYPE", ref modulationTypeValue, recordNumber))
+            // The delegate validator may reject the value.
+            if (!delegateTier.Validator.ValidatingByUIID("DSDBM_NETWORK_MODULATION_TYPE", modulationTypeValue, recordNumber))
             {
                 return false;
             }

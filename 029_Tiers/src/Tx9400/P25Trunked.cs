@@ -49,7 +49,7 @@ namespace Tiers.Tx9400
 
         private FieldRange GetOutOfServiceRepeatIntervalRange(IProvider provider)
         {
-            var fieldRange = provider.DSDBM_UI().DSDBM_TRUNKED_OUT_OF_SERVICE_REPEAT_INTERVAL;
+            var fieldRange = provider.Torso().DSDBM_UI.DSDBM_TRUNKED_OUT_OF_SERVICE_REPEAT_INTERVAL;
             // The minimum is forced to 5, overriding the schema minimum, while max and step come
             // from the schema field.
             return new FieldRange(5, (long)fieldRange.Max, (int)fieldRange.Step, true);
@@ -57,7 +57,7 @@ namespace Tiers.Tx9400
 
         private bool IsIndividualInCallTimerEnabled(IProvider provider, int recordNumber)
         {
-            return provider.DSDBM_APCO_NETWORK()[recordNumber].DSDBM_NETWORK_INDIVIDUAL_IN_CALL_TIMER_ENABLED == dsdbm_enable_t.Yes;
+            return provider.Torso().DSDBM_APCO_NETWORK[recordNumber].DSDBM_NETWORK_INDIVIDUAL_IN_CALL_TIMER_ENABLED == dsdbm_enable_t.Yes;
         }
 
         private bool IsOtapProfileEnabled(IProvider provider, int recordNumber)
@@ -77,7 +77,7 @@ namespace Tiers.Tx9400
         {
             if (oldValue == cpapcv_networkModulationType_t.Direct)
             {
-                provider.DSDBM_APCO_TRUNKED_SETUP().DSDBM_APCO_TRUNKED_AVAILABILITY_CHECK.ResetToDefault(recordNumber);
+                provider.Torso().DSDBM_APCO_TRUNKED_SETUP.DSDBM_APCO_TRUNKED_AVAILABILITY_CHECK.ResetToDefault(recordNumber);
             }
         }
 
@@ -90,7 +90,7 @@ namespace Tiers.Tx9400
         {
             if (GetModulationType(provider, recordNumber) == cpapcv_networkModulationType_t.Direct)
             {
-                var network = provider.DSDBM_APCO_NETWORK()[recordNumber];
+                var network = provider.Torso().DSDBM_APCO_NETWORK[recordNumber];
 
                 network.DSDBM_APCO_CALL_HANG_TIME = 0;
                 network.DSDBM_NETWORK_INDIVIDUAL_IN_CALL_TIMER_DURATION = 0;
@@ -112,12 +112,12 @@ namespace Tiers.Tx9400
 
         public virtual bool IsRadioAuthenticationEnabled(IProvider provider)
         {
-            return provider.DSDBM_APCO_GLOBAL()[1].DSDBM_APCO_GLOBAL_RADIO_AUTHENTICATION == dsdbm_enable_t.Yes;
+            return provider.Torso().DSDBM_APCO_GLOBAL[1].DSDBM_APCO_GLOBAL_RADIO_AUTHENTICATION == dsdbm_enable_t.Yes;
         }
 
         public FieldRange GetHuntSuspensionThresholdRange(IProvider provider)
         {
-            var field = provider.DSDBM_APCO_TRUNKED_SETUP().DSDBM_APCO_TRUNKED_HUNT_SUSPENSION_THRESHOLD;
+            var field = provider.Torso().DSDBM_APCO_TRUNKED_SETUP.DSDBM_APCO_TRUNKED_HUNT_SUSPENSION_THRESHOLD;
 
             // The maximum is capped at -40, with min and step taken from the schema field.
             return new FieldRange((long)field.Min, -40, (int)field.Step, true);
@@ -125,13 +125,13 @@ namespace Tiers.Tx9400
 
         public virtual ValidationResult FinalValidatePhase2Operation(IProvider provider)
         {
-            var channelIdLists = provider.DSDBM_APCO_TRUNKED_CHANNELIDS();
-            var trunkedSetup = provider.DSDBM_APCO_TRUNKED_SETUP();
+            var channelIdLists = provider.Torso().DSDBM_APCO_TRUNKED_CHANNELIDS;
+            var trunkedSetup = provider.Torso().DSDBM_APCO_TRUNKED_SETUP;
 
             // Invalidate if an apco network doesn't have phase 2 operation enabled, and one of the channel lists being referenced includes phase 2 channels
             if (GetTrunkedNetworkRecords(provider).Any(recordNumber => !IsPhase2OperationEnabled(provider, recordNumber) && Phase2ChannelsExist(channelIdLists, trunkedSetup[recordNumber].DSDBM_APCO_TRUNKED_CHANNELID_LIST_ID)))
             {
-                string phase2Channels = channelIdLists.DSDBM_APCO_TRUNKED_CHANNEL_TYPE.GetEnumString((long)cpapcv_trunkedChannelType_t.Phase2);
+                string phase2Channels = channelIdLists.DSDBM_APCO_TRUNKED_CHANNEL_TYPE.GetEnumString((int)cpapcv_trunkedChannelType_t.Phase2);
                 return Result.Failure(Resources.P25Phase2OperationInvalidBecauseThereAreChannelsOfType_, phase2Channels);
             }
 
@@ -189,8 +189,8 @@ namespace Tiers.Tx9400
 
         internal void ForwardsCompatibilityMigrateToInCallTimerFields(IProvider provider)
         {
-            var network = provider.DSDBM_APCO_NETWORK();
-            var setup = provider.DSDBM_APCO_TRUNKED_SETUP();
+            var network = provider.Torso().DSDBM_APCO_NETWORK;
+            var setup = provider.Torso().DSDBM_APCO_TRUNKED_SETUP;
 
             foreach (var networkRow in network)
             {
@@ -223,9 +223,9 @@ namespace Tiers.Tx9400
         /// </summary>
         internal bool BackwardsCompatibilityMigrateFromInCallTimerFields(IProvider sourceProvider, IProvider destProvider)
         {
-            var sourceNetwork = sourceProvider.DSDBM_APCO_NETWORK();
-            var destNetwork = destProvider.DSDBM_APCO_NETWORK();
-            var setup = sourceProvider.DSDBM_APCO_TRUNKED_SETUP();
+            var sourceNetwork = sourceProvider.Torso().DSDBM_APCO_NETWORK;
+            var destNetwork = destProvider.Torso().DSDBM_APCO_NETWORK;
+            var setup = sourceProvider.Torso().DSDBM_APCO_TRUNKED_SETUP;
 
             var cmp = Resources.FormName_usrctlAPCOP25Common;
             var nmt = Resources.FormName_usrctlNetworksApco;
@@ -285,7 +285,7 @@ namespace Tiers.Tx9400
             if (toCheck.get_ValueLong(recordNumber) != 0)
             {
                 provider.Messenger.Notify(Resources._MustBeSetTo_On_ProfilesInTheTargetDatabaseVersionPleaseUpdate_, NotifyStyle.Automatic,
-                    formName.FormJoin(toCheck.GetFieldLabel()), 0, provider.DSDBM_APCO_NETWORK().DSDBM_NETWORK_MODULATION_TYPE.GetEnumString((int)cpapcv_networkModulationType_t.Direct));
+                    formName.FormJoin(toCheck.GetFieldLabel()), 0, provider.Torso().DSDBM_APCO_NETWORK.DSDBM_NETWORK_MODULATION_TYPE.GetEnumString((int)cpapcv_networkModulationType_t.Direct));
                 return false;
             }
 
@@ -299,7 +299,7 @@ namespace Tiers.Tx9400
                 return true;
             }
 
-            var fieldName = provider.DSDBM_APCO_GLOBAL().DSDBM_APCO_GLOBAL_RADIO_AUTHENTICATION.GetFieldLabel();
+            var fieldName = provider.Torso().DSDBM_APCO_GLOBAL.DSDBM_APCO_GLOBAL_RADIO_AUTHENTICATION.GetFieldLabel();
             provider.Messenger.Notify(Resources.MenuItemRequiresFieldToBeEnabled, NotifyStyle.Automatic, fieldName, Resources.FormName_usrctlAPCOP25Trunked9400);
             return false;
         }

@@ -21,8 +21,8 @@ namespace Tiers.Tx9400
         internal const string DSDBM_NETWORK_INDIVIDUAL_CALL_TX_ENABLE = "DSDBM_NETWORK_INDIVIDUAL_CALL_TX_ENABLE";
         internal const string DSDBM_NETWORK_INDIVIDUAL_IN_CALL_TIMER_DURATION = "DSDBM_NETWORK_INDIVIDUAL_IN_CALL_TIMER_DURATION";
         internal const string DSDBM_NETWORK_MODULATION_TYPE = "DSDBM_NETWORK_MODULATION_TYPE";
-        internal const int DSDBM_NETWORK_TRU_PROFILE_ID = (int)dsdbm_items_main.DSDBM_NETWORK_TRU_PROFILE_ID;
-        internal const int DSDBM_TRU_ENABLED = (int)dsdbm_items_main.DSDBM_TRU_ENABLED;
+        internal const string DSDBM_NETWORK_TRU_PROFILE_ID = "DSDBM_NETWORK_TRU_PROFILE_ID";
+        internal const string DSDBM_TRU_ENABLED = "DSDBM_TRU_ENABLED";
     }
 
     /// <summary>

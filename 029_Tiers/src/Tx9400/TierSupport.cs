@@ -88,7 +88,7 @@ namespace Tiers.Tx9400
 
             this.Emergency = new Common.Emergency(this.BackwardsCompatibility, this.ChannelProfiles, this.LocationServices, this.KeySettings);
 
-            this.Zones = new Zones(this.BackwardsCompatibility);
+            this.Zones = new T8200.Zones(this.BackwardsCompatibility);
 
             this.AutoManualMode = new AutoManualMode(
                 this.BackwardsCompatibility,
@@ -166,7 +166,7 @@ namespace Tiers.Tx9400
             this.TierHooks.AddFeatureModule(new T8200.NetworkAddressTranslation());
             this.TierHooks.AddFeatureModule(this.SerialPortSettings);
             this.TierHooks.AddFeatureModule(new Common.UserInterface.StartupShutdown());
-            this.TierHooks.AddFeatureModule(new Wifi(this.AlphaLabelUtil, new IPAddressUtil()));
+            this.TierHooks.AddFeatureModule(new Common.Wifi(this.AlphaLabelUtil, new IPAddressUtil()));
             this.TierHooks.AddFeatureModule(new Common.UserInterface.Display());
             this.TierHooks.AddFeatureModule(new Common.Symbols());
             this.TierHooks.AddFeatureModule(frequencyBandsFeatureModule);

@@ -15,6 +15,22 @@ namespace Tiers.TxDmr
 {
   public partial class TrunkedUserInterface : IFeatureModule
   {
+    /// <summary>
+    /// Idle display options that show workgroups, which only the zone and workgroup UI offers.
+    /// </summary>
+    public static IEnumerable<uichwm_mptIdleDisplay_t> IdleOptionsDependentOnUseWorkgroupUI
+    {
+      get
+      {
+        return new[]
+          {
+            uichwm_mptIdleDisplay_t.UICHWM_MPT_IDLE_DISPLAY_ZONE_AND_WORKGROUP,
+            uichwm_mptIdleDisplay_t.UICHWM_MPT_IDLE_DISPLAY_WORKGROUP_AND_ZONE,
+            uichwm_mptIdleDisplay_t.UICHWM_MPT_IDLE_DISPLAY_WORKGROUP,
+          };
+      }
+    }
+
     public void Initialize(ITierHooks tierHooks)
     {
       tierHooks.RegisterFinalValidationHandler(FinalValidateIdleDisplay);
@@ -61,21 +77,21 @@ namespace Tiers.TxDmr
 
     bool BackwardsCompatibilityCheckDisplayLastGroupCall(IProvider provider)
     {
-      return Support(provider).BackwardsCompatibility.EnsureFieldNotSet(provider, "DSDBM_MPT_DISPLAY_LAST_INCOMING_GROUP_CALL", Resources.FormName_usrctlMPTUIPreferencesDmr);
+      return TierSupportHelpers.Support(provider).BackwardsCompatibility.EnsureFieldNotSet(provider, "DSDBM_MPT_DISPLAY_LAST_INCOMING_GROUP_CALL", Resources.FormName_usrctlMPTUIPreferencesDmr);
     }
 
     bool BackwardsCompatibilityCheckTalkerIdFields(IProvider provider)
     {
       // The && short-circuits: if the first field check fails, the second is not run.
       return
-        Support(provider).BackwardsCompatibility.EnsureFieldNotSet(provider, "DSDBM_DMR_LIMIT_TALKER_ID_DISPLAY_TO_ALIAS", Resources.FormName_usrctlMPTUIPreferencesDmr) &&
-        Support(provider).BackwardsCompatibility.EnsureFieldNotSet(provider, "DSDBM_DMR_TALKER_ID_DISPLAY_EXTENSION_ENABLED", Resources.FormName_usrctlMPTUIPreferencesDmr);
+        TierSupportHelpers.Support(provider).BackwardsCompatibility.EnsureFieldNotSet(provider, "DSDBM_DMR_LIMIT_TALKER_ID_DISPLAY_TO_ALIAS", Resources.FormName_usrctlMPTUIPreferencesDmr) &&
+        TierSupportHelpers.Support(provider).BackwardsCompatibility.EnsureFieldNotSet(provider, "DSDBM_DMR_TALKER_ID_DISPLAY_EXTENSION_ENABLED", Resources.FormName_usrctlMPTUIPreferencesDmr);
     }
 
     public virtual void ModifyDependentMptDisplayFieldsIncoming(IProvider provider, string uiid, string otherUiid)
     {
-      var newValue = provider.Field(uiid).ValueLong;
-      var otherValue = provider.Field(otherUiid).ValueLong;
+      var newValue = provider.Field(uiid).ValueLong(1);
+      var otherValue = provider.Field(otherUiid).ValueLong(1);
 
       // The incoming display counts as disabled only when both fields are 0; a nonzero value in
       // either one keeps it enabled.
@@ -86,7 +102,7 @@ namespace Tiers.TxDmr
 
     public virtual void ModifyDependentMptDisplayFieldsDialled(IProvider provider)
     {
-      bool newValueIsDisabled = (provider.Field("DSDBM_MPT_DISPLAY_LAST_DIALLED_CALL").ValueLong == 0);
+      bool newValueIsDisabled = (provider.Field("DSDBM_MPT_DISPLAY_LAST_DIALLED_CALL").ValueLong(1) == 0);
 
       ModifyDependentMptDisplayFields(provider, "DSDBM_MPT_PTT_LAST_DIALLED_CALL", "DSDBM_MPT_LAST_DIALLED_CALL_DISPLAY_TIME", newValueIsDisabled);
     }
@@ -98,16 +114,16 @@ namespace Tiers.TxDmr
       // The PTT last call flag can be 1 only when a PTT press call setup is enabled; otherwise it
       // is always forced to 0, whatever the display setting.
       if (IsPTTPressCallSetupEnabled(provider))
-        headUser.Fields[pttLastCallFieldId].ValueLong = newValueIsDisabled ? 0 : 1;
+        headUser.Fields[pttLastCallFieldId].ValueLong(1, newValueIsDisabled ? 0 : 1);
       else
-        headUser.Fields[pttLastCallFieldId].ValueLong = 0;
+        headUser.Fields[pttLastCallFieldId].ValueLong(1, 0);
 
       // The display time is reset only when the display is disabled. Enabling it leaves whatever
       // time was set before.
       if (newValueIsDisabled)
       {
         var displayTimeField = headUser.Fields[displayTimeFieldId];
-        displayTimeField.ValueLong = displayTimeField.DefaultValueLong;
+        displayTimeField.ValueLong(1, displayTimeField.DefaultValueLong);
       }
     }
 
@@ -117,15 +133,15 @@ namespace Tiers.TxDmr
       // EnforcePTTLastCallRestrictions can clear them again.
       var headUser = destProvider.HeadPartition.Items[100];
 
-      headUser.Fields["DSDBM_MPT_PTT_LAST_DIALLED_CALL"].ValueLong = 1;
-      headUser.Fields["DSDBM_MPT_PTT_LAST_INCOMING_CALL"].ValueLong = 1;
+      headUser.Fields["DSDBM_MPT_PTT_LAST_DIALLED_CALL"].ValueLong(1, 1);
+      headUser.Fields["DSDBM_MPT_PTT_LAST_INCOMING_CALL"].ValueLong(1, 1);
     }
 
     public virtual bool ValidateIdleDisplayAgainstUseWorkgroupUiSetting(ITier tier, uichwm_mptIdleDisplay_t idleDisplay)
     {
       var headUserIdleDisplay = tier.CurrentProvider.Items[(int)dsdbm_items_head.HEAD_USER_IDLE_DISPLAY];
 
-      if (headUserIdleDisplay.Fields["DSDBM_MPT_USE_ZONE_WORKGROUP_UI"].ValueLong == 1)
+      if (headUserIdleDisplay.Fields["DSDBM_MPT_USE_ZONE_WORKGROUP_UI"].ValueLong(1) == 1)
       {
         if (idleDisplay == uichwm_mptIdleDisplay_t.Option_167_Favorite_Zones)
         {
@@ -159,19 +175,19 @@ namespace Tiers.TxDmr
     public void ResetRawItemsToDefaultsIfRequiresWorkgroupUI(IProvider provider)
     {
       var quickAccessMenu = provider.HeadPartition.Items[(int)dsdbm_items_head.HEAD_USER].Fields["DSDBM_MPT_QUICK_ACCESS_MENU"];
-      var quickAccessMenuValue = (uichwm_mptQuickAccessMenu_t)quickAccessMenu.ValueLong;
+      var quickAccessMenuValue = (uichwm_mptQuickAccessMenu_t)quickAccessMenu.ValueLong(1);
       // Each of the three settings is reset to its default only if its current value needs the
       // workgroup UI. Values that don't are left as they are.
-      if (Support(provider).KeySettings.QuickAccessMenuItemsRequiringUseWorkgroupUI.Contains(quickAccessMenuValue))
+      if (TierSupportHelpers.Support(provider).KeySettings.QuickAccessMenuItemsRequiringUseWorkgroupUI.Contains(quickAccessMenuValue))
         quickAccessMenu.ResetToDefault(1);
 
       var lskAccessMenu = provider.HeadPartition.Items[(int)dsdbm_items_head.HEAD_USER].Fields["DSDBM_MPT_LSK_ACCESS_MENU"];
-      var lskAccessMenuValue = (uichwm_mptLskAccessMenu_t)lskAccessMenu.ValueLong;
-      if (Support(provider).KeySettings.LeftSelectorItemsRequiringUseWorkgroupUI.Contains(lskAccessMenuValue))
+      var lskAccessMenuValue = (uichwm_mptLskAccessMenu_t)lskAccessMenu.ValueLong(1);
+      if (TierSupportHelpers.Support(provider).KeySettings.LeftSelectorItemsRequiringUseWorkgroupUI.Contains(lskAccessMenuValue))
         lskAccessMenu.ResetToDefault(1);
 
       var idleDisplay = provider.Items[(int)dsdbm_items_head.HEAD_USER_IDLE_DISPLAY].Fields["DSDBM_MPT_IDLE_DISPLAY"];
-      var idleDisplayValue = (uichwm_mptIdleDisplay_t)idleDisplay.ValueLong;
+      var idleDisplayValue = (uichwm_mptIdleDisplay_t)idleDisplay.ValueLong(1);
       if (IdleOptionsDependentOnUseWorkgroupUI.Contains(idleDisplayValue))
         idleDisplay.ResetToDefault(1);
     }
@@ -189,27 +205,27 @@ namespace Tiers.TxDmr
 
       var lskAccessMenu = tier.CurrentProvider.HeadPartition.Items[(int)dsdbm_items_head.HEAD_USER].Fields["DSDBM_MPT_LSK_ACCESS_MENU"];
 
-      if (lskAccessMenu.ValueLong == (long)uichwm_mptLskAccessMenu_t.Option_68_My_Workgroups)
+      if (lskAccessMenu.ValueLong(1) == (long)uichwm_mptLskAccessMenu_t.Option_68_My_Workgroups)
         lskAccessMenu.ResetToDefault(1);
 
       var headUserIdleDisplay = tier.CurrentProvider.Items[(int)dsdbm_items_head.HEAD_USER_IDLE_DISPLAY];
 
-      var idleDisplayItem = (uichwm_mptIdleDisplay_t)headUserIdleDisplay.Fields["DSDBM_MPT_IDLE_DISPLAY"].ValueLong;
+      var idleDisplayItem = (uichwm_mptIdleDisplay_t)headUserIdleDisplay.Fields["DSDBM_MPT_IDLE_DISPLAY"].ValueLong(1);
       // Zones and Favorite Zones are refused by the idle display check while the workgroup UI is
       // on, so they are moved to Scan to keep the stored value valid.
       if (idleDisplayItem == uichwm_mptIdleDisplay_t.Option_167_Zones || idleDisplayItem == uichwm_mptIdleDisplay_t.Option_167_Favorite_Zones)
-        headUserIdleDisplay.Fields["DSDBM_MPT_IDLE_DISPLAY"].ValueLong = (int)uichwm_mptIdleDisplay_t.Option_167_ZZCNEZ_Scan;
+        headUserIdleDisplay.Fields["DSDBM_MPT_IDLE_DISPLAY"].ValueLong(1, (int)uichwm_mptIdleDisplay_t.Option_167_ZZCNEZ_Scan);
 
       // Item 1221 is emptied before the group number grid is refreshed, so the grid shows the
       // cleared state.
       tier.CurrentProvider.Items[1221].EmptyItem(true);
       tier.Messenger.RefreshGridByUIID("DSDBM_MPT_GROUP_NUMBER");
-      tier.CurrentProvider.Items[171].EmptyItem(okToDelete: false);
-      tier.CurrentProvider.Items[2005].EmptyItem(okToDelete: false);
+      tier.CurrentProvider.Items[171].EmptyItem(false);
+      tier.CurrentProvider.Items[2005].EmptyItem(false);
       tier.CurrentProvider.Items[121].EmptyItem(true);
 
       if (tier.CurrentProvider.Items.Exists(220))
-        Support(tier).TrunkedSelectors.DisableAssignmentsNotAllowedWithUseWorkgroupUI(tier);
+        TierSupportHelpers.Support(tier).TrunkedSelectors.DisableAssignmentsNotAllowedWithUseWorkgroupUI(tier);
 
       tier.Messenger.RefreshGridByUIID("DSDBM_GROUP_MEMBERSHIP_ZONE_NAME");
 
@@ -227,9 +243,9 @@ namespace Tiers.TxDmr
       // A new record is added, not replaced, so any existing scan group rows are kept. First()
       // throws if there are no scan group combo items.
       var newRowNumber = subscriptionsGroup.AddRecord();
-      var networkId = Support(tier).TrunkedNetworks.GetCurrentNetworkId(tier.CurrentProvider);
+      var networkId = TierSupportHelpers.Support(tier).TrunkedNetworks.GetCurrentNetworkId(tier.CurrentProvider);
       subscriptionsGroup.Fields["DSDBM_MPT_GROUPS_NETWORK_ID"].ValueLong(newRowNumber, networkId);
-      subscriptionsGroup.Fields["DSDBM_DMR_GROUP_SCAN_GROUP_NAME"].ValueString(newRowNumber, Support(tier).DmrWorkgroupSubscriptions.GetScanGroupComboItems(tier.CurrentProvider).First());
+      subscriptionsGroup.Fields["DSDBM_DMR_GROUP_SCAN_GROUP_NAME"].ValueString(newRowNumber, TierSupportHelpers.Support(tier).DmrWorkgroupSubscriptions.GetScanGroupComboItems(tier.CurrentProvider).First());
 
       tier.Messenger.RefreshGridByUIID("DSDBM_MPT_GROUP_NUMBER");
 
@@ -249,7 +265,7 @@ namespace Tiers.TxDmr
         workgroupSubscriptionsGroup.Fields["DSDBM_MPT_GROUPS_NETWORK_ID"].ValueLong(newRowNumber, workgroupSubscriptionsNetworkId);
         if (workgroupSubscriptionsNetworkId != networkId)
         {
-          var scanGroupLabel = Support(tier).DmrWorkgroupSubscriptions.GetFirstScanGroupLabel(tier.CurrentProvider, workgroupSubscriptionsNetworkId);
+          var scanGroupLabel = TierSupportHelpers.Support(tier).DmrWorkgroupSubscriptions.GetFirstScanGroupLabel(tier.CurrentProvider, workgroupSubscriptionsNetworkId);
           workgroupSubscriptionsGroup.Fields["DSDBM_DMR_GROUP_SCAN_GROUP_NAME"].ValueString(newRowNumber, scanGroupLabel);
         }
       }
@@ -257,23 +273,23 @@ namespace Tiers.TxDmr
 
     internal virtual void DisableMenuItemsWhichRequireUseWorkgroupUI(ITier tier)
     {
-      Support(tier).Menu.SetMenuItemState(tier.CurrentProvider, uichwm_menuActionId_t.Option_189_UWXFER_SETUPAction, dsdbm_enable_t.Option_0_Disabled, dsdbm_items_head.INTERNAL__HEAD_VIRTUAL);
-      Support(tier).Menu.SetMenuItemState(tier.CurrentProvider, uichwm_menuActionId_t.Option_190_XFER_WKGRPS_createAction, dsdbm_enable_t.Option_0_Disabled, dsdbm_items_head.INTERNAL__HEAD_VIRTUAL);
-      Support(tier).Menu.SetMenuItemState(tier.CurrentProvider, uichwm_menuActionId_t.Option_191_XFER_WKGRPS_modifyAction, dsdbm_enable_t.Option_0_Disabled, dsdbm_items_head.INTERNAL__HEAD_VIRTUAL);
-      Support(tier).Menu.SetMenuItemState(tier.CurrentProvider, uichwm_menuActionId_t.Option_200_MY_WORKGROUPSAction, dsdbm_enable_t.Option_0_Disabled, dsdbm_items_head.INTERNAL__HEAD_VIRTUAL);
+      TierSupportHelpers.Support(tier).Menu.SetMenuItemState(tier.CurrentProvider, uichwm_menuActionId_t.Option_189_UWXFER_SETUPAction, dsdbm_enable_t.Option_0_Disabled, dsdbm_items_head.INTERNAL__HEAD_VIRTUAL);
+      TierSupportHelpers.Support(tier).Menu.SetMenuItemState(tier.CurrentProvider, uichwm_menuActionId_t.Option_190_XFER_WKGRPS_createAction, dsdbm_enable_t.Option_0_Disabled, dsdbm_items_head.INTERNAL__HEAD_VIRTUAL);
+      TierSupportHelpers.Support(tier).Menu.SetMenuItemState(tier.CurrentProvider, uichwm_menuActionId_t.Option_191_XFER_WKGRPS_modifyAction, dsdbm_enable_t.Option_0_Disabled, dsdbm_items_head.INTERNAL__HEAD_VIRTUAL);
+      TierSupportHelpers.Support(tier).Menu.SetMenuItemState(tier.CurrentProvider, uichwm_menuActionId_t.Option_200_MY_WORKGROUPSAction, dsdbm_enable_t.Option_0_Disabled, dsdbm_items_head.INTERNAL__HEAD_VIRTUAL);
     }
 
     internal bool OnDisableUseWorkgroupUi(ITier tier)
     {
       // Both emergency checks run before the question is asked, so a refusal never prompts the
       // user and never changes data.
-      if (Support(tier).Emergency.EmergencySendToCurrentWorkgroupIsUsedOnAtLeastOneNetwork(tier.CurrentProvider))
+      if (TierSupportHelpers.Support(tier).Emergency.EmergencySendToCurrentWorkgroupIsUsedOnAtLeastOneNetwork(tier.CurrentProvider))
       {
         tier.Messenger.Notify(Resources.UseWorkgroupUiCannotBeDisabledBecauseEmergencySendToCurrentWorkgroupIsEnabled);
         return false;
       }
 
-      if (Support(tier).DmrWorkgroups.IsEmergencyWorkgroupSetOnAtLeastOneNetwork(tier.CurrentProvider))
+      if (TierSupportHelpers.Support(tier).DmrWorkgroups.IsEmergencyWorkgroupSetOnAtLeastOneNetwork(tier.CurrentProvider))
       {
         tier.Messenger.Notify(Resources.UseWorkgroupUiCannotBeDisabledBecauseAnEmergencyWorkgroupIsSet);
         return false;
@@ -304,12 +320,12 @@ namespace Tiers.TxDmr
         pcapps_functionKey_t.OPTION,
         pcapps_functionKey_t.FAVOURITES
       };
-      Support(tier).KeySettings.ResetFunctionKeysToNone(tier.CurrentProvider, functionKeys);
+      TierSupportHelpers.Support(tier).KeySettings.ResetFunctionKeysToNone(tier.CurrentProvider, functionKeys);
 
       ResetRawItemsToDefaultsIfRequiresWorkgroupUI(tier.CurrentProvider);
 
       if (tier.CurrentProvider.Items.Exists(220))
-        Support(tier).TrunkedSelectors.DisableAssignmentsRequiringUseWorkgroupUI(tier);
+        TierSupportHelpers.Support(tier).TrunkedSelectors.DisableAssignmentsRequiringUseWorkgroupUI(tier);
 
       foreach (var recordNumber in tier.CurrentProvider.Items[120].RecordNumbers)
         tier.CurrentProvider.Items[120].Fields["DSDBM_MPT_USER_GROUP_SELECT"].ValueLong(recordNumber, 1);
@@ -341,7 +357,7 @@ namespace Tiers.TxDmr
 
       // Only the 'Last Call Made On PTT' option (2) limits the idle display; with any other value
       // every idle display choice passes this check.
-      if (displayLastDialledCallField.ValueLong != 2) // not 'Yes - Last Call Made On PTT'
+      if (displayLastDialledCallField.ValueLong(1) != 2) // not 'Yes - Last Call Made On PTT'
         return true;
 
       if (!allowedIdleDisplayValues.Contains(value))
@@ -437,14 +453,14 @@ namespace Tiers.TxDmr
 
       // Value 2 is the 'Last Call Made On PTT' option. It depends on PTT press call setup, so
       // disabling is refused outright rather than offered as a question.
-      if (headUser.Fields["DSDBM_MPT_DISPLAY_LAST_DIALLED_CALL"].ValueLong == 2) //Yes - Last call Made On PTT 
+      if (headUser.Fields["DSDBM_MPT_DISPLAY_LAST_DIALLED_CALL"].ValueLong(1) == 2) //Yes - Last call Made On PTT 
       {
         tier.Messenger.Notify(Resources.CannotDisablePttPressCallSetupWhenDisplayLastDialedCallIsOnPtt);
         return false;
       }
 
-      var pttLastDialledCallFieldValue = headUser.Fields["DSDBM_MPT_PTT_LAST_DIALLED_CALL"].ValueLong;
-      var pttLastIncomingCallFieldValue = headUser.Fields["DSDBM_MPT_PTT_LAST_INCOMING_CALL"].ValueLong;
+      var pttLastDialledCallFieldValue = headUser.Fields["DSDBM_MPT_PTT_LAST_DIALLED_CALL"].ValueLong(1);
+      var pttLastIncomingCallFieldValue = headUser.Fields["DSDBM_MPT_PTT_LAST_INCOMING_CALL"].ValueLong(1);
 
       // The user is asked only when something would actually be cleared. If both fields are
       // already 0, disabling goes ahead silently.
@@ -454,8 +470,8 @@ namespace Tiers.TxDmr
         if (tier.Messenger.Notify(question, NotifyStyle.YesNo, Environment.NewLine + Environment.NewLine) == NotifyResult.No)
           return false;
 
-        headUser.Fields["DSDBM_MPT_PTT_LAST_DIALLED_CALL"].ValueLong = 0;
-        headUser.Fields["DSDBM_MPT_PTT_LAST_INCOMING_CALL"].ValueLong = 0;
+        headUser.Fields["DSDBM_MPT_PTT_LAST_DIALLED_CALL"].ValueLong(1, 0);
+        headUser.Fields["DSDBM_MPT_PTT_LAST_INCOMING_CALL"].ValueLong(1, 0);
       }
 
       return true;
@@ -493,7 +509,7 @@ namespace Tiers.TxDmr
           if (value == dsdbm_enable_t.Option_1_Enabled)
             return true;
         }
-        else if (provider.Field(fieldUiid).ValueLong == 1)
+        else if (provider.Field(fieldUiid).ValueLong(1) == 1)
           return true;
       }
 
@@ -527,8 +543,8 @@ namespace Tiers.TxDmr
       {
         var headUser = targetProvider.HeadPartition.Items[(int)dsdbm_items_head.HEAD_USER];
 
-        headUser.Fields["DSDBM_MPT_PTT_LAST_DIALLED_CALL"].ValueLong = 0;
-        headUser.Fields["DSDBM_MPT_PTT_LAST_INCOMING_CALL"].ValueLong = 0;
+        headUser.Fields["DSDBM_MPT_PTT_LAST_DIALLED_CALL"].ValueLong(1, 0);
+        headUser.Fields["DSDBM_MPT_PTT_LAST_INCOMING_CALL"].ValueLong(1, 0);
       }
     }
 
@@ -555,21 +571,21 @@ namespace Tiers.TxDmr
       if (labelMenuItemWorkgroupSetupIndex > 0)
       {
         if (isUseWorkgroupUIEnabled)
-          menuItemLabelString.ValueString(labelMenuItemWorkgroupSetupIndex, customWorkgroupsMenuLabels.Fields["DSDBM_CUSTOM_WORKGROUPS_MENU_LABEL_WORKGROUP_SETUP"].ValueString);
+          menuItemLabelString.ValueString(labelMenuItemWorkgroupSetupIndex, customWorkgroupsMenuLabels.Fields["DSDBM_CUSTOM_WORKGROUPS_MENU_LABEL_WORKGROUP_SETUP"].ValueString(1));
         else
-          menuItemLabelString.ValueString(labelMenuItemWorkgroupSetupIndex, Support(provider).Menu.GetDefaultRadioStringForLabelId(provider, uichwm_menuLabelId_t.Option_81_WORKGROUP_SETUP));
+          menuItemLabelString.ValueString(labelMenuItemWorkgroupSetupIndex, TierSupportHelpers.Support(provider).Menu.GetDefaultRadioStringForLabelId(provider, uichwm_menuLabelId_t.Option_81_WORKGROUP_SETUP));
       }
 
       if (labelMenuItemMyWorkgroupsIndex > 0)
       {
         if (isUseWorkgroupUIEnabled)
-          menuItemLabelString.ValueString(labelMenuItemMyWorkgroupsIndex, customWorkgroupsMenuLabels.Fields["DSDBM_CUSTOM_WORKGROUPS_MENU_LABEL_MY_WORKGROUPS"].ValueString);
+          menuItemLabelString.ValueString(labelMenuItemMyWorkgroupsIndex, customWorkgroupsMenuLabels.Fields["DSDBM_CUSTOM_WORKGROUPS_MENU_LABEL_MY_WORKGROUPS"].ValueString(1));
         else
-          menuItemLabelString.ValueString(labelMenuItemMyWorkgroupsIndex, Support(provider).Menu.GetDefaultRadioStringForLabelId(provider, uichwm_menuLabelId_t.Option_82_MY_WORKGROUPS));
+          menuItemLabelString.ValueString(labelMenuItemMyWorkgroupsIndex, TierSupportHelpers.Support(provider).Menu.GetDefaultRadioStringForLabelId(provider, uichwm_menuLabelId_t.Option_82_MY_WORKGROUPS));
       }
 
-      Support(provider).Menu.SetMenuItemState(provider, uichwm_menuActionId_t.Option_192_XFER_SET_MY_WORKGROUPSAction, dsdbm_enable_t.Option_0_Disabled, dsdbm_items_head.INTERNAL__HEAD_VIRTUAL);
-      Support(provider).KeySettings.ResetTrunkedFunctionKeysToNone(provider, new pcapps_functionKey_t[] { pcapps_functionKey_t.WORKGROUP_MODE });
+      TierSupportHelpers.Support(provider).Menu.SetMenuItemState(provider, uichwm_menuActionId_t.Option_192_XFER_SET_MY_WORKGROUPSAction, dsdbm_enable_t.Option_0_Disabled, dsdbm_items_head.INTERNAL__HEAD_VIRTUAL);
+      TierSupportHelpers.Support(provider).KeySettings.ResetTrunkedFunctionKeysToNone(provider, new pcapps_functionKey_t[] { pcapps_functionKey_t.WORKGROUP_MODE });
 
       // The short dialling types, the workgroup selection timeout and the assignment references
       // are reset only when the workgroup UI is off.
@@ -585,12 +601,12 @@ namespace Tiers.TxDmr
         }
 
         provider.Head().DSDBM_MPT_IDLE_DISPLAY_BEHAVIOUR.DSDBM_MPT_WORKGROUP_SELECTION_TIMEOUT.ResetToDefault(1);
-        Support(provider).AssignmentReferences.OnWorkgroupUIDisabled(provider);
+        TierSupportHelpers.Support(provider).AssignmentReferences.OnWorkgroupUIDisabled(provider);
       }
 
       // This runs last, after the menu, key and dependent field changes above, so the idle display
       // update sees the final workgroup UI state.
-      TierSupportHelpers.SupportBase(provider).RestrictionManager.UpdateMptDmrIdleDisplayIfRequired(provider);
+      provider.SupportBase().RestrictionManager.UpdateMptDmrIdleDisplayIfRequired(provider);
     }
   }
 }

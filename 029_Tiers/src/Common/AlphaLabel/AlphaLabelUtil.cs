@@ -252,11 +252,11 @@ namespace Tiers.Common.AlphaLabel
       var errors = new List<string>();
       if (destProvider.Items.Exists((int)dsdbm_items_main.DSDBM_STATS_DIAG_ACTIVE_ALARMS_SUMMARY))
       {
-        IEnumerable<string> invalidLatestProviderMessageListMemberLabels = TierSupportHelpers.Support(latestProvider).MessageLists.BackwardsCompatibilityGetInvalidMemberLabels(latestProvider, 12);
+        IEnumerable<string> invalidLatestProviderMessageListMemberLabels = T8200.TierSupportHelpers.Support(latestProvider).MessageLists.BackwardsCompatibilityGetInvalidMemberLabels(latestProvider, 12);
         AddErrorMessageIfInvalidLabelsExist(invalidLatestProviderMessageListMemberLabels, Resources.MessageListMembers, errors);
       }
 
-      IEnumerable<string> invalidLatestProviderStatusListMemberLabels = TierSupportHelpers.Support(latestProvider).StatusLists.BackwardsCompatibilityGetInvalidMemberLabels(latestProvider, 12);
+      IEnumerable<string> invalidLatestProviderStatusListMemberLabels = T8200.TierSupportHelpers.Support(latestProvider).StatusLists.BackwardsCompatibilityGetInvalidMemberLabels(latestProvider, 12);
       AddErrorMessageIfInvalidLabelsExist(invalidLatestProviderStatusListMemberLabels, Resources.StatusListMembers, errors);
 
       if (!errors.Any())
@@ -627,7 +627,7 @@ namespace Tiers.Common.AlphaLabel
     /// <param name="type"></param>
     /// <param name="labels"></param>
     /// <returns>The zero based record indexes of the added labels</returns>
-    public virtual int[] CreateNewAlphaLabelListWithoutVirtualUnchecked(IProvider provider, dsdbm_alphaLabelType_t type, string[] labels)
+    public virtual int[] CreateNewAlphaLabelListWithoutVirtualUnchecked(IProvider provider, dsdbm_alphaLabelType_t type, params string[] labels)
     {
       int numLabels = labels.Count();
       // Read before any Add so that the links are worked out from the count before this call.

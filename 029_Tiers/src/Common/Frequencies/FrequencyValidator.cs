@@ -6,6 +6,7 @@ using Garteno.Utilities;
 using Types;
 using XpaCore;
 using TerminalSupportSoftwareResources;
+using Properties = TerminalSupportSoftwareResources.Properties;
 using static XpaCore.CommonGlobals;
 
 namespace Tiers.Common.Frequencies
@@ -216,7 +217,7 @@ namespace Tiers.Common.Frequencies
             tier.Validator.AddSideEffect(() =>
                 provider.Field(uiid).set_ValueString(recordNumber, cleanedNewValue));
 
-            Int32 freqHz = cleanedNewValue.ConvertMHzToHz();
+            Int32 freqHz = ConvertMHzToHz(cleanedNewValue);
             // Zero counts as an empty or unset channel and is accepted with no band checks.
             if (freqHz == 0)
             {
@@ -226,7 +227,7 @@ namespace Tiers.Common.Frequencies
             // If there is no Tx field, one value serves as both Rx and Tx, so it must pass both.
             // Otherwise uiid must match the Rx or Tx field name, ignoring case.
             FrequencyValidationType type = FrequencyValidationType.Rx;
-            if (validator.TxFieldName.IsNullOrEmptyOrUndefined())
+            if (IsNullOrEmptyOrUndefined(validator.TxFieldName))
             {
                 type = FrequencyValidationType.Both;
             }
@@ -274,7 +275,7 @@ namespace Tiers.Common.Frequencies
                         string txValueStr = txField.get_ValueString(recordNumber);
 
                         //copy Rx to Tx -- Tx must be valid with this new Rx value still
-                        if (rxValueStr.CDblLocal() == 0 && txValueStr.CDblLocal() == 0
+                        if (CDblLocal(rxValueStr) == 0 && CDblLocal(txValueStr) == 0
                             && ValidateFrequencyInBand(tier, freqHz, FrequencyValidationType.Tx)
                             && validator.ValidateCopyRxToTx(tier, freqHz, recordNumber)
                             && validator.ValidateTx(tier, freqHz, recordNumber))

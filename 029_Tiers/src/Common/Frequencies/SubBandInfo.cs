@@ -1,5 +1,6 @@
 using Garteno.Utilities;
 using TerminalSupportSoftwareResources;
+using Properties = TerminalSupportSoftwareResources.Properties;
 
 namespace Tiers.Common.Frequencies
 {

@@ -38,10 +38,10 @@ namespace Tiers.Common.ImportHelpers
 
             // None is compared without regard to case. If the combo has no None entry, the value
             // falls back to blank and then has to match a blank display value or key.
-            if (value.EqualsIgnoreCaseInvariant(CommonConstants.None))
+            if (CommonGlobals.EqualsIgnoreCaseInvariant(value, CommonConstants.None))
             {
                 //we treat 'None' special because it is introduced by handlers
-                int noneRecord = items.FindIndex(kv => (kv.Value.EqualsIgnoreCaseInvariant(value)));
+                int noneRecord = items.FindIndex(kv => (CommonGlobals.EqualsIgnoreCaseInvariant(kv.Value, value)));
 
                 if (noneRecord >= 0)
                     comboRecord = noneRecord;

@@ -21,7 +21,7 @@ namespace Tiers.Common.ImportHelpers
 		{
 			if (_items.Count > 0 && int.TryParse(value, out var temp))
 			{
-				if (_items.Find(temp) == -1)
+				if (_items.IndexOf(temp) == -1)
 				{
 					return ValidationResult<string>.Failure(string.Empty);
 				}

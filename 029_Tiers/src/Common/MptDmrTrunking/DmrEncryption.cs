@@ -90,7 +90,7 @@ namespace Tiers.Common.MptDmrTrunking
 
         public virtual bool ValidateEnableEncryption(ITier tier, dsdbm_enable_t newValue)
         {
-            if (newValue.IsDisabled() || KeyExists(tier.CurrentProvider))
+            if (!newValue.ToBool() || KeyExists(tier.CurrentProvider))
             {
                 return true;
             }
@@ -112,7 +112,7 @@ namespace Tiers.Common.MptDmrTrunking
             var organisation = provider.Torso();
 
             // When encryption is switched on, tie the network to the first key in the list; otherwise clear the key.
-            if (oldValue.IsDisabled())
+            if (!oldValue.ToBool())
             {
                 networkKey.set_ValueLong(recordNumber, organisation.DSDBM_DMR_ENCRYPTION_KEYS[1].DSDBM_DMR_CRYPTO_KEY_ID);
             }

@@ -60,7 +60,7 @@ namespace Tiers.Common.MptDmrTrunking
         public virtual bool IsChannelApplicable(IProvider provider, int networkId, int channelNumber)
         {
             // Databases without the applicable-channels item treat every channel as applicable.
-            if (!provider.Items.Exists(dsdbm_items_main.dsdbm_mpt_applicable_channels))
+            if (!provider.Items.Exists((int)dsdbm_items_main.dsdbm_mpt_applicable_channels))
                 return true;
 
             var applicableChannelsItem = provider.Items[(int)dsdbm_items_main.dsdbm_mpt_applicable_channels];
@@ -86,7 +86,7 @@ namespace Tiers.Common.MptDmrTrunking
         public virtual bool IsMptChannel(IProvider provider, dsdbm_items_main item, int recordNumber,
             MptDmrTrunkedNetworks trunkedNetworks)
         {
-            var networkId = provider.Items[item].Fields[DataBaseManager.DSDBM_MPT_TRK_NETWORK_ID]
+            var networkId = provider.Items[(int)item].Fields[DataBaseManager.DSDBM_MPT_TRK_NETWORK_ID]
                 .ValueLong(recordNumber);
             return trunkedNetworks.GetNetworkType(provider, networkId, DataBaseManager.DSDBM_MPT_NETWORK_IDTRACKER) !=
                    dsdbm_dmrNetworkType_t._dmr;
@@ -108,7 +108,7 @@ namespace Tiers.Common.MptDmrTrunking
         {
             // When profiles exist, bandwidth is taken from the profile with the same network id
             // and profile id, and the block's own bandwidth field is never read.
-            if (provider.Items.Exists(dsdbm_items_main.dsdbm_mpt_trk_profiles))
+            if (provider.Items.Exists((int)dsdbm_items_main.dsdbm_mpt_trk_profiles))
             {
                 var profilesItem = provider.Items[(int)dsdbm_items_main.dsdbm_mpt_trk_profiles];
 

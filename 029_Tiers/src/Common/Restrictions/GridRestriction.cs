@@ -45,14 +45,14 @@ namespace Tiers.Common.Restrictions
             // Records past the allowed count are deleted from the last one backwards; All stops at
             // the first failed navigation or delete.
             var retVal = item.RecordNumbers.Skip(_validNumRecords).Reverse().All(r =>
-                    (string.IsNullOrEmpty(_navigatorUiid) || tier.Messenger.ValidateAndSetValue(_navigatorUiid, r)) && tier.Messenger.DeleteRecord(_firstUiid, _gridId, r));
+                    (string.IsNullOrEmpty(_navigatorUiid) || tier.Messenger.ValidateAndSetValue(_navigatorUiid, r, 1)) && tier.Messenger.DeleteRecord(_firstUiid, _gridId, r));
             // Every item after the first is emptied regardless of whether the deletes succeeded.
             foreach (var i in items.Skip(1)) { i.EmptyItem(); }
 
             var desc = item.Description;
             // On this early return suppression stays enabled and the collected messages are not
             // read.
-            if (!string.IsNullOrEmpty(_navigatorUiid) && !tier.Messenger.ValidateAndSetValue(_navigatorUiid, _validNumRecords))
+            if (!string.IsNullOrEmpty(_navigatorUiid) && !tier.Messenger.ValidateAndSetValue(_navigatorUiid, _validNumRecords, 1))
             {
                 return ValidationResult.Failure(string.Format(TerminalSupportSoftwareResources.Properties.Resources.EntryLevelRestrictions_CouldNotSetNavigator, desc));
             }

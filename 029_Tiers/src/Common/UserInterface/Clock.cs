@@ -138,7 +138,7 @@ namespace Tiers.Common.UserInterface
                     Resources.DisablingTheClockWillDeactiveClockFunctionKeysAndMenus,
                     WarningOKCancel);
 
-                if (result != OK)
+                if (result != NotifyResult.OK)
                 {
                     return false;
                 }

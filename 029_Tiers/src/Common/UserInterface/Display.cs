@@ -29,7 +29,7 @@ namespace Tiers.Common.UserInterface
 
         private bool BackwardsCompatibilityCheckBacklightDuration(IProvider source, IProvider dest)
         {
-            return TierSupportHelpers.Support(source).BackwardsCompatibility.CheckFieldWithinPreviousDbRange(source, dest, dsdbm_items_main.DSDBM_UI, "BacklightDuration");
+            return T8200.TierSupportHelpers.Support(source).BackwardsCompatibility.CheckFieldWithinPreviousDbRange(source, dest, dsdbm_items_main.DSDBM_UI, "BacklightDuration");
         }
 
         /// <summary>

@@ -66,7 +66,7 @@ namespace Tiers.Common.UserInterface
         {
             if (provider.Field("DSDBM_MPT_IDLE_DISPLAY").get_ValueLong(1) == (long)dsdbm_displayIdle_t.LAST_OUTGOING_CALL)
             {
-                provider.HeadPartition.Items[(int)dsdbm_items_head.DSDBM_DMR_CONV_DISPLAY].Fields["DSDBM_MPT_DISPLAY_LAST_DIALLED_CALL"].set_ValueLong(1, (long)dsdbm_displayLastDialledCall_t.INDEFINITE_WITHOUT_VISUAL_INTERRUPTION);
+                provider.HeadPartition.Items[(int)dsdbm_items_head.DSDBM_DMR_CONV_DISPLAY].Fields["DSDBM_MPT_DISPLAY_LAST_DIALLED_CALL"].set_ValueLong(1, (int)dsdbm_displayLastDialledCall_t.INDEFINITE_WITHOUT_VISUAL_INTERRUPTION);
             }
         }
     }

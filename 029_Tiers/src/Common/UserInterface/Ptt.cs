@@ -36,8 +36,8 @@ namespace Tiers.Common.UserInterface
 
             // Moving forward, record 3 (dual microphone) is set to AUTOMATIC.
             provider.Items[(int)dsdbm_items_main.DSDBM_AUDIOIO]["AudioIOMicSource"].set_ValueLong(
-                record: 3 /*dual microphone*/, 
-                value: (long)dsdbm_audioIOMicSource_t.AUTOMATIC);
+                recordNumber: 3 /*dual microphone*/, 
+                value: (int)dsdbm_audioIOMicSource_t.AUTOMATIC);
         }
 
         private void BackwardsCompatibilitySetAudioSource(IProvider sourceProvider, IProvider destProvider)
@@ -50,8 +50,8 @@ namespace Tiers.Common.UserInterface
             // The older version gets MIC1 instead, with the radio type read from the source
             // database.
             destProvider.Items[(int)dsdbm_items_main.DSDBM_AUDIOIO]["AudioIOMicSource"].set_ValueLong(
-                record: 3 /*dual microphone*/,
-                value: (long)dsdbm_audioIOMicSource_t.MIC1);
+                recordNumber: 3 /*dual microphone*/,
+                value: (int)dsdbm_audioIOMicSource_t.MIC1);
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace Tiers.Common.UserInterface
         /// </summary>
         private void OnSelectedAutomaticAudioSourcePtt(IProvider provider)
         {
-            if (IsMobile(provider))
+            if (provider.IsMobile())
             {
                 return;
             }

@@ -26,12 +26,12 @@ namespace Tiers.TxDmr.MatrixAssignmentReferences
                 // Fetched again for every pair, and passed on so that the queued removal acts on
                 // this same table.
                 var subscriptions = Item(provider);
-                var networkName = Support(provider).TrunkedNetworks.GetNetworkName(provider, networkId);
+                var networkName = TierSupportHelpers.Support(provider).TrunkedNetworks.GetNetworkName(provider, networkId);
                 // Filters by workgroup only, not by network.
                 foreach (var subscription in subscriptions.Where(subscription => subscription.DSDBM_GROUP_MEMBERSHIP_WORKGROUP_NAME == workgroupName))
                 {
                     var isSubscribed = subscription.DSDBM_MPT_GROUP_IS_SUBSCRIBED;
-                    var allowedTypes = Support(provider).DmrWorkgroups.AssignmentTypesAllowedForZoneSubscriptions(isSubscribed);
+                    var allowedTypes = TierSupportHelpers.Support(provider).DmrWorkgroups.AssignmentTypesAllowedForZoneSubscriptions(isSubscribed);
                     // Subscriptions whose state still allows the new assignment type are kept
                     // unchanged.
                     if (!allowedTypes.Contains(newType))
@@ -39,18 +39,18 @@ namespace Tiers.TxDmr.MatrixAssignmentReferences
                         // If this is a remaining assignment to workgroup from zone, NOT allowed (yet), then remove subscriptions
                         if (subscription.DSDBM_GROUP_MEMBERSHIP_ZONE_NAME == zoneName)
                         {
-                            AddCleanupAction(cleanup, Support(provider).Matrix.FormatNetworkWorkgroupZone(networkName, workgroupName, zoneName), subscriptions, subscription);
+                            AddCleanupAction(cleanup, TierSupportHelpers.Support(provider).Matrix.FormatNetworkWorkgroupZone(networkName, workgroupName, zoneName), subscriptions, subscription);
                         }
-                        foreach (var specialZone in Support(provider).DmrZones.GetSpecialDimensionNames(provider))
+                        foreach (var specialZone in TierSupportHelpers.Support(provider).DmrZones.GetSpecialDimensionNames(provider))
                         {
                             if (subscription.DSDBM_GROUP_MEMBERSHIP_ZONE_NAME == specialZone)
                             {
                                 // The same last-zone rule as on deletion, checked against the
                                 // types allowed for this subscription's subscribed state.
-                                var remainingZones = Support(provider).Matrix.GetZonesWithAssignmentsForWorkgroup(provider, workgroupName, allowedTypes);
+                                var remainingZones = TierSupportHelpers.Support(provider).Matrix.GetZonesWithAssignmentsForWorkgroup(provider, workgroupName, allowedTypes);
                                 if (remainingZones.Count() == 1 && remainingZones.First() == zoneName)
                                 {
-                                    AddCleanupAction(cleanup, Support(provider).Matrix.FormatNetworkWorkgroupZone(networkName, workgroupName, specialZone), subscriptions, subscription);
+                                    AddCleanupAction(cleanup, TierSupportHelpers.Support(provider).Matrix.FormatNetworkWorkgroupZone(networkName, workgroupName, specialZone), subscriptions, subscription);
                                 }
                             }
                         }
@@ -81,9 +81,9 @@ namespace Tiers.TxDmr.MatrixAssignmentReferences
         public virtual void ResetWorkgroupSubscriptionsAndReportChanges(IProvider provider, string zoneName, string workgroupName, int networkId, DependencyCleanup cleanup, bool useVirtual, bool showMessages)
         {
             // Generic DMR delete reset workgroup subscription
-            var subscriptionWorkgroups = Support(provider).DmrWorkgroupSubscriptions;
-            var specialZoneNames = Support(provider).DmrZones.GetSpecialDimensionNames(provider);
-            var networkName = Support(provider).TrunkedNetworks.GetNetworkName(provider, networkId);
+            var subscriptionWorkgroups = TierSupportHelpers.Support(provider).DmrWorkgroupSubscriptions;
+            var specialZoneNames = TierSupportHelpers.Support(provider).DmrZones.GetSpecialDimensionNames(provider);
+            var networkName = TierSupportHelpers.Support(provider).TrunkedNetworks.GetNetworkName(provider, networkId);
             // Items 2010 and 121 hold the same zone subscription records, one with virtual and one
             // with raw network ids, so the network field below must match the table chosen.
             var zoneSubscriptions = ((IPartitionReader)provider).Items[useVirtual ? 2010 : 121];
@@ -99,7 +99,7 @@ namespace Tiers.TxDmr.MatrixAssignmentReferences
                 {
                     if(showMessages)
                     {
-                        cleanup.AddMessage(zoneSubscriptions.ItemId, Resources.WorkgroupSubscriptionsToTheFollowingWillBeRemoved, Support(provider).Matrix.FormatNetworkWorkgroupZone(networkName, workgroupName, zoneName));
+                        cleanup.AddMessage(zoneSubscriptions.ItemId, Resources.WorkgroupSubscriptionsToTheFollowingWillBeRemoved, TierSupportHelpers.Support(provider).Matrix.FormatNetworkWorkgroupZone(networkName, workgroupName, zoneName));
                     }
                     cleanup.AddAction(zoneSubscriptions.ItemId, subscription,
                         record => {
@@ -111,15 +111,15 @@ namespace Tiers.TxDmr.MatrixAssignmentReferences
                 if(specialZoneNames.Contains(subscriptionZone.get_ValueString(subscription)))
                 {
                     var isSubscribed = (dsdbm_mptGroupIsSubscribed_t)subscriptionIsSubscribed.get_ValueLong(subscription);
-                    var allowedTypes = Support(provider).DmrWorkgroups.AssignmentTypesAllowedForZoneSubscriptions(isSubscribed);
-                    var remainingZones = Support(provider).Matrix.GetZonesWithAssignmentsForWorkgroup(provider, workgroupName, allowedTypes);
+                    var allowedTypes = TierSupportHelpers.Support(provider).DmrWorkgroups.AssignmentTypesAllowedForZoneSubscriptions(isSubscribed);
+                    var remainingZones = TierSupportHelpers.Support(provider).Matrix.GetZonesWithAssignmentsForWorkgroup(provider, workgroupName, allowedTypes);
                     // Both conditions must hold: with no zones left, or with another zone still
                     // assigned, the special subscription stays.
                     if (remainingZones.Count() == 1 && remainingZones.First() == zoneName)
                     {
                         if(showMessages)
                         {
-                            cleanup.AddMessage(zoneSubscriptions.ItemId, Resources.WorkgroupSubscriptionsToTheFollowingWillBeRemoved, Support(provider).Matrix.FormatNetworkWorkgroupZone(networkName, workgroupName, zoneName));
+                            cleanup.AddMessage(zoneSubscriptions.ItemId, Resources.WorkgroupSubscriptionsToTheFollowingWillBeRemoved, TierSupportHelpers.Support(provider).Matrix.FormatNetworkWorkgroupZone(networkName, workgroupName, zoneName));
                         }
                         cleanup.AddAction(zoneSubscriptions.ItemId, subscription,
                             record =>
