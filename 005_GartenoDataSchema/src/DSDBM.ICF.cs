@@ -67,7 +67,7 @@ namespace Garteno.DataSchema
         CPAPCV_APCO_ROAMING_UNCONSTRAINED = 2,
         // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
         BASIC_UNCONSTRAINED = 3,
-        Disabled = 4,
+        Disabled = CPAPCV_APCO_ROAMING_NONE,
         Minimal = 5,
     }
 
@@ -138,7 +138,7 @@ namespace Garteno.DataSchema
         P25 = 35,
         P25Direct = 36,
         P25PhaseII = 37,
-        P25Trunked = 38,
+        P25Trunked = DSDBM_APCO_P25_TRUNKED_NETWORK,
         Phase2 = 39,
         PhaseI = 40,
         Trunked = 41,
@@ -378,6 +378,8 @@ namespace Garteno.DataSchema
         CPCMCH_OPTION_OFF = 8,
         cpcmch_420mW = 9,
         VeryLow = CPCMCH_POWER_VERY_LOW,
+        Minimum = CPCMCH_POWER_ZERO,
+        Reduced = CPCMCH_POWER_LOW,
     }
 
     public enum cpcmch_txInhibit_t
@@ -1034,7 +1036,7 @@ namespace Garteno.DataSchema
         DSDBM_CONNECTABLE = 3,
         // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
         NoAction = DSDBM_NO_ACTION,
-        RestorePreviousPairedDevice = 4,
-        ToWirelessHeadsetDevices = 5,
+        RestorePreviousPairedDevice = DSDBM_RECONNECT_LAST_DEVICES,
+        ToWirelessHeadsetDevices = DSDBM_CONNECT_TO_MY_DEVICES,
     }
 }

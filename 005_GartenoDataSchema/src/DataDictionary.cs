@@ -368,6 +368,8 @@ namespace Garteno.DataSchema
         Option_68_My_Workgroups = 10,
         uichwm_mpt_lsk_keypad_lock = 11,
         uichwm_mpt_lsk_none = 12,
+        CUSTOM_TRUNKED_ZONES = 13,
+        CUSTOM_MPT_WORKGROUP = 14,
     }
     /// <summary>
     /// All values are explicit and 0 to 8 are each used once. DISABLED is 2, not 0, so a zeroed
@@ -392,6 +394,10 @@ namespace Garteno.DataSchema
         ADDRESS_BOOK = UICHWM_MPT_QUICK_ACCESS_MENU_ADDRESS_BOOK,
         uichwm_mptQuickAccessWorkgroups = UICHWM_MPT_QUICK_ACCESS_MENU_WORKGROUP,
         DSDBM_MPT_QUICK_ACCESS_MENU_NONE = 9,
+        CUSTOM_MPT_WORKGROUP_SCROLLING = 10,
+        CUSTOM_ZONE_MENU_SCROLLING = 11,
+        CUSTOM_MPT_WORKGROUP_LOOP = 12,
+        CUSTOM_ZONE_SCROLLING = 13,
     }
     /// <summary>
     /// Implicit 0 to 4 in line order. Append new options at the end to keep existing values.

@@ -82,6 +82,12 @@ namespace Garteno.DataSchema
             }
         }
 
+        /// <summary>The row of the record number, as the indexer gives it.</summary>
+        public RowType Get(int recordNumber)
+        {
+            return this[recordNumber];
+        }
+
         /// <summary>
         /// Resyncs the cache when the record count changed without the event being seen.
         /// </summary>

@@ -395,10 +395,11 @@ namespace Garteno.DataSchema
     /// </summary>
     public enum dsdbm_displayTimer_t
     {
-        FIVE_SECONDS = 0,
-        TEN_SECONDS = 1,
-        TWENTY_SECONDS = 2,
-        THIRTY_SECONDS = 3,
+        // A display time in seconds.
+        FIVE_SECONDS = 5,
+        TEN_SECONDS = 10,
+        TWENTY_SECONDS = 20,
+        THIRTY_SECONDS = 30,
     }
 
     /// <summary>
@@ -529,7 +530,8 @@ namespace Garteno.DataSchema
     /// </summary>
     public enum dsdbm_netwodkModulationType_t
     {
-        femrte_NETWORK_MODULATION_TYPE_REPEATER = 0,
+        // The repeater network of cpapcv_networkModulationType_t (DSDBM_APCO_REPEATER_NETWORK).
+        femrte_NETWORK_MODULATION_TYPE_REPEATER = 6,
     }
 
     /// <summary>
@@ -969,6 +971,7 @@ namespace Garteno.DataSchema
     {
         OPERATING_MODE_CONVENTIONAL = 0,
         OPERATING_MODE_MDC = 1,
+        Auto = 2,
     }
 
     /// <summary>
@@ -1074,5 +1077,44 @@ namespace Garteno.DataSchema
     public enum yesNoType_t
     {
         yesNoType_no = 0,
+    }
+
+    /// <summary>
+    /// Label ids of the location menus and actions; numbered in the order the tiers name them.
+    /// </summary>
+    public enum dsdbm_LocationIds
+    {
+        DSDBM_LOCATIONID_LOCATION = 0,
+        DSDBM_LOCATIONID_LOCATION_LOGS_MENU = 1,
+        DSDBM_LOCATIONID_LOCATION_LOGS_ADVANCED_SETTINGS_MENU = 2,
+        DSDBM_LOCATIONID_LOCATION_SERVICE = 3,
+        DSDBM_LOCATIONID_REPORTING = 4,
+    }
+
+    /// <summary>
+    /// Soft key 3 assignments the tiers name (record 1 of the 3-way selector trunked assignment);
+    /// 0 is no assignment.
+    /// </summary>
+    public enum iohp_softKey3Assignment_t
+    {
+        dsdbm_ADHOC_TRUNKED = 1,
+    }
+
+    /// <summary>
+    /// Digital IO actions of the THSD input and output action items; 0 is disabled.
+    /// </summary>
+    public static class DsTypes
+    {
+        public enum TxMmi011InputAction
+        {
+            Disabled = 0,
+            PlayMessageBank = 1,
+        }
+
+        public enum TxMmi011OutputAction
+        {
+            Disabled = 0,
+            PlayMessageBank = 1,
+        }
     }
 }

@@ -174,6 +174,8 @@ namespace Garteno.DataSchema {
         Brazil = DSDBM_BRAZIL_COMPLIANCE,
         FCC = DSDBM_FCC_COMPLIANCE,
         fcc = DSDBM_FCC_COMPLIANCE,
+        Kx = DSDBM_NO_COMPLIANCE,
+        prcc = DSDBM_AUST_COMPLIANCE,
     }
 
     public enum dsdbm_startupMode_t {
@@ -682,8 +684,9 @@ namespace Garteno.DataSchema {
         IOHP_16WAY_ASSIGNMENTS_CHANNEL1_THROUGH_GROUP4_GROUP7_THROUGH_GROUP16 = 14,
         IOHP_16WAY_ASSIGNMENTS_GROUP1_THROUGH_GROUP16 = 15,
         IOHP_16WAY_ASSIGN_GROUP = 16,
-        IOHP_PORTABLE16WAYASSIGNMENT_FILTERS = 17,
-        IOHP_PORTABLE16WAYASSIGNMENT_ZONES = 18,
+        // The TxDmr names of the assignments whose selector positions (or filter) hold zone names.
+        IOHP_PORTABLE16WAYASSIGNMENT_FILTERS = ZonesAndWorkgroups,
+        IOHP_PORTABLE16WAYASSIGNMENT_ZONES = Zones,
         IOHP_TERM_16WAY_NETWORK_ASSIGNMENT_DMR_DB_GROUP = 19,
         IOHP_TERM_16WAY_NETWORK_ASSIGNMENT_DMR_DB_STANDARD_SCAN = 20,
         IOHP_TERM_16WAY_NETWORK_ASSIGNMENT_DMR_DB_ZONE = 21,
@@ -701,8 +704,9 @@ namespace Garteno.DataSchema {
         iohp_portable16WayAssignment_WORKGROUP_AND_ASSIGNMENT_NAMES = 33,
         iohp_portable16WayAssignment_groupScanning = 34,
         iohp_portable16WayAssignment_zoneScroll = 35,
-        uioph_16_wayASSIGNMENT_TRUNKED_MOTOTRBO_NETWORKING_WORKGROUP = 36,
-        uioph_16_wayASSIGNMENT_TRUNKED_NETWORKING_MOTOTRBO_DMR_WORKGROUP = 37,
+        // The TxDmr names of the assignments whose selector positions hold workgroup names.
+        uioph_16_wayASSIGNMENT_TRUNKED_MOTOTRBO_NETWORKING_WORKGROUP = ZonesAndWorkgroups,
+        uioph_16_wayASSIGNMENT_TRUNKED_NETWORKING_MOTOTRBO_DMR_WORKGROUP = Workgroups,
     }
 
     public enum iohp_portable3WayAssignment_t {
@@ -774,6 +778,9 @@ namespace Garteno.DataSchema {
         talkaround_select = 45,
         uiohp_3_wayASSIGNMENT_NO_ASSIGNMENT_DMR_WORKGROUP = 46,
         volume_lock = 47,
+        SOURCE_SELECT_ELEMENT = DSDBM_3WAY_ASSIGN_ZONES,
+        USER_DEFINED_SETTING = DSDBM_3WAY_ASSIGN_WORKGROUPS,
+        NETWORK_SELECT = DSDBM_3WAY_ASSIGN_NETWORKS,
     }
 
     public enum iohp_portable3WayZoneAssignment_t {

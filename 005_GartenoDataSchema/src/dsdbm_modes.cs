@@ -780,7 +780,8 @@ namespace Garteno.DataSchema
 		DSDBM_MPT_DTMF_DIALLING_ENABLED = 2390,
 		DSDBM_MPT_ENABLE_OPTIONS_WHEN_SETTING_WORKGROUP = 2391,
 		DSDBM_MPT_FLEET_ID = 2392,
-		DSDBM_MPT_FLEET_MULTI_SELECT_RANGE = 2393,
+		// The TxDmr fleet range grid (the MPT1327 fleet ranges of the network being edited).
+		DSDBM_MPT_FLEET_MULTI_SELECT_RANGE = DSDBM_VIRTUAL_MPT1327_FLEET_STRUCTURE,
 		DSDBM_MPT_GENERAL = 2394,
 		DSDBM_MPT_GROUPS = 2395,
 		DSDBM_MPT_GROUPS_DISPLAY = 2396,
@@ -1191,7 +1192,7 @@ namespace Garteno.DataSchema
 		dsdbm_matrix_workgroup = 2801,
 		dsdbm_matrix_workgroup_zone = 2802,
 		dsdbm_mpt1327_peer = 2803,
-		dsdbm_mptUserGroupMembership = 2804,
+		dsdbm_mptUserGroupMembership = DSDBM_MPT_D_RU_GROUP_ADDRESSES_VIRTUAL,
 		dsdbm_mpt_applicable_channels = 2805,
 		dsdbm_mpt_emergency_workgroup = 2806,
 		dsdbm_mpt_trk_channels = 2807,
@@ -1240,6 +1241,23 @@ namespace Garteno.DataSchema
 		ScanGroups = DSDBM_GROUP,
 		VirtualProtectedTrunkedProfile = DSDBM_APCO_VIRTUAL_PROTECTED_TRUNKING_PROFILE,
 		APCOKmfProfile = DSDBM_APCO_KMF_PROFILES,
+		// Names the TxDmr tier uses for existing items.
+		dsdbm_fleetIdentity = DSDBM_MPT_FLEET_IDENTITY,
+		dsdbm_mpt1327Ranges = DSDBM_VIRTUAL_MPT1327_FLEET_STRUCTURE,
+		dsdbm_mpt1327FleetRanges = DSDBM_MPT1327_FLEET_STRUCTURE,
+		dsdbm_radioFleetParameters = DSDBM_MPT_D_RU_RADIO_UNIT,
+		dsdbm_mptCurrentNetwork = DSDBM_GLOBAL_NAVIGATOR_STORAGE_POSITIONS,
+		dsdbm_mptUserGroupMemberships = DSDBM_MPT_D_RU_GROUP_ADDRESSES,
+		dsdbm_dmr_zones_subscriptions = DSDBM_DMR_ZONES_SUBSCRIPTIONS,
+		dsdbm_dmr_zones_workgroups = DSDBM_VIRTUAL_DMR_WORKGROUPS_IN_CURRENT_NETWORK,
+		dsdbm_mptNetworks = DSDBM_MPT_NETWORKS,
+		dsdbm_mptGroupScan = DSDBM_MPT_GROUP_SCAN_LABELS,
+		// Items the T8200 tier looks for by name; numbered here, after the last item above.
+		DSDBM_REMOTE_CONTROL = 2834,
+		DSDBM_MICRON_SQUELCH_SEQUENCES = 2835,
+		DSDBM_MICRON_PILOT_TONE_SEQUENCES = 2836,
+		DSDBM_MPT_DMR_TRUNKED_NETWORKS = DSDBM_NETWORKS,
+		DLPM_ADP_PROFILE = 2837,
 	}
 	/// <summary>
 	/// Enumerations
@@ -1366,6 +1384,7 @@ namespace Garteno.DataSchema
 		TRUNKED = DSDBM_MODE_TRUNKED,
 		Trunked = DSDBM_MODE_TRUNKED,
 		MPT = 3,
+		DSDBM_MODE_FUNCTION_KEY_LED_INDICATION_OFF = DSDBM_MODE_NONE,
 	}
 	/// <summary>
 	/// Enumerations

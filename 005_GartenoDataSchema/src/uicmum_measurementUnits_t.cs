@@ -12,7 +12,8 @@ namespace Garteno.DataSchema
         [Description("Metric")]
         UICMUM_METRIC_UNIT = 0,
         [Description("Imperial")]
-        UICMUM_IMPERIAL_UNIT
+        UICMUM_IMPERIAL_UNIT,
+        DSDBM_CFG_UI_UNITS_METRIC = UICMUM_METRIC_UNIT,
     }
     #endregion
 }

@@ -170,7 +170,7 @@ namespace Tiers
             // By default no post transfer processing is done
         }
 
-        public bool GenerateQuickRefCard(string path, int tierDeviceId = 0)
+        public virtual bool GenerateQuickRefCard(string path, int tierDeviceId = 0)
         {
             // The quick reference card is always produced by the T8200 implementation, whatever
             // this tier is. A tierDeviceId of 0 is cast straight to DeviceId.

@@ -7,6 +7,7 @@ using Types;
 using GeneratedLabels;
 using TerminalSupportSoftwareResources.Properties;
 using XpaCore;
+using dsdbm_CFG_display_units = Garteno.DataSchema.uicmum_measurementUnits_t;
 
 namespace Tiers
 {
@@ -210,7 +211,7 @@ namespace Tiers
                 unitsItem = provider.HeadPartition.Items[(int)dsdbm_items_main.DSDBM_PROG_MAIN_ITEM];
             }
 
-            return unitsItem[nameof(DSDBM_PROG_MAIN.DSDBM_UI_MEASUREMENT_UNITS)].ValueLong == (int)dsdbm_CFG_display_units.DSDBM_CFG_UI_UNITS_METRIC;
+            return unitsItem[nameof(DSDBM_PROG_MAIN.DSDBM_UI_MEASUREMENT_UNITS)].ValueLong(1) == (int)dsdbm_CFG_display_units.DSDBM_CFG_UI_UNITS_METRIC;
         }
 
         /// <summary>

@@ -177,7 +177,7 @@ namespace XpaCore
         /// Shows the error of a failed validation to the user (unless the result asks not to), and
         /// returns whether the validation passed. A cancelled result counts as not passed.
         /// </summary>
-        public static bool NotifyAndReturn<T>(ValidationResult<T> result, ITier tier)
+        public static bool NotifyAndReturn<T>(this ValidationResult<T> result, ITier tier)
         {
             Notify(result, tier, NotifyStyle.Error);
             return result.Successful && !result.Cancelled;

@@ -23,7 +23,7 @@ namespace XpaCore
         /// A setter for the property (or field) the getter selects: (instance, value) assigns the
         /// value to that member of the instance.
         /// </summary>
-        public static Expression<Action<T, TProperty>> MakeSetter<T, TProperty>(Expression<Func<T, TProperty>> getter)
+        public static Expression<Action<T, TProperty>> MakeSetter<T, TProperty>(this Expression<Func<T, TProperty>> getter)
         {
             MemberExpression member = GetMember(getter);
             ParameterExpression instance = getter.Parameters[0];

@@ -60,6 +60,11 @@ namespace Garteno.DataSchema.Head
         /// read.
         /// </summary>
         public Head(IDbPartition partition) { _partition = partition; }
+
+        /// <summary>
+        /// The partition the tables read and write.
+        /// </summary>
+        public IDbPartition Partition { get { return _partition; } }
         /// <summary>
         /// Every property below follows this pattern: build on first read, then return the cached
         /// object. Repeated reads give the same instance, so field handles a table looks up in its

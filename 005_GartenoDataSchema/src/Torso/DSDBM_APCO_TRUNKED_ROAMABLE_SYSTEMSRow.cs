@@ -17,6 +17,28 @@ namespace Garteno.DataSchema.Torso
         public readonly Types.IDbField DSDBM_APCO_TRUNKED_ROAM_CONTROL_CHANNEL_LIST_ID;
         public readonly Types.IDbField DSDBM_APCO_TRUNKED_ROAM_CHANNELID_LIST_ID;
         public readonly Types.IDbField DSDBM_APCO_TRUNKED_ROAM_LRA_REGISTRATION_TYPE;
+        /// <summary>
+        /// The owning profile of a system in the earlier format, before systems were assigned to
+        /// profiles; null where the stored schema has no such field.
+        /// </summary>
+        public readonly Types.IDbField DSDBM_APCO_TRUNKED_ROAM_PROFILE_ID;
+
+        /// <summary>
+        /// The field names of this table, for registrations by uiid.
+        /// </summary>
+        public static class Columns
+        {
+            public const string DSDBM_APCO_TRUNKED_ROAM_SYSTEM_ID = "DSDBM_APCO_TRUNKED_ROAM_SYSTEM_ID";
+            public const string DSDBM_APCO_TRUNKED_ROAM_NAME = "DSDBM_APCO_TRUNKED_ROAM_NAME";
+            public const string DSDBM_APCO_TRUNKED_ROAM_WACN_ID = "DSDBM_APCO_TRUNKED_ROAM_WACN_ID";
+            public const string DSDBM_APCO_TRUNKED_ROAM_SYS_ID = "DSDBM_APCO_TRUNKED_ROAM_SYS_ID";
+            public const string DSDBM_APCO_TRUNKED_ROAM_MODULATION_TYPE = "DSDBM_APCO_TRUNKED_ROAM_MODULATION_TYPE";
+            public const string DSDBM_APCO_TRUNKED_ROAM_SITE_LIST_ID = "DSDBM_APCO_TRUNKED_ROAM_SITE_LIST_ID";
+            public const string DSDBM_APCO_TRUNKED_ROAM_CONTROL_CHANNEL_LIST_ID = "DSDBM_APCO_TRUNKED_ROAM_CONTROL_CHANNEL_LIST_ID";
+            public const string DSDBM_APCO_TRUNKED_ROAM_CHANNELID_LIST_ID = "DSDBM_APCO_TRUNKED_ROAM_CHANNELID_LIST_ID";
+            public const string DSDBM_APCO_TRUNKED_ROAM_LRA_REGISTRATION_TYPE = "DSDBM_APCO_TRUNKED_ROAM_LRA_REGISTRATION_TYPE";
+            public const string DSDBM_APCO_TRUNKED_ROAM_PROFILE_ID = "DSDBM_APCO_TRUNKED_ROAM_PROFILE_ID";
+        }
     
         /// <summary>
         /// All nine handles are resolved by literal name here; a name out of step with the stored
@@ -34,6 +56,7 @@ namespace Garteno.DataSchema.Torso
             DSDBM_APCO_TRUNKED_ROAM_CONTROL_CHANNEL_LIST_ID = GetField("DSDBM_APCO_TRUNKED_ROAM_CONTROL_CHANNEL_LIST_ID");
             DSDBM_APCO_TRUNKED_ROAM_CHANNELID_LIST_ID = GetField("DSDBM_APCO_TRUNKED_ROAM_CHANNELID_LIST_ID");
             DSDBM_APCO_TRUNKED_ROAM_LRA_REGISTRATION_TYPE = GetField("DSDBM_APCO_TRUNKED_ROAM_LRA_REGISTRATION_TYPE");
+            DSDBM_APCO_TRUNKED_ROAM_PROFILE_ID = GetField("DSDBM_APCO_TRUNKED_ROAM_PROFILE_ID");
         }
     }
     
@@ -63,6 +86,7 @@ namespace Garteno.DataSchema.Torso
         /// control-channel list ID.
         /// </summary>
         public Int32 DSDBM_APCO_TRUNKED_ROAM_CHANNELID_LIST_ID { get { return Parent.DSDBM_APCO_TRUNKED_ROAM_CHANNELID_LIST_ID.get_ValueLongUnsafe(RecordNumber); } set { Parent.DSDBM_APCO_TRUNKED_ROAM_CHANNELID_LIST_ID.set_ValueLongUnsafe(RecordNumber, value); } }
+        public Int32 DSDBM_APCO_TRUNKED_ROAM_PROFILE_ID { get { return Parent.DSDBM_APCO_TRUNKED_ROAM_PROFILE_ID.get_ValueLongUnsafe(RecordNumber); } set { Parent.DSDBM_APCO_TRUNKED_ROAM_PROFILE_ID.set_ValueLongUnsafe(RecordNumber, value); } }
         public DataSchema.cpapcv_lraRegistration_t DSDBM_APCO_TRUNKED_ROAM_LRA_REGISTRATION_TYPE { get { return (DataSchema.cpapcv_lraRegistration_t) (Parent.DSDBM_APCO_TRUNKED_ROAM_LRA_REGISTRATION_TYPE.get_ValueLongUnsafe(RecordNumber)); } set { Parent.DSDBM_APCO_TRUNKED_ROAM_LRA_REGISTRATION_TYPE.set_ValueLongUnsafe(RecordNumber, (int) value); } }
     }
 }

@@ -12,6 +12,17 @@ namespace Garteno.DataSchema.Torso
         public readonly Types.IDbField DSDBM_APCO_TRUNKED_ROAM_ASSIGNMENT_SYSTEM_POINTER;
         public readonly Types.IDbField DSDBM_APCO_TRUNKED_ROAM_ASSIGNMENT_TYPE;
         public readonly Types.IDbField DSDBM_APCO_TRUNKED_ROAM_ASSIGNMENT_SYSTEM_ID;
+
+        /// <summary>
+        /// The field names of this table, for registrations by uiid.
+        /// </summary>
+        public static class Columns
+        {
+            public const string DSDBM_APCO_TRUNKED_ROAM_ASSIGNMENT_PROFILE_ID = "DSDBM_APCO_TRUNKED_ROAM_ASSIGNMENT_PROFILE_ID";
+            public const string DSDBM_APCO_TRUNKED_ROAM_ASSIGNMENT_SYSTEM_POINTER = "DSDBM_APCO_TRUNKED_ROAM_ASSIGNMENT_SYSTEM_POINTER";
+            public const string DSDBM_APCO_TRUNKED_ROAM_ASSIGNMENT_TYPE = "DSDBM_APCO_TRUNKED_ROAM_ASSIGNMENT_TYPE";
+            public const string DSDBM_APCO_TRUNKED_ROAM_ASSIGNMENT_SYSTEM_ID = "DSDBM_APCO_TRUNKED_ROAM_ASSIGNMENT_SYSTEM_ID";
+        }
     
         /// <summary>
         /// Each handle is fetched by its literal field name, so the strings must stay identical to

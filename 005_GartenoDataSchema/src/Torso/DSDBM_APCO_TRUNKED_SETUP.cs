@@ -69,6 +69,11 @@ namespace Garteno.DataSchema.Torso
         public readonly IDbField                  DSDBM_APCO_TRUNKED_RANDOMISE_SITE_EXIT_FAILSOFT                ;
         public readonly IDbField                  DSDBM_APCO_TRUNKED_RANDOMISE_UPLINK_ON_SITE_PENALISATION       ;
         public readonly IDbField                  DSDBM_APCO_TRUNKED_ROAMING_ENABLED                             ;
+        /// <summary>
+        /// The earlier multi-value roaming setting that ROAMING_ENABLED replaced; null where the
+        /// stored schema has no such field.
+        /// </summary>
+        public readonly IDbField                  DSDBM_APCO_TRUNKED_ROAMING_TYPE                                ;
         public readonly IDbField                  DSDBM_APCO_TRUNKED_FAST_HUNT_TO_ALWAYS_SITE                    ;
         public readonly IDbField                  DSDBM_APCO_TRUNKED_ABANDON_SITE_ON_UPLINK_FAILURE              ;
         public readonly IDbField                  DSDBM_APCO_TRUNKED_REDUCE_SITE_AVOIDANCE_TIME                  ;
@@ -152,6 +157,7 @@ namespace Garteno.DataSchema.Torso
             DSDBM_APCO_TRUNKED_RANDOMISE_SITE_EXIT_FAILSOFT          =GetField("DSDBM_APCO_TRUNKED_RANDOMISE_SITE_EXIT_FAILSOFT")         ;
             DSDBM_APCO_TRUNKED_RANDOMISE_UPLINK_ON_SITE_PENALISATION =GetField("DSDBM_APCO_TRUNKED_RANDOMISE_UPLINK_ON_SITE_PENALISATION");
             DSDBM_APCO_TRUNKED_ROAMING_ENABLED                       =GetField("DSDBM_APCO_TRUNKED_ROAMING_ENABLED")                      ;
+            DSDBM_APCO_TRUNKED_ROAMING_TYPE                          =GetField("DSDBM_APCO_TRUNKED_ROAMING_TYPE")                         ;
             DSDBM_APCO_TRUNKED_FAST_HUNT_TO_ALWAYS_SITE              =GetField("DSDBM_APCO_TRUNKED_FAST_HUNT_TO_ALWAYS_SITE")             ;
             DSDBM_APCO_TRUNKED_ABANDON_SITE_ON_UPLINK_FAILURE        =GetField("DSDBM_APCO_TRUNKED_ABANDON_SITE_ON_UPLINK_FAILURE")       ;
             DSDBM_APCO_TRUNKED_REDUCE_SITE_AVOIDANCE_TIME            =GetField("DSDBM_APCO_TRUNKED_REDUCE_SITE_AVOIDANCE_TIME")           ;

@@ -8,6 +8,14 @@ namespace Garteno.DataSchema.Torso
     public class DSDBM_NETWORKS : DataSchemaItem<DSDBM_NETWORKSRow>
     {
         /// <summary>
+        /// Field names registered by uiid against the network profile.
+        /// </summary>
+        public static class Columns
+        {
+            public const string DSDBM_NETWORK_MODULATION_TYPE = "DSDBM_NETWORK_MODULATION_TYPE";
+        }
+
+        /// <summary>
         /// IDBField to CallMute
         /// </summary>
         public readonly Types.IDbField DSDBM_NETWORK_CALL_MUTE;

@@ -8,6 +8,10 @@ namespace Garteno.DataSchema.Torso
     /// </summary>
     public class DSDBM_UI : DataSchemaItem<DSDBM_UIRow>
     {
+        // The UIIDs of fields the tiers name through this table.
+        public const string FIELDNAME_DSDBM_ALLOW_EMERGENCY_MODE_TOGGLE = "DSDBM_ALLOW_EMERGENCY_MODE_TOGGLE";
+        public const string FIELDNAME_DSDBM_TRUNKED_EMERGENCY_CAN_BE_CANCELLED = "DSDBM_TRUNKED_EMERGENCY_CAN_BE_CANCELLED";
+
         public readonly IDbField DSDBM_LIST_OPERATION_WRAP_AROUND;
         public readonly IDbField DSDBM_BACKLIGHT_MODE;
         public readonly IDbField DSDBM_BACKLIGHT_DURATION;

@@ -251,6 +251,11 @@ namespace Garteno.DataSchema.Torso
          get { return (dsdbm_enable_t)Parent.DSDBM_APCO_TRUNKED_ROAMING_ENABLED.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_ROAMING_ENABLED.ValueLongUnsafe(RecordNumber, (int)value); }
       }
+      public cpapcv_apcoTrunkingRoaming_t DSDBM_APCO_TRUNKED_ROAMING_TYPE
+      {
+         get { return (cpapcv_apcoTrunkingRoaming_t)Parent.DSDBM_APCO_TRUNKED_ROAMING_TYPE.ValueLongUnsafe(RecordNumber); }
+         set { Parent.DSDBM_APCO_TRUNKED_ROAMING_TYPE.ValueLongUnsafe(RecordNumber, (int)value); }
+      }
       public dsdbm_enable_t DSDBM_APCO_TRUNKED_FAST_HUNT_TO_ALWAYS_SITE
       {
          get { return (dsdbm_enable_t)Parent.DSDBM_APCO_TRUNKED_FAST_HUNT_TO_ALWAYS_SITE.ValueLongUnsafe(RecordNumber); }

@@ -2874,6 +2874,19 @@ namespace Garteno.DataSchema.Torso
             }
         } 
  
+        private DSDBM_BLUETOOTH_DEVICES _DSDBM_BLUETOOTH_DEVICES;
+        public DSDBM_BLUETOOTH_DEVICES DSDBM_BLUETOOTH_DEVICES
+        { 
+            get
+            {
+                if (_DSDBM_BLUETOOTH_DEVICES == null)
+                {
+                    _DSDBM_BLUETOOTH_DEVICES = new DSDBM_BLUETOOTH_DEVICES(_partition);
+                }
+                return _DSDBM_BLUETOOTH_DEVICES; 
+            }
+        } 
+ 
         // DSDB-HDT-TRW-0264
         private DSDBM_VOICE_ANNUNCIATION_INDICATORS _DSDBM_VOICE_ANNUNCIATION_INDICATORS;
         public DSDBM_VOICE_ANNUNCIATION_INDICATORS DSDBM_VOICE_ANNUNCIATION_INDICATORS

@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Linq;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Calibration;
+using pcapps_rssiBusyHystereses_t = Garteno.DataSchema.Calibration.pcapps_rssiBusyHystereses_t;
 using Garteno.Utilities.Standard;
 using Tiers.CalTmbTpdTpg;
 using TerminalSupportSoftwareResources;

@@ -88,7 +88,7 @@ namespace Tiers.CalTmaPrinefen
             {
                 // Any one missing field switches every value to defaults, with the band taken from
                 // the provider's Band_t9k_cal field instead of the radio.
-                band = tier.BandLimits.GetBandLimitsByBandValue(tier.CurrentProvider.Field("Band_t9k_cal").ValueLong()).Code;
+                band = tier.BandLimits.GetBandLimitsByBandValue(tier.CurrentProvider.Field("Band_t9k_cal").ValueLong(1)).Code;
                 // 9999 stands in for an unknown version, so it only matches tables whose
                 // HWversStart to HWversStop range covers it.
                 hwVersion = "9999";

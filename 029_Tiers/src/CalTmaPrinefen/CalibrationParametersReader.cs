@@ -101,7 +101,7 @@ namespace Tiers.CalTmaPrinefen
             {
                 // With no hardware ID, the band comes from the provider, and the default ID plus
                 // version 9999 are used.
-                var band = tier.BandLimits.GetBandLimitsByBandValue(tier.CurrentProvider.Field("Band_t9k_cal").ValueLong()).Code;
+                var band = tier.BandLimits.GetBandLimitsByBandValue(tier.CurrentProvider.Field("Band_t9k_cal").ValueLong(1)).Code;
 
                 if (!string.IsNullOrEmpty(subband))
                 {

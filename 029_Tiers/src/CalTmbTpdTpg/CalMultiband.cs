@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Garteno.DataSchema;
 using Garteno.DataSchema.Calibration;
+using pcapps_rssiBusyHystereses_t = Garteno.DataSchema.Calibration.pcapps_rssiBusyHystereses_t;
 using TerminalSupportSoftwareResources;
 using Tiers.Common.Frequencies;
 using Tiers.CalTmaPrinefen;

@@ -213,7 +213,7 @@ namespace Tiers.CalTmbTpdTpg
             string uiid = string.Empty;
             // The slider stream is stopped first so that no further power control values reach the
             // radio while points are saved and it is unkeyed.
-            tier.Messenger.EndCctmSlider();
+            tier.Messenger.EndCctmSlider(null);
             // restore changed value
             if (_currentSlider != 0)
             {

@@ -82,8 +82,8 @@ namespace Tiers.CalTmbTpdTpg
 		{
 			Dictionary<string, string> tableForConnectedRadio = ((ICalParamOwner)tier).CalParameters.GetTableForConnectedRadio(tier, "FinalBias2Required", "");
 			_finalBias2Present = bool.Parse(tableForConnectedRadio["IsRequired"]);
-			multibandInfo = TierSupportHelpers.SupportBase((ITier)tier).CalTmbTpd.CalMultibandInfo;
-			multiband = TierSupportHelpers.SupportBase((ITier)tier).CalTmbTpd.CalMultiband;
+			multibandInfo = Tiers.TierSupportHelpers.SupportBase((ITier)tier).CalTmbTpd.CalMultibandInfo;
+			multiband = Tiers.TierSupportHelpers.SupportBase((ITier)tier).CalTmbTpd.CalMultiband;
 			DisplayOpeningWarning(tier);
 			Dictionary<string, string> tableForConnectedRadio2 = ((ICalParamOwner)tier).CalParameters.GetTableForConnectedRadio(tier, "cplTxPowerControlTargets", "");
 			IProvider currentProvider = ((ITier)tier).CurrentProvider;
@@ -253,10 +253,10 @@ namespace Tiers.CalTmbTpdTpg
 			string text2 = ((ICalParamOwner)tier).CalParameters.GetTableForConnectedRadio(tier, "ctfTxTestFreqs", "")[key];
 			CctmCommandCollection val = new CctmCommandCollection();
 			// The transmit frequency comes before the receive frequency in this argument.
-			val.Add(Command.CSCM_MOD_TX_OSC, text2 + " " + text + " 0", "", (Func<string>)null);
-			val.Add(Command.CSCM_SET_TX_MOD_MUTE, "1023", "", (Func<string>)null);
-			val.Add(Command.CSCM_FM_TX_OUTPUT_POWER_EVVETIA_SAMPLES, value, "", (Func<string>)null);
-			if (!((ITier)tier).Messenger.MultipleCctmCommands(val, (string)null, true))
+			val.Add(Command.CSCM_MOD_TX_OSC, text2 + " " + text + " 0");
+			val.Add(Command.CSCM_SET_TX_MOD_MUTE, "1023");
+			val.Add(Command.CSCM_FM_TX_OUTPUT_POWER_EVVETIA_SAMPLES, value);
+			if (!((ITier)tier).Messenger.MultipleCctmCommands(val))
 			{
 				return false;
 			}

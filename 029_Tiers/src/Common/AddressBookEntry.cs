@@ -62,11 +62,11 @@ namespace Tiers.Common
 
 			// Entry ids come from the next free value.
 			result.Add("DSDBM_ADDRESS_BOOK_ENTRY_ID",
-				TierFieldConfiguration.SetNextAvailable(-1, allowActionOnNoRecords: false, isTableSorted: false));
+				TierFieldConfiguration.SetNextAvailable(-1, false, false));
 
 			result.Add("DSDBM_ADDRESS_BOOK_LABEL_VIRTUAL",
 				TierFieldConfiguration.SetFormat(() => Resources.Address_Tk0_, () => Resources.Add_Tk0_,
-					isDuplicatable: false));
+					false));
 
 			return result;
 		}
@@ -382,7 +382,7 @@ namespace Tiers.Common
 			{
 				var results = TierSupportHelpers.SupportBase(provider).T8200.AddressBook.FormatResultsForPresets(analogChannels, analogNetworks);
 
-				provider.Messenger.ShowTodoList(Resources.AddressBookPresetsUsingAddressBookEntry, results, enabled: false);
+				provider.Messenger.ShowTodoList(Resources.AddressBookPresetsUsingAddressBookEntry, results, false);
 				return false;
 			}
 
@@ -450,7 +450,7 @@ namespace Tiers.Common
 						provider.Messenger.GetEnumValueByUiid("DSDBM_ADDRESS_BOOK_P25_AND_CONV_ENTRY_TYPE", entryRecord.RecordNumber)));
 				}
 
-				provider.Messenger.ShowTodoList(Resources.AddressBookEntryIsAssignedToHiddenChannelResetToDefault, message, enabled: true);
+				provider.Messenger.ShowTodoList(Resources.AddressBookEntryIsAssignedToHiddenChannelResetToDefault, message, true);
 			}
 		}
 
@@ -766,6 +766,22 @@ namespace Tiers.Common
 				setModeEntryPointer(modeEntry, entryRecord - 1);
 				setEntryModePointer(addressBookEntries[entryRecord], modeEntry.RecordNumber - 1);
 			}
+		}
+
+		/// <summary>
+		/// Talkgroup entries, and outgoing status or message entries sent to a talkgroup, point at
+		/// their talkgroup record.
+		/// </summary>
+		internal virtual void UpdateTalkgroupPointers(IProvider provider)
+		{
+			UpdateListMemberPointers(provider, provider.Torso().DSDBM_TALKGROUP,
+				entryTypes: new[] { dsdbm_convOrP25AddressBookEntry_t.TALKGROUP, dsdbm_convOrP25AddressBookEntry_t.OUTGOING_STATUS_MESSAGE,
+					dsdbm_convOrP25AddressBookEntry_t.OUTGOING_MESSAGE },
+				getEntryListId: r => r.DSDBM_ADDRESS_BOOK_P25_AND_CONV_TALKGROUP_SET_ID,
+				getEntryMemberId: r => r.DSDBM_ADDRESS_BOOK_P25_AND_CONV_TALKGROUP,
+				setEntryPointer: (r, v) => r.DSDBM_ADDRESS_BOOK_P25_AND_CONV_TALKGROUP_POINTER = v,
+				getMemberListId: r => r.DSDBM_TALKGROUP_MEMBER_SET_ID,
+				getMemberId: r => r.DSDBM_TALKGROUP_ID);
 		}
 
 		internal virtual void UpdatePhoneCallPointers(IProvider provider)

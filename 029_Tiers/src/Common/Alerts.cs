@@ -9,7 +9,7 @@ using XpaCore;
 
 namespace Tiers.Common
 {
-    public class Alerts : IFeatureModule
+    public partial class Alerts : IFeatureModule
     {
         internal enum AlertType
         {
@@ -26,6 +26,33 @@ namespace Tiers.Common
             /// EmergencyAlert means moving this alias, or every per-network offset shifts.
             /// </summary>
             NumAlerts = EmergencyAlert
+        }
+
+        /// <summary>
+        /// Values of a call alert record's missed-call flag, which is stored as dsdbm_enable_t.
+        /// </summary>
+        internal enum DsdbmMissedCallIndicationType
+        {
+            Unchecked = dsdbm_enable_t.DSDBM_DISABLED,
+            Checked = dsdbm_enable_t.DSDBM_ENABLED
+        }
+
+        /// <summary>
+        /// Alert type of a call alert record: each call type's own alert, numbered like the
+        /// record's AlertType offset, so AllCall is the super group (all-call) alert.
+        /// </summary>
+        internal enum DsdbmCallAlertType
+        {
+            AllCall = AlertType.SuperGroupCall
+        }
+
+        /// <summary>
+        /// External alert priorities of a call alert record (uiexdb_externalAlertPriority_t);
+        /// no priority means no external alert.
+        /// </summary>
+        internal enum DsdbmExternalAlertPriority8
+        {
+            No_Priority = uiexdb_externalAlertPriority_t.UIEXDB_EXT_ALERT_NONE
         }
 
         /// <summary>
@@ -267,11 +294,11 @@ namespace Tiers.Common
             // this network type is always written as Unchecked and never keeps a stale Checked.
             if (GetFieldEnabledStateByNetworkType(provider, field.UIID, networkType, recordNumber))
             {
-                field.set_ValueLong(recordNumber, (long)DsdbmMissedCallIndicationType.Checked);
+                field.set_ValueLong(recordNumber, (int)DsdbmMissedCallIndicationType.Checked);
             }
             else
             {
-                field.set_ValueLong(recordNumber, (long)DsdbmMissedCallIndicationType.Unchecked);
+                field.set_ValueLong(recordNumber, (int)DsdbmMissedCallIndicationType.Unchecked);
             }
         }
 
@@ -296,16 +323,16 @@ namespace Tiers.Common
                 // all-call. Records for other network types are left alone.
                 if (signallingType == cpcvnw_networkType_t.P25Trunked)
                 {
-                    dsdbmCallAlertIndicateMissedCall.set_ValueLong(baseRecordNumber + (int)AlertType.IndividualCall1, (long)DsdbmMissedCallIndicationType.Checked);
-                    dsdbmCallAlertIndicateMissedCall.set_ValueLong(baseRecordNumber + (int)AlertType.IndividualCall2, (long)DsdbmMissedCallIndicationType.Checked);
-                    dsdbmCallAlertIndicateMissedCall.set_ValueLong(baseRecordNumber + (int)AlertType.PriorityCall, (long)DsdbmMissedCallIndicationType.Checked);
-                    dsdbmCallAlertIndicateMissedCall.set_ValueLong(baseRecordNumber + (int)AlertType.EmergencyAlert, (long)DsdbmMissedCallIndicationType.Checked);
+                    dsdbmCallAlertIndicateMissedCall.set_ValueLong(baseRecordNumber + (int)AlertType.IndividualCall1, (int)DsdbmMissedCallIndicationType.Checked);
+                    dsdbmCallAlertIndicateMissedCall.set_ValueLong(baseRecordNumber + (int)AlertType.IndividualCall2, (int)DsdbmMissedCallIndicationType.Checked);
+                    dsdbmCallAlertIndicateMissedCall.set_ValueLong(baseRecordNumber + (int)AlertType.PriorityCall, (int)DsdbmMissedCallIndicationType.Checked);
+                    dsdbmCallAlertIndicateMissedCall.set_ValueLong(baseRecordNumber + (int)AlertType.EmergencyAlert, (int)DsdbmMissedCallIndicationType.Checked);
                 }
                 else if (signallingType == cpcvnw_networkType_t.AnalogTrunked)
                 {
-                    dsdbmCallAlertIndicateMissedCall.set_ValueLong(baseRecordNumber + (int)AlertType.IndividualCall1, (long)DsdbmMissedCallIndicationType.Checked);
-                    dsdbmCallAlertIndicateMissedCall.set_ValueLong(baseRecordNumber + (int)AlertType.GroupCall, (long)DsdbmMissedCallIndicationType.Checked);
-                    dsdbmCallAlertIndicateMissedCall.set_ValueLong(baseRecordNumber + (int)AlertType.SuperGroupCall, (long)DsdbmMissedCallIndicationType.Checked);
+                    dsdbmCallAlertIndicateMissedCall.set_ValueLong(baseRecordNumber + (int)AlertType.IndividualCall1, (int)DsdbmMissedCallIndicationType.Checked);
+                    dsdbmCallAlertIndicateMissedCall.set_ValueLong(baseRecordNumber + (int)AlertType.GroupCall, (int)DsdbmMissedCallIndicationType.Checked);
+                    dsdbmCallAlertIndicateMissedCall.set_ValueLong(baseRecordNumber + (int)AlertType.SuperGroupCall, (int)DsdbmMissedCallIndicationType.Checked);
                 }
             }
         }
@@ -352,20 +379,20 @@ namespace Tiers.Common
                     // 10.
                     int alertRecord = (smartNetDbRecord - 1) * NumberOfCallAlertsPerNetwork;
                     IDbField callAlertTypeItem = destProvider.Items[CallAlertTableId]["CallAlertType"];
-                    callAlertTypeItem.set_ValueLong(alertRecord + 3, (long)DsdbmCallAlertType.AllCall); // Group
-                    callAlertTypeItem.set_ValueLong(alertRecord + 4, (long)DsdbmCallAlertType.AllCall); // All Call 
+                    callAlertTypeItem.set_ValueLong(alertRecord + 3, (int)DsdbmCallAlertType.AllCall); // Group
+                    callAlertTypeItem.set_ValueLong(alertRecord + 4, (int)DsdbmCallAlertType.AllCall); // All Call 
 
                     IDbField alert1PriorityDecode = destProvider.Items[CallAlertTableId]["DSDBM_CALL_ALERT_EXTERNAL_ALERT1_PRIORITY"];
                     IDbField alert2PriorityDecode = destProvider.Items[CallAlertTableId]["DSDBM_CALL_ALERT_EXTERNAL_ALERT2_PRIORITY"];
 
-                    alert1PriorityDecode.set_ValueLong(alertRecord + 2, (long)DsdbmExternalAlertPriority8.No_Priority); //Decode 1
-                    alert2PriorityDecode.set_ValueLong(alertRecord + 2, (long)DsdbmExternalAlertPriority8.No_Priority); //Decode 1
+                    alert1PriorityDecode.set_ValueLong(alertRecord + 2, (int)DsdbmExternalAlertPriority8.No_Priority); //Decode 1
+                    alert2PriorityDecode.set_ValueLong(alertRecord + 2, (int)DsdbmExternalAlertPriority8.No_Priority); //Decode 1
 
-                    alert1PriorityDecode.set_ValueLong(alertRecord + 3, (long)DsdbmExternalAlertPriority8.No_Priority); // Group
-                    alert2PriorityDecode.set_ValueLong(alertRecord + 3, (long)DsdbmExternalAlertPriority8.No_Priority); // Group
+                    alert1PriorityDecode.set_ValueLong(alertRecord + 3, (int)DsdbmExternalAlertPriority8.No_Priority); // Group
+                    alert2PriorityDecode.set_ValueLong(alertRecord + 3, (int)DsdbmExternalAlertPriority8.No_Priority); // Group
 
-                    alert1PriorityDecode.set_ValueLong(alertRecord + 4, (long)DsdbmExternalAlertPriority8.No_Priority); //All Call
-                    alert2PriorityDecode.set_ValueLong(alertRecord + 4, (long)DsdbmExternalAlertPriority8.No_Priority); //All Call
+                    alert1PriorityDecode.set_ValueLong(alertRecord + 4, (int)DsdbmExternalAlertPriority8.No_Priority); //All Call
+                    alert2PriorityDecode.set_ValueLong(alertRecord + 4, (int)DsdbmExternalAlertPriority8.No_Priority); //All Call
                 }
             }
         }

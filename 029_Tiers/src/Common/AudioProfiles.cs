@@ -408,7 +408,7 @@ namespace Tiers.Common
             numberToAdd = numberToAdd < 0 ? 0 : numberToAdd;
             for (int i = 0; i < numberToAdd; i++)
             {
-                item.DbItem.AddRecord(true);
+                item.DbItem.AddRecord(true, false);
             }
         }
 

@@ -809,6 +809,16 @@ namespace Tiers.Common
               : Garteno.Utilities.ValidationResult.Failure(Resources.BleOnlyOnTpd2);
         }
 
+        public virtual void PostDeleteProcessing(IProvider provider)
+        {
+            var profile = provider.Torso().DSDBM_BLUETOOTH_PROFILE[1];
+            if (provider.Torso().DSDBM_BLUETOOTH_DEVICES.DbItem.RecordCount == 0 &&
+                profile.DSDBM_BLUETOOTH_POWER_ON_ACTION == dsdbm_bluetoothPowerOnAction_t.ToWirelessHeadsetDevices)
+            {
+                profile.DSDBM_BLUETOOTH_POWER_ON_ACTION = dsdbm_bluetoothPowerOnAction_t.NoAction;
+            }
+        }
+
         public bool IsBleScanningEnabled(IProvider provider, int recordNumber)
         {
             var record = provider.Torso().DSDBM_BLE_PROFILE[recordNumber];

@@ -61,6 +61,18 @@ namespace Tiers.Common
 
 		#region Methods
 
+		/// <summary>
+		/// Registers the profile and state code grids' add steps and the read and write steps
+		/// with a tier that takes this class as a feature module.
+		/// </summary>
+		public override void Initialize(ITierHooks tierHooks)
+		{
+			tierHooks.RegisterPostAddProcessingHandler(ProfileGridId, provider => PostAddEntity(provider));
+			tierHooks.RegisterPostAddProcessingHandler(InputStateCodesGridId, PostAddInputStateCode);
+			tierHooks.RegisterPostReadProcessing(Types.Handlers.Method.Id<DataAcquisition>(this, (x, provider) => x.PostReadProcessing(provider)));
+			tierHooks.RegisterPreWriteProcessing(Types.Handlers.Method.Id<DataAcquisition>(this, (x, provider) => x.PreWriteProcessing(provider)));
+		}
+
 		public virtual bool IsAnyProfileAssigned(IProvider provider, int recordNumber)
 		{
 			// Only network assignments are checked here; MPT assignments are checked separately.
@@ -92,14 +104,14 @@ namespace Tiers.Common
 			return profileId;
 		}
 
-		public override void PostReadProcessing(IProvider provider, IMessenger messenger)
+		public override void PostReadProcessing(IProvider provider)
 		{
 			// Read and write processing are skipped when the schema has no profiles item, and the
 			// destination addresses are then left unmapped as well.
 			if( !provider.Items.Exists( dsdbm_items_main.DSDBM_ITEM_DATA_ACQUISITION_PROFILES ) )
 				return;
 			
-			base.PostReadProcessing(provider, messenger);
+			base.PostReadProcessing(provider);
 			Destination.PostReadProcessing(provider);
 		}
 

@@ -21,9 +21,9 @@ namespace Tiers.Common
             tierHooks.RegisterForwardsCompatibility(TierType.TTCP, 440, ForwardsCompatibilityEnablePstnPabxPrefix);
 
             tierHooks.RegisterBackwardsCompatibility(
-                iSourceTier: TierType.TTCP,
-                iCompatibilityId: 316,
-                iCompatibilityMethod: BackwardsCompatibilityCheckDiallingScheme);
+                tierType: TierType.TTCP,
+                toVersion: 316,
+                handler: BackwardsCompatibilityCheckDiallingScheme);
         }
 
         /// <summary>

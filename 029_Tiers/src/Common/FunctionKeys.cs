@@ -373,21 +373,21 @@ namespace Tiers.Common
             foreach (int actionRecordNumber in digIOActionsItem.RecordNumbers)
             {
                 // Determine whether or not there is a global prog IO action that enables us to alter the BG / Active BG Colour combos
-                if (digIOEnableField.ValueLong(actionRecordNumber) == (int)Garteno.DataSchema.datdpa_digioOpMode_t.DATDPA_DIGIO_CONVENTIONAL && recordNumber <= 16)
+                if (digIOEnableField.ValueLong(actionRecordNumber) == (int)Garteno.DataSchema.rdclcm_uiOpMode_t.DATDPA_DIGIO_CONVENTIONAL && recordNumber <= 16)
                 {
                     if ((recordNumber == _fnKey3) && _progIOValidBGColourEnabledActionsFnKey3.Contains(actionField.ValueString(actionRecordNumber)))
                         return true;
                     if ((recordNumber == _fnKey4) && _progIOValidBGColourEnabledActionsFnKey4.Contains(actionField.ValueString(actionRecordNumber)))
                         return true;
                 }
-                else if (digIOEnableField.ValueLong(actionRecordNumber) == (int)Garteno.DataSchema.datdpa_digioOpMode_t.DATDPA_DIGIO_TRUNKED && recordNumber > 16)
+                else if (digIOEnableField.ValueLong(actionRecordNumber) == (int)Garteno.DataSchema.rdclcm_uiOpMode_t.DATDPA_DIGIO_TRUNKED && recordNumber > 16)
                 {
                     if ((recordNumber == _fnKey3Mpt) && _progIOValidBGColourEnabledActionsFnKey3.Contains(actionField.ValueString(actionRecordNumber)))
                         return true;
                     if ((recordNumber == _fnKey4Mpt) && _progIOValidBGColourEnabledActionsFnKey4.Contains(actionField.ValueString(actionRecordNumber)))
                         return true;
                 }
-                else if (digIOEnableField.ValueLong(actionRecordNumber) == (int)Garteno.DataSchema.datdpa_digioOpMode_t.DATDPA_DIGIO_OFF)
+                else if (digIOEnableField.ValueLong(actionRecordNumber) == (int)Garteno.DataSchema.rdclcm_uiOpMode_t.DATDPA_DIGIO_OFF)
                 {
                     if (recordNumber == _fnKey3 || recordNumber == _fnKey3Mpt)
                     {
@@ -520,7 +520,7 @@ namespace Tiers.Common
         {
             if (action == Garteno.DataSchema.pcapps_functionKey_t.PCAPPS_FK_MODE_DISPLAY)
             {
-                return provider.Head().DSDBM_UI[1].DSDBM_MODE_FUNCTION_KEY_LED_INDICATION != Garteno.DataSchema.dsdbm_modeFunctionKeyLedIndication_t.DSDBM_MODE_FUNCTION_KEY_LED_INDICATION_OFF;
+                return provider.Head().DSDBM_UI[1].DSDBM_MODE_FUNCTION_KEY_LED_INDICATION != Garteno.DataSchema.dsdbm_mode_t.DSDBM_MODE_FUNCTION_KEY_LED_INDICATION_OFF;
             }
 
             if (action == Garteno.DataSchema.pcapps_functionKey_t.PCAPPS_FK_EMERGENCY)
@@ -1248,7 +1248,7 @@ namespace Tiers.Common
         /// </summary>
         private bool IsNumericFunctionKey(DSDBM_FUNCTION_KEYS_UIRow functionKey)
         {
-            return functionKey.DSDBM_KEY_TYPE == Garteno.DataSchema.rdclcm_uiOpMode_t.RDCLCM_UI_OP_MODE_NUMERIC && functionKey.DSDBM_KEY_ID >= Garteno.DataSchema.chwmkp_uiKeyId_t.CHWMKP_UI_KEY_ID_6;
+            return functionKey.DSDBM_KEY_TYPE == Garteno.DataSchema.rdclcm_uiOpMode_t.RDCLCM_UI_OP_MODE_NUMERIC && functionKey.DSDBM_KEY_ID >= Garteno.DataSchema.rdclcm_uiRequestSource_t.RDCLCM_KEY_6;
         }
 
         /// <summary>

@@ -265,13 +265,13 @@ namespace Tiers.Common
 
         private bool OnRefreshDigitalOutputPinAction(IProvider provider, int recordNumber)
         {
-            return IsActionOfType(provider, recordNumber, IsDigitalOutputKeyAction);
+            return IsActionOfType(provider, recordNumber, IsDigitalOutputPinAction);
 
         }
 
         private bool OnRefreshDigitalOutputKeyAction(IProvider provider, int recordNumber)
         {
-            return IsActionOfType(provider, recordNumber, IsDigitalOutputPinAction);
+            return IsActionOfType(provider, recordNumber, IsDigitalOutputKeyAction);
         }
 
         private bool OnRefreshAudibleAlertDefaultState(IProvider provider, int recordNumber)

@@ -53,7 +53,7 @@ namespace Tiers.Common
 
             // Fires when the selected region record changes, so grids and dependent fields can
             // follow the current region.
-            tierHooks.RegisterFieldValidatedHandler(DSDBM_CURRENT_GEO_FENCING_REGION_RECORD.GetUiid(), OnCurrentEntityChanged);
+            tierHooks.RegisterFieldValidatedHandler(DSDBM_CURRENT_GEO_FENCING_REGION_RECORD.GetUiid(), (ProviderHandler)OnCurrentEntityChanged);
             tierHooks.RegisterFieldValidatedHandler<dsdbm_geoFencingSource_t>(DSDBM_GEO_FENCING_SOURCE.GetUiid(), OnGeoFencingSourceValidated);
             tierHooks.RegisterFieldValidatedHandler(DSDBM_GEO_FENCING_REGION_NAME.GetUiid(), RefreshActionsGrid);
             tierHooks.RegisterFieldValidatedHandler(DSDBM_GEO_FENCING_DEFAULT_ACTION.GetUiid(), OnActionValidated);
@@ -123,8 +123,8 @@ namespace Tiers.Common
 
             // Post-add handlers are keyed by grid id rather than by table, so they run for
             // additions made through these grids.
-            tierHooks.RegisterPostAddProcessingHandler(RegionsGridId, PostAddRegion);
-            tierHooks.RegisterPostAddProcessingHandler(PointsGridId, PostAddPoint);
+            tierHooks.RegisterPostAddProcessingHandler(RegionsGridId, p => PostAddEntity(p));
+            tierHooks.RegisterPostAddProcessingHandler(PointsGridId, PostAddChildEntity);
             tierHooks.RegisterPostAddProcessingHandler(ActionsGridId, PostAddAction);
 
             #endregion
@@ -276,12 +276,12 @@ namespace Tiers.Common
                 DSDBM_GEO_FENCING_ACTION_UNIT_ID.GetUiid(), IsUpdateDestinationUnitId);
 
             tierHooks.RegisterFieldEnableHandler(
-                DSDBM_GEO_FENCING_ACTION_DIGITAL_OUTPUT_FUNCTION_KEY.GetUiid(), IsDigitalPinEnabled);
+                DSDBM_GEO_FENCING_ACTION_DIGITAL_OUTPUT_FUNCTION_KEY.GetUiid(), OnRefreshDigitalOutputKeyAction);
             tierHooks.RegisterFieldEnableHandler(
-                DSDBM_GEO_FENCING_ACTION_DIGITAL_OUTPUT_PIN.GetUiid(), IsDigitalPinEnabled);
+                DSDBM_GEO_FENCING_ACTION_DIGITAL_OUTPUT_PIN.GetUiid(), OnRefreshDigitalOutputPinAction);
 
             tierHooks.RegisterFieldEnableHandler(
-                DSDBM_GEO_FENCING_ACTION_AUDIBLE_NOTIFICATION.GetUiid(), IsPASpeakerEnabled);
+                DSDBM_GEO_FENCING_ACTION_AUDIBLE_NOTIFICATION.GetUiid(), OnRefreshAudibleAlertDefaultState);
             tierHooks.RegisterFieldEnableHandler(
                DSDBM_GEO_FENCING_CIRCLE_RADIUS.GetUiid(), IsRadiusApplicable);
             tierHooks.RegisterFieldEnableHandler(
@@ -314,38 +314,38 @@ namespace Tiers.Common
                 GetTrunkedNetworkRelationship);
 
             tierHooks.RegisterGetRelationshipsByUiidHandler(DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK_ID.GetUiid(),
-                (provider, uiid) => provider.GetGridRows(DSDBM_ADDRESS_BOOK_ENTRIES_DEFAULT_VIEW_RECORD.VIEW));
+                OnGetAddressBookForeignKeyRelationship);
 
             tierHooks.RegisterGetRelationshipsByUiidHandler(DSDBM_GEO_FENCING_DEFAULT_ACTION_MPT_DMR_TRUNKED_ZONE_NAME.GetUiid(),
-                (provider, uiid) => provider.GetGridRows(DSDBM_MPT_ZONES_VIRTUAL_VIEW.VIEW));
+                (provider, recordNumber) => new EmptyForeignKeyRelationship());
             tierHooks.RegisterGetRelationshipsByUiidHandler(DSDBM_GEO_FENCING_ACTION_MPT_DMR_TRUNKED_ZONE_NAME.GetUiid(),
-                (provider, uiid) => provider.GetGridRows(DSDBM_MPT_ZONES_VIRTUAL_VIEW.VIEW));
+                (provider, recordNumber) => new EmptyForeignKeyRelationship());
 
             tierHooks.RegisterGetRelationshipsByUiidHandler(DSDBM_GEO_FENCING_ACTION_AUDIBLE_NOTIFICATION.GetUiid(),
-                (provider, uiid) => provider.GetGridRows(DSDBM_VOICE_NOTIFICATION_DEFAULT_VIEW.VIEW));
+                (provider, recordNumber) => new EmptyForeignKeyRelationship());
             tierHooks.RegisterGetRelationshipsByUiidHandler(DSDBM_GEO_FENCING_ACTION_STATUSLIST_SET_ID.GetUiid(),
-                (provider, uiid) => provider.GetGridRows(DSDBM_STATUS_LISTS_DEFAULT_VIEW.VIEW));
+                (provider, recordNumber) => GetStatusRelationship().GetParentRelationship());
             tierHooks.RegisterGetRelationshipsByUiidHandler(DSDBM_GEO_FENCING_ACTION_STATUS_ID.GetUiid(),
-                (provider, uiid) => provider.GetGridRows(DSDBM_STATUS_IDS_DEFAULT_VIEW.VIEW));
+                (provider, recordNumber) => GetActionListMemberRelationship(provider, recordNumber, GetStatusRelationship(), DSDBM_GEO_FENCING_ACTION_STATUSLIST_SET_ID));
             tierHooks.RegisterGetRelationshipsByUiidHandler(DSDBM_GEO_FENCING_ACTION_MESSAGELIST_SET_ID.GetUiid(),
-                (provider, uiid) => provider.GetGridRows(DSDBM_MESSAGE_LISTS_DEFAULT_VIEW.VIEW));
+                (provider, recordNumber) => GetMessageRelationship().GetParentRelationship());
             tierHooks.RegisterGetRelationshipsByUiidHandler(DSDBM_GEO_FENCING_ACTION_MESSAGE_ID.GetUiid(),
-                (provider, uiid) => provider.GetGridRows(DSDBM_MESSAGE_IDS_DEFAULT_VIEW.VIEW));
+                (provider, recordNumber) => GetActionListMemberRelationship(provider, recordNumber, GetMessageRelationship(), DSDBM_GEO_FENCING_ACTION_MESSAGELIST_SET_ID));
             tierHooks.RegisterGetRelationshipsByUiidHandler(DSDBM_GEO_FENCING_ACTION_TALKGROUP_SET_ID.GetUiid(),
 
-                (provider, uiid) => provider.GetGridRows(DSDBM_TALKGROUP_LISTS_DEFAULT_VIEW.VIEW));
+                (provider, recordNumber) => GetTalkgroupRelationship().GetParentRelationship());
             tierHooks.RegisterGetRelationshipsByUiidHandler(DSDBM_GEO_FENCING_ACTION_TALKGROUP.GetUiid(),
-                (provider, uiid) => provider.GetGridRows(DSDBM_TALKGROUPS_DEFAULT_VIEW.VIEW));
+                (provider, recordNumber) => GetActionListMemberRelationship(provider, recordNumber, GetTalkgroupRelationship(), DSDBM_GEO_FENCING_ACTION_TALKGROUP_SET_ID));
 
             tierHooks.RegisterGetRelationshipsByUiidHandler(DSDBM_GEO_FENCING_ACTION_CALLID_SET_ID.GetUiid(),
-                (provider, uiid) => provider.GetGridRows(DSDBM_CALL_LISTS_DEFAULT_VIEW.VIEW));
-            // The unit id field draws its rows from the talkgroups view, the same view used by the
-            // talkgroup field.
+                (provider, recordNumber) => GetUnitRelationship().GetParentRelationship());
+            // The unit id field draws its rows from the call list chosen in the call id list field,
+            // as OnUpdateDestinationValidated seeds them.
             tierHooks.RegisterGetRelationshipsByUiidHandler(DSDBM_GEO_FENCING_ACTION_UNIT_ID.GetUiid(),
-                (provider, uiid) => provider.GetGridRows(DSDBM_TALKGROUPS_DEFAULT_VIEW.VIEW));
+                (provider, recordNumber) => GetActionListMemberRelationship(provider, recordNumber, GetUnitRelationship(), DSDBM_GEO_FENCING_ACTION_CALLID_SET_ID));
 
             tierHooks.RegisterGetRelationshipsByUiidHandler(DSDBM_GEO_FENCING_ACTION_REGION_ID.GetUiid(),
-                (provider, uiid) => provider.GetGridRows(DSDBM_GEO_FENCING_REGIONS_DEFAULT_VIEW.VIEW));
+                (provider, recordNumber) => GetRegionRelationship());
 
             #endregion
 

@@ -23,8 +23,8 @@ namespace Tiers.Common {
         }
 
         internal virtual bool IsUpdateDestinationApplicable(IProvider provider, int recordNumber) {
-            return IsActionOfType(provider, recordNumber, SendTalkgroupIdOrUnitId) ||
-                IsActionOfType(provider, recordNumber, SendUnitId);
+            return IsActionOfType(provider, recordNumber, dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_STATUS) ||
+                IsActionOfType(provider, recordNumber, dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_MESSAGE);
         }
 
         private bool IsUpdateDestinationTalkgroup(IProvider provider, int recordNumber) {
@@ -44,11 +44,11 @@ namespace Tiers.Common {
         }
 
         private static bool IsDigitalOutputKeyAction(DSDBM_GEO_FENCING_ACTIONSRow action) {
-            return action.DSDBM_GEO_FENCING_ACTION == ActivateDigitalOutputKeyHigh || action.DSDBM_GEO_FENCING_ACTION == ActivateDigitalOutputKeyLow;
+            return action.DSDBM_GEO_FENCING_ACTION == DSDBM_GEO_FENCING_ACTION_ACTIVATE_DIGITAL_OUTPUT_VIA_KEY || action.DSDBM_GEO_FENCING_ACTION == DSDBM_GEO_FENCING_ACTION_DEACTIVATE_DIGITAL_OUTPUT_VIA_KEY;
         }
 
         private static bool IsDigitalOutputPinAction(DSDBM_GEO_FENCING_ACTIONSRow action) {
-            return action.DSDBM_GEO_FENCING_ACTION == ActivateDigitalOutputPinHigh || action.DSDBM_GEO_FENCING_ACTION == ActivateDigitalOutputPinLow;
+            return action.DSDBM_GEO_FENCING_ACTION == DSDBM_GEO_FENCING_ACTION_ACTIVATE_DIGITAL_OUTPUT || action.DSDBM_GEO_FENCING_ACTION == DSDBM_GEO_FENCING_ACTION_DEACTIVATE_DIGITAL_OUTPUT;
         }
 
         private bool IsCallRetryPeriodSet(IProvider provider) {
@@ -91,7 +91,7 @@ namespace Tiers.Common {
                 ClearGeoFencingDataExceptFixedSites(provider);
                 RefreshGeoFencingUI(provider, torso.DSDBM_GEO_FENCING_REGIONS);
                 foreach (var actionDefault in torso.DSDBM_GEO_FENCING_ACTIONS_DEFAULT) {
-                    actionDefault.DSDBM_GEO_FENCING_DEFAULT_ACTION = NoAction;
+                    actionDefault.DSDBM_GEO_FENCING_DEFAULT_ACTION = DSDBM_GEO_FENCING_ACTION_NONE;
                     OnActionValidated(provider, torso.DSDBM_GEO_FENCING_ACTIONS_DEFAULT.DSDBM_GEO_FENCING_DEFAULT_ACTION.UIID, actionDefault.RecordNumber);
                 }
                 provider.Messenger.RefreshGridByUIID(torso.DSDBM_GEO_FENCING_ACTIONS_DEFAULT.DSDBM_GEO_FENCING_DEFAULT_ACTION.UIID);
@@ -99,7 +99,7 @@ namespace Tiers.Common {
         }
 
         private bool IsEnableRecallManuallySelectedChannel(IProvider provider, string uiid, int recordNumber) {
-            return provider.Torso().DSDBM_GEO_FENCING_ACTIONS_DEFAULT[recordNumber].DSDBM_GEO_FENCING_DEFAULT_ACTION == RecallManuallySelectedChannel;
+            return provider.Torso().DSDBM_GEO_FENCING_ACTIONS_DEFAULT[recordNumber].DSDBM_GEO_FENCING_DEFAULT_ACTION == DSDBM_GEO_FENCING_ACTION_MANUAL_CHANNEL_SELECTION;
         }
 
         public virtual bool ValidateLatitudePoint(ITier tier, string value, int recordNumber) {
@@ -204,7 +204,7 @@ namespace Tiers.Common {
 
             // A Line has exactly two points, so adding is allowed through here without any range
             // check.
-            if (adding && currentRegion.DSDBM_GEO_FENCING_REGION_TYPE == dsdbm_geoFencingRegion_t.Line) {
+            if (adding && currentRegion.DSDBM_GEO_FENCING_REGION_TYPE == dsdbm_geoFencingRegion_t.DSDBM_GEO_FENCING_REGION_RECTANGLE) {
                 return true;
             }
 
@@ -309,13 +309,13 @@ namespace Tiers.Common {
         /// </summary>
         internal virtual Range<int> GetPointRangeForRegionType(dsdbm_geoFencingRegion_t type) {
             switch (type) {
-                case dsdbm_geoFencingRegion_t.Point:
+                case dsdbm_geoFencingRegion_t.DSDBM_GEO_FENCING_REGION_CIRCLE:
                     return new Range<int>(1, 1);
 
-                case dsdbm_geoFencingRegion_t.Line:
+                case dsdbm_geoFencingRegion_t.DSDBM_GEO_FENCING_REGION_RECTANGLE:
                     return new Range<int>(2, 2);
 
-                case dsdbm_geoFencingRegion_t.Triangle:
+                case dsdbm_geoFencingRegion_t.DSDBM_GEO_FENCING_REGION_POLYGON:
                     return new Range<int>(3, 50);
 
                 case dsdbm_geoFencingRegion_t.FixedSite:
@@ -335,7 +335,7 @@ namespace Tiers.Common {
         }
 
         public virtual bool IsRadiusApplicable(IProvider provider, int recordNumber) {
-            return Item(provider)[recordNumber].DSDBM_GEO_FENCING_REGION_TYPE == dsdbm_geoFencingRegion_t.Point;
+            return Item(provider)[recordNumber].DSDBM_GEO_FENCING_REGION_TYPE == dsdbm_geoFencingRegion_t.DSDBM_GEO_FENCING_REGION_CIRCLE;
         }
 
         public virtual bool IsSysCodeApplicable(IProvider provider, int recordNumber) {

@@ -32,7 +32,7 @@ namespace Tiers.Common
             // With no regions there is no current record to index, so the method returns before
             // the lookup.
             if (!regions.Any() || regions[GetCurrentEntityRecord(provider)].DSDBM_GEO_FENCING_REGION_TYPE !=
-               dsdbm_geoFencingRegion_t.DSDBM_GEO_FENCING_TEMPORARY)
+               dsdbm_geoFencingRegion_t.DSDBM_GEO_FENCING_REGION_RECTANGLE)
             {
                 return;
             }
@@ -271,7 +271,7 @@ namespace Tiers.Common
                 var validOptions = provider.Messenger.GetComboItemsByUiid(defaultActions.DSDBM_GEO_FENCING_DEFAULT_ACTION.UIID, 1);
                 // Only auto mode actions offered in the default action list for record 1 are
                 // named. They are sorted alphabetically by their display text.
-                var autoModeActions = AutoModeActions.Where(a => validOptions.ContainsKey((int)a));
+                var autoModeActions = AutoModeActions.Where(a => validOptions.ContainsKey(((int)a).ToString()));
                 string defaultActionsText = string.Join(Environment.NewLine,
                     autoModeActions.Select(a => defaultActions.DSDBM_GEO_FENCING_DEFAULT_ACTION.GetEnumString((int)a)).OrderBy(e => e));
                 return Result.Failure(Properties.Resources.GeoFencingAutoModeNoActions, allowAutoManualModeText, defaultActionsText);
@@ -433,8 +433,8 @@ namespace Tiers.Common
             UpdateActionPointers(provider);
             ConvertPointDataFromVirtual(provider);
 
-            // CIB records are looked up by category when mapping from the UI.
-            MapFromUI(provider, (p, z, c) => provider.SupportBase().T8200.CibTable.FindCibRecord(p, z, c, T8200.CibTable.FindBy_t.Category));
+            // CIB records are looked up by zone and channel, one-based, when mapping from the UI.
+            MapFromUI(provider, (p, z, c) => provider.SupportBase().T8200.CibTable.FindCibRecord(p, z, c, VectorBase.One));
 
             TransferDigitalOutputParametersFromUI(provider);
             PreWriteProcessMessageStatusUpdates(provider);

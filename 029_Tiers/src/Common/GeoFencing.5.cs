@@ -376,17 +376,17 @@ namespace Tiers.Common
                 // both becomes a channel action.
                 if (conventionalChannelNumbers.Contains(actionNumber))
                 {
-                    return dsdbm_geoFencingAction_t.ActivateVoiceChannel;
+                    return dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_CONVENTIONAL_CHANNEL;
                 }
 
                 if (conventionalGroupNumbers.Contains(actionNumber))
                 {
-                    return dsdbm_geoFencingAction_t.ActivateVoiceGroup;
+                    return dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_CONVENTIONAL_GROUP;
                 }
             }
             else if (actionNumber > 0 && actionNumber <= trunkedZones.Length)
             {
-                return dsdbm_geoFencingAction_t.GoToTrunkedZoneNumber;
+                return dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_TRUNKED_ZONE;
             }
 
             return dsdbm_geoFencingAction_t.NotApplicable;
@@ -395,7 +395,7 @@ namespace Tiers.Common
         private int AddNewRegion(DSDBM_GEO_FENCING_REGIONS regions)
         {
             var newRegion = regions.Add();
-            newRegion.DSDBM_GEO_FENCING_REGION_TYPE = dsdbm_geoFencingRegion_t.Site;
+            newRegion.DSDBM_GEO_FENCING_REGION_TYPE = dsdbm_geoFencingRegion_t.DSDBM_GEO_FENCING_REGION_RECTANGLE;
             // The new region's record number doubles as its id for the action and the points. No
             // region id field is set on this path.
             return newRegion.RecordNumber;
@@ -409,8 +409,8 @@ namespace Tiers.Common
             newAction.DSDBM_GEO_FENCING_ACTION_REGION_ID = regionId;
             newAction.DSDBM_GEO_FENCING_ACTION = actionType;
 
-            if (actionType == dsdbm_geoFencingAction_t.ActivateVoiceChannel ||
-                actionType == dsdbm_geoFencingAction_t.ActivateVoiceGroup)
+            if (actionType == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_CONVENTIONAL_CHANNEL ||
+                actionType == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_CONVENTIONAL_GROUP)
             {
                 newAction.DSDBM_GEO_FENCING_ACTION_CONVENTIONAL_ZONE_ID = firstZoneId;
                 newAction.DSDBM_GEO_FENCING_ACTION_CONVENTIONAL_CHANNEL_GROUP = actionNumber;

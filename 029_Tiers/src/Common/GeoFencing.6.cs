@@ -172,7 +172,7 @@ namespace Tiers.Common
         public virtual void BackwardsCompatibilityMigrateToSeparateActionTable(IProvider sourceProvider, IProvider destProvider)
         {
             var sourceEntryActions = sourceProvider.Items[(int)dsdbm_items_main.MainGeoFencingEntryAction];
-            var destEntryActions = destProvider.Items[(int)dsdbm_items_main.MainGeoFencingRegion];
+            var destEntryActions = destProvider.Items[(int)dsdbm_items_main.DSDBM_GEO_FENCING_REGIONS];
             var destActions = destProvider.Items[(int)dsdbm_items_main.MainGeoFencingActions];
 
             foreach (int recordNumber in sourceEntryActions.RecordNumbers)
@@ -204,7 +204,7 @@ namespace Tiers.Common
         public virtual bool BackwardsCompatibilityMigrateFromSeparateActionTable(IProvider sourceProvider, IProvider destProvider)
         {            
             var sourceActions = sourceProvider.Items[(int) dsdbm_items_main.MainGeoFencingActions];
-            var sourceEntryActions = sourceProvider.Items[(int)dsdbm_items_main.MainGeoFencingRegion];
+            var sourceEntryActions = sourceProvider.Items[(int)dsdbm_items_main.DSDBM_GEO_FENCING_REGIONS];
             var destEntryActions = destProvider.Items[(int)dsdbm_items_main.MainGeoFencingEntryAction];                        
 
             // Region record numbers are used unchanged as record numbers in the old entry action
@@ -236,10 +236,10 @@ namespace Tiers.Common
             return true;
         }
         private bool BackwardsCompatibilityCheckRegionCount(IProvider sourceProvider, IProvider destProvider) =>
-            _backwardsCompatibility.CheckRecordCount(sourceProvider, destProvider, dsdbm_items_main.MainGeoFencingRegion);
+            _backwardsCompatibility.CheckRecordCount(sourceProvider, destProvider, dsdbm_items_main.DSDBM_GEO_FENCING_REGIONS);
 
         private bool BackwardsCompatibilityCheckRegionCountZero(IProvider sourceProvider, IProvider destProvider) =>
-            _backwardsCompatibility.CheckRecordCountZero(sourceProvider, dsdbm_items_main.MainGeoFencingRegion);
+            _backwardsCompatibility.CheckRecordCountZero(sourceProvider, dsdbm_items_main.DSDBM_GEO_FENCING_REGIONS);
 
         internal virtual bool BackwardsCompatibilityCheckActionsSupported(IProvider sourceProvider, IProvider destProvider) =>
             _backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, nameof(Fields.DSDBM_GEO_FENCING_ACTION), Resources.FormName_usrctlGeoFencing)
@@ -252,7 +252,7 @@ namespace Tiers.Common
         internal void ForwardsCompatibilityMigrateToSeparateDefaultActionTable(IProvider sourceProvider, IProvider destProvider)
         {
             var source = sourceProvider.Items[(int)dsdbm_items_main.MainUI];
-            var dest  = destProvider.Items[(int)dsdbm_items_main.MainGeoFencingDefaultAction];
+            var dest  = destProvider.Items[(int)dsdbm_items_main.DSDBM_GEO_FENCING_ACTIONS_DEFAULT];
             // Only record 1 is copied from the UI table; both tables are expected to hold the
             // default action in their first record.
             dest[Fields.DSDBM_GEO_FENCING_DEFAULT_ACTION].set_ValueLong(1, source[Fields.DSDBM_GEO_FENCING_DEFAULT_ACTION].get_ValueLong(1));
@@ -271,7 +271,7 @@ namespace Tiers.Common
             {
                 // Only geofencing output events whose line is no longer used by any action are
                 // removed; other events are left alone.
-                if (IsGeoFencingOutputAction(digProg.DSDBM_GPO_EVENT_ID) && !usedLineIds.Contains(digProg.DSDBM_GPO_LINE_ID))
+                if (digProg.DSDBM_GPO_EVENT_ID.IsGeoFencingOutputAction() && !usedLineIds.Contains(digProg.DSDBM_GPO_LINE_ID))
                 {
                     T8200.CommonBackwardsCompatiblity.RemoveActionFromProgIO(provider, digProg.DSDBM_GPO_EVENT_ID);
                 }
@@ -281,7 +281,7 @@ namespace Tiers.Common
         private void ForwardsCompatibilityMigrateAudibleNotifications(IProvider provider)
         {
             var audibleNotifications = provider.Torso().DSDBM_AUDIBLE_NOTIFICATIONS;
-            var usedActions = provider.Torso().DSDBM_GEO_FENCING_ACTIONS.Where(a => IsAudibleNotificationAction(a.DSDBM_GEO_FENCING_ACTION));
+            var usedActions = provider.Torso().DSDBM_GEO_FENCING_ACTIONS.Where(a => IsAudibleNotificationAction(a));
             foreach (var usedAudibleColumn in usedActions)
             {
                 int slotNumber = usedAudibleColumn.DSDBM_GEO_FENCING_ACTION_REF;
@@ -331,7 +331,7 @@ namespace Tiers.Common
             }
 
             // Show a message if more than one non-None default action
-            var srcDefaultActions = sourceProvider.Items[(int)dsdbm_items_main.MainGeoFencingDefaultAction];
+            var srcDefaultActions = sourceProvider.Items[(int)dsdbm_items_main.DSDBM_GEO_FENCING_ACTIONS_DEFAULT];
             // After sorting, the first record is non-None only when every default action is
             // non-None. Any None sorts first, so record 2 then holds the one remaining action that
             // is copied below.

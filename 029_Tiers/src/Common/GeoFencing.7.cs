@@ -24,7 +24,7 @@ namespace Tiers.Common
 
             foreach (var action in actions)
             {
-                if (action.DSDBM_GEO_FENCING_ACTION == dsdbm_geoFencingAction_t.DSDBM_GEOFENCING_ACTION_LIST_STATUS_BEGIN)
+                if (action.DSDBM_GEO_FENCING_ACTION == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_STATUS)
                 {
                     SetUpdateActionIds(provider, action, updates,
                         (a, v) => a.DSDBM_GEO_FENCING_ACTION_STATUSLIST_SET_ID = v,
@@ -34,7 +34,7 @@ namespace Tiers.Common
                         s => s.DSDBM_STATUS_ID
                     );
                 }
-                else if (action.DSDBM_GEO_FENCING_ACTION == dsdbm_geoFencingAction_t.DSDBM_GEOFENCING_ACTION_LIST_MESSAGE_BEGIN)
+                else if (action.DSDBM_GEO_FENCING_ACTION == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_MESSAGE)
                 {
                     SetUpdateActionIds(provider, action, updates,
                         (a, v) => a.DSDBM_GEO_FENCING_ACTION_MESSAGELIST_SET_ID = v,
@@ -91,7 +91,7 @@ namespace Tiers.Common
 
             foreach (var action in actions)
             {
-                if (action.DSDBM_GEO_FENCING_ACTION == dsdbm_geoFencingAction_t.DSDBM_GEOFENCING_ACTION_LIST_STATUS_BEGIN)
+                if (action.DSDBM_GEO_FENCING_ACTION == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_STATUS)
                 {
                     action.DSDBM_GEO_FENCING_ACTION_REF = CreateUpdateActionRow(provider, action, actionUpdates,
                         a => a.DSDBM_GEO_FENCING_ACTION_STATUSLIST_SET_ID,
@@ -101,7 +101,7 @@ namespace Tiers.Common
                         s => s.DSDBM_STATUS_ID
                     );
                 }
-                else if (action.DSDBM_GEO_FENCING_ACTION == dsdbm_geoFencingAction_t.DSDBM_GEOFENCING_ACTION_LIST_MESSAGE_BEGIN)
+                else if (action.DSDBM_GEO_FENCING_ACTION == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_MESSAGE)
                 {
                     action.DSDBM_GEO_FENCING_ACTION_REF = CreateUpdateActionRow(provider, action, actionUpdates,
                         a => a.DSDBM_GEO_FENCING_ACTION_MESSAGELIST_SET_ID,
@@ -199,7 +199,7 @@ namespace Tiers.Common
 
         public bool ValidateAction(IProvider provider, string uiid, dsdbm_geoFencingAction_t newValue)
         {
-            if (newValue == dsdbm_geoFencingAction_t.DSDBM_GEOFENCING_ACTION_LIST_SCAN_BEGIN)
+            if (newValue == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_CONVENTIONAL_GROUP)
             {
                 // A scan action needs at least one applicable scan group; the action is refused
                 // when there are none.
@@ -209,7 +209,7 @@ namespace Tiers.Common
                     return false;
                 }
             }
-            else if (newValue == dsdbm_geoFencingAction_t.DSDBM_GEOFENCING_ACTION_LIST_TRUNK_ZONE_BEGIN)
+            else if (newValue == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_TRUNKED_ZONE)
             {
                 var networks = provider.Torso().DSDBM_MPT_NETWORKS;
                 var common = provider.Torso().DSDBM_MPT_COMMON_IDLE_DISPLAY_BEHAVIOUR;
@@ -225,7 +225,7 @@ namespace Tiers.Common
                     return false;
                 }
             }
-            else if (newValue == dsdbm_geoFencingAction_t.DSDBM_GEOFENCING_ACTION_LIST_ADDRESS_BOOK_BEGIN)
+            else if (newValue == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK)
             {
                 if (!GetAddressBookForeignKeyRelationship(provider).GetItems(provider).Any())
                 {
@@ -253,8 +253,8 @@ namespace Tiers.Common
             // from a type it no longer has.
             if (actions.DSDBM_GEO_FENCING_ACTION_STATUSLIST_SET_ID != null)
             {
-                ProcessActionType(provider, actionType == dsdbm_geoFencingAction_t.DSDBM_GEOFENCING_ACTION_LIST_STATUS_BEGIN, GetStatusRelationship(), s => action.DSDBM_GEO_FENCING_ACTION_STATUSLIST_SET_ID = s, s => action.DSDBM_GEO_FENCING_ACTION_STATUS_ID = s);
-                ProcessActionType(provider, actionType == dsdbm_geoFencingAction_t.DSDBM_GEOFENCING_ACTION_LIST_MESSAGE_BEGIN, GetMessageRelationship(), m => action.DSDBM_GEO_FENCING_ACTION_MESSAGELIST_SET_ID = m, m => action.DSDBM_GEO_FENCING_ACTION_MESSAGE_ID = m);
+                ProcessActionType(provider, actionType == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_STATUS, GetStatusRelationship(), s => action.DSDBM_GEO_FENCING_ACTION_STATUSLIST_SET_ID = s, s => action.DSDBM_GEO_FENCING_ACTION_STATUS_ID = s);
+                ProcessActionType(provider, actionType == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_MESSAGE, GetMessageRelationship(), m => action.DSDBM_GEO_FENCING_ACTION_MESSAGELIST_SET_ID = m, m => action.DSDBM_GEO_FENCING_ACTION_MESSAGE_ID = m);
 
                 // After a type change the current update destination may not apply; resetting it
                 // and rerunning the destination handler also clears or reseeds the talkgroup and

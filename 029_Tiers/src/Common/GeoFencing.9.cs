@@ -116,7 +116,7 @@ namespace Tiers.Common
 			// query would see the reset rows drop out of the filter while it is being read, and
 			// again when the region labels are built.
 			DSDBM_GEO_FENCING_ACTIONSRow[] trunkedInvalidRows = dsActions.Where(
-				a => a.DSDBM_GEO_FENCING_ACTION == dsdbm_geoFencingAction_t.TRUNKED_NETWORK &&
+				a => a.DSDBM_GEO_FENCING_ACTION == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK &&
 					!validItems.Contains(a.DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK_ID))
 				.ToArray();
 
@@ -128,7 +128,7 @@ namespace Tiers.Common
 			{
 				// An invalid trunked-network action becomes NO_ACTION with no address book link,
 				// so no dangling id is left.
-				action.DSDBM_GEO_FENCING_ACTION = dsdbm_geoFencingAction_t.NO_ACTION;
+				action.DSDBM_GEO_FENCING_ACTION = dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_NONE;
 				action.DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK_ID = 0;
 			}
 
@@ -142,7 +142,7 @@ namespace Tiers.Common
 				a => labelLookup[a.DSDBM_GEO_FENCING_ACTION_REGION_ID]);
 
 			// Notify what options were invalid and replaced by no-action.
-			string invalidActionLabel = dsActions.DSDBM_GEO_FENCING_ACTION.GetEnumString(dsdbm_geoFencingAction_t.TRUNKED_NETWORK);
+			string invalidActionLabel = dsActions.DSDBM_GEO_FENCING_ACTION.GetEnumString((int)dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK);
 			tier.Messenger.Notify(Resources.TheFollowing_HaveBeenResetAsTheyAreNoLongerValid,
 				NotifyStyle.WarningInFormAndBuild, $"'{invalidActionLabel}' {dsActions.DbItem.Description}",
 				string.Join(Environment.NewLine, invalidRegionLabel));

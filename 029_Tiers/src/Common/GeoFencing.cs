@@ -156,8 +156,8 @@ namespace Tiers.Common
                     TrunkedZoneProperty = GeoFencing.GetExpressionOrNull<DSDBM_GEO_FENCING_ACTIONS_DEFAULTRow, string>(haveTrunked, row => row.DSDBM_GEO_FENCING_DEFAULT_ACTION_MPT_DMR_TRUNKED_ZONE_NAME),
                     ServiceProperty = row => row.DSDBM_GEO_FENCING_DEFAULT_ACTION_SERVICE,
                     NoneType = dsdbm_geoFencingAction_t.None,
-                    ChannelType = dsdbm_geoFencingAction_t.ChangeChannel,
-                    GroupType = dsdbm_geoFencingAction_t.ChangeChannelGroup
+                    ChannelType = dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_CONVENTIONAL_CHANNEL,
+                    GroupType = dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_CONVENTIONAL_GROUP
                 },
                 new GeoFencingReference<DSDBM_GEO_FENCING_ACTIONSRow>()
                 {
@@ -172,8 +172,8 @@ namespace Tiers.Common
                     ServiceProperty = row => row.DSDBM_GEO_FENCING_ACTION_SERVICE,
                     AudibleNotificationProperty = row => row.DSDBM_GEO_FENCING_ACTION_AUDIBLE_NOTIFICATION,
                     NoneType = dsdbm_geoFencingAction_t.None,
-                    ChannelType = dsdbm_geoFencingAction_t.ChangeChannel,
-                    GroupType = dsdbm_geoFencingAction_t.ChangeChannelGroup
+                    ChannelType = dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_CONVENTIONAL_CHANNEL,
+                    GroupType = dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_CONVENTIONAL_GROUP
                 }
             };
     }

@@ -46,7 +46,7 @@ namespace Tiers.Common
             set
             {
                 _networkIdGetter = value?.Compile();
-                _networkIdSetter = value != null ? value.MakeSetter().Compile() : (Action<TRow, int>)null;
+                _networkIdSetter = value != null ? ReflectionHelpers.MakeSetter(value).Compile() : (Action<TRow, int>)null;
                 _networkIdUiid = value != null ? value.GetPropertyName() : null;
             }
         }
@@ -56,7 +56,7 @@ namespace Tiers.Common
             set
             {
                 _trunkedZoneGetter = value?.Compile();
-                _trunkedZoneSetter = value != null ? value.MakeSetter().Compile() : (Action<TRow, string>)null;
+                _trunkedZoneSetter = value != null ? ReflectionHelpers.MakeSetter(value).Compile() : (Action<TRow, string>)null;
                 _trunkedZoneUiid = value != null ? value.GetPropertyName() : null;
             }
         }
@@ -66,7 +66,7 @@ namespace Tiers.Common
             set
             {
                 _addressBookIdGetter = value?.Compile();
-                _addressBookIdSetter = value != null ? value.MakeSetter().Compile() : (Action<TRow, int>)null;
+                _addressBookIdSetter = value != null ? ReflectionHelpers.MakeSetter(value).Compile() : (Action<TRow, int>)null;
                 _addressBookIdUiid = value != null ? value.GetPropertyName() : null;
             }
         }
@@ -76,7 +76,7 @@ namespace Tiers.Common
             set
             {
                 _serviceGetter = value?.Compile();
-                _serviceSetter = value != null ? value.MakeSetter().Compile() : (Action<TRow, dsdbm_service_t>)null;
+                _serviceSetter = value != null ? ReflectionHelpers.MakeSetter(value).Compile() : (Action<TRow, dsdbm_service_t>)null;
                 _serviceUiid = value != null ? value.GetPropertyName() : null;
             }
         }
@@ -86,7 +86,7 @@ namespace Tiers.Common
             set
             {
                 _audibleNotificationGetter = value?.Compile();
-                _audibleNotificationSetter = value != null ? value.MakeSetter().Compile() : (Action<TRow, int>)null;
+                _audibleNotificationSetter = value != null ? ReflectionHelpers.MakeSetter(value).Compile() : (Action<TRow, int>)null;
                 _audibleNotificationUiid = value != null ? value.GetPropertyName() : null;
             }
         }
@@ -96,7 +96,7 @@ namespace Tiers.Common
             set
             {
                 _recallManualSelectedChannelGetter = value?.Compile();
-                _recallManualSelectedChannelSetter = value != null ? value.MakeSetter().Compile() : (Action<TRow, dsdbm_enable_t>)null;
+                _recallManualSelectedChannelSetter = value != null ? ReflectionHelpers.MakeSetter(value).Compile() : (Action<TRow, dsdbm_enable_t>)null;
             }
         }
 
@@ -126,7 +126,7 @@ namespace Tiers.Common
             // A new trunked action gets the first network and that network's first zone; the
             // setters are called without a null check, so the property expressions must be set for
             // this type to be used.
-            if (type == dsdbm_geoFencingAction_t.Trunked_Group_Selection)
+            if (type == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_TRUNKED_ZONE)
             {
                 var networkId = GetTrunkedNetworkRelationship().GetItems(provider).First().Key;
                 var zoneNames = GetTrunkedZoneComboItemsForNetwork(provider, networkId);
@@ -139,7 +139,7 @@ namespace Tiers.Common
                 _trunkedZoneSetter?.Invoke(row, string.Empty);
             }
 
-            if (type == dsdbm_geoFencingAction_t.Send_Message)
+            if (type == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK)
             {
                 var addressBook = new AddressBookGeofencingForeignKeyRelationship(provider, false);
                 var addressBookId = addressBook.GetItems(provider).First().Key;
@@ -150,7 +150,7 @@ namespace Tiers.Common
                 _addressBookIdSetter?.Invoke(row, 0);
             }
 
-            if (type != dsdbm_geoFencingAction_t.Message_Service_Selection)
+            if (type != dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_SELECT_VOICE_SERVICE)
             {
                 _serviceSetter?.Invoke(row, dsdbm_service_t.Unsubscribe);
             }
@@ -162,7 +162,7 @@ namespace Tiers.Common
                 _audibleNotificationSetter?.Invoke(row, 1);
             }
 
-            if (type != dsdbm_geoFencingAction_t.Recall_Last_Manual_Selected_Channel)
+            if (type != dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_MANUAL_CHANNEL_SELECTION)
             {
                 _recallManualSelectedChannelSetter?.Invoke(row, dsdbm_enable_t._0);
             }
@@ -217,11 +217,11 @@ namespace Tiers.Common
             {
                 var type = _typeGetter(row);
 
-                if (type == dsdbm_geoFencingAction_t.Recall_Last_Manual_Selected_Channel)
+                if (type == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_MANUAL_CHANNEL_SELECTION)
                 {
                     _refSetter(row, (int)_recallManualSelectedChannelGetter(row));
                 }
-                else if (type == dsdbm_geoFencingAction_t.Trunked_Group_Selection)
+                else if (type == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_TRUNKED_ZONE)
                 {
                     // The stored network id is compared after subtracting one, while MapToUI
                     // copies the zone's network id unchanged, so the two directions use different
@@ -233,14 +233,14 @@ namespace Tiers.Common
                     // gives null when no zone matches, and that null is dereferenced here.
                     _refSetter(row, zone.RecordNumber - 1);
                 }
-                else if (type == dsdbm_geoFencingAction_t.Send_Message)
+                else if (type == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK)
                 {
                     var addressBookEntry = addressBookTable.FirstOrDefault(a => a.DSDBM_ADDRESS_BOOK_ENTRY_ID == _addressBookIdGetter(row));
                     // Same one-based to zero-based shift as for zones: address book record number
                     // 3 is stored as 2.
                     _refSetter(row, addressBookEntry.RecordNumber - 1);
                 }
-                else if (type == dsdbm_geoFencingAction_t.Message_Service_Selection)
+                else if (type == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_SELECT_VOICE_SERVICE)
                 {
                     _refSetter(row, (int)_serviceGetter(row));
                 }
@@ -266,7 +266,7 @@ namespace Tiers.Common
                 // indexed here by record number, hence the added one.
                 var rowRef = _refGetter(row) + 1;
 
-                if (type == dsdbm_geoFencingAction_t.Recall_Last_Manual_Selected_Channel)
+                if (type == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_MANUAL_CHANNEL_SELECTION)
                 {
                     // The recall flag is stored directly as the reference value, and nothing else
                     // applies to this type, so the loop moves on.
@@ -274,7 +274,7 @@ namespace Tiers.Common
                     continue;
                 }
 
-                if (type == dsdbm_geoFencingAction_t.Trunked_Group_Selection)
+                if (type == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_TRUNKED_ZONE)
                 {
                     var zone = zonesTable[rowRef];
                     {
@@ -290,11 +290,11 @@ namespace Tiers.Common
                     _trunkedZoneSetter?.Invoke(row, string.Empty);
                 }
 
-                if (type == dsdbm_geoFencingAction_t.Send_Message)
+                if (type == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK)
                 {
                     _addressBookIdSetter(row, addressBookTable[rowRef].DSDBM_ADDRESS_BOOK_ENTRY_ID);
                 }
-                else if (type == dsdbm_geoFencingAction_t.Message_Service_Selection)
+                else if (type == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_SELECT_VOICE_SERVICE)
                 {
                     _serviceSetter(row, (dsdbm_service_t)_refGetter(row));
                 }
@@ -403,9 +403,9 @@ namespace Tiers.Common
 
             foreach (var row in Item(tier.CurrentProvider))
             {
-                // Only Send_Message rows hold an address book id, so other types are skipped even
+                // Only address book action rows hold an address book id, so other types are skipped even
                 // if a stale id matches.
-                if (_typeGetter(row) != dsdbm_geoFencingAction_t.Send_Message
+                if (_typeGetter(row) != dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK
                     || _addressBookIdGetter(row) != addressBookEntryId)
                 {
                     continue;
@@ -430,9 +430,25 @@ namespace Tiers.Common
             return Item(provider).Any(r => _typeGetter(r) == type);
         }
 
+        /// <summary>
+        /// The service field applies to a service selection, the trunked network and zone fields
+        /// to a trunked group selection, the types whose stored reference MapFromUI takes from
+        /// them.
+        /// </summary>
+        public bool IsTrunkedType(IProvider provider, string uiid, int recordNumber)
+        {
+            var type = _typeGetter(Item(provider)[recordNumber]);
+            if (uiid == _serviceUiid)
+            {
+                return type == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_SELECT_VOICE_SERVICE;
+            }
+
+            return type == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_TRUNKED_ZONE;
+        }
+
         public IEnumerable<string> GetAssignedTrunkedZones(IProvider provider, int networkId)
         {
-            return Item(provider).Where(r => _typeGetter(r) == dsdbm_geoFencingAction_t.Trunked_Group_Selection
+            return Item(provider).Where(r => _typeGetter(r) == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_TRUNKED_ZONE
                  && _networkIdGetter(r) == networkId).Select(r => _trunkedZoneGetter(r)).ToList();
         }
     }

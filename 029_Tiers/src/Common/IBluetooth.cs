@@ -75,5 +75,11 @@ namespace Tiers.Common
         /// Is BLE Scanning enabled for the given record.
         /// </summary>
         bool IsBleScanningEnabled(IProvider provider, int recordNumber);
+
+        /// <summary>
+        /// After a wireless headset device is deleted: a power-on action that connects to the devices
+        /// falls back to no action once none is left.
+        /// </summary>
+        void PostDeleteProcessing(IProvider provider);
     }
 }

@@ -36,6 +36,12 @@ namespace Tiers.Common
         bool IsAnyActionOfType(IProvider provider, dsdbm_geoFencingAction_t type);
 
         /// <summary>
+        /// Whether the trunked field named by uiid (network, zone or service) applies to the
+        /// action type of the given row.
+        /// </summary>
+        bool IsTrunkedType(IProvider provider, string uiid, int recordNumber);
+
+        /// <summary>
         /// Returns zone names, not IDs, that are assigned for the network.
         /// </summary>
         IEnumerable<string> GetAssignedTrunkedZones(IProvider provider, int networkId);

@@ -101,6 +101,18 @@ namespace Tiers.Common
             item.Fields[stringUiid].set_ValueString(recordNumber, string.Join(".", octets));
         }
 
+        /// <summary>As SetStringFieldIfExists, for the octet fields named after the stored field (+ _NUM1..4).</summary>
+        public virtual void SetStringFieldIfExists(IDbItem item, string rawUiid, int recordNumber)
+        {
+            SetStringFieldIfExists(item, rawUiid, rawUiid + "_NUM", recordNumber);
+        }
+
+        /// <summary>As StringIPAddressValidated, for the octet fields named after the stored field (+ _NUM1..4).</summary>
+        public virtual void StringIPAddressValidated(IDbItem item, string rawUiid, int recordNumber)
+        {
+            StringIPAddressValidated(item, rawUiid, rawUiid + "_NUM", recordNumber);
+        }
+
         /// <summary>The address's text field has been changed: its octets go into the octet fields.</summary>
         public virtual void StringIPAddressValidated(IDbItem item, string rawUiid, string virtualFieldNameBase, int recordNumber)
         {

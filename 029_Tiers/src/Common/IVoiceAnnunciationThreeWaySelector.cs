@@ -18,9 +18,10 @@ namespace Tiers.Common
         string ThreeWayAssignmentTypeUiid { get; }
 
         /// <summary>
-        /// Reads the assignment type currently stored for the record.
+        /// Reads the assignment type currently stored for the record (the selector settings keep
+        /// one record, so record 1 unless another is given).
         /// </summary>
-        iohp_portable3WayAssignment_t GetCurrentAssignmentType(IProvider provider, int recordNumber);
+        iohp_portable3WayAssignment_t GetCurrentAssignmentType(IProvider provider, int recordNumber = 1);
 
         /// <summary>
         /// The result is not null and holds three keyword lists, any of which may be empty. The

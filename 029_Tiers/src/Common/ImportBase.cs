@@ -14,10 +14,6 @@ namespace Tiers.Common
     /// </summary>
     public abstract class ImportBase
     {
-        // Members still to write from the tier files that call them (see the issue 5 report):
-        // PerformActionOnVirtualItem and the ImportWorksheetDataToExistingRecords that finds the
-        // records through a prepared lookup (the address book's MPT worksheet).
-
         /// <summary>The worksheets of the import file.</summary>
         protected WorkbookReader Reader { get; } = new WorkbookReader();
 
@@ -195,6 +191,76 @@ namespace Tiers.Common
 
             complete?.Invoke();
             return ValidationResult.Success();
+        }
+
+        /// <summary>
+        /// Pastes the worksheet's data columns (from firstDataColumn) into records that already
+        /// exist in the item: prepareForImport sees the data first and sets up the lookup, then
+        /// getRecordNumber gives each data row's record. Headers naming fields of the raw item
+        /// that the item stands in for are that item's data too, so they are not reported as
+        /// unused.
+        /// </summary>
+        protected ValidationResult ImportWorksheetDataToExistingRecords(ITier tier, string fileName, string worksheetName, dsdbm_items_main rawItemId,
+                                                                        dsdbm_items_main itemId, int firstDataColumn,
+                                                                        Func<string[,], IDbItem, ValidationResult> prepareForImport,
+                                                                        Func<int, int> getRecordNumber, Action complete)
+        {
+            var provider = tier.CurrentProvider;
+            var readResult = ReadWorksheet(worksheetName, fileName);
+            if (!readResult.Successful)
+            {
+                return ValidationResult.Failure(readResult.ErrorMessage);
+            }
+            var data = readResult.Result;
+
+            var item = provider.Items[(int)itemId];
+            var prepareResult = prepareForImport(data, item);
+            if (!prepareResult.Successful)
+            {
+                return prepareResult;
+            }
+
+            int unusedBefore = UnusedColumns.Count;
+            var helpers = BuildColumnImportHelpers(tier, worksheetName, item, data, firstDataColumn, new int[0]);
+            var rawLabels = new HashSet<string>(provider.Items[(int)rawItemId].Fields.Cast<IDbField>()
+                .Where(field => !string.IsNullOrEmpty(field.UIID))
+                .Select(field => (tier.Messenger.GetFieldLabel(field.UIID) ?? string.Empty).Trim()),
+                StringComparer.OrdinalIgnoreCase);
+            var added = UnusedColumns.Skip(unusedBefore)
+                .Where(column => !rawLabels.Contains(column.Substring(worksheetName.Length + 2)))
+                .ToList();
+            UnusedColumns.RemoveRange(unusedBefore, UnusedColumns.Count - unusedBefore);
+            UnusedColumns.AddRange(added);
+
+            if (helpers.Any())
+            {
+                for (int row = 1; row < data.GetLength(0); row++)
+                {
+                    if (!tier.Messenger.PasteDataToRecord(provider, getRecordNumber(row), row - 1, helpers, worksheetName))
+                    {
+                        return ValidationResult.Failure(string.Empty);
+                    }
+                }
+            }
+
+            complete?.Invoke();
+            return ValidationResult.Success();
+        }
+
+        /// <summary>
+        /// Runs the action on the virtual item holding every record of the raw item: the raw
+        /// records are copied into the virtual item first, and once the action has succeeded the
+        /// virtual item's records are copied back into the raw item.
+        /// </summary>
+        protected ValidationResult PerformActionOnVirtualItem(Func<ValidationResult> action, IDbItem virtualItem, IDbItem rawItem)
+        {
+            rawItem.CopyToItem(virtualItem);
+            var result = action();
+            if (result.Successful)
+            {
+                virtualItem.CopyToItem(rawItem);
+            }
+            return result;
         }
 
         /// <summary>

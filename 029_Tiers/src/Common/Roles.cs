@@ -29,10 +29,10 @@ namespace Tiers.Common
 
         private TierItemConfiguration GetItemConfiguration()
         {
-            var tierItemConfiguration = new TierItemConfiguration(hasSelectionControl: false);
+            var tierItemConfiguration = new TierItemConfiguration(false);
             // Role ids are filled in with the next available value when a row is added.
-            tierItemConfiguration.Add("DSDBM_ADDRESS_BOOK_ROLE_ID", TierFieldConfiguration.SetNextAvailable(fieldSize: -1, alreadyInHex: false));
-            tierItemConfiguration.Add("DSDBM_ADDRESS_BOOK_ROLE_LABEL_VIRTUAL", TierFieldConfiguration.SetFormat(() => Resources.Role_tk0_, isFormatted: false));
+            tierItemConfiguration.Add("DSDBM_ADDRESS_BOOK_ROLE_ID", TierFieldConfiguration.SetNextAvailable(-1, false));
+            tierItemConfiguration.Add("DSDBM_ADDRESS_BOOK_ROLE_LABEL_VIRTUAL", TierFieldConfiguration.SetFormat(() => Resources.Role_tk0_, false));
             return tierItemConfiguration;
         }
 

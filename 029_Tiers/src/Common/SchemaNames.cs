@@ -115,9 +115,52 @@ namespace Tiers.Common
     /// <summary>
     /// Schema names this tier refers to: item numbers (as in dsdbm_items_main) and field UIIDs.
     /// </summary>
-    internal static class LabelType
+    internal enum LabelType
     {
-        internal const string Parameter = "Parameter";
-        internal const string Zone = "Zone";
+        Zone = dsdbm_alphaLabelType_t.DSDBM_ALT_ZONE,
+        Parameter = dsdbm_alphaLabelType_t.DSDBM_ALT_CHANNEL
+    }
+
+    /// <summary>
+    /// Schema names this tier refers to: item numbers (as in dsdbm_items_main) and field UIIDs.
+    /// </summary>
+    internal static class TierIIIv23ItemIndex
+    {
+        internal const int DLPM_ADP_PROFILE = (int)dsdbm_items_main.DLPM_ADP_PROFILE;
+    }
+
+    /// <summary>
+    /// The record a single-record item keeps its stored values in.
+    /// </summary>
+    internal static class DataOption
+    {
+        internal const int DataSource = 1;
+    }
+
+    /// <summary>
+    /// Schema names this tier refers to: item numbers (as in dsdbm_items_main) and field UIIDs.
+    /// </summary>
+    internal static class DatabaseConstants
+    {
+        internal const int IDM_CHANNELS = (int)dsdbm_items_main.DSDBM_CHANNELS_IN_ZONE;
+    }
+
+    /// <summary>
+    /// Values the network's status update fields take: enabled is 1, disabled 0.
+    /// </summary>
+    internal static class DSDBM_Default
+    {
+        internal const int NetworkStatusUpdateRxEnableDisabled = (int)dsdbm_enable_t.DSDBM_DISABLED;
+        internal const int NetworkStatusUpdateTxEnableDisabled = (int)dsdbm_enable_t.DSDBM_DISABLED;
+        internal const int NetworkStatusUpdateTxEnableEnabled = (int)dsdbm_enable_t.DSDBM_ENABLED;
+    }
+
+    /// <summary>
+    /// The tier whose older databases (version 223 and below) keep zones as alpha labels rather
+    /// than in the zones item.
+    /// </summary>
+    internal static class SupportedTiers
+    {
+        internal const Types.TierType Dsdbm = Types.TierType.TM8200;
     }
 }

@@ -60,11 +60,22 @@ namespace Tiers.Common
 		}
 
 		/// <summary>
+		/// Registers the profile grid's add step and the read and write steps with a tier that
+		/// takes this class as a feature module.
+		/// </summary>
+		public override void Initialize(ITierHooks tierHooks)
+		{
+			tierHooks.RegisterPostAddProcessingHandler(ProfileGridId, provider => PostAddEntity(provider));
+			tierHooks.RegisterPostReadProcessing(Types.Handlers.Method.Id<TransmissionTagging>(this, (x, provider) => x.PostReadProcessing(provider)));
+			tierHooks.RegisterPreWriteProcessing(Types.Handlers.Method.Id<TransmissionTagging>(this, (x, provider) => x.PreWriteProcessing(provider)));
+		}
+
+		/// <summary>
 		/// The base entity is read first, then the two destination attributes.
 		/// </summary>
-		public override void PostReadProcessing(IProvider provider, IMessenger messenger)
+		public override void PostReadProcessing(IProvider provider)
 		{
-			base.PostReadProcessing(provider, messenger);
+			base.PostReadProcessing(provider);
 			LocationReportDestination.PostReadProcessing(provider);
 			StartupMessageDestination.PostReadProcessing(provider);
 		}

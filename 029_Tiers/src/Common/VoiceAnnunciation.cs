@@ -103,7 +103,7 @@ namespace Tiers.Common
 
         public virtual IEnumerable<int> ReleventRecordNumbers(IProvider provider) => GetItem(provider).RecordNumbers;
 
-        public abstract IEnumerable<IEnumerable<string>> GetKeywordSets(IProvider provider, int recordNumber, int overrideEntityNumber);
+        public abstract IEnumerable<IEnumerable<string>> GetKeywordSets(IProvider provider, int recordNumber, int overrideEntityNumber = -1);
 
 
         /// <summary>

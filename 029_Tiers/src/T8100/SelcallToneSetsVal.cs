@@ -135,6 +135,148 @@ namespace Tiers.T8100
             return true;
         }
 
+        /// <summary>
+        /// With the Sigtec group format every group tone (G) of a burst must come at its end. When
+        /// the group tone becomes the given tone, each sequence of the current selcall system in
+        /// which that tone is used is checked: the receive decode sequences ("Rx"), the fixed
+        /// format bursts ("Tx") or both ("Both"); a burst that breaks the rule is reported so the
+        /// user can correct it. The change itself is allowed.
+        /// </summary>
+        public static bool GroupToneValidation(ITier tier, string sequences, int value)
+        {
+            IProvider provider = tier.CurrentProvider;
+            int recordNumber = provider.get_Field("CURRENTSELCALLNUMBER").get_ValueLong(1);
+            IDbItem selcallItem = provider.Items[(int)dsdbm_items_main.DSDBM_SELCALL];
+            if (recordNumber < 1 || recordNumber > selcallItem.RecordCount
+                || provider.get_Field("GroupFormat").get_ValueLong(recordNumber) != SigtecGroupFormat)
+            {
+                return true;
+            }
+
+            int signalSystemId = selcallItem.Fields["SignalSystemId"].get_ValueLong(recordNumber);
+            bool checkRx = sequences == "Rx" || sequences == "Both";
+            bool checkTx = sequences == "Tx" || sequences == "Both";
+
+            if (checkRx)
+            {
+                foreach (string f in new[] { "RxSeqOne", "RxSeqTwo", "RMRBurst" })
+                {
+                    VLong tones = selcallItem.Fields[f].get_ValueNumList(recordNumber);
+                    if (!IsValidGToneSequence(tones, value))
+                    {
+                        tier.Messenger.Notify(Resources.ThereIsAFixedFormat_Tk0_BurstOf_Tk1_InSelcallSystem_Tk2_WithAnInvalidGToneSequenceYouMustCorrectThis,
+                            NotifyStyle.Information, new object[] { tier.Messenger.GetFieldLabel(f), ToBurstText(tones, value), signalSystemId });
+                        return true;
+                    }
+                }
+            }
+
+            if (checkTx)
+            {
+                IDbItem burstItem = provider.Items[(int)dsdbm_items_main.DSDBM_SELCALL_FIXED_FORMAT_BURSTS];
+                for (int i = 1; i <= burstItem.RecordCount; i++)
+                {
+                    if (burstItem.Fields["FixedFormatSigSystemID"].get_ValueLong(i) != signalSystemId)
+                    {
+                        continue;
+                    }
+                    VLong tones = burstItem.Fields["FixedFormatBurstSeq"].get_ValueNumList(i);
+                    if (!IsValidGToneSequence(tones, value))
+                    {
+                        tier.Messenger.Notify(Resources.ThereIsAFixedFormat_Tk0_BurstOf_Tk1_InSelcallSystem_Tk2_WithAnInvalidGToneSequenceYouMustCorrectThis,
+                            NotifyStyle.Information, new object[] { i, ToBurstText(tones, value), signalSystemId });
+                        return true;
+                    }
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// A custom tone frequency (digit index 0 to F) may not be the frequency of another digit
+        /// of the same custom tone set, as the two digits could not be told apart.
+        /// </summary>
+        public static bool ValidateCustomFrequencies(int index, int value, int recordNumber, ITier tier)
+        {
+            IDbItem toneSetItem = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_SELCALL_TONE_SET];
+            for (int i = 0; i <= 15; i++)
+            {
+                if (i == index)
+                {
+                    continue;
+                }
+                int other = toneSetItem.Fields["DerivedCustomFrequencies" + CommonGlobals.ToHex(i, -1)].get_ValueLong(recordNumber);
+                if (other == value)
+                {
+                    tier.Messenger.Notify(Resources.Frequency_Tk0_IsTooCloseToFrequency_Tk1_, NotifyStyle.Warning,
+                        new object[] { CommonGlobals.ToHex(index, -1), CommonGlobals.ToHex(i, -1) });
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The selcall tone settings form may close when the 16 custom tones of the current selcall
+        /// system are all different.
+        /// </summary>
+        public static bool ValidateUserDefinedTones(ITier tier)
+        {
+            IProvider provider = tier.CurrentProvider;
+            int recordNumber = provider.get_Field("CURRENTSELCALLNUMBER").get_ValueLong(1);
+            IDbItem toneSetItem = provider.Items[(int)dsdbm_items_main.DSDBM_SELCALL_TONE_SET];
+            if (recordNumber < 1 || recordNumber > toneSetItem.RecordCount)
+            {
+                return true;
+            }
+
+            for (int i = 0; i <= 15; i++)
+            {
+                int value = toneSetItem.Fields["DerivedCustomFrequencies" + CommonGlobals.ToHex(i, -1)].get_ValueLong(recordNumber);
+                if (!ValidateCustomFrequencies(i, value, recordNumber, tier))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>True when every occurrence of the group tone is in one run at the end.</summary>
+        private static bool IsValidGToneSequence(VLong tones, int groupTone)
+        {
+            if (tones == null)
+            {
+                return true;
+            }
+            bool groupToneSeen = false;
+            foreach (int t in tones)
+            {
+                if (t == groupTone)
+                {
+                    groupToneSeen = true;
+                }
+                else if (groupToneSeen)
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>The burst as tone digits, with the group tone shown as G.</summary>
+        private static string ToBurstText(VLong tones, int groupTone)
+        {
+            var text = new System.Text.StringBuilder();
+            if (tones != null)
+            {
+                foreach (int t in tones)
+                {
+                    text.Append(t == groupTone ? "G" : CommonGlobals.ConvertToneToString(t));
+                }
+            }
+            return text.ToString();
+        }
+
         private static bool Contains(VLong tones, int tone)
         {
             if (tones == null)

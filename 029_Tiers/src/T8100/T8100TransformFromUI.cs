@@ -101,6 +101,9 @@ namespace Tiers.T8100
 				case (int)XlsToMappingIds.AutoLOTimer:
 					Networks.SetAutoOverBeep(provider, uiSettingId, recordNumber);
 					break;
+				case (int)XlsToMappingIds.Type99ToneFrequencies:
+					Type99.SetToneFrequencies(provider, recordNumber);
+					break;
 				// These ids count as handled and return true even though nothing is converted,
 				// as in T8100TransformToUI.
 				case 513:

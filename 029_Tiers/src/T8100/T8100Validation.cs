@@ -604,7 +604,7 @@ namespace Tiers.T8100
                     break;
 
                 case "BACKLIGHTMODE":
-                    var isRxOnly = Convert.ToInt32(value) == (int) dsdbm_backlightMode_t.dsdbm_backlightMode_rxOnly;
+                    var isRxOnly = Convert.ToInt32(value) == (int) uicmbl_backlightMode_t.dsdbm_backlightMode_rxOnly;
 
                     // Only mobile tiers have the Rx voice backlight field. It is set to 1 for
                     // Rx-only or Tx-and-Rx mode and to 0 for any other mode.
@@ -612,7 +612,7 @@ namespace Tiers.T8100
                     {
                         (tier.CurrentProvider).get_Field("DSDBM_BACKLIGHT_FOR_RX_VOICE").set_ValueLong(
                             1,
-                            isRxOnly || Convert.ToInt32(value) == (int)dsdbm_backlightMode_t.dsdbm_backlightMode_txAndRx
+                            isRxOnly || Convert.ToInt32(value) == (int)uicmbl_backlightMode_t.dsdbm_backlightMode_txAndRx
                                 ? 1
                                 : 0);
                     }

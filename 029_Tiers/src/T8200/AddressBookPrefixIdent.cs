@@ -62,7 +62,7 @@ namespace Tiers.T8200
 			// Rows are changed in place while the filtered sequence is enumerated. Only field
 			// values change and no rows are added or removed.
 			DSDBM_ADDRESS_BOOK_MPT mptEntries = tier.CurrentProvider.Torso().DSDBM_ADDRESS_BOOK_MPT;
-			FleetIdentity fleetIdentity = TierSupportHelpers.Support(tier).FleetIdentity;
+			Common.FleetIdentity fleetIdentity = TierSupportHelpers.Support(tier).FleetIdentity;
 			
 			// Only individual and group entries are handled. All other entry types pass through
 			// both write and read unchanged.
@@ -188,7 +188,7 @@ namespace Tiers.T8200
 		internal virtual void OnPostReadProcessing(ITier tier)
 		{
 			DSDBM_ADDRESS_BOOK_MPT mptEntries = tier.CurrentProvider.Torso().DSDBM_ADDRESS_BOOK_MPT;
-			FleetIdentity fleetIdentity = TierSupportHelpers.Support(tier).FleetIdentity;
+			Common.FleetIdentity fleetIdentity = TierSupportHelpers.Support(tier).FleetIdentity;
 			foreach (var mptRow in IndividualOrGroupEntries(mptEntries))
 			{
 				// The dialling scheme is looked up for each entry, because entries in one address

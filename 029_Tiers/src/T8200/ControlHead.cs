@@ -96,6 +96,32 @@ namespace Tiers.T8200
         }
 
         /// <summary>
+        /// An entry-level control head offers only the Permanent group select option (0) for the
+        /// radio unit's groups, so data with any other group select cannot be written to a radio
+        /// with such a head; the user is told what to change.
+        /// </summary>
+        public bool IsValidDataForControlHead(ITier tier, IRadioInfo targetRadioInfo)
+        {
+            IProvider provider = tier.CurrentProvider;
+            if (!targetRadioInfo.IsEntryLevelControlHead || !provider.DoesFieldExist("DSDBM_MPT_GROUP_SELECT"))
+            {
+                return true;
+            }
+
+            IDbField groupSelect = provider.get_Field("DSDBM_MPT_GROUP_SELECT");
+            for (int recordNumber = 1; recordNumber <= groupSelect.RecordCount; recordNumber++)
+            {
+                if (groupSelect.get_ValueLong(recordNumber) != 0)
+                {
+                    tier.Messenger.Notify(Resources.RadioUnitIdGroupSelectOptionOnlySupportsTheOptionPermanentForThisControlHeadAndDatabaseVersionChange, NotifyStyle.Error);
+                    return false;
+                }
+            }
+
+            return true;
+        }
+
+        /// <summary>
         /// The MPT channel display and the scanning icon share one place on the display: enabling
         /// one while the other is on is refused.
         /// </summary>

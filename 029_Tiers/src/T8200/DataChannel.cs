@@ -569,7 +569,7 @@ namespace Tiers.T8200
                         provider,
                         channelItemRecord.DSDBM_CHANNEL_DATA_CHANNEL_ZONE_ID,
                         channelItemRecord.DSDBM_CHANNEL_DATA_CHANNEL_NUMBER,
-                        Vector.VIA_BASE);
+                        Types.Vector.VectorBase.One);
                     // If no CIB record matches the selected zone and channel, the previous
                     // reference is left as it is rather than being overwritten.
                     if (cibRecord > 0)

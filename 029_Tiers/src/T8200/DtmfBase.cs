@@ -13,7 +13,6 @@ namespace Tiers.T8200
 {
     public class DtmfBase : IFeatureModule
     {
-        // Members still to write from the tier files that call them (see the issue 5 report).
         /// <summary>Signalling systems (item 64), channel presets (item 65), network preset sequences (item 66) and the filtered preset grid (item 1098).</summary>
         protected const int DtmfNetworkItem = 64;
         protected const int ChannelPresetItem = 65;
@@ -114,6 +113,73 @@ namespace Tiers.T8200
                 tier.Messenger.Notify(Resources._IsNotASupportedValueFor_InTheTargetDatabaseVersion, NotifyStyle.Error,
                                       value, tier.Messenger.GetFieldLabel(uiid));
                 return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Called while a shown DTMF sequence (uiid, in recordNumber) is being changed to value.
+        /// The channels of the sequence's signalling system that chose the old sequence, and the
+        /// channel presets of that system holding it, follow it to the new one. The system is the
+        /// one of the sequence's own record, else the one shown on the DTMF form.
+        /// </summary>
+        public virtual bool UpdateChangedSequence(ITier tier, string uiid, int recordNumber, object value)
+        {
+            IProvider provider = tier.CurrentProvider;
+            IDbField sequenceField = provider.get_Field(uiid);
+            string oldSequence = sequenceField.get_ValueString(recordNumber);
+            string newSequence = Convert.ToString(value);
+            if (string.IsNullOrEmpty(oldSequence) || oldSequence == newSequence)
+            {
+                return true;
+            }
+
+            IDbItem sequenceItem = provider.Items[sequenceField.ItemId];
+            int sigSysId;
+            if (sequenceItem.Fields.Exists("DTMFNetworkPresetSeqSigSysID"))
+            {
+                sigSysId = sequenceItem.Fields["DTMFNetworkPresetSeqSigSysID"].get_ValueLong(recordNumber);
+            }
+            else
+            {
+                IDbItem systems = provider.Items[DtmfNetworkItem];
+                int dtmfNr = provider.get_Field("CURRENTDTMFNR").get_ValueLong(1);
+                if (dtmfNr < 1 || dtmfNr > systems.RecordCount)
+                {
+                    return true;
+                }
+                sigSysId = systems.Fields["DTMFNetworkSigSystemID"].get_ValueLong(dtmfNr);
+            }
+
+            var channelUtils = TierSupportHelpers.Support(tier).ChannelUtils;
+            IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
+            string[] channelSequenceFields = { "DSDBM_CHANNEL_ANI_SEQUENCE", "DSDBM_CHANNEL_AUTO_ACK_SEQUENCE", "DSDBM_CHANNEL_EMERGENCY_SEQUENCE" };
+            for (int channel = 1; channel <= channels.RecordCount; channel++)
+            {
+                if (channelUtils.GetChannelSignallingType(tier, channel) != cpcvnw_networkType_t.Dtmf ||
+                    channelUtils.GetChannelSigSysId(tier, channel) != sigSysId)
+                {
+                    continue;
+                }
+
+                foreach (string field in channelSequenceFields.Where(f => channels.Fields.Exists(f)))
+                {
+                    if (channels.Fields[field].get_ValueString(channel) == oldSequence)
+                    {
+                        channels.Fields[field].set_ValueString(channel, newSequence);
+                    }
+                }
+            }
+
+            IDbItem channelPresets = provider.Items[ChannelPresetItem];
+            for (int rec = 2; rec <= channelPresets.RecordCount; rec++)
+            {
+                if (channelPresets.Fields["DTMFChannelPresetSeqSigSysID"].get_ValueLong(rec) == sigSysId &&
+                    channelPresets.Fields["DTMFChannelPresetSequenceUI"].get_ValueString(rec) == oldSequence)
+                {
+                    channelPresets.Fields["DTMFChannelPresetSequenceUI"].set_ValueString(rec, newSequence);
+                }
             }
 
             return true;

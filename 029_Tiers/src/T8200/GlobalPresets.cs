@@ -1901,7 +1901,7 @@ namespace Tiers.T8200
 
             // Only edits to a DTMF preset sequence are passed on to entries. A sequence in use
             // cannot be cleared.
-            if (uiid.EqualsIgnoreCaseInvariant("DTMFPRESETSEQUENCE"))
+            if (CommonGlobals.EqualsIgnoreCaseInvariant(uiid, "DTMFPRESETSEQUENCE"))
             {
                 var provider = tier.CurrentProvider;
                 var currentDtmfNumber = provider.Field("CURRENTDTMFNR").get_ValueLong(1);

@@ -208,8 +208,8 @@ namespace Tiers.T8200
                 case pcapps_functionKey_t.Backlight_mode:
                     comboItems.Clear();
                     IDbField backlightMode = provider.Torso().DSDBM_UI.DSDBM_BACKLIGHT_MODE;
-                    comboItems.Add(uicmbl_backlightMode_t.BRIGHT, backlightMode);
-                    comboItems.Add(uicmbl_backlightMode_t.DIM, backlightMode);
+                    comboItems.Add(uicmbl_backlightMode_t.BRIGHT, backlightMode.GetEnumString((int)uicmbl_backlightMode_t.BRIGHT));
+                    comboItems.Add(uicmbl_backlightMode_t.DIM, backlightMode.GetEnumString((int)uicmbl_backlightMode_t.DIM));
                     break;
             }
         }

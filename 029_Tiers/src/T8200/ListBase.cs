@@ -21,7 +21,7 @@ namespace Tiers.T8200
     /// virtual item. Networks and other items refer to a list by id and, in the written data, by
     /// a pointer (the list's record position).
     /// </summary>
-    public abstract class ListBase : IListBase
+    public abstract partial class ListBase : IListBase
     {
         #region Description of the lists, given by each kind of list
 

@@ -182,7 +182,7 @@ namespace Tiers.T8200
             IDbItem optionsdbm_mode_menu = items[OptionsdbId.optionsdbm_mode_menu];
 
             // The search result is -1 when the mode menu entry point is not in the raw menu.
-            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Up);
+            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Reverse);
             if (childWindowId != -1)
             {
                 // A result of 0 means the repeater mode item was not found under the mode menu.
@@ -205,7 +205,7 @@ namespace Tiers.T8200
                 }
             }
 
-            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_SYSTEM_STATUS_MENU, Types.Vector.SearchDirection.Up);
+            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_SYSTEM_STATUS_MENU, Types.Vector.SearchDirection.Reverse);
             if (childWindowId != -1)
             {
                 // Change network is placed next to network select under the system status menu.
@@ -234,7 +234,7 @@ namespace Tiers.T8200
 
             IDbPartition p = (IDbPartition)provider.HeadPartition;
             IDbItem optionsdbm_mode_menu = p.Items[(int)OptionsdbId.optionsdbm_mode_menu];
-            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Up);
+            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Reverse);
             // Each removal only happens when its item is found under the given entry point. A
             // result of 0 means there is nothing to remove.
             if (childWindowId != 0)
@@ -247,7 +247,7 @@ namespace Tiers.T8200
                 }
             }
 
-            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_SYSTEM_STATUS_MENU, Types.Vector.SearchDirection.Up);
+            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_SYSTEM_STATUS_MENU, Types.Vector.SearchDirection.Reverse);
             if (childWindowId != 0)
             {
                 strindex = FindDescendantMenuId(optionsdbm_mode_menu, uichwm_menuActionId_t.ID_MMI_CHANGE_NETWORK, childWindowId);
@@ -266,7 +266,7 @@ namespace Tiers.T8200
 
             IDbPartition p = (IDbPartition)provider.HeadPartition;
             IDbItem optionsdbm_mode_menu = p.Items[(int)OptionsdbId.optionsdbm_mode_menu];
-            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Up);
+            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Reverse);
             if (childWindowId != 0)
             {
                 // These removals take out the entries that the V26 update adds.
@@ -277,7 +277,7 @@ namespace Tiers.T8200
                 }
             }
 
-            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_SYSTEM_STATUS_MENU, Types.Vector.SearchDirection.Up);
+            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_SYSTEM_STATUS_MENU, Types.Vector.SearchDirection.Reverse);
             if (childWindowId != 0)
             {
                 strindex = FindDescendantMenuId(optionsdbm_mode_menu, uichwm_menuActionId_t.ID_MMI_GPS_INFO, childWindowId);
@@ -300,7 +300,7 @@ namespace Tiers.T8200
             IDbItem optionsdbm_menu1 = items[OptionsdbId.optionsdbm_menu1];
             IDbItem optionsdbm_mode_menu = items[OptionsdbId.optionsdbm_mode_menu];
 
-            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Up);
+            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Reverse);
             if (childWindowId != 0)
             {
                 // The talkaround entry goes under the same parent as repeater mode and is added
@@ -325,7 +325,7 @@ namespace Tiers.T8200
 
                 // From here on, childWindowId refers to the system status menu rather than the
                 // mode menu.
-                childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_SYSTEM_STATUS_MENU, Types.Vector.SearchDirection.Up);
+                childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_SYSTEM_STATUS_MENU, Types.Vector.SearchDirection.Reverse);
 
                 // GPS Info is placed next to change network, so it is only added where the V25
                 // entry exists.
@@ -359,7 +359,7 @@ namespace Tiers.T8200
             IDbItem optionsdbm_mode_menu = p.Items[(int)OptionsdbId.optionsdbm_mode_menu];
             IDbItem optionsdbm_menu1 = p.Items[(int)OptionsdbId.optionsdbm_menu1];
 
-            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Up);
+            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Reverse);
             if (childWindowId != 0)
             {
                 strindex = FindDescendantMenuId(optionsdbm_mode_menu, uichwm_menuActionId_t.ID_MMI_RADIO_INFO, childWindowId);
@@ -377,7 +377,7 @@ namespace Tiers.T8200
                 }
             }
 
-            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_SYSTEM_STATUS_MENU, Types.Vector.SearchDirection.Up);
+            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_SYSTEM_STATUS_MENU, Types.Vector.SearchDirection.Reverse);
             if (childWindowId != 0)
             {
                 strindex = FindDescendantMenuId(optionsdbm_mode_menu, uichwm_menuActionId_t.ID_MMI_RADIO_INFO, childWindowId);
@@ -392,7 +392,7 @@ namespace Tiers.T8200
                 }
             }
 
-            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Up);
+            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Reverse);
             if (childWindowId != 0)
             {
                 // RSSI goes under the parent of variable transmit power in the mode menu, with the
@@ -408,7 +408,7 @@ namespace Tiers.T8200
                 }
             }
 
-            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_SYSTEM_STATUS_MENU, Types.Vector.SearchDirection.Up);
+            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_SYSTEM_STATUS_MENU, Types.Vector.SearchDirection.Reverse);
             if (childWindowId != 0)
             {
                 // Under the status menu, RSSI goes under the parent of fade detected, with the
@@ -434,7 +434,7 @@ namespace Tiers.T8200
             strindex = 0;
             IDbPartition p = (IDbPartition)provider.HeadPartition;
             IDbItem optionsdbm_mode_menu = p.Items[(int)OptionsdbId.optionsdbm_mode_menu];
-            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Up);
+            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Reverse);
             if (childWindowId != 0)
             {
                 // Both V40 entries are removed from each entry point that has them, matching what
@@ -456,7 +456,7 @@ namespace Tiers.T8200
                 }
             }
 
-            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_SYSTEM_STATUS_MENU, Types.Vector.SearchDirection.Up);
+            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_SYSTEM_STATUS_MENU, Types.Vector.SearchDirection.Reverse);
             if (childWindowId != 0)
             {
                 strindex = FindDescendantMenuId(optionsdbm_mode_menu, uichwm_menuActionId_t.ID_MMI_MULTIHEAD_INFO, childWindowId);
@@ -487,7 +487,7 @@ namespace Tiers.T8200
             IDbItem optionsdbm_mode_menu = items[OptionsdbId.optionsdbm_mode_menu];
 
             //Need to append the FunctionKey5 and FunctionKey6 after the FunctionKey4.
-            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Up);
+            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Reverse);
             if (childWindowId != -1)
             {
                 strindex = FindDescendantMenuId(optionsdbm_mode_menu, uichwm_menuActionId_t.ID_MMI_FUNCTION_KEY_4, childWindowId);
@@ -515,7 +515,7 @@ namespace Tiers.T8200
             }
 
             //Need to append the FunctionKey5 and FunctionKey6 after the FunctionKey4.
-            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_SYSTEM_STATUS_MENU, Types.Vector.SearchDirection.Up);
+            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_SYSTEM_STATUS_MENU, Types.Vector.SearchDirection.Reverse);
             if (childWindowId != -1)
             {
                 strindex = FindDescendantMenuId(optionsdbm_mode_menu, uichwm_menuActionId_t.ID_MMI_FUNCTION_KEY_4, childWindowId);
@@ -549,7 +549,7 @@ namespace Tiers.T8200
             IDbItem optionsdbm_mode_menu = items[OptionsdbId.optionsdbm_mode_menu];
 
             //Find the window id for DTMF switch in the menu
-            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Up);
+            childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Reverse);
             if (childWindowId != -1)
             {
                 // Positive results are required for both the DTMF item and the modes table before

@@ -430,7 +430,7 @@ namespace Tiers.T8200
 
             // The virtual item is cleared first so it holds only the members of the requested
             // list, never rows left over from the previously shown list.
-            virtualMessageIDs.EmptyItem(suppressEvents: true);
+            virtualMessageIDs.EmptyItem();
             messageIDs.CopyToItemByFilterLong(virtualMessageIDs, "DSDBM_MESSAGEID_MEMBER_SET_ID", messageListId);
             // UI updates are forced on just for the grid refresh, then the caller's setting is
             // restored, so the grid redraws even when the caller had updates off.
@@ -575,8 +575,8 @@ namespace Tiers.T8200
         public bool IsMessageIdUsedByAddressBookEntry(ITier tier, int memberId, int listId)
         {
             return IsMemberUsedByAddressBookEntries(tier,
-                    nameof(DSDBM_ADDRESS_BOOK_P25_AND_CONV_FIELD.DSDBM_ADDRESS_BOOK_P25_AND_CONV_MESSAGE_ID),
-                   nameof(DSDBM_ADDRESS_BOOK_P25_AND_CONV_FIELD.DSDBM_ADDRESS_BOOK_P25_AND_CONV_MESSAGELIST_SET_ID),
+                    nameof(Garteno.DataSchema.Torso.DSDBM_ADDRESS_BOOK_P25_AND_CONVRow.DSDBM_ADDRESS_BOOK_P25_AND_CONV_MESSAGE_ID),
+                   nameof(Garteno.DataSchema.Torso.DSDBM_ADDRESS_BOOK_P25_AND_CONVRow.DSDBM_ADDRESS_BOOK_P25_AND_CONV_MESSAGELIST_SET_ID),
                    memberId,
                    listId) ||
                 IsMemberUsedByAnalogAddressBookEntries(tier,
@@ -589,7 +589,7 @@ namespace Tiers.T8200
         public bool IsMessageListIdUsedByAddressBookEntries(ITier tier, int listId)
         {
             return IsListUsedByAddressBookEntries(tier,
-                nameof(DSDBM_ADDRESS_BOOK_P25_AND_CONV_FIELD.DSDBM_ADDRESS_BOOK_P25_AND_CONV_MESSAGELIST_SET_ID), listId) ||
+                nameof(Garteno.DataSchema.Torso.DSDBM_ADDRESS_BOOK_P25_AND_CONVRow.DSDBM_ADDRESS_BOOK_P25_AND_CONV_MESSAGELIST_SET_ID), listId) ||
                 IsListUsedByAnalogAddressBookEntries(tier,
                 nameof(DSDBM_GLOBAL_FIELD.DSDBM_GLOBAL_PRESET_MESSAGELIST_SET_ID), listId);
         }

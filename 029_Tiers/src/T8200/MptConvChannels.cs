@@ -648,7 +648,7 @@ namespace Tiers.T8200
             {
                 return TierSupportHelpers.Support(provider).ScanGroups.GetScanGroupsInZoneRelationship(provider, zoneId);
             }
-            return TierSupportHelpers.Support(provider).ChannelUtils.GetChannelInZoneRelationship(provider, zoneId);
+            return TierSupportHelpers.Support(provider).ChannelUtils.GetChannelInZoneRelationship(provider, zoneId, false);
         }
 
         public IForeignKeyRelationship GetChannelOrGroupRelationship(IProvider provider, int recordNumber)

@@ -314,7 +314,7 @@ namespace Tiers.T8200
                 labelReferenceField.set_ValueLong(newPresetCallRecord, newLabelRecord - 1);
                 labelValue.set_ValueString(newLabelRecord, labelField.get_ValueString(newPresetCallRecord));
                 referenceItem.set_ValueLong(newLabelRecord, newPresetCallRecord - 1);
-                labelType.set_ValueLong(newLabelRecord, (int)AlphaLabelEntryTypes.PresetCall);
+                labelType.set_ValueLong(newLabelRecord, (int)dsdbm_alphaLabelType_t.DSDBM_ALT_MPT_PRESET);
 
                 // Each label after the first in a network is linked both ways to the label added
                 // just before it. Records 3 and 4 become prev(4)=2 and next(3)=3 in 0-based form.
@@ -411,7 +411,7 @@ namespace Tiers.T8200
                 var referenceRecordNumber = (int) labelReference.get_ValueLong(j) + 1;
 
                 //Could raise Data Corruption Here if not a 18 (PresetCall) type.
-                if (alphaType.get_ValueLong(referenceRecordNumber) != (int)AlphaLabelEntryTypes.PresetCall)
+                if (alphaType.get_ValueLong(referenceRecordNumber) != (int)dsdbm_alphaLabelType_t.DSDBM_ALT_MPT_PRESET)
                 {
                     throw new ArgumentException(Resource.cal_ThisFileMayBeCorruptPleaseTryAgainWithAFreshBackupFile);
                 }

@@ -1959,12 +1959,12 @@ namespace Tiers.T8200
                 // in the channel profiles.
                 int UIChanNetId = provider.Items[(int)Item.DSDBM_53_CHANNELS].Fields["ChannelIDTracker"].get_ValueLong(rec);
                 int itemToSearch = (int)Item.CHANNELS;
-                int chanRec = provider.Items[(int)itemToSearch].FindRecNumOfId("ChannelIDTracker", UIChanNetId, (SearchType)VectorSearchType.InvariantCulture);
+                int chanRec = provider.Items[(int)itemToSearch].FindRecNumOfId("ChannelIDTracker", UIChanNetId, VectorBase.One);
                 
                 if (chanRec == -1)
                 {
                     itemToSearch = (int)Item.DSDBM_CHANNELS;
-                    chanRec = provider.Items[(int)itemToSearch].FindRecNumOfId("ChannelIDTracker", UIChanNetId, (SearchType)VectorSearchType.InvariantCulture);
+                    chanRec = provider.Items[(int)itemToSearch].FindRecNumOfId("ChannelIDTracker", UIChanNetId, VectorBase.One);
                 }
 
                 if (chanRec != -1)
@@ -2811,7 +2811,7 @@ namespace Tiers.T8200
 
             // The row of the channel's own network is used for callout and cycling, which may not
             // be the network being edited.
-            int rec53 = itemChan.FindRecNumOfId("NetworkId", netId, (SearchType)VectorSearchType.Binary);
+            int rec53 = itemChan.FindRecNumOfId("NetworkId", netId, VectorBase.One);
 
             // Look up the Network Sig Type
             int chanProfileRec = GetProfileRecordNrByID(tier.CurrentProvider, netId);
@@ -3182,7 +3182,7 @@ namespace Tiers.T8200
                     bool match = false;
                     // StartsWith matching is used here, while other lookups for zone and channel
                     // use an exact or binary match.
-                    int rec1123 = dbiChan1123.FindMatch(new string[] { "ZoneID", "DSDBM_CHANNEL_CHANNEL_NUMBER" }, new object[] { testRec[i, 0], testRec[i, 1] }, (MatchType)MatchTypeEnum.StartsWith);
+                    int rec1123 = dbiChan1123.FindMatch(new string[] { "ZoneID", "DSDBM_CHANNEL_CHANNEL_NUMBER" }, new object[] { testRec[i, 0], testRec[i, 1] }, MatchTypeEnum.First);
                     if (rec1123 != 0)
                     {
                         if (dbiChan1123.Fields["ChannelNetworkIdUI"].get_ValueLong(rec1123) == netId)
@@ -3371,7 +3371,7 @@ namespace Tiers.T8200
             object[] matchVals = new object[3] { chanId, (int)dsdbm_channelType_t.Dedicated, (int)dsdbm_channelType_t.Dedicated };
 
             // 0 means no row matched; StartsWith matching is used on all three fields.
-            if (tier.CurrentProvider.Items[(int)Item.DSDBM_53_CHANNELS].FindMatch(matchFields, matchVals, (MatchType)MatchTypeEnum.StartsWith) != 0)
+            if (tier.CurrentProvider.Items[(int)Item.DSDBM_53_CHANNELS].FindMatch(matchFields, matchVals, MatchTypeEnum.First) != 0)
             {
                 return true;
             }

@@ -213,7 +213,7 @@ namespace Tiers.T8200
 		{
 			// When the change comes from the PA speaker menu, only the current tier is changed;
 			// otherwise all tiers are.
-			TierSupportHelpers.Support(provider).Menu.SetMenuItemState(provider, uichwm_menuActionId_t.UICHWM_ADJUST_PA_VOLUME, dsdbm_enable_t.DSDBM_DISABLE, item, allTiers: !fromPASpeakerMenu);
+			TierSupportHelpers.Support(provider).Menu.SetMenuItemState(provider, uichwm_menuActionId_t.UICHWM_ADJUST_PA_VOLUME, dsdbm_enable_t.DSDBM_DISABLE, item, cascade: !fromPASpeakerMenu);
 		}
 
 		/// <summary>

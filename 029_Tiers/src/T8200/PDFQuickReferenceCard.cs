@@ -67,6 +67,16 @@ namespace Tiers.T8200
             }
         }
         
+        /// <summary>
+        /// For a tier whose cards carry their own model titles in place of the generic ones.
+        /// </summary>
+        protected PDFQuickReferenceCard(ITier tier, string portableTitleFormat, string mobileTitleFormat, string hhchTitleFormat) : this(tier)
+        {
+            _portableTitleFormat = portableTitleFormat;
+            _mobileTitleFormat = mobileTitleFormat;
+            _hhchTitleFormat = hhchTitleFormat;
+        }
+
         // overrides the base generator, because we don't want
         // to generate portraits. We'll only generate ones in A4 format.
         public override bool Generate(string path, DeviceId tierDeviceId)
@@ -84,12 +94,12 @@ namespace Tiers.T8200
             {
                 case DeviceId.Portable:
                     return GeneratePortableQRC(path, page);
-                case DeviceId.Mobile:
+                case DeviceId.StandardHead:
                     return GenerateTmbStandardQRC(path, page);
-                case DeviceId.MobileHandHeldControlHead:
+                case DeviceId.HandHeldControlHead:
                     return GenerateTmbHandHeldQRC(path, page);
-                case DeviceId.TouchscreenControlHead:
-                case DeviceId.TouchscreenControlHeadRemote:
+                case DeviceId.TCHLocal:
+                case DeviceId.TCHRemote:
                     return GenerateTCHQRC(path, page, tierDeviceId);
                 default:
                     return false;
@@ -651,7 +661,7 @@ namespace Tiers.T8200
 
             // TCH ENTRY LEVEL ONLY HAS 3 buttons available: F1, OOS/PAGE, CLEAR/OPTIONS/BACK, so
             // TCHR will be unchanged, but TCH should remove the F2 option and update the labels.
-            if (tierId == DeviceId.TouchscreenControlHead)
+            if (tierId == DeviceId.TCHLocal)
             {
                 // TCH COLUMN LABELS SECTION
                 buttonTable = new FoTable(new int[] { 10, 145, 185, 140, 10 });
@@ -718,7 +728,7 @@ namespace Tiers.T8200
 
             FoExternalGraphic image;
 
-            if (tierId == DeviceId.TouchscreenControlHead)
+            if (tierId == DeviceId.TCHLocal)
             {
                 image = new FoExternalGraphic(ResolveImagePath(_tchMobileImageFileName));
             }
@@ -754,7 +764,7 @@ namespace Tiers.T8200
             buttonRow.AddCell(CreateCenteredTextBlock(ResolveFunctionKeyDisplayName(2)));
             buttonRow.AddCell(EmptyBlock);
 
-            if (tierId == DeviceId.TouchscreenControlHead)
+            if (tierId == DeviceId.TCHLocal)
             {
                 buttonRow.AddCell(CreateCenteredTextBlock(ResolveFunctionKeyDisplayName(1)));
             }

@@ -12,6 +12,22 @@ namespace Tiers.T8200
 {
     public class Ptt : Tiers.Common.UserInterface.Ptt
     {
+        // Item 1096 keeps the PTT settings flat in record 1, one MicSelect column per PTT input;
+        // input 1 is the main PTT and inputs 2 to 4 are the three programmable PTT selections.
+        private const int RawPttFields = (int)dsdbm_items_main.DSDBM_PTT;
+        private const int UiAudioIOItemId = 59; // UiAudioIO
+        private const string AudioIOAudioIOMicSource = "AudioIOMicSource";
+        private const string AudioIOLabel = "AudioIOLabel";
+        private const string AudioIOTapOutType = "AudioIOTapOutType";
+        private const string AfPortMicSelect = "MicSelect"; // item 25, PTT operation
+
+        private static class RawPttMicSelectFields
+        {
+            public const string POST_PTT_PGM_PTT_1_MIC_SELECT_1 = "MicSelect2";
+            public const string POST_PTT_PGM_PTT_1_MIC_SELECT_2 = "MicSelect3";
+            public const string POST_PTT_PGM_PTT_1_MIC_SELECT_3 = "MicSelect4";
+        }
+
         /// <summary>
         /// Resets the destination's third programmable PTT mic selection when the value set in the
         /// source is not among the choices the destination field offers, then tells the user the

@@ -64,7 +64,7 @@ namespace Tiers.T8200
             IDbField specsStartupModeField = _provider.Items[TrunkingSpecifics].Fields["DSDBM_SPECS_STARTUP_MODE"];
             // Trunked only when a trunked network exists and the startup mode is MPT 1329; either
             // one alone gives conventional.
-            if (TierSupportHelpers.Support(_tier).Mpt.TrunkedNetworkExists(_provider) && specsStartupModeField.get_ValueLong() == (int)Garteno.DataSchema.uichwm_startupMode_t.MPT_1329)
+            if (TierSupportHelpers.Support(_tier).Mpt.TrunkedNetworkExists(_provider) && specsStartupModeField.get_ValueLong() == (int)dsdbm_startupMode_t.MPT_1329)
             {
                 return true;
             }
@@ -95,9 +95,9 @@ namespace Tiers.T8200
                         switch ((uichwm_mptLskAccessMenu_t)uiidValue)
                         {
                             case CUSTOM_TRUNKED_ZONES:
-                                return _provider.HeadPartition.Items[UiSettings].Fields[Garteno.DataSchema.uichwm_settingsSrk.DSDBM_CUSTOM_TRUNKED_ZONES_SOFT_KEY_LABEL].get_ValueString();
+                                return _provider.HeadPartition.Items[UiSettings].Fields[nameof(Garteno.DataSchema.Head.DSDBM_UI.DSDBM_CUSTOM_TRUNKED_ZONES_SOFT_KEY_LABEL)].get_ValueString();
                             case CUSTOM_MPT_WORKGROUP:
-                                return _provider.HeadPartition.Items[UiSettings].Fields[Garteno.DataSchema.uichwm_settingsSrk.DSDBM_CUSTOM_WORKGROUP_SOFT_KEY_LABEL].get_ValueString();
+                                return _provider.HeadPartition.Items[UiSettings].Fields[nameof(Garteno.DataSchema.Head.DSDBM_UI.DSDBM_CUSTOM_WORKGROUP_SOFT_KEY_LABEL)].get_ValueString();
                         }
                     }
                     return LookupEnumLabel(uiidToCheck, uiidValue);
@@ -111,7 +111,7 @@ namespace Tiers.T8200
                             return LookupEnumLabel(DsdbmConvLskAccessMenu, (int)uichwm_convLskAccessMenu_t.CHANNELS_NET);
                         return LookupEnumLabel(DsdbmMptLskAccessMenu, (int)uichwm_mptLskAccessMenu_t.CHANNELS_NET);
                     }
-                    return _provider.HeadPartition.Items[UiStrings].Fields[Garteno.DataSchema.uichwm_userStrings.DSDBM_SOFTKEY_STRINGS_STRING].ValueString((int)uistr_softkeyStrings_t.MENU);
+                    return _provider.HeadPartition.Items[UiStrings].Fields[nameof(Garteno.DataSchema.Head.DSDBM_SOFTKEY_STRINGS.DSDBM_SOFTKEY_STRINGS_STRING)].ValueString((int)uistr_softkeyStrings_t.MENU);
                 case qrc_softKey_t.UpDownKey:
                     const string kConvQuickAccessMenuList = DsdbmConvQuickAccessMenu;
                     const string kMptQuickAccessMenuList = DsdbmMptQuickAccessMenu;
@@ -122,13 +122,13 @@ namespace Tiers.T8200
                         switch ((uichwm_mptQuickAccessMenu_t)uiidValue)
                         {
                             case CUSTOM_MPT_WORKGROUP_SCROLLING:
-                                return _provider.HeadPartition.Items[UiSettings].Fields[Garteno.DataSchema.uichwm_settingsSrk.DSDBM_CUSTOM_SCROLL_WORKGROUP_MENU_LABEL].get_ValueString();
+                                return _provider.HeadPartition.Items[UiSettings].Fields[nameof(Garteno.DataSchema.Head.DSDBM_UI.DSDBM_CUSTOM_SCROLL_WORKGROUP_MENU_LABEL)].get_ValueString();
                             case CUSTOM_ZONE_MENU_SCROLLING:
-                                return _provider.HeadPartition.Items[UiSettings].Fields[Garteno.DataSchema.uichwm_settingsSrk.DSDBM_CUSTOM_SCROLL_ZONE_MENU_LABEL].get_ValueString();
+                                return _provider.HeadPartition.Items[UiSettings].Fields[nameof(Garteno.DataSchema.Head.DSDBM_UI.DSDBM_CUSTOM_SCROLL_ZONE_MENU_LABEL)].get_ValueString();
                             case CUSTOM_MPT_WORKGROUP_LOOP:
-                                return _provider.HeadPartition.Items[UiSettings].Fields[Garteno.DataSchema.uichwm_settingsSrk.DSDBM_CUSTOM_SCROLL_WORKGROUP_LABEL].get_ValueString();
+                                return _provider.HeadPartition.Items[UiSettings].Fields[nameof(Garteno.DataSchema.Head.DSDBM_UI.DSDBM_CUSTOM_SCROLL_WORKGROUP_LABEL)].get_ValueString();
                             case CUSTOM_ZONE_SCROLLING:
-                                return _provider.HeadPartition.Items[UiSettings].Fields[Garteno.DataSchema.uichwm_settingsSrk.DSDBM_CUSTOM_SCROLL_ZONE_LABEL].get_ValueString();
+                                return _provider.HeadPartition.Items[UiSettings].Fields[nameof(Garteno.DataSchema.Head.DSDBM_UI.DSDBM_CUSTOM_SCROLL_ZONE_LABEL)].get_ValueString();
                         }
                     }
                     return LookupEnumLabel(uiidToCheck, uiidValue);
@@ -264,7 +264,7 @@ namespace Tiers.T8200
                 case NETWORK_SELECT:
                     int networkId = GetTrunkedNetworkRecordId();
                     var networkNumbersQuery = from recordNr in item.RecordNumbers
-                                              where item.Fields[DsdbmSelectorSettingsTypeTrunked].ValueLong(recordNr) == (int)Garteno.DataSchema.uichwm_selectorSettingsType_t.PORTABLE_3WAY_MPT /* 1 == PORTABLE_3WAY_MPT*/
+                                              where item.Fields[DsdbmSelectorSettingsTypeTrunked].ValueLong(recordNr) == (int)iohp_portableSelectorSettings_t.DSDBM_SELECTOR_SETTINGS_MPT_OR_DMR_TRUNKED /* 1 == PORTABLE_3WAY_MPT*/
                                               where item.Fields[DsdbmMptDmrNetworkIdTrunked].ValueLong(recordNr) == networkId
                                               select int.Parse(item.Fields[fieldName].ValueString(recordNr));
 
@@ -316,7 +316,7 @@ namespace Tiers.T8200
             {
                 assignment = _provider.Items[SelectorItemId].Fields["DSDBM_16WAY_SELECTOR_ASSIGNMENT_VIRTUAL"];
             }
-            return assignment.get_ValueLong() == (int)Garteno.DataSchema.uichwm_portable16WayAssignment_t.SOURCE_SELECT_ELEMENT || assignment.get_ValueLong() == (int)Garteno.DataSchema.uichwm_portable16WayAssignment_t.USER_DEFINED_SETTING;
+            return assignment.get_ValueLong() == (int)iohp_portable16WayAssignment_t.SOURCE_SELECT_ELEMENT || assignment.get_ValueLong() == (int)iohp_portable16WayAssignment_t.USER_DEFINED_SETTING;
         }
 
         private string Get16WayTrunkedDisplayName(int position)
@@ -345,18 +345,18 @@ namespace Tiers.T8200
                 // With the zone and workgroup UI on and both selectors on zones or workgroups, the
                 // 3-way and 16-way values combine into a zone and workgroup pair, whose roles swap
                 // by the 16-way assignment type.
-                if (_provider.Items[MptSettings].Fields[Garteno.DataSchema.uichwm_mptSettings.DSDBM_MPT_USE_ZONE_WORKGROUP_UI].get_ValueLong() == (int)pcbool_t.PCBOOL_TRUE &&
+                if (_provider.Items[MptSettings].Fields[nameof(DSDBM_MPT_COMMON_IDLE_DISPLAY_BEHAVIOUR.DSDBM_MPT_USE_ZONE_WORKGROUP_UI)].get_ValueLong() == (int)pcbool_t.PCBOOL_TRUE &&
                     IsThreeWaySelectorUsingZonesOrWorkgroups() && Is16WsUsingZonesOrWorkgroups())
                 {
                     IDbItem matrixElementReplacementFields = _provider.Items[MatrixElementReplacementFields];
                     string zoneName = null, workgroupName = null;
                     var threeWsPositionAssignmentType = _provider.Items[TrunkedSelector].Fields["DSDBM_16WAY_SELECTOR_ASSIGNMENT_TRUNKED"];
-                    if (threeWsPositionAssignmentType.get_ValueLong() == (int)Garteno.DataSchema.uichwm_portable16WayAssignment_t.SOURCE_SELECT_ELEMENT)
+                    if (threeWsPositionAssignmentType.get_ValueLong() == (int)iohp_portable16WayAssignment_t.SOURCE_SELECT_ELEMENT)
                     {
                         workgroupName = Get16WayTrunkedDisplayName(position);
                         zoneName = Resolve3wsPositionDisplayName(threeWsIndex);
                     }
-                    else if (threeWsPositionAssignmentType.get_ValueLong() == (int)Garteno.DataSchema.uichwm_portable16WayAssignment_t.USER_DEFINED_SETTING)
+                    else if (threeWsPositionAssignmentType.get_ValueLong() == (int)iohp_portable16WayAssignment_t.USER_DEFINED_SETTING)
                     {
                         workgroupName = Resolve3wsPositionDisplayName(threeWsIndex);
                         zoneName = Get16WayTrunkedDisplayName(position);
@@ -403,7 +403,7 @@ namespace Tiers.T8200
 
                 // Sixteen Way Selector consists of 16 Position fields that each contain a list of Channels or Groups from a certain Zone
                 // This generates the matrix of Channels and Groups that make up the 3WS value of the currently selected zone
-                IDbItem sixteenWaySelectorItem = _provider.Items[SixteenWaySelector];
+                IDbItem sixteenWaySelectorItem = _provider.Items[Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM];
                 // Searches for Row of SixteenWaySelector containing the correct Zone ID and Position Choice and gets the channel/group details
                 for (int selectorMatrixRow = 1; selectorMatrixRow <= sixteenWaySelectorItem.RecordCount; selectorMatrixRow++)
                 {
@@ -419,7 +419,7 @@ namespace Tiers.T8200
                         {
                             case 0:
                                 //Get the label of the cib row based on the zone id and channel id from above.
-                                channelGroupIndex = TierSupportHelpers.Support(_tier).CibTable.FindCibRec(_tier, zoneId, channelGroupId /*Channel ID*/, Vector.Main);
+                                channelGroupIndex = TierSupportHelpers.Support(_tier).CibTable.FindCibRec(_tier, zoneId, channelGroupId /*Channel ID*/, Types.Vector.VectorBase.One);
                                 displayName = _provider.Items[CibItemId].Fields[ChannelLabel].ValueString(channelGroupIndex);
                                 break;
                             case 1:

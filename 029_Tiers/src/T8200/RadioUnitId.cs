@@ -112,10 +112,10 @@ namespace Tiers.T8200
                     if (diallingScheme == dsdbm_diallingScheme_t.DSDBM_MPT1327_MODIFIED)
                     {
                         TxDmr.DmrNativeAddressing.RecalculateRaw(
-                            recordNr: recordNr,
-                            groupPrefixUi: groups.DSDBM_MPT_GROUP_PREFIX_UI,
-                            groupIdentUi: groups.DSDBM_MPT_GROUP_IDENT_UI,
-                            rawAddress: groups.DSDBM_DMR_GROUP_RAW_ADDRESS);
+                            recordNumber: recordNr,
+                            prefixField: groups.DSDBM_MPT_GROUP_PREFIX_UI,
+                            identField: groups.DSDBM_MPT_GROUP_IDENT_UI,
+                            rawField: groups.DSDBM_DMR_GROUP_RAW_ADDRESS);
                     }
                 }
             }
@@ -308,7 +308,7 @@ namespace Tiers.T8200
                 }
             }
 
-            var deviceFunctionalityGroup = ((DbItems)(tier.CurrentProvider)).DeviceFunctionalityGroupAddressesList;
+            var deviceFunctionalityGroup = tier.CurrentProvider.Items[DbItemId.DeviceFunctionalityGroupAddressesList];
 
             // we need to check whether we are in a network with zone groups by reading the current real value
             bool scanGroupApplies = true;
@@ -349,8 +349,8 @@ namespace Tiers.T8200
             }
             // Scan labels are saved on every valid check, even when zone workgroups skip the group
             // copy above.
-            groupRadioUnitIdentity = ((DbItems)provider).DSDBM_MPT_LABELS_GS;
-            groupAddresses = ((DbItems)provider).DSDBM_MPT_D_RU_SCAN_LABELS;
+            groupRadioUnitIdentity = provider.Items[DbItemId.DSDBM_MPT_LABELS_GS];
+            groupAddresses = provider.Items[DbItemId.DSDBM_MPT_D_RU_SCAN_LABELS];
             // Same replace step as for groups: the current network's saved scan labels are removed
             // first, then the edited labels are appended.
             groupAddresses.EmptyItemByFilterLong(Fields.DSDBM_MPT_GROUP_SCAN_LABELS_NETWORK_ID, currentMptNetworkIndexTracker, true);
@@ -437,7 +437,7 @@ namespace Tiers.T8200
         {
             int masterIndex;
             var provider = tier.CurrentProvider;
-            var groupAddresses = ((DbItems)tier.CurrentProvider).DSDBM_MPT_D_RU_GROUP_ADDRESSES;
+            var groupAddresses = tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES];
 
             // The group lead field is indexed by group record, so the network record is found
             // through the group's network id; other fields already use the network record number.
@@ -466,9 +466,9 @@ namespace Tiers.T8200
                 // The group is always stored as prefix/ident after conversion from ANN, but the
                 // uses-prefix-ident flag is set to OFF here.
                 int mpt1327Ident = TierSupportHelpers.Support(tier).Ann.ConvertANNToMPT1327Ident(tier, radioAnnLead, fleetAnnLead, annFleet, annUiid, masterIndex, isRadio);
-                ((DbItems)tier.CurrentProvider).DSDBM_MPT_D_RU_GROUP_ADDRESSES.DSDBM_MPT_GROUP_PREFIX.ValueLong(recordNr, fleetAnnLead);
-                ((DbItems)tier.CurrentProvider).DSDBM_MPT_D_RU_GROUP_ADDRESSES.DSDBM_MPT_GROUP_IDENT.ValueLong(recordNr, mpt1327Ident);
-                ((DbItems)tier.CurrentProvider).DSDBM_MPT_D_RU_GROUP_ADDRESSES.DSDBM_MPT_GROUP_USES_PREFIX_IDENT.ValueLong(recordNr, (long)dsdbm_enable_t.DSDBM_OFF);
+                tier.CurrentProvider.Torso().DSDBM_MPT_D_RU_GROUP_ADDRESSES.DSDBM_MPT_GROUP_PREFIX.ValueLong(recordNr, fleetAnnLead);
+                tier.CurrentProvider.Torso().DSDBM_MPT_D_RU_GROUP_ADDRESSES.DSDBM_MPT_GROUP_IDENT.ValueLong(recordNr, mpt1327Ident);
+                tier.CurrentProvider.Torso().DSDBM_MPT_D_RU_GROUP_ADDRESSES.DSDBM_MPT_GROUP_USES_PREFIX_IDENT.ValueLong(recordNr, (long)dsdbm_enable_t.DSDBM_OFF);
             }
         }
 
@@ -480,12 +480,12 @@ namespace Tiers.T8200
             string leadDigits = string.Empty;
             int masterIndex;
             var provider = tier.CurrentProvider;
-            var groupAddresses = ((DbItems)tier.CurrentProvider).DSDBM_MPT_D_RU_GROUP_ADDRESSES;
+            var groupAddresses = tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES];
 
             if (derivedFieldId == Fields.DSDBM_ANN_GRP_LEAD)
             {
                 var networkId = provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr);
-                masterIndex = ((DbItems)tier.CurrentProvider).DSDBM_MPT_NETWORKS.DSDBM_MPT_NETWORKS_ID.FindLong(networkId);
+                masterIndex = tier.CurrentProvider.Torso().DSDBM_MPT_NETWORKS.DSDBM_MPT_NETWORKS_ID.FindLong(networkId);
             }
             else
             {

@@ -734,6 +734,17 @@ namespace Tiers.T8200
         }
 
         /// <summary>
+        /// The channels the member at the record may be: its zone is read from the given zone field
+        /// and its group from the GroupIdTracker of the same item.
+        /// </summary>
+        public IForeignKeyRelationship GetMemberChannelRelationship(IProvider provider, string zoneUiid, int foreignKeyRecordNumber)
+        {
+            IDbField zoneField = provider.Field(zoneUiid);
+            int groupId = provider.Items[zoneField.ItemId].Fields["GroupIdTracker"].ValueLong(foreignKeyRecordNumber);
+            return GetMemberChannelRelationship(provider, zoneField.ValueLong(foreignKeyRecordNumber), groupId);
+        }
+
+        /// <summary>
         /// The channels a member of the group may be: those of the zone the group works in.
         /// </summary>
         public virtual IForeignKeyRelationship GetMemberChannelRelationship(IProvider provider, int filterZoneId, int groupId)

@@ -59,6 +59,9 @@ namespace Tiers.T8200
         internal const int DSDBM_MPT_NETWORKS = (int)dsdbm_items_main.DSDBM_MPT_NETWORKS;
         internal const int DSDBM_CURRENT_MPT_INDEX = (int)dsdbm_items_main.DSDBM_GLOBAL_NAVIGATOR_STORAGE_POSITIONS;
         internal const int DSDBM_MPT_GROUP_ADDRESSES_GS = (int)dsdbm_items_main.DSDBM_MPT_D_RU_GROUP_ADDRESSES_VIRTUAL;
+        internal const int DSDBM_MPT_LABELS_GS = (int)dsdbm_items_main.DSDBM_MPT_GROUP_SCAN_LABELS_VIRTUAL;
+        internal const int DSDBM_MPT_D_RU_SCAN_LABELS = (int)dsdbm_items_main.DSDBM_MPT_GROUP_SCAN_LABELS;
+        internal const int DeviceFunctionalityGroupAddressesList = (int)dsdbm_items_main.DSDBM_MPT_COMMON_IDLE_DISPLAY_BEHAVIOUR;
     }
 
     /// <summary>
@@ -136,6 +139,10 @@ namespace Tiers.T8200
         internal const int DtmfPreset = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_DTMF_NETWORK_TX_CALL_SEQUENCES;
         internal const int SelcallStatuses = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_SELCALL_CONTROL_STATUS;
         internal const int GlobalPresetListManifest = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_GLOBAL_LIST_POINTERS;
+        internal const int DmrGlobalPresets = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_ADDRESS_BOOK;
+        internal const int RemoteControl = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_REMOTE_CONTROL;
+        internal const int MicronSquelchSequence = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_MICRON_SQUELCH_SEQUENCES;
+        internal const int MicronPilotToneSequence = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_MICRON_PILOT_TONE_SEQUENCES;
 
         /// <summary>
         /// Item numbers the shared ProgIO module uses under its own names.

@@ -112,14 +112,14 @@ namespace Tiers.T8200
         internal const string DSDBM_MPT_GROUP_PREFIX_UI = "DSDBM_MPT_GROUP_PREFIX_UI";
         internal const string DSDBM_MPT_GROUP_SCAN_GROUP = "DSDBM_MPT_GROUP_SCAN_GROUP";
         internal const string DSDBM_MPT_GROUP_SCAN_LABELS_NETWORK_ID = "DSDBM_MPT_GROUP_SCAN_LABELS_NETWORK_ID";
-        internal const int DSDBM_MPT_GROUP_SELECT = (int)dsdbm_items_main.DSDBM_MPT_GROUP_SELECT;
+        internal const string DSDBM_MPT_GROUP_SELECT = "DSDBM_MPT_GROUP_SELECT";
         internal const string DSDBM_MPT_GROUP_USES_PREFIX_IDENT = "DSDBM_MPT_GROUP_USES_PREFIX_IDENT";
         internal const string DSDBM_MPT_INDIVIDUAL_CALL_MAX_UI = "DSDBM_MPT_INDIVIDUAL_CALL_MAX_UI";
         internal const string DSDBM_MPT_INDIVIDUAL_CALL_MIN_UI = "DSDBM_MPT_INDIVIDUAL_CALL_MIN_UI";
         internal const string DSDBM_MPT_NETWORK_IDTRACKER = "DSDBM_MPT_NETWORK_IDTRACKER";
         internal const string DSDBM_MPT_RADIO_UNIT_ID = "DSDBM_MPT_RADIO_UNIT_ID";
-        internal const int DSDBM_MPT_USER_GROUP_SELECT = (int)dsdbm_items_main.DSDBM_MPT_USER_GROUP_SELECT;
-        internal const int DSDBM_MPT_USE_ZONE_WORKGROUP_UI = (int)dsdbm_items_main.DSDBM_MPT_USE_ZONE_WORKGROUP_UI;
+        internal const string DSDBM_MPT_USER_GROUP_SELECT = "DSDBM_MPT_USER_GROUP_SELECT";
+        internal const string DSDBM_MPT_USE_ZONE_WORKGROUP_UI = "DSDBM_MPT_USE_ZONE_WORKGROUP_UI";
     }
 
     /// <summary>
@@ -163,30 +163,39 @@ namespace Tiers.T8200
     }
 
     /// <summary>
+    /// Record number handed to a combo list request in place of a real record: ComboType_Unused
+    /// asks for the unused values only, so the "current" entry is the field's default.
+    /// </summary>
+    internal enum PmmComboType
+    {
+        ComboType_Unused = 0,
+    }
+
+    /// <summary>
     /// Schema names this tier refers to: item numbers (as in dsdbm_items_main) and field UIIDs.
     /// </summary>
     internal static class iTableId
     {
-        internal const string ChannelIDTracker = "ChannelIDTracker";
+        internal const int ChannelIDTracker = (int)dsdbm_items_main.DSDBM_CHANNEL_ID_TRACKER;
         internal const int Channels = (int)dsdbm_items_main.Channels;
         internal const int Cib = (int)dsdbm_items_main.DSDBM_CHANNEL_IN_ZONE;
-        internal const string DTMF_BYTE_VALUE_OPTIONS = "DTMF_BYTE_VALUE_OPTIONS";
-        internal const string DTMF_FUNCTION_BITMAP_VALUE_OPTIONS = "DTMF_FUNCTION_BITMAP_VALUE_OPTIONS";
-        internal const string DTMF_RESTART_BYTE_VALUE_OPTIONS = "DTMF_RESTART_BYTE_VALUE_OPTIONS";
-        internal const string InzoneScanGroupTable = "InzoneScanGroupTable";
+        internal const int DTMF_BYTE_VALUE_OPTIONS = (int)dsdbm_items_main.DSDBM_DTMF_NETWORK_TONE_SETUP;
+        internal const int DTMF_FUNCTION_BITMAP_VALUE_OPTIONS = (int)dsdbm_items_main.DSDBM_DTMF_NETWORK;
+        internal const int DTMF_RESTART_BYTE_VALUE_OPTIONS = (int)dsdbm_items_main.DSDBM_DTMF_NETWORK_PRESET_SEQUENCES;
+        internal const int InzoneScanGroupTable = (int)dsdbm_items_main.DSDBM_SCAN_GROUP_MEMBERS_IN_ZONE;
         internal const int MptNetworkType = (int)dsdbm_items_main.DSDBM_MPT_NETWORKS;
-        internal const string MptTrunkingIdentityTable = "MptTrunkingIdentityTable";
+        internal const int MptTrunkingIdentityTable = (int)dsdbm_items_main.DSDBM_TRKED_CHAN_BLOCK;
         internal const int Network = (int)dsdbm_items_main.DSDBM_NETWORKS;
         internal const int NetworkType = (int)dsdbm_items_main.DSDBM_APCO_NETWORK;
-        internal const string PcaGroups = "PcaGroups";
-        internal const string ScanGroup = "ScanGroup";
+        internal const int PcaGroups = (int)dsdbm_items_main.DSDBM_SELCALL_NETWORK_PRESETS_CURRENT;
+        internal const int ScanGroup = (int)dsdbm_items_main.DSDBM_GROUP;
         internal const int Selcall9000 = (int)dsdbm_items_main.DSDBM_SELCALL;
         internal const int SelcallANISequences = (int)dsdbm_items_main.DSDBM_SELCALL_ANI_BURSTS;
         internal const int SelcallAutoAckSequences = (int)dsdbm_items_main.DSDBM_SELCALL_AUTO_ACKNOWLEDGE_BURSTS;
         internal const int SelcallEmergencySequences = (int)dsdbm_items_main.DSDBM_SELCALL_EMERGENCY_BURSTS;
         internal const int SelcallNetworkPresetCalls = (int)dsdbm_items_main.DSDBM_SELCALL_NETWORK_PRESETS;
-        internal const string Selector9000 = "Selector9000";
-        internal const string SelectorMembers = "SelectorMembers";
+        internal const int Selector9000 = (int)dsdbm_items_main.DSDBM_16_WAY_SELECTOR;
+        internal const int SelectorMembers = (int)dsdbm_items_main.DSDBM_GROUP_MEMBER;
         internal const int SystemConfig = (int)dsdbm_items_main.DSDBM_UI;
         internal const int SystemProps = (int)dsdbm_items_main.DSDBM_GLOBAL_NAVIGATOR_STORAGE_POSITIONS;
         internal const int Zone = (int)dsdbm_items_main.Zone;

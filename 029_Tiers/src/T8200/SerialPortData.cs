@@ -114,9 +114,9 @@ namespace Tiers.T8200
 				if (getEnabled != null)
 				{
 					_getEnabled = getEnabled.Compile();
-					_setEnabled = MakeSetter(getEnabled).Compile();
+					_setEnabled = ReflectionHelpers.MakeSetter(getEnabled).Compile();
 					_getPort = getPort.Compile();
-					_setPort = MakeSetter(getPort).Compile();
+					_setPort = ReflectionHelpers.MakeSetter(getPort).Compile();
 				}
 				else
 				{
@@ -131,7 +131,7 @@ namespace Tiers.T8200
 				if (getFlowControl != null)
 				{
 					_getFlowControl = getFlowControl.Compile();
-					_setFlowControl = MakeSetter(getFlowControl).Compile();
+					_setFlowControl = ReflectionHelpers.MakeSetter(getFlowControl).Compile();
 					// This stores the property name rather than a field UIID, unlike the enabled
 					// and port cases.
 					FlowControlUiid = ReflectionHelpers.GetPropertyName(getFlowControl);

@@ -653,7 +653,7 @@ namespace Tiers.T8200
                                 {
                                     if (publishedFieldsItem.Fields["DSDBM_16_WAY_POINTER_1"].ValueLong(i) != i)
                                     {
-                                        publishedFieldsItem.InsertFrom(i - 1, i);
+                                        publishedFieldsItem.InsertFrom(i - 1, i, false);
                                         if (publishedFieldsItem.RecordCount > 16)
                                         {
                                             //Never show more than 16
@@ -670,7 +670,7 @@ namespace Tiers.T8200
                             {
                                 while (publishedFieldsItem.RecordCount < SixteenWaySelectorCount)
                                 {
-                                    publishedFieldsItem.InsertFrom(maxPublishedRecord, publishedFieldsItem.RecordCount + 1);
+                                    publishedFieldsItem.InsertFrom(maxPublishedRecord, publishedFieldsItem.RecordCount + 1, false);
                                     publishedFieldsItem.Fields["DSDBM_16_WAY_POSITION"].ValueLong(publishedFieldsItem.RecordCount, publishedFieldsItem.RecordCount);
                                 }
                             }

@@ -415,7 +415,7 @@ namespace Tiers.T8200
                     return provider.Support().ScanGroups.GetScanGroupsInZoneRelationship(provider, zoneId);
                 
                 default:
-                    return provider.Support().ChannelUtils.GetChannelInZoneRelationship(provider, zoneId);
+                    return provider.Support().ChannelUtils.GetChannelInZoneRelationship(provider, zoneId, false);
             }
         }
 
@@ -543,7 +543,7 @@ namespace Tiers.T8200
             {
                 //Startup on the first visible channel.  If no visible channel, startup into group activity.
                 var hiddenChannelId = destHiddenChannels.RecordNumbers
-                                         .FirstOrDefault(r => destHiddenChannels.ValueLong(r) == (int) DSDBM_CIB_HIDDEN.sw_unhidden);
+                                         .FirstOrDefault(r => destHiddenChannels.ValueLong(r) == (int) pscvcs_hiddenChannel_t.Visible);
 
                 // FirstOrDefault returns 0 when no unhidden channel exists, which relies on record
                 // numbers starting at 1. A record number of 0 therefore means there is no visible

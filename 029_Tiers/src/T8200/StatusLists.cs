@@ -392,7 +392,7 @@ namespace Tiers.T8200
 			// Both checks must pass. The second one rejects a response ID that a member of the
 			// current view already uses.
 			return TierSupportHelpers.Support(tier).StatusControl.LoneWorkerResponseStatusFieldValidation(tier, uiid, value, true, recordNumber)
-			    && TierSupportHelpers.Support(tier).StatusControl.NotifyStatusIdExists(tier.Messenger, tier.CurrentProvider.Items[(int)dsdbm_items_main.SC_STATUSID_MEM_VIEW], MemberIdField, value);
+			    && TierSupportHelpers.Support(tier).StatusControl.NotifyStatusIdExists(tier.Messenger, tier.CurrentProvider.Items[(int)dsdbm_items_main.SC_STATUSID_MEM_VIEW], MemberIdField, new[] { value });
 		}
 
 		private bool IsControlStatusRxDisplayOnlyOrDisabled(IProvider provider, int statusRecord)

@@ -238,7 +238,7 @@ namespace Tiers.T8200
                     // The global signalling list pointer is zero-based, so label record r is
                     // stored as r-1.
                     provider.Items[(int)dsdbm_items_main.DSDBM_GLOBAL_LISTS]
-                        .Fields["DSDBM_GLOBAL_LIST_POINTER"].ValueLong((int)dsdbm_global_lists.DSDBM_SIGNALLING_LIST, listStartRec - 1);
+                        .Fields["DSDBM_GLOBAL_LIST_POINTER"].ValueLong((int)dsdbm_alphaLabelType_t.DSDBM_ALT_PROG_SUBAUD_LABEL + 1 /* pointer slot = label type + 1 */, listStartRec - 1);
 
                     // Also activate the start of the list within the signalling items
                     provider.Items[(int)dsdbm_items_main.DSDBM_SUB_AUD]

@@ -54,7 +54,7 @@ namespace Tiers.T8200
 
                 case "DSDBM_LAST_DIALLED_CALL_DISPLAY_TIME":
                 case "DSDBM_LAST_DIALLED_CALL_PTT_TAP_TIME":
-                    return support.ConvP25IdleDisplay.DisplayLastDialledCallSetting(tier.CurrentProvider) != dsdbm_convP25IdleLastDialledCallDisplay_t.Disabled;
+                    return support.ConvP25IdleDisplay.DisplayLastDialledCallSetting(tier.CurrentProvider) != Garteno.DataSchema.dsdbm_displayLastDialledCall_t.DSDBM_DISPLAY_NEVER;
 
                 case "DSDBM_MPT_VOTE_NOW_MARGIN":
                     // The margin only matters when voting is not "Fastest". Compare the case above
@@ -518,12 +518,12 @@ namespace Tiers.T8200
                     // This is enabled if the preset-network action is assigned in either the
                     // analog or the digital operating mode.
                     return support.ProgIO.IsInputActionAssigned(tier.CurrentProvider, recordNumber,
-                        opMode: rdclcm_uiOpMode_t.Analog,
-                        action: uiprio_inputTriggeredActions_t.uiprio_inputTriggeredActions_callPresetNetwork)
+                        mode: rdclcm_uiOpMode_t.Analog,
+                        inputAction: uiprio_inputTriggeredActions_t.uiprio_inputTriggeredActions_callPresetNetwork)
                         ||
                         support.ProgIO.IsInputActionAssigned(tier.CurrentProvider, recordNumber,
-                        opMode: rdclcm_uiOpMode_t.Digital,
-                        action: uiprio_inputTriggeredActions_t.uiprio_inputTriggeredActions_callPresetNetwork);
+                        mode: rdclcm_uiOpMode_t.Digital,
+                        inputAction: uiprio_inputTriggeredActions_t.uiprio_inputTriggeredActions_callPresetNetwork);
 
                 case "DSDBM_TRUNKED_MENU_STRING":
                 case "DSDBM_CONV_MENU_STRING":

@@ -1216,9 +1216,9 @@ namespace Tiers.T8200
                     return support.Networks.ValidateTxTime(tier, Convert.ToInt32(value), recordNumber);
                 }
                 case "EMCYTXBEGINTONEDURATION":
-                    // The begin and end tone durations cannot both be set. The end case passes two
-                    // extra arguments.
-                    return tier.Validator.Validator.ValidateFieldsBothNotSet(uiid, nameof(EMTONESRecordSchema.EmCyTxEndToneDuration), recordNumber, (int) value);
+                    // The begin and end tone durations cannot both be set. The end case reverses
+                    // the two names in the message.
+                    return tier.Validator.Validator.ValidateFieldsBothNotSet(uiid, nameof(EMTONESRecordSchema.EmCyTxEndToneDuration), recordNumber, (int) value, 0, false);
 
                 case "EMCYTXENDTONEDURATION":
                     return tier.Validator.Validator.ValidateFieldsBothNotSet(uiid, nameof(EMTONESRecordSchema.EmCyTxBeginToneDuration), recordNumber, (int) value, 0, true);
@@ -1274,7 +1274,7 @@ namespace Tiers.T8200
                 }
                 case "DSDBM_MPT_PRESET_CALL_STRING":
                 {
-                    return support.DialStrings.Validate(tier.Messenger, Convert.ToString(value));
+                    return support.DialStrings.Validate(tier.Messenger, Convert.ToString(value), false, false);
                 }
                 case "DSDBM_MPT_PRESET_CALL_LABEL":
                 {
@@ -1287,7 +1287,7 @@ namespace Tiers.T8200
                 case "DSDBM_MPT_ECR_CALL_STRING":
                 case "DSDBM_MPT_PTT_PRESET_CALL_STRING":
                 {
-                    return support.DialStrings.Validate(tier.Messenger, Convert.ToString(value), true);
+                    return support.DialStrings.Validate(tier.Messenger, Convert.ToString(value), true, false);
                 }
                 case "DSDBM_MPT_SOS_CALL_TIME_LIMIT":
                 case "DSDBM_MPT_SOS_TX_TIME":
@@ -1886,7 +1886,7 @@ namespace Tiers.T8200
                 }
                 case "DSDBM_ADDRESS_BOOK_MPT_DIAL_STRING":
                 {
-                    return support.DialStrings.Validate(tier.Messenger, Convert.ToString(value));
+                    return support.DialStrings.Validate(tier.Messenger, Convert.ToString(value), false, false);
                 }
                 case "DSDBM_ADDRESS_BOOK_LABEL_VIRTUAL":
                 {

@@ -313,7 +313,7 @@ namespace Tiers.T8200
                         return true;
 
                     case "AddressBookEntries":
-                        tierSupport.AddressBookEntry.OnPostAddEntry(provider, isExplicitAdd: true);
+                        tierSupport.AddressBookEntry.OnPostAddEntry(provider, useVirtualMptNetworkId: true);
                         break;
 
                     default:
@@ -739,7 +739,7 @@ namespace Tiers.T8200
                     // Default Tx Power to 50W for conventional channels for Brazil compliance
                     if (tier.Support().Compliance.IsBrazilComplianceRequiredForConventionalOrP25Channel(tier.CurrentProvider, channelDestinationRecord))
                     {
-                        channelItem["TxPower"].ValueLong(channelDestinationRecord, (int)iPowerSetup.PWR_50W);
+                        channelItem["TxPower"].ValueLong(channelDestinationRecord, (int)cpcmch_powerLevel_t.CPCMCH_POWER_MEDIUM); // 50 W, the highest level Brazil allows
                     }
                 }
 
@@ -1002,7 +1002,7 @@ namespace Tiers.T8200
                     {
                         // Ask the user whether this sequence should be used by default
                         // for all channels on networks using this signalling system.
-                        if (tier.Support().SelcallUtils.SigSysHasChannels(tier, curSelSignallingSystemRecord) &&
+                        if (tier.Support().SelcallUtils.SigSysHasChannels(tier, curSelSignallingSystemRecord, (int)cpcvnw_networkType_t.CPCVNW_SELCALL_NETWORK) &&
                             pcaItem.RecordCount == 1)
                         {
                             string prompt =

@@ -47,8 +47,8 @@ namespace Tiers.T8200
                 var convItem = tier.CurrentProvider.Items[(int)dsdbm_items_head.DSDBM_TDMA];
                 for (var i = 1; i <= convItem.RecordCount; i++)
                 {
-                    if ((convItem.Fields["DSDBM_TDMA_MOD_SCHEME"].ValueLong(i) == (long)DigitalModulationScheme._2SREIBG) ||
-                        (convItem.Fields["DSDBM_TDMA_MOD_SCHEME"].ValueLong(i) == (long)DigitalModulationScheme._2SREITL))
+                    if ((convItem.Fields["DSDBM_TDMA_MOD_SCHEME"].ValueLong(i) == (long)cpcmtd_tdmaModulationScheme_t.CPCMTD_THSD_12K) ||
+                        (convItem.Fields["DSDBM_TDMA_MOD_SCHEME"].ValueLong(i) == (long)cpcmtd_tdmaModulationScheme_t.CPCMTD_THSD_19K2))
                     {
                         featuresRequired.Add(new ExactFeature((int)feature_code.SFE_NONE, Resources.ClearTheThsdModemEnabledCheckBoxOnTheConvDataParamsFormUnderConventiona));
                         // One matching record is enough to require the feature, so the scan stops
@@ -74,9 +74,9 @@ namespace Tiers.T8200
 
             // FindLong returning more than zero means at least one network record uses Auto
             // signalling.
-            if (conventionalSignallingTypeField.FindLong((long)SignallingType.Auto) > 0)
+            if (conventionalSignallingTypeField.FindLong((int)rdsys_signallingType_t.Auto) > 0)
             {
-                var sfeHint = string.Format(Resources.Remove_SignallingTypeAssignedToAnyNetwork, conventionalSignallingTypeField.GetEnumString((int)SignallingType.Auto));
+                var sfeHint = string.Format(Resources.Remove_SignallingTypeAssignedToAnyNetwork, conventionalSignallingTypeField.GetEnumString((int)rdsys_signallingType_t.Auto));
                 featuresRequired.Add(new ExactFeature((int)feature_code.SFE_cloneSvcFunctions, sfeHint));
             }
 

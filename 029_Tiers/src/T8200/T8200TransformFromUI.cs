@@ -32,11 +32,11 @@ namespace Tiers.T8200
                     // channel index. Group IDs and group members below are converted for every
                     // record.
                     if (recordNumber != 1)
-                        TierSupportHelpers.Support(tier).ScanGroups.SetChannelIndex(tier, provider, field, recordNumber);
+                        TierSupportHelpers.Support(tier).ScanGroups.SetChannelIndex(tier, provider, Field, recordNumber);
                     break;
 
                 case 602: // GRP_ID
-                    TierSupportHelpers.Support(tier).ScanGroups.SetChannelIndex(tier, provider, field, recordNumber);
+                    TierSupportHelpers.Support(tier).ScanGroups.SetChannelIndex(tier, provider, Field, recordNumber);
                     break;
 
                 case 604: // SEQ_ID
@@ -52,7 +52,7 @@ namespace Tiers.T8200
                     return TierSupportHelpers.Support(tier).ZoneChannels.SetFilteredChannels(provider);
 
                 case 607: // GRP_MEM
-                    TierSupportHelpers.Support(tier).ScanGroups.SetChannelIndex(tier, provider, field, recordNumber);
+                    TierSupportHelpers.Support(tier).ScanGroups.SetChannelIndex(tier, provider, Field, recordNumber);
                     break;
 
                 case 610: // TXT_INPUT
@@ -60,7 +60,7 @@ namespace Tiers.T8200
                     break;
 
                 case 611: // TEMP_GROUP_ID
-                    TierSupportHelpers.Support(tier).ScanGroups.SetGroupID(provider, field, recordNumber);
+                    TierSupportHelpers.Support(tier).ScanGroups.SetGroupID(provider, Field, recordNumber);
                     break;
 
                 case 616: // CHANNEL_SEQ_ID

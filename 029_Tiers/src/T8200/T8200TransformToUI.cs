@@ -205,7 +205,7 @@ namespace Tiers.T8200
                     // The fleet prefix is read through FleetIdentity in this direction but written
                     // back through Mpt, so any change to the prefix format must be made in both
                     // helpers.
-                    TierSupportHelpers.Support(tier).FleetIdentity.GetFleetPrefix(provider, Field, recordNumber);
+                    TierSupportHelpers.Support(tier).FleetIdentity.GetFleetPrefix(provider, field, recordNumber);
                     break;
 
                 case 678: // USE_FLT_NO - FLT_ID

@@ -111,7 +111,7 @@ namespace Tiers.T8200
 
             // Without the trunked profile item, the restricted-range check does not apply and the
             // add is allowed.
-            if(!tier.CurrentProvider.Items.Exists(dsdbm_items_main.DSDBM_PROFILE_APCO_TRUNKED_2))
+            if(!tier.CurrentProvider.Items.Exists((int)dsdbm_items_main.DSDBM_PROFILE_APCO_TRUNKED_2))
                 return true;
 
             var retList = GetTrunkedProfilesUsingList(tier.CurrentProvider, newTalkgroupSetId);
@@ -385,7 +385,7 @@ namespace Tiers.T8200
 
         public void AssignFirstTalkgroup(IProvider provider, int channelProfileRecordNumber, int channelRecordNumber)
         {
-            if (!provider.Items.Exists(dsdbm_items_main.DSDBM_TALKGROUP_MEMBER_SET))
+            if (!provider.Items.Exists((int)dsdbm_items_main.DSDBM_TALKGROUP_MEMBER_SET))
                 return;
 
             DSDBM_CHANNEL channelItem = provider.Torso().DSDBM_CHANNEL;
@@ -813,7 +813,7 @@ namespace Tiers.T8200
         public IForeignKeyRelationship GetChannelTalkgroupRelationship(IProvider provider, int channelRecordNumber)
         {
             int talkgroupSetId = GetTalkgroupSetIDForChannel(provider, channelRecordNumber, false);
-            IForeignKeyRelationship talkgroupRelationship = new TalkgroupRowForeignKeyRelationship { IncludeKeyInChild = false };
+            var talkgroupRelationship = new TalkgroupRowForeignKeyRelationship { IncludeKeyInChild = false };
             return talkgroupRelationship.GetChildRelationship(talkgroupSetId);
         }
 
@@ -839,7 +839,7 @@ namespace Tiers.T8200
             T relationship = new T { IncludeKeyInChild = false };
             // With IncludeKeyInChild off, the key of the first child item is the wanted ID, either
             // a row ID or a talkgroup ID depending on T.
-            return ((ForeignKeyRelationshipBase)relationship.GetChildRelationship(talkgroupListId)).GetItems(provider).First().Key;
+            return ((ForeignKeyRelationship)relationship.GetChildRelationship(talkgroupListId)).GetItems(provider).First().Key;
         }
 
         private static int GetPadLength(IDbItem talkgroups)

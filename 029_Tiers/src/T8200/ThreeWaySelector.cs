@@ -545,7 +545,7 @@ namespace Tiers.T8200
             {
                 // DMR tiers edit the assignment through a separate virtual field.
                 string uiid = XpaCore.TierTypeProperties.IsDmr(tier) ? "DSDBM_3WAY_SELECTOR_ASSIGNMENT_VIRTUAL" : "DSDBM_3WAY_SELECTOR_ASSIGNMENT";
-                tier.Messenger.ValidateAndSetValue(uiid, iohp_portable3WayAssignment_t.IOHP_3WAY_ASSIGN_NONE);
+                tier.Messenger.ValidateAndSetValue(uiid, iohp_portable3WayAssignment_t.IOHP_3WAY_ASSIGN_NONE, 1);
             }
         }
 

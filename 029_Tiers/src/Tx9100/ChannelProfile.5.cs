@@ -270,8 +270,8 @@ namespace Tiers.Tx9100
             var apcoTrunkedSetup = desiredProvider.Items[230];
             // Fails only when at least one record is non-public in both access-level fields and
             // the serial numbers differ. With all records public, any radio may be programmed.
-            if (apcoNetwork.RecordNumbers.Where(record => ((ProfileAccessLevel) apcoNetwork[SignallingFieldUiids.AccessReadOnlyLevel][record]) != ProfileAccessLevel.Public)
-                .Where(record => ((ProfileAccessLevel) apcoTrunkedSetup[SignallingFieldUiids.DsdbmApcoTrunkedAccessReadWriteLevel][record]) != ProfileAccessLevel.Public)
+            if (apcoNetwork.RecordNumbers.Where(record => ((ProfileAccessLevel) apcoNetwork[SignallingFieldUiids.AccessReadOnlyLevel].ValueLong(record)) != ProfileAccessLevel.Public)
+                .Where(record => ((ProfileAccessLevel) apcoTrunkedSetup[SignallingFieldUiids.DsdbmApcoTrunkedAccessReadWriteLevel].ValueLong(record)) != ProfileAccessLevel.Public)
                 .Any() &&
                 desiredProvider.SerialNumber != targetRadioInfo.SerialNumber)
             {

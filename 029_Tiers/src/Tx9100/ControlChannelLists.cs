@@ -315,6 +315,15 @@ namespace Tiers.Tx9100
         }
 
         /// <summary>
+        /// The control channels shown (record numbers of the member view) all belong to the list
+        /// being edited, so a member is locked while a protected trunk network uses that list.
+        /// </summary>
+        public bool IsListMemberUsedByProtectedTrunkNetwork(ITier tier, int recordNumber)
+        {
+            return IsCurrentListUsedByProtectedTrunkNetwork(tier);
+        }
+
+        /// <summary>
         /// Checks to see if the control channel labels are enabled or not
         /// </summary>
         /// <param name="tier">The ITier object</param>

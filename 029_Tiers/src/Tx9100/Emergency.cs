@@ -70,7 +70,7 @@ namespace Tiers.Tx9100
                         bool emergencyForRx = false;
 
                         // short operational mode zones
-                        int chanIdTracker = provider.Items[5].FindRecNumOfId("ChannelIDTracker", cibRecord, (int)ZoneReqIDconstants.CIB_ZONE_REQID_ACTUAL);
+                        int chanIdTracker = provider.Items[5].FindRecNumOfId("ChannelIDTracker", cibRecord, ZoneReqIDconstants.CIB_ZONE_REQID_ACTUAL);
                         // The channel is looked up first among short operational mode zones (item
                         // 5) and then long ones (item 1123). A -1 from the lookup means it is not
                         // in that table, so the second table is tried.
@@ -81,7 +81,7 @@ namespace Tiers.Tx9100
                         else 
                         {
                             // long operational mode zones
-                            chanIdTracker = provider.Items[1123].FindRecNumOfId("ChannelIDTracker", cibRecord, (int)ZoneReqIDconstants.CIB_ZONE_REQID_ACTUAL);
+                            chanIdTracker = provider.Items[1123].FindRecNumOfId("ChannelIDTracker", cibRecord, ZoneReqIDconstants.CIB_ZONE_REQID_ACTUAL);
                             if (chanIdTracker != -1 && provider.Field("1123.ChannelNetworkIdUI").ValueLong(chanIdTracker) == emNetworkRecord)
                             {
                                 emergencyForRx = true;

@@ -939,7 +939,7 @@ namespace Tiers.Tx9100
                 }
             }
 
-            IDbItem apcoFeatures = tier.CurrentProvider.HeadPartition.Items[(int)ItemType.APCOFeatures];
+            IDbItem apcoFeatures = tier.CurrentProvider.HeadPartition.Items[(int)dsdbm_items_head.DSDBM_IDLE_DISPLAY_BEHAVIOUR];
 
             // Phone call may only be put on a key, menu or shortcut when at least one trunked
             // network has phone call enabled.

@@ -158,16 +158,16 @@ namespace Tiers.Tx9100
                             if (channelRecord != -1)
                             {
                                 destProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup].Fields["DSDBM_APCO_TRUNKED_DYN_REGROUPING_CHANNEL"].set_ValueLong(entry.RecordNumber,
-                                    (long)(channelRecord));
+                                    (int)(channelRecord));
                                 destProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup].Fields["DSDBM_APCO_TRUNKED_DYNAMIC_REGROUPING_ENABLE"].set_ValueLong(entry.RecordNumber,
-                                    (long)dsdbm_apcoDynamicRegrouping.dsdbm_apcoDynamicRegrouping_enabled);
+                                    (int)dsdbm_apcoDynamicRegrouping.dsdbm_apcoDynamicRegrouping_enabled);
                             }
                             else // else set to not enabled - gets around invalid config coming from RCC
                             {
                                 destProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup].Fields["DSDBM_APCO_TRUNKED_DYN_REGROUPING_CHANNEL"].set_ValueLong(entry.RecordNumber,
-                                    (long)0);
+                                    (int)0);
                                 destProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup].Fields["DSDBM_APCO_TRUNKED_DYNAMIC_REGROUPING_ENABLE"].set_ValueLong(entry.RecordNumber,
-                                    (long)dsdbm_apcoDynamicRegrouping.dsdbm_apcoDynamicRegrouping_disabled);
+                                    (int)dsdbm_apcoDynamicRegrouping.dsdbm_apcoDynamicRegrouping_disabled);
                             }
 
                             // The change is judged by comparing source and destination after the

@@ -5,6 +5,8 @@ using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using TerminalSupportSoftwareResources.Properties;
 using Types;
+using Types.Handlers;
+using Tiers.Common;
 using P25TrunkedNetwork = Tiers.Common.EntityWithChildItemBase<
     Garteno.DataSchema.Torso.DSDBM_NETWORKS,
     Garteno.DataSchema.Torso.DSDBM_APCO_TRUNKED_ROAMABLE_SYSTEMS,
@@ -39,13 +41,39 @@ namespace Tiers.Tx9100
             ChildGridField = item => item.DSDBM_APCO_TRUNKED_ROAM_NAME;
         }
 
-        public bool ValidateAddSystem(ITier tier)
+        /// <summary>
+        /// The current profile's systems are edited in the virtual table, schema item 1337.
+        /// </summary>
+        private const dsdbm_items_main RoamableSystemsVirtualItem = (dsdbm_items_main)1337;
+        private const string RoamableSystemsGridId = "TrunkedRoamableSystems";
+
+        public override void Initialize(ITierHooks tierHooks)
         {
-            IDbItem systems = ChildItem(tier.CurrentProvider).DbItem;
+            //Register all event handlers for this feature
+            tierHooks.RegisterFieldValidatingHandler<cpapcv_apcoTrunkingRoaming_t>("DSDBM_APCO_TRUNKED_ROAMING_TYPE", (tier, value, recordNumber) => ValidateRoamingType(tier, recordNumber, value));
+            tierHooks.RegisterModifyComboItemsByUiidHandler("DSDBM_APCO_TRUNKED_ROAMING_TYPE", (provider, recordNumber, comboItems) => UpdateRoamingTypeCombo(provider, provider.Messenger.IsAlphaBuild, recordNumber, comboItems));
+            // The systems grid is usable only when roaming is on for the current profile and the trunking
+            // key check also passes.
+            tierHooks.RegisterFieldEnableHandler(RoamableSystemsGridId, (IProvider provider) => IsRoamingEnabledOnCurrentProfile(provider) && TierSupportHelpers.Support(provider).TrunkedNetwork.ValidateForTrunkingKey(provider));
+
+            tierHooks.RegisterFieldValidatedHandler("CurrentNetworkNr", (ITier tier) => OnProfileChanged(tier, GetCurrentEntityId(tier.CurrentProvider)));
+            tierHooks.RegisterFormValidationHandler("usrctlAPCOP25Trunked", StoreRoamableSystems);
+
+            tierHooks.RegisterAddRecordHandler(RoamableSystemsVirtualItem, ValidateAddSystem);
+            tierHooks.RegisterPostAddProcessingHandler(RoamableSystemsGridId, provider => PostAddProcessing(provider), false);
+            tierHooks.RegisterDeleteRecordHandler(RoamableSystemsVirtualItem, OnDeleteSystem);
+            tierHooks.RegisterDeleteRecordHandler(dsdbm_items_main.DSDBM_NETWORKS, (ITier tier, int recordNumber) => OnDeleteProfile(tier.CurrentProvider, tier.Messenger, recordNumber));
+
+            tierHooks.RegisterPreWriteProcessing(Method.Id(this, (P25TrunkedRoamableSystems rs, IProvider provider) => rs.PreWriteProcessing(provider)));
+        }
+
+        public bool ValidateAddSystem(IProvider provider)
+        {
+            IDbItem systems = ChildItem(provider).DbItem;
             // MaxRecords is a total across all profiles, not a per-profile limit.
             if (systems.RecordCount >= systems.MaxRecords)
             {
-                tier.Messenger.Notify(Resources.CannotExceed_Tk0_RoamableSystemsAcrossAllProfiles, NotifyStyle.Ok, systems.MaxRecords.ToString());
+                provider.Messenger.Notify(Resources.CannotExceed_Tk0_RoamableSystemsAcrossAllProfiles, NotifyStyle.Ok, systems.MaxRecords.ToString());
                 return false;
             }
 
@@ -82,8 +110,9 @@ namespace Tiers.Tx9100
             // The default name is built from the new record number, for example record 3 gets the
             // System_ text formatted with 3.
             String defaultLabel = LabelUtil.GetNewLabel(virtualEntity.RecordNumber,
+                virtualEntities.DbItem,
                 String.Format(defaultValue, virtualEntity.RecordNumber),
-                field,
+                field.FieldName,
                 defaultValue,
                 defaultValue,
                 virtualEntity.RecordNumber);
@@ -107,7 +136,7 @@ namespace Tiers.Tx9100
                 return;
             }
 
-            OnCurrentEntityChanged(tier.CurrentProvider, tier.Messenger, profileId);
+            OnCurrentEntityChanged(tier.CurrentProvider, profileId);
         }
 
         public Boolean ClearRoamingSystems(ITier tier, int recordNumber)
@@ -168,7 +197,7 @@ namespace Tiers.Tx9100
                 return;
             }
 
-            ValidateDeleteEntity(provider, messenger, recordNumber);
+            ValidateDeleteEntity(provider, recordNumber);
         }
 
         public void StoreRoamableSystems(IProvider provider)
@@ -201,7 +230,7 @@ namespace Tiers.Tx9100
             }
             else
             {
-                DSDBM_APCO_TRUNKED_SETUP setup = tier.CurrentProvider.Torso().DSDBM_APCO_TRUNKED_SETUP;
+                Garteno.DataSchema.Torso.DSDBM_APCO_TRUNKED_SETUP setup = tier.CurrentProvider.Torso().DSDBM_APCO_TRUNKED_SETUP;
 
                 Boolean restrictNac = setup[recordNumber].DSDBM_APCO_TRUNKED_RESTRICT_NAC.ToBool();
                 if (restrictNac)

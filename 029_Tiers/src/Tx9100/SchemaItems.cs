@@ -37,6 +37,23 @@ namespace Tiers.Tx9100
     /// <summary>
     /// Item numbers this tier refers to under its own names.
     /// </summary>
+    internal static class DSDBM_DTMF_SIGSYSTEM
+    {
+        internal const int PROFILE_ID_NR = (int)dsdbm_items_main.DSDBM_DTMF_NETWORK;
+    }
+
+    /// <summary>
+    /// Item numbers this tier refers to under its own names.
+    /// </summary>
+    internal static class DSDBM_TWOTONE_SIGSYSTEM
+    {
+        // The item Type99 adds its two-tone systems to.
+        internal const int PROFILE_ID_NR = (int)dsdbm_items_main.DSDBM_T99DEC;
+    }
+
+    /// <summary>
+    /// Item numbers this tier refers to under its own names.
+    /// </summary>
     internal static class DSDBM_MDC1200
     {
         internal const int PROFILE_ID_NR = (int)dsdbm_items_main.DSDBM_MDC1200;
@@ -81,6 +98,8 @@ namespace Tiers.Tx9100
     {
         internal const int DSDB_ALPHA_LABEL_ID = (int)dsdbm_items_main.DSDBM_ALPHA_LABELS;
         internal const int DSDB_DTMF_NETWORK_CFG_ID = (int)dsdbm_items_main.DSDBM_DTMF_NETWORK;
+        // The tone set-up record each DTMF network record points at (DTMFNetworkToneSetupRecord).
+        internal const int DSDB_NETWORK_SELECT_ID = (int)dsdbm_items_main.DSDBM_DTMF_NETWORK_TONE_SETUP;
         internal const int DSDB_DTMF_NETWORK_PRESET_SEQ_ID = (int)dsdbm_items_main.DSDBM_DTMF_NETWORK_PRESET_SEQUENCES;
         internal const int DSDB_DTMF_ANI_ID = (int)dsdbm_items_main.DSDBM_DTMF_CURRENT_NETWORK_PRESET_ANI;
         internal const int DSDB_DTMF_EMERGENCY_ID = (int)dsdbm_items_main.DSDBM_DTMF_CURRENT_NETWORK_PRESET_EMERGENCY;

@@ -564,5 +564,36 @@ namespace Tiers.Tx9100
         {
             return IsListUsedByProtectedTrunkNetwork(tier, GetCurrentListId(tier.CurrentProvider));
         }
+
+        /// <summary>
+        /// When the network no longer is trunked, the WACN and system ids of the members of its
+        /// talkgroup list are cleared, unless a trunked profile still uses that list (as the call
+        /// lists do).
+        /// </summary>
+        public virtual void ResetWacnAndSystemIdValuesIfRequiredForAssignedList(IProvider provider, int recordNumber)
+        {
+            int listId = provider.Items[(int)dsdbm_items_main.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_TALKGROUP_SET_ID"].get_ValueLong(recordNumber);
+            if (listId == 0 || GetTrunkedProfilesUsingList(provider, listId).Any(r => r != recordNumber))
+            {
+                return;
+            }
+
+            var members = Members(provider);
+            foreach (var record in members.RecordNumbers.Where(r => members.Fields[MemberListIdField].get_ValueLong(r) == listId))
+            {
+                members.Fields[MemberWacnIdField].set_ValueLong(record, 0);
+                members.Fields[MemberSystemIdField].set_ValueLong(record, 0);
+            }
+
+            var view = VirtualMembers(provider);
+            if (GetCurrentListId(provider) == listId && view.Fields.Exists(MemberWacnIdField))
+            {
+                foreach (var record in view.RecordNumbers)
+                {
+                    view.Fields[MemberWacnIdField].set_ValueLong(record, 0);
+                    view.Fields[MemberSystemIdField].set_ValueLong(record, 0);
+                }
+            }
+        }
     }
 }

@@ -27,7 +27,7 @@ namespace Tiers.Tx9100
             Startup = new Tiers.T8200.Startup();
             Mdc = new MDC();
             TalkGroups = new Talkgroups();
-            CallLists = new Tiers.T8200.CallLists();
+            CallLists = new CallLists();
             StatusSendOptions = new StatusSendOptions();
             Channels = new Channels();
             ChannelProfile = new ChannelProfile();
@@ -138,7 +138,7 @@ namespace Tiers.Tx9100
         public P25Trunked TrunkedNetwork { get; set; }
         public KmfProfiles KmfProfiles { get; set; }
         public SiteLists SiteLists { get; set; }
-        public Tiers.T8200.CallLists CallLists { get; set; }
+        public CallLists CallLists { get; set; }
         public ChannelProfile ChannelProfile { get; set; }
         public StatusSendOptions StatusSendOptions { get; set; }
         public IEmergency Emergency { get; set; }

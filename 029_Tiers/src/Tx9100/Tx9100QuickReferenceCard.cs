@@ -10,8 +10,8 @@ namespace Tiers.Tx9100
     /// </summary>
     public class Tx9100QuickReferenceCard : PDFQuickReferenceCard
     {
-        public Tx9100QuickReferenceCard() :
-            base(
+        public Tx9100QuickReferenceCard(Types.ITier tier) :
+            base(tier,
                 Resources.TP9100_PortableControls,
                 Resources.TM9100_Mobile_Controls_Information,
                 Resources.TM9100HandHeldControlHeadInfo

@@ -10,8 +10,8 @@ namespace Tiers.Tx9400
     /// </summary>
     public class Tx9400QuickReferenceCard : PDFQuickReferenceCard
     {
-        public Tx9400QuickReferenceCard() :
-            base(
+        public Tx9400QuickReferenceCard(Types.ITier tier) :
+            base(tier,
                 Resources.TP9400_PortableControls,
                 Resources.TM9400_Mobile_Controls_Information,
                 Resources.TM9400HandHeldControlHeadInfo

@@ -38,7 +38,7 @@ namespace Tiers.TxDmr
 
 		protected string GetRecordDefault(IProvider provider, int recordNumber)
 		{
-			return provider.Items[RawItemNumber].Fields[DimensionNameField].DefaultRecordValue(recordNumber);
+			return provider.Items[(int)RawItemNumber].Fields[DimensionNameField].DefaultRecordValue(recordNumber);
 		}
 
 		public virtual IEnumerable<string> GetSpecialDimensionNames(IProvider provider)
@@ -54,7 +54,7 @@ namespace Tiers.TxDmr
 		{
 			var specialNames = GetSpecialDimensionNames(provider).ToArray();
 			
-			var dimensionNameField = provider.Items[RawItemNumber].Fields[DimensionNameField];
+			var dimensionNameField = provider.Items[(int)RawItemNumber].Fields[DimensionNameField];
 			for (var i = 0; i < specialNames.Length; ++i)
 			{
 				// Records are numbered from 1, so the special name at index i goes into record i +
@@ -82,7 +82,7 @@ namespace Tiers.TxDmr
 		{
 			// Only the assignment record for the currently selected network is checked and
 			// renamed.
-			int dynamicRecordNumber = provider.Items[1107].Fields["DSDBM_CURRENT_MPT_NETWORK_ID"].ValueLong();
+			int dynamicRecordNumber = provider.Items[1107].Fields["DSDBM_CURRENT_MPT_NETWORK_ID"].ValueLong(1);
 			if (provider.Items[2009].Fields["DSDBM_3WAY_SELECTOR_ASSIGNMENT_TRUNKED"].ValueLong(dynamicRecordNumber) == (int)ThreeWayAssignmentType)
 			{
 				UpdateFieldIfMatch(provider, "DSDBM_3WAY_TRUNKED_VALUE_A", dynamicRecordNumber, oldName, newName);
@@ -91,7 +91,7 @@ namespace Tiers.TxDmr
 			}
 		}
 
-		protected void Update16WayAssignmentPositionName(IProvider provider, string fieldName, string oldName, string newName, iohp_portable16WayAssignment_t[] sixteenWayAssignmentTypes)
+		protected void Update16WayAssignmentPositionName(IProvider provider, string fieldName, string oldName, string newName, params iohp_portable16WayAssignment_t[] sixteenWayAssignmentTypes)
 		{
 			if (sixteenWayAssignmentTypes
 				.Contains(TierSupportHelpers.Support(provider).TrunkedSelectors.Get16WayAssignmentType(provider)))
@@ -115,7 +115,7 @@ namespace Tiers.TxDmr
 		public override void CopyVirtualToRaw(IProvider provider, int activeId)
 		{
 			base.CopyVirtualToRaw(provider, activeId);
-			var rawItem = provider.Items[RawItemNumber];
+			var rawItem = provider.Items[(int)RawItemNumber];
 			var recordNumber = 1;
 			foreach (var specialDimensionName in GetSpecialDimensionNames(provider))
 			{
@@ -148,7 +148,7 @@ namespace Tiers.TxDmr
 		{
 			// Inserting into the raw item and then adding the alpha label at the end keeps the raw
 			// position and the label reference in step.
-			var rawItem = destProvider.Items[RawItemNumber];
+			var rawItem = destProvider.Items[(int)RawItemNumber];
 			rawItem.InsertRecord(targetRecord);
 
 			var alphaLabelItem = destProvider.Items[73]; 
@@ -309,7 +309,7 @@ namespace Tiers.TxDmr
 		public void UpdateNotScannableField(IProvider provider)
 		{
 			var assignmentItem = provider.Items[171];
-			var dimensionItem = provider.Items[RawItemNumber];
+			var dimensionItem = provider.Items[(int)RawItemNumber];
 			var properties = assignmentItem.RecordNumbers.Where(recordNumber => assignmentItem.Fields["DSDBM_MATRIX_ELEMENT_TYPE"].ValueLong(recordNumber) == 5).ToArray();
 			var numberSpecialDimensions = GetSpecialDimensionNames(provider).Count();
 			// The special entries at the start are skipped, so their not-scannable value is never

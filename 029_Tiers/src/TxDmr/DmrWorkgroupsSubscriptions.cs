@@ -131,7 +131,7 @@ namespace Tiers.TxDmr
             IDbItem virtualItem = provider.Items[(int)VirtualItemNumber];
             // The virtual item is emptied before the UI check, so it stays empty on networks
             // without the workgroup UI.
-            virtualItem.EmptyItem(initialise: true);
+            virtualItem.EmptyItem(rebuildIdTrackers: true);
 
             if (!provider.Support().TrunkedUserInterface.UseWorkgroupUI(provider))
             {
@@ -543,7 +543,7 @@ namespace Tiers.TxDmr
             foreach (int rawNetworkId in networksToReset)
             {
                 //clear all subscriptions
-                groupAddresses.EmptyItemByFilterLong(groupAddressNetworkIdField.FieldName, rawNetworkId, initialise: true);
+                groupAddresses.EmptyItemByFilterLong(groupAddressNetworkIdField.FieldName, rawNetworkId, rebuildIdTrackers: true);
 
                 // This is the radio unit record that holds this network id. The resets below are
                 // written to that record.

@@ -1178,7 +1178,7 @@ namespace Tiers.TxDmr
                                                                 nameof(Garteno.DataSchema.Torso.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT.DSDBM_MATRIX_ELEMENT_TYPE),
                                                                 type => type == (int)CHANNNELTYPE,
                                                                 type => type == (int)GROUPTYPE,
-                                                                (p, r) => p[(int)dsdbm_items_main.DSDBM_VIRTUAL_ZONE].Fields[nameof(DSDBM_ZONE.HiddenChannel)].get_ValueLong(r) == 0,
+                                                                (p, r) => p.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_ZONE].Fields[nameof(DSDBM_ZONE.HiddenChannel)].get_ValueLong(r) == 0,
                                                                 null);
         }
 

@@ -153,7 +153,7 @@ namespace Tiers.TxDmr
             {
                 Types.IProvider provider = tier.CurrentProvider;
                 int nicUid = provider.Items[(int)IDs.DB_2001_DMR_Network_Identity_Display_Only].Fields["DSDBM_DMR_NETWORK_IDENTITY_CODES_UID"].get_ValueLong(recordNumber);
-                int recordInRaw = provider.Items[(int)IDs.DB_2001_DMR_Network_Identity_Display_Only].FindMatch("DSDBM_DMR_NETWORK_IDENTITY_CODES_UID", nicUid);
+                int recordInRaw = provider.Items[(int)IDs.DB_2001_DMR_Network_Identity_Display_Only].FindMatch("DSDBM_DMR_NETWORK_IDENTITY_CODES_UID", nicUid, MatchType.Exact);
 
                 TierSupportHelpers.Support(tier).Acquisition.UpdateVirtualAcquisitionDataFromRaw(tier.CurrentProvider, nicUid);
                 // Stores the matched record position, not the uid, as the current NIC.
@@ -227,7 +227,7 @@ namespace Tiers.TxDmr
             {
                 // Update Current_DMR_NIC_ID in the virtual record
                 int nicUid = tier.CurrentProvider.Items[(int)IDs.DB_2001_DMR_Network_Identity_Display_Only].Fields["DSDBM_DMR_NETWORK_IDENTITY_CODES_UID"].get_ValueLong(recordNumber);
-                int recordInRaw = tier.CurrentProvider.Items[(int)IDs.DB_2001_DMR_Network_Identity_Display_Only].FindMatch("DSDBM_DMR_NETWORK_IDENTITY_CODES_UID", nicUid);
+                int recordInRaw = tier.CurrentProvider.Items[(int)IDs.DB_2001_DMR_Network_Identity_Display_Only].FindMatch("DSDBM_DMR_NETWORK_IDENTITY_CODES_UID", nicUid, MatchType.Exact);
 
                 TierSupportHelpers.Support(tier).Acquisition.UpdateVirtualAcquisitionDataFromRaw(tier.CurrentProvider, nicUid);
                 tier.CurrentProvider.Items[1107].Fields["DSDBM_CURRENT_DMR_NIC_ID"].set_ValueLong(1, recordInRaw);

@@ -66,13 +66,13 @@ namespace Tiers.TxDmr
 
 
             //Backwards compatibility
-            tierHooks.RegisterBackwardsCompatibility ((TierType)tierType.X32ProtoDmr, 325,
+            tierHooks.RegisterBackwardsCompatibility (TierType.TxDmr, 325,
                 BackwardsCompatibilityCheckAliasFormat);
             // The three checks are registered against the same tier type and version 325; each one
             // can stop the save by returning false.
-            tierHooks.RegisterBackwardsCompatibility((TierType)tierType.X32ProtoDmr, 325,
+            tierHooks.RegisterBackwardsCompatibility(TierType.TxDmr, 325,
                 BackwardsCompatibilityCheckNotifyNode);
-            tierHooks.RegisterBackwardsCompatibility((TierType)tierType.X32ProtoDmr, 325,
+            tierHooks.RegisterBackwardsCompatibility(TierType.TxDmr, 325,
                      BackwardsCompatibilityCheckMinMaxLimits);
         }
 
@@ -751,7 +751,7 @@ namespace Tiers.TxDmr
                 maxCount = maxCount - 2;
             // Portables that are limited to 16 way assignment needs to save room for the Dynamic group.
             if (TierTypeProperties.IsPortable(provider) &&
-                TierSupportHelpers.Support(provider).TrunkedSelectors.Get16WayAssignmentType(provider) == portable16WayDynamicRegroup)
+                TierSupportHelpers.Support(provider).TrunkedSelectors.Get16WayAssignmentType(provider) == iohp_portable16WayAssignment_t.Dynamic)
                 maxCount -= 1;
             return maxCount;
         }

@@ -11,9 +11,9 @@ namespace Tiers.TxDmr
 		{
             // Both fields are written at index 1 with their own schema default.
             provider.Field("DSDBM_MPT_SCANNING_ICON_DISPLAY")
-                .Set(1, provider.Field("DSDBM_MPT_SCANNING_ICON_DISPLAY").DefaultValueLong);
+                .ValueLong(1, provider.Field("DSDBM_MPT_SCANNING_ICON_DISPLAY").DefaultValueLong);
             provider.Field("DSDBM_TRUNKED_DEFAULT_SCANNING_STATE")
-                .Set(1, provider.Field("DSDBM_TRUNKED_DEFAULT_SCANNING_STATE").DefaultValueLong);
+                .ValueLong(1, provider.Field("DSDBM_TRUNKED_DEFAULT_SCANNING_STATE").DefaultValueLong);
         }
 
         public virtual void ValidateVoting(Types.ITier tier, Garteno.DataSchema.pscvcs_groupType_t value, int groupRecordNr)

@@ -9,6 +9,8 @@ using Tiers.TxDmr.MatrixAssignmentReferences;
 using Types;
 using Ptt = Tiers.T8200.Ptt;
 using Zones = Tiers.T8200.Zones;
+using Wifi = Tiers.Common.Wifi;
+using Alerts = Tiers.Common.Alerts;
 using Tiers.Common.DmrConventional;
 
 namespace Tiers.TxDmr

@@ -19,5 +19,16 @@ namespace Tiers.TxDmr
         {
             return provider.SupportBase().TxDmr;
         }
+
+        /// <summary>The support object shared by all the tier families, from the tier's current provider.</summary>
+        internal static Tiers.TierSupport SupportBase(this ITier tier)
+        {
+            return Tiers.TierSupportHelpers.SupportBase(tier);
+        }
+
+        internal static Tiers.TierSupport SupportBase(this IProvider provider)
+        {
+            return Tiers.TierSupportHelpers.SupportBase(provider);
+        }
     }
 }

@@ -139,7 +139,7 @@ namespace Tiers.TxDmr
         private bool BackwardsCompatibilityCheckCustomAlerts(ITier tier)
         {
             var indicators = tier.CurrentProvider.Torso().DSDBM_MPT_AUDIBLE_INDICATORS.DbItem;
-            var allIndicatorsAreDefault = _trunkedRingFields.All(f => indicators[f].IsDefaultValue());
+            var allIndicatorsAreDefault = _trunkedRingFields.All(f => indicators[f].IsDefaultValue(1));
             if (allIndicatorsAreDefault && IsDefaultEmergencyIndicator(tier.CurrentProvider))
             {
                 return true;

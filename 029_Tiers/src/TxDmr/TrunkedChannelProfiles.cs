@@ -1,6 +1,7 @@
 using System;
 using Garteno.DataSchema;
 using TerminalSupportSoftwareResources;
+using TerminalSupportSoftwareResources.Properties;
 using Tiers.Common;
 using Types;
 
@@ -182,9 +183,9 @@ namespace Tiers.TxDmr
             var fieldNames = new string[] { "DSDBM_MPT_TRK_NETWORK_ID", "DSDBM_MPT_TRUNKED_CHANNEL_BLOCKS_PROFILE_ID" };
             var matchValues = new object[] { network_id, profile_id };
 
-            // A nonzero result is taken to mean that some channel block of the same network still
+            // A record found means that some channel block of the same network still
             // uses this profile id, so deletion is refused and nothing is removed.
-            if (vMPT.FindMatch(fieldNames, matchValues) != 0)
+            if (vMPT.FindMatch(fieldNames, matchValues, MatchType.First) > 0)
             {
                 var msg = Resources.ThisProfileIsBeingUsedByOneOrMoreChannelsAndCannotBeDeleted;
                 tier.Messenger.Notify(msg, NotifyStyle.OK);

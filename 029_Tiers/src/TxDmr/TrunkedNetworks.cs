@@ -480,7 +480,7 @@ namespace Tiers.TxDmr
         public virtual bool DmrNetworkExists(IProvider provider)
         {
             bool exists = false;
-            int[] matchingValues;
+            int[] matchingValues = null;
             int[] networkTypes = new int[] {
                 (int)dsdbm_dmrNetworkType_t.DSDBM_DMR_NETWORK_TYPE_SINGLE,
                 (int)dsdbm_dmrNetworkType_t.DSDBM_DMR_NETWORK_TYPE_MULTIPROTOCOL};
@@ -492,7 +492,7 @@ namespace Tiers.TxDmr
                        .GetMatchingValuesListLong(
                            "DSDBM_TRUNKED_NETWORK_TYPE",
                            networkTypes,
-                           out matchingValues))
+                           ref matchingValues))
             {
                 return true;
             }
@@ -508,11 +508,11 @@ namespace Tiers.TxDmr
         /// <returns></returns>
         public bool MPTNetworkExists(IProvider provider)
         {
-            int[] matchingValues;
+            int[] matchingValues = null;
             // Conventional counts as MPT here, and multiprotocol counts as both MPT and DMR.
             int[] networkTypes = new int[] {(int)dsdbm_dmrNetworkType_t.DSDBM_DMR_NETWORK_TYPE_CONVENTIONAL, (int)dsdbm_dmrNetworkType_t.DSDBM_DMR_NETWORK_TYPE_MULTIPROTOCOL};
 
-            if (provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS].GetMatchingValuesListLong("DSDBM_TRUNKED_NETWORK_TYPE", networkTypes, out matchingValues))
+            if (provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS].GetMatchingValuesListLong("DSDBM_TRUNKED_NETWORK_TYPE", networkTypes, ref matchingValues))
             {
                 return true;
             }

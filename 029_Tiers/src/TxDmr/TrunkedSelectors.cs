@@ -95,7 +95,7 @@ namespace Tiers.TxDmr
             comboItems.Clear();
             if (assignment == iohp_portable16WayAssignment_t.ZonesAndWorkgroups)
             {
-                comboItems.AddRange(TierSupportHelpers.Support(provider).Matrix.GetZonesWithAssignmentsForNetwork(provider,TierSupportHelpers.Support(provider).TrunkedNetworks.GetCurrentNetworkId(provider)));
+                comboItems.AddRange(TierSupportHelpers.Support(provider).Matrix.GetZonesWithAssignmentsForNetwork(provider,TierSupportHelpers.Support(provider).TrunkedNetworks.GetCurrentNetworkId(provider), true));
             }
             else
             {
@@ -138,7 +138,7 @@ namespace Tiers.TxDmr
                 case iohp_portable16WayAssignment_t.ZonesAndWorkgroups:
                 {
                     var filterValue = provider.Items[(int)dsdbm_items_main.DSDBM_VIRTUAL_16_WAY_SELECTOR].Fields["DSDBM_16_WAY_OPTION_FILTER_TRUNKED"].ValueString(recordNumber);
-                    comboItems.AddRange(TierSupportHelpers.Support(provider).Matrix.GetWorkgroupsWithAssignmentsForZone(provider, mptNetworkRecordNumber, filterValue));
+                    comboItems.AddRange(TierSupportHelpers.Support(provider).Matrix.GetWorkgroupsWithAssignmentsForZone(provider, mptNetworkRecordNumber, filterValue, true));
                     break;
                 }
                 case iohp_portable16WayAssignment_t.Dynamic:
@@ -852,7 +852,7 @@ namespace Tiers.TxDmr
             // The start-up zone and workgroup are refreshed whenever zones or workgroups are in
             // use before or after the change, so switching either of them off also updates the
             // start-up values.
-            if (provider.Items.Exists(dsdbm_items_main.DSDBM_PORTABLE))
+            if (provider.Items.Exists((int)dsdbm_items_main.DSDBM_PORTABLE))
             {
                 var mptRecords = provider.Items[120].RecordNumbers;
                 var oldUsingZones = UsingZones(provider);
@@ -972,7 +972,7 @@ namespace Tiers.TxDmr
 
         public void PostReadProcessing(IProvider provider)
         {
-            if (!provider.Items.Exists(dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED) || !TierSupportHelpers.Support(provider).TrunkedNetworks.TrunkedNetworkExists(provider))
+            if (!provider.Items.Exists((int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED) || !TierSupportHelpers.Support(provider).TrunkedNetworks.TrunkedNetworkExists(provider))
             {
                 return;
             }
@@ -1116,7 +1116,7 @@ namespace Tiers.TxDmr
         
         public void PreWriteProcessing(IProvider provider)
         {
-            if (!provider.Items.Exists(dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED) || !TierSupportHelpers.Support(provider).TrunkedNetworks.TrunkedNetworkExists(provider))
+            if (!provider.Items.Exists((int)dsdbm_items_main.DSDBM_PORTABLE_NETWORK_TRUNKED) || !TierSupportHelpers.Support(provider).TrunkedNetworks.TrunkedNetworkExists(provider))
             {
                 return;
             }
@@ -1212,21 +1212,21 @@ namespace Tiers.TxDmr
                 var optionValue = _16WayItem.Fields["DSDBM_16_WAY_OPTION_TRUNKED"].ValueString(record);
                 if (assignmentType == iohp_portable16WayAssignment_t.PresetCall)
                 {
-                    pointer1 = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_PRESET_CALL].FindMatch(new[] { "DSDBM_MPT_PRESET_CALL_NETWORK_ID", "DSDBM_MPT_PRESET_CALL_LABEL" }, new object[] { networkId, optionValue });
+                    pointer1 = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_PRESET_CALL].FindMatch(new[] { "DSDBM_MPT_PRESET_CALL_NETWORK_ID", "DSDBM_MPT_PRESET_CALL_LABEL" }, new object[] { networkId, optionValue }, MatchType.Exact);
                 }
                 else if (assignmentType == iohp_portable16WayAssignment_t.Workgroups)
                 {
-                    pointer1 = provider.Items[(int)dsdbm_items_main.DSDBM_WORKGROUPS].FindMatch(new[] { "DSDBM_WORKGROUPS_NETWORK_ID", "DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME" }, new object[] { networkId, optionValue });
+                    pointer1 = provider.Items[(int)dsdbm_items_main.DSDBM_WORKGROUPS].FindMatch(new[] { "DSDBM_WORKGROUPS_NETWORK_ID", "DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME" }, new object[] { networkId, optionValue }, MatchType.Exact);
                 }
                 else if (assignmentType == iohp_portable16WayAssignment_t.Zones)
                 {
-                    pointer1 = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_DMR_ZONES].FindMatch(new[] { "DSDBM_MPT_DMR_ZONES_NETWORK_ID", "DSDBM_VIRTUAL_MATRIX_ZONE_NAME" }, new object[] { networkId, optionValue });
+                    pointer1 = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_DMR_ZONES].FindMatch(new[] { "DSDBM_MPT_DMR_ZONES_NETWORK_ID", "DSDBM_VIRTUAL_MATRIX_ZONE_NAME" }, new object[] { networkId, optionValue }, MatchType.Exact);
                 }
                 else if (assignmentType == iohp_portable16WayAssignment_t.ZonesAndWorkgroups)
                 {
-                    pointer1 = provider.Items[(int)dsdbm_items_main.DSDBM_WORKGROUPS].FindMatch(new[] { "DSDBM_WORKGROUPS_NETWORK_ID", "DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME" }, new object[] { networkId, optionValue });
+                    pointer1 = provider.Items[(int)dsdbm_items_main.DSDBM_WORKGROUPS].FindMatch(new[] { "DSDBM_WORKGROUPS_NETWORK_ID", "DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME" }, new object[] { networkId, optionValue }, MatchType.Exact);
                     var zoneName = _16WayItem.Fields["DSDBM_16_WAY_OPTION_FILTER_TRUNKED"].ValueString(record);
-                    pointer2 = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_DMR_ZONES].FindMatch(new[] { "DSDBM_MPT_DMR_ZONES_NETWORK_ID", "DSDBM_VIRTUAL_MATRIX_ZONE_NAME" }, new object[] { networkId, zoneName });
+                    pointer2 = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_DMR_ZONES].FindMatch(new[] { "DSDBM_MPT_DMR_ZONES_NETWORK_ID", "DSDBM_VIRTUAL_MATRIX_ZONE_NAME" }, new object[] { networkId, zoneName }, MatchType.Exact);
                 }
                 else if (assignmentType == iohp_portable16WayAssignment_t.Dynamic)
                 {
@@ -1311,7 +1311,7 @@ namespace Tiers.TxDmr
         {
             var networkId = TierSupportHelpers.Support(provider).TrunkedNetworks.GetCurrentNetworkId(provider);
             // This returns false, and writes nothing, when the zone has no assigned workgroups.
-            var assignedWorkgroups = TierSupportHelpers.Support(provider).Matrix.GetWorkgroupsWithAssignmentsForZone(provider, networkId, value);
+            var assignedWorkgroups = TierSupportHelpers.Support(provider).Matrix.GetWorkgroupsWithAssignmentsForZone(provider, networkId, value, true);
             if (!assignedWorkgroups.Any())
             {
                 return false;
@@ -1549,6 +1549,14 @@ namespace Tiers.TxDmr
         public static IEnumerable<iohp_portable16WayAssignment_t> SixteenWaySelectorTypesNotAllowedWithUseWorkgroupUI
         {
             get { return new[] { iohp_portable16WayAssignment_t.PresetCall }; }
+        }
+
+        /// <summary>
+        /// The 16-way types that list zones or workgroups, which exist only with the workgroup UI.
+        /// </summary>
+        public static IEnumerable<iohp_portable16WayAssignment_t> SixteenWaySelectorTypesRequiringUseWorkgroupUI
+        {
+            get { return new[] { iohp_portable16WayAssignment_t.Zones, iohp_portable16WayAssignment_t.Workgroups, iohp_portable16WayAssignment_t.ZonesAndWorkgroups }; }
         }
 
         public static IEnumerable<iohp_portable3WayAssignment_t> ThreeWaySelectorTypesRequiringUseWorkgroupUI

@@ -1,5 +1,6 @@
 namespace Tiers.TxDmr
 {
+	using Garteno.DataSchema;
 	using Types;
 	using XpaCore;
 

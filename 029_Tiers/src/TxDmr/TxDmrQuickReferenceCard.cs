@@ -9,8 +9,8 @@ namespace Tiers.TxDmr
     /// </summary>
     public class TxDmrQuickReferenceCard : PDFQuickReferenceCard
     {
-        public TxDmrQuickReferenceCard() :
-            base(
+        public TxDmrQuickReferenceCard(Types.ITier tier) :
+            base(tier,
                 Resources.TP9300_PortableControls,
                 Resources.TM9300_Mobile_Controls_Information,
                 Resources.TM9300HandHeldControlHeadInfo

@@ -101,6 +101,12 @@ namespace Tiers.TxDmr
         /// </summary>
         /// <param name="dataType">The mapping id of the data type</param>
         /// <returns>The Tier that supports this data type, can be none if an unsupported data type is passed</returns>
+        /// <summary>The quick reference card with this range's portable, mobile and hand-held control head cards.</summary>
+        public override bool GenerateQuickRefCard(string path, int tierDeviceId = 0)
+        {
+            return new TxDmrQuickReferenceCard(this).Generate(path, (DeviceId)tierDeviceId);
+        }
+
         public override ITier TierByMappingId(int dataType)
         {
             // Mapping IDs in this layer's range stop here, and all others go down the delegate

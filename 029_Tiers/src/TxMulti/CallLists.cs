@@ -29,7 +29,7 @@ namespace Tiers.TxMulti
             tierHooks.RegisterFieldValidatedHandler("DSDBM_CALLLIST_SET_PROTOCOL_SELECTOR", CommonListProtocolSelectorValidated);
 
             tierHooks.RegisterFieldValidatedHandler("DSDBM_NETWORK_MODULATION_TYPE", UpdateProfileCommonList);
-            tierHooks.RegisterDeleteRecordHandler(dsdbm_items_main.DSDBM_CALL_LIST, OnDeleteCommonList);
+            tierHooks.RegisterDeleteRecordHandler(dsdbm_items_main.DSDBM_CALLLIST_SET, OnDeleteCommonList);
             tierHooks.RegisterPostReadProcessing(Method.Id(this, (CallLists _, IProvider p) => PostReadProcessing(p)));
         }
 
@@ -77,16 +77,16 @@ namespace Tiers.TxMulti
                 // Only the label text (Item2) is kept; the two integers in each tuple are not used
                 // here.
                 var multiCallListLabels = dmrCallListLabels.Select(tg => tg.Item2).ToList();
-                multiCallListItem.EnsureItemLabelField(
-                    multiCallListItem.Fields[nameof(Torso.CSCUH.DSDBM_CALL_LIST_VFIELD_LABEL)],
+                AlphaLabelHelper.EnsureItemLabelField(multiCallListItem,
+                    multiCallListItem.Fields[nameof(DSDBM_CALLLIST_SET.DSDBM_CALL_LIST_VFIELD_LABEL)],
                     multiCallListLabels, dsdbm_alphaLabelType_t.DmrChannelListIndex);
             }
             if (dmrVirtualCallIdLabels != null)
             {
                 var multiVirtualCallListItem = provider.Items[(int)dsdbm_items.DSDBM_VIRTUAL_CALLID];
                 var multiCallListLabels = dmrVirtualCallIdLabels.Select(tg => tg.Item2).ToList();
-                multiVirtualCallListItem.EnsureItemLabelField(
-                    multiVirtualCallListItem.Fields[nameof(Torso.CSCUH.DSDBM_VIRTUAL_CALLID_LABEL)],
+                AlphaLabelHelper.EnsureItemLabelField(multiVirtualCallListItem,
+                    multiVirtualCallListItem.Fields[nameof(DSDBM_VIRTUAL_CALLLIST.DSDBM_VIRTUAL_CALLID_LABEL)],
                     multiCallListLabels, dsdbm_alphaLabelType_t.DmrVirtualCallIdIndex);
             }
         }

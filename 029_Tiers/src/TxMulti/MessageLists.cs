@@ -26,7 +26,7 @@ namespace Tiers.TxMulti
         public override void Initialize(ITierHooks tierHooks)
         {
             base.Initialize(tierHooks);
-            var dmrTierTypes = new TierType[] { DMR_BASE, DMR_NET, DMR_MOB_1750, DMR_MOB_NOGPS, DMR_MOB_2TONE };
+            var dmrTierTypes = new TierType[] { TM9300, TP9300, TP9500, TM9700, TP9700 };
             tierHooks.RegisterModifyComboItemsByUiidHandler("DSDBM_NETWORK_MESSAGEID_SET_ID", ModifyComboMessageList);
             // Both reference fields share one filter, so each lists only message lists of the
             // profile's protocol.
@@ -37,14 +37,14 @@ namespace Tiers.TxMulti
 
             tierHooks.RegisterFieldValidatedHandler("DSDBM_NETWORK_MODULATION_TYPE", UpdateProfileCommonList);
             tierHooks.RegisterFieldValidatedHandler<pscmtm_serviceProvider_t>("DSDBM_NETWORK_MESSAGE_SERVICE_PROVIDER", OnMessageServiceProviderValidated);
-            tierHooks.RegisterDeleteRecordHandler(dsdbm_items_main.DSDBM_MESSAGE_LIST, OnDeleteCommonList);
+            tierHooks.RegisterDeleteRecordHandler(dsdbm_items_main.DSDBM_MESSAGELIST_SET, OnDeleteCommonList);
 
             // After transfer from any of these DMR tier types into either multi-protocol tier,
             // text-message references are reset.
             foreach (var tierType in dmrTierTypes)
             {
-                tierHooks.RegisterPostTransferProcessing(tierType, MULTI_PROTO, UnsetDmrMessageListRef);
-                tierHooks.RegisterPostTransferProcessing(tierType, MULTI_BASE, UnsetDmrMessageListRef);
+                tierHooks.RegisterPostTransferProcessing(tierType, TP9900, UnsetDmrMessageListRef);
+                tierHooks.RegisterPostTransferProcessing(tierType, TM9900, UnsetDmrMessageListRef);
             }
         }
 
@@ -73,16 +73,16 @@ namespace Tiers.TxMulti
             {
                 var multiMessageListItem = provider.Items[(int)dsdbm_items.DSDBM_MESSAGE_LIST];
                 var multiMessageListLabels = dmrMessageListLabels.Select(tg => tg.Item2).ToList();
-                multiMessageListItem.EnsureItemLabelField(
-                    multiMessageListItem.Fields[nameof(Torso.CSCUH.DSDBM_MESSAGE_LIST_VFIELD_LABEL)],
+                AlphaLabelHelper.EnsureItemLabelField(multiMessageListItem,
+                    multiMessageListItem.Fields[nameof(DSDBM_MESSAGELIST_SET.DSDBM_MESSAGE_LIST_VFIELD_LABEL)],
                     multiMessageListLabels, dsdbm_alphaLabelType_t.DmrMessageListIndex);
             }
             if (dmrMessageIdLabels != null)
             {
                 var multiMessageIdListItem = provider.Items[(int)dsdbm_items.DSDBM_MESSAGEID];
                 var multiMessageListLabels = dmrMessageIdLabels.Select(tg => tg.Item2).ToList();
-                multiMessageIdListItem.EnsureItemLabelField(
-                    multiMessageIdListItem.Fields[nameof(Torso.CSCUH.DSDBM_MESSAGEID_VFIELD_LABEL)],
+                AlphaLabelHelper.EnsureItemLabelField(multiMessageIdListItem,
+                    multiMessageIdListItem.Fields[nameof(DSDBM_MESSAGEID.DSDBM_MESSAGEID_VFIELD_LABEL)],
                     multiMessageListLabels, dsdbm_alphaLabelType_t.DmrMessageIdIndex);
             }
         }

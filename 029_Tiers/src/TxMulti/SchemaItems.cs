@@ -7,8 +7,9 @@ namespace Tiers.TxMulti
     /// </summary>
     internal static class dsdbm_items
     {
-        internal const int DSDBM_CALL_LIST = (int)dsdbm_items_main.DSDBM_CALL_LIST;
+        internal const int DSDBM_CALL_LIST = (int)dsdbm_items_main.DSDBM_CALLLIST_SET;
+        internal const int DSDBM_VIRTUAL_CALLID = (int)dsdbm_items_main.DSDBM_VIRTUAL_CALLLIST;
         internal const int DSDBM_MESSAGEID = (int)dsdbm_items_main.DSDBM_MESSAGEID;
-        internal const int DSDBM_MESSAGE_LIST = (int)dsdbm_items_main.DSDBM_MESSAGE_LIST;
+        internal const int DSDBM_MESSAGE_LIST = (int)dsdbm_items_main.DSDBM_MESSAGELIST_SET;
     }
 }

@@ -25,7 +25,7 @@ namespace Tiers.TxMulti
                 ValidateCommonListProtocolSelector);
             tierHooks.RegisterFieldValidatedHandler("DSDBM_STATUSLIST_SET_PROTOCOL_SELECTOR", CommonListProtocolSelectorValidated);
             tierHooks.RegisterFieldValidatedHandler("DSDBM_NETWORK_MODULATION_TYPE", UpdateProfileCommonList);
-            tierHooks.RegisterDeleteRecordHandler(dsdbm_items_main.statusList, OnDeleteCommonList);
+            tierHooks.RegisterDeleteRecordHandler(dsdbm_items_main.DSDBM_STATUSLIST_SET, OnDeleteCommonList);
             tierHooks.RegisterPostReadProcessing(Method.Id(this, (a, p) => PostReadProcessing(p)));
         }
 
@@ -66,7 +66,7 @@ namespace Tiers.TxMulti
             AlphaLabelHelper.DmrT3Labels.TryGetValue(dsdbm_alphaLabelType_t.DsdbmStatusId,out var statusIdLabels);
             if (statusListLabels != null)
             {
-                var statusListItem = provider.Items[(int)dsdbm_items_main.statusList];
+                var statusListItem = provider.Items[(int)dsdbm_items_main.DSDBM_STATUSLIST_SET];
                 var statusListLabelsStrings = statusListLabels.Select(tg => tg.Item2).ToList();
                 AlphaLabelHelper.EnsureItemLabelField(statusListItem, statusListItem.Fields["DSDBM_STATUS_LIST_VFIELD_LABEL"], statusListLabelsStrings, dsdbm_alphaLabelType_t.DsdbmStatusList);
             }

@@ -23,7 +23,7 @@ namespace Tiers.TxMulti
                 ValidateCommonListProtocolSelector);
             tierHooks.RegisterFieldValidatedHandler("DSDBM_TALKGROUP_SET_PROTOCOL_SELECTOR", CommonListProtocolSelectorValidated);
             tierHooks.RegisterFieldValidatedHandler("DSDBM_NETWORK_MODULATION_TYPE", UpdateProfileCommonList);
-            tierHooks.RegisterDeleteRecordHandler(dsdbm_items_main.talkgroupList, OnDeleteCommonList);
+            tierHooks.RegisterDeleteRecordHandler(dsdbm_items_main.DSDBM_TALKGROUP_SET, OnDeleteCommonList);
         }
 
         public void ModifyComboTalkgroupList(IProvider provider, string uiid, int recordNumber, ComboItems comboItems)
@@ -50,13 +50,13 @@ namespace Tiers.TxMulti
             AlphaLabelHelper.DmrT3Labels.TryGetValue(dsdbm_alphaLabelType_t.DsdbmVirtualTgId,out var vTglLabels);
             if (tgListLabels != null)
             {
-                var statusListItem = provider.Items[(int)dsdbm_items_main.talkgroupList];
+                var statusListItem = provider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP_SET];
                 var tgListLabelsStrings = tgListLabels.Select(tg => tg.Item2).ToList();
                 AlphaLabelHelper.EnsureItemLabelField(statusListItem, statusListItem.Fields["DSDBM_TALKGROUP_SET_VFIELD_LABEL"], tgListLabelsStrings, dsdbm_alphaLabelType_t.DsdbmTgList);
             }
             if (vTglLabels != null)
             {
-                var statusIdItem = provider.Items[(int)dsdbm_items_main.virtualTalkgroupId];
+                var statusIdItem = provider.Items[(int)dsdbm_items_main.DSDBM_TALKGROUP];
                 var vTgLabelsString = vTglLabels.Select(tg => tg.Item2).ToList();
                 AlphaLabelHelper.EnsureItemLabelField(statusIdItem, statusIdItem.Fields["DSDBM_VIRTUAL_TALKGROUP_LABEL"], vTgLabelsString,dsdbm_alphaLabelType_t.DsdbmVirtualTgId);
             }

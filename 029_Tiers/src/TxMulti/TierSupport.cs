@@ -39,6 +39,7 @@ using Zones = Tiers.T8200.Zones;
 using Tiers.Common.DmrConventional;
 using Dtmf = Tiers.Tx9100.Dtmf;
 using ProgIO = Tiers.Tx9100.ProgIO;
+using Audio = Tiers.Common.UserInterface.Audio;
 
 namespace Tiers.TxMulti
 {

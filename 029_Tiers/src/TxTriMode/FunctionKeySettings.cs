@@ -32,12 +32,11 @@ namespace Tiers.TxTriMode
                 return TierSupportHelpers.Support(tier).Emergency.ValidateEmergencyAndDuressAreEnabledOnAtLeastOneP25TrunkedProfile(tier.CurrentProvider, tier.Messenger);
             }
 
-            // Boxed into a local because the validator takes the value by reference and may
-            // replace it.
+            // Boxed into a local because the validator takes the value as an object.
             object value = newValue;
             // Every action except emergency goes to the delegate tier's validator, looked up by
             // the key's UI id and the active record.
-            return delegateTier.Validator.ValidatingByUIID(uiid, ref value, recordNumber);
+            return delegateTier.Validator.ValidatingByUIID(uiid, value, recordNumber);
         }
 
         /// <summary>

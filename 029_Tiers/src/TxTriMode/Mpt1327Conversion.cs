@@ -6,6 +6,7 @@ namespace Tiers.TxTriMode
     using Garteno.DataSchema;
     using Tiers.Common.MptDmrTrunking;
     using TerminalSupportSoftwareResources.Properties;
+    using FleetIdentity = Tiers.Common.FleetIdentity;
 
     /// <summary>
     /// MPT1327 conversion validations.

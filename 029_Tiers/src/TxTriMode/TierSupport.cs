@@ -5,6 +5,15 @@ namespace Tiers.TxTriMode
     using Tiers.Common.MptDmrTrunking;
     using Tiers.Tx9100;
     using Types;
+    using AlphaLabelUtil = Tiers.Common.AlphaLabel.AlphaLabelUtil;
+    using Dtmf = Tiers.Tx9100.Dtmf;
+    using FleetIdentity = Tiers.Common.FleetIdentity;
+    using IEmergency = Tiers.Common.IEmergency;
+    using P25Trunked = Tiers.Tx9100.P25Trunked;
+    using ProgIO = Tiers.Tx9100.ProgIO;
+    using ScanGroups = Tiers.T8200.ScanGroups;
+    using Talkgroups = Tiers.Tx9100.Talkgroups;
+    using Zones = Tiers.T8200.Zones;
 
     /// <summary>
     /// Provides access to tier support functionality.
@@ -39,7 +48,7 @@ namespace Tiers.TxTriMode
             this.Dtmf = new Dtmf();
             // Fleet identity, hunting parameters and MPT trunked networks come from the TxDmr
             // tier, so MPT and DMR share one set of rules.
-            this.FleetIdentity = new Tiers.TxDmr.FleetIdentity();
+            this.FleetIdentity = new FleetIdentity();
             this.FleetParameters = new FleetParameters();
             this.HuntingParameters = new Tiers.TxDmr.HuntingParameters();
             this.IPAddressUtil = new IPAddressUtil();
@@ -214,7 +223,7 @@ namespace Tiers.TxTriMode
         /// <summary>
         /// Gets or sets support for fleet identity tier information.
         /// </summary>
-        public Tiers.TxDmr.FleetIdentity FleetIdentity { get; set; }
+        public FleetIdentity FleetIdentity { get; set; }
 
         /// <summary>
         /// Gets or sets support for FleetParameters tier information.

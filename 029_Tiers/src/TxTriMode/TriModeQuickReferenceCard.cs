@@ -11,8 +11,9 @@ namespace Tiers.TxTriMode
         /// <summary>
         /// Initializes a new instance of the <see cref="TriModeQuickReferenceCard" /> class.
         /// </summary>
-        public TriModeQuickReferenceCard()
-            : base(
+        /// <param name="tier">The tier the card is made for.</param>
+        public TriModeQuickReferenceCard(Types.ITier tier)
+            : base(tier,
                    Resources.TP9480_PortableControls,
                    Resources.TM9480_Mobile_Controls_Information,
                    Resources.TM9480HandHeldControlHeadInfo)

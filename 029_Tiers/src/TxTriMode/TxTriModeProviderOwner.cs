@@ -1,7 +1,9 @@
 #region Using Directives
 
 using System;
+using Tiers.Common;
 using Types;
+using Types.Handlers;
 
 #endregion
 
@@ -11,20 +13,25 @@ namespace Tiers.TxTriMode
     /// Settings handler for one radio model: handles a fixed set of grids, UIIDs and read/write
     /// steps itself and passes everything else to the delegate tier given to Initialize.
     /// </summary>
-    public class TxTriModeProviderOwner : IProviderOwner
+    public class TxTriModeProviderOwner : ProviderOwner<TxTriModeTier>
     {
         #region Variables
 
         #endregion
 
+        protected override ITierHooks GetTierHooks(IProvider provider)
+        {
+            return TierSupportHelpers.Support(provider).TierHooks;
+        }
+
         #region Public Functions
 
-        public bool MappingIdInRange(Int32 dataType)
+        public override bool MappingIdInRange(Int32 dataType)
         {
             return (MappingIds.TxTriMode.Includes(dataType));
         }
 
-        public bool RunBackwardsCompatibility(ITier tier, string sourceKey, IProvider sourceProvider, string destKey,
+        public override bool RunBackwardsCompatibility(ITier tier, string sourceKey, IProvider sourceProvider, string destKey,
                                               IProvider destProvider, bool lastBackwardsCompatibilityCall)
         {
             return BackwardsCompatibility.RunBackwardsCompatibility(
@@ -36,46 +43,30 @@ namespace Tiers.TxTriMode
 
         #region IProviderOwner Members
 
-        private ITier _primaryTier;
-        private ITier _delegateTier;
-
         #region Delegation methods
 
 // ReSharper disable once InconsistentNaming
-        public string GetBandDesc(IProvider provider)
+        public new string GetBandDesc(IProvider provider)
         { return _delegateTier.ProviderOwner.GetBandDesc(provider); }
 
 // ReSharper disable once InconsistentNaming
-        public bool GetComboItemsByUIID(IProvider provider, string uiid, int recordNumber, ComboItems comboItems)
+        public override bool GetComboItemsByUIID(IProvider provider, string uiid, int recordNumber, ComboItems comboItems)
         { return _delegateTier.ProviderOwner.GetComboItemsByUIID(provider, uiid, recordNumber, comboItems); }
-
-        public void GetCurrentFrequencyRanges(ref int rxMin, ref int rxMax, ref int txMin, ref int txMax)
-        { _delegateTier.ProviderOwner.GetCurrentFrequencyRanges(ref rxMin, ref rxMax, ref txMin, ref txMax); }
 
         /// <summary>
         /// Unlike the other delegating members, this checks for a missing delegate tier and reports
         /// that the move did not happen.
         /// </summary>
-        public bool MoveRecordDownByGridId(string gridId, int currentRow)
+        public override bool MoveRecordDownByGridId(string gridId, int currentRow)
         { return (_delegateTier != null) && _delegateTier.ProviderOwner.MoveRecordDownByGridId(gridId, currentRow); }
 
-        public bool MoveRecordUpByGridId(string gridId, int currentRow)
+        public override bool MoveRecordUpByGridId(string gridId, int currentRow)
         { return (_delegateTier != null) && _delegateTier.ProviderOwner.MoveRecordUpByGridId(gridId, currentRow); }
 
         #endregion
 
-        /// <summary>
-        /// Must run before any other member; until then both tiers are null and every method that
-        /// uses them throws, except the two move methods, which return false.
-        /// </summary>
-        public void Initialize(ITier tier, ITier delegateTier)
-        {
-            _primaryTier = tier;
-            _delegateTier = delegateTier;
-        }
-
 // ReSharper disable once InconsistentNaming
-        public bool PostAddProcessing(IProvider provider, string gridId)
+        public override bool PostAddProcessing(IProvider provider, string gridId)
         {
             // Grids listed here are handled only by this class, so the delegate tier's post-add
             // step does not run for them; they always report true.
@@ -104,7 +95,7 @@ namespace Tiers.TxTriMode
         }
 
 // ReSharper disable once InconsistentNaming
-        public bool PostDeleteProcessing(IProvider provider, string gridId, string uiid, int deletedRecordNumber)
+        public override bool PostDeleteProcessing(IProvider provider, string gridId, string uiid, int deletedRecordNumber)
         {
             switch (gridId)
             {
@@ -127,7 +118,7 @@ namespace Tiers.TxTriMode
         }
 
 // ReSharper disable once InconsistentNaming
-        public bool PostInsertProcessing(IProvider provider, string gridId, int recordNumber)
+        public override bool PostInsertProcessing(IProvider provider, string gridId, int recordNumber)
         {
             // Only CustomerData is handled here; it always returns true, and every other grid
             // returns the delegate tier's result.
@@ -143,14 +134,26 @@ namespace Tiers.TxTriMode
             return true;
         }
 
+        public override bool PostPasteProcessing(IProvider provider, string gridId)
+        { return _delegateTier.ProviderOwner.PostPasteProcessing(provider, gridId); }
+
+        public override void PostReadProcessing(IProvider provider, OrderDependentHandlers extraHandlers)
+        {
+            // The delegate tier's read steps are queued first, so the model-specific steps below
+            // work on records it has already prepared.
+            _delegateTier.ProviderOwner.PostReadProcessing(provider, extraHandlers);
+            extraHandlers.AddAfter(Method.Id(this, x => x.PostReadProcessing(provider)));
+
+            if (_primaryTier is TxTriModeTier)
+            {
+                TierSupportHelpers.Support(provider).TierHooks.HandlePostReadProcessing(_primaryTier, extraHandlers);
+            }
+        }
+
 // ReSharper disable once InconsistentNaming
-        public void PostReadProcessing(IProvider provider, string tierName)
+        void PostReadProcessing(IProvider provider)
         {
             var support = TierSupportHelpers.Support(provider);
-
-            // The delegate tier's read processing runs first, so the model-specific steps below
-            // work on records it has already prepared.
-            _delegateTier.ProviderOwner.PostReadProcessing(provider, tierName);
 
             // The ProgIO collections are set up before the role, address book and customer data
             // steps.
@@ -165,18 +168,29 @@ namespace Tiers.TxTriMode
             support.Clock.PostReadProcessLocalTimeEntries(provider);
         }
 
-// ReSharper disable once InconsistentNaming
-        public void PreWriteProcessing(IProvider provider, string tierName)
+        public override void PreWriteProcessing(IProvider provider, OrderDependentHandlers extraHandlers)
         {
             var support = TierSupportHelpers.Support(provider);
 
             // These address book steps run before the delegate tier's write processing, so it sees
             // unused fields cleared and items already sorted.
-            support.AddressBookPrefixIdent.OnPreWriteProcessing(_primaryTier);
-            support.AddressBookEntry.ClearUnusedFields(provider);
-            support.AddressBookEntry.SortAddressBookItems(provider);
+            extraHandlers.AddAfter(Method.Id(support.AddressBookPrefixIdent, x => x.OnPreWriteProcessing(_primaryTier)));
+            extraHandlers.AddAfter(Method.Id(support.AddressBookEntry, x => x.ClearUnusedFields(provider)));
+            extraHandlers.AddAfter(Method.Id(support.AddressBookEntry, x => x.SortAddressBookItems(provider)));
 
-            _delegateTier.ProviderOwner.PreWriteProcessing(provider, tierName);
+            _delegateTier.ProviderOwner.PreWriteProcessing(provider, extraHandlers);
+            extraHandlers.AddAfter(Method.Id(this, x => x.PreWriteProcessing(provider)));
+
+            if (_primaryTier is TxTriModeTier)
+            {
+                support.TierHooks.HandlePreWriteProcessing(_primaryTier, extraHandlers);
+            }
+        }
+
+// ReSharper disable once InconsistentNaming
+        void PreWriteProcessing(IProvider provider)
+        {
+            var support = TierSupportHelpers.Support(provider);
 
             // The role step takes the address book entry helper, so it runs after the sort above.
             support.Roles.OnPreWriteProcessing(provider, support.AlphaLabelUtil, support.AddressBookEntry);
@@ -204,15 +218,15 @@ namespace Tiers.TxTriMode
         }
 
 // ReSharper disable once InconsistentNaming
-        public bool TransformFromUI(IProvider provider, IDbField field, int recordNumber)
+        public override bool TransformFromUI(IProvider provider, IDbField field, int recordNumber)
         { return _delegateTier.ProviderOwner.TransformFromUI(provider, field, recordNumber); }
 
 // ReSharper disable once InconsistentNaming
-        public bool TransformToUI(IProvider provider, IDbField field, int recordNumber)
+        public override bool TransformToUI(IProvider provider, IDbField field, int recordNumber)
         { return _delegateTier.ProviderOwner.TransformToUI(provider, field, recordNumber); }
 
 // ReSharper disable once InconsistentNaming
-        public IForeignKeyRelationship GetRelationshipsByUiid(IProvider provider, string foreignKeyUiid,
+        public override IForeignKeyRelationship GetRelationshipsByUiid(IProvider provider, string foreignKeyUiid,
                                                               int foreignKeyRecordNumber)
         {
             // Matching ignores case; a null UIID throws here rather than reaching the delegate
@@ -251,11 +265,11 @@ namespace Tiers.TxTriMode
         }
 
 // ReSharper disable once InconsistentNaming
-        public FieldRange GetRangeByUiid(string uiid, int recordNumber)
+        public override FieldRange GetRangeByUiid(string uiid, int recordNumber)
         { return _delegateTier.ProviderOwner.GetRangeByUiid(uiid, recordNumber); }
 
 // ReSharper disable once InconsistentNaming
-        public void ModifyComboItemsByUiid(IProvider provider, string uiid, int recordNumber, ComboItems comboItems)
+        public override void ModifyComboItemsByUiid(IProvider provider, string uiid, int recordNumber, ComboItems comboItems)
         {
             switch (uiid.ToUpperInvariant())
             {

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using Garteno.Utilities;
 using Types;
 using XpaCore;
 
@@ -10,12 +12,13 @@ namespace Tiers.TxTriMode
 
         public override bool Activate()
         {
-            BandLimits.UpdateBandLimits(CurrentTierInfo);
+            BandLimits.UpdateBandLimits(Messenger, CurrentTierInfo);
             ProviderOwner.Initialize(this, _delegateTier);
             Validator.Initialize(this, _delegateTier, _validator);
             // The delegate is wired last, after this tier's providers and validator are bound. It
             // gets this tier as its owner.
             _delegateTier.InitializeAsDelegate(this, _validator);
+            ActiveTier = this;
             return true;
         }
 
@@ -30,7 +33,7 @@ namespace Tiers.TxTriMode
         public override bool GenerateQuickRefCard(string path, int tierDeviceId = 0)
         {
             // The device ID defaults to 0, and the portable type is always Type5.
-            return new TriModeQuickReferenceCard().Generate(this, path, (DeviceId)tierDeviceId, PortableType.Type5);
+            return new TriModeQuickReferenceCard(this).Generate(path, (DeviceId)tierDeviceId);
         }
 
         /// <summary>
@@ -40,24 +43,16 @@ namespace Tiers.TxTriMode
         /// The list if possible data rows is checked against the index contained in the dat file at the time
         /// </summary>
         /// <returns>bool</returns>
-        public override bool Initialize(string tierName, IValidator validator, IMessenger messenger, ITierRepository tierRepository, bool isDelegate, string primaryTier)
+        public override bool Initialize(IValidator validator, IMessenger messenger, ITierRepository tierRepository, bool isDelegate, TierType primaryTier)
         {
-            TierName = tierName;
             Messenger = messenger;
 
-            BandLimits.InitBandLimits();
             ProviderOwner = new TxTriModeProviderOwner();
 
             if (!isDelegate)
             {
-                // Read type definition dat file.
-                if (!tierRepository.ReadProviders())
-                {
-                    return false;
-                }
-
                 // Fill fields if current tier is not delegate.
-                CurrentTierInfo = tierRepository.TierInfo(TierName);
+                CurrentTierInfo = tierRepository.GetTierInfo(primaryTier);
             }
 
             UserInterface = new TierUI(tierRepository.SourceDatPath);
@@ -66,9 +61,9 @@ namespace Tiers.TxTriMode
             // The TM9400 tier is built as a delegate (isDelegate true). It handles data types and
             // record counts that this tier does not own. If it fails to initialize, it is dropped
             // and the whole initialization fails.
-            _delegateTier = Messenger.CreateTier("TM9400");
+            _delegateTier = Messenger.CreateTier(TierType.TM9400);
 
-            if (!_delegateTier.Initialize("TM9400", validator, messenger, tierRepository, true, primaryTier))
+            if (!_delegateTier.Initialize(validator, messenger, tierRepository, true, primaryTier))
             {
                 _delegateTier = null;
                 return false;
@@ -99,6 +94,7 @@ namespace Tiers.TxTriMode
             ProviderOwner.Initialize(tier, _delegateTier);
             Validator.Initialize(tier, _delegateTier, _validator);
             _delegateTier.InitializeAsDelegate(tier, _validator);
+            ActiveTier = tier;
         }
 
         /// <summary>
@@ -131,9 +127,9 @@ namespace Tiers.TxTriMode
         /// This function is a tier plugin hook and should not be called directly by external code.
         /// <para>Call order: 1st</para>
         /// </remarks>
-        public override void PreparePostTransferProcessing(ITierInfo sourceTierInfo, ITierInfo destTierInfo)
+        public override IEnumerable<ValidationResult> PreparePostTransferProcessing(ITierInfo sourceTierInfo, ITierInfo destTierInfo)
         {
-            _delegateTier.PreparePostTransferProcessing(sourceTierInfo, destTierInfo);
+            return _delegateTier.PreparePostTransferProcessing(sourceTierInfo, destTierInfo);
         }
 
         /// <summary>
@@ -145,11 +141,10 @@ namespace Tiers.TxTriMode
         /// This function is a tier plugin hook and should not be called directly by external code.
         /// <para>Call order: 2nd</para>
         /// </remarks>
-        public override bool PostTransferProcessing(ITierInfo sourceTierInfo, ITierInfo destTierInfo)
+        public override void PostTransferProcessing(ITierInfo sourceTierInfo, ITierInfo destTierInfo)
         {
-            // The delegate's processing runs first. If it fails, none of the resets below are
-            // applied.
-            if (!_delegateTier.PostTransferProcessing(sourceTierInfo, destTierInfo)) return false;
+            // The delegate's processing runs first.
+            _delegateTier.PostTransferProcessing(sourceTierInfo, destTierInfo);
 
             var destProvider = destTierInfo.CurrentVersion.Provider;
 
@@ -185,8 +180,6 @@ namespace Tiers.TxTriMode
             {
                 destProvider.Support().ChannelProfile.DisablePhase2OperationInAllProfiles(destProvider);
             }
-
-            return true;
         }
         public override ITier TierByMappingId(int dataType)
         {
@@ -218,8 +211,7 @@ namespace Tiers.TxTriMode
                     _delegateTier.Dispose();
                     _delegateTier = null;
                 }
-
-                BandLimits.DisposeBandLimits();
+                // The band limits table is held by the messenger, so there is nothing else to free.
             }
             _disposed = true;
         }

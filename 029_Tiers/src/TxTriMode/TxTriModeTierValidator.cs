@@ -35,9 +35,9 @@ namespace Tiers.TxTriMode
             }
         }
 
-        public bool AddRecord(int itemNumber, int recordCount)
+        public bool AddRecord(IDbItem item, int recordCount)
         {
-            switch ((dsdbm_items_main)itemNumber)
+            switch ((dsdbm_items_main)item.ItemId)
             {
                 // Customer data records need their own add check; the item types below can always
                 // be added and never reach the delegate.
@@ -46,7 +46,7 @@ namespace Tiers.TxTriMode
                 case dsdbm_items_main.DSDBM_DATA_ACQUISITION_PROFILE:
                 case dsdbm_items_main.DSDBM_TX_TAG_PROFILE:
                 case dsdbm_items_main.DSDBM_DATA_ACQUISITION_INPUT_STATE_CODE:              return true;
-                default:                                                                    return _delegateValidator.AddRecord(itemNumber, recordCount);
+                default:                                                                    return _delegateValidator.AddRecord(item, recordCount);
             }
         }
 
@@ -55,9 +55,9 @@ namespace Tiers.TxTriMode
             return _delegateValidator.AllowedToProgram(tier, providerFunc, getRadioItemsByItemNumbers);
         }
 
-        public bool DeleteRecords(int itemNumber, IEnumerable<int> recordNumbers)
+        public bool DeleteRecords(IDbItem item, IEnumerable<int> recordNumbers)
         {
-            switch ((dsdbm_items_main)itemNumber)
+            switch ((dsdbm_items_main)item.ItemId)
             {
                 case dsdbm_items_main.DSDBM_DATA_ACQUISITION_PROFILE:
                     // Single() throws unless exactly one record number is supplied, so these item
@@ -69,7 +69,7 @@ namespace Tiers.TxTriMode
                     return TierSupportHelpers.Support(_primaryTier).TransmissionTagging.ValidateDeleteEntity(_primaryTier.CurrentProvider, _primaryTier.Messenger, recordNumbers.Single());
                 // Time zone records can always be deleted without a check.
                 case dsdbm_items_main.DSDBM_TIME_ZONE:                                              return true;
-                default:                                                                            return _delegateValidator.DeleteRecords(itemNumber, recordNumbers);
+                default:                                                                            return _delegateValidator.DeleteRecords(item, recordNumbers);
             }
         }
 
@@ -303,6 +303,11 @@ namespace Tiers.TxTriMode
             _delegateValidator = _delegateTier.Validator;
         }
 
+        public void Initialize(ITier tier, ITier delegateTier, ITier secondaryDelegateTier, IValidator validator)
+        {
+            Initialize(tier, delegateTier, validator);
+        }
+
         public bool PermissionToOpenFormByFormName(string formName)
         {
             return _delegateValidator.PermissionToOpenFormByFormName(formName);
@@ -312,31 +317,42 @@ namespace Tiers.TxTriMode
         /// Checks run in this order and stop at the first failure, so later checks and the
         /// delegate's final validation only run once all earlier ones pass.
         /// </summary>
-        public bool RunFinalValidation()
+        public IEnumerable<ValidationResult> RunFinalValidation()
         {
+            var ret = new List<ValidationResult>();
             var tierHelper = TierSupportHelpers.Support(_primaryTier).TierHooks;
             // Tier hook final validation only runs when the primary tier is a TxTriModeTier.
-            if (_primaryTier is TxTriModeTier && !tierHelper.HandleFinalValidation(_primaryTier.CurrentProvider, _primaryTier.Messenger))
+            if (_primaryTier is TxTriModeTier)
             {
-                return false;
+                ret.AddRange(tierHelper.HandleFinalValidation(_primaryTier));
+                if (ret.Any(r => r.Cancelled))
+                {
+                    return ret;
+                }
             }
 
+            // A failed check ends validation with a cancelled result; its message was already
+            // shown by the check itself.
             if (!TierSupportHelpers.Support(_primaryTier).Emergency.FinalValidation(_primaryTier, TierSupportHelpers.Support(_primaryTier).KeySettings))
             {
-                return false;
+                ret.Add(new ValidationResult(false, string.Empty, true, false));
+                return ret;
             }
 
             if (!TierSupportHelpers.Support(_primaryTier).TrunkedNetwork.CheckForDiallingMismatch(_primaryTier.CurrentProvider, _primaryTier.Messenger))
             {
-                return false;
+                ret.Add(new ValidationResult(false, string.Empty, true, false));
+                return ret;
             }
 
-            if (!TierSupportHelpers.Support(_primaryTier).Clock.FinalValidateLocalTime(_primaryTier.CurrentProvider, _primaryTier.Messenger))
+            ret.AddRange(TierSupportHelpers.Support(_primaryTier).Clock.FinalValidateLocalTime(_primaryTier.CurrentProvider));
+            if (ret.Any(r => r.Cancelled))
             {
-                return false;
+                return ret;
             }
 
-            return _delegateValidator.RunFinalValidation();
+            ret.AddRange(_delegateValidator.RunFinalValidation());
+            return ret;
         }
 
         public IEnumerable<ValidationResult> RunPreProgramValidation(IProviderReader<IPartitionReader> targetProvider, IRadioInfo targetRadioInfo)
@@ -354,7 +370,7 @@ namespace Tiers.TxTriMode
             return _delegateTier.Validator.GetRequiredFeatures(radioInfo).Concat(PreProgramValidation.GetRequiredFeatures(_primaryTier, radioInfo));
         }
 
-        public bool ValidatingByUIID(string uiid, ref object value, int recordNumber)
+        public bool ValidatingByUIID(string uiid, object value, int recordNumber)
         {
             var tierSupport = TierSupportHelpers.Support(_primaryTier);
 
@@ -367,7 +383,7 @@ namespace Tiers.TxTriMode
                     // Both this tier's left selection key rule and the delegate's validation must
                     // pass; && skips the delegate when the first check fails.
                     return tierSupport.KeySettings.ValidateLeftSelectionKey(_primaryTier, (uichwm_convLskAccessMenu_t)value)
-                           && _delegateValidator.ValidatingByUIID(uiid, ref value, recordNumber);
+                           && _delegateValidator.ValidatingByUIID(uiid, value, recordNumber);
                 case "DSDBM_MPT_EMERGENCY_DIAL_STRING":
                 case "DSDBM_MPT_DURESS_DIAL_STRING":                
                     return tierSupport.DialStrings.Validate(_primaryTier.Messenger, Convert.ToString(value), true, true);
@@ -385,7 +401,7 @@ namespace Tiers.TxTriMode
                 case "TXDURATIONTIMER":
                     // The transmit timer must pass this tier's range check before the delegate is
                     // asked; a failure here means the delegate never sees the value.
-                    return tierSupport.TransmitTimer.ValidateTransmitTimer(_primaryTier.Messenger, Convert.ToInt32(value)) && _delegateValidator.ValidatingByUIID(uiid, ref value, recordNumber);
+                    return tierSupport.TransmitTimer.ValidateTransmitTimer(_primaryTier.Messenger, Convert.ToInt32(value)) && _delegateValidator.ValidatingByUIID(uiid, value, recordNumber);
                 case "DSDBM_NETWORK_MODULATION_TYPE":
                     // A failed profile-type change is rejected here; on success the switch breaks
                     // and the delegate still validates the value.
@@ -416,7 +432,7 @@ namespace Tiers.TxTriMode
                 case "DSDBM_TIME_ZONE_LABEL":                           return tierSupport.AlphaLabelUtil.ValidateLabelUnique(_primaryTier, dsdbm_items_main.DSDBM_TIME_ZONE, uiid, value.ToString(), recordNumber);
             }
 
-            return _delegateValidator.ValidatingByUIID(uiid, ref value, recordNumber);
+            return _delegateValidator.ValidatingByUIID(uiid, value, recordNumber);
         }
 
         public IValidator Validator
@@ -532,6 +548,11 @@ namespace Tiers.TxTriMode
         public int HowManyRowsCanBeAddedToGrid(string gridId)
         {
             return _delegateTier.Validator.HowManyRowsCanBeAddedToGrid(gridId);
+        }
+
+        public IEnumerable<string> GetHiddenColumns(string gridId)
+        {
+            return _delegateValidator.GetHiddenColumns(gridId);
         }
 
         public void AddSideEffect(Action action)

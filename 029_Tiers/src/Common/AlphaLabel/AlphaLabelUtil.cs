@@ -675,6 +675,52 @@ namespace Tiers.Common.AlphaLabel
     }
 
     /// <summary>
+    /// The first unique label of the given base label with a count from 1.
+    /// </summary>
+    virtual public string GetNextAvailableLabel(IProvider provider, string label)
+    {
+      int baseCount = 1;
+      return GetNextAvailableLabel(provider, label, ref baseCount);
+    }
+
+    /// <summary>
+    /// The label for a newly added record: the description when no other record of the item has
+    /// it, otherwise the format filled with a count from startCount up until no other record has
+    /// the label. The short format is used when the long one does not fit the field.
+    /// </summary>
+    public virtual string GetNewLabel(int recordNumber, IDbItem item, string description, string labelFieldUiid, string format, string shortFormat, int startCount)
+    {
+      IDbField labelField = item[labelFieldUiid];
+      if (IsLabelUnique(labelField, description, recordNumber))
+      {
+        return description;
+      }
+
+      int count = startCount;
+      string label;
+      do
+      {
+        label = FormatNewLabel(format, count);
+        if (labelField.MaxElements > 0 && label.Length > labelField.MaxElements)
+        {
+          label = FormatNewLabel(shortFormat, count);
+        }
+        count++;
+      } while (!IsLabelUnique(labelField, label, recordNumber));
+
+      return label;
+    }
+
+    /// <summary>
+    /// A format without a place for the count gets the count appended, as GetNextAvailableLabel
+    /// does.
+    /// </summary>
+    private static string FormatNewLabel(string format, int count)
+    {
+      return format.Contains("{0}") ? string.Format(format, count) : format + count;
+    }
+
+    /// <summary>
     /// Fills zone name fields from the alpha label at record 2, depending on each zone's label
     /// reference.
     /// </summary>

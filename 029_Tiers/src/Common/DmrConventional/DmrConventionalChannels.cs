@@ -99,7 +99,7 @@ namespace Tiers.Common.DmrConventional
         }
 
         /// <summary>A channel moved off a DMR conventional profile loses its PTT contact.</summary>
-        public virtual void OnChannelNetworkValidated(IProvider provider, int oldNetworkId, int recordNumber, Networks networks)
+        public virtual void OnChannelNetworkValidated(IProvider provider, int oldNetworkId, int recordNumber, ChannelProfile networks)
         {
             var channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
             if (channels.Fields["ChannelNetworkIdUI"].get_ValueLong(recordNumber) == oldNetworkId ||

@@ -15,6 +15,6 @@ namespace Tiers.Common.Frequencies
         internal static FrequencyState IntersectionState(this IEnumerable<FrequencyState> states) => states.Min();
 
         // Gets the intersection state of two states, which passes if both states pass
-        internal static FrequencyState IntersectionState(FrequencyState state1, FrequencyState state2) => state1 < state2 ? state1 : state2;
+        internal static FrequencyState IntersectionState(this FrequencyState state1, FrequencyState state2) => state1 < state2 ? state1 : state2;
     }
 }

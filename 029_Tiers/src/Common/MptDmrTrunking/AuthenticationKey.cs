@@ -3,6 +3,7 @@ using Garteno.DataSchema;
 using Garteno.DataSchema.Torso;
 using TerminalSupportSoftwareResources.Properties;
 using static Types.Handlers.Method;
+using static Tiers.Common.TierFeatureMapping;
 
 namespace Tiers.Common.MptDmrTrunking
 {

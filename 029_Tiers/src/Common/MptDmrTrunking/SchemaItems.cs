@@ -13,5 +13,6 @@ namespace Tiers.Common.MptDmrTrunking
         internal const int DSDBM_MPT_NETWORKS = (int)dsdbm_items_main.DSDBM_MPT_NETWORKS;
         internal const int DTMFPatchSequence = (int)dsdbm_items_main.DSDBM_DTMF_PATCH_SEQUENCES;
         internal const int GroupMembers = (int)dsdbm_items_main.DSDBM_GROUP_MEMBER;
+        internal const int OPERATIONS_TEMPORARY_STORAGE = (int)dsdbm_items_main.DSDBM_GLOBAL_NAVIGATOR_STORAGE_POSITIONS;
     }
 }

@@ -118,6 +118,12 @@ namespace Tiers.Common.Restrictions
             return allApplied;
         }
 
+        /// <summary>Applies, without notifying, the restrictions of the configuration's own radio model.</summary>
+        public virtual bool ValidateAndApplyCurrentRestrictions(ITier tier)
+        {
+            return ValidateAndApplyRestrictions(tier, GetRadioType(tier.CurrentProvider), false);
+        }
+
         /// <summary>
         /// After a configuration has been moved to another tier or version, its restrictions are
         /// those of its radio model there; a model the destination has no restrictions for becomes
@@ -170,6 +176,26 @@ namespace Tiers.Common.Restrictions
             tier.Messenger.Notify(Resources.EntryLevelRestrictions_ValueCouldNotBeUpdated, NotifyStyle.Warning,
                                   menuAction.ToString(), Environment.NewLine, Convert.ToString(value));
             return false;
+        }
+
+        /// <summary>
+        /// Before programming: the radio must be of the radio model the configuration is for, as
+        /// the restrictions applied are those of that model. A radio that does not report a radio
+        /// model is not checked.
+        /// </summary>
+        public virtual ValidationResult PreProgramValidation(ITier tier, IProviderReader<IPartitionReader> radioProvider, IRadioInfo targetRadioInfo)
+        {
+            IDbField field;
+            if (radioProvider == null || !tier.CurrentProvider.TryGetField(RadioModelUiid, out field) ||
+                !radioProvider.Items.DoesFieldExist(RadioModelUiid))
+            {
+                return Result.Success();
+            }
+
+            var radioModel = (dsdbm_radioModel_t)radioProvider.get_Field(RadioModelUiid).get_ValueLong(1);
+            return radioModel == GetRadioType(tier.CurrentProvider)
+                ? Result.Success()
+                : Result.Failure(Resources.TheRadioConnectedDoesNotMatchTheRadioModelCurrentlySelectedInTheProgrammingApplication);
         }
 
         /// <summary>

@@ -96,7 +96,7 @@ namespace Tiers.Common.UserInterface
             if ((long)field.ValueLong(1) == (long)uicmin_confidenceToneLevel_t._INDICATOR)
             {
                 string fieldLabel = sourceProvider.Messenger.GetFieldLabel("ConfidenceTonesLevel");
-                string value = field.GetEnumString((long)uicmin_confidenceToneLevel_t._INDICATOR);
+                string value = field.GetEnumString((int)uicmin_confidenceToneLevel_t._INDICATOR);
                 sourceProvider.Messenger.Notify(Resources._IsNotASupportedValueFor_InTheTargetDatabaseVersion, NotifyStyle.OK, value, fieldLabel);
                 return false;
             }
@@ -132,7 +132,7 @@ namespace Tiers.Common.UserInterface
             {
                 // A function key and/or menu is already assigned to the keypress tones, so the set to 'Same as Indicator Level' is not possible.
                 string fieldLabel = provider.Messenger.GetFieldLabel("ConfidenceTonesLevel");
-                string value = provider.GetItems()[dsdbm_items_main._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["ConfidenceTonesLevel"].GetEnumString((long)newValue);
+                string value = provider.GetItems()[dsdbm_items_main._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["ConfidenceTonesLevel"].GetEnumString((int)newValue);
                 provider.Messenger.Notify(Resources.CannotSetConfidenceTonesLevelTo_BecauseFunctionKeyOrMenuAssignedToKeypressTones, NotifyStyle.OK, fieldLabel, value);
                 // Returning false rejects the edit, so the level keeps its previous value.
                 return false;
@@ -243,7 +243,7 @@ namespace Tiers.Common.UserInterface
             if ((long)field.ValueLong(1) != (long)uicmin_confidenceToneLevel_t._INDICATOR) return true;
 
             string fieldLabel = provider.Messenger.GetFieldLabel("ConfidenceTonesLevel");
-            string value = field.GetEnumString((long)uicmin_confidenceToneLevel_t._INDICATOR);
+            string value = field.GetEnumString((int)uicmin_confidenceToneLevel_t._INDICATOR);
 
             provider.Messenger.Notify(message, NotifyStyle.OK, getLabel(), fieldLabel, value);
 
