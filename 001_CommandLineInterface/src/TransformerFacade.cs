@@ -396,7 +396,8 @@ namespace CommandLineInterface
             }
             else
             {
-                return Types.TierTypeExtensions.ToTierType(tierName);
+                // A name that is no tier gives Unknown, which the tier change then refuses.
+                return Types.TierTypeExtensions.ToTierType(tierName, false);
             }
         }
 

@@ -13,7 +13,7 @@ namespace DataProvider
         /// </summary>
         [NonSerialized]
         readonly IMessenger _messenger;
-        IDictionary<string, IDbField> _fields = new Dictionary<string, IDbField>();    //case-insensitive
+        IDictionary<string, IDbField> _fields = new Dictionary<string, IDbField>(StringComparer.OrdinalIgnoreCase);    //case-insensitive
         public DbFieldCollection(IMessenger messenger)
         {
             _messenger = messenger;

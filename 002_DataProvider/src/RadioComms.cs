@@ -2242,7 +2242,7 @@ namespace DataProvider
             string errorString = string.Empty;
             string[] errorData = null;
 
-            interrogator.SendProgressPing(0, string.Format(Resources.Info_ReadItemFormat, itemDescription), null);
+            interrogator.SendProgressPing(0, string.Format(Resources.Info_ReadItemFormat, itemDescription, itemObject.BinData.Length), null);
 
             const byte RequestCommand = 0x85;
 

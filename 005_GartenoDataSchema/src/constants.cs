@@ -209,7 +209,8 @@ namespace Garteno.DataSchema
     Manual = PCAPPS_CHAN_LIST_MANUAL,
     CHANLIST_PRIORITY_1 = 3,
     Channels = 4,
-    FirstSixteen = 5,
+    // The 16-way selector's "first sixteen" is the sequential list (the data's 0).
+    FirstSixteen = PCAPPS_CHAN_LIST_SEQUENTIAL,
     IOHP_LISTFILTERTYPE_NETWORK = 6,
     PresetCalls = 7,
     WorkgroupList = 8,
@@ -735,7 +736,7 @@ namespace Garteno.DataSchema
     BB_RADIOBAND_UHF2 = 32,
     BB_RADIOBAND_UHF3 = 33,
     BB_RADIOBAND_UHF4 = 34,
-    BB_RADIOBAND_VHF = 35,
+    BB_RADIOBAND_VHF = PCAPPS_A4,
     BB_RADIOBAND_VHF2 = 36,
     BB_RADIOBAND_VHFLOW = 37,
     BB_RADIOBAND_VHFTUNABLE = 38,

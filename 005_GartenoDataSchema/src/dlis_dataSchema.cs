@@ -184,7 +184,7 @@ namespace Garteno.DataSchema {
         DSDBM_STARTUP_MODE_APCO_P25_CONVENTIONAL,
         // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
         DSDBM_STARTUPMODE_PREVIOUS = 3,
-        DSDBM_STARTUPMODE_TRUNKED = 4,
+        DSDBM_STARTUPMODE_TRUNKED = DSDBM_STARTUP_MODE_MPT,
         MPT_1329 = 5,
         dsdm_SpecsStartupMode_last = 6,
         dsdm_SpecsStartupMode_site = 7,
@@ -788,9 +788,9 @@ namespace Garteno.DataSchema {
         DSDBM_3WAY_ASSIGN_FIRST_3_ZONES,
         DSDBM_3WAY_ASSIGN_MANUAL_ASSIGNMENT,
         // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
-        IOHP_3WAY_ASSIGN_ALLZONES = 3,
-        IOHP_3WAY_ASSIGN_LARGEST = 4,
-        IOHP_3WAY_ASSIGN_SMALLEST = 5,
+        IOHP_3WAY_ASSIGN_ALLZONES = DSDBM_3WAY_ASSIGN_MANUAL_ASSIGNMENT,
+        IOHP_3WAY_ASSIGN_LARGEST = DSDBM_3WAY_ASSIGN_FIRST_3_ZONES,
+        IOHP_3WAY_ASSIGN_SMALLEST = DSDBM_3WAY_ASSIGN_LINEAR,
     }
 
     public enum iohp_portableSelectorMode_t {

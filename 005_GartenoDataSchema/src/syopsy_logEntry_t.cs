@@ -23,7 +23,8 @@ namespace Garteno.DataSchema
         // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
         SKF_TASK_LOG_KEYSOURCE = 10,
         SKF_ZERIZED_KEYSOURCE = 11,
-        SYS_LOG = 12,
+        // An unwritten (all-zero) slot of the log ring reads as SYS_LOG, which the log view skips.
+        SYS_LOG = DSDBM_LOG_ENTRY_EMPTY,
         SYS_TASK_LOG = 13,
     }
 }

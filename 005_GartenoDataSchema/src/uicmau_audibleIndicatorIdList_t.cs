@@ -288,8 +288,9 @@ namespace Garteno.DataSchema
         _CALL_PROCEED_TONE = 114,
         _EMERGENCY_CALL_TONES_SET_QUIET_MODE = 115,
         _EMERGENCY_DEACTIVATED_TONE = 116,
-        _INDICATE_KEYPRESS = 117,
-        _KEY_PRESS_INDICATOR_TONE = 118,
+        // The two keypress tones the keypress-indicator function and menu switch together.
+        _INDICATE_KEYPRESS = UICMAU_INVALID_KEYPRESS_TONE,
+        _KEY_PRESS_INDICATOR_TONE = UICMAU_VALID_KEYPRESS_TONE,
         _VALID_EMERGENCY_TONE = 119,
         audibleIndicatorIdList_attachFail = 120,
         audibleIndicatorIdList_keypadLock = 121,

@@ -338,13 +338,19 @@ namespace UI
         }
 
         /// <summary>
-        /// Marks the tier button and the Model menu item of the tier in use.
+        /// Marks the tier button and the Model menu item of the tier in use; each button's tooltip
+        /// tells of the switch from that model.
         /// </summary>
         private void SetTierSelection(TierType tierType)
         {
             foreach (ToolStripButton button in tbrTiers.Items.OfType<ToolStripButton>())
             {
                 button.Checked = button.Tag is TierType && (TierType)button.Tag == tierType;
+            }
+            string current = tbrTiers.Items.OfType<ToolStripButton>().Where(b => b.Checked).Select(b => b.Text.Trim()).FirstOrDefault();
+            foreach (ToolStripButton button in tbrTiers.Items.OfType<ToolStripButton>())
+            {
+                button.ToolTipText = string.Format(TerminalSupportSoftwareResources.Properties.Resources.Info_SwitchToModel, current, button.Text.Trim());
             }
             foreach (ToolStripMenuItem item in mnuModel.DropDownItems.OfType<ToolStripMenuItem>())
             {

@@ -316,8 +316,11 @@ namespace UI
             {
                 _shouldHideMaskedButton = true;
                 // The flag is set before hiding, so controls built later are also hidden when this
-                // method runs for them.
-                HideMaskedButton(_userControl);
+                // method runs for them; OpenForm hides them on a page opened later.
+                if (FormIsOpen())
+                {
+                    HideMaskedButton(_userControl);
+                }
             });
         }
 
@@ -610,8 +613,9 @@ namespace UI
 
             foreach (ToolStripItem toolStripItem in tbrTiers.Items)
             {
-                // Tooltips are set after scaling, from the trimmed button text.
-                toolStripItem.ToolTipText = string.Format(TerminalSupportSoftwareResources.Properties.Resources.Info_SwitchToModel, toolStripItem.Text.Trim());
+                // Tooltips are set after scaling, from the trimmed button text; SetTierSelection
+                // words them as a switch from the model in use once one is.
+                toolStripItem.ToolTipText = toolStripItem.Text.Trim();
             }
         }
 
@@ -782,6 +786,7 @@ namespace UI
             {
                 // red reset button if there is something to reset
                 _buttonReset.Enabled = e.CanReset;
+                _fieldDetails = e;
 
                 Statusbar.ShowFieldDetails(StatusBar1, e);
             });

@@ -299,7 +299,7 @@ internal partial class MainForm : Form
 
 		#region exception handling
 
-		private static void SetUpExceptionHandling()
+		internal static void SetUpExceptionHandling()
 		{
 			Application.ThreadException += new ThreadExceptionEventHandler(Form1_UIThreadException);
 			// CatchException routes UI-thread exceptions to ThreadException instead of the default

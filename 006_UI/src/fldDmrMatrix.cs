@@ -146,8 +146,8 @@ namespace UI
         {
             get
             {
-                var workgroupRecordCount = ProjectGlobals.TransformerInterface.GetRecordCountByUIID(GetUiidForMaxtrixDimension(MatrixDimension.Horizontal));
-                var zoneRecordCount = ProjectGlobals.TransformerInterface.GetRecordCountByUIID(GetUiidForMaxtrixDimension(MatrixDimension.Vertical));
+                var workgroupRecordCount = ProjectGlobals.TransformerInterface.GetRecordCountByUIID(GetUiidForMaxtrixDimension(MatrixDimension.Workgroup));
+                var zoneRecordCount = ProjectGlobals.TransformerInterface.GetRecordCountByUIID(GetUiidForMaxtrixDimension(MatrixDimension.Zone));
                 var gridHorizontal = _dataGridView.ColumnCount - 1;
                 var gridVertical = _dataGridView.RowCount - BandUiids.Length;
 
@@ -792,7 +792,7 @@ namespace UI
 
         private string GetUiidForMaxtrixDimension(MatrixDimension dimension)
         {
-            return dimension == MatrixDimension.Horizontal ? "DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME" : "DSDBM_VIRTUAL_MATRIX_ZONE_NAME";
+            return dimension == MatrixDimension.Workgroup ? "DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME" : "DSDBM_VIRTUAL_MATRIX_ZONE_NAME";
         }
  
         private void _dataGridView_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
@@ -804,7 +804,7 @@ namespace UI
             var uiid = GetUiidForMaxtrixDimension(_currentEditingDimension);
             // Workgroup records are numbered by column index directly. Zone rows need mapping
             // because of the band rows above them.
-            var recordNumber = (_currentEditingDimension == MatrixDimension.Horizontal) 
+            var recordNumber = (_currentEditingDimension == MatrixDimension.Workgroup) 
                 ? _dataGridView.CurrentCell.ColumnIndex 
                 : _dmrPasteSupport.GetZoneRecord(_dataGridView.CurrentCell.RowIndex);
 
@@ -883,14 +883,14 @@ namespace UI
                     if (columnIndex == 0 && rowIndex > (BandUiids.Count() - 1))
                     {
                         // Zone Name
-                        StartEditingCell(MatrixDimension.Vertical);
+                        StartEditingCell(MatrixDimension.Zone);
                     }
                     // Length - 2 is row 0 while there are two bands, which is the workgroup name
                     // row.
                     if (columnIndex > 0 && rowIndex == (BandUiids.Count() - 2))
                     {
                         // Workgroup Name
-                        StartEditingCell(MatrixDimension.Horizontal);
+                        StartEditingCell(MatrixDimension.Workgroup);
                     }
                 }
 
@@ -1482,19 +1482,19 @@ namespace UI
                 {
                     // Zone grid rows map to records as RowIndex - bands + 1. With two bands, row 3
                     // is record 2, which swaps with record 1 going up or record 3 going down.
-                    SwapDimensionalMember(MatrixDimension.Vertical, _dataGridView.CurrentCell.RowIndex - (BandUiids.Length)+1, (_dataGridView.CurrentCell.RowIndex - (BandUiids.Length)));
+                    SwapDimensionalMember(MatrixDimension.Zone, _dataGridView.CurrentCell.RowIndex - (BandUiids.Length)+1, (_dataGridView.CurrentCell.RowIndex - (BandUiids.Length)));
                     return;
                 }
-                SwapDimensionalMember(MatrixDimension.Vertical, _dataGridView.CurrentCell.RowIndex - (BandUiids.Length) + 1, (_dataGridView.CurrentCell.RowIndex - (BandUiids.Length)) + 2);
+                SwapDimensionalMember(MatrixDimension.Zone, _dataGridView.CurrentCell.RowIndex - (BandUiids.Length) + 1, (_dataGridView.CurrentCell.RowIndex - (BandUiids.Length)) + 2);
             }
             if (_dataGridView.CurrentCell.RowIndex == 0)
             {
                 if (sender == _moveUpToolStripMenuItem)
                 {
-                    SwapDimensionalMember(MatrixDimension.Horizontal, _dataGridView.CurrentCell.ColumnIndex, _dataGridView.CurrentCell.ColumnIndex - 1);
+                    SwapDimensionalMember(MatrixDimension.Workgroup, _dataGridView.CurrentCell.ColumnIndex, _dataGridView.CurrentCell.ColumnIndex - 1);
                     return;
                 }
-                SwapDimensionalMember(MatrixDimension.Horizontal, _dataGridView.CurrentCell.ColumnIndex, _dataGridView.CurrentCell.ColumnIndex + 1);
+                SwapDimensionalMember(MatrixDimension.Workgroup, _dataGridView.CurrentCell.ColumnIndex, _dataGridView.CurrentCell.ColumnIndex + 1);
             }
         }
 
@@ -1505,7 +1505,7 @@ namespace UI
             const int virtualMatrixWorkGroupName = 2007;
             const int virtualMatrixZoneName = 2006;
 
-            ProjectGlobals.TransformerInterface.SwapRecords(dimension == MatrixDimension.Horizontal ? virtualMatrixWorkGroupName : virtualMatrixZoneName, position1, position2 );
+            ProjectGlobals.TransformerInterface.SwapRecords(dimension == MatrixDimension.Workgroup ? virtualMatrixWorkGroupName : virtualMatrixZoneName, position1, position2 );
             _dataGridView.Refresh();
         }
 

@@ -7,7 +7,7 @@ namespace Garteno.XpaPublicInterface
     /// Thrown when data cannot be loaded because its tier cannot be recognised.
     /// </summary>
     [Serializable]
-    public class TierNotRecognisedException : Exception
+    public class TierNotRecognisedException : UnknownOrUninitialisedProductException
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="TierNotRecognisedException"/> class.

@@ -39,6 +39,13 @@ namespace WebApi
 
         private static void Serve(HttpListenerContext context, HttpMessageInvoker invoker)
         {
+            // Mono's listener answers some requests itself (a POST without Content-Length: 411 Length Required) and
+            // still hands them on, their response already closed: those are not run.
+            if (context.Response.StatusCode != (int)HttpStatusCode.OK)
+            {
+                return;
+            }
+
             var request = new HttpRequestMessage(new HttpMethod(context.Request.HttpMethod), context.Request.Url)
             {
                 Content = new StreamContent(context.Request.InputStream)
@@ -56,10 +63,18 @@ namespace WebApi
             {
                 context.Response.StatusCode = (int)response.StatusCode;
                 context.Response.ContentType = response.Content?.Headers.ContentType?.ToString();
-                response.Content?.CopyToAsync(context.Response.OutputStream).Wait();
+                try
+                {
+                    response.Content?.CopyToAsync(context.Response.OutputStream).Wait();
+                    context.Response.Close();
+                }
+                catch (AggregateException e) when (e.InnerException is HttpRequestException)
+                {
+                    // The client hung up before it had the whole answer: drop its connection and serve the next.
+                    context.Response.Abort();
+                }
             }
 
-            context.Response.Close();
             // Disposes the controller, which lets go of the facade's events and of its temporary file.
             request.DisposeRequestResources();
             request.Dispose();

@@ -177,12 +177,13 @@ namespace XpaCore
 			BluetoothDeviceName = null
 		};
 
+		// A DMR portable (031's TxDmr range, the data schema's "TP9500 DMR portable", the TxDmr tier's UI file).
 		private static readonly TierProperties _tp9500Props = new TierProperties
 		{
 			Calibration = false,
 			Mobile = false,
-			P25 = true,
-			Dmr = false,
+			P25 = false,
+			Dmr = true,
 			Is8200 = false,
 			Is9100 = true,
 			P25Phase2 = false,
@@ -964,8 +965,10 @@ namespace XpaCore
 				case TierType.TM8200:
 					return _tm8200Props;
 				case TierType.TM9100:
+				case TierType.TM9000: // 031's T9100mobl
 					return _tm9100Props;
 				case TierType.TP9100:
+				case TierType.TP9000: // 031's T9100sbdc
 					return _tp9100Props;
 				case TierType.TM9400:
 					return _tm9400Props;

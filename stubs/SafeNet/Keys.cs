@@ -54,6 +54,11 @@ namespace Garteno.AdvancedSystemKey.SafeNetWrapper
 
         int RemainingPrograms { get; }
 
+        /// <summary>
+        /// The programs the key allowed when issued; negative when it has no limit.
+        /// </summary>
+        int MaximumPrograms { get; }
+
         IEnumerable<SystemIdentity> SystemIdentities { get; }
 
         IEnumerable<FrequencyMap> FrequencyMaps { get; }

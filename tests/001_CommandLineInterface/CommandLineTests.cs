@@ -10,9 +10,11 @@ namespace Tests
     /// </summary>
     public class CommandLineTests : IDisposable
     {
-        // A single-record field with two choices (0 and 1), and a grid field of the T8200 tier.
+        // A single-record field with two choices (0 and 1), and a grid field of the T8200 tier
+        // with the grid it is added from.
         private const string ChoiceUiid = "ResetOnError";
-        private const string GridUiid = "GroupAlias";
+        private const string GridUiid = "DSDBM_ZONE_LABEL";
+        private const string Grid = "Zones";
 
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "cli_" + Guid.NewGuid().ToString("N"));
 
@@ -75,10 +77,25 @@ namespace Tests
         }
 
         [Fact]
+        public void LabelsKeepTheirValuesAndStoreOverRepeatedSaves()
+        {
+            // Each save rebuilds the radio's label store from the labels it holds.
+            var first = PathOf("first.cfg");
+            var second = PathOf("second.cfg");
+            Assert.Equal(0, CliRun.Of("-SETTAG", GridUiid, "Home", "1", "-S", first).ExitCode);
+            var resaved = CliRun.Of("-L", first, "-S", second, "-RC", "DSDBM_ALPHA_LABEL_LABEL");
+            Assert.True(resaved.ExitCode == 0, resaved.ToString());
+            var loaded = CliRun.Of("-L", second, "-S", first, "-RC", "DSDBM_ALPHA_LABEL_LABEL", "-GETTAG", GridUiid, "1");
+            Assert.True(loaded.ExitCode == 0, loaded.ToString());
+            Assert.Contains(resaved.Output.Trim(), loaded.Output);
+            Assert.Contains("Value:Home", loaded.Output);
+        }
+
+        [Fact]
         public void AddRecordRaisesTheRecordCount()
         {
             var before = CliRun.Of("-RC", GridUiid);
-            var after = CliRun.Of("-AR", GridUiid, "Groups", "-RC", GridUiid);
+            var after = CliRun.Of("-AR", GridUiid, Grid, "-RC", GridUiid);
             Assert.True(after.ExitCode == 0, after.ToString());
             var count = int.Parse(before.Output.Trim().Split(':')[2]);
             Assert.Contains("UIID:" + GridUiid + " Record Count:" + (count + 1), after.Output);
@@ -87,7 +104,7 @@ namespace Tests
         [Fact]
         public void SetTagFindsTheRecordBySearch()
         {
-            var run = CliRun.Of("-AR", GridUiid, "Groups", "-SETTAG", GridUiid, "Alpha", "1", "-SETTAG", GridUiid, "Beta", GridUiid + "|Alpha",
+            var run = CliRun.Of("-AR", GridUiid, Grid, "-SETTAG", GridUiid, "Alpha", "1", "-SETTAG", GridUiid, "Beta", GridUiid + "|Alpha",
                 "-GETTAG", GridUiid, "1");
             Assert.True(run.ExitCode == 0, run.ToString());
             Assert.Contains("Value:Beta", run.Output);
@@ -114,10 +131,31 @@ namespace Tests
         public void FormValidationAndExportRunOnTheDefaults()
         {
             var json = PathOf("config.json");
-            var run = CliRun.Of("-EXPORTCONFIGDATA", json, "North", "none");
+            var run = CliRun.Of("-F", "USRCTLCHANNELS", "-EXPORTCONFIGDATA", json, "North", "none");
             Assert.True(run.ExitCode == 0, run.ToString());
             Assert.Contains("\"Group\": \"North\"", File.ReadAllText(json));
             Assert.Contains(ChoiceUiid, File.ReadAllText(json));
+        }
+
+        [Fact]
+        public void TransferCarriesAValueToAnotherTier()
+        {
+            var run = CliRun.Of("-SETTAG", ChoiceUiid, "1", "1", "-T", "TP9300", "-GETTAG", ChoiceUiid, "1");
+            Assert.True(run.ExitCode == 0, run.ToString());
+            Assert.Contains("UIID:" + ChoiceUiid + " Record Number:1 Value:1", run.Output);
+        }
+
+        [Fact]
+        public void TransferToAP25TierCarriesAValueIntoItsSavedFile()
+        {
+            var file = PathOf("p25.cfg");
+            var run = CliRun.Of("-SETTAG", ChoiceUiid, "1", "1", "-T", "TM9400", "-S", file);
+            Assert.True(run.ExitCode == 0, run.ToString());
+            Assert.Contains("Tier=TM9400", File.ReadAllText(file));
+
+            var get = CliRun.Of("-L", file, "-GETTAG", ChoiceUiid, "1");
+            Assert.True(get.ExitCode == 0, get.ToString());
+            Assert.Contains("UIID:" + ChoiceUiid + " Record Number:1 Value:1", get.Output);
         }
 
         [Fact]
@@ -229,7 +267,7 @@ namespace Tests
 
             // An unknown tier name stops the engine's start.
             var unknownTier = CliRun.Of("-A", "NOSUCHTIER", "-?");
-            Assert.NotEqual(0, unknownTier.ExitCode);
+            Assert.Equal((int)CommandLineInterface.ExitCode.UnknownOrUninitialisedProductException, unknownTier.ExitCode);
 
             // A save at a database version the tier does not hold.
             var badVersion = CliRun.Of("-S", PathOf("v.cfg"), "9999");

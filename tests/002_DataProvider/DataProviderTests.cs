@@ -29,9 +29,9 @@ namespace Tests
             Assert.Equal(2, provider.Partitions.Count);
             Assert.Same(provider.TorsoPartition, provider.Partitions.DefaultPartition);
             Assert.Equal("0001", provider.GetCurrentPartitionVersion());
-            // The radio partition info holds one default record; lists start empty.
+            // The radio partition info holds one default record, and so do the zones.
             Assert.Equal(1, provider.Items[34].RecordCount);
-            Assert.Equal(0, provider.Items[8].RecordCount);
+            Assert.Equal(1, provider.Items[8].RecordCount);
             // A field is reached by its uiid as well as by item and name, and enums give its
             // choices.
             var field = provider.get_Field("DSDBM_PERSONAL_ADDRESS_BOOK_ENABLED");
@@ -51,14 +51,14 @@ namespace Tests
             row.DSDBM_ZONE_LABEL = "Zone seven";
             provider.Torso().DSDBM_SPECS[1].DSDBM_SPECS_TORSO_NAME = "Unit 1";
 
-            Assert.Equal(1, provider.Items[8].RecordCount);
-            Assert.Equal(7, provider.Items[8]["DSDBM_ZONE_ID"].get_ValueLong(1));
-            Assert.Equal("Zone seven", zones.Single().DSDBM_ZONE_LABEL);
+            Assert.Equal(2, provider.Items[8].RecordCount);
+            Assert.Equal(7, provider.Items[8]["DSDBM_ZONE_ID"].get_ValueLong(2));
+            Assert.Equal("Zone seven", zones.Last().DSDBM_ZONE_LABEL);
             Assert.Equal("Unit 1", provider.get_Field("DSDBM_SPECS_TORSO_NAME").get_ValueString(1));
 
             // Rollback goes back to the last commit, which the rows follow.
             provider.Rollback();
-            Assert.Empty(zones);
+            Assert.Single(zones);
         }
 
         [Fact]
@@ -87,8 +87,8 @@ namespace Tests
             Assert.True(loaded.ReadSchema(version, "en-US"));
             Assert.True(loaded.ReadFile(version, _file, "en-US", string.Empty), string.Join("\n", _messenger.Notifications));
 
-            Assert.Equal(new[] { "Zone 1", "Zone 2", "Zone 3" }, loaded.Torso().DSDBM_ZONES.Select(z => z.DSDBM_ZONE_LABEL));
-            Assert.Equal(new[] { -1, -2, -3 }, loaded.Torso().DSDBM_ZONES.Select(z => z.DSDBM_ZONE_ID));
+            Assert.Equal(new[] { "Zone 1", "Zone 2", "Zone 3" }, loaded.Torso().DSDBM_ZONES.Skip(1).Select(z => z.DSDBM_ZONE_LABEL));
+            Assert.Equal(new[] { -1, -2, -3 }, loaded.Torso().DSDBM_ZONES.Skip(1).Select(z => z.DSDBM_ZONE_ID));
             Assert.Equal(1234.5, loaded.get_Field("DSDBM_SPECS_CONTROL_HEAD_SERIAL_NUMBER").get_ValueDouble(1));
             Assert.Equal("zones.csv", loaded.get_Field("DSDBM_ZONE_CHANNEL_GROUP_IMPORT_FILENAME").get_ValueString(1));
             Assert.Equal(42, loaded.HeadPartition.Items[header.ItemId].Fields[headField.FieldName].get_ValueLong(1));
@@ -113,10 +113,11 @@ namespace Tests
                 }
             }
 
-            // The RPI file reader of 015 reads the same file: the zones are item 8 of partition 1.
+            // The RPI file reader of 015 reads the same file: the zones (the default one and three
+            // added) are item 8 of partition 1.
             var rpi = new RPIFile(_file);
             var zoneTable = rpi.Partitions.Single(p => p.PartitionMapping.PartitionId == 1).DataContent.Single(t => t.Index == 8);
-            Assert.Equal(3, zoneTable.Count);
+            Assert.Equal(4, zoneTable.Count);
         }
 
         [Fact]

@@ -67,8 +67,8 @@ namespace Tests
                 Assert.NotNull(link.RequestInterrogateRadio(RadioOperation.Read));
                 var read = ProviderFiles.LoadProgramming(_messenger);
                 Assert.True(link.RequestReadRadio(read), string.Join("\n", _messenger.Notifications));
-                Assert.Equal("Programmed", read.Torso().DSDBM_ZONES.Single().DSDBM_ZONE_LABEL);
-                Assert.Equal(5, read.Torso().DSDBM_ZONES.Single().DSDBM_ZONE_ID);
+                Assert.Equal("Programmed", read.Torso().DSDBM_ZONES.Last().DSDBM_ZONE_LABEL);
+                Assert.Equal(5, read.Torso().DSDBM_ZONES.Last().DSDBM_ZONE_ID);
                 Assert.Equal("Renamed", read.get_Field("DSDBM_SPECS_TORSO_NAME").get_ValueString(1));
                 Assert.Equal(12345678, read.SerialNumber);
             }

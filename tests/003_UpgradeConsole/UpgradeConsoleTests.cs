@@ -60,7 +60,7 @@ namespace Tests
             {
                 using (var facade = new UpgradeApplicationFacade())
                 {
-                    return new CommandLineInterface(args, facade).Execute();
+                    return new Garteno.UpgradeApplication.UserInterface.Console.CommandLineInterface(args, facade).Execute();
                 }
             }
             finally

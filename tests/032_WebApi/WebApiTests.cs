@@ -23,9 +23,9 @@ namespace Tests
         public WebApiServer()
         {
             Facade = new TransformerFacade(string.Empty, string.Empty);
-            var port = FreePort();
-            new Thread(() => WebApi.Startup.StartServer(port, Facade)) { IsBackground = true }.Start();
-            _client = new HttpClient { BaseAddress = new Uri("http://" + IPAddress.Loopback + ":" + port + "/api/v1/") };
+            Port = FreePort();
+            new Thread(() => WebApi.Startup.StartServer(Port, Facade)) { IsBackground = true }.Start();
+            _client = new HttpClient { BaseAddress = new Uri("http://" + IPAddress.Loopback + ":" + Port + "/api/v1/") };
             for (var tries = 0; ; tries++)
             {
                 try
@@ -41,6 +41,8 @@ namespace Tests
         }
 
         public TransformerFacade Facade { get; }
+
+        public int Port { get; }
 
         /// <summary>The status and the Response body of a call; body is sent as JSON.</summary>
         public (HttpStatusCode Status, JObject Body) Send(HttpMethod method, string uri, object body = null)
@@ -139,31 +141,40 @@ namespace Tests
         [Fact]
         public void RadioRoutes_ReadTheStandInRadio()
         {
-            var folder = Path.Combine(Path.GetTempPath(), "sfe_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            using (var radio = new StandInRadio())
+            // A raw read of the radio replaces the loaded configuration: this test has its own server.
+            using (var server = new WebApiServer())
             {
-                var port = "comPort=" + Uri.EscapeDataString(radio.Address);
+                (HttpStatusCode Status, JObject Body) Get(string uri) => server.Send(HttpMethod.Get, uri);
+                (HttpStatusCode Status, JObject Body) Post(string uri, object body = null) => server.Send(HttpMethod.Post, uri, body);
+                var folder = Path.Combine(Path.GetTempPath(), "sfe_" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(folder);
+                // The stand-in radio holds the configuration the facade saves, so that it can be read.
+                var image = Path.Combine(folder, "radio.cfg");
+                File.WriteAllText(image, (string)Get("file/save").Body["Data"]);
+                using (var radio = new StandInRadio("--image", image))
+                {
+                    var port = "comPort=" + Uri.EscapeDataString(radio.Address);
 
-                var all = Get("radio/features/all?" + port);
-                Assert.Equal(HttpStatusCode.OK, all.Status);
-                Assert.IsType<JArray>(all.Body["Data"]);
-                // The stand-in holds no licensed feature.
-                Assert.Empty(Get("radio/features/enabled?" + port).Body["Data"]);
-                // No key file for the radio in the folder: the facade says so, the call itself succeeds.
-                var enable = Post("radio/features/enable?continueAfterError=false&path=" + Uri.EscapeDataString(folder) + "&" + port);
-                Assert.Equal(HttpStatusCode.OK, enable.Status);
-                Assert.False((bool)enable.Body["Data"]["Successful"]);
-                var file = Get("file/readandsave?" + port);
-                Assert.Equal(HttpStatusCode.OK, file.Status);
-                Assert.False(string.IsNullOrEmpty((string)file.Body["Data"]));
+                    var all = Get("radio/features/all?" + port);
+                    Assert.Equal(HttpStatusCode.OK, all.Status);
+                    Assert.IsType<JArray>(all.Body["Data"]);
+                    // The stand-in holds no licensed feature.
+                    Assert.Empty(Get("radio/features/enabled?" + port).Body["Data"]);
+                    // No key file for the radio in the folder: the facade says so, the call itself succeeds.
+                    var enable = Post("radio/features/enable?continueAfterError=false&path=" + Uri.EscapeDataString(folder) + "&" + port);
+                    Assert.Equal(HttpStatusCode.OK, enable.Status);
+                    Assert.False((bool)enable.Body["Data"]["Successful"]);
+                    var file = Get("file/readandsave?" + port);
+                    Assert.Equal(HttpStatusCode.OK, file.Status);
+                    Assert.False(string.IsNullOrEmpty((string)file.Body["Data"]));
+                }
+
+                Assert.Empty(Get("radio/features/available?serialNumber=5&featurePath=" + Uri.EscapeDataString(folder)).Body["Data"]);
+                var required = Post("radio/features/required", new { SerialNumber = 5, SoftwareCode = "QMA2F" });
+                Assert.Equal(HttpStatusCode.OK, required.Status);
+                Assert.IsType<JArray>(required.Body["Data"]);
+                Directory.Delete(folder, true);
             }
-
-            Assert.Empty(Get("radio/features/available?serialNumber=5&featurePath=" + Uri.EscapeDataString(folder)).Body["Data"]);
-            var required = Post("radio/features/required", new { SerialNumber = 5, SoftwareCode = "QMA2F" });
-            Assert.Equal(HttpStatusCode.OK, required.Status);
-            Assert.IsType<JArray>(required.Body["Data"]);
-            Directory.Delete(folder);
         }
 
         [Fact]
@@ -186,6 +197,21 @@ namespace Tests
             var noRadio = Get("radio/features/all?comPort=" + Uri.EscapeDataString("tcp://" + IPAddress.Loopback + ":" + WebApiServer.FreePort()));
             Assert.Equal(HttpStatusCode.BadRequest, noRadio.Status);
             Assert.False(string.IsNullOrEmpty((string)noRadio.Body["Message"]));
+        }
+
+        [Fact]
+        public void Server_GoesOnAfterARequestTheListenerRefuses()
+        {
+            // A POST without Content-Length: the listener itself answers 411 and the request is not run.
+            using (var client = new TcpClient(IPAddress.Loopback.ToString(), _server.Port))
+            using (var reader = new StreamReader(client.GetStream()))
+            {
+                var request = Encoding.ASCII.GetBytes("POST /api/v1/file/load HTTP/1.1\r\nHost: " + IPAddress.Loopback + ":" + _server.Port + "\r\n\r\n");
+                client.GetStream().Write(request, 0, request.Length);
+                Assert.Contains("411", reader.ReadLine());
+            }
+
+            Assert.Equal(HttpStatusCode.OK, Get(Name + "exists").Status);
         }
     }
 }

@@ -31,6 +31,9 @@ namespace Tests
         public void TierProperties_ComeFromTheTableAndUnknownTiersThrow()
         {
             Assert.True(TierType.TM9400.IsMobile());
+            // The manifest's TM9000/TP9000 are the table's 9100 mobile and portable.
+            Assert.True(TierType.TM9000.IsMobile() && TierType.TM9000.Is9100());
+            Assert.True(TierType.TP9000.IsPortable() && TierType.TP9000.Is9100());
             Assert.True(TierType.PRINEFEN_AlphaVersionA.IsPortable() && TierType.PRINEFEN.IsCal());
             Assert.True(TierType.TMB_Assembly.IsRadioAssembly() && !TierType.TMB_Assembly.IsProgXpa());
             Assert.Equal(TierType.TMB_MotorolaCPS, TierType.TMB_Assembly.AssociatedRadioAssemblyTierType());

@@ -183,31 +183,43 @@ namespace Tiers.CalTmaPrinefen
         {
             switch (tierInfo.TierType)
             {
+                // The calibration tier types of the manifest (TMB, TPD, ...) share the pattern of
+                // their board: the TMC models are MCB2 and MCB4, so the TMB models are MBB2 and MBB4.
                 case TierType.MBB2:
+                case TierType.TMB:
                     // D or T, the model letters, one digit, the tier digit, a dash, then a
                     // two-character band.
                     return @"[DT]MBB\d2-..[0-9A-Z]*.*"; // "2" represents the model specified in the tier in mbb2
                 case TierType.MCB2:
+                case TierType.TMC:
                     return @"[DT]MCB\d2-..[0-9A-Z]*.*"; // "2" represents the model specified in the tier in mcb2
                 case TierType.MCB4:
+                case TierType.TMC_HP:
                     return @"[DT]MCB\d4-..[0-9A-Z]*.*"; // "4" represents the model specified in the tier in mcb4
                 case TierType.MBB4:
+                case TierType.TMB_HP:
                     return @"[DT]MBB\d4-..[0-9A-Z]*.*"; // "4" represents the model specified in the tier in mbb4
                 case TierType.MBB3:
                     return @"[DT]MBB\d3-..[0-9A-Z]*.*"; // "3" represents the model specified in the tier in mbb3
                 case TierType.PDB:
+                case TierType.TPD:
                     // PDB, PGB and PHB types are told apart by the two option digits after the
                     // band.
                     return @"[DT]PDB\d.-..00.*"; // PDB, PGB, PHB tier types, "." represents the model that could be 0, 1, or 2, "00" is default,01-99 are options
                 case TierType.PDB3:
+                case TierType.TPD_IS_01:
                     return @"[DT]PDB\d.-..01.*"; // PDB, PGB, PHB tier types, "." represents the model that could be 0, 1, or 2, "01" is PDB3
                 case TierType.PDB4:
+                case TierType.TPD_IS_02:
                     return @"[DT]PDB\d.-..02.*"; // PDB, PGB, PHB tier types, "." represents the model that could be 0, 1, or 2, "02" is PDB4
                 case TierType.PGB:
+                case TierType.TPG:
                     return @"[DT]PGB\d.-..00.*"; // PDB, PGB, PHB tier types, "." represents the model that could be 0, 1, or 2, "00" is default,01-99 are options
                 case TierType.PGB2:
+                case TierType.TPG_IS:
                     return @"[DT]PGB\d.-..01.*"; // PDB, PGB, PHB tier types, "." represents the model that could be 0, 1, or 2, "01" is PGB2
                 case TierType.PHB:
+                case TierType.TPH:
                     return @"[DT]PHB\d.-..00.*"; // PDB, PGB, PHB tier types, "." represents the model that could be 0, 1, or 2, "00" is default,01-99 are options
                 default:
                     throw new NotSupportedException(NotTranslated.Exception_CannotDetermineModel);

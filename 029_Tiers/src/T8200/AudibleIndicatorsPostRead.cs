@@ -34,6 +34,7 @@ namespace Tiers.T8200
                         "DSDBM_AUDIBLE_INDICATOR_TM9300_VISIBLE" };
                     break;
                 case TierType.T9300ip:
+                case TierType.TP9500: // a TP9300-type DMR portable
                 case TierType.T9300rptr:
                 case TierType.T9300rem:
                     indicatorVisibilityFields = new string[]{ 

@@ -593,7 +593,12 @@ namespace Tiers.T8200
         protected void SetListAndMemberLabels(IProvider provider)
         {
             LabelUtil.CopyLabelsToAlphaLabelItem(provider, ListItem, ListLabelField, ListLabelPointerField, ListLabelType);
-            LabelUtil.CopyLabelsToAlphaLabelItem(provider, MembersItem, MemberLabelField, MemberLabelPointerField, MemberLabelType);
+            // Members of some list kinds carry no label (an empty MemberLabelField, and their
+            // MemberLabelType is not supported), so only labelled members are copied.
+            if (!string.IsNullOrEmpty(MemberLabelField))
+            {
+                LabelUtil.CopyLabelsToAlphaLabelItem(provider, MembersItem, MemberLabelField, MemberLabelPointerField, MemberLabelType);
+            }
         }
 
         /// <summary>Fills the list and member labels from the alpha label item after reading.</summary>

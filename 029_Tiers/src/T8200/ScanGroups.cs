@@ -1097,6 +1097,13 @@ namespace Tiers.T8200
             }
 
             int current = groups.RecordCount > 0 ? 1 : 0;
+            // CURRENTSCANGROUP is in a virtual item the radio does not hold, which a radio read
+            // leaves empty; it gets its record back here.
+            IDbItem navigator = provider.Items[provider.get_Field("CURRENTSCANGROUP").ItemId];
+            if (navigator.RecordCount == 0)
+            {
+                navigator.AddRecord();
+            }
             provider.get_Field("CURRENTSCANGROUP").set_ValueLong(1, current);
             ShowGroupMembers(provider, current);
         }

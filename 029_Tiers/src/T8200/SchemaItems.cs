@@ -44,8 +44,8 @@ namespace Tiers.T8200
     {
         internal const int DSDBM_ALPHA_LABEL_EXTENDED = (int)dsdbm_items_main.DSDBM_ALPHA_LABELS;
         internal const int HSSL_DTMFPATCHSEQUENCE = (int)dsdbm_items_main.DSDBM_DTMF_PATCH_SEQUENCES;
-        internal const int DSDBM_DTMF_PATCH_SEQUENCE = (int)dsdbm_items_main.DSDBM_DTMF_PATCH_SEQUENCES;
-        internal const int DSDBM_PATCH_CALL = (int)dsdbm_items_main.DSDBM_PATCH_CALLS;
+        internal const int DSDBM_DTMF_PATCH_SEQUENCE = (int)dsdbm_items_main.DSDBM_UNFILTERED_PATCH_CALLS;
+        internal const int DSDBM_PATCH_CALL = (int)dsdbm_items_main.DSDBM_FILTERED_PATCH_CALLS;
     }
 
     /// <summary>

@@ -177,7 +177,7 @@ namespace Tiers.T8200
     internal static class iTableId
     {
         internal const int ChannelIDTracker = (int)dsdbm_items_main.DSDBM_CHANNEL_ID_TRACKER;
-        internal const int Channels = (int)dsdbm_items_main.Channels;
+        internal const int Channels = (int)dsdbm_items_main.DSDBM_CHANNEL;
         internal const int Cib = (int)dsdbm_items_main.DSDBM_CHANNEL_IN_ZONE;
         internal const int DTMF_BYTE_VALUE_OPTIONS = (int)dsdbm_items_main.DSDBM_DTMF_NETWORK_TONE_SETUP;
         internal const int DTMF_FUNCTION_BITMAP_VALUE_OPTIONS = (int)dsdbm_items_main.DSDBM_DTMF_NETWORK;

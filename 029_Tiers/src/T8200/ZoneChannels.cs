@@ -92,6 +92,10 @@ namespace Tiers.T8200
         {
             SetFilteredChannels(provider);
 
+            // The zone labels are the first written after the list pointers are reset, so the
+            // label store is started afresh here; the read left the previous write's labels in it.
+            provider.Items[(int)dsdbm_items_main.DSDBM_ALPHA_LABELS].EmptyItem(true);
+
             var labelUtil = TierSupportHelpers.Support(tier).AlphaLabelUtil;
             IDbItem zones = provider.Items[ZoneItem];
             labelUtil.CopyLabelsToAlphaLabelItem(provider, zones, zones.Fields["DSDBM_ZONE_LABEL"], zones.Fields["DSDBM_ZONE_LABEL_REF"], dsdbm_alphaLabelType_t.DSDBM_ALT_ZONE);

@@ -42,10 +42,12 @@ namespace Tiers.Tx9100
             tierHooks.RegisterBackwardsCompatibility(TierType.TX9100, 351, new BoolProviderProviderHandler(BackwardsCompatibilityCheckDisplayRelativePosition));
 
             // Post-transfer clean-up is registered for each mobile tier in this category, paired
-            // with every portable tier it can transfer to, except tiers in the TX category.
+            // with every portable tier it can transfer to, except tiers in the TX category. The
+            // secondary TX names in the transfer table are categories of their own, not models,
+            // and have no properties to ask, so they are passed over before IsPortable.
             foreach (var sourceTier in TierType.TX9100.GetTiersForCategory().Where(x => x.IsMobile()))
             {
-                foreach (var destinationTier in TierTypeProperties.GetTransferrableFrom(sourceTier).Where(x => x.IsPortable() && x.ToTierCategory() != TierType.TX))
+                foreach (var destinationTier in TierTypeProperties.GetTransferrableFrom(sourceTier).Where(x => x.ToTierCategory() != x && x.ToTierCategory() != TierType.TX && x.IsPortable()))
                 {
                     tierHooks.RegisterPostTransferProcessing(sourceTier, destinationTier, ResetUnsupportedFeatureForPortable);
                 }

@@ -18,7 +18,7 @@ namespace Tiers.Tx9100
         /// </summary>
         public void ClearTaskLogEntries ( IProvider provider, bool includeVirtual = false )
         {
-            var partitionLogItems = new [] { dsdbm_items_main.DSDBM_LAST_ENTITIES_ENTRY, dsdbm_items_main.DSDBM_LOG, dsdbm_items_main.DSDBM_LOG_ENTITY };
+            var partitionLogItems = new [] { dsdbm_items_main.DSDBM_LAST_ENTITIES_ENTRY, dsdbm_items_main.DSDBM_LOG_ENTRIES, dsdbm_items_main.DSDBM_LOG_ENTITY };
             foreach ( dsdbm_items_main logItem in partitionLogItems )
             {
                 provider.Items[ ( int ) logItem ].RebuildItem ( true );
@@ -201,7 +201,7 @@ namespace Tiers.Tx9100
                 if ( !string.IsNullOrEmpty ( entityField.get_ValueString ( recordId ) ) )
                 {
                     var lastLogEntry = tier.CurrentProvider.Items[ ( int ) dsdbm_items_main.DSDBM_LAST_ENTITIES_ENTRY ].Fields[ "DSDBM_LAST_LOG_ENTRY" ].get_ValueLong ( 1 ) + 1;
-                    var logEntryItem = tier.CurrentProvider.Items[ ( int ) dsdbm_items_main.DSDBM_LOG ];
+                    var logEntryItem = tier.CurrentProvider.Items[ ( int ) dsdbm_items_main.DSDBM_LOG_ENTRIES ];
                     for ( int i = 1; i <= logEntryItem.RecordCount; i++ )
                     {
                         if ( logEntryItem.Fields[ "DSDBM_LOG_ENTITY_REFERENCE" ].get_ValueLong ( i ) != recordId - 1 )
@@ -254,11 +254,11 @@ namespace Tiers.Tx9100
             // is newest and record 6 is written. Past MaxRecords the log wraps to record 1, so it
             // acts as a ring.
             var recordId = tier.CurrentProvider.Items[ ( int ) dsdbm_items_main.DSDBM_LAST_ENTITIES_ENTRY ].Fields [ "DSDBM_LAST_LOG_ENTRY" ].get_ValueLong ( 1 ) + 1 + 1;
-            if ( recordId > tier.CurrentProvider.Items[ ( int ) dsdbm_items_main.DSDBM_LOG ].MaxRecords )
+            if ( recordId > tier.CurrentProvider.Items[ ( int ) dsdbm_items_main.DSDBM_LOG_ENTRIES ].MaxRecords )
             {
                 recordId = 1;
             }
-            var logItem = tier.CurrentProvider.Items [ ( int ) dsdbm_items_main.DSDBM_LOG ];
+            var logItem = tier.CurrentProvider.Items [ ( int ) dsdbm_items_main.DSDBM_LOG_ENTRIES ];
             logItem.Fields[ "DSDBM_LOG_ENTITY_REFERENCE" ].set_ValueLong ( recordId, entityId );
             logItem.Fields [ "DSDBM_LOG_ENTRY_TYPE" ].set_ValueLong ( recordId, ( int ) entryType );
             logItem.Fields [ "DSDBM_LOG_ENTRY_DATA" ].set_ValueNumList ( recordId, entryDataVector );
@@ -283,7 +283,7 @@ namespace Tiers.Tx9100
             {
                 ProcessLogEntry ( tier, i );
             }
-            for ( var i = provider.Items[ ( int ) dsdbm_items_main.DSDBM_LOG ].MaxRecords; i >= lastLogIndex + 1; i-- )
+            for ( var i = provider.Items[ ( int ) dsdbm_items_main.DSDBM_LOG_ENTRIES ].MaxRecords; i >= lastLogIndex + 1; i-- )
             {
                 ProcessLogEntry ( tier, i );
             }
@@ -291,7 +291,7 @@ namespace Tiers.Tx9100
 
         private void ProcessLogEntry ( ITier tier, int index )
         {
-            var logItem = tier.CurrentProvider.Items[ ( int ) dsdbm_items_main.DSDBM_LOG ];
+            var logItem = tier.CurrentProvider.Items[ ( int ) dsdbm_items_main.DSDBM_LOG_ENTRIES ];
             // Data layout by type: a key source entry is a 4-byte LE serial plus a 2-byte LE
             // profile; a zeroized entry is a 2-byte LE profile.
             var data = logItem.Fields [ "DSDBM_LOG_ENTRY_DATA" ].get_ValueNumList ( index );
@@ -343,7 +343,7 @@ namespace Tiers.Tx9100
         private void AddVirtualLogEntry ( ITier tier, int index, string data )
         {
             var pcaLog = tier.CurrentProvider.Items [ ( int ) dsdbm_items_main.DSDBM_PCA_LOG ];
-            var dsdbmLog = tier.CurrentProvider.Items[ ( int ) dsdbm_items_main.DSDBM_LOG ];
+            var dsdbmLog = tier.CurrentProvider.Items[ ( int ) dsdbm_items_main.DSDBM_LOG_ENTRIES ];
             var dsdbmLogEntity = tier.CurrentProvider.Items[ ( int ) dsdbm_items_main.DSDBM_LOG_ENTITY ];
             var pcaLogRecord = pcaLog.AddRecord ( );
             var timestamp = new DateTime ( dsdbmLog.Fields[ "DSDBM_LOG_ENTRY_YEAR" ].get_ValueLong ( index ),

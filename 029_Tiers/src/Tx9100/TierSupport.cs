@@ -76,9 +76,11 @@ namespace Tiers.Tx9100
             BackwardsCompatibility = new BackwardsCompatibilitySupport(ProgrammableIO);
             Encryption = new Encryption(BackwardsCompatibility);
             Gps = new Tiers.T8200.Gps(AlphaLabelUtil, BackwardsCompatibility);
-            // RadioFunctions, MptDmrTrunkedNetworks and StatusListNetworkControl are created
-            // inline and not kept in a property, so no other code here can reach them.
-            Audio = new Audio(BackwardsCompatibility, KeySettings, Menu, new RadioFunctions());
+            // MptDmrTrunkedNetworks and StatusListNetworkControl are created inline and not kept
+            // in a property. RadioFunctions is kept in a local so the instance Audio is given is
+            // the one registered below (Audio's post-read runs after its post-read).
+            var radioFunctions = new RadioFunctions();
+            Audio = new Audio(BackwardsCompatibility, KeySettings, Menu, radioFunctions);
             Emergency = new Emergency(BackwardsCompatibility, ChannelProfile, Gps, KeySettings);
             LoneWorker = new LoneWorker(BackwardsCompatibility, KeySettings, Menu, new MptDmrTrunkedNetworks(), new StatusListNetworkControl());
             Zones = new Zones(BackwardsCompatibility);
@@ -114,6 +116,7 @@ namespace Tiers.Tx9100
             TierHooks.AddFeatureModule(new Tiers.Common.SecurityPinCode());
             TierHooks.AddFeatureModule(ProgrammableIO);
             TierHooks.AddFeatureModule(Audio);
+            TierHooks.AddFeatureModule(radioFunctions);
             TierHooks.AddFeatureModule(Tones);
             TierHooks.AddFeatureModule(LoneWorker);
             TierHooks.AddFeatureModule(NetworkAddressTranslation);

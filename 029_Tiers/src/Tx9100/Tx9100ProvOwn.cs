@@ -296,6 +296,9 @@ namespace Tiers.Tx9100
 
             if (_primaryTier is Tx9100Tier)
             {
+                // The channel ID lists run after the global key post-read, so it must be among
+                // the handlers; a Tx9400 tier adds its own.
+                extraHandlers.AddAfter(Method.Id<IEncryption>(TierSupportHelpers.Support(provider).Encryption, e => e.PostReadProcessingGlobalKey(provider)));
                 TierSupportHelpers.Support(provider).TierHooks.HandlePostReadProcessing(_primaryTier, extraHandlers);
             }
         }
@@ -331,6 +334,7 @@ namespace Tiers.Tx9100
 
             if (_primaryTier is Tx9100Tier)
             {
+                extraHandlers.AddAfter(Method.Id<IEncryption>(TierSupportHelpers.Support(provider).Encryption, e => e.PreWriteProcessingGlobalKey(provider)));
                 TierSupportHelpers.Support(provider).TierHooks.HandlePreWriteProcessing(_primaryTier, extraHandlers);
             }
         }

@@ -364,6 +364,35 @@ namespace Transformer
 
         bool IsExpiredTrunkingKeyAttached();
 
+        /// <summary>
+        /// Opens the database view of the current tier's data, with parentForm as its owner.
+        /// </summary>
+        void RequestDatabaseForm(object parentForm);
+
+        /// <summary>
+        /// Writes the current tier's quick reference card for the device (a DeviceId) as a PDF.
+        /// </summary>
+        bool GenerateQuickRefCard(string fileName, int deviceId);
+
+        bool ResetToDefaultByUIID(string uiid, int recordNumber);
+
+        /// <summary>
+        /// Each menu label id (as text) with its default menu string in the UI's language.
+        /// </summary>
+        IDictionary<string, string> GetMenuLookupForUICulture();
+
+        bool HideMenu(Garteno.DataSchema.dsdbm_items_head menuItem, int record);
+
+        /// <summary>
+        /// The trunking keys connected; the hidden KeyMemo column is what the two methods below
+        /// take to name a key.
+        /// </summary>
+        System.Data.DataTable GetConnectedTrunkingKeysInformation();
+
+        System.Data.DataTable GetTrunkingKeyRestrictions(object memo, string uiid);
+
+        System.Data.DataTable GetTrunkingKeySystemIdentitiesTable(object memo);
+
         #endregion
     }
 }

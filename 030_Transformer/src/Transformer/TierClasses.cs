@@ -19,11 +19,17 @@ namespace Transformer
             { TierType.TM8100, new[] { "Tiers.T8100.T8100Tier" } },
             { TierType.TM8000, new[] { "Tiers.T8100.T8100Tier" } },
             { TierType.T8100, new[] { "Tiers.T8100.T8100Tier" } },
-            { TierType.T5300, new[] { "Tiers.T8100.T8100Tier" } },
+            // The T5300 tier (Tx9100's delegate for every model but TxM9000) is not in this build;
+            // T8200 stands in for it: the tiers above it order steps after T8200ProvOwn's
+            // post-read and pre-write steps (TxDmr.TrunkedNetworks), so T8200 must be below them.
+            { TierType.T5300, new[] { "Tiers.T8200.T8200Tier" } },
             { TierType.Tx9100, new[] { "Tiers.Tx9100.Tx9100Tier" } },
             { TierType.TxP25Phase1, new[] { "Tiers.Tx9100.Tx9100Tier" } },
             { TierType.TxP25Phase2, new[] { "Tiers.Tx9400.Tx9400Tier", "Tiers.Tx9100.Tx9100Tier" } },
-            { TierType.TxDmr, new[] { "Tiers.TxDmr.TxDmrTier", "Tiers.Tx9400.Tx9400Tier" } },
+            // DMR builds on the conventional/MPT tier: T8200 serves the DMR fields and virtual
+            // fields (IsDmr branches, TxDmr support), and TxDmr and Tx9400 queue the same
+            // post-read and pre-write steps, so Tx9400 is not below TxDmr.
+            { TierType.TxDmr, new[] { "Tiers.TxDmr.TxDmrTier", "Tiers.T8200.T8200Tier" } },
             { TierType.TxMulti, new[] { "Tiers.TxMulti.TxMultiTier" } },
             { TierType.Tx9480, new[] { "Tiers.TxTriMode.TxTriModeTier" } },
             { TierType.TmaPrinefen, new[] { "Tiers.CalTmaPrinefen.CalTmaPrinefenTier" } },
@@ -43,11 +49,11 @@ namespace Transformer
             { TierType.Tier2_P25Phase2_TpgBanded, new[] { "Tiers.Tx9400.Tx9400Tier", "Tiers.Tx9100.Tx9100Tier" } },
             { TierType.Tier2_P25Phase2_TphBanded, new[] { "Tiers.Tx9400.Tx9400Tier", "Tiers.Tx9100.Tx9100Tier" } },
             { TierType.Tier2_P25Phase2_TmcBanded, new[] { "Tiers.Tx9400.Tx9400Tier", "Tiers.Tx9100.Tx9100Tier" } },
-            { TierType.Tier2_DMR_TmbWB, new[] { "Tiers.TxDmr.TxDmrTier", "Tiers.Tx9400.Tx9400Tier" } },
-            { TierType.Tier2_DMR_TpdWB, new[] { "Tiers.TxDmr.TxDmrTier", "Tiers.Tx9400.Tx9400Tier" } },
-            { TierType.Tier2_DMR_TpgWB, new[] { "Tiers.TxDmr.TxDmrTier", "Tiers.Tx9400.Tx9400Tier" } },
-            { TierType.Tier2_DMR_TphWB, new[] { "Tiers.TxDmr.TxDmrTier", "Tiers.Tx9400.Tx9400Tier" } },
-            { TierType.Tier2_DMR_TmcWB, new[] { "Tiers.TxDmr.TxDmrTier", "Tiers.Tx9400.Tx9400Tier" } },
+            { TierType.Tier2_DMR_TmbWB, new[] { "Tiers.TxDmr.TxDmrTier", "Tiers.T8200.T8200Tier" } },
+            { TierType.Tier2_DMR_TpdWB, new[] { "Tiers.TxDmr.TxDmrTier", "Tiers.T8200.T8200Tier" } },
+            { TierType.Tier2_DMR_TpgWB, new[] { "Tiers.TxDmr.TxDmrTier", "Tiers.T8200.T8200Tier" } },
+            { TierType.Tier2_DMR_TphWB, new[] { "Tiers.TxDmr.TxDmrTier", "Tiers.T8200.T8200Tier" } },
+            { TierType.Tier2_DMR_TmcWB, new[] { "Tiers.TxDmr.TxDmrTier", "Tiers.T8200.T8200Tier" } },
             { TierType.Tier3_TM9X00PortMobile, new[] { "Tiers.TxMulti.TxMultiTier" } },
             { TierType.Tier3_TP9X00Port, new[] { "Tiers.TxMulti.TxMultiTier" } },
         };
@@ -61,7 +67,7 @@ namespace Transformer
             var classes = ClassesOf(tierType);
             for (int i = 0; i < classes.Count; i++)
             {
-                if (!chain.Contains(classes[i]) || i == classes.Count - 1 && classes.Count > 1)
+                if (!chain.Contains(classes[i]) || i == classes.Count - 1)
                 {
                     return classes[i];
                 }

@@ -697,7 +697,10 @@ namespace Transformer
 
         public TierItemConfiguration GetTierItemConfigurationByItemId(IProvider provider, int itemId)
         {
-            return GetTier().ProviderOwner.GetItemConfigurationByItemId(provider, itemId);
+            // The provider's own tier answers: a transfer loads the destination while another
+            // tier is current, and the item keeps the configuration it got first.
+            ITier tier;
+            return (tiers.TryGetValue(provider.TierType, out tier) ? tier : GetTier()).ProviderOwner.GetItemConfigurationByItemId(provider, itemId);
         }
 
         /// <summary>

@@ -40,6 +40,11 @@ namespace Transformer
             {
                 return false;
             }
+            // The grid reads the table's cells by column index: one column per UIID, in order.
+            foreach (var uiid in uiids.Where(u => !values.Columns.Contains(u)))
+            {
+                values.Columns.Add(uiid);
+            }
             var records = recordNumber > 0 ? new[] { recordNumber } : Enumerable.Range(1, GetRecordCountByUIID(uiids[0])).ToArray();
             foreach (var record in records)
             {
@@ -79,16 +84,16 @@ namespace Transformer
         }
 
         /// <summary>
-        /// The record of the item whose fields hold the values; 0 when none does.
+        /// The record of the item whose fields hold the values; -1 when none does (or no such item).
         /// </summary>
         public int GetRecordNumberByMatch(int itemId, string[] fields, object[] values)
         {
             var provider = tierInfo.CurrentVersion.Provider;
             if (!provider.Items.Exists(itemId))
             {
-                return 0;
+                return -1;
             }
-            return Math.Max(0, provider.Items[itemId].FindMatch(fields, values, MatchType.First));
+            return provider.Items[itemId].FindMatch(fields, values, MatchType.First);
         }
 
         /// <summary>

@@ -1,0 +1,169 @@
+using System;
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The options that work on a radio, each run through the program's Interface against the
+    /// stand-in radio on a loopback port.
+    /// </summary>
+    public class RadioOptionTests : IDisposable
+    {
+        private const string Serial = "1234567";
+        // A single-record field with two choices (0 and 1).
+        private const string ChoiceUiid = "ResetOnError";
+        // Call queuing: any value but 4 (disabled) needs the queuing feature's licence.
+        private const string QueuingUiid = "DSDBM_CALL_QUEUING";
+
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "radio_" + Guid.NewGuid().ToString("N"));
+
+        public RadioOptionTests()
+        {
+            Directory.CreateDirectory(_folder);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_folder, true);
+        }
+
+        private string PathOf(string name)
+        {
+            return Path.Combine(_folder, name);
+        }
+
+        private static CliRun Ok(params string[] args)
+        {
+            var run = CliRun.Of(args);
+            Assert.True(run.ExitCode == 0, string.Join(" ", args) + Environment.NewLine + run);
+            return run;
+        }
+
+        /// <summary>
+        /// A configuration file of the defaults with the choice field set to 1, needing no
+        /// licensed feature.
+        /// </summary>
+        private string ChangedConfiguration()
+        {
+            var file = PathOf("changed.cfg");
+            Ok("-SETTAG", ChoiceUiid, "1", "1", "-SETTAG", QueuingUiid, "4", "1", "-S", file);
+            return file;
+        }
+
+        /// <summary>
+        /// The stand-in radio holding the changed configuration.
+        /// </summary>
+        private CliRadio ConfiguredRadio()
+        {
+            return new CliRadio("--serial", Serial, "--image", ChangedConfiguration());
+        }
+
+        [Fact]
+        public void Interrogate_PrintsTheRadio()
+        {
+            using (var radio = new CliRadio("--serial", Serial))
+            {
+                Assert.Contains("Device 0: TM8200,", Ok("-C", radio.Address, "-I").Output);
+            }
+        }
+
+        [Fact]
+        public void ReadThenSave_SavesWhatTheRadioHolds()
+        {
+            using (var radio = ConfiguredRadio())
+            {
+                var read = PathOf("read.cfg");
+                Ok("-C", radio.Address, "-R", "-S", read);
+                Assert.Contains("Value:1", Ok("-L", read, "-GETTAG", ChoiceUiid, "1").Output);
+            }
+        }
+
+        [Fact]
+        public void ReadAndSaveRaw_WritesTheRadiosData()
+        {
+            using (var radio = ConfiguredRadio())
+            {
+                var raw = PathOf("raw.cfg");
+                Ok("-C", radio.Address, "-RS", raw);
+                Assert.True(new FileInfo(raw).Length > 0);
+            }
+        }
+
+        [Fact]
+        public void ReadAndClearErrors_PrintsTheRadiosLog()
+        {
+            using (var radio = ConfiguredRadio())
+            {
+                Assert.Contains(Serial, Ok("-C", radio.Address, "-READANDCLEARERRORS").Output);
+            }
+        }
+
+        [Fact]
+        public void ProgramFromAFile_IsReadBack()
+        {
+            // A radio as it leaves the factory: programming gives it the file's configuration.
+            using (var radio = new CliRadio("--serial", Serial))
+            {
+                Ok("-C", radio.Address, "-L", ChangedConfiguration(), "-P");
+                Assert.Contains("Value:1", Ok("-C", radio.Address, "-R", "-GETTAG", ChoiceUiid, "1").Output);
+            }
+        }
+
+        [Fact]
+        public void ProgramNeedingAnUnlicensedFeature_IsRefused()
+        {
+            // Call queuing is on in the defaults; the radio holds no licence for it, so nothing
+            // is programmed and the radio still has no configuration to read.
+            var file = PathOf("queuing.cfg");
+            Ok("-SETTAG", QueuingUiid, "0", "1", "-S", file);
+            using (var radio = new CliRadio("--serial", Serial))
+            {
+                var program = CliRun.Of("-C", radio.Address, "-L", file, "-P");
+                Assert.True(program.ExitCode == (int)CommandLineInterface.ExitCode.IOError, program.ToString());
+                Assert.Equal((int)CommandLineInterface.ExitCode.IOError, CliRun.Of("-C", radio.Address, "-R").ExitCode);
+            }
+        }
+
+        [Fact]
+        public void ReadEnabledFeatures_ListsNoneWithoutALicence()
+        {
+            using (var radio = ConfiguredRadio())
+            {
+                var run = Ok("-C", radio.Address, "-RF");
+                var lines = run.Output.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                var header = Array.IndexOf(lines, CommandLineInterface.Properties.Resources.EnabledFeatures);
+                Assert.True(header >= 0, run.ToString());
+                Assert.Empty(lines.Skip(header + 1));
+            }
+        }
+
+        [Fact]
+        public void EnableFeatures_IsRefusedWithoutALicence()
+        {
+            using (var radio = ConfiguredRadio())
+            {
+                // A key file for this radio in the key's form whose code is no licence: the radio
+                // refuses it.
+                var keys = Path.Combine(_folder, "keys");
+                Directory.CreateDirectory(keys);
+                File.WriteAllText(Path.Combine(keys, Serial + "_0_0.key"), "TTTT-TTTT-TTTT-TTTT-TTTT-TT");
+                var run = CliRun.Of("-C", radio.Address, "-EF", keys);
+                Assert.True(run.ExitCode == (int)CommandLineInterface.ExitCode.ApplicationError, run.ToString());
+                Assert.Contains(Serial + "_0_0.key", run.Error);
+            }
+        }
+
+        [Fact]
+        public void RadioTaskWithoutAPort_RunsNoTask()
+        {
+            // The check comes before any task, so the save queued ahead of the read is not run.
+            var file = PathOf("not-saved.cfg");
+            var run = CliRun.Of("-S", file, "-R");
+            Assert.Equal((int)CommandLineInterface.ExitCode.NoCommPortSpecified, run.ExitCode);
+            Assert.Contains("(-C)", run.Error);
+            Assert.False(File.Exists(file));
+        }
+    }
+}

@@ -1,0 +1,224 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Transformer;
+using Types;
+using UI;
+using XpaCore;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Issue 14: the menu jobs of the main window (006), each through its handler, with the main
+    /// window made as Program.Main makes it (see MainFormTests) and the stand-in programming radio
+    /// reached through the COM port setting (tcp://127.0.0.1:PORT). A dialog a handler shows is
+    /// seen and closed from a timer that ticks in the dialog's own message loop; transformer
+    /// messages are answered by silent mode and recorded from the NotifyUser event. Needs a
+    /// display (xvfb-run).
+    /// </summary>
+    public class MainFormMenuTests : IDisposable
+    {
+        private static readonly string RadioExe = "/work/main/stubs/ProgrammingRadio/bin/Debug/ProgrammingRadio.exe";
+
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "menu_" + Guid.NewGuid().ToString("N"));
+        private readonly TransformerCore _transformer;
+        private readonly MainForm _mainForm;
+        private readonly List<string> _messages = new List<string>();
+        private readonly List<string> _faults = new List<string>();
+        private Process _radio;
+
+        public MainFormMenuTests()
+        {
+            Directory.CreateDirectory(_folder);
+            Application.ThreadException += OnThreadException;
+            _transformer = new TransformerCore(new DatFilePath { RadioAssemblyPath = "RadioAssemblyData" }, CommonGlobals.ApplicationVersion);
+            ProjectGlobals.TransformerInterface = _transformer;
+            _mainForm = new MainForm(_transformer);
+            _mainForm.SilentMode = SilentMode.EnabledDeclinePrompts;
+            _transformer.NotifyUser += (sender, e) => _messages.Add(e.Prompt);
+            _mainForm.Show();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            Application.ThreadException -= OnThreadException;
+            _mainForm.Dispose();
+            _transformer.Dispose();
+            if (_radio != null)
+            {
+                _radio.Kill();
+                _radio.Dispose();
+            }
+            Directory.Delete(_folder, true);
+        }
+
+        private void OnThreadException(object sender, ThreadExceptionEventArgs e)
+        {
+            _faults.Add(e.Exception.GetType().Name + ": " + e.Exception.Message + Environment.NewLine + e.Exception.StackTrace);
+        }
+
+        /// <summary>
+        /// Starts the stand-in radio and points the COM port setting at it, as the port drop-down
+        /// does.
+        /// </summary>
+        private void ConnectRadio()
+        {
+            _radio = Process.Start(new ProcessStartInfo("mono", RadioExe + " --port 0")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            });
+            string line = _radio.StandardOutput.ReadLine();
+            Assert.StartsWith("LISTENING ", line);
+            // The stand-in logs each request: its output is drained so that it never blocks.
+            var output = _radio.StandardOutput;
+            new Thread(() => output.ReadToEnd()) { IsBackground = true }.Start();
+            UI.Properties.Settings.Default.CommPort = "tcp://127.0.0.1:" + line.Substring("LISTENING ".Length).Trim();
+            Call("SaveAndRefreshSettings");
+        }
+
+        private object Call(string handler, params object[] arguments)
+        {
+            var method = typeof(MainForm).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .First(m => m.Name == handler && m.GetParameters().Length == arguments.Length);
+            var result = method.Invoke(_mainForm, arguments);
+            Application.DoEvents();
+            return result;
+        }
+
+        private void Click(string handler)
+        {
+            Call(handler, _mainForm, EventArgs.Empty);
+        }
+
+        private static string Texts(Control control)
+        {
+            return control.Text + " " + string.Join(" ", control.Controls.Cast<Control>().Select(Texts));
+        }
+
+        /// <summary>
+        /// Runs the handler; every dialog it shows is recorded (type and texts) and closed: a
+        /// progress dialog once its OK button shows (it closes itself otherwise).
+        /// </summary>
+        private List<string> ClickAndCloseDialogs(string handler)
+        {
+            var seen = new List<string>();
+            var stopwatch = Stopwatch.StartNew();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    if (Environment.GetEnvironmentVariable("MENU_TRACE") != null)
+                    {
+                        File.AppendAllText(Environment.GetEnvironmentVariable("MENU_TRACE"), stopwatch.Elapsed + " " + string.Join(" | ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Modal ? "(modal) " : " ") + Texts(f))) + Environment.NewLine);
+                    }
+                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f != _mainForm && f.Visible && f.Modal).ToList())
+                    {
+                        var progress = form as ProgressInfo;
+                        if (progress != null)
+                        {
+                            var ok = (Button)typeof(ProgressInfo).GetField("cmdOK", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(progress);
+                            if (!ok.Visible && stopwatch.Elapsed < TimeSpan.FromSeconds(90))
+                            {
+                                continue;
+                            }
+                        }
+                        seen.Add(form.GetType().Name + ": " + Texts(form));
+                        form.DialogResult = DialogResult.Cancel;
+                    }
+                };
+                timer.Start();
+                Click(handler);
+            }
+            return seen;
+        }
+
+        private void AssertNoFaults()
+        {
+            Assert.True(_faults.Count == 0, string.Join(Environment.NewLine, _faults));
+        }
+
+        [Fact]
+        public void InterrogateShowsTheRadioDetails()
+        {
+            ConnectRadio();
+
+            var dialogs = ClickAndCloseDialogs("mnuInterrogateRadio_Click");
+
+            AssertNoFaults();
+            Assert.True(_messages.Count == 0, string.Join(Environment.NewLine, _messages));
+            Assert.Contains(dialogs, d => d.StartsWith("ProgressInfo") && d.Contains("TM8200"));
+        }
+
+        [Fact]
+        public void TransferMovesTheDataToAnotherModel()
+        {
+            Assert.True(_transformer.SetValueByUIID("ResetOnError", 1, 1));
+
+            Call("mnuItemsTransfer_Click", new ToolStripMenuItem { Tag = TierType.TM9000 }, EventArgs.Empty);
+
+            AssertNoFaults();
+            Assert.Equal(TierType.TM9000, _transformer.TierType);
+            Assert.Equal(1, Convert.ToInt32(_transformer.GetValueByUIID("ResetOnError", 1)));
+        }
+
+        [Fact]
+        public void ToolsAndHelpDialogsOpen()
+        {
+            var expected = new Dictionary<string, string>
+            {
+                { "mnuOptions_Click", "Preferences" },
+                { "mnuGenerateDataFiles_Click", "GenerateDataFiles" },
+                { "mnuConfigureFleet_Click", "ConfigureFleet" },
+                { "mnuAbout_Click", "About" },
+            };
+            foreach (var menu in expected)
+            {
+                var dialogs = ClickAndCloseDialogs(menu.Key);
+                Assert.True(dialogs.Any(d => d.StartsWith(menu.Value + ":")), menu.Key + ": " + string.Join(" | ", dialogs) + string.Join(Environment.NewLine, _faults));
+            }
+            AssertNoFaults();
+        }
+
+        [Fact]
+        public void DatabaseMenuOpensTheDatabaseViewer()
+        {
+            var before = Application.OpenForms.Cast<Form>().ToList();
+
+            var dialogs = ClickAndCloseDialogs("mnuDatabase_Click");
+
+            AssertNoFaults();
+            var opened = Application.OpenForms.Cast<Form>().Except(before).Select(f => f.GetType().FullName).Concat(dialogs).ToList();
+            Assert.True(opened.Any(), "no window opened");
+            foreach (var form in Application.OpenForms.Cast<Form>().Except(before).ToList())
+            {
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// Nothing listens on the port set: reading the radio stops with the transformer's
+        /// message that the port cannot be opened, and the model's values stay.
+        /// </summary>
+        [Fact]
+        public void ReadWithoutARadioTellsThePortCannotBeOpened()
+        {
+            UI.Properties.Settings.Default.CommPort = "tcp://127.0.0.1:1";
+            Call("SaveAndRefreshSettings");
+            Assert.True(_transformer.SetValueByUIID("ResetOnError", 1, 1));
+
+            var dialogs = ClickAndCloseDialogs("mnuReadRadio_Click");
+
+            AssertNoFaults();
+            Assert.Contains(_messages.Concat(dialogs), m => m.Contains("Cannot open Comm Port"));
+            Assert.Equal(1, Convert.ToInt32(_transformer.GetValueByUIID("ResetOnError", 1)));
+        }
+    }
+}

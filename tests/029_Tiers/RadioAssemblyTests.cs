@@ -1,0 +1,62 @@
+using System;
+using System.IO;
+using CommandLineInterface;
+using Types;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The radio assembly tier (TMB_Assembly, from the RadioAssemblyData folder) as the command
+    /// line reaches it: -A TMB_Assembly, then -SETTAG/-GETTAG/-S/-L.
+    /// </summary>
+    public class RadioAssemblyTests : IDisposable
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "ra_" + Guid.NewGuid().ToString("N"));
+
+        public RadioAssemblyTests()
+        {
+            Directory.CreateDirectory(_folder);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_folder, true);
+        }
+
+        private static TransformerFacade Start()
+        {
+            return new TransformerFacade(new DatFilePath { PrimaryDatFilePath = string.Empty, RadioAssemblyPath = "RadioAssemblyData" }, "TMB_Assembly");
+        }
+
+        [Fact]
+        public void AssemblyValueIsSetSavedAndLoadedBack()
+        {
+            var file = Path.Combine(_folder, "assembly.tmb");
+            using (var facade = Start())
+            {
+                Assert.Equal("0", facade.GetValue("DSDBM_SPEAKER_TYPE", 1));
+                Assert.True(facade.SetValue("DSDBM_CHASSIS_SERIAL_NUMBER", 1, "12345"));
+                facade.SaveFile(file);
+            }
+
+            using (var facade = Start())
+            {
+                facade.LoadFile(file, string.Empty);
+                Assert.Equal("12345", facade.GetValue("DSDBM_CHASSIS_SERIAL_NUMBER", 1));
+            }
+        }
+
+        [Fact]
+        public void SpeakerTypeIsRefusedOnAnAssemblyThatIsNeitherMobileNorTpd()
+        {
+            using (var facade = Start())
+            {
+                // RadioAssemblyFeature.ValidateSpeakerType: the TMB assembly is not a mobile, TPG,
+                // TPH or TPD tier, so every speaker type is refused and the value stays.
+                Assert.Throws<ApplicationException>(() => facade.SetValue("DSDBM_SPEAKER_TYPE", 1, "1"));
+                Assert.Equal("0", facade.GetValue("DSDBM_SPEAKER_TYPE", 1));
+            }
+        }
+    }
+}

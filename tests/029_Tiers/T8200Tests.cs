@@ -1,0 +1,118 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Transformer;
+using Types;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The TM8200 tier (T8200 over T8100) on the shipped data, as the engine drives it: combo
+    /// lists, transforms to and from the screen, validations, records added and deleted, and the
+    /// licence check before programming.
+    /// </summary>
+    public class T8200Tests : IDisposable
+    {
+        private readonly TransformerCore _core;
+        private readonly ITier _tier;
+
+        public T8200Tests()
+        {
+            _core = new TransformerCore(new DatFilePath { PrimaryDatFilePath = string.Empty, RadioAssemblyPath = "RadioAssemblyData" }, "1.0");
+            Assert.True(_core.RequestTierChange(TierType.TM8200));
+            // The engine keeps the tier it made current to itself.
+            _tier = (ITier)typeof(TransformerCore).GetMethod("GetTier", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(_core, new object[] { null, true });
+        }
+
+        public void Dispose()
+        {
+            _core.Dispose();
+        }
+
+        [Fact]
+        public void ADataChannelZoneComboShowsTheChannelsDataType()
+        {
+            // The zone of a data channel is only chosen for a data channel; a channel of the
+            // default type shows that type instead of zones.
+            var combo = _core.GetComboItemsByUiid("DSDBM_CHANNEL_DATA_CHANNEL_ZONE_ID", 1);
+            Assert.Single(combo.Keys);
+        }
+
+        [Fact]
+        public void TheSingleInBandToneStateGoesToAndFromTheScreen()
+        {
+            var provider = _tier.CurrentProvider;
+            var item = provider.Items[(int)Garteno.DataSchema.dsdbm_items_main.DSDBM_SINGLE_IN_BAND_TONE];
+            var record = item.AddRecord();
+            var enabled = item.Fields["SIBTEnabled"];
+
+            // The radio keeps the tone's bit position; the screen shows on and remembers it.
+            item.Fields["SIBTRawEnabled"].set_ValueLong(record, 3);
+            _tier.ProviderOwner.TransformToUI(provider, enabled, record);
+            Assert.Equal(1, enabled.get_ValueLong(record));
+            Assert.Equal(3, item.Fields["SIBTTonePosition"].get_ValueLong(record));
+
+            // Turned off on the screen, the radio gets no position; on again, the remembered one.
+            enabled.set_ValueLong(record, 0);
+            _tier.ProviderOwner.TransformFromUI(provider, enabled, record);
+            Assert.Equal(0, item.Fields["SIBTRawEnabled"].get_ValueLong(record));
+            enabled.set_ValueLong(record, 1);
+            _tier.ProviderOwner.TransformFromUI(provider, enabled, record);
+            Assert.Equal(3, item.Fields["SIBTRawEnabled"].get_ValueLong(record));
+        }
+
+        [Fact]
+        public void AZoneLabelInUseIsRefused()
+        {
+            int record = 0;
+            Assert.True(_core.AddRecordByUIID("DSDBM_ZONE_LABEL", "Zones", ref record));
+            Assert.True(_core.SetValueByUIID("DSDBM_ZONE_LABEL", "North", 1));
+            Assert.False(_core.SetValueByUIID("DSDBM_ZONE_LABEL", "North", 2));
+            Assert.True(_core.SetValueByUIID("DSDBM_ZONE_LABEL", "South", 2));
+        }
+
+        [Fact]
+        public void TheChannelsFormValidatesOnTheDefaults()
+        {
+            Assert.True(_core.FormValidationByFormName("USRCTLCHANNELS", FormValidationType.FormClosing));
+        }
+
+        [Fact]
+        public void AZoneIsAddedWithItsIdAndDeletedAgain()
+        {
+            int record = 0;
+            Assert.True(_core.AddRecordByUIID("DSDBM_ZONE_LABEL", "Zones", ref record));
+            Assert.Equal(2, _core.GetRecordCountByUIID("DSDBM_ZONE_LABEL"));
+            // The add hook gives the new zone the next zone id.
+            Assert.Equal(2, Convert.ToInt32(_core.GetValueByUIID("DSDBM_ZONE_ID", 2)));
+
+            Assert.True(_core.DeleteRecordsByUIID("DSDBM_ZONE_LABEL", "Zones", new[] { 2 }));
+            Assert.Equal(1, _core.GetRecordCountByUIID("DSDBM_ZONE_LABEL"));
+        }
+
+        [Fact]
+        public void ProgrammingStopsOnAFeatureTheRadioHasNoLicenceFor()
+        {
+            // This radio holds no licence at all; lone worker needs the site monitor licence.
+            var radio = new DataProvider.RadioInfo
+            {
+                ProgTierType = TierType.TM8200,
+                DatabaseVersion = "0001",
+                EnabledFeatureCodes = new int[0],
+            };
+            var target = (IProviderReader<IPartitionReader>)_tier.CurrentProvider;
+            var before = _tier.Validator.RunPreProgramValidation(target, radio).Count(r => !r.Successful);
+
+            Assert.True(_core.SetValueByUIID("DSDBM_LONEWORKER_STARTUP", 1, 1));
+            var after = _tier.Validator.RunPreProgramValidation(target, radio).Count(r => !r.Successful);
+            Assert.Equal(before + 1, after);
+
+            // With every feature licensed nothing stops the programming.
+            radio.EnabledFeatureCodes = new[] { int.MaxValue };
+            Assert.All(_tier.Validator.RunPreProgramValidation(target, radio), r => Assert.True(r.Successful, r.ErrorMessage));
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using System;
+using System.IO;
+using CommandLineInterface;
+using Types;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The P25 phase 1 tier (TM9000: Tx9100 over T8100) as the command line reaches it:
+    /// -A TM9000, then -SETTAG/-GETTAG/-S/-L.
+    /// </summary>
+    public class Tx9100Tests : IDisposable
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "tx91_" + Guid.NewGuid().ToString("N"));
+
+        public Tx9100Tests()
+        {
+            Directory.CreateDirectory(_folder);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_folder, true);
+        }
+
+        private static TransformerFacade Start()
+        {
+            return new TransformerFacade(new DatFilePath { PrimaryDatFilePath = string.Empty, RadioAssemblyPath = "RadioAssemblyData" }, "TM9000");
+        }
+
+        [Fact]
+        public void ValueIsSetSavedAndLoadedBack()
+        {
+            var file = Path.Combine(_folder, "tm9000.cfg");
+            using (var facade = Start())
+            {
+                Assert.True(facade.SetValue("DSDBM_GLOBAL_SCANNING_THRESHOLD", 1, "5"));
+                facade.SaveFile(file);
+            }
+
+            using (var facade = Start())
+            {
+                facade.LoadFile(file, string.Empty);
+                Assert.Equal("5", facade.GetValue("DSDBM_GLOBAL_SCANNING_THRESHOLD", 1));
+            }
+        }
+
+        [Fact]
+        public void ZoneIdCannotBeEdited()
+        {
+            using (var facade = Start())
+            {
+                // Tx9100FieldValidation rejects every edit of a zone id.
+                Assert.Throws<ApplicationException>(() => facade.SetValue("DSDBM_ZONE_ID", 1, "3"));
+                Assert.Equal("1", facade.GetValue("DSDBM_ZONE_ID", 1));
+            }
+        }
+
+        [Fact]
+        public void GlobalKeyIdIsWrittenFromItsHexTextAndShownAsHexAfterLoading()
+        {
+            var file = Path.Combine(_folder, "key.cfg");
+            using (var facade = Start())
+            {
+                Assert.True(facade.SetValue("DSDBM_ENCRYPTION_GLOBAL_CKR", 1, "1"));
+                Assert.True(facade.SetValue("DSDBM_ENCRYPTION_GLOBAL_KEY_ID_HEX", 1, "001A"));
+                facade.SaveFile(file);
+            }
+
+            using (var facade = Start())
+            {
+                facade.LoadFile(file, string.Empty);
+                Assert.Equal("26", facade.GetValue("DSDBM_ENCRYPTION_GLOBAL_KEY_ID", 1));
+                Assert.Equal("001A", facade.GetValue("DSDBM_ENCRYPTION_GLOBAL_KEY_ID_HEX", 1));
+            }
+        }
+    }
+}

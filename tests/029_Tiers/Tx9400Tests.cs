@@ -1,0 +1,83 @@
+using System;
+using System.IO;
+using CommandLineInterface;
+using Types;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The P25 phase 2 tier (TM9400: Tx9400 over Tx9100 over T8100) as the command line reaches
+    /// it: -A TM9400, then -SETTAG/-GETTAG/-S/-L.
+    /// </summary>
+    public class Tx9400Tests : IDisposable
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "tx94_" + Guid.NewGuid().ToString("N"));
+
+        public Tx9400Tests()
+        {
+            Directory.CreateDirectory(_folder);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_folder, true);
+        }
+
+        private static TransformerFacade Start()
+        {
+            return new TransformerFacade(new DatFilePath { PrimaryDatFilePath = string.Empty, RadioAssemblyPath = "RadioAssemblyData" }, "TM9400");
+        }
+
+        [Fact]
+        public void ValueIsSetSavedAndLoadedBack()
+        {
+            var file = Path.Combine(_folder, "tm9400.cfg");
+            using (var facade = Start())
+            {
+                Assert.Equal("0", facade.GetValue("DSDBM_GLOBAL_SCANNING_THRESHOLD", 1));
+                Assert.True(facade.SetValue("DSDBM_GLOBAL_SCANNING_THRESHOLD", 1, "5"));
+                facade.SaveFile(file);
+            }
+
+            using (var facade = Start())
+            {
+                facade.LoadFile(file, string.Empty);
+                Assert.Equal("5", facade.GetValue("DSDBM_GLOBAL_SCANNING_THRESHOLD", 1));
+            }
+        }
+
+        [Fact]
+        public void GlobalKeyDataOfTheWrongLengthIsRejected()
+        {
+            using (var facade = Start())
+            {
+                // The global key fields are open once a global key reference is set.
+                Assert.True(facade.SetValue("DSDBM_ENCRYPTION_GLOBAL_CKR", 1, "1"));
+
+                // Tx9400FieldValidation: the key data must have the key type's length.
+                Assert.Throws<ApplicationException>(() => facade.SetValue("DSDBM_ENCRYPTION_GLOBAL_KEY_DATA_VIRTUAL", 1, "12"));
+                Assert.Equal(string.Empty, facade.GetValue("DSDBM_ENCRYPTION_GLOBAL_KEY_DATA_VIRTUAL", 1));
+            }
+        }
+
+        [Fact]
+        public void GlobalKeyIdIsWrittenFromItsHexTextAndShownAsHexAfterLoading()
+        {
+            var file = Path.Combine(_folder, "key.cfg");
+            using (var facade = Start())
+            {
+                Assert.True(facade.SetValue("DSDBM_ENCRYPTION_GLOBAL_CKR", 1, "1"));
+                Assert.True(facade.SetValue("DSDBM_ENCRYPTION_GLOBAL_KEY_ID_HEX", 1, "001A"));
+                facade.SaveFile(file);
+            }
+
+            using (var facade = Start())
+            {
+                facade.LoadFile(file, string.Empty);
+                Assert.Equal("26", facade.GetValue("DSDBM_ENCRYPTION_GLOBAL_KEY_ID", 1));
+                Assert.Equal("001A", facade.GetValue("DSDBM_ENCRYPTION_GLOBAL_KEY_ID_HEX", 1));
+            }
+        }
+    }
+}

@@ -1,0 +1,86 @@
+using System;
+using System.IO;
+using CommandLineInterface;
+using Types;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The DMR tier (TxDmr, here its TM9300 model) as the command line reaches it: -A TM9300, then
+    /// -S/-L/-GETTAG/-SETTAG through the program's facade.
+    /// </summary>
+    public class TxDmrTests : IDisposable
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "dmr_" + Guid.NewGuid().ToString("N"));
+
+        public TxDmrTests()
+        {
+            Directory.CreateDirectory(_folder);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_folder, true);
+        }
+
+        private static TransformerFacade Start()
+        {
+            return new TransformerFacade(new DatFilePath { PrimaryDatFilePath = string.Empty, RadioAssemblyPath = "RadioAssemblyData" }, "TM9300");
+        }
+
+        [Fact]
+        public void TierStartsAndItsSavedFileLoadsBack()
+        {
+            var file = Path.Combine(_folder, "tm9300.cfg");
+            using (var facade = Start())
+            {
+                // The DMR read steps (matrix, zones, workgroups) left their built-in rows in place.
+                Assert.Equal(2, facade.GetRecordCount("DSDBM_VIRTUAL_MATRIX_ZONE_NAME"));
+                facade.SaveFile(file);
+            }
+
+            using (var facade = Start())
+            {
+                facade.LoadFile(file, string.Empty);
+                Assert.Equal("0", facade.GetValue("DSDBM_MPT_USE_ZONE_WORKGROUP_UI", 1));
+            }
+        }
+
+        [Fact]
+        public void ZoneNameReservedBySelectorsIsRefused()
+        {
+            using (var facade = Start())
+            {
+                // Matrix.IsNewDimensionMemberNameValid: "From Selector" is reserved for zones and
+                // workgroups, so the rename is refused and the old name stays.
+                var before = facade.GetValue("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", 2);
+                Assert.Throws<ApplicationException>(() => facade.SetValue("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", 2, "From Selector"));
+                Assert.Equal(before, facade.GetValue("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", 2));
+            }
+        }
+
+        [Fact]
+        public void LoneWorkerEmergencyTypeIsTransformedIntoItsStoredColumnAndBack()
+        {
+            var file = Path.Combine(_folder, "loneworker.cfg");
+            using (var facade = Start())
+            {
+                Assert.True(facade.SetValue("DSDBM_LONEWORKER_STARTUP", 1, "1"));
+                Assert.True(facade.SetValue("DSDBM_LONEWORKER_EMERGENCY_TYPE_CONVENTIONAL_OR_P25", 1, "2"));
+                // The stored column changes only when the tier transforms the screen value on save.
+                Assert.Equal("0", facade.GetValue("DSDBM_LONEWORKER_EMERGENCY_TYPE", 1));
+                facade.SaveFile(file);
+            }
+
+            using (var facade = Start())
+            {
+                facade.LoadFile(file, string.Empty);
+                Assert.Equal("2", facade.GetValue("DSDBM_LONEWORKER_EMERGENCY_TYPE", 1));
+                Assert.Equal("2", facade.GetValue("DSDBM_LONEWORKER_EMERGENCY_TYPE_CONVENTIONAL_OR_P25", 1));
+                // The trunked view reads the other (trunked) row, which kept its own value.
+                Assert.Equal("0", facade.GetValue("DSDBM_LONEWORKER_EMERGENCY_TYPE_TRUNKED", 2));
+            }
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using CommandLineInterface;
+using Types;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The multi-mode tier (TP9900: TX9400 below it, T8200 beside it) as the command line reaches
+    /// it: -A TP9900, then -SETTAG/-GETTAG/-S/-L and -AR.
+    /// </summary>
+    public class TxMultiTests : IDisposable
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "txm_" + Guid.NewGuid().ToString("N"));
+
+        public TxMultiTests()
+        {
+            Directory.CreateDirectory(_folder);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_folder, true);
+        }
+
+        private static TransformerFacade Start()
+        {
+            return new TransformerFacade(new DatFilePath { PrimaryDatFilePath = string.Empty, RadioAssemblyPath = "RadioAssemblyData" }, "TP9900");
+        }
+
+        [Fact]
+        public void ValueIsSetSavedAndLoadedBack()
+        {
+            var file = Path.Combine(_folder, "multi.cfg");
+            using (var facade = Start())
+            {
+                Assert.Equal("0", facade.GetValue("ResetOnError", 1));
+                Assert.True(facade.SetValue("ResetOnError", 1, "1"));
+                facade.SaveFile(file);
+            }
+
+            using (var facade = Start())
+            {
+                facade.LoadFile(file, string.Empty);
+                Assert.Equal("1", facade.GetValue("ResetOnError", 1));
+            }
+        }
+
+        [Fact]
+        public void TheLastP25CallListKeepsItsProtocol()
+        {
+            using (var facade = Start())
+            {
+                // Two call lists (DMR by default); the second is made the only P25 list.
+                facade.AddGridRecord("DSDBM_CALLLIST_SET_PROTOCOL_SELECTOR", "CallLists", 0);
+                facade.AddGridRecord("DSDBM_CALLLIST_SET_PROTOCOL_SELECTOR", "CallLists", 0);
+                Assert.Equal(2, facade.GetRecordCount("DSDBM_CALLLIST_SET_PROTOCOL_SELECTOR"));
+                Assert.True(facade.SetValue("DSDBM_CALLLIST_SET_PROTOCOL_SELECTOR", 2, "1"));
+
+                // TxMulti.CallLists: the only P25 list may not go back to DMR.
+                Assert.Throws<ApplicationException>(() => facade.SetValue("DSDBM_CALLLIST_SET_PROTOCOL_SELECTOR", 2, "0"));
+                Assert.Equal("1", facade.GetValue("DSDBM_CALLLIST_SET_PROTOCOL_SELECTOR", 2));
+            }
+        }
+    }
+}
