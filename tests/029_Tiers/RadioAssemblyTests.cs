@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using CommandLineInterface;
-using Types;
 using Xunit;
 
 namespace Tests
@@ -10,29 +8,17 @@ namespace Tests
     /// The radio assembly tier (TMB_Assembly, from the RadioAssemblyData folder) as the command
     /// line reaches it: -A TMB_Assembly, then -SETTAG/-GETTAG/-S/-L.
     /// </summary>
-    public class RadioAssemblyTests : IDisposable
+    public class RadioAssemblyTests : TierFacadeTests
     {
-        private readonly string _folder = Path.Combine(Path.GetTempPath(), "ra_" + Guid.NewGuid().ToString("N"));
-
         public RadioAssemblyTests()
+            : base("TMB_Assembly")
         {
-            Directory.CreateDirectory(_folder);
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(_folder, true);
-        }
-
-        private static TransformerFacade Start()
-        {
-            return new TransformerFacade(new DatFilePath { PrimaryDatFilePath = string.Empty, RadioAssemblyPath = "RadioAssemblyData" }, "TMB_Assembly");
         }
 
         [Fact]
         public void AssemblyValueIsSetSavedAndLoadedBack()
         {
-            var file = Path.Combine(_folder, "assembly.tmb");
+            var file = Path.Combine(Folder, "assembly.tmb");
             using (var facade = Start())
             {
                 Assert.Equal("0", facade.GetValue("DSDBM_SPEAKER_TYPE", 1));

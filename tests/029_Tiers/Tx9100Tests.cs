@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using CommandLineInterface;
-using Types;
 using Xunit;
 
 namespace Tests
@@ -10,29 +8,17 @@ namespace Tests
     /// The P25 phase 1 tier (TM9000: Tx9100 over T8100) as the command line reaches it:
     /// -A TM9000, then -SETTAG/-GETTAG/-S/-L.
     /// </summary>
-    public class Tx9100Tests : IDisposable
+    public class Tx9100Tests : TierFacadeTests
     {
-        private readonly string _folder = Path.Combine(Path.GetTempPath(), "tx91_" + Guid.NewGuid().ToString("N"));
-
         public Tx9100Tests()
+            : base("TM9000")
         {
-            Directory.CreateDirectory(_folder);
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(_folder, true);
-        }
-
-        private static TransformerFacade Start()
-        {
-            return new TransformerFacade(new DatFilePath { PrimaryDatFilePath = string.Empty, RadioAssemblyPath = "RadioAssemblyData" }, "TM9000");
         }
 
         [Fact]
         public void ValueIsSetSavedAndLoadedBack()
         {
-            var file = Path.Combine(_folder, "tm9000.cfg");
+            var file = Path.Combine(Folder, "tm9000.cfg");
             using (var facade = Start())
             {
                 Assert.True(facade.SetValue("DSDBM_GLOBAL_SCANNING_THRESHOLD", 1, "5"));
@@ -60,7 +46,7 @@ namespace Tests
         [Fact]
         public void GlobalKeyIdIsWrittenFromItsHexTextAndShownAsHexAfterLoading()
         {
-            var file = Path.Combine(_folder, "key.cfg");
+            var file = Path.Combine(Folder, "key.cfg");
             using (var facade = Start())
             {
                 Assert.True(facade.SetValue("DSDBM_ENCRYPTION_GLOBAL_CKR", 1, "1"));

@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using CommandLineInterface;
-using Types;
 using Xunit;
 
 namespace Tests
@@ -10,29 +8,17 @@ namespace Tests
     /// The DMR tier (TxDmr, here its TM9300 model) as the command line reaches it: -A TM9300, then
     /// -S/-L/-GETTAG/-SETTAG through the program's facade.
     /// </summary>
-    public class TxDmrTests : IDisposable
+    public class TxDmrTests : TierFacadeTests
     {
-        private readonly string _folder = Path.Combine(Path.GetTempPath(), "dmr_" + Guid.NewGuid().ToString("N"));
-
         public TxDmrTests()
+            : base("TM9300")
         {
-            Directory.CreateDirectory(_folder);
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(_folder, true);
-        }
-
-        private static TransformerFacade Start()
-        {
-            return new TransformerFacade(new DatFilePath { PrimaryDatFilePath = string.Empty, RadioAssemblyPath = "RadioAssemblyData" }, "TM9300");
         }
 
         [Fact]
         public void TierStartsAndItsSavedFileLoadsBack()
         {
-            var file = Path.Combine(_folder, "tm9300.cfg");
+            var file = Path.Combine(Folder, "tm9300.cfg");
             using (var facade = Start())
             {
                 // The DMR read steps (matrix, zones, workgroups) left their built-in rows in place.
@@ -63,7 +49,7 @@ namespace Tests
         [Fact]
         public void LoneWorkerEmergencyTypeIsTransformedIntoItsStoredColumnAndBack()
         {
-            var file = Path.Combine(_folder, "loneworker.cfg");
+            var file = Path.Combine(Folder, "loneworker.cfg");
             using (var facade = Start())
             {
                 Assert.True(facade.SetValue("DSDBM_LONEWORKER_STARTUP", 1, "1"));

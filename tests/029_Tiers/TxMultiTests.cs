@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using CommandLineInterface;
-using Types;
 using Xunit;
 
 namespace Tests
@@ -10,29 +8,17 @@ namespace Tests
     /// The multi-mode tier (TP9900: TX9400 below it, T8200 beside it) as the command line reaches
     /// it: -A TP9900, then -SETTAG/-GETTAG/-S/-L and -AR.
     /// </summary>
-    public class TxMultiTests : IDisposable
+    public class TxMultiTests : TierFacadeTests
     {
-        private readonly string _folder = Path.Combine(Path.GetTempPath(), "txm_" + Guid.NewGuid().ToString("N"));
-
         public TxMultiTests()
+            : base("TP9900")
         {
-            Directory.CreateDirectory(_folder);
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(_folder, true);
-        }
-
-        private static TransformerFacade Start()
-        {
-            return new TransformerFacade(new DatFilePath { PrimaryDatFilePath = string.Empty, RadioAssemblyPath = "RadioAssemblyData" }, "TP9900");
         }
 
         [Fact]
         public void ValueIsSetSavedAndLoadedBack()
         {
-            var file = Path.Combine(_folder, "multi.cfg");
+            var file = Path.Combine(Folder, "multi.cfg");
             using (var facade = Start())
             {
                 Assert.Equal("0", facade.GetValue("ResetOnError", 1));
