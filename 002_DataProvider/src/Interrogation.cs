@@ -267,6 +267,12 @@ namespace DataProvider
 
         public void EndSlider(string queueName)
         {
+            // The calibration pages end every slider of the page at once with a null name.
+            if (queueName == null)
+            {
+                _sliderQueues.Clear();
+                return;
+            }
             _sliderQueues.Remove(queueName);
         }
 

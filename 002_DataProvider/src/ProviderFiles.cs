@@ -20,7 +20,8 @@ namespace DataProvider
     /// programmed, version, name) is followed by its ITEM lines (id, firmware id, least, most and
     /// initial records, RW or RO, derived, description), each ITEM by its FIELD lines (name, uiid,
     /// data type, value type, bits, count bytes, least and most elements, signed, min, max, step,
-    /// default, derived, mapping id, combo items, combo indexes, validation) and by DEFAULT lines
+    /// default, derived, mapping id, combo items, combo indexes, validation, further uiids
+    /// separated by '|') and by DEFAULT lines
     /// (record, field, value, optional language) that give records their own defaults.
     /// </para>
     /// <para>
@@ -154,6 +155,14 @@ namespace DataProvider
                         if (!string.IsNullOrEmpty(field.UIID) && !partition.Items.DoesFieldExist(field.UIID))
                         {
                             partition.Items.AddUiid(field.UIID, field.FieldId);
+                        }
+                        // The further uiids of a field that pages also know it by (its older name).
+                        foreach (var uiid in Cell(cells, 19).Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
+                        {
+                            if (!partition.Items.DoesFieldExist(uiid))
+                            {
+                                partition.Items.AddUiid(uiid, field.FieldId);
+                            }
                         }
                         break;
                     case "DEFAULT":

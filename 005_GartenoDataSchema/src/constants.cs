@@ -431,7 +431,7 @@ namespace Garteno.DataSchema
     Detail_channel = 273,
     Detail_zone = 274,
     DialSecureToggle = 275,
-    Disable = 276,
+    Disable = PCAPPS_FK_NONE,
     Disable_Monitor_Keypress_Tone = 277,
     Disable_PA_Speaker = 278,
     Disable_Zone_Change = 279,

@@ -91,6 +91,8 @@ namespace UI
                 page.Scale(new SizeF(scaleFactor, scaleFactor));
                 page.Dock = DockStyle.Fill;
                 Frame1.Text = menuItem;
+                // The page is shown (its Load runs) only once its fields hold their values.
+                page.Visible = false;
                 Frame1.Controls.Add(page);
                 _userControl = page;
 
@@ -100,6 +102,7 @@ namespace UI
                 _transformer.TierCurrentForm = menuItem;
 
                 enabler.InitialiseFields(-1);
+                page.Visible = true;
                 HideMaskedButton(page);
 
                 SetUIFormTitle();

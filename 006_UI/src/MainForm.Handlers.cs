@@ -43,6 +43,8 @@ namespace UI
             ProjectGlobals.TransformerInterface = transformer;
             ProjectGlobals.MainForm = this;
             ProjectGlobals.Enablers = new Dictionary<string, IEnabler>();
+            // The None shown by ID-tracker fields for an unset value is set by the application.
+            CommonConstants.None = Resources.None;
 
             // Settings are answered first, as the transformer may ask for them in any call below.
             transformer.RequestSetting += RequestSetting;
@@ -82,10 +84,12 @@ namespace UI
         {
             Text = GetMainTitle();
             _transformer.RequestSetToFactoryMode();
+            // Reading a setting loads the saved ones; the transformer asks for them by name
+            // (RequestSetting), which finds only values already loaded.
+            ShowSavedComPort();
             _transformer.RefreshSettings();
 
             ShowMRUItems();
-            ShowSavedComPort();
             EnableTiers(_transformer.TierRepository);
             // Enabled again once a model is loaded.
             mnuUpgradeTool.Enabled = false;

@@ -265,10 +265,10 @@ namespace UI
                 // Last serial number read/programmed
                 string tempOperationString = GetLastOperationString(agrs.Data);
                 string tempSerialString = _transformer.CurrentRadioSerialNumber.ToString();
-                // The resource text is a format string with the serial number in slot 0. Any
-                // operation type other than Read or Program gives an empty string, so the status
-                // item shows blank.
-                StatusBar1.Items[7].Text = string.Format(tempOperationString, tempSerialString);
+                // The resource text names the model in slot 0, the time in slot 1 and the serial
+                // number in slot 2. Any operation type other than Read or Program gives an empty
+                // string, so the status item shows blank.
+                StatusBar1.Items[7].Text = string.Format(tempOperationString, _transformer.TierDescription, DateTime.Now, tempSerialString);
                 StatusBar1.Items[7].Visible = true;
             });
         }

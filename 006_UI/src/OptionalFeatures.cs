@@ -24,7 +24,8 @@ namespace UI
         private bool _haveReadRadio;
         private List<SoftwareFeatureEnabler> _sfes;
         private List<SoftwareFeatureEnabler> _filteredSfes;
-        private int[] _commonFeaturesToHide;
+        // Nothing ever fills it: no inactive feature is hidden from the list.
+        private int[] _commonFeaturesToHide = new int[0];
 
         private ITransformer _transformer;
 

@@ -27,5 +27,50 @@ namespace TerminalSupportSoftwareResources.Properties {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to The emergency, duress and cancel call key hold times must all be different..
+        /// </summary>
+        public static string TheEmergencyDuressAndCancelCallKeyHoldTimesMustAllBeDifferent {
+            get {
+                return ResourceManager.GetString("TheEmergencyDuressAndCancelCallKeyHoldTimesMustAllBeDifferent", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Duress dial strings are not supported in the target database version. Please clear them..
+        /// </summary>
+        public static string DuressIsNotSupportedInTheTargetDatabaseVersion {
+            get {
+                return ResourceManager.GetString("DuressIsNotSupportedInTheTargetDatabaseVersion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The transmit timer must be 0 (off) or at least {0} seconds..
+        /// </summary>
+        public static string TheTransmitTimerMustBe0OrAtLeast_Tk0_Seconds {
+            get {
+                return ResourceManager.GetString("TheTransmitTimerMustBe0OrAtLeast_Tk0_Seconds", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The post timeout warning interval must be between 0 (off) and {0} seconds..
+        /// </summary>
+        public static string ThePostTimeoutWarningIntervalMustBeBetween0And_Tk0_Seconds {
+            get {
+                return ResourceManager.GetString("ThePostTimeoutWarningIntervalMustBeBetween0And_Tk0_Seconds", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The emergency and duress dial strings of profile {0} must both be set or both be empty..
+        /// </summary>
+        public static string TheEmergencyAndDuressDialStringsOfProfile_Tk0_MustBothBeSetOrBothBeEmpty {
+            get {
+                return ResourceManager.GetString("TheEmergencyAndDuressDialStringsOfProfile_Tk0_MustBothBeSetOrBothBeEmpty", resourceCulture);
+            }
+        }
+        
     }
 }

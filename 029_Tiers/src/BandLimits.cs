@@ -173,16 +173,18 @@ namespace Tiers
         public static void UpdateBandLimits(IMessenger messenger, ITierInfo tierInfo)
         {
             var bandLimits = GetBandLimits(messenger);
+            // Bands are found by their BandType: the table is in InitBandLimits' order, not in the
+            // order of the enum values.
+            int vhf = Array.FindIndex(bandLimits, b => b.BandType == pcapps_radiobands_t.pca_136_174);
+            int midBand = Array.FindIndex(bandLimits, b => b.BandType == pcapps_radiobands_t.pca_757_870);
 
             if (tierInfo.TierType == TierType.Berlin)
             {
-                // The enum value is used as an array index. This only works while each band's
-                // position in InitBandLimits equals its enum value.
-                bandLimits[(int)pcapps_radiobands_t.pca_136_174].BaseProcessFreqB = .256;
+                bandLimits[vhf].BaseProcessFreqB = .256;
             }
             else
             {
-                bandLimits[(int)pcapps_radiobands_t.pca_136_174].BaseProcessFreqB = .048;
+                bandLimits[vhf].BaseProcessFreqB = .048;
             }
 
             // Raises the band's lower edge from 757 MHz to 762 MHz for these models. FreqMin and
@@ -191,15 +193,14 @@ namespace Tiers
             int midBandMin = CommonGlobals.Is8200(tierInfo) ||
                              CommonGlobals.Is9100(tierInfo) ? 762000000 : 757000000;
 
-            bandLimits[(int)pcapps_radiobands_t.pca_757_870].FreqMin = midBandMin;
-            bandLimits[(int) pcapps_radiobands_t.pca_757_870].RxSubBands[0].SubBandMinFreq = midBandMin;
-            bandLimits[(int) pcapps_radiobands_t.pca_757_870].TxSubBands[0].SubBandMinFreq = midBandMin;
+            bandLimits[midBand].FreqMin = midBandMin;
+            bandLimits[midBand].RxSubBands[0].SubBandMinFreq = midBandMin;
+            bandLimits[midBand].TxSubBands[0].SubBandMinFreq = midBandMin;
         }
 
         /// <summary>
-        /// Index i must hold the band whose enum value is i, because UpdateBandLimits indexes by
-        /// casting the enum. Add new bands at the index of their enum value and raise _numBands to
-        /// match.
+        /// Bands are looked up by their BandType (UpdateBandLimits too), so their order here is
+        /// free. Raise _numBands when adding a band.
         /// </summary>
         private static ChanBandLimits[] InitBandLimits()
         {

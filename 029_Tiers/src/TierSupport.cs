@@ -40,6 +40,7 @@ namespace Tiers
         private Tx9400.TierSupport _tx9400;
         private TxDmr.TierSupport _txDmr;
         private TxMulti.TierSupport _txMulti;
+        private TxTriMode.TierSupport _txTriMode;
 
         public TierSupport(IProvider provider)
         {
@@ -59,6 +60,8 @@ namespace Tiers
         internal TxDmr.TierSupport TxDmr => _txDmr ?? (_txDmr = new TxDmr.TierSupport(_provider));
 
         internal TxMulti.TierSupport TxMulti => _txMulti ?? (_txMulti = new TxMulti.TierSupport(_provider));
+
+        internal TxTriMode.TierSupport TxTriMode => _txTriMode ?? (_txTriMode = new TxTriMode.TierSupport(_provider));
 
         /// <summary>
         /// These shortcuts always use the T8200 support object, so reading any of them creates that

@@ -411,10 +411,12 @@ namespace Types
         TM8425 = unchecked((int)0x842C0000),
         TM8430 = unchecked((int)0x84300000),
         TMA = unchecked((int)0x84340000),
-        TMAB32 = unchecked((int)0x84380000),
-        TMAB33 = unchecked((int)0x843C0000),
-        TMAB34 = unchecked((int)0x84400000),
-        TMAB35 = unchecked((int)0x84440000),
+        // The TMA models' hardware-ID prefixes (calibration's DefaultHardwareId): the four TMA
+        // tiers in their order, TMAB34 the high-power one (CalInstructions' 1.5 A driver limit).
+        TMAB32 = TMA_STD,
+        TMAB33 = TMA_TB,
+        TMAB34 = TMA_HP,
+        TMAB35 = TMA_HP_TB,
         TMA_CalibrationTmbTpdTpgLite = unchecked((int)0x84480000),
         TMBP = unchecked((int)0x844C0000),
         TORSO = unchecked((int)0x84500000),

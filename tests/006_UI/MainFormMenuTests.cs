@@ -24,7 +24,10 @@ namespace Tests
     /// </summary>
     public class MainFormMenuTests : IDisposable
     {
-        private static readonly string RadioExe = "/work/main/stubs/ProgrammingRadio/bin/Debug/ProgrammingRadio.exe";
+        private static string RadioExe
+        {
+            get { return FindUp(Path.Combine("stubs", "ProgrammingRadio", "bin", "Debug", "ProgrammingRadio.exe")); }
+        }
 
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "menu_" + Guid.NewGuid().ToString("N"));
         private readonly TransformerCore _transformer;
@@ -65,12 +68,32 @@ namespace Tests
         }
 
         /// <summary>
-        /// Starts the stand-in radio and points the COM port setting at it, as the port drop-down
-        /// does.
+        /// The file at relative below the test assembly's folder or one of its parents (or the
+        /// working folder's): the repository's stubs from a clone anywhere.
         /// </summary>
-        private void ConnectRadio()
+        private static string FindUp(string relative)
         {
-            _radio = Process.Start(new ProcessStartInfo("mono", RadioExe + " --port 0")
+            foreach (var start in new[] { AppDomain.CurrentDomain.BaseDirectory, Directory.GetCurrentDirectory() })
+            {
+                for (var folder = new DirectoryInfo(start); folder != null; folder = folder.Parent)
+                {
+                    var candidate = Path.Combine(folder.FullName, relative);
+                    if (File.Exists(candidate))
+                    {
+                        return candidate;
+                    }
+                }
+            }
+            throw new FileNotFoundException(relative);
+        }
+
+        /// <summary>
+        /// Starts the stand-in radio (with its options) and points the COM port setting at it, as
+        /// the port drop-down does.
+        /// </summary>
+        private void ConnectRadio(string options = "")
+        {
+            _radio = Process.Start(new ProcessStartInfo("mono", "\"" + RadioExe + "\" --port 0 " + options)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -105,11 +128,13 @@ namespace Tests
 
         /// <summary>
         /// Runs the handler; every dialog it shows is recorded (type and texts) and closed: a
-        /// progress dialog once its OK button shows (it closes itself otherwise).
+        /// progress dialog once its work is done and its OK button shows (it closes itself
+        /// otherwise). A dialog is handed to onDialog first, if given, to work it.
         /// </summary>
-        private List<string> ClickAndCloseDialogs(string handler)
+        private List<string> ClickAndCloseDialogs(string handler, Action<Form> onDialog = null)
         {
             var seen = new List<string>();
+            var handled = new HashSet<Form>();
             var stopwatch = Stopwatch.StartNew();
             using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
             {
@@ -119,18 +144,25 @@ namespace Tests
                     {
                         File.AppendAllText(Environment.GetEnvironmentVariable("MENU_TRACE"), stopwatch.Elapsed + " " + string.Join(" | ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Modal ? "(modal) " : " ") + Texts(f))) + Environment.NewLine);
                     }
-                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f != _mainForm && f.Visible && f.Modal).ToList())
+                    // A dialog being worked (its own dialogs tick here too) is not handled again.
+                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f != _mainForm && f.Visible && f.Modal && !handled.Contains(f)).ToList())
                     {
                         var progress = form as ProgressInfo;
                         if (progress != null)
                         {
                             var ok = (Button)typeof(ProgressInfo).GetField("cmdOK", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(progress);
-                            if (!ok.Visible && stopwatch.Elapsed < TimeSpan.FromSeconds(90))
+                            var active = (bool)typeof(ProgressInfo).GetField("_active", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(progress);
+                            if ((active || !ok.Visible) && stopwatch.Elapsed < TimeSpan.FromSeconds(90))
                             {
                                 continue;
                             }
                         }
                         seen.Add(form.GetType().Name + ": " + Texts(form));
+                        handled.Add(form);
+                        if (onDialog != null)
+                        {
+                            onDialog(form);
+                        }
                         form.DialogResult = DialogResult.Cancel;
                     }
                 };
@@ -219,6 +251,106 @@ namespace Tests
             AssertNoFaults();
             Assert.Contains(_messages.Concat(dialogs), m => m.Contains("Cannot open Comm Port"));
             Assert.Equal(1, Convert.ToInt32(_transformer.GetValueByUIID("ResetOnError", 1)));
+        }
+
+        private string StatusText(string name)
+        {
+            var statusBar = (StatusStrip)typeof(MainForm).GetField("StatusBar1", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(_mainForm);
+            return statusBar.Items[name].Text;
+        }
+
+        /// <summary>
+        /// Issue 14: Program writes the model's data into the radio and the progress dialog
+        /// closes when it is done; the status bar names the radio written. Read back into a model
+        /// at its defaults, the radio gives the value programmed.
+        /// </summary>
+        [Fact]
+        public void ProgramWritesTheConfigurationIntoTheRadio()
+        {
+            ConnectRadio("--serial 7654321");
+            Assert.True(_transformer.SetValueByUIID("ResetOnError", 1, 1));
+
+            var dialogs = ClickAndCloseDialogs("mnuProgramRadio_Click");
+
+            AssertNoFaults();
+            Assert.True(_messages.Count == 0, string.Join(Environment.NewLine, _messages));
+            Assert.DoesNotContain(dialogs, d => !d.StartsWith("ProgressInfo"));
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is ProgressInfo);
+            Assert.Contains("7654321", StatusText("StatusBar_LastOperatedSerialNumber"));
+
+            _transformer.RequestLoadDefaults();
+            Assert.Equal(0, Convert.ToInt32(_transformer.GetValueByUIID("ResetOnError", 1)));
+            ClickAndCloseDialogs("mnuReadRadio_Click");
+
+            AssertNoFaults();
+            Assert.Equal(1, Convert.ToInt32(_transformer.GetValueByUIID("ResetOnError", 1)));
+        }
+
+        /// <summary>
+        /// Read takes the configuration the radio holds (here one saved to a file and loaded into
+        /// the stand-in) into the model.
+        /// </summary>
+        [Fact]
+        public void ReadTakesTheRadiosConfiguration()
+        {
+            var file = Path.Combine(_folder, "saved" + _transformer.CurrentDataFileExtension);
+            Assert.True(_transformer.SetValueByUIID("ResetOnError", 1, 1));
+            Assert.True(_transformer.SaveFile(file, string.Empty, string.Empty, null, false, false));
+            _transformer.RequestLoadDefaults();
+            ConnectRadio("--image \"" + file + "\"");
+
+            var dialogs = ClickAndCloseDialogs("mnuReadRadio_Click");
+
+            AssertNoFaults();
+            Assert.True(_messages.Count == 0, string.Join(Environment.NewLine, _messages) + string.Join(" | ", dialogs));
+            Assert.Equal(1, Convert.ToInt32(_transformer.GetValueByUIID("ResetOnError", 1)));
+        }
+
+        /// <summary>
+        /// Programming a radio of another model than the one selected is refused with the
+        /// transformer's message in a message box of the main window; nothing hangs.
+        /// </summary>
+        [Fact]
+        public void ProgramOfAnotherModelIsRefusedWithItsMessage()
+        {
+            ConnectRadio();
+            var tiers = (ToolStrip)typeof(MainForm).GetField("tbrTiers", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_mainForm);
+            Call("tbrTiers_ItemClicked", tiers, new ToolStripItemClickedEventArgs(tiers.Items.OfType<ToolStripButton>().First(b => (TierType)b.Tag == TierType.TM9000)));
+            _mainForm.SilentMode = SilentMode.Disabled;
+
+            var dialogs = ClickAndCloseDialogs("mnuProgramRadio_Click");
+
+            AssertNoFaults();
+            Assert.Contains(dialogs, d => d.StartsWith("GartenoMessageBox") && d.Contains(TerminalSupportSoftwareResources.Properties.Resources.TheRadioConnectedDoesNotMatchTheRadioModelCurrentlySelectedInTheProgrammingApplication));
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is ProgressInfo);
+            Assert.Equal(TierType.TM9000, _transformer.TierType);
+        }
+
+        /// <summary>
+        /// Tools > Optional Features, Read Radio: the radio's serial number and model show in the
+        /// dialog with its feature list.
+        /// </summary>
+        [Fact]
+        public void OptionalFeaturesReadsTheRadiosFeatures()
+        {
+            ConnectRadio("--serial 7654321");
+            string serial = null, model = null;
+
+            var dialogs = ClickAndCloseDialogs("mnuOptionalFeatures_Click", form =>
+            {
+                var features = form as OptionalFeatures;
+                if (features != null)
+                {
+                    typeof(OptionalFeatures).GetMethod("cmdReadRadio_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(features, new object[] { features, EventArgs.Empty });
+                    serial = features.lblRadioSerialFromRadio.Text;
+                    model = features.lblRadioModel.Text;
+                }
+            });
+
+            AssertNoFaults();
+            Assert.True(_messages.Count == 0, string.Join(Environment.NewLine, _messages) + string.Join(" | ", dialogs));
+            Assert.Equal("7654321", serial);
+            Assert.Contains("TM8200", model);
         }
     }
 }

@@ -152,117 +152,56 @@ namespace Tests
         /// <summary>
         /// Pages of other models, bound under that model (the first tier of the family whose
         /// tree would show them): DMR pages under TM9300, P25 pages under TM9400, calibration
-        /// pages under TMA_STD or TMB. Every other page is bound under TM8200.
+        /// pages under TMA_STD or TMB, the radio assembly page under its own model. Every other page is bound under TM8200.
         /// </summary>
         private static readonly Dictionary<TierType, string[]> PagesOfOtherModels = new Dictionary<TierType, string[]>
         {
-            { TierType.TM9300, new[] { "usrctl16WaySelector", "usrctlDMRAcquisitionData", "usrctlDMRAlerts", "usrctlDMRConvDataParams",
+            { TierType.TM9300, new[] { "usrctlChannelsDmr", "usrctlDMRDataParams", "usrctlDmrEncryptionTier2", "usrctlDMRRadioUnitID",
+                "usrctl16WaySelector", "usrctlDMRAcquisitionData", "usrctlDMRAlerts", "usrctlDMRConvDataParams",
                 "usrctlDMRConventionalLoneWorker", "usrctlDMRConventionalLoneWorkerPortable", "usrctlDmrEncryptionKeys", "usrctlDMRFleetIdentity",
                 "usrctlDMRHuntingParams", "usrctlDMRKeypadLock", "usrctlDmrMdc1200", "usrctlDMRNetworkIdentity", "usrctlDMRNetworkParameters",
                 "usrctlDmrTier2", "usrctlDMRTrunkedLoneWorker", "usrctlDMRTrunkedLoneWorkerPortable", "usrctlDMRWorkgroupMatrix",
-                "usrctlNetworksMultiDMR", "usrctlTDMAChannels", "usrctlTalkGroups", "usrctlTalkGroupsMulti", "usrctlProgIOPortable", "usrctlZones", "usrctlStartupDmrMobile", "usrctlStartupDmrPortable" } },
-            { TierType.TM9400, new[] { "usrctlAdvancedAPCO", "usrctlCchListsAPCO", "usrctlChannelIDListsAPCO", "usrctlMessageListsAPCO",
+                "usrctlNetworksMultiDMR", "usrctlTDMAChannels", "usrctlTalkGroups", "usrctlTalkGroupsMulti", "usrctlProgIOPortable", "usrctlZones", "usrctlStartupDmrMobile", "usrctlStartupDmrPortable",
+                "usrctlDMRType99", "usrctlEmergencyDMR", "usrctlType99" } },
+            { TierType.TM9400, new[] { "usrctlAPCOP25Common", "usrctlAPCOP25Trunked", "usrctlAPCOP25Trunked9400",
+                "usrctlAPCOTerminalRepeater", "usrctlAdvancedAPCO", "usrctlCchListsAPCO", "usrctlChannelIDListsAPCO", "usrctlMessageListsAPCO",
                 "usrctlSiteListsAPCO", "usrctlStartupApcoPortable", "usrctlStatusListsAPCO", "usrctlTalkGroupsAPCO",
-                "usrctlStartupApco9400Mobile", "usrctlStartupApco9400Portable", "usrctlStartupApcoMobile" } },
+                "usrctlStartupApco9400Mobile", "usrctlStartupApco9400Portable", "usrctlStartupApcoMobile",
+                "usrctlAPCOAnalog", "usrctlAPCOAnalog9400", "usrctlAPCOKMFProfiles", "usrctlChannelsApco", "usrctlEmergencyAPCO", "usrctlNetworksApco", "usrctlNetworksApco9400", "usrctlP25Paging", "usrctlPttApco", "usrctlPttApcoPortable", "usrctlUIPreferencesP25", "usrctlUIPreferencesP25Phase2", "usrctlPttApcoPortable9400", "usrctlChannelsApco9400" } },
             { TierType.TMA_STD, new[] { "usrctlCalAD6521", "usrctlCalData", "usrctlCalDataDigital", "usrctlCalDataDigitalPortable",
-                "usrctlCalDataPortable", "usrctlCalMute", "usrctlCalTCXO", "usrctlCalTxDriverBiasLimit", "usrctlCalVCOModDeviation" } },
+                "usrctlCalDataPortable", "usrctlCalMute", "usrctlCalTCXO", "usrctlCalTxDriverBiasLimit", "usrctlCalVCOModDeviation",
+                "usrctlCalFinalGateBias1", "usrctlCalFinalGateBias2", "usrctlCalHPMClampPower", "usrctlCalPorFinalGateBias", "usrctlCalTxPowerControl",
+                "usrctlCalReceiver", "usrctlDigitalCalReceiver", "usrctlCalSpecifications" } },
             { TierType.TMB, new[] { "usrctlDigitalCalEVVETIA" } },
+            { TierType.TMB_Assembly, new[] { "usrctlRadioAssembly" } },
         };
 
         /// <summary>
         /// Pages that cannot be bound yet, each with the model it was bound under and the first
         /// fault (see the README). "no label for UIID X": the page's field ID is in neither the
-        /// model's UI file nor the data's field aliases (the _t9k names: Prog.dat carries the
-        /// plain field name as alias).
+        /// model's UI file nor the data's field aliases (Prog.dat: a FIELD line's name is the schema
+        /// name, its UIID (a page's _t9k id, or the page's own name for it) the id pages use).
         /// </summary>
         private static readonly Dictionary<string, string> PagesNotBoundYet = new Dictionary<string, string>
         {
-            { "usrctlAddressBook", "TM8200: NullReferenceException: in UI.fldIdTrackerField.SetValue" },
-            { "usrctlAlerts", "TM8200: GetFieldLabel: no label for UIID AlertDuration1" },
-            { "usrctlAPCOAnalog", "TM9400: GetFieldLabel: no label for UIID ReverseToneBurstDuration_t9k" },
-            { "usrctlAPCOAnalog9400", "TM9400: GetFieldLabel: no label for UIID ReverseToneBurstDuration_t9k" },
-            { "usrctlAPCOKMFProfiles", "TM9400: UiidNotFoundException: The UIID 'KMFProfileID' does not exist." },
-            { "usrctlAPCOP25Common", "TM9400: NullReferenceException: in UI.fldIdTrackerFieldLegacy.SetValue" },
-            { "usrctlAPCOP25Trunked", "TM9400: NullReferenceException: in UI.fldIdTrackerField.SetValue" },
-            { "usrctlAPCOP25Trunked9400", "TM9400: NullReferenceException: in UI.fldIdTrackerField.SetValue" },
-            { "usrctlAPCOTerminalRepeater", "TM9400: KeyNotFoundException: item '2661' missing" },
-            { "usrctlBluetooth", "TM8200: KeyNotFoundException: item '2100' missing" },
-            { "usrctlCalFinalGateBias1", "TMA_STD: NotSupportedException: The tool cannot determine the target radio.. No target was selected for delay compensation" },
-            { "usrctlCalFinalGateBias2", "TMA_STD: NotSupportedException: The tool cannot determine the target radio.. No target was selected for delay compensation" },
-            { "usrctlCalHPMClampPower", "TMA_STD: NotSupportedException: The tool cannot determine the target radio.. No target was selected for delay compensation" },
-            { "usrctlCalPorFinalGateBias", "TMA_STD: NotSupportedException: The tool cannot determine the target radio.. No target was selected for delay compensation" },
-            { "usrctlCalReceiver", "TMA_STD: GetFieldLabel: no label for UIID ReceiverTestFreqCheckBoxF0" },
-            { "usrctlCalSpecifications", "TMA_STD: GetFieldLabel: no label for UIID Tier_t9k" },
-            { "usrctlCalTxPowerControl", "TMA_STD: NotSupportedException: The tool cannot determine the target radio.. No target was selected for delay compensation" },
-            { "usrctlChannels", "TM8200: GetFieldLabel: no label for UIID RxBusyDetect_t9k" },
-            { "usrctlChannelsApco", "TM9400: GetFieldLabel: no label for UIID RxBusyDetect_t9k" },
-            { "usrctlChannelsApco9400", "TM9400: GetFieldLabel: no label for UIID RxBusyDetect_t9k" },
-            { "usrctlChannelsDmr", "TM9300: KeyNotFoundException: item '2187' missing" },
-            { "usrctlChannelsMulti", "TP9900: GetFieldLabel: no label for UIID IsDataChannel_t9k" },
-            { "usrctlControlStatus", "TM8200: GetFieldLabel: no label for UIID ControlStatusValue" },
-            { "usrctlConvDataParams", "TM8200: GetFieldLabel: no label for UIID GPSSendOnEmergencyCallout" },
-            { "usrctlConvMenu", "TM8200: UiidNotFoundException: The UIID 'Unknown' does not exist." },
-            { "usrctlDigitalCalReceiver", "TMA_STD: GetFieldLabel: no label for UIID ReceiverTestFreqCheckBoxF0" },
-            { "usrctlDMRDataParams", "TM9300: NullReferenceException: in UI.fldIdTrackerFieldLegacy.SetValue" },
-            { "usrctlDmrEncryption", "TM9300: NullReferenceException: in UI.fldIdTrackerField.SetValue" },
-            { "usrctlDmrEncryptionTier2", "TM9300: NullReferenceException: in UI.fldIdTrackerField.SetValue" },
-            { "usrctlDmrFleetParameters", "TM9300: KeyNotFoundException: item '2806' missing" },
-            { "usrctlDMRRadioUnitID", "TM9300: NullReferenceException: in UI.fldIdTrackerField.SetValue" },
-            { "usrctlDMRType99", "TM9300: GetFieldLabel: no label for UIID T99MaxAllCallTonePeriod_t9k" },
-            { "usrctlDMRUIPreferences", "TM9300: GetFieldLabel: no label for UIID T2000MicAttached_t9k" },
-            { "usrctlDTMF", "TM8200: GetFieldLabel: no label for UIID DTMFNetworkPresetCallSequence" },
-            { "usrctlEmergency", "TM8200: GetFieldLabel: no label for UIID EmChannelType" },
-            { "usrctlEmergencyAPCO", "TM9400: GetFieldLabel: no label for UIID EmTxOnHighPower" },
-            { "usrctlEmergencyDMR", "TM9300: GetFieldLabel: no label for UIID EmChannelType" },
-            { "usrctlFixedFormatBursts", "TM8200: GetFieldLabel: no label for UIID BurstSequence5_t9k" },
-            { "usrctlFreeFormat", "TM8200: UiidNotFoundException: The UIID 'SignalSystemId_t9k' does not exist." },
-            { "usrctlGeoFencing", "TM8200: NullReferenceException: in UI.fldIdTrackerField.SetValue" },
-            { "usrctlKeySettings", "TM8200: key grid: index out of range (DSDBM_FUNCTION_KEYS_UI, item 1099, has no records in the defaults); then NullReferenceException: in UI.fldIdTrackerField.SetValue" },
-            { "usrctlKeySettingsAPCO", "TM9400: key grid: index out of range (DSDBM_FUNCTION_KEYS_UI, item 1099, has no records in the defaults); then NullReferenceException: in UI.fldIdTrackerField.SetValue" },
-            { "usrctlKeySettingsAPCOMobile", "TM9400: key grid: index out of range (DSDBM_FUNCTION_KEYS_UI, item 1099, has no records in the defaults); then NullReferenceException: in UI.fldIdTrackerField.SetValue" },
-            { "usrctlKeySettingsConventionalDmr", "TM9300: key grid: index out of range (DSDBM_FUNCTION_KEYS_UI, item 1099, has no records in the defaults); then NullReferenceException: in UI.fldIdTrackerField.SetValue" },
-            { "usrctlKeySettingsDMRPortable", "TM9300: key grid: index out of range (DSDBM_FUNCTION_KEYS_UI, item 1099, has no records in the defaults); then NullReferenceException: in UI.fldIdTrackerField.SetValue" },
-            { "usrctlKeySettingsTrunkedDmr", "TM9300: key grid: index out of range (DSDBM_FUNCTION_KEYS_UI, item 1099, has no records in the defaults); then NullReferenceException: in UI.fldIdTrackerField.SetValue" },
-            { "usrctlLoneWorker", "TM8200: FormatException: in System.Number.ThrowOverflowOrFormatException" },
-            { "usrctlLoneWorkerPortable", "TM8200: FormatException: in System.Number.ThrowOverflowOrFormatException" },
-            { "usrctlMPTAlerts", "TM8200: GetFieldLabel: no label for UIID DSDBM_MPT_CALL_QUEUED_ALERT_TIME" },
-            { "usrctlMPTDiagnostics", "TM8200: GetFieldLabel: no label for UIID DSDBM_MPT_DIAGNOSTICS_SPARE_BIT_5" },
-            { "usrctlMPTKeySettings", "TM8200: key grid: index out of range (DSDBM_FUNCTION_KEYS_UI, item 1099, has no records in the defaults); then NullReferenceException: in UI.fldIdTrackerField.SetValue" },
-            { "usrctlMPTMenu", "TM8200: UiidNotFoundException: The UIID 'Unknown' does not exist." },
-            { "usrctlMultiMenu", "TP9900: UiidNotFoundException: The UIID 'Unknown' does not exist." },
-            { "usrctlNetworkFeatures", "TM8200: NullReferenceException: in UI.fldGridField.GetUiid" },
-            { "usrctlNetworkPTT", "TM8200: GetFieldLabel: no label for UIID ANISuppressionTime_t9k" },
-            { "usrctlNetworks", "TM8200: ArgumentOutOfRangeException: index out of range in System.Collections.Generic.List`1[T].get_Item" },
-            { "usrctlNetworks8200", "TM8200: GetFieldLabel: no label for UIID InhibitEPTT1WhenCallInactive_t9k" },
-            { "usrctlNetworksApco", "TM9400: GetFieldLabel: no label for UIID DTMFEmergencySequence" },
-            { "usrctlNetworksApco9400", "TM9400: GetFieldLabel: no label for UIID DTMFEmergencySequence" },
-            { "usrctlP25Paging", "TM9400: GetFieldLabel: no label for UIID T99ToneA_t9k" },
-            { "usrctlProgIO", "TM8200: GetFieldLabel: no label for UIID ActionParamEmergencyMode" },
-            { "usrctlProgIOApcoMobile", "TM9400: GetFieldLabel: no label for UIID ActionParamEmergencyMode" },
-            { "usrctlPTT", "TM8200: GetFieldLabel: no label for UIID PTTPressCallSetup1_t9k" },
-            { "usrctlPttApco", "TM9400: GetFieldLabel: no label for UIID PTTMonitor1_t9k" },
-            { "usrctlPttApcoPortable", "TM9400: GetFieldLabel: no label for UIID PTTMonitor1_t9k" },
-            { "usrctlPttMulti", "TP9900: GetFieldLabel: no label for UIID PTTPressCallSetup1_t9k" },
-            { "usrctlPTTPortable", "TM8200: GetFieldLabel: no label for UIID PTTPressCallSetup1_t9k" },
-            { "usrctlRadioAssembly", "TM8200: GetFieldLabel: no label for UIID DSDBM_CHASSIS_SERIAL_NUMBER" },
-            { "usrctlRxMonitor", "TM8200: GetFieldLabel: no label for UIID MonitorResetOnChanChange_t9k" },
-            { "usrctlScanGroups", "TM8200: GetFieldLabel: no label for UIID GroupType_t9k" },
-            { "usrctlScanGroupsApco", "TM9400: GetFieldLabel: no label for UIID GroupType_t9k" },
-            { "usrctlScanGroupsApco9400", "TM9400: GetFieldLabel: no label for UIID GroupType_t9k" },
-            { "usrctlScanGroupsDmr", "TM9300: GetFieldLabel: no label for UIID GroupType_t9k" },
-            { "usrctlSelcallSetup", "TMA_STD: GetFieldLabel: no label for UIID SignalSystemId_t9k" },
-            { "usrctlSelcallToneSettings", "TMA_STD: GetFieldLabel: no label for UIID RepeatTone" },
-            { "usrctlSerialProtocol", "TM8200: GetFieldLabel: no label for UIID DSDBM_MAP27_SERIAL_PORT_BAUD_RATE" },
-            { "usrctlSpecifications", "TM8200: GetFieldLabel: no label for UIID Tier_t9k" },
-            { "usrctlSpecificationsAPCO9400", "TM9400: FormatException: in System.Number.ThrowOverflowOrFormatException" },
-            { "usrctlSpecificationsDmr", "TM9300: FormatException: in System.Number.ThrowOverflowOrFormatException" },
-            { "usrctlTrunkedChannelProfiles", "TM8200: FormatException: in System.Number.ThrowOverflowOrFormatException" },
-            { "usrctlTrunkedSelectors", "TM8200: KeyNotFoundException: item '2498' missing" },
-            { "usrctlType99", "TM9300: GetFieldLabel: no label for UIID T99TableFormat_t9k" },
-            { "usrctlUIPreferences", "TM8200: GetFieldLabel: no label for UIID ConfidenceTones" },
-            { "usrctlUIPreferencesP25", "TM9400: GetFieldLabel: no label for UIID T2000MicAttached_t9k" },
-            { "usrctlUIPreferencesP25Phase2", "TM9400: GetFieldLabel: no label for UIID T2000MicAttached_t9k" },
-            { "usrctlPttApcoPortable9400", "TM9400: GetFieldLabel: no label for UIID PTTMonitor1_t9k (when bound after the other TM9400 pages)" },
+            { "usrctlKeySettings", "TM8200: ArgumentOutOfRangeException: the function key table, DSDBM_FUNCTION_KEYS_UI (item 1099), has no records in the defaults. Its rows mirror the raw key table DSDBM_FN_KEY (item 15) record for record; with 16+16 default keys in both the pages bind, but a radio read empties the derived 1099 while item 15 comes back from the radio, and FunctionKeys.PostReadProcessing then writes UI rows that are not there: the code that builds the UI key rows from the raw keys after a read is missing" },
+            { "usrctlKeySettingsAPCO", "TM9400: ArgumentOutOfRangeException: the function key table, DSDBM_FUNCTION_KEYS_UI (item 1099), has no records in the defaults. Its rows mirror the raw key table DSDBM_FN_KEY (item 15) record for record; with 16+16 default keys in both the pages bind, but a radio read empties the derived 1099 while item 15 comes back from the radio, and FunctionKeys.PostReadProcessing then writes UI rows that are not there: the code that builds the UI key rows from the raw keys after a read is missing" },
+            { "usrctlKeySettingsAPCOMobile", "TM9400: ArgumentOutOfRangeException: the function key table, DSDBM_FUNCTION_KEYS_UI (item 1099), has no records in the defaults. Its rows mirror the raw key table DSDBM_FN_KEY (item 15) record for record; with 16+16 default keys in both the pages bind, but a radio read empties the derived 1099 while item 15 comes back from the radio, and FunctionKeys.PostReadProcessing then writes UI rows that are not there: the code that builds the UI key rows from the raw keys after a read is missing" },
+            { "usrctlKeySettingsConventionalDmr", "TM9300: ArgumentOutOfRangeException: the function key table, DSDBM_FUNCTION_KEYS_UI (item 1099), has no records in the defaults. Its rows mirror the raw key table DSDBM_FN_KEY (item 15) record for record; with 16+16 default keys in both the pages bind, but a radio read empties the derived 1099 while item 15 comes back from the radio, and FunctionKeys.PostReadProcessing then writes UI rows that are not there: the code that builds the UI key rows from the raw keys after a read is missing" },
+            { "usrctlKeySettingsDMRPortable", "TM9300: ArgumentOutOfRangeException: the function key table, DSDBM_FUNCTION_KEYS_UI (item 1099), has no records in the defaults. Its rows mirror the raw key table DSDBM_FN_KEY (item 15) record for record; with 16+16 default keys in both the pages bind, but a radio read empties the derived 1099 while item 15 comes back from the radio, and FunctionKeys.PostReadProcessing then writes UI rows that are not there: the code that builds the UI key rows from the raw keys after a read is missing" },
+            { "usrctlKeySettingsTrunkedDmr", "TM9300: ArgumentOutOfRangeException: the function key table, DSDBM_FUNCTION_KEYS_UI (item 1099), has no records in the defaults. Its rows mirror the raw key table DSDBM_FN_KEY (item 15) record for record; with 16+16 default keys in both the pages bind, but a radio read empties the derived 1099 while item 15 comes back from the radio, and FunctionKeys.PostReadProcessing then writes UI rows that are not there: the code that builds the UI key rows from the raw keys after a read is missing" },
+            { "usrctlMPTKeySettings", "TM8200: ArgumentOutOfRangeException: the function key table, DSDBM_FUNCTION_KEYS_UI (item 1099), has no records in the defaults. Its rows mirror the raw key table DSDBM_FN_KEY (item 15) record for record; with 16+16 default keys in both the pages bind, but a radio read empties the derived 1099 while item 15 comes back from the radio, and FunctionKeys.PostReadProcessing then writes UI rows that are not there: the code that builds the UI key rows from the raw keys after a read is missing" },
+            { "usrctlDmrEncryption", "TM9300: ArgumentOutOfRangeException: record 1 of DSDBM_DMR_ENCRYPTION (the defaults hold no DMR trunked network, DSDBM_MPT_NETWORKS has no record, while the page binds network record 1)" },
+            { "usrctlDmrFleetParameters", "TM9300: ArgumentOutOfRangeException: record 1 of DSDBM_MPT_FLEET_IDENTITY (the defaults hold no DMR trunked network, DSDBM_MPT_NETWORKS has no record, while the page binds network record 1)" },
+            { "usrctlDMRUIPreferences", "TM9300: NullReferenceException: in Tiers.Common.UserInterface.Tones.IsInitialAudibleOperationApplicable" },
+            { "usrctlProgIO", "TM8200: ArgumentOutOfRangeException: index out of range in DataProvider.DbField.GetRaw (item 1108, the digital IO entries, has no records)" },
+            { "usrctlProgIOApcoMobile", "TM9400: ArgumentOutOfRangeException: index out of range in DataProvider.DbField.GetRaw (item 1108, the digital IO entries, has no records)" },
+            { "usrctlScanGroups", "TM8200: NullReferenceException: in UI.fldComboField.SetValue" },
+            { "usrctlScanGroupsApco", "TM9400: NullReferenceException: in UI.fldComboField.SetValue" },
+            { "usrctlScanGroupsApco9400", "TM9400: ArgumentOutOfRangeException: index out of range in DataProvider.DbField.GetRaw (item 16, the scan groups, has no records in the defaults)" },
+            { "usrctlScanGroupsDmr", "TM9300: ArgumentOutOfRangeException: index out of range in DataProvider.DbField.GetRaw (item 16, the scan groups, has no records in the defaults)" },
+            { "usrctlSpecificationsAPCO9400", "TM9400: GetFieldLabel: no label for UIID DSDBM_CHASSIS_SERIAL_NUMBER" },
+            { "usrctlSpecificationsDmr", "TM9300: GetFieldLabel: no label for UIID DSDBM_CHASSIS_SERIAL_NUMBER" },
         };
 
         private List<string> BindPages(TierType model, IEnumerable<string> names)
@@ -332,7 +271,8 @@ namespace Tests
         [Fact]
         public void EveryCalibrationPageIsCreatedAndBound()
         {
-            AssertNoFailures(BindPages(TierType.TMA_STD, PagesOfOtherModels[TierType.TMA_STD]).Concat(BindPages(TierType.TMB, PagesOfOtherModels[TierType.TMB])).ToList());
+            AssertNoFailures(BindPages(TierType.TMA_STD, PagesOfOtherModels[TierType.TMA_STD]).Concat(BindPages(TierType.TMB, PagesOfOtherModels[TierType.TMB]))
+                .Concat(BindPages(TierType.TMB_Assembly, PagesOfOtherModels[TierType.TMB_Assembly])).ToList());
         }
     }
 }

@@ -40,7 +40,7 @@ namespace Tests
             {
                 // RadioAssemblyFeature.ValidateSpeakerType: the TMB assembly is not a mobile, TPG,
                 // TPH or TPD tier, so every speaker type is refused and the value stays.
-                Assert.Throws<ApplicationException>(() => facade.SetValue("DSDBM_SPEAKER_TYPE", 1, "1"));
+                Assert.False(facade.SetValue("DSDBM_SPEAKER_TYPE", 1, "1"));
                 Assert.Equal("0", facade.GetValue("DSDBM_SPEAKER_TYPE", 1));
             }
         }

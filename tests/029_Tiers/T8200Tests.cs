@@ -36,7 +36,9 @@ namespace Tests
         public void ADataChannelZoneComboShowsTheChannelsDataType()
         {
             // The zone of a data channel is only chosen for a data channel; a channel of the
-            // default type shows that type instead of zones.
+            // default type shows that type instead of zones. The rule (T8200's DataChannel) is
+            // registered by the DMR and multi-mode tiers, not by TM8200's own.
+            Assert.True(_core.RequestTierChange(TierType.TM9300));
             var combo = _core.GetComboItemsByUiid("DSDBM_CHANNEL_DATA_CHANNEL_ZONE_ID", 1);
             Assert.Single(combo.Keys);
         }

@@ -38,7 +38,7 @@ namespace Tests
             using (var facade = Start())
             {
                 // Tx9100FieldValidation rejects every edit of a zone id.
-                Assert.Throws<ApplicationException>(() => facade.SetValue("DSDBM_ZONE_ID", 1, "3"));
+                Assert.False(facade.SetValue("DSDBM_ZONE_ID", 1, "3"));
                 Assert.Equal("1", facade.GetValue("DSDBM_ZONE_ID", 1));
             }
         }
@@ -59,6 +59,20 @@ namespace Tests
                 facade.LoadFile(file, string.Empty);
                 Assert.Equal("26", facade.GetValue("DSDBM_ENCRYPTION_GLOBAL_KEY_ID", 1));
                 Assert.Equal("001A", facade.GetValue("DSDBM_ENCRYPTION_GLOBAL_KEY_ID_HEX", 1));
+            }
+        }
+
+        [Fact]
+        public void ConfigurationIsProgrammedIntoTheRadio()
+        {
+            // Before programming, DatabaseLog rewrites the task session keys item (224) from the
+            // trunked networks' keys; the radio then holds the configuration.
+            using (var radio = new StandInRadio("--schema-name", "TM9000"))
+            using (var facade = Start())
+            {
+                facade.ComPort = radio.Address;
+                facade.Program();
+                Assert.Equal(0, facade.GetRecordCount("DSDBM_TASK_PROGRAMMING_SESSION_KEY"));
             }
         }
     }

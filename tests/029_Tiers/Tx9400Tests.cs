@@ -42,7 +42,7 @@ namespace Tests
                 Assert.True(facade.SetValue("DSDBM_ENCRYPTION_GLOBAL_CKR", 1, "1"));
 
                 // Tx9400FieldValidation: the key data must have the key type's length.
-                Assert.Throws<ApplicationException>(() => facade.SetValue("DSDBM_ENCRYPTION_GLOBAL_KEY_DATA_VIRTUAL", 1, "12"));
+                Assert.False(facade.SetValue("DSDBM_ENCRYPTION_GLOBAL_KEY_DATA_VIRTUAL", 1, "12"));
                 Assert.Equal(string.Empty, facade.GetValue("DSDBM_ENCRYPTION_GLOBAL_KEY_DATA_VIRTUAL", 1));
             }
         }

@@ -41,7 +41,7 @@ namespace Tests
                 // Matrix.IsNewDimensionMemberNameValid: "From Selector" is reserved for zones and
                 // workgroups, so the rename is refused and the old name stays.
                 var before = facade.GetValue("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", 2);
-                Assert.Throws<ApplicationException>(() => facade.SetValue("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", 2, "From Selector"));
+                Assert.False(facade.SetValue("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", 2, "From Selector"));
                 Assert.Equal(before, facade.GetValue("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", 2));
             }
         }
@@ -67,6 +67,19 @@ namespace Tests
                 // The trunked view reads the other (trunked) row, which kept its own value.
                 Assert.Equal("0", facade.GetValue("DSDBM_LONEWORKER_EMERGENCY_TYPE_TRUNKED", 2));
             }
+        }
+
+        [Fact]
+        public void ConfigurationIsSavedAsTheRadioCommandsThatProgramIt()
+        {
+            // -S file 1 RPI: the licence check looks the location menu entries up in the trunked
+            // menu structure before the commands are written.
+            var file = Path.Combine(Folder, "tm9300.rpi");
+            using (var facade = Start())
+            {
+                Assert.True(facade.ValidateAndSaveAsRpiCommands(file, "1", false).Successful);
+            }
+            Assert.True(new FileInfo(file).Length > 0);
         }
     }
 }

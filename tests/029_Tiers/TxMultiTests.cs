@@ -45,7 +45,7 @@ namespace Tests
                 Assert.True(facade.SetValue("DSDBM_CALLLIST_SET_PROTOCOL_SELECTOR", 2, "1"));
 
                 // TxMulti.CallLists: the only P25 list may not go back to DMR.
-                Assert.Throws<ApplicationException>(() => facade.SetValue("DSDBM_CALLLIST_SET_PROTOCOL_SELECTOR", 2, "0"));
+                Assert.False(facade.SetValue("DSDBM_CALLLIST_SET_PROTOCOL_SELECTOR", 2, "0"));
                 Assert.Equal("1", facade.GetValue("DSDBM_CALLLIST_SET_PROTOCOL_SELECTOR", 2));
             }
         }

@@ -141,40 +141,34 @@ namespace Tests
         [Fact]
         public void RadioRoutes_ReadTheStandInRadio()
         {
-            // A raw read of the radio replaces the loaded configuration: this test has its own server.
-            using (var server = new WebApiServer())
+            var folder = Path.Combine(Path.GetTempPath(), "sfe_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            // The stand-in radio holds the configuration the facade saves, so that it can be read.
+            var image = Path.Combine(folder, "radio.cfg");
+            File.WriteAllText(image, (string)Get("file/save").Body["Data"]);
+            using (var radio = new StandInRadio("--image", image))
             {
-                (HttpStatusCode Status, JObject Body) Get(string uri) => server.Send(HttpMethod.Get, uri);
-                (HttpStatusCode Status, JObject Body) Post(string uri, object body = null) => server.Send(HttpMethod.Post, uri, body);
-                var folder = Path.Combine(Path.GetTempPath(), "sfe_" + Guid.NewGuid().ToString("N"));
-                Directory.CreateDirectory(folder);
-                // The stand-in radio holds the configuration the facade saves, so that it can be read.
-                var image = Path.Combine(folder, "radio.cfg");
-                File.WriteAllText(image, (string)Get("file/save").Body["Data"]);
-                using (var radio = new StandInRadio("--image", image))
-                {
-                    var port = "comPort=" + Uri.EscapeDataString(radio.Address);
+                var port = "comPort=" + Uri.EscapeDataString(radio.Address);
 
-                    var all = Get("radio/features/all?" + port);
-                    Assert.Equal(HttpStatusCode.OK, all.Status);
-                    Assert.IsType<JArray>(all.Body["Data"]);
-                    // The stand-in holds no licensed feature.
-                    Assert.Empty(Get("radio/features/enabled?" + port).Body["Data"]);
-                    // No key file for the radio in the folder: the facade says so, the call itself succeeds.
-                    var enable = Post("radio/features/enable?continueAfterError=false&path=" + Uri.EscapeDataString(folder) + "&" + port);
-                    Assert.Equal(HttpStatusCode.OK, enable.Status);
-                    Assert.False((bool)enable.Body["Data"]["Successful"]);
-                    var file = Get("file/readandsave?" + port);
-                    Assert.Equal(HttpStatusCode.OK, file.Status);
-                    Assert.False(string.IsNullOrEmpty((string)file.Body["Data"]));
-                }
-
-                Assert.Empty(Get("radio/features/available?serialNumber=5&featurePath=" + Uri.EscapeDataString(folder)).Body["Data"]);
-                var required = Post("radio/features/required", new { SerialNumber = 5, SoftwareCode = "QMA2F" });
-                Assert.Equal(HttpStatusCode.OK, required.Status);
-                Assert.IsType<JArray>(required.Body["Data"]);
-                Directory.Delete(folder, true);
+                var all = Get("radio/features/all?" + port);
+                Assert.Equal(HttpStatusCode.OK, all.Status);
+                Assert.IsType<JArray>(all.Body["Data"]);
+                // The stand-in holds no licensed feature.
+                Assert.Empty(Get("radio/features/enabled?" + port).Body["Data"]);
+                // No key file for the radio in the folder: the facade says so, the call itself succeeds.
+                var enable = Post("radio/features/enable?continueAfterError=false&path=" + Uri.EscapeDataString(folder) + "&" + port);
+                Assert.Equal(HttpStatusCode.OK, enable.Status);
+                Assert.False((bool)enable.Body["Data"]["Successful"]);
+                var file = Get("file/readandsave?" + port);
+                Assert.Equal(HttpStatusCode.OK, file.Status);
+                Assert.False(string.IsNullOrEmpty((string)file.Body["Data"]));
             }
+
+            Assert.Empty(Get("radio/features/available?serialNumber=5&featurePath=" + Uri.EscapeDataString(folder)).Body["Data"]);
+            var required = Post("radio/features/required", new { SerialNumber = 5, SoftwareCode = "QMA2F" });
+            Assert.Equal(HttpStatusCode.OK, required.Status);
+            Assert.IsType<JArray>(required.Body["Data"]);
+            Directory.Delete(folder, true);
         }
 
         [Fact]

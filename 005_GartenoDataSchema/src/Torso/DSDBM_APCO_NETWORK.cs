@@ -117,6 +117,14 @@ namespace Garteno.DataSchema.Torso
 		public readonly Types.IDbField DSDBM_NETWORK_APCO_PROFILE_ID;
 		public readonly Types.IDbField DSDBM_VIRTUAL_KMF_PROFILE_ID;
 		public readonly Types.IDbField DSDBM_NETWORK_APCO_UNIT_ID_HEX;
+		/// <summary>
+		/// The data acquisition and tx tag profile a network uses: the profile id and the record it
+		/// points at. Null in a schema without them.
+		/// </summary>
+		public readonly Types.IDbField DSDBM_NETWORK_DATA_ACQUISITION_PROFILE_ID;
+		public readonly Types.IDbField DSDBM_NETWORK_DATA_ACQUISITION_PROFILE_RECORD;
+		public readonly Types.IDbField DSDBM_NETWORK_TX_TAG_PROFILE_ID;
+		public readonly Types.IDbField DSDBM_NETWORK_TX_TAG_PROFILE_RECORD;
 		
 		#pragma warning disable 642, 1591
 		/// <summary>
@@ -211,6 +219,10 @@ namespace Garteno.DataSchema.Torso
 			// This is the last lookup, and it binds the hex form of the unit id. Keep it paired
 			// with DSDBM_NETWORK_APCO_UNIT_ID when changing how unit identity is stored.
 			DSDBM_NETWORK_APCO_UNIT_ID_HEX = GetField("DSDBM_NETWORK_APCO_UNIT_ID_HEX");
+			DSDBM_NETWORK_DATA_ACQUISITION_PROFILE_ID = GetField("DSDBM_NETWORK_DATA_ACQUISITION_PROFILE_ID");
+			DSDBM_NETWORK_DATA_ACQUISITION_PROFILE_RECORD = GetField("DSDBM_NETWORK_DATA_ACQUISITION_PROFILE_RECORD");
+			DSDBM_NETWORK_TX_TAG_PROFILE_ID = GetField("DSDBM_NETWORK_TX_TAG_PROFILE_ID");
+			DSDBM_NETWORK_TX_TAG_PROFILE_RECORD = GetField("DSDBM_NETWORK_TX_TAG_PROFILE_RECORD");
 		}
 	}
 }

@@ -443,5 +443,9 @@ namespace Garteno.DataSchema.Torso
             get {return Parent.DSDBM_NETWORK_APCO_UNIT_ID_HEX.get_ValueStringUnsafe((RecordNumber));}
             set {Parent.DSDBM_NETWORK_APCO_UNIT_ID_HEX.set_ValueStringUnsafe((RecordNumber), value);}
         }
+        public int DSDBM_NETWORK_TX_TAG_PROFILE_ID {
+            get {return Parent.DSDBM_NETWORK_TX_TAG_PROFILE_ID.get_ValueLongUnsafe((RecordNumber));}
+            set {Parent.DSDBM_NETWORK_TX_TAG_PROFILE_ID.set_ValueLongUnsafe((RecordNumber), value);}
+        }
     }
 }

@@ -402,6 +402,12 @@ namespace Garteno.DataSchema.Torso {
       /// </summary>
       public readonly IDbField DSDBM_MPT_CAN_MAKE_SDM_CALLS;
       /// <summary>
+      /// The data acquisition profile the MPT data parameters use: its id and the record it points
+      /// at. Null in a schema without them.
+      /// </summary>
+      public readonly IDbField DSDBM_MPT_DATA_ACQUISITION_PROFILE_ID;
+      public readonly IDbField DSDBM_MPT_DATA_ACQUISITION_PROFILE_RECORD;
+      /// <summary>
       /// Identifies database Field "DSDBM_MPT_TGI_TIMER" in the database  
       /// Schema: "Garteno.SDM2000TorsoDB" in partition "Config"
       /// </summary>
@@ -671,6 +677,8 @@ namespace Garteno.DataSchema.Torso {
          DSDBM_DMR_BLE_RAW_ADDRESS = GetField("DSDBM_DMR_BLE_RAW_ADDRESS");
          DSDBM_GPS_MANUAL_SEND_ZONE_NAME = GetField("DSDBM_GPS_MANUAL_SEND_ZONE_NAME");
          DSDBM_GPS_MANUAL_SEND_WORKGROUP_NAME = GetField("DSDBM_GPS_MANUAL_SEND_WORKGROUP_NAME");
+         DSDBM_MPT_DATA_ACQUISITION_PROFILE_ID = GetField("DSDBM_MPT_DATA_ACQUISITION_PROFILE_ID");
+         DSDBM_MPT_DATA_ACQUISITION_PROFILE_RECORD = GetField("DSDBM_MPT_DATA_ACQUISITION_PROFILE_RECORD");
       }
    }
 }

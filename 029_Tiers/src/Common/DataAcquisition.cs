@@ -108,7 +108,7 @@ namespace Tiers.Common
 		{
 			// Read and write processing are skipped when the schema has no profiles item, and the
 			// destination addresses are then left unmapped as well.
-			if( !provider.Items.Exists( dsdbm_items_main.DSDBM_ITEM_DATA_ACQUISITION_PROFILES ) )
+			if( !provider.Items.Exists( (int)dsdbm_items_main.DSDBM_ITEM_DATA_ACQUISITION_PROFILES ) )
 				return;
 			
 			base.PostReadProcessing(provider);
@@ -117,7 +117,7 @@ namespace Tiers.Common
 
 		public override void PreWriteProcessing(IProvider provider)
 		{
-			if( !provider.Items.Exists( dsdbm_items_main.DSDBM_ITEM_DATA_ACQUISITION_PROFILES ) )
+			if( !provider.Items.Exists( (int)dsdbm_items_main.DSDBM_ITEM_DATA_ACQUISITION_PROFILES ) )
 				return;
 			
 			base.PreWriteProcessing(provider);
@@ -184,7 +184,7 @@ namespace Tiers.Common
 			{
 				inputConfiguration["DSDBM_DATA_ACQUISITION_INPUT_INACTIVE_STATE_CODE"].ValueLong(r, newValue);
 			}
-			OnCurrentEntityChanged(provider, messenger);
+			OnCurrentEntityChanged(provider);
 			return true;
 		}
 

@@ -52,6 +52,7 @@ namespace Tiers.T8200
                         "DSDBM_AUDIBLE_INDICATOR_TP9400_VISIBLE" };
                     break;
                 case TierType.T8200ip:
+                case TierType.TP9480:
                     indicatorVisibilityFields = new string[]{ 
                         "DSDBM_AUDIBLE_INDICATOR_TP9300_VISIBLE",
                         "DSDBM_AUDIBLE_INDICATOR_TP9400_VISIBLE" };
@@ -64,6 +65,8 @@ namespace Tiers.T8200
                     indicatorVisibilityFields = new string[]{
                         "DSDBM_AUDIBLE_INDICATOR_TP9100_VISIBLE" };
                     break;
+                // The tri-mode radios (MPT and P25) show the indicators of both families.
+                case TierType.TM9480:
                 case TierType.CombinedTm9300BaseTm9400Base:
                     indicatorVisibilityFields = new string[]{
                         "DSDBM_AUDIBLE_INDICATOR_TM9300_VISIBLE",

@@ -42,9 +42,9 @@ namespace Tiers.TxTriMode
             // already marked with the version they are being converted to.
             foreach(IDbPartition p in destProvider.Partitions)
             {
-                if(p.Name != "DSDBM_RADIO_ASSEMBLY")
+                if(p.PartitionNumber != PartitionNumber.TorsoAssemblyDb)
                 {
-                    p.Items[(int)dsdbm_items_radioassembly_main.DatabaseVersion].Fields["Databaseversion"].ValueLong = databaseVersion;
+                    p.Items[(int)dsdbm_items_main.DSDBM_CONFIGURATIONS].Fields["DatabaseVersion"].ValueLong(1, databaseVersion);
                 }
             }
 
@@ -59,26 +59,26 @@ namespace Tiers.TxTriMode
                 case "TM9480.0008->TM9480.0005":
                 case "TP9480.0008->TP9480.0005":
                     //Cancel Call is a new option and is not compatible with old builds.
-                    if(!TierSupportHelpers.Support(tier).KeySettings.ValidateFunctionKeyNotAssigned(tier.CurrentProvider, tier.Messenger, pcapps_functionKey_t.CancelCall))
+                    if(!TierSupportHelpers.Support(tier).KeySettings.ValidateFunctionKeyNotAssigned(tier.CurrentProvider, pcapps_functionKey_t.CancelCall))
                     {
                         return false;
                     }
 
                     //Offset Frequency is a new option and is not compatible with old builds.
-                    if(!TierSupportHelpers.Support(tier).KeySettings.ValidateFunctionKeyNotAssigned(tier.CurrentProvider, tier.Messenger, pcapps_functionKey_t.OffsetFrequency))
+                    if(!TierSupportHelpers.Support(tier).KeySettings.ValidateFunctionKeyNotAssigned(tier.CurrentProvider, pcapps_functionKey_t.OffsetFrequency))
                     {
                         return false;
                     }
 
                     //No Offset Frequency is a new option and is not compatible with old builds.
-                    if(!TierSupportHelpers.Support(tier).KeySettings.ValidateFunctionKeyNotAssigned(tier.CurrentProvider, tier.Messenger, pcapps_functionKey_t.NoOffsetFrequency))
+                    if(!TierSupportHelpers.Support(tier).KeySettings.ValidateFunctionKeyNotAssigned(tier.CurrentProvider, pcapps_functionKey_t.NoOffsetFrequency))
                     {
                         return false;
                     }
 
                     // A menu item using the dynamic group action has no equivalent in the older
                     // version, so it blocks the downgrade like the function keys above.
-                    if(!TierSupportHelpers.Support(tier).Menu.ValidateMenuItemNotAssigned(tier.CurrentProvider, tier.Messenger, uichwm_menuActionId_t.ShortLongDynamicGroup))
+                    if(!TierSupportHelpers.Support(tier).Menu.ValidateMenuItemNotAssigned(tier.CurrentProvider, uichwm_menuActionId_t.ShortLongDynamicGroup))
                     {
                         return false;
                     }
@@ -94,10 +94,10 @@ namespace Tiers.TxTriMode
                     // The downgrade maps the main-item head volumes back onto the control head's
                     // frequency band configuration; the upgrade below maps in the opposite
                     // direction.
-                    TierSupportHelpers.Support(tier).ControlHead.MapItemToControlHead(sourceProvider, destProvider, dsdbm_items_main.HeadVolumes, dsdbm_items_head.FrequencyBandConfiguration);
+                    TierSupportHelpers.Support(tier).ControlHead.MapItemToControlHead(destProvider, dsdbm_items_main.HeadVolumes, dsdbm_items_head.FrequencyBandConfiguration);
                     break;
                 case "TM9480.0008->TM9480.0010":
-                    TierSupportHelpers.Support(tier).ControlHead.MapItemFromControlHead(sourceProvider, destProvider, dsdbm_items_head.FrequencyBandConfiguration, dsdbm_items_main.HeadVolumes);
+                    TierSupportHelpers.Support(tier).ControlHead.MapItemFromControlHead(destProvider, dsdbm_items_head.FrequencyBandConfiguration, dsdbm_items_main.HeadVolumes);
 
                     // The mobile upgrade also strips the two frequency select actions from head
                     // key settings, which the portable upgrade does not do.
@@ -105,7 +105,7 @@ namespace Tiers.TxTriMode
                     TierSupportHelpers.Support(tier).KeySettings.RemoveActionFromHeadKeySettings(destProvider, uicmpa_uiProgrammableActionType_t.FrequencySelect2);
                     break;
                 case "TP9480.0008->TP9480.0010":
-                    TierSupportHelpers.Support(tier).ControlHead.MapItemFromControlHead(sourceProvider, destProvider, dsdbm_items_head.FrequencyBandConfiguration, dsdbm_items_main.HeadVolumes);
+                    TierSupportHelpers.Support(tier).ControlHead.MapItemFromControlHead(destProvider, dsdbm_items_head.FrequencyBandConfiguration, dsdbm_items_main.HeadVolumes);
                     break;
                 case "TM9480.0011->TM9480.0010":
                 case "TP9480.0011->TP9480.0010":
@@ -118,27 +118,27 @@ namespace Tiers.TxTriMode
                 case "TM9480.0012->TM9480.0011":
                 case "TP9480.0012->TP9480.0011":
                     // Note: it is required to convert these tremendous values first since shorter hold times might generate Emergency Timer value out of range
-                    if(!backwardsCompatibility.ConvertMillisecondsToSeconds(sourceProvider, destProvider, tier.Messenger, dsdbm_items_main.TimeOptions, "DSDBM_EMERGENCY_KEY_HOLD_TIME"))
+                    if(!backwardsCompatibility.ConvertMillisecondsToSeconds(sourceProvider, destProvider, dsdbm_items_main.TimeOptions, "DSDBM_EMERGENCY_KEY_HOLD_TIME"))
                     {
                         return false;
                     }
 
-                    if(!backwardsCompatibility.ConvertMillisecondsToSeconds(sourceProvider, destProvider, tier.Messenger, dsdbm_items_main.TimeOptions, "DSDBM_DURESS_KEY_HOLD_TIME"))
+                    if(!backwardsCompatibility.ConvertMillisecondsToSeconds(sourceProvider, destProvider, dsdbm_items_main.TimeOptions, "DSDBM_DURESS_KEY_HOLD_TIME"))
                     {
                         return false;
                     }
 
-                    if(!backwardsCompatibility.ConvertMillisecondsToSeconds(sourceProvider, destProvider, tier.Messenger, dsdbm_items_main.TimeOptions, "DSDBM_CANCEL_CALL_KEY_HOLD_TIME"))
+                    if(!backwardsCompatibility.ConvertMillisecondsToSeconds(sourceProvider, destProvider, dsdbm_items_main.TimeOptions, "DSDBM_CANCEL_CALL_KEY_HOLD_TIME"))
                     {
                         return false;
                     }
 
-                    if(!TierSupportHelpers.Support(tier).KeySettings.ValidateFunctionKeyNotAssigned(tier.CurrentProvider, tier.Messenger, pcapps_functionKey_t.RushCall))
+                    if(!TierSupportHelpers.Support(tier).KeySettings.ValidateFunctionKeyNotAssigned(tier.CurrentProvider, pcapps_functionKey_t.RushCall))
                     {
                         return false;
                     }
 
-                    if(!TierSupportHelpers.Support(tier).FleetParameters.ValidateAllEmergencyAddressesAreNotGroupAddresses(tier.CurrentProvider, tier.Messenger))
+                    if(!TierSupportHelpers.Support(tier).FleetParameters.ValidateAllEmergencyAddressesAreNotGroupAddresses(tier.CurrentProvider))
                     {
                         return false;
                     }
@@ -174,7 +174,7 @@ namespace Tiers.TxTriMode
 
                     // This validation reads sourceProvider, the data being downgraded, not the
                     // tier's current provider.
-                    if (!TierSupportHelpers.Support(tier).MptDmrIdleDisplay.ValidateLegacyDisplayLastDialledCallValue(sourceProvider, tier.Messenger))
+                    if (!TierSupportHelpers.Support(tier).MptDmrIdleDisplay.ValidateLegacyDisplayLastDialledCallValue(sourceProvider))
                     {
                         return false;
                     }
@@ -182,24 +182,24 @@ namespace Tiers.TxTriMode
                     break;
                 case "TM9480.0014->TM9480.0013":
                 case "TP9480.0014->TP9480.0013":
-                    if (!TierSupportHelpers.Support(tier).KeySettings.ValidateFunctionKeyNotAssigned(tier.CurrentProvider, tier.Messenger, pcapps_functionKey_t.RepeaterAmbienceListening))
+                    if (!TierSupportHelpers.Support(tier).KeySettings.ValidateFunctionKeyNotAssigned(tier.CurrentProvider, pcapps_functionKey_t.RepeaterAmbienceListening))
                     {
                         return false;
                     }
                     // GpsConnectionTimeout must fit the range of the older database or the
                     // downgrade is refused.
-                    if(!backwardsCompatibility.CheckFieldWithinPreviousDbRange(sourceProvider, destProvider, dsdbm_items_main.ApMisc, "GpsConnectionTimeout", tier.Messenger))
+                    if(!backwardsCompatibility.CheckFieldWithinPreviousDbRange(sourceProvider, destProvider, dsdbm_items_main.ApMisc, "GpsConnectionTimeout"))
                     {
                         return false;
                     }
-                    if(!TierSupportHelpers.Support(tier).AddressBookEntry.BackwardsCompatibilityValidate1343PrefixAndFleetNotSet(sourceProvider, tier.Messenger))
+                    if(!backwardsCompatibility.EnsureFieldNotSet(sourceProvider, dsdbm_items_main.DSDBM_ADDRESS_BOOK_MPT, "DSDBM_ADDRESS_BOOK_MPT_1343_PREFIX_SPECIFIED", Resources.FormName_usrctlAddressBook))
                     {
                         return false;
                     }
                     break;
                 case "TM9480.0013->TM9480.0014":
                 case "TP9480.0013->TP9480.0014":
-                    TierSupportHelpers.Support(tier).Bluetooth.RemoveBluetoothMicAsMainPttAudioSource(destProvider, tier.Messenger);
+                    TierSupportHelpers.Support(tier).Bluetooth.RemoveBluetoothMicAsMainPttAudioSource(destProvider);
                     break;
                 case "TM9480.0020->TM9480.0019":
                 case "TP9480.0020->TP9480.0019":
@@ -208,7 +208,7 @@ namespace Tiers.TxTriMode
                     TierSupportHelpers.Support(tier).AddressBook.ConvertAddressBookBetweenDatabaseVersions(destProvider, sourceProvider);
                     // The address book is converted before the confidence tone check, so
                     // destProvider may already be altered if this check fails.
-                    if (!TierSupportHelpers.Support(tier).Tones.CheckForUnsupportedConfidenceToneLevel(sourceProvider, tier.Messenger))
+                    if (!TierSupportHelpers.Support(tier).Tones.CheckForUnsupportedConfidenceToneLevel(sourceProvider))
                     {
                         return false;
                     }
@@ -235,13 +235,13 @@ namespace Tiers.TxTriMode
                 case "TP9480.0022->TP9480.0021":
                     // In this step the repeater ambience key is rejected only for conventional or
                     // P25 use, while the 14->13 step rejects it in any mode.
-                    if (!TierSupportHelpers.Support(tier).KeySettings.ValidateConventionalOrP25FunctionKeyNotAssigned(tier.CurrentProvider, tier.Messenger, pcapps_functionKey_t.RepeaterAmbienceListening))
+                    if (!TierSupportHelpers.Support(tier).KeySettings.ValidateConventionalOrP25FunctionKeyNotAssigned(tier.CurrentProvider, pcapps_functionKey_t.RepeaterAmbienceListening))
                     {
                         return false;
                     }
                     // Unlike most enum checks, this one reads the tier's current provider instead
                     // of sourceProvider.
-                    if (!backwardsCompatibility.EnsureEnumValuesSupported(tier.CurrentProvider, destProvider, tier.Messenger, "DSDBM_CALL_QUEUING"))
+                    if (!backwardsCompatibility.EnsureEnumValuesSupported(tier.CurrentProvider, destProvider, "DSDBM_CALL_QUEUING"))
                     {
                         return false;
                     }
@@ -251,7 +251,7 @@ namespace Tiers.TxTriMode
                 case "TM9480.0023->TM9480.0022":
                 case "TP9480.0023->TP9480.0022":
 
-                    if (!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, tier.Messenger, "DSDBM_CONV_QUICK_ACCESS_MENU"))
+                    if (!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, "DSDBM_CONV_QUICK_ACCESS_MENU"))
                     {
                         return false;
                     }
@@ -276,12 +276,12 @@ namespace Tiers.TxTriMode
                 case "TP9480.0025->TP9480.0024":
                     // Both location checks are given the channel profile support so they can
                     // inspect reporting formats per profile.
-                    if (!TierSupportHelpers.Support(tier).LocationServices.BackwardsCompatibilityCheckForMultipleReportingFormats(tier.CurrentProvider, tier.Messenger, TierSupportHelpers.Support(tier).ChannelProfile))
+                    if (!TierSupportHelpers.Support(tier).LocationServices.BackwardsCompatibilityCheckForMultipleReportingFormats(tier.CurrentProvider, TierSupportHelpers.Support(tier).ChannelProfile))
                     {
                         return false;
                     }
 
-                    if (!TierSupportHelpers.Support(tier).LocationServices.BackwardsCompatibilityCheckForP25NmeaOnTrunkedProfile(tier.CurrentProvider, tier.Messenger, TierSupportHelpers.Support(tier).ChannelProfile))
+                    if (!TierSupportHelpers.Support(tier).LocationServices.BackwardsCompatibilityCheckForP25NmeaOnTrunkedProfile(tier.CurrentProvider, TierSupportHelpers.Support(tier).ChannelProfile))
                     {
                         return false;
                     }
@@ -317,20 +317,20 @@ namespace Tiers.TxTriMode
                 case "TP9480.0025->TP9480.0026":
                     // Missing DTMF sequences are repaired before the status update rename and scan
                     // threshold conversion.
-                    TierSupportHelpers.Support(tier).Dtmf.BackwardsCompatibilityRepairMissingDtmfSequences(sourceProvider, destProvider, tier.Messenger);
+                    TierSupportHelpers.Support(tier).Dtmf.BackwardsCompatibilityRepairMissingDtmfSequences(sourceProvider, destProvider);
                     TierSupportHelpers.Support(tier).ChannelProfile.BackwardsCompatibilityRenameStatusUpdateFromApco(sourceProvider, destProvider);
                     TierSupportHelpers.Support(tier).ScanGroups.ConvertScanGroupThresholdsForwards(sourceProvider, destProvider);
                     break;
                 case "TM9480.0027->TM9480.0026":
                 case "TP9480.0027->TP9480.0026":
                     // ObTones 03 or 34 can be set to others.
-                    if (!TierSupportHelpers.Support(tier).Tones.CanAudibleIndicatorsBeConvertedBackwards(tier.CurrentProvider, tier.Messenger,
+                    if (!TierSupportHelpers.Support(tier).Tones.CanAudibleIndicatorsBeConvertedBackwards(tier.CurrentProvider,
                         new uicmau_audibleIndicatorIdList_t[] { uicmau_audibleIndicatorIdList_t.ObTones_03, uicmau_audibleIndicatorIdList_t.ObTones_34 }))
                     {
                         return false;
                     }
 
-                    if(!TierSupportHelpers.Support(tier).KeySettings.ValidateFunctionKeyNotAssigned(tier.CurrentProvider, tier.Messenger, pcapps_functionKey_t.RepeatTone))
+                    if(!TierSupportHelpers.Support(tier).KeySettings.ValidateFunctionKeyNotAssigned(tier.CurrentProvider, pcapps_functionKey_t.RepeatTone))
                     {
                         return false;
                     }
@@ -351,14 +351,14 @@ namespace Tiers.TxTriMode
                         return false;
                     }
 
-                    if(!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, tier.Messenger, "DSDBM_MIC_SENSITIVITY_LEVEL"))
+                    if(!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, "DSDBM_MIC_SENSITIVITY_LEVEL"))
                     {
                         return false;
                     }
 
                     // Resources.Rap is passed so the reported problem can name the section holding
                     // this setting.
-                    if(!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, tier.Messenger, "DSDBM_RAP_SERIAL_PORT_BAUD_RATE", Resources.Rap))
+                    if(!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, "DSDBM_RAP_SERIAL_PORT_BAUD_RATE", Resources.Rap))
                     {
                         return false;
                     }
@@ -366,7 +366,7 @@ namespace Tiers.TxTriMode
                 case "TM9480.0029->TM9480.0028":
                 case "TP9480.0029->TP9480.0028":
                     
-                    if (!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, tier.Messenger, "DSDBM_CONV_DEFAULT_DIALLING"))
+                    if (!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, "DSDBM_CONV_DEFAULT_DIALLING"))
                     {
                         return false;
                     }
@@ -374,12 +374,12 @@ namespace Tiers.TxTriMode
                     break;
                 case "TM9480.0030->TM9480.0029":
                 case "TP9480.0030->TP9480.0029":
-                    if (!TierSupportHelpers.Support(tier).AlphaLabelUtil.BackwardsCompatibilityCheckForInvalidStatusAndMessageListMemberLabels(destProvider, tier.CurrentProvider, tier.Messenger))
+                    if (!TierSupportHelpers.Support(tier).AlphaLabelUtil.BackwardsCompatibilityCheckForInvalidStatusAndMessageListMemberLabels(destProvider, tier.CurrentProvider))
                     {
                         return false;
                     }
                     
-                    if(!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, tier.Messenger, dsdbm_items_head.GpsDisplayOption, "DSDBM_GPS_DISPLAY_OPTION"))
+                    if(!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, dsdbm_items_head.GpsDisplayOption, "DSDBM_GPS_DISPLAY_OPTION"))
                     {
                         return false;
                     }
@@ -393,7 +393,7 @@ namespace Tiers.TxTriMode
                 case "TM9480.0031->TM9480.0030":
                 case "TP9480.0031->TP9480.0030":
                     // The status item must not hold more records than the older database allows.
-                    if(!backwardsCompatibility.CheckRecordCount(sourceProvider, destProvider, tier.Messenger, dsdbm_items_main.Status))
+                    if(!backwardsCompatibility.CheckRecordCount(sourceProvider, destProvider, dsdbm_items_main.Status))
                     {
                         return false;
                     }
@@ -405,7 +405,7 @@ namespace Tiers.TxTriMode
                     break;
                 case "TM9480.0032->TM9480.0031":
                 case "TP9480.0032->TP9480.0031":
-                    if(!TierSupportHelpers.Support(tier).LocationServices.BackwardsCompatibilityCheckReportTriggerProfiles(sourceProvider, tier.Messenger))
+                    if(!TierSupportHelpers.Support(tier).LocationServices.BackwardsCompatibilityCheckReportTriggerProfiles(sourceProvider))
                     {
                         return false;
                     }
@@ -418,7 +418,7 @@ namespace Tiers.TxTriMode
                 case "TP9480.0031->TP9480.0032":
                     // Invalid status IDs are removed before location reporting and network fields
                     // are migrated.
-                    TierSupportHelpers.Support(tier).StatusLists.BackwardsCompatibilityRemoveInvalidStatusIds(destProvider, tier.Messenger);
+                    TierSupportHelpers.Support(tier).StatusLists.BackwardsCompatibilityRemoveInvalidStatusIds(destProvider);
 
                     TierSupportHelpers.Support(tier).LocationServices.BackwardsCompatibilityUpgradeToReportTriggerProfiles(sourceProvider, destProvider);
                     TierSupportHelpers.Support(tier).ChannelProfile.BackwardsCompatibilityRenameNetworkFieldsFromApco(sourceProvider, destProvider);
@@ -432,7 +432,7 @@ namespace Tiers.TxTriMode
                 case "TM9480.0034->TM9480.0033":
                     // Only the mobile model has a 34->33 step, and it checks only the offset
                     // frequency key.
-                    if (!TierSupportHelpers.Support(tier).KeySettings.ValidateFunctionKeyNotAssigned(tier.CurrentProvider, tier.Messenger, pcapps_functionKey_t.OffsetFrequency))
+                    if (!TierSupportHelpers.Support(tier).KeySettings.ValidateFunctionKeyNotAssigned(tier.CurrentProvider, pcapps_functionKey_t.OffsetFrequency))
                     {
                         return false;
                     }
@@ -441,7 +441,7 @@ namespace Tiers.TxTriMode
                 case "TP9480.0035->TP9480.0034":
                     // The list conversion itself can fail and stop the downgrade, unlike the
                     // reverse upgrade.
-                    if (!TierSupportHelpers.Support(tier).ControlChannelLists.ConvertControlChannelListsToProfileLists(sourceProvider, destProvider, tier.Messenger))
+                    if (!TierSupportHelpers.Support(tier).ControlChannelLists.ConvertControlChannelListsToProfileLists(sourceProvider, destProvider))
                     {
                         return false;
                     }
@@ -461,7 +461,7 @@ namespace Tiers.TxTriMode
                 case "TM9480.0037->TM9480.0036":
                 case "TP9480.0037->TP9480.0036":
                     // ObTones 13 can be set to others.
-                    if (!TierSupportHelpers.Support(tier).Tones.CanAudibleIndicatorsBeConvertedBackwards(tier.CurrentProvider, tier.Messenger,
+                    if (!TierSupportHelpers.Support(tier).Tones.CanAudibleIndicatorsBeConvertedBackwards(tier.CurrentProvider,
                         new uicmau_audibleIndicatorIdList_t[] { uicmau_audibleIndicatorIdList_t.ObTones_13 }))
                     {
                         return false;
@@ -493,19 +493,19 @@ namespace Tiers.TxTriMode
                 // This step skips version 41, going straight from 42 to 40.
                 case "TM9480.0042->TM9480.0040":
                 case "TP9480.0042->TP9480.0040":
-                    if(!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, tier.Messenger, "DSDBM_NETWORK_GPS_REPORTING_FORMAT"))
+                    if(!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, "DSDBM_NETWORK_GPS_REPORTING_FORMAT"))
                     {
                         return false;
                     }
 
-                    if(!TierSupportHelpers.Support(tier).KeySettings.ValidateFunctionKeyNotAssigned(tier.CurrentProvider, tier.Messenger, pcapps_functionKey_t.RepeaterVoiceTag))
+                    if(!TierSupportHelpers.Support(tier).KeySettings.ValidateFunctionKeyNotAssigned(tier.CurrentProvider, pcapps_functionKey_t.RepeaterVoiceTag))
                     {
                         return false;
                     }
 
                     // The GPS display option enum check is repeated in several downgrade steps
                     // because each older version supports a different set of values.
-                    if(!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, tier.Messenger, dsdbm_items_head.GpsDisplayOption, "DSDBM_GPS_DISPLAY_OPTION"))
+                    if(!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, dsdbm_items_head.GpsDisplayOption, "DSDBM_GPS_DISPLAY_OPTION"))
                     {
                         return false;
                     }
@@ -519,7 +519,7 @@ namespace Tiers.TxTriMode
 
                 case "TM9480.0043->TM9480.0042":
                 case "TP9480.0043->TP9480.0042":
-                    if(!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, tier.Messenger, "DSDBM_TRUNKED_ANN_FOUR_DIGIT_DIALLING"))
+                    if(!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, "DSDBM_TRUNKED_ANN_FOUR_DIGIT_DIALLING"))
                     {
                         return false;
                     }
@@ -534,14 +534,14 @@ namespace Tiers.TxTriMode
                 case "TP9480.0044->TP9480.0043":
 
                     // ObTones 74 can be set to others.
-                    if (!TierSupportHelpers.Support(tier).Tones.CanAudibleIndicatorsBeConvertedBackwards(tier.CurrentProvider, tier.Messenger,
+                    if (!TierSupportHelpers.Support(tier).Tones.CanAudibleIndicatorsBeConvertedBackwards(tier.CurrentProvider,
                         new uicmau_audibleIndicatorIdList_t[] { uicmau_audibleIndicatorIdList_t.ObTones_74 }))
                     {
                         return false;
                     }
 
                     // Ensure Maidenhead is not set. Accuris is not currently supported.
-                    if (!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, tier.Messenger,
+                    if (!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider,
                         dsdbm_items_head.GpsDisplayOption, "DSDBM_GPS_DISPLAY_OPTION"))
                     {
                         return false;
@@ -574,27 +574,27 @@ namespace Tiers.TxTriMode
                 // everything that changed between them.
                 case "TM9480.0070->TM9480.0046":
                 case "TP9480.0070->TP9480.0046":
-                    if (!TierSupportHelpers.Support(tier).VoiceAnnunciation.BackwardsCompatibilityCheckForZoneAnnunciations(sourceProvider, tier.Messenger))
+                    if (!TierSupportHelpers.Support(tier).VoiceAnnunciation.BackwardsCompatibilityCheckForZoneAnnunciations(sourceProvider))
                     {
                         return false;
                     }
 
-                    if (!backwardsCompatibility.CheckRecordCount(sourceProvider, destProvider, tier.Messenger, dsdbm_items_main.Funcs))
+                    if (!backwardsCompatibility.CheckRecordCount(sourceProvider, destProvider, dsdbm_items_main.Funcs))
                     {
                         return false;
                     }
 
-                    if (!TierSupportHelpers.Support(tier).ProgIO.BackwardCompatabilityForMirroredOutput(sourceProvider, tier.Messenger))
+                    if (!TierSupportHelpers.Support(tier).ProgIO.BackwardCompatabilityForMirroredOutput(sourceProvider))
                     {
                         return false;
                     }
 
-                    if (!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, tier.Messenger, dsdbm_items_head.GpsDisplayOption, "DSDBM_GPS_DISPLAY_OPTION"))
+                    if (!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, dsdbm_items_head.GpsDisplayOption, "DSDBM_GPS_DISPLAY_OPTION"))
                     {
                         return false;
                     }
 
-                    if (!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, tier.Messenger, "DSDBM_GROUP_SELECTION_TIMEOUT"))
+                    if (!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, "DSDBM_GROUP_SELECTION_TIMEOUT"))
                     {
                         return false;
                     }
@@ -602,17 +602,17 @@ namespace Tiers.TxTriMode
                     // The hidden emergency identity field must lie within the older range for its
                     // visible counterpart.
                     if (!backwardsCompatibility.CheckHiddenFieldWithinPreviousDbRange(sourceProvider, destProvider, dsdbm_items_main.HuntingParameters,
-                        "DSDBM_MPT_PRIME_EMERGENCY_IDENT", "DSDBM_MPT_PRIME_EMERGENCY_ADDRESS_IDENT", tier.Messenger))
+                        "DSDBM_MPT_PRIME_EMERGENCY_IDENT", "DSDBM_MPT_PRIME_EMERGENCY_ADDRESS_IDENT"))
                     {
                         return false;
                     }
 
-                    if (!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, tier.Messenger, "DSDBM_MPT_QUICK_ACCESS_MENU"))
+                    if (!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, "DSDBM_MPT_QUICK_ACCESS_MENU"))
                     {
                         return false;
                     }
                     
-                    if (!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, tier.Messenger, "DSDBM_GLOBAL_STANDARDS_COMPLIANCE"))
+                    if (!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, "DSDBM_GLOBAL_STANDARDS_COMPLIANCE"))
                     {
                         return false;
                     }
@@ -621,17 +621,17 @@ namespace Tiers.TxTriMode
                         return false;
                     }
 
-                    if (!TierSupportHelpers.Support(tier).HuntingParameters.BackwardsCompatibilityCheckHuntListSize(sourceProvider, tier.Messenger))
+                    if (!TierSupportHelpers.Support(tier).HuntingParameters.BackwardsCompatibilityCheckHuntListSize(sourceProvider))
                     {
                         return false;
                     }
 
-                    if (!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, tier.Messenger, dsdbm_items_main.ApcoSite, "DSDBM_APCO_SITE_PREFERENCES"))
+                    if (!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, dsdbm_items_main.ApcoSite, "DSDBM_APCO_SITE_PREFERENCES"))
                     {
                         return false;
                     }
                     
-                    if (!TierSupportHelpers.Support(tier).SerialPortSettings.ValidateBackwardsCompatibilityForTcpIpPorts(sourceProvider, tier.Messenger))
+                    if (!TierSupportHelpers.Support(tier).SerialPortSettings.ValidateBackwardsCompatibilityForTcpIpPorts(sourceProvider))
                     {
                         return false;
                     }
@@ -660,7 +660,7 @@ namespace Tiers.TxTriMode
                     // Upgrade steps run in a fixed order that the zone and encryption steps below
                     // depend on.
                     TierSupportHelpers.Support(tier).Otap.BackwardsCompatibilityUpdateEntityIds(destProvider);
-                    TierSupportHelpers.Support(tier).SerialPortSettings.MigrateToTcpIpPorts(sourceProvider, destProvider, tier.Messenger);
+                    TierSupportHelpers.Support(tier).SerialPortSettings.MigrateToTcpIpPorts(sourceProvider, destProvider);
                     TierSupportHelpers.Support(tier).VoiceAnnunciation.BackwardsCompatibilityUpgradePersistFlags(destProvider);
                     TierSupportHelpers.Support(tier).PASpeaker.FixSpeakerLabelOnBackwardsCompatibility(destProvider);
 
@@ -676,7 +676,7 @@ namespace Tiers.TxTriMode
                     // Lone worker emergency type is reset only for portable destinations.
                     if (CommonGlobals.IsPortable(destProvider))
                     {
-                        TierSupportHelpers.Support(tier).LoneWorker.ResetLoneWorkerEmergencyTypeOnTierTransfer(sourceProvider, destProvider, tier.Messenger);
+                        TierSupportHelpers.Support(tier).LoneWorker.ResetLoneWorkerEmergencyTypeOnTierTransfer(sourceProvider, destProvider);
                     }
                     
                     TierSupportHelpers.Support(tier).ChannelProfile.BackwardsCompatibilityHandleMessageListRenamesFromApco(sourceProvider, destProvider);
@@ -695,11 +695,11 @@ namespace Tiers.TxTriMode
                 case "TP9480.0122->TP9480.0070":
                     // Lone worker annunciations are checked first against the tier's current
                     // provider.
-                    if (!TierSupportHelpers.Support(tier).VoiceAnnunciation.BackwardsCompatibilityCheckForLoneWorkerAnnunciations(tier.CurrentProvider, tier.Messenger))
+                    if (!TierSupportHelpers.Support(tier).VoiceAnnunciation.BackwardsCompatibilityCheckForLoneWorkerAnnunciations(tier.CurrentProvider))
                     {
                         return false;
                     } 
-                    if (!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, tier.Messenger, "DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE"))
+                    if (!backwardsCompatibility.EnsureEnumValuesSupported(sourceProvider, destProvider, "DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE"))
                     {
                         return false; 
                     }
@@ -708,23 +708,23 @@ namespace Tiers.TxTriMode
                     // portable radio.
                     if (CommonGlobals.IsPortable(sourceProvider))
                     {
-                        if (!backwardsCompatibility.EnsureValuesAreDefault(sourceProvider, tier.Messenger, "DSDBM_MANDOWN_TILT_ANGLE", Resources.FormName_usrctlLoneWorker))
+                        if (!backwardsCompatibility.EnsureValuesAreDefault(sourceProvider, "DSDBM_MANDOWN_TILT_ANGLE", Resources.FormName_usrctlLoneWorker))
                         {
                             return false;
                         }
                     }
 
-                    if (!backwardsCompatibility.EnsureValuesAreDefault(sourceProvider, tier.Messenger, "DSDBM_NETWORK_EMBED_LOCATION_IN_VOICE"))
+                    if (!backwardsCompatibility.EnsureValuesAreDefault(sourceProvider, "DSDBM_NETWORK_EMBED_LOCATION_IN_VOICE"))
                     {
                         return false;
                     }
 
-                    if (!TierSupportHelpers.Support(tier).ProgIO.BackwardsCompatabilityEnsureAudioTapInTypeNotSet(sourceProvider, tier.Messenger, cpcmac_audioTapType_t.RemoteAudioIn))
+                    if (!TierSupportHelpers.Support(tier).ProgIO.BackwardsCompatabilityEnsureAudioTapInTypeNotSet(sourceProvider, cpcmac_audioTapType_t.RemoteAudioIn))
                     {
                         return false;
                     }
 
-                    if (!TierSupportHelpers.Support(tier).VoiceAnnunciation.BackwardsCompatibilityCheckForTrunkedAnnunciations(tier.CurrentProvider, tier.Messenger))
+                    if (!TierSupportHelpers.Support(tier).VoiceAnnunciation.BackwardsCompatibilityCheckForTrunkedAnnunciations(tier.CurrentProvider))
                     {
                         return false;
                     }
@@ -732,9 +732,9 @@ namespace Tiers.TxTriMode
                     // The network ID field is renamed back to NetworkPointer; the upgrade renames
                     // it the other way.
                     TierSupportHelpers.Support(tier).BackwardsCompatibility.RenameField(sourceProvider, destProvider, dsdbm_items_main.ConventionalProfilesNetwork, "DSDBM_NETWORK_ID", "NetworkPointer");
-                    TierSupportHelpers.SupportBase(tier).T8200.Startup.BackwardsCompatibilityMigrateFromSplitStartupOptions(sourceProvider, destProvider, tier.Messenger);
+                    Tiers.TierSupportHelpers.SupportBase(tier).T8200.Startup.BackwardsCompatibilityMigrateFromSplitStartupOptions(sourceProvider, destProvider);
                     TierSupportHelpers.Support(tier).ChannelProfile.BackwardsCompatibilityHandlePhoneCallListRenamesToApco(sourceProvider, destProvider);
-                    TierSupportHelpers.SupportBase(tier).T8200.AudibleIndicators.BackwardsCompatibilityMigrateToConfidenceTonesFlag(sourceProvider, destProvider);
+                    Tiers.TierSupportHelpers.SupportBase(tier).T8200.AudibleIndicators.BackwardsCompatibilityMigrateToConfidenceTonesFlag(sourceProvider, destProvider);
                     
                     backwardsCompatibility.CopyIntegerField(sourceProvider, destProvider, dsdbm_items_main.AddressBookMpt, 
                         "DSDBM_ADDRESS_BOOK_MPT_BASE_IDENT", "DSDBM_ADDRESS_BOOK_MPT_1343_BASE_IDENT");
@@ -745,11 +745,11 @@ namespace Tiers.TxTriMode
                     backwardsCompatibility.InvertField(sourceProvider, destProvider, dsdbm_items_main.TapiApcoTrunked, 
                         "DSDBM_APCO_TRUNKED_RESTRICT_NAC", "DSDBM_APCO_TRUNKED_ALLOW_ALTERNATE_NAC");
                     
-                    TierSupportHelpers.Support(tier).Talkgroups.BackwardsCompatibilityMigrateToTalkgroupId(sourceProvider, destProvider, tier.Messenger);
+                    TierSupportHelpers.Support(tier).Talkgroups.BackwardsCompatibilityMigrateToTalkgroupId(sourceProvider, destProvider);
                     
                     // false selects the downgrade direction for the queue-not-empty timer; the
                     // upgrade passes true.
-                    TierSupportHelpers.SupportBase(tier).T8200.AudibleIndicators.BackwardsCompatibilityMigrateQueueNotEmptyTimer(sourceProvider, destProvider, false);
+                    Tiers.TierSupportHelpers.SupportBase(tier).T8200.AudibleIndicators.BackwardsCompatibilityMigrateQueueNotEmptyTimer(sourceProvider, destProvider, false);
                     
                     // The menu is rebuilt here even when this is not the last call, since the
                     // downgrade changes menu content.
@@ -766,7 +766,7 @@ namespace Tiers.TxTriMode
                     
 
                     TierSupportHelpers.Support(tier).AddressBook.BackwardsCompatibilityCreateAnalogIdRecords(destProvider, TierSupportHelpers.Support(tier).AddressBookEntry);
-                    TierSupportHelpers.SupportBase(tier).T8200.AudibleIndicators.BackwardsCompatibilityMigrateQueueNotEmptyTimer(sourceProvider, destProvider, true); 
+                    Tiers.TierSupportHelpers.SupportBase(tier).T8200.AudibleIndicators.BackwardsCompatibilityMigrateQueueNotEmptyTimer(sourceProvider, destProvider, true); 
                     
                     TierSupportHelpers.Support(tier).ScanGroups.BackwardsCompatibilitySetIncludeCurrentChannelInScanRegimeOnAllTalkgroupScanGroups(destProvider);
 
@@ -774,7 +774,7 @@ namespace Tiers.TxTriMode
                     backwardsCompatibility.InvertField(sourceProvider, destProvider, dsdbm_items_main.TapiApcoTrunked, 
                         "DSDBM_APCO_TRUNKED_ALLOW_ALTERNATE_NAC", "DSDBM_APCO_TRUNKED_RESTRICT_NAC");
                     
-                    TierSupportHelpers.Support(tier).Talkgroups.BackwardsCompatibilityMigrateFromTalkgroupId(sourceProvider, destProvider, tier.Messenger);
+                    TierSupportHelpers.Support(tier).Talkgroups.BackwardsCompatibilityMigrateFromTalkgroupId(sourceProvider, destProvider);
 
                     backwardsCompatibility.CopyIntegerField(sourceProvider, destProvider, dsdbm_items_main.AddressBookMpt,
                         "DSDBM_ADDRESS_BOOK_MPT_1343_BASE_IDENT", "DSDBM_ADDRESS_BOOK_MPT_BASE_IDENT");
@@ -787,15 +787,15 @@ namespace Tiers.TxTriMode
                         // The Remote3 torso key action is removed only for portable destinations.
                         TierSupportHelpers.Support(tier).KeySettings.RemoveActionFromTorsoKeySettings(destProvider, uicmpa_radioProgrammableActionType_t.Remote3);
                     }
-                    TierSupportHelpers.SupportBase(tier).T8200.AudibleIndicators.BackwardsCompatibilityMigrateFromConfidenceTonesFlag(sourceProvider, destProvider);
+                    Tiers.TierSupportHelpers.SupportBase(tier).T8200.AudibleIndicators.BackwardsCompatibilityMigrateFromConfidenceTonesFlag(sourceProvider, destProvider);
                     
-                    TierSupportHelpers.Support(tier).KeySettings.BackwardsCompatibilityMigrateCustomLongPressDuration(destProvider, tier.Messenger);
+                    TierSupportHelpers.Support(tier).KeySettings.BackwardsCompatibilityMigrateCustomLongPressDuration(destProvider);
 
                     TierSupportHelpers.Support(tier).ChannelProfile.BackwardsCompatibilityHandlePhoneCallListRenamesFromApco(sourceProvider, destProvider);
                     backwardsCompatibility.RebuildAnnunciatorIndicators(destProvider);
-                    TierSupportHelpers.Support(tier).Channels.BackwardsCompatibilityUpdateChannelBandwidths(destProvider, tier.Messenger);
-                    TierSupportHelpers.Support(tier).Audio.BackwardsCompatibilityDisableBalancedAudio(destProvider);
-                    TierSupportHelpers.SupportBase(tier).T8200.Startup.BackwardsCompatibilityMigrateToSplitStartupOptions(sourceProvider, destProvider, tier.Messenger);
+                    new Tiers.Common.Frequencies.FrequencyBandsFeatureModule().UpdateChannelBandwidthsOnBandChange(destProvider);
+                    TierSupportHelpers.Support(tier).Audio.ForwardsCompatibilityDisableBalancedAudio(destProvider);
+                    Tiers.TierSupportHelpers.SupportBase(tier).T8200.Startup.BackwardsCompatibilityMigrateToSplitStartupOptions(sourceProvider, destProvider);
                     TierSupportHelpers.Support(tier).BackwardsCompatibility.RenameField(sourceProvider, destProvider, dsdbm_items_main.ConventionalProfilesNetwork, "NetworkPointer", "DSDBM_NETWORK_ID");
                     break;
                 // Only the portable model has a 122->123 step.
@@ -821,7 +821,7 @@ namespace Tiers.TxTriMode
                 // records are created only once.
                 if (backwardsCompatibility.CreateAnalogAndP25Records)
                 {
-                    TierSupportHelpers.Support(tier).AddressBook.BackwardsCompatibilityCreateP25AndAnalogRecords(tier.CurrentProvider, TierSupportHelpers.Support(tier).AddressBookEntry);
+                    TierSupportHelpers.Support(tier).AddressBook.BackwardsCompatibilityCreateAnalogIdRecords(tier.CurrentProvider, TierSupportHelpers.Support(tier).AddressBookEntry);
                     backwardsCompatibility.CreateAnalogAndP25Records = false;
                 }
             }

@@ -137,8 +137,8 @@ namespace Tiers.TxTriMode
             // is passed for both the channel and conversion rows.
             bool isDirectModeEntry = tier.CurrentProvider.Items[(int)DataSchemaItems.DSDBM_MPT1327_CONVERSION_ID].Fields[DataSchemaItems.DSDBM_MPT1327_CONVERSION_ENTRY_TYPE_ID].get_ValueLong(recordNumber) == (int)dsdbm_fleetType_t.DSUSDBM_MPT1327_ENTRY_TYPE_DIRECT;
 
-            return TierSupportHelpers.Support(tier).Ann.ValidateANNUnitID(
-                tier,
+            return XpaCore.CommonGlobals.NotifyAndReturn(TierSupportHelpers.Support(tier).Ann.ValidateANNUnitID(
+                tier.CurrentProvider,
                 tier.CurrentProvider.Items[(int)DataSchemaItems.DSDBM_CHANNEL_RX_ID],
                 newValue,
                 DataSchemaItems.DSDBM_MPT1327_CONVERSION_ANN_PREFIX_ID,
@@ -147,7 +147,7 @@ namespace Tiers.TxTriMode
                 recordNumber,
                 recordNumber,
                 isDirectModeEntry,
-                false);
+                false), tier);
         }
 
         /// <summary>

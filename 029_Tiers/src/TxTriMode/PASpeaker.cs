@@ -24,9 +24,9 @@ namespace Tiers.TxTriMode
                 {
                     // Only inputs assigned to the adjustable PA pin are set to active high; every
                     // other input keeps its state.
-                    if (dioi["DigitalIOInputPinID"].get_ValueLong(recordNumber) == (int)PINID_digitalIoPinId_t.PINID_digitalIoPinId_AUX_ADJUSTABLE_PA)
+                    if (dioi["DigitalIOInputPinID"].get_ValueLong(recordNumber) == (int)iogpio_sysLineId_t.DPIO_SYS_OPT_GPIO3)
                     {
-                        dioi["DigitalIOInputActiveState"].set_ValueLong(recordNumber, (int)PINID_APCO_digitalIoPinInputActiveState_t.PINID_APCO_digitalIoPinInputActiveState_H);
+                        dioi["DigitalIOInputActiveState"].set_ValueLong(recordNumber, (int)iogpio_polarity_t.IOGPIO_ACTIVE_HIGH);
                     }
                 }
             }

@@ -9,9 +9,8 @@ namespace Tiers.TxTriMode
     using Dtmf = Tiers.Tx9100.Dtmf;
     using FleetIdentity = Tiers.Common.FleetIdentity;
     using IEmergency = Tiers.Common.IEmergency;
-    using P25Trunked = Tiers.Tx9100.P25Trunked;
     using ProgIO = Tiers.Tx9100.ProgIO;
-    using ScanGroups = Tiers.T8200.ScanGroups;
+    using ScanGroups = Tiers.Tx9100.ScanGroups;
     using Talkgroups = Tiers.Tx9100.Talkgroups;
     using Zones = Tiers.T8200.Zones;
 
@@ -23,23 +22,25 @@ namespace Tiers.TxTriMode
         /// <summary>
         /// Initializes a new instance of the <see cref="TierSupport" /> class.
         /// </summary>
-        public TierSupport()
+        public TierSupport(IProvider provider)
         {
+            // Backwards compatibility needs ProgIO, and most modules below take it.
+            this.ProgIO = new ProgIO();
+            this.BackwardsCompatibility = new BackwardsCompatibilitySupport(this.ProgIO);
             // Modules with no dependencies are created first, because the later constructors take
             // these instances.
-            this.AddressBook = new AddressBook();
+            this.AddressBook = new AddressBook(this.BackwardsCompatibility);
             this.AddressBookPrefixIdent = new AddressBookPrefixIdent();
             this.AlphaLabelUtil = new AlphaLabelUtil();
             this.Ann = new Ann();
-            this.Audio = new Common.UserInterface.Audio();
-            this.Bluetooth = new Bluetooth();
+            this.Bluetooth = new Bluetooth(this.BackwardsCompatibility);
             this.CallQueue = new Common.UserInterface.CallQueue();
             // The P25 channel profile comes from the Tx9100 tier and is later registered with the
             // tier hooks.
-            this.ChannelProfile = new Tiers.Tx9100.ChannelProfile();
+            this.ChannelProfile = new ChannelProfile();
             this.Channels = new Channels();
             this.Cib = new ChannelBlocks();
-            this.Encryption = new Encryption();
+            this.Encryption = new Encryption(this.BackwardsCompatibility);
             this.ControlChannelLists = new ControlChannelLists();
             this.ControlHead = new ControlHeadBase();
             this.CustomerData = new CustomerData();
@@ -64,7 +65,6 @@ namespace Tiers.TxTriMode
             // MptTrunkedNetworks.
             this.TrunkedNetwork = new P25Trunked();
             this.PASpeaker = new PASpeaker();
-            this.ProgIO = new ProgIO();
             this.Ptt = new Ptt();
             this.RadioUnitId = new RadioUnitId();
             this.RepeaterNetwork = new RepeaterNetwork();
@@ -73,32 +73,30 @@ namespace Tiers.TxTriMode
             this.StatusLists = new StatusLists();
             this.Talkgroups = new Talkgroups();
             this.Tones = new Common.UserInterface.Tones();
-            this.TransmitTimer = new Common.UserInterface.TransmitTimer();
-            this.SerialPortSettings = new SerialPortSettings();
-            this.Zones = new Zones();
+            this.TransmitTimer = new TransmitTimer();
+            this.SerialPortSettings = new SerialPortSettings(this.BackwardsCompatibility);
+            this.Zones = new Zones(this.BackwardsCompatibility);
 
             // The address book entry shares the same label, profile, dial string, fleet and
             // network instances as the rest of this support object.
             this.AddressBookEntry = new AddressBookEntry(this.AlphaLabelUtil, this.ChannelProfile, this.DialStrings, this.FleetIdentity, this.MptTrunkedNetworks);
             // The clock and voice announcements need KeySettings and Menu, so both must be built
             // before them.
-            this.Clock = new Common.UserInterface.Clock(this.KeySettings, this.Menu, this.AlphaLabelUtil);
+            this.Clock = new Clock(this.KeySettings, this.Menu, this.AlphaLabelUtil);
             // Each destination gets the shared IP address utility so that every module checks
             // addresses by the same rules.
             this.DataAcquisition = new DataAcquisition(this.AlphaLabelUtil, new DataAcquisitionDestination(this.IPAddressUtil));
-            this.LocationServices = new LocationServices(this.AlphaLabelUtil);
+            this.LocationServices = new LocationServices(this.AlphaLabelUtil, this.BackwardsCompatibility);
             this.TransmissionTagging = new TransmissionTagging(this.AlphaLabelUtil, new LocationReportDestination(this.IPAddressUtil), new StartupMessageDestination(this.IPAddressUtil));
-            this.VoiceAnnunciation = new VoiceAnnunciations(this.KeySettings, this.Menu);
-            // Backwards compatibility needs ProgIO, and it must exist before Emergency and
-            // LoneWorker, which both receive it.
-            this.BackwardsCompatibility = new BackwardsCompatibilitySupport(this.ProgIO);
+            this.VoiceAnnunciation = new VoiceAnnunciations(this.KeySettings, this.Menu, this.ScanGroups, this.BackwardsCompatibility);
+            this.Audio = new Common.UserInterface.Audio(this.BackwardsCompatibility, this.KeySettings, this.Menu, new RadioFunctions());
             // Emergency also depends on the channel profile and location services, so it comes
             // after both.
-            this.Emergency = new Emergency(this.BackwardsCompatibility, this.ChannelProfile, this.LocationServices);
-            this.LoneWorker = new LoneWorker(this.BackwardsCompatibility);
+            this.Emergency = new Emergency(this.BackwardsCompatibility, this.ChannelProfile, this.LocationServices, this.KeySettings);
+            this.LoneWorker = new LoneWorker(this.BackwardsCompatibility, this.KeySettings, this.Menu, new MptDmrTrunkedNetworks(), new Tiers.TxDmr.StatusListNetworkControl());
 
             // The hooks are registered under the Tx9480 tier type.
-            this.TierHooks = new TierHooks(TierType.Tx9480);
+            this.TierHooks = new TierHooks(TierType.Tx9480, provider.TierType);
             // Only the channel profile is added as a feature module; a module left out of this
             // list gets no hook calls.
             this.TierHooks.AddFeatureModule(this.ChannelProfile);
@@ -155,7 +153,7 @@ namespace Tiers.TxTriMode
         /// <summary>
         /// Gets or sets support for channelprofile tier information.
         /// </summary>
-        public Tiers.Tx9100.ChannelProfile ChannelProfile { get; set; }
+        public ChannelProfile ChannelProfile { get; set; }
 
         /// <summary>
         /// Gets or sets support for channels tier information.
@@ -175,7 +173,7 @@ namespace Tiers.TxTriMode
         /// <summary>
         /// Gets or sets support for clock tier information.
         /// </summary>
-        public Common.UserInterface.Clock Clock { get; set; }
+        public Clock Clock { get; set; }
 
         /// <summary>
         /// Gets or sets support for the control channel list tier information.
@@ -218,7 +216,7 @@ namespace Tiers.TxTriMode
         /// <summary>
         /// Gets or sets for the shared MPT DMR Emergency tier instance.
         /// </summary>
-        public IEmergency Emergency { get; set; }
+        public Emergency Emergency { get; set; }
 
         /// <summary>
         /// Gets or sets support for fleet identity tier information.
@@ -347,7 +345,7 @@ namespace Tiers.TxTriMode
         /// <value>
         /// The support information.
         /// </value>
-        public Common.UserInterface.TransmitTimer TransmitTimer { get; set; }
+        public TransmitTimer TransmitTimer { get; set; }
 
         /// <summary>
         /// Gets or sets support for tier information.

@@ -45,7 +45,7 @@ namespace Tiers.TxTriMode
         public override IEnumerable<ValidationResult> RunPreProgramValidation(ITier tier, IProviderReader<IPartitionReader> radioProvider, IRadioInfo targetRadioInfo)
         {
             // Validate features not supported by the radio firmware
-            IEnumerable<ValidationResult> result = ValidateFeaturesAreLicensed(tier, targetRadioInfo);
+            IEnumerable<ValidationResult> result = ValidateFeaturesAreLicensed(tier, TierSupportHelpers.Support(tier).TierHooks, targetRadioInfo);
 
             // Only licensing is checked; no other validation from this class is added to the
             // result.

@@ -102,16 +102,13 @@ namespace Tiers.TxTriMode
                 // The emergency duress key is cleared before the delegate tier's own delete
                 // processing runs, so the delegate sees the key settings already updated.
                 case "Network":
-                    TierSupportHelpers.Support(provider).Emergency.ClearEmergencyDuressFunctionKeyIfRequired(
-                        provider,
-                        _primaryTier.Messenger,
-                        TierSupportHelpers.Support(provider).KeySettings
-                    );
+                    Tiers.TierSupportHelpers.SupportBase(provider).T8200.KeySettings.RemoveInvalidMptEmergencyKeys(_primaryTier);
                     return _delegateTier.ProviderOwner.PostDeleteProcessing(provider, gridId, uiid, deletedRecordNumber);
                 // This grid is handled only here, and the result of the data acquisition delete
                 // step becomes the method's result.
                 case "DataAcquisitionProfiles":
-                    return TierSupportHelpers.Support(provider).DataAcquisition.PostDeleteEntity(provider, _primaryTier.Messenger);
+                    TierSupportHelpers.Support(provider).DataAcquisition.PostDeleteEntity(provider);
+                    return true;
                 default:
                     return _delegateTier.ProviderOwner.PostDeleteProcessing(provider, gridId, uiid, deletedRecordNumber);
             }
@@ -157,14 +154,14 @@ namespace Tiers.TxTriMode
 
             // The ProgIO collections are set up before the role, address book and customer data
             // steps.
-            support.ProgIO.InitialiseProgIOCollections(_primaryTier);
+            support.ProgIO.InitialiseProgIOCollections(provider);
             support.Roles.OnPostReadProcessing(provider, support.AlphaLabelUtil);
             support.AddressBookPrefixIdent.OnPostReadProcessing(_primaryTier);
             support.AddressBookEntry.OnPostReadProcessing(provider);
             support.AddressBook.UpdatePersonalAddressBookFields(provider);
             support.CustomerData.OnPostReadProcessing(provider);
-            support.DataAcquisition.PostReadProcessing(provider, _primaryTier.Messenger);
-            support.TransmissionTagging.PostReadProcessing(provider, _primaryTier.Messenger);
+            support.DataAcquisition.PostReadProcessing(provider);
+            support.TransmissionTagging.PostReadProcessing(provider);
             support.Clock.PostReadProcessLocalTimeEntries(provider);
         }
 
@@ -198,7 +195,7 @@ namespace Tiers.TxTriMode
             // The CIB lookup and the alpha label reference creation are passed in as callbacks, so
             // the address book step does not hold those helpers itself.
             support.AddressBookEntry.OnPreWriteProcessing(
-                provider, (p, z, c) => support.Cib.FindCibRecord(p, z, c, Vector.VectorBase.Instance),
+                provider, (p, z, c) => support.Cib.FindCibRecord(p, z, c, Types.Vector.VectorBase.One),
                 (p, globalPresetRecord, alphaLabelRecord) =>
                 Tiers.TierSupportHelpers.SupportBase(provider).T8200.GlobalPresets.CreateAlphaLabelRefs(
                     p, globalPresetRecord, alphaLabelRecord)

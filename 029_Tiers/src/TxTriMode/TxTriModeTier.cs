@@ -176,7 +176,7 @@ namespace Tiers.TxTriMode
 
             // This runs whatever the mobile direction is. Any Apco9400 source has Phase 2 disabled
             // in every destination profile.
-            if (sourceTierInfo.IsApco9400())
+            if (sourceTierInfo.IsP25Phase2())
             {
                 destProvider.Support().ChannelProfile.DisablePhase2OperationInAllProfiles(destProvider);
             }

@@ -62,11 +62,11 @@ namespace Tiers.TxTriMode
                 case dsdbm_items_main.DSDBM_DATA_ACQUISITION_PROFILE:
                     // Single() throws unless exactly one record number is supplied, so these item
                     // types only support deleting one record at a time.
-                    return TierSupportHelpers.Support(_primaryTier).DataAcquisition.ValidateDeleteEntity(_primaryTier.CurrentProvider, _primaryTier.Messenger, recordNumbers.Single());
+                    return TierSupportHelpers.Support(_primaryTier).DataAcquisition.ValidateDeleteEntity(_primaryTier.CurrentProvider, recordNumbers.Single());
                 case dsdbm_items_main.DSDBM_DATA_ACQUISITION_INPUT_STATE_CODE:
                     return TierSupportHelpers.Support(_primaryTier).DataAcquisition.ValidateDeleteInputStateCodeId(_primaryTier.CurrentProvider, _primaryTier.Messenger, recordNumbers.Single());
                 case dsdbm_items_main.DSDBM_TX_TAG_PROFILE:
-                    return TierSupportHelpers.Support(_primaryTier).TransmissionTagging.ValidateDeleteEntity(_primaryTier.CurrentProvider, _primaryTier.Messenger, recordNumbers.Single());
+                    return TierSupportHelpers.Support(_primaryTier).TransmissionTagging.ValidateDeleteEntity(_primaryTier.CurrentProvider, recordNumbers.Single());
                 // Time zone records can always be deleted without a check.
                 case dsdbm_items_main.DSDBM_TIME_ZONE:                                              return true;
                 default:                                                                            return _delegateValidator.DeleteRecords(item, recordNumbers);
@@ -135,7 +135,7 @@ namespace Tiers.TxTriMode
                     // key is cleared; a failed check leaves key settings untouched.
                     if (_delegateValidator.FormValidationByFormName("usrctlEmergencyAPCO", validateType))
                     {
-                        TierSupportHelpers.Support(_primaryTier).Emergency.ClearEmergencyDuressFunctionKeyIfRequired(_primaryTier.CurrentProvider, _primaryTier.Messenger, TierSupportHelpers.Support(_primaryTier).KeySettings);
+                        Tiers.TierSupportHelpers.SupportBase(_primaryTier).T8200.KeySettings.RemoveInvalidMptEmergencyKeys(_primaryTier);
                         return true;
                     }
                     return false;
@@ -209,12 +209,12 @@ namespace Tiers.TxTriMode
                 case "DSDBM_DURESS_DIAL_STRING":                                        return suptport.Emergency.IsEmergencyEnabled(_primaryTier.CurrentProvider, recordNumber) &&
                                                                                               suptport.ChannelProfile.IsProfileTrunked(_primaryTier.CurrentProvider, recordNumber);
                 case "DSDBM_USER_EMERGENCY_DIAL_SEQUENCE":                              return suptport.Emergency.IsEmergencyEnabled(_primaryTier.CurrentProvider, recordNumber);
-                case "DSDBM_LONEWORKER_DIAL_STRING":                                    return suptport.LoneWorker.IsP25LoneWorkerDialStringAvailable(_primaryTier.CurrentProvider) && 
+                case "DSDBM_LONEWORKER_DIAL_STRING":                                    return suptport.LoneWorker.IsLoneworkerDialStringEnabled(_primaryTier.CurrentProvider) && 
                                                                                               suptport.ChannelProfile.IsProfileTrunked(_primaryTier.CurrentProvider, recordNumber);
                 case "DSDBM_EMERGENCY_CYCLING_ENABLED":
                 case "DSDBM_DURESS_CYCLING_ENABLED":                                    return suptport.Emergency.IsCyclingEnabled(_primaryTier.CurrentProvider, recordNumber) && 
                                                                                               suptport.ChannelProfile.IsProfileTrunked(_primaryTier.CurrentProvider, recordNumber);
-                case "DSDBM_LONEWORKER_CYCLING_ENABLED":                                return suptport.LoneWorker.IsP25LoneWorkerDialStringAvailable(_primaryTier.CurrentProvider) &&
+                case "DSDBM_LONEWORKER_CYCLING_ENABLED":                                return suptport.LoneWorker.IsLoneworkerDialStringEnabled(_primaryTier.CurrentProvider) &&
                                                                                               suptport.Emergency.IsCyclingEnabled(_primaryTier.CurrentProvider, recordNumber) &&
                                                                                               suptport.ChannelProfile.IsProfileTrunked(_primaryTier.CurrentProvider, recordNumber);
                 case "DSDBM_MPT_DATA_ACQUISITION_DEST_PREFIX":
@@ -405,7 +405,7 @@ namespace Tiers.TxTriMode
                 case "DSDBM_NETWORK_MODULATION_TYPE":
                     // A failed profile-type change is rejected here; on success the switch breaks
                     // and the delegate still validates the value.
-                    if (!tierSupport.AddressBookEntry.ValidateChangeProfileType(_primaryTier.Messenger, _primaryTier.CurrentProvider, recordNumber))
+                    if (!tierSupport.AddressBookEntry.ValidateChangeProfileType(_primaryTier.CurrentProvider, recordNumber))
                     {
                         return false;
                     }
@@ -428,7 +428,7 @@ namespace Tiers.TxTriMode
                 // destination address field it mirrors.
                 case "DSDBM_NETWORK_LOCATION_REPORT_DEST_ADDRESS_HEX":  return _primaryTier.Validator.Validator.ValidatingByUiidHex(uiid, (string)value, recordNumber, "DSDBM_NETWORK_LOCATION_REPORT_DEST_ADDRESS");
                 case "DSDBM_MPT_ANN_INTER_PREFIX_PREFIX_STRING":        return tierSupport.Ann.ValidateANNPrefixValue(_primaryTier, Convert.ToString(value));
-                case "DSDBM_TIME_ZONE_UTC_OFFSET_VIRTUAL":              return tierSupport.Clock.ValidateUtcOffset(_primaryTier.Messenger, (string)value);
+                case "DSDBM_TIME_ZONE_UTC_OFFSET_VIRTUAL":              return tierSupport.Clock.ValidateUtcOffset(_primaryTier, (string)value, recordNumber);
                 case "DSDBM_TIME_ZONE_LABEL":                           return tierSupport.AlphaLabelUtil.ValidateLabelUnique(_primaryTier, dsdbm_items_main.DSDBM_TIME_ZONE, uiid, value.ToString(), recordNumber);
             }
 
@@ -471,10 +471,10 @@ namespace Tiers.TxTriMode
                     // values cleared against the old scheme; oldValue must be a boxed
                     // dsdbm_diallingScheme_t or the cast throws.
                     _delegateTier.Validator.FieldValidated(uiid, oldValue, recordNumber);
-                    tierSupport.Ann.ClearValuesOnDiallingSchemeChange(_primaryTier.CurrentProvider, _primaryTier.Messenger, (dsdbm_diallingScheme_t)oldValue, recordNumber);
+                    tierSupport.AddressBookEntry.ClearValuesOnDiallingSchemeChange(_primaryTier.CurrentProvider, (dsdbm_diallingScheme_t)oldValue, recordNumber);
                     break;
                 // oldValue must be a boxed dsdbm_enable_t here or the cast throws.
-                case "DSDBM_GPS_SERIAL_PORT_ENABLED":                   tierSupport.Clock.DisableRtcSync(_primaryTier.CurrentProvider, _primaryTier.Messenger, (dsdbm_enable_t)oldValue);
+                case "DSDBM_GPS_SERIAL_PORT_ENABLED":                   tierSupport.Clock.DisableRtcSync(_primaryTier.CurrentProvider, (dsdbm_enable_t)oldValue);
                     break;
                 case "DSDBM_NETWORK_MODULATION_TYPE":
                     // The delegate's modulation-type handling runs before the tri-mode follow-ups,
@@ -492,7 +492,7 @@ namespace Tiers.TxTriMode
                     break;
                 case "DSDBM_NETWORK_PACKET_DATA_SERVICES":
                     _delegateTier.Validator.FieldValidated(uiid, oldValue, recordNumber);
-                    tierSupport.Encryption.OnPacketDataServicesChanged(_primaryTier.CurrentProvider, recordNumber);
+                    tierSupport.Encryption.ResetGpsUseDataSettingsIfRequired(_primaryTier.CurrentProvider, recordNumber);
                     break;
                 case "DSDBM_APCO_DUAL_TX_MODE":
                     _delegateTier.Validator.FieldValidated(uiid, oldValue, recordNumber);
@@ -505,10 +505,10 @@ namespace Tiers.TxTriMode
                 case "DSDBM_NETWORK_DATA_ACQUISITION_SEND_OVER_UDP_IP":      
                     // Any change to a send-over-UDP/IP flag may reset the reporting format of the
                     // same record.
-                    tierSupport.ChannelProfile.ResetReportingFormatIfRequired(_primaryTier.CurrentProvider, _primaryTier.Messenger, recordNumber);
+                    tierSupport.ChannelProfile.ResetReportingFormatIfRequired(_primaryTier.CurrentProvider, recordNumber);
                     break;
 
-                case "DSDBM_CURRENT_DATA_ACQUISITION_PROFILE_RECORD":       tierSupport.DataAcquisition.OnCurrentEntityChanged(_primaryTier.CurrentProvider, _primaryTier.Messenger);
+                case "DSDBM_CURRENT_DATA_ACQUISITION_PROFILE_RECORD":       tierSupport.DataAcquisition.OnCurrentEntityChanged(_primaryTier.CurrentProvider);
                     break;
 
                 case "DSDBM_NETWORK_LOCATION_REPORT_DEST_ADDRESS_BROADCAST": tierSupport.TransmissionTagging.LocationReportDestination.BroadcastValidated(_primaryTier.CurrentProvider, recordNumber);

@@ -717,6 +717,9 @@ namespace Transformer
                 IDbField field;
                 if (provider.TryGetField(uiid, out field))
                 {
+                    // A tier that does not know the field may leave its "Undefined" seed behind:
+                    // the choices are the data's alone (none for a field without a list).
+                    comboItems.Clear();
                     var texts = field.ComboItemArray ?? new string[0];
                     var keys = field.ComboIndexArray ?? new string[0];
                     for (int i = 0; i < texts.Length; i++)
@@ -1555,9 +1558,12 @@ namespace Transformer
                 return false;
             }
             interrogator.StayConnected = !resetAfterRead;
+            // The radio is read into a provider of its own: the radio version's provider is the
+            // loaded configuration when the versions match, and that must not be replaced.
+            var provider = DefaultLoader.CreateProvider(this, GetCurrentUICultureName(), TierRepository.GetTierInfo(RadioTierOf(device)), radioVersion);
             try
             {
-                if (!interrogator.RequestReadRadio(versionInfo.Provider, resetAfterRead))
+                if (!interrogator.RequestReadRadio(provider, resetAfterRead))
                 {
                     return false;
                 }
@@ -1566,7 +1572,6 @@ namespace Transformer
             {
                 interrogator.StayConnected = false;
             }
-            var provider = versionInfo.Provider;
             var tier = GetTier();
             return provider.SaveFile(filePath, radioVersion, provider.DatabaseSchemaHash, device.HardwareRevision, string.Empty,
                 tier.ProviderOwner.GetBandDesc(provider), string.Empty, string.Empty, true, false);
@@ -1785,7 +1790,8 @@ namespace Transformer
 
         /// <summary>
         /// Writes value once the tier validates it; a rejected value leaves the field as it was
-        /// (and throws with throwErrorWhenFailed). A disabled field takes no value unless the
+        /// (a value that cannot be converted, or a record that does not exist, throws with
+        /// throwErrorWhenFailed). A disabled field takes no value unless the
         /// disabled check is suppressed (as during a paste).
         /// </summary>
         public bool SetValueByUIID(string uiid, object value, int recordNumber = 1, bool needCommit = true, bool doEvents = true,
@@ -1817,12 +1823,10 @@ namespace Transformer
 
             var tier = GetTier();
             var oldValue = GetValueByUIID(uiid, recordNumber);
+            // A value the tier refuses gives false whatever throwErrorWhenFailed says: the tier
+            // has told the user why, and the callers (a paste, a page's field) go on from false.
             if (!validator.ValidatingByUIID(uiid, converted, recordNumber))
             {
-                if (throwErrorWhenFailed)
-                {
-                    throw new ArgumentOutOfRangeException(uiid, converted, string.Format(Resources.AValueOf_Tk0_IsNotAllowed, value));
-                }
                 return false;
             }
 

@@ -1,0 +1,351 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Transformer;
+using Types;
+using UI;
+using XpaCore;
+using Xunit;
+using XpaResources = TerminalSupportSoftwareResources.Properties.Resources;
+
+namespace Tests
+{
+    /// <summary>
+    /// Issues 13/14: File, New / Save As / recent files, and the record work of a page's grid, in
+    /// the main window as Program.Main makes it. Dialogs are answered from a timer as a user
+    /// would: the file name typed into the save dialog and Save pressed, a question answered Yes.
+    /// Needs a display (xvfb-run).
+    /// </summary>
+    public class FileAndGridTests : IDisposable
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "filegrid_" + Guid.NewGuid().ToString("N"));
+        private readonly TransformerCore _transformer;
+        private readonly MainForm _mainForm;
+        private readonly StringCollection _recentFiles;
+        private readonly List<string> _messages = new List<string>();
+        private readonly List<string> _faults = new List<string>();
+
+        public FileAndGridTests()
+        {
+            Directory.CreateDirectory(_folder);
+            // The recent files are user settings: they are put back as they were afterwards.
+            _recentFiles = new StringCollection();
+            foreach (string path in UI.Properties.Settings.Default.RecentFilePaths ?? new StringCollection())
+            {
+                _recentFiles.Add(path);
+            }
+            _transformer = new TransformerCore(new DatFilePath { RadioAssemblyPath = "RadioAssemblyData" }, CommonGlobals.ApplicationVersion);
+            ProjectGlobals.TransformerInterface = _transformer;
+            Application.ThreadException += OnThreadException;
+            _mainForm = new MainForm(_transformer);
+            _mainForm.SilentMode = SilentMode.EnabledDeclinePrompts;
+            // A paste tells of refused values from its own thread.
+            _transformer.NotifyUser += (sender, e) => { lock (_messages) _messages.Add(e.Prompt); };
+            _mainForm.Show();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            Application.ThreadException -= OnThreadException;
+            _mainForm.Dispose();
+            _transformer.Dispose();
+            UI.Properties.Settings.Default.RecentFilePaths = _recentFiles;
+            UI.Properties.Settings.Default.Save();
+            Directory.Delete(_folder, true);
+        }
+
+        private void OnThreadException(object sender, ThreadExceptionEventArgs e)
+        {
+            _faults.Add(e.Exception.GetType().Name + ": " + e.Exception.Message + Environment.NewLine + e.Exception.StackTrace);
+        }
+
+        private T Field<T>(string name)
+        {
+            return (T)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_mainForm);
+        }
+
+        private static string Texts(Control control)
+        {
+            return control.Text + " " + string.Join(" ", control.Controls.Cast<Control>().Select(Texts));
+        }
+
+        /// <summary>
+        /// Runs the action; each modal dialog it shows is recorded (type and texts) and answered:
+        /// a file dialog gets fileName typed in and its Save/Open button pressed, a message box
+        /// is answered Yes.
+        /// </summary>
+        private string RunAnswering(Action action, string fileName = null)
+        {
+            var seen = string.Empty;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f != _mainForm && f.Visible && f.Modal).ToList())
+                    {
+                        seen += form.GetType().Name + ": " + Texts(form) + Environment.NewLine;
+                        var box = form as GartenoMessageBox;
+                        if (box != null)
+                        {
+                            box.DialogResult = DialogResult.Yes;
+                            continue;
+                        }
+                        // A file dialog: its file name box is the one editable combo.
+                        var name = form.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                        var accept = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save" || b.Text == "Open");
+                        if (fileName != null && name != null && accept != null)
+                        {
+                            name.Text = fileName;
+                            accept.PerformClick();
+                        }
+                        else
+                        {
+                            form.DialogResult = DialogResult.Cancel;
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+                Application.DoEvents();
+            }
+            return seen;
+        }
+
+        /// <summary>
+        /// Clicks the File menu's item (as wired by the designer).
+        /// </summary>
+        private void Click(string menuItem)
+        {
+            Field<ToolStripMenuItem>(menuItem).PerformClick();
+        }
+
+        private int ResetOnError
+        {
+            get { return Convert.ToInt32(_transformer.GetValueByUIID("ResetOnError", 1)); }
+        }
+
+        /// <summary>
+        /// New, after a change, asks whether the change may be lost and, answered Yes, starts
+        /// again from the model's defaults.
+        /// </summary>
+        [Fact]
+        public void NewStartsFromTheDefaultsAfterAsking()
+        {
+            Assert.True(_transformer.SetValueByUIID("ResetOnError", 1, 1));
+
+            var dialogs = RunAnswering(() => Click("mnuNew"));
+
+            Assert.Contains(XpaResources.Confirmation_ResetToDefaultUnsavedChanges, dialogs);
+            Assert.Equal(0, ResetOnError);
+            Assert.False(_transformer.TierHasChanges);
+        }
+
+        /// <summary>
+        /// Save As writes the model to the file named in the save dialog; the file becomes the
+        /// open one (title) and heads the recent files.
+        /// </summary>
+        [Fact]
+        public void SaveAsWritesTheFileNamed()
+        {
+            var fileName = Path.Combine(_folder, "saved_as." + _transformer.CurrentDataFileExtension.ToLowerInvariant());
+            Assert.True(_transformer.SetValueByUIID("ResetOnError", 1, 1));
+
+            var dialogs = RunAnswering(() => Click("mnuSaveAs"), fileName);
+
+            Assert.True(File.Exists(fileName), dialogs);
+            Assert.Equal(fileName, _transformer.TierDataFile);
+            Assert.Contains(fileName, _mainForm.Text);
+            Assert.False(_transformer.TierHasChanges);
+            Assert.Equal(fileName, Field<ToolStripMenuItem>("mnuRecentFiles").DropDownItems[0].Tag);
+        }
+
+        /// <summary>
+        /// A file opened with File, Open heads the recent files; after New, choosing that entry
+        /// opens the file again.
+        /// </summary>
+        [Fact]
+        public void OpenedFileIsListedAndItsRecentEntryOpensIt()
+        {
+            var fileName = Path.Combine(_folder, "opened." + _transformer.CurrentDataFileExtension.ToLowerInvariant());
+            Assert.True(_transformer.SetValueByUIID("ResetOnError", 1, 1));
+            Assert.True(_transformer.SaveFile(fileName, string.Empty, string.Empty, string.Empty, false, false));
+            RunAnswering(() => Click("mnuNew"));
+            Assert.Equal(0, ResetOnError);
+            var recent = Field<ToolStripMenuItem>("mnuRecentFiles");
+            Assert.DoesNotContain(recent.DropDownItems.Cast<ToolStripItem>(), i => fileName.Equals(i.Tag));
+
+            var dialogs = RunAnswering(() => Click("mnuOpen"), fileName);
+
+            Assert.True(ResetOnError == 1, dialogs);
+            Assert.Equal(fileName, recent.DropDownItems[0].Tag);
+
+            RunAnswering(() => Click("mnuNew"));
+            Assert.Equal(0, ResetOnError);
+            recent.DropDownItems[0].PerformClick();
+            Application.DoEvents();
+
+            Assert.Equal(fileName, _transformer.TierDataFile);
+            Assert.Equal(1, ResetOnError);
+        }
+
+        private const string Label = "DSDBM_PROG_SIGNALLING_LABEL";
+        private const string TxSignalling = "DSDBM_40_TX_SIGNALLING_UI";
+
+        private static T Member<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        private static IEnumerable<Control> Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+        }
+
+        /// <summary>
+        /// The grid of TM8200's sub-audible signalling page, opened as the form tree opens it.
+        /// </summary>
+        private fldGridField OpenSignallingGrid()
+        {
+            Assert.True(_mainForm.OpenForm("usrctlSubaudSignalling", "usrctlSubaudSignalling", false));
+            Application.DoEvents();
+            return Descendants(Field<UserControl>("_userControl")).OfType<fldGridField>().Single();
+        }
+
+        private static DataGridView Rows(fldGridField grid)
+        {
+            return Member<DataGridView>(grid, "grid");
+        }
+
+        private static void Press(fldGridField grid, string button)
+        {
+            Member<Button>(grid, button).PerformClick();
+            Application.DoEvents();
+        }
+
+        private void AssertNoFaults()
+        {
+            Assert.True(_faults.Count == 0, string.Join(Environment.NewLine, _faults));
+        }
+
+        /// <summary>
+        /// Add appends a record to the model and a row to the grid; Delete removes the record of
+        /// the row chosen.
+        /// </summary>
+        [Fact]
+        public void GridAddAndDeleteChangeTheRecords()
+        {
+            var grid = OpenSignallingGrid();
+
+            Press(grid, "cmdAdd");
+            Press(grid, "cmdAdd");
+
+            Assert.Equal(2, _transformer.GetRecordCountByUIID(Label));
+            Assert.Equal(2, Rows(grid).RowCount);
+            var second = Convert.ToString(_transformer.GetValueByUIID(Label, 2));
+
+            Rows(grid).CurrentCell = Rows(grid)[0, 0];
+            Press(grid, "cmdDelete");
+
+            AssertNoFaults();
+            Assert.Equal(1, _transformer.GetRecordCountByUIID(Label));
+            Assert.Equal(1, Rows(grid).RowCount);
+            Assert.Equal(second, Convert.ToString(_transformer.GetValueByUIID(Label, 1)));
+        }
+
+        /// <summary>
+        /// A row copied and pasted below the last becomes a new record with the copied values;
+        /// its label, which must be unique, is refused with the tier's message and keeps the new
+        /// record's own.
+        /// </summary>
+        [Fact]
+        public void CopiedRowIsPastedAsANewRecord()
+        {
+            var grid = OpenSignallingGrid();
+            Press(grid, "cmdAdd");
+            Assert.True(_transformer.SetValueByUIID(TxSignalling, 3, 1));
+            grid.Rebind();
+            var rows = Rows(grid);
+            rows.ClearSelection();
+            rows.Rows[0].Selected = true;
+
+            grid.Copy();
+            rows.ClearSelection();
+            rows.CurrentCell = rows[0, 0];
+            grid.Paste();
+            // The paste runs on a thread of its own; the main window is enabled again at its end.
+            var stopwatch = Stopwatch.StartNew();
+            while ((!_mainForm.Enabled || _transformer.GetRecordCountByUIID(Label) < 2) && stopwatch.Elapsed < TimeSpan.FromSeconds(30))
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            Application.DoEvents();
+
+            AssertNoFaults();
+            Assert.True(_mainForm.Enabled);
+            Assert.Equal(2, _transformer.GetRecordCountByUIID(Label));
+            Assert.Equal(2, rows.RowCount);
+            Assert.Equal(3, Convert.ToInt32(_transformer.GetValueByUIID(TxSignalling, 2)));
+            Assert.NotEqual(_transformer.GetValueByUIID(Label, 1), _transformer.GetValueByUIID(Label, 2));
+            lock (_messages)
+            {
+                Assert.Contains(XpaResources.TheSignalLabelMustBeUniquePleaseEnterADifferentLabel, _messages);
+            }
+        }
+
+        /// <summary>
+        /// The grid's find moves the current cell to the next cell holding the text.
+        /// </summary>
+        [Fact]
+        public void FindMovesToTheCellHoldingTheText()
+        {
+            var grid = OpenSignallingGrid();
+            Press(grid, "cmdAdd");
+            Press(grid, "cmdAdd");
+            Press(grid, "cmdAdd");
+            var rows = Rows(grid);
+            rows.CurrentCell = rows[0, 0];
+            grid.ShowFind = true;
+
+            Member<TextBox>(grid, "_textBoxFind").Text = Convert.ToString(_transformer.GetValueByUIID(Label, 3));
+            Press(grid, "_buttonFind");
+
+            Assert.Equal(2, rows.CurrentCell.RowIndex);
+            Assert.Equal(0, rows.CurrentCell.ColumnIndex);
+        }
+
+        /// <summary>
+        /// A label typed into the grid that another record already has is refused with the
+        /// tier's message: the model keeps the old label and the cell keeps the focus.
+        /// </summary>
+        [Fact]
+        public void DuplicateLabelIsRefusedWithItsMessage()
+        {
+            var grid = OpenSignallingGrid();
+            Press(grid, "cmdAdd");
+            Press(grid, "cmdAdd");
+            var rows = Rows(grid);
+            var first = Convert.ToString(_transformer.GetValueByUIID(Label, 1));
+            var second = Convert.ToString(_transformer.GetValueByUIID(Label, 2));
+            rows.Focus();
+            rows.CurrentCell = rows[0, 1];
+            Assert.True(rows.BeginEdit(true));
+
+            rows.EditingControl.Text = first;
+            rows.CurrentCell = rows[1, 0];
+            Application.DoEvents();
+
+            AssertNoFaults();
+            Assert.Contains(XpaResources.TheSignalLabelMustBeUniquePleaseEnterADifferentLabel, _messages);
+            Assert.Equal(second, Convert.ToString(_transformer.GetValueByUIID(Label, 2)));
+            Assert.Equal(1, rows.CurrentCell.RowIndex);
+        }
+    }
+}
