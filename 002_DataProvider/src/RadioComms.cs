@@ -2598,6 +2598,12 @@ namespace DataProvider
 
                 if (item.Derived || item.ItemId == 0 || item.ItemId == 2)
                 {
+                    // A derived item the radio does not hold gets back the records it keeps at
+                    // least (a single-record item its one record); the tier rebuilds the rest.
+                    if (item.Derived)
+                    {
+                        item.ResizeItem(false);
+                    }
                     continue;
                 }
 

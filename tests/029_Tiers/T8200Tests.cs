@@ -96,6 +96,28 @@ namespace Tests
         }
 
         [Fact]
+        public void AKeyActionSurvivesProgrammingAndReadingBack()
+        {
+            // The key rows shown (DSDBM_FUNCTION_KEYS_UI) are not sent to the radio: programming
+            // puts each press's action into the raw keys and their proxy actions, and a read,
+            // which empties the rows, builds them again from those.
+            using (var radio = new StandInRadio())
+            using (var facade = new CommandLineInterface.TransformerFacade(new DatFilePath { PrimaryDatFilePath = string.Empty, RadioAssemblyPath = "RadioAssemblyData" }, "TM8200"))
+            {
+                facade.ComPort = radio.Address;
+                // Call queuing off: the stand-in radio holds no licence for it.
+                Assert.True(facade.SetValue("DSDBM_CALL_QUEUING", 1, "4"));
+                Assert.True(facade.SetValue("DSDBM_PRIMARY_ACTION", 1, ((int)Garteno.DataSchema.pcapps_functionKey_t.PCAPPS_FK_MONITOR).ToString()));
+                facade.Program();
+
+                Assert.True(facade.SetValue("DSDBM_PRIMARY_ACTION", 1, "0"));
+                facade.Read();
+                Assert.Equal(((int)Garteno.DataSchema.pcapps_functionKey_t.PCAPPS_FK_MONITOR).ToString(), facade.GetValue("DSDBM_PRIMARY_ACTION", 1));
+                Assert.Equal(32, facade.GetRecordCount("DSDBM_PRIMARY_ACTION"));
+            }
+        }
+
+        [Fact]
         public void ProgrammingStopsOnAFeatureTheRadioHasNoLicenceFor()
         {
             // This radio holds no licence at all; lone worker needs the site monitor licence.

@@ -243,14 +243,102 @@ namespace Tiers.T8200
             }
         }
 
+        /// <summary>
+        /// A radio read empties the key rows shown (DSDBM_FUNCTION_KEYS_UI, derived): they are
+        /// built again from the raw keys, record for record, each press's action from the proxy
+        /// pointer and the torso or head action it names. Rows loaded from a file are kept.
+        /// </summary>
         public virtual void OnPostReadProcessing(ITier tier)
         {
-            PostReadProcessing(tier.CurrentProvider);
+            IProvider provider = tier.CurrentProvider;
+            DSDBM_FUNCTION_KEYS_UI keysUi = provider.Torso().DSDBM_FUNCTION_KEYS_UI;
+            if (keysUi.DbItem.RecordCount == 0)
+            {
+                IDbPartition torso = provider.TorsoPartition;
+                IDbItem fnKey = torso.Items[FnKeyItem];
+                foreach (int record in fnKey.RecordNumbers)
+                {
+                    DSDBM_FUNCTION_KEYS_UIRow row = keysUi[keysUi.DbItem.AddRecord()];
+                    var mode = (rdclcm_uiOpMode_t)fnKey.Fields["DSDBM_FN_KEY_OP_MODE"].get_ValueLong(record);
+                    row.DSDBM_KEY_ID = (rdclcm_uiRequestSource_t)fnKey.Fields["DSDBM_FN_KEY_ID"].get_ValueLong(record);
+                    row.DSDBM_KEY_TYPE = mode;
+                    row.DSDBM_VIRTUAL_FN_KEY_ENABLE_CUSTOM_KEYPRESS_DURATION = (dsdbm_enable_t)fnKey.Fields["DSDBM_FN_KEY_ENABLE_CUSTOM_PRESS_DURATION"].get_ValueLong(record);
+                    row.DSDBM_VIRTUAL_FN_KEY_CUSTOM_KEYPRESS_DURATION = fnKey.Fields["DSDBM_FN_KEY_CUSTOM_PRESS_DURATION"].get_ValueLong(record);
+                    foreach (FunctionKeyAction action in row.Actions)
+                    {
+                        KeyAction press = action.IsLongPress ? KeyAction.Long : KeyAction.Short;
+                        int pointerRecord = fnKey.Fields[ProxyRefFields[(int)press]].get_ValueLong(record) + 1;
+                        FunctionKeyRawData raw = GetHeadActionFromPointer(torso.Items[ProxyAssociationItem], torso.Items[ProgrammableActionItem], pointerRecord, mode, press);
+                        if (raw.actionType == rdclcm_proxyActionType_t.rdclcm_NONE)
+                        {
+                            raw = GetTorsoActionFromPointer(torso.Items[ProxyAssociationItem], torso.Items[TorsoProxyActionItem], pointerRecord, mode, press);
+                        }
+                        if (raw.actionType != rdclcm_proxyActionType_t.rdclcm_NONE)
+                        {
+                            action.Action = raw.GetVirtualAction();
+                            action.Parameter1 = raw.param1.ToString();
+                            action.Parameter2 = raw.param2;
+                        }
+                    }
+                }
+            }
+
+            PostReadProcessing(provider);
         }
 
+        /// <summary>
+        /// The key rows shown go to the raw keys the radio holds: each press with an action gets
+        /// its proxy pointer and a torso action, or a head action for the head's own actions
+        /// (values from 200 on, see <see cref="FunctionKeys.ToVirtualFunctionKey"/>).
+        /// </summary>
         public virtual void OnPreWriteProcessing(ITier tier)
         {
-            PreWriteProcessing(tier.CurrentProvider);
+            IProvider provider = tier.CurrentProvider;
+            IDbPartition torso = provider.TorsoPartition;
+            IDbItem fnKey = torso.Items[FnKeyItem];
+            IDbItem pointers = torso.Items[ProxyAssociationItem];
+            IDbItem headActions = torso.Items[ProgrammableActionItem];
+            IDbItem torsoActions = torso.Items[TorsoProxyActionItem];
+            pointers.EmptyItem();
+            pointers.AddRecord();
+            headActions.EmptyItem();
+            torsoActions.EmptyItem();
+            int next = 0;
+            foreach (DSDBM_FUNCTION_KEYS_UIRow row in provider.Torso().DSDBM_FUNCTION_KEYS_UI)
+            {
+                var actions = new[] { NullRawAction(), NullRawAction(), ToRawAction(row.PrimaryAction), ToRawAction(row.LongPressAction) };
+                SetActionsToDb(ref actions, fnKey, pointers, headActions, torsoActions, ref next, row.DSDBM_KEY_TYPE, row.RecordNumber);
+                fnKey.Fields["DSDBM_FN_KEY_ID"].set_ValueLong(row.RecordNumber, (int)row.DSDBM_KEY_ID);
+                fnKey.Fields["DSDBM_FN_KEY_ENABLE_CUSTOM_PRESS_DURATION"].set_ValueLong(row.RecordNumber, (int)row.DSDBM_VIRTUAL_FN_KEY_ENABLE_CUSTOM_KEYPRESS_DURATION);
+                fnKey.Fields["DSDBM_FN_KEY_CUSTOM_PRESS_DURATION"].set_ValueLong(row.RecordNumber, row.DSDBM_VIRTUAL_FN_KEY_CUSTOM_KEYPRESS_DURATION);
+            }
+
+            PreWriteProcessing(provider);
+        }
+
+        /// <summary>The raw form of a key press's action (the reverse of <see cref="FunctionKeyRawData.GetVirtualAction"/>).</summary>
+        private static FunctionKeyRawData ToRawAction(FunctionKeyAction action)
+        {
+            FunctionKeyRawData raw = NullRawAction();
+            int value = (int)action.Action;
+            if (action.Action == pcapps_functionKey_t.PCAPPS_FK_NO_ACTION)
+            {
+                return raw;
+            }
+
+            if (value >= 200)
+            {
+                raw.actionType = rdclcm_proxyActionType_t.rdclcm_HEAD;
+                raw.headAction = (uicmpa_uiProgrammableActionType_t)(value - 200);
+            }
+            else
+            {
+                raw.actionType = rdclcm_proxyActionType_t.rdclcm_TORSO;
+                raw.torsoAction = (uicmpa_radioProgrammableActionType_t)value;
+            }
+            int.TryParse(action.Parameter1, out raw.param1);
+            raw.param2 = action.Parameter2;
+            return raw;
         }
 
         /// <summary>
