@@ -267,12 +267,7 @@ namespace Tiers.T8200
                     foreach (FunctionKeyAction action in row.Actions)
                     {
                         KeyAction press = action.IsLongPress ? KeyAction.Long : KeyAction.Short;
-                        int pointerRecord = fnKey.Fields[ProxyRefFields[(int)press]].get_ValueLong(record) + 1;
-                        FunctionKeyRawData raw = GetHeadActionFromPointer(torso.Items[ProxyAssociationItem], torso.Items[ProgrammableActionItem], pointerRecord, mode, press);
-                        if (raw.actionType == rdclcm_proxyActionType_t.rdclcm_NONE)
-                        {
-                            raw = GetTorsoActionFromPointer(torso.Items[ProxyAssociationItem], torso.Items[TorsoProxyActionItem], pointerRecord, mode, press);
-                        }
+                        FunctionKeyRawData raw = ReadRawAction(fnKey, torso.Items[ProxyAssociationItem], torso.Items[ProgrammableActionItem], torso.Items[TorsoProxyActionItem], record, mode, press);
                         if (raw.actionType != rdclcm_proxyActionType_t.rdclcm_NONE)
                         {
                             action.Action = raw.GetVirtualAction();
@@ -314,6 +309,21 @@ namespace Tiers.T8200
             }
 
             PreWriteProcessing(provider);
+        }
+
+        /// <summary>
+        /// The raw action of one press of a key: the head action its proxy pointer names, else the
+        /// torso action.
+        /// </summary>
+        private FunctionKeyRawData ReadRawAction(IDbItem fnKey, IDbItem pointers, IDbItem headActions, IDbItem torsoActions, int record, rdclcm_uiOpMode_t mode, KeyAction press)
+        {
+            int pointerRecord = fnKey.Fields[ProxyRefFields[(int)press]].get_ValueLong(record) + 1;
+            FunctionKeyRawData raw = GetHeadActionFromPointer(pointers, headActions, pointerRecord, mode, press);
+            if (raw.actionType == rdclcm_proxyActionType_t.rdclcm_NONE)
+            {
+                raw = GetTorsoActionFromPointer(pointers, torsoActions, pointerRecord, mode, press);
+            }
+            return raw;
         }
 
         /// <summary>The raw form of a key press's action (the reverse of <see cref="FunctionKeyRawData.GetVirtualAction"/>).</summary>
@@ -439,12 +449,7 @@ namespace Tiers.T8200
                     var actions = new FunctionKeyRawData[4];
                     for (int j = 0; j <= 3; j++)
                     {
-                        int pointerRecord = fnKey.Fields[ProxyRefFields[j]].get_ValueLong(record) + 1;
-                        actions[j] = GetHeadActionFromPointer(pointers, headActions, pointerRecord, mode, (KeyAction)j);
-                        if (actions[j].actionType == rdclcm_proxyActionType_t.rdclcm_NONE)
-                        {
-                            actions[j] = GetTorsoActionFromPointer(pointers, torsoActions, pointerRecord, mode, (KeyAction)j);
-                        }
+                        actions[j] = ReadRawAction(fnKey, pointers, headActions, torsoActions, record, mode, (KeyAction)j);
                     }
                     keys.Add(actions);
                     modes.Add(mode);
