@@ -693,18 +693,19 @@ namespace Garteno.DataSchema {
 		DSDBM_FN_VOX_ANNUNCIATION = 8,
 		// Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
 		DSDBM_FUNCTION_ACTIVE_NOISE_CANCELLATION = DSDBM_FN_ACTIVE_NOISE_CANCELLATION,
-		DSDBM_FUNCTION0 = 9,
-		DSDBM_FUNCTION1 = 10,
-		DSDBM_FUNCTION4 = 11,
-		DSDBM_FUNCTION5 = 12,
-		DSDBM_FUNCTION7 = 13,
-		DSDBM_HAND_TX_PRIORITY_FUNCTION = 14,
-		FunctionEnabled = 15,
-		FunctionExtendedFullDuplex = 16,
-		FunctionToneVolume = 17,
-		FunctionVox = 18,
-		_RX_AUDIO_PATH_2 = 19,
-		_TX_AUDIO_PATH_2 = 20,
+		// DSDBM_FUNCTIONn is function n (record n + 1 of the radio functions).
+		DSDBM_FUNCTION0 = DSDBM_FN_LONE_WORKER,
+		DSDBM_FUNCTION1 = DSDBM_FN_ACTIVE_NOISE_CANCELLATION,
+		DSDBM_FUNCTION4 = DSDBM_FN_ROTATE_DISPLAY,
+		DSDBM_FUNCTION5 = DSDBM_FN_ACCESSORY_VOLUME_HI_LO,
+		DSDBM_FUNCTION7 = DSDBM_FN_COLOR_MODE,
+		_RX_AUDIO_PATH_2 = 9,
+		_TX_AUDIO_PATH_2 = 10,
+		DSDBM_HAND_TX_PRIORITY_FUNCTION = 11,
+		FunctionEnabled = 12,
+		FunctionExtendedFullDuplex = 13,
+		FunctionToneVolume = 14,
+		FunctionVox = 15,
 	}
 
 	//

@@ -162,7 +162,7 @@ namespace Tests
                 "usrctlDMRHuntingParams", "usrctlDMRKeypadLock", "usrctlDmrMdc1200", "usrctlDMRNetworkIdentity", "usrctlDMRNetworkParameters",
                 "usrctlDmrTier2", "usrctlDMRTrunkedLoneWorker", "usrctlDMRTrunkedLoneWorkerPortable", "usrctlDMRWorkgroupMatrix",
                 "usrctlNetworksMultiDMR", "usrctlTDMAChannels", "usrctlTalkGroups", "usrctlTalkGroupsMulti", "usrctlProgIOPortable", "usrctlZones", "usrctlStartupDmrMobile", "usrctlStartupDmrPortable",
-                "usrctlDMRType99", "usrctlEmergencyDMR", "usrctlType99",
+                "usrctlDMRType99", "usrctlEmergencyDMR", "usrctlType99", "usrctlDMRUIPreferences",
                 "usrctlScanGroupsDmr", "usrctlSpecificationsDmr",
                 "usrctlKeySettingsConventionalDmr", "usrctlKeySettingsDMRPortable", "usrctlKeySettingsTrunkedDmr" } },
             { TierType.TM9400, new[] { "usrctlAPCOP25Common", "usrctlAPCOP25Trunked", "usrctlAPCOP25Trunked9400",
@@ -181,17 +181,10 @@ namespace Tests
         };
 
         /// <summary>
-        /// Pages that cannot be bound yet, each with the model it was bound under and the first
-        /// fault (see the README). "no label for UIID X": the page's field ID is in neither the
-        /// model's UI file nor the data's field aliases (Prog.dat: a FIELD line's name is the schema
-        /// name, its UIID (a page's _t9k id, or the page's own name for it) the id pages use).
+        /// The DMR trunked pages that show the settings of the network chosen: the defaults hold
+        /// no network, so they are bound once one is added on the networks page.
         /// </summary>
-        private static readonly Dictionary<string, string> PagesNotBoundYet = new Dictionary<string, string>
-        {
-            { "usrctlDmrEncryption", "TM9300: ArgumentOutOfRangeException: record 1 of DSDBM_DMR_ENCRYPTION (the defaults hold no DMR trunked network, DSDBM_MPT_NETWORKS has no record, while the page binds network record 1). A default network record alone is not enough: the MPT/DMR network pages then need a matching record in every per-network item (network identity 103, parameters 105, radio units 120...) and the 16-way selector rows of the network" },
-            { "usrctlDmrFleetParameters", "TM9300: ArgumentOutOfRangeException: record 1 of DSDBM_MPT_FLEET_IDENTITY (the defaults hold no DMR trunked network, DSDBM_MPT_NETWORKS has no record, while the page binds network record 1); see usrctlDmrEncryption" },
-            { "usrctlDMRUIPreferences", "TM9300: NullReferenceException: in Tiers.Common.UserInterface.Tones.IsInitialAudibleOperationApplicable" },
-        };
+        private static readonly string[] DmrNetworkPages = { "usrctlDmrEncryption", "usrctlDmrFleetParameters" };
 
         private List<string> BindPages(TierType model, IEnumerable<string> names)
         {
@@ -239,7 +232,7 @@ namespace Tests
         {
             var pages = ((Dictionary<string, Func<UserControl>>)typeof(FormFactory)
                 .GetField("_formsDictionary", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Keys;
-            var others = PagesOfOtherModels.Values.SelectMany(p => p).Concat(PagesNotBoundYet.Keys).ToList();
+            var others = PagesOfOtherModels.Values.SelectMany(p => p).Concat(DmrNetworkPages).ToList();
             Assert.Empty(others.Except(pages));
 
             AssertNoFailures(BindPages(TierType.TM8200, pages.Except(others)));
@@ -249,6 +242,26 @@ namespace Tests
         public void EveryTm9300PageIsCreatedAndBound()
         {
             AssertNoFailures(BindPages(TierType.TM9300, PagesOfOtherModels[TierType.TM9300]));
+        }
+
+        /// <summary>
+        /// Add on the networks page makes a DMR trunked network with its records in every item of
+        /// a network (the tier's post-add), and the network's pages bind to it.
+        /// </summary>
+        [Fact]
+        public void NetworkAddedOnItsPageBindsTheDmrNetworkPages()
+        {
+            AssertNoFailures(BindPages(TierType.TM9300, new[] { "usrctlMPTNetworks" }));
+            Assert.True(_mainForm.OpenForm("usrctlMPTNetworks", "usrctlMPTNetworks", false));
+            Application.DoEvents();
+            var page = (UserControl)typeof(MainForm).GetField("_userControl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_mainForm);
+            var navigator = (fldPageNavigator)page.Controls.Find("fldPageNavigator1", true).Single();
+            navigator.cmdAdd.PerformClick();
+            Application.DoEvents();
+            _mainForm.CloseForm(FormUnloadAction.Unload, false);
+
+            Assert.Equal(1, _transformer.GetRecordCountByUIID("DSDBM_MPT_NETWORK_IDTRACKER"));
+            AssertNoFailures(BindPages(TierType.TM9300, DmrNetworkPages));
         }
 
         [Fact]
