@@ -75,6 +75,10 @@ namespace DataProvider
         {
             _partitions.Clear();
             _annunciationManager = null;
+            TorsoSchema = null;
+            HeadSchema = null;
+            RadioAssemblySchema = null;
+            CalibrationSchema = null;
         }
 
         private void ReadDataFile(IEnumerable<string> lines)

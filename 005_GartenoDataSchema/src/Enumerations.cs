@@ -658,11 +658,12 @@ namespace Garteno.DataSchema {
 		NoStartupAction = DSDBM_FN_STARTUP_OFF,
 		Off = DSDBM_FN_STARTUP_OFF,
 		_ON = DSDBM_FN_STARTUP_ON,
-		Color = 8,
-		DSDBM_FUNCTION_STARTUP_MODE_LAST_VALUE_USED = 9,
-		DsdbmFunctionStartupModeInitialState = 10,
-		DsdbmFunctionStartupModePersistentState = 11,
-		MinimumVolume = 12,
+		// The basic modes (off, on, previous) and the colour modes share the previous state.
+		MinimumVolume = DSDBM_FN_STARTUP_ON,
+		Color = DSDBM_FN_STARTUP_PREVIOUS,
+		DSDBM_FUNCTION_STARTUP_MODE_LAST_VALUE_USED = DSDBM_FN_STARTUP_PREVIOUS,
+		DsdbmFunctionStartupModeInitialState = DSDBM_FN_STARTUP_ON,
+		DsdbmFunctionStartupModePersistentState = DSDBM_FN_STARTUP_PREVIOUS,
 	}
 
 	//

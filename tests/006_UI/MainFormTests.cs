@@ -162,7 +162,7 @@ namespace Tests
                 "usrctlDMRHuntingParams", "usrctlDMRKeypadLock", "usrctlDmrMdc1200", "usrctlDMRNetworkIdentity", "usrctlDMRNetworkParameters",
                 "usrctlDmrTier2", "usrctlDMRTrunkedLoneWorker", "usrctlDMRTrunkedLoneWorkerPortable", "usrctlDMRWorkgroupMatrix",
                 "usrctlNetworksMultiDMR", "usrctlTDMAChannels", "usrctlTalkGroups", "usrctlTalkGroupsMulti", "usrctlProgIOPortable", "usrctlZones", "usrctlStartupDmrMobile", "usrctlStartupDmrPortable",
-                "usrctlDMRType99", "usrctlEmergencyDMR", "usrctlType99", "usrctlDMRUIPreferences",
+                "usrctlDMRType99", "usrctlEmergencyDMR", "usrctlType99", "usrctlDMRUIPreferences", "usrctlTrunkedChannelProfiles",
                 "usrctlScanGroupsDmr", "usrctlSpecificationsDmr",
                 "usrctlKeySettingsConventionalDmr", "usrctlKeySettingsDMRPortable", "usrctlKeySettingsTrunkedDmr" } },
             { TierType.TM9400, new[] { "usrctlAPCOP25Common", "usrctlAPCOP25Trunked", "usrctlAPCOP25Trunked9400",
@@ -184,7 +184,7 @@ namespace Tests
         /// The DMR trunked pages that show the settings of the network chosen: the defaults hold
         /// no network, so they are bound once one is added on the networks page.
         /// </summary>
-        private static readonly string[] DmrNetworkPages = { "usrctlDmrEncryption", "usrctlDmrFleetParameters" };
+        private static readonly string[] DmrNetworkPages = { "usrctlDmrEncryption", "usrctlDmrFleetParameters", "usrctlTrunkedSelectors" };
 
         private List<string> BindPages(TierType model, IEnumerable<string> names)
         {
@@ -242,6 +242,17 @@ namespace Tests
         public void EveryTm9300PageIsCreatedAndBound()
         {
             AssertNoFailures(BindPages(TierType.TM9300, PagesOfOtherModels[TierType.TM9300]));
+        }
+
+        /// <summary>
+        /// A portable model adds its own functions (the accessory volume's startup modes shown as
+        /// High and Low) and battery-level announcements to the startup and preferences pages.
+        /// </summary>
+        [Fact]
+        public void PortableStartupAndPreferencePagesBind()
+        {
+            AssertNoFailures(BindPages(TierType.TP9300, new[] { "usrctlStartupDmrPortable", "usrctlDMRUIPreferences" })
+                .Concat(BindPages(TierType.TP9400, new[] { "usrctlStartupApco9400Portable", "usrctlUIPreferencesP25Phase2" })).ToList());
         }
 
         /// <summary>

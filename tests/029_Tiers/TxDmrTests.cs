@@ -23,6 +23,8 @@ namespace Tests
             {
                 // The DMR read steps (matrix, zones, workgroups) left their built-in rows in place.
                 Assert.Equal(2, facade.GetRecordCount("DSDBM_VIRTUAL_MATRIX_ZONE_NAME"));
+                // -AR: a trunked network, with its record in each item of a network.
+                facade.AddGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 0);
                 facade.SaveFile(file);
             }
 
@@ -30,6 +32,7 @@ namespace Tests
             {
                 facade.LoadFile(file, string.Empty);
                 Assert.Equal("0", facade.GetValue("DSDBM_MPT_USE_ZONE_WORKGROUP_UI", 1));
+                Assert.Equal(1, facade.GetRecordCount("DSDBM_DMR_CRYPTO_NETWORK_ID"));
             }
         }
 

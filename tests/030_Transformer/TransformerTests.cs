@@ -34,6 +34,23 @@ namespace Tests
             return core;
         }
 
+        /// <summary>
+        /// After the defaults are loaded again (File New), an MPT network added is set up with
+        /// its records in the items of a network: the tier's schema views follow the new items.
+        /// </summary>
+        [Fact]
+        public void NetworkAddedAfterNewGetsItsNetworkRecords()
+        {
+            using (var core = StartCore())
+            {
+                core.RequestLoadDefaults();
+                var record = 0;
+
+                Assert.True(core.AddRecordByUIID("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", ref record));
+                Assert.Equal(1, core.GetRecordCountByUIID("DSDBM_MPT_FLEET_ID_NETWORK_ID"));
+            }
+        }
+
         [Fact]
         public void ManifestGivesTiersVersionsAndTheVersionPath()
         {
