@@ -1067,13 +1067,13 @@ namespace Garteno.DataSchema {
 		dsdbi_HEAD_MENU_LEVEL_1 = DSDBM_MENU_STRUCTURE_CONVENTIONAL,
 		dsdbi_HEAD_MENU_LEVEL_1___POPUP = DSDBM_MENU_STRUCTURE_POPUPS,
 		dsdbi_HEAD_MENU_LEVEL_1___TRUNKED = DSDBM_MENU_STRUCTURE_TRUNKED,
-		dsdbm_P25Presets_head = 1326,
-		dsdbm_dmrPresets_head = 1327,
+		dsdbm_P25Presets_head = DSDBM_APCO_MENU,
+		dsdbm_dmrPresets_head = DSDBM_TRUNKED_MENU,
 		dsdbm_items_head_DSDBM_GPS_DISPLAY_OPTION = 1328,
 		dsdbm_items_head_DSDBM_UTM = DSDBM_GPS_UTM_DEFINITIONS,
 		dsdbm_menuCommands = DSDBM_MENU_STRUCTURE_TRUNKED,
 		dsdbm_multimon = DSDBM_MENU_STRUCTURE_MULTI_CONV, // the multi menu page's tree
-		dsdbm_presetOptions_head = 1332,
+		dsdbm_presetOptions_head = DSDBM_CONV_MENU,
 		el_Head6_001_026 = 1333,
 		el_Head6_001_064 = 1334,
 	}

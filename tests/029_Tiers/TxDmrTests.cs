@@ -36,6 +36,23 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// The radio's identification names its DMR family, which is no tier here; the tier whose
+        /// schema name the radio reports is programmed, and read back.
+        /// </summary>
+        [Fact]
+        public void RadioNamingTheTiersSchemaIsProgrammedAndRead()
+        {
+            using (var radio = new StandInRadio("--schema-name", "TM9300 DMR mobile"))
+            using (var facade = Start())
+            {
+                facade.ComPort = radio.Address;
+                facade.Program();
+                facade.Read();
+                Assert.Equal("TM9300 programming", facade.GetValue("Tier_t9k", 1));
+            }
+        }
+
         [Fact]
         public void ZoneNameReservedBySelectorsIsRefused()
         {

@@ -1021,7 +1021,7 @@ namespace Transformer
         /// <summary>
         /// The tier of the radio: its programming tier (its calibration tier when the current tier
         /// is a calibration one) as the radio's identification names it, or else the tier of the
-        /// radio's model, when this installation holds that one.
+        /// schema the radio names, or of the radio's model, when this installation holds that one.
         /// </summary>
         private TierType RadioTierOf(IRadioInfo radioInfo)
         {
@@ -1029,6 +1029,11 @@ namespace Transformer
             if (TierRepository.HasTier(identified))
             {
                 return identified;
+            }
+            var bySchema = TierRepository.GetTierInfoBySchemaName(radioInfo.RadioModel);
+            if (bySchema != null && bySchema.IsProg() == (tierInfo == null || tierInfo.IsProg()))
+            {
+                return bySchema.TierType;
             }
             var byModel = (radioInfo.RadioModel ?? string.Empty).ToTierType(false);
             return byModel != TierType.Unknown && TierRepository.HasTier(byModel) ? byModel : identified;
