@@ -800,7 +800,7 @@ namespace Garteno.DataSchema {
         // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
         PORTABLE_SELECTOR_MODE_CONVENTIONAL = DSDBM_SELECTOR_MODE_CONVENTIONAL,
         PORTABLE_SELECTOR_MODE_TRUNKED = DSDBM_SELECTOR_MODE_TRUNKED,
-        PORTABLE_SELECTOR_MODE_NONE = 3,
+        PORTABLE_SELECTOR_MODE_NONE = DSDBM_SELECTOR_MODE_NO_PREFERENCE,
     }
 
     public enum iohp_portableSelectorOperation_t {

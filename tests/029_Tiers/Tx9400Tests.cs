@@ -15,6 +15,19 @@ namespace Tests
         {
         }
 
+        /// <summary>
+        /// The TP9600, a TP9400-type P25 portable, reads the TP9400's audible indicators when its
+        /// tier starts (-A TP9600).
+        /// </summary>
+        [Fact]
+        public void Tp9600TierStarts()
+        {
+            using (var facade = new CommandLineInterface.TransformerFacade(new Types.DatFilePath { PrimaryDatFilePath = string.Empty, RadioAssemblyPath = "RadioAssemblyData" }, "TP9600"))
+            {
+                Assert.Equal("TP9600 programming", facade.GetValue("Tier_t9k", 1));
+            }
+        }
+
         [Fact]
         public void ValueIsSetSavedAndLoadedBack()
         {

@@ -37,19 +37,27 @@ namespace Tests
         }
 
         /// <summary>
-        /// The radio's identification names its DMR family, which is no tier here; the tier whose
-        /// schema name the radio reports is programmed, and read back.
+        /// A DMR network with one trunked channel block (channel 1, Rx 70 MHz, Tx 75 MHz, in the
+        /// default band) passes the block page and final validation, is programmed into a radio
+        /// that names the tier's schema (its identification names only its DMR family) and is
+        /// read back.
         /// </summary>
         [Fact]
-        public void RadioNamingTheTiersSchemaIsProgrammedAndRead()
+        public void DmrNetworkWithAChannelBlockIsProgrammedAndRead()
         {
             using (var radio = new StandInRadio("--schema-name", "TM9300 DMR mobile"))
             using (var facade = Start())
             {
+                facade.AddGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 0);
+                Assert.True(facade.SetValue("DSDBM_MPT_TRK_START_CHANNEL_UI", 1, "1"));
+                Assert.True(facade.SetValue("DSDBM_MPT_TRK_STOP_CHANNEL_UI", 1, "1"));
+                Assert.True(facade.SetValue("DSDBM_MPT_TRK_RX_FREQ_UI", 1, "70.0"));
+                Assert.True(facade.SetValue("DSDBM_MPT_TRK_TX_FREQ_UI", 1, "75.0"));
+                facade.FormValidation("usrctlTrunkedChannels");
                 facade.ComPort = radio.Address;
                 facade.Program();
                 facade.Read();
-                Assert.Equal("TM9300 programming", facade.GetValue("Tier_t9k", 1));
+                Assert.Equal(1, facade.GetRecordCount("DSDBM_MPT_NETWORK_IDTRACKER"));
             }
         }
 

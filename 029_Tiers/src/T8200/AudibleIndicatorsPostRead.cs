@@ -46,6 +46,7 @@ namespace Tiers.T8200
                         "DSDBM_AUDIBLE_INDICATOR_TM9400_VISIBLE" };
                     break;
                 case TierType.T9400ip:
+                case TierType.TP9600: // a TP9400-type P25 portable
                 case TierType.T9400rptr:
                 case TierType.T9400rem:
                     indicatorVisibilityFields = new string[]{ 

@@ -258,13 +258,12 @@ namespace Tiers.T8200
             }
 
             bool isRx = uiid == "DSDBM_MPT_TRK_RX_FREQ_UI";
-            IDbItem current = tier.CurrentProvider.Items[CurrentBlocksItem];
             int freqHz = FrequencyValidator.UiMHzFrequencyToIntegerHz(value);
             if (freqHz == 0)
             {
                 return true;
             }
-            int spacingHz = FrequencyValidator.UiKHzFrequencyToIntegerHz(current.Fields[isRx ? "DSDBM_MPT_TRK_RX_CHAN_SPACE_UI" : "DSDBM_MPT_TRK_TX_CHAN_SPACE_UI"].get_ValueString(recordNumber));
+            int spacingHz = FrequencyValidator.UiKHzFrequencyToIntegerHz(tier.CurrentProvider.Field(isRx ? "DSDBM_MPT_TRK_RX_CHAN_SPACE_UI" : "DSDBM_MPT_TRK_TX_CHAN_SPACE_UI").get_ValueString(recordNumber));
             return ValidateFrequencyAndSpacing(tier, recordNumber, isRx, freqHz, spacingHz);
         }
 
@@ -277,8 +276,7 @@ namespace Tiers.T8200
             }
 
             bool isRx = uiid == "DSDBM_MPT_TRK_RX_CHAN_SPACE_UI";
-            IDbItem current = tier.CurrentProvider.Items[CurrentBlocksItem];
-            int freqHz = FrequencyValidator.UiMHzFrequencyToIntegerHz(current.Fields[isRx ? "DSDBM_MPT_TRK_RX_FREQ_UI" : "DSDBM_MPT_TRK_TX_FREQ_UI"].get_ValueString(recordNumber));
+            int freqHz = FrequencyValidator.UiMHzFrequencyToIntegerHz(tier.CurrentProvider.Field(isRx ? "DSDBM_MPT_TRK_RX_FREQ_UI" : "DSDBM_MPT_TRK_TX_FREQ_UI").get_ValueString(recordNumber));
             if (freqHz == 0)
             {
                 return true;
@@ -440,11 +438,10 @@ namespace Tiers.T8200
 
         private bool ValidateFrequencyAndSpacing(ITier tier, int recordNumber, bool isRx, int freqHz, int spacingHz)
         {
-            IDbItem current = tier.CurrentProvider.Items[CurrentBlocksItem];
             if (spacingHz != 0 && (!FrequencyValidator.IsFrequencyDivisibleBy1250Hz(freqHz) || !FrequencyValidator.IsFrequencyDivisibleBy1250Hz(spacingHz)))
             {
-                int start = current.Fields["DSDBM_MPT_TRK_START_CHANNEL_UI"].get_ValueLong(recordNumber);
-                int stop = current.Fields["DSDBM_MPT_TRK_STOP_CHANNEL_UI"].get_ValueLong(recordNumber);
+                int start = tier.CurrentProvider.Field("DSDBM_MPT_TRK_START_CHANNEL_UI").get_ValueLong(recordNumber);
+                int stop = tier.CurrentProvider.Field("DSDBM_MPT_TRK_STOP_CHANNEL_UI").get_ValueLong(recordNumber);
                 tier.Messenger.Notify(string.Format(isRx
                         ? Resources.TheRxFrequencyForChannelBlock_Tk0__Tk1_AndItsRxSpacingMustHaveACommonDenominatorOf_Tk2_Khz
                         : Resources.TheTxFrequencyForChannelBlock_Tk0__Tk1_AndItsTxSpacingMustHaveACommonDenominatorOf_Tk2_Khz,
@@ -452,8 +449,8 @@ namespace Tiers.T8200
                 return false;
             }
 
-            int stepCount = current.Fields["DSDBM_MPT_TRK_STOP_CHANNEL_UI"].get_ValueLong(recordNumber)
-                            - current.Fields["DSDBM_MPT_TRK_START_CHANNEL_UI"].get_ValueLong(recordNumber) + 1;
+            int stepCount = tier.CurrentProvider.Field("DSDBM_MPT_TRK_STOP_CHANNEL_UI").get_ValueLong(recordNumber)
+                            - tier.CurrentProvider.Field("DSDBM_MPT_TRK_START_CHANNEL_UI").get_ValueLong(recordNumber) + 1;
             return ValidateBlockStopFrequency(tier, freqHz, spacingHz, stepCount, isRx);
         }
 
