@@ -859,7 +859,9 @@ namespace DataProvider
 
         public void CopyToItem(IDbItem destinationItem, string difference)
         {
-            CopyRecords(Destination(destinationItem), RecordNumbers, difference);
+            var destination = Destination(destinationItem);
+            destination.EmptyItem(false);
+            CopyRecords(destination, RecordNumbers, difference);
         }
 
         public void CopyToItemOverwrite(IDbItem destinationItem)

@@ -269,7 +269,6 @@ namespace DataProvider
                     continue;
                 }
                 var target = destination.Items[item.ItemId];
-                target.EmptyItem(false);
                 item.CopyToItem(target);
                 if (target.RecordCount > target.MaxRecords || target.RecordCount < target.MinRecords)
                 {

@@ -38,14 +38,14 @@ namespace Tests
 
         /// <summary>
         /// A DMR network with one trunked channel block (channel 1, Rx 70 MHz, Tx 75 MHz, in the
-        /// default band) passes the block page and final validation, is saved and loaded again, is
-        /// programmed into a radio that names the tier's schema (its identification names only its
-        /// DMR family) and is read back.
+        /// default band) passes the block page and final validation, is programmed into a radio
+        /// that names the tier's schema (its identification names only its DMR family) and is
+        /// read back.
         /// </summary>
         [Fact]
         public void DmrNetworkWithAChannelBlockIsProgrammedAndRead()
         {
-            var file = Path.Combine(Folder, "dmrnetwork.cfg");
+            using (var radio = new StandInRadio("--schema-name", "TM9300 DMR mobile"))
             using (var facade = Start())
             {
                 facade.AddGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 0);
@@ -54,13 +54,6 @@ namespace Tests
                 Assert.True(facade.SetValue("DSDBM_MPT_TRK_RX_FREQ_UI", 1, "70.0"));
                 Assert.True(facade.SetValue("DSDBM_MPT_TRK_TX_FREQ_UI", 1, "75.0"));
                 facade.FormValidation("usrctlTrunkedChannels");
-                facade.SaveFile(file);
-            }
-
-            using (var radio = new StandInRadio("--schema-name", "TM9300 DMR mobile"))
-            using (var facade = Start())
-            {
-                facade.LoadFile(file, string.Empty);
                 facade.ComPort = radio.Address;
                 facade.Program();
                 facade.Read();

@@ -111,7 +111,6 @@ namespace Tiers.T8200
             }
             else
             {
-                provider.HeadPartition.Items[headId].EmptyItem();
                 provider.TorsoPartition.Items[mainId].CopyToItem(provider.HeadPartition.Items[headId]);
             }
         }
@@ -136,7 +135,6 @@ namespace Tiers.T8200
             }
             else
             {
-                provider.TorsoPartition.Items[mainId].EmptyItem();
                 provider.HeadPartition.Items[headId].CopyToItem(provider.TorsoPartition.Items[mainId]);
             }
         }
