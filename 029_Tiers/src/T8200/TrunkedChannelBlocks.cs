@@ -438,10 +438,10 @@ namespace Tiers.T8200
 
         private bool ValidateFrequencyAndSpacing(ITier tier, int recordNumber, bool isRx, int freqHz, int spacingHz)
         {
+            int start = tier.CurrentProvider.Field("DSDBM_MPT_TRK_START_CHANNEL_UI").get_ValueLong(recordNumber);
+            int stop = tier.CurrentProvider.Field("DSDBM_MPT_TRK_STOP_CHANNEL_UI").get_ValueLong(recordNumber);
             if (spacingHz != 0 && (!FrequencyValidator.IsFrequencyDivisibleBy1250Hz(freqHz) || !FrequencyValidator.IsFrequencyDivisibleBy1250Hz(spacingHz)))
             {
-                int start = tier.CurrentProvider.Field("DSDBM_MPT_TRK_START_CHANNEL_UI").get_ValueLong(recordNumber);
-                int stop = tier.CurrentProvider.Field("DSDBM_MPT_TRK_STOP_CHANNEL_UI").get_ValueLong(recordNumber);
                 tier.Messenger.Notify(string.Format(isRx
                         ? Resources.TheRxFrequencyForChannelBlock_Tk0__Tk1_AndItsRxSpacingMustHaveACommonDenominatorOf_Tk2_Khz
                         : Resources.TheTxFrequencyForChannelBlock_Tk0__Tk1_AndItsTxSpacingMustHaveACommonDenominatorOf_Tk2_Khz,
@@ -449,9 +449,7 @@ namespace Tiers.T8200
                 return false;
             }
 
-            int stepCount = tier.CurrentProvider.Field("DSDBM_MPT_TRK_STOP_CHANNEL_UI").get_ValueLong(recordNumber)
-                            - tier.CurrentProvider.Field("DSDBM_MPT_TRK_START_CHANNEL_UI").get_ValueLong(recordNumber) + 1;
-            return ValidateBlockStopFrequency(tier, freqHz, spacingHz, stepCount, isRx);
+            return ValidateBlockStopFrequency(tier, freqHz, spacingHz, stop - start + 1, isRx);
         }
 
         private bool IsChannelInBlock(IProvider provider, int channel)
