@@ -38,7 +38,6 @@ namespace DataProvider
         private const string PASSWORD_LABEL = "Password=";
         private const string DERIVED_ITEM_LABEL = "Item=";
         private const string RPI_COMMANDS = "RPI Commands";
-        private const string ANNUNCIATIONS = "Voice Annunciations";
         private const int FILE_PACKET_LENGTH = 32;
 
         #region Data file

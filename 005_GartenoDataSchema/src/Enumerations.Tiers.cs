@@ -335,14 +335,6 @@ namespace Garteno.DataSchema
     /// <summary>
     /// Values the tiers give this setting; numbered in the order the tiers name them.
     /// </summary>
-    public enum dsdbm_convP25IdleLastDialledCallDisplay_t
-    {
-        Disabled = 0,
-    }
-
-    /// <summary>
-    /// Values the tiers give this setting; numbered in the order the tiers name them.
-    /// </summary>
     public enum dsdbm_conventionalModScheme_t
     {
         dsdbm_conventionalModScheme_fdma = 0,

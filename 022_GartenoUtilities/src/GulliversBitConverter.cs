@@ -30,8 +30,6 @@ namespace Garteno.Utilities
             return LittleEndian;
         }
 
-        public bool IsBigEndian { get { return _isBigEndian; } }
-
         public byte[] GetBytes(ushort value)
         {
             return ToBytes(value, 2);

@@ -61,8 +61,6 @@ namespace Garteno.Utilities.Standard {
             if (!result.IsCompleted)
                 result.AsyncWaitHandle.WaitOne();
 
-            // Not disposed here: Complete still hands the result to the callback after the wait
-            // handle is set.
             var exception = result.Exception;
 
             if (exception != null)

@@ -18,7 +18,6 @@ namespace Ninject.Syntax
     public interface IBindingToSyntax<T1>
     {
         IBindingWhenInNamedWithOrOnSyntax<TImplementation> To<TImplementation>() where TImplementation : T1;
-        IBindingWhenInNamedWithOrOnSyntax<T1> ToSelf();
         IBindingWhenInNamedWithOrOnSyntax<T1> ToMethod(Func<IContext, T1> method);
         IBindingWhenInNamedWithOrOnSyntax<T1> ToConstant(T1 value);
 
@@ -52,11 +51,6 @@ namespace Ninject.Syntax
         }
 
         public BindingConfiguration BindingConfiguration { get; }
-
-        public IBindingWhenInNamedWithOrOnSyntax<T1> ToSelf()
-        {
-            return Implement<T1>(typeof(T1));
-        }
 
         IBindingWhenInNamedWithOrOnSyntax<TImplementation> IBindingToSyntax<T1>.To<TImplementation>()
         {

@@ -1,4 +1,5 @@
 using Types;
+using Types.Format;
 
 namespace Garteno.DataSchema.Torso
 {

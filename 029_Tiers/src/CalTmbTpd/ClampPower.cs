@@ -3,7 +3,10 @@ namespace Tiers.CalTmbTpd
     using System;
     using System.Collections.Generic;
     using Garteno.DataSchema.Calibration;
+    using Garteno.FleetData.Types;
     using Garteno.Utilities;
+    using TerminalSupportSoftwareResources.Logging;
+    using Tiers.Comm;
     using Types;
     using XpaCore;
 
@@ -75,11 +78,11 @@ namespace Tiers.CalTmbTpd
             for (int slider = 1; slider <= 5; slider++)
             {
                 // The DB_TX_DRIVER_BIAS_LIMIT_Fx fields are used for simulation in the XPA
-                currentProvider.Field("DB_TX_DRIVER_BIAS_LIMIT_F" + (slider - 1) + "_CUR_VAL").ValueLong = currentProvider.Field("DB_TX_DRIVER_BIAS_LIMIT_F" + (slider - 1)).ValueLong;
+                currentProvider.Field["DB_TX_DRIVER_BIAS_LIMIT_F" + (slider - 1) + "_CUR_VAL"].ValueLong = currentProvider.Field["DB_TX_DRIVER_BIAS_LIMIT_F" + (slider - 1)].ValueLong;
                     // Store current values
-                currentProvider.Field("TxDriverBias" + (slider - 1)).ValueLong = tier.CurrentProvider.Field("DB_TX_DRIVER_BIAS_LIMIT_F" + (slider - 1)).ValueLong;
+                currentProvider.Field["TxDriverBias" + (slider - 1)].ValueLong = tier.CurrentProvider.Field["DB_TX_DRIVER_BIAS_LIMIT_F" + (slider - 1)].ValueLong;
                     // Set Data Slider to current value
-                currentProvider.Field("HPM_CLAMP_TARGET_POWER_F" + (slider - 1)).ValueString = table["MaxPowerLevelF" + (slider - 1)] + " W"; // Set power value
+                currentProvider.Field["HPM_CLAMP_TARGET_POWER_F" + (slider - 1)].ValueString = table["MaxPowerLevelF" + (slider - 1)] + " W"; // Set power value
             }
 
             // Set before the standby command is sent, so the flag reads receive even if that
@@ -106,7 +109,7 @@ namespace Tiers.CalTmbTpd
 
             // The "e" bias point is used here, while the opening warning only checks the "a" and
             // "d" points.
-            bias = currentProvider.Field("DB_FINAL_BIAS1e").ValueLong;
+            bias = currentProvider.Field["DB_FINAL_BIAS1e"].ValueLong;
 
             if (tier.Messenger.PhoenixCommand(PhoenixCommands.FinalBias1DacSlider, bias.ToString(), string.Empty) == null)
             {
@@ -115,7 +118,7 @@ namespace Tiers.CalTmbTpd
 
             if (this._finalBias2Present)
             {
-                bias = currentProvider.Field("DB_FINAL_BIAS2e").ValueLong;
+                bias = currentProvider.Field["DB_FINAL_BIAS2e"].ValueLong;
 
                 if (tier.Messenger.PhoenixCommand(PhoenixCommands.FinalBias2DacSlider, bias.ToString(), string.Empty) == null)
                 {
@@ -181,7 +184,7 @@ namespace Tiers.CalTmbTpd
             }
 
             // _currentSlider is 1..5 at this point, so the index runs from F0 to F4.
-            currentPartition.Field("DB_TX_DRIVER_BIAS_LIMIT_F" + (this._currentSlider - 1)).ValueLong = Convert.ToInt32(value);
+            currentPartition.Field["DB_TX_DRIVER_BIAS_LIMIT_F" + (this._currentSlider - 1)].ValueLong = Convert.ToInt32(value);
 
             // SelectClampPowerSlider leaves the radio transmitting, so this branch only runs on
             // later moves after standby was reached some other way.

@@ -4,6 +4,9 @@ namespace Tiers.CalTmbTpd
     using System.Collections.Generic;
     using System.Threading;
     using Garteno.DataSchema.Calibration;
+    using Garteno.FleetData.Types;
+    using TerminalSupportSoftwareResources.Logging;
+    using Tiers.Comm;
     using Types;
     using XpaCore;
 
@@ -190,18 +193,18 @@ namespace Tiers.CalTmbTpd
             table = tier.CalParameters.GetTableForConnectedRadio(tier, "ctfTxTestFreqs");
 
             // Set frequency indicator in check boxes
-            currentPartition.Field("TxPwrf0").ValueString = XpaCore.CommonGlobals.ConvertHzToMHz(table["F0"]) + " MHz";
-            currentPartition.Field("TxPwrf1").ValueString = XpaCore.CommonGlobals.ConvertHzToMHz(table["F1"]) + " MHz";
-            currentPartition.Field("TxPwrf2").ValueString = XpaCore.CommonGlobals.ConvertHzToMHz(table["F2"]) + " MHz";
-            currentPartition.Field("TxPwrf3").ValueString = XpaCore.CommonGlobals.ConvertHzToMHz(table["F3"]) + " MHz";
-            currentPartition.Field("TxPwrf4").ValueString = XpaCore.CommonGlobals.ConvertHzToMHz(table["F4"]) + " MHz";
+            currentPartition.Field["TxPwrf0"].ValueString = XpaCore.CommonGlobals.ConvertHzToMHz(table["F0"]) + " MHz";
+            currentPartition.Field["TxPwrf1"].ValueString = XpaCore.CommonGlobals.ConvertHzToMHz(table["F1"]) + " MHz";
+            currentPartition.Field["TxPwrf2"].ValueString = XpaCore.CommonGlobals.ConvertHzToMHz(table["F2"]) + " MHz";
+            currentPartition.Field["TxPwrf3"].ValueString = XpaCore.CommonGlobals.ConvertHzToMHz(table["F3"]) + " MHz";
+            currentPartition.Field["TxPwrf4"].ValueString = XpaCore.CommonGlobals.ConvertHzToMHz(table["F4"]) + " MHz";
 
             // Set check boxes
-            currentPartition.Field("TxPwrCheckBoxF0").ValueLong = 1;
-            currentPartition.Field("TxPwrCheckBoxF1").ValueLong = 0;
-            currentPartition.Field("TxPwrCheckBoxF2").ValueLong = 0;
-            currentPartition.Field("TxPwrCheckBoxF3").ValueLong = 0;
-            currentPartition.Field("TxPwrCheckBoxF4").ValueLong = 0;
+            currentPartition.Field["TxPwrCheckBoxF0"].ValueLong = 1;
+            currentPartition.Field["TxPwrCheckBoxF1"].ValueLong = 0;
+            currentPartition.Field["TxPwrCheckBoxF2"].ValueLong = 0;
+            currentPartition.Field["TxPwrCheckBoxF3"].ValueLong = 0;
+            currentPartition.Field["TxPwrCheckBoxF4"].ValueLong = 0;
 
             // Read Frequencies From Cal Params and Set Frequency in Radio
             i = 0;
@@ -215,39 +218,39 @@ namespace Tiers.CalTmbTpd
 
             // Convert.ToInt32 limits each stored frequency to int range, so a value above
             // 2147483647 Hz throws OverflowException.
-            currentPartition.Field("DB_SET_OF_FREQUENCY_CAL_PTSa").ValueLong = Convert.ToInt32(table["F0"]);
-            currentPartition.Field("DB_SET_OF_FREQUENCY_CAL_PTSb").ValueLong = Convert.ToInt32(table["F1"]);
-            currentPartition.Field("DB_SET_OF_FREQUENCY_CAL_PTSc").ValueLong = Convert.ToInt32(table["F2"]);
-            currentPartition.Field("DB_SET_OF_FREQUENCY_CAL_PTSd").ValueLong = Convert.ToInt32(table["F3"]);
-            currentPartition.Field("DB_SET_OF_FREQUENCY_CAL_PTSe").ValueLong = Convert.ToInt32(table["F4"]);
+            currentPartition.Field["DB_SET_OF_FREQUENCY_CAL_PTSa"].ValueLong = Convert.ToInt32(table["F0"]);
+            currentPartition.Field["DB_SET_OF_FREQUENCY_CAL_PTSb"].ValueLong = Convert.ToInt32(table["F1"]);
+            currentPartition.Field["DB_SET_OF_FREQUENCY_CAL_PTSc"].ValueLong = Convert.ToInt32(table["F2"]);
+            currentPartition.Field["DB_SET_OF_FREQUENCY_CAL_PTSd"].ValueLong = Convert.ToInt32(table["F3"]);
+            currentPartition.Field["DB_SET_OF_FREQUENCY_CAL_PTSe"].ValueLong = Convert.ToInt32(table["F4"]);
 
             // Get Power and Slider max values
             table = tier.CalParameters.GetTableForConnectedRadio(tier, "cplTxPowerControlTargets");
 
             // Set frequency specific power levels - set to F0 to initialize
-            currentPartition.Field("TxPwrTargetPwrVL").ValueString = table["VeryLoPowerLevelF0"] + " W";
-            currentPartition.Field("TxPwrTargetPwrL").ValueString = table["LoPowerLevelF0"] + " W";
-            currentPartition.Field("TxPwrTargetPwrM").ValueString = table["MedPowerLevelF0"] + " W";
-            currentPartition.Field("TxPwrTargetPwrH").ValueString = table["HiPowerLevelF0"] + " W";
+            currentPartition.Field["TxPwrTargetPwrVL"].ValueString = table["VeryLoPowerLevelF0"] + " W";
+            currentPartition.Field["TxPwrTargetPwrL"].ValueString = table["LoPowerLevelF0"] + " W";
+            currentPartition.Field["TxPwrTargetPwrM"].ValueString = table["MedPowerLevelF0"] + " W";
+            currentPartition.Field["TxPwrTargetPwrH"].ValueString = table["HiPowerLevelF0"] + " W";
 
             // Read power control values
-            val = currentPartition.Field("DB_TX_POWER_CONTROL_VS_FREQ_0").ValueLong;
+            val = currentPartition.Field["DB_TX_POWER_CONTROL_VS_FREQ_0"].ValueLong;
             // The first value is read without an index, while the L, M and H levels use indexes 2,
             // 3 and 4.
-            currentPartition.Field("TxPwrDACSliderVL").ValueLong = val;
-            currentPartition.Field("TxPwrCurrentValVL").ValueLong = val;
+            currentPartition.Field["TxPwrDACSliderVL"].ValueLong = val;
+            currentPartition.Field["TxPwrCurrentValVL"].ValueLong = val;
 
-            val = currentPartition.Field("DB_TX_POWER_CONTROL_VS_FREQ_0").ValueLong(2);
-            currentPartition.Field("TxPwrDACSliderL").ValueLong = val;
-            currentPartition.Field("TxPwrCurrentValL").ValueLong = val;
+            val = currentPartition.Field["DB_TX_POWER_CONTROL_VS_FREQ_0"].ValueLong[2];
+            currentPartition.Field["TxPwrDACSliderL"].ValueLong = val;
+            currentPartition.Field["TxPwrCurrentValL"].ValueLong = val;
 
-            val = currentPartition.Field("DB_TX_POWER_CONTROL_VS_FREQ_0").ValueLong(3);
-            currentPartition.Field("TxPwrDACSliderM").ValueLong = val;
-            currentPartition.Field("TxPwrCurrentValM").ValueLong = val;
+            val = currentPartition.Field["DB_TX_POWER_CONTROL_VS_FREQ_0"].ValueLong[3];
+            currentPartition.Field["TxPwrDACSliderM"].ValueLong = val;
+            currentPartition.Field["TxPwrCurrentValM"].ValueLong = val;
 
-            val = currentPartition.Field("DB_TX_POWER_CONTROL_VS_FREQ_0").ValueLong(4);
-            currentPartition.Field("TxPwrDACSliderH").ValueLong = val;
-            currentPartition.Field("TxPwrCurrentValH").ValueLong = val;
+            val = currentPartition.Field["DB_TX_POWER_CONTROL_VS_FREQ_0"].ValueLong[4];
+            currentPartition.Field["TxPwrDACSliderH"].ValueLong = val;
+            currentPartition.Field["TxPwrCurrentValH"].ValueLong = val;
         }
 
         /// <summary>
@@ -295,7 +298,7 @@ namespace Tiers.CalTmbTpd
 
             // Clicking the box that is already checked moves to the next frequency. For example,
             // box 4 wraps to 0 through (4+1)%5.
-            if (currentPartition.Field("TxPwrCheckBoxF" + Convert.ToString(checkBoxNumber)).ValueLong == 1)
+            if (currentPartition.Field["TxPwrCheckBoxF" + Convert.ToString(checkBoxNumber)].ValueLong == 1)
             {
                 checkBoxNumber = Convert.ToInt16((checkBoxNumber + 1) % 5);
             }
@@ -308,33 +311,33 @@ namespace Tiers.CalTmbTpd
             {
                 // Exactly one box stays checked, which other methods rely on to find the current
                 // frequency.
-                currentPartition.Field("TxPwrCheckBoxF" + Convert.ToString(iii)).ValueLong = Convert.ToInt32(checkBoxNumber == iii ? dsdbm_enable_t.enable : dsdbm_enable_t.disable);
+                currentPartition.Field["TxPwrCheckBoxF" + Convert.ToString(iii)].ValueLong = Convert.ToInt32(checkBoxNumber == iii ? dsdbm_enable_t.enable : dsdbm_enable_t.disable);
                 ++iii;
             }
 
             // Get correct value for power level from cal parameters
             Dictionary<string, string> table = tier.CalParameters.GetTableForConnectedRadio(tier, "cplTxPowerControlTargets");
-            currentPartition.Field("TxPwrTargetPwrVL").ValueString = table["VeryLoPowerLevelF" + checkBoxNumber] + " W";
-            currentPartition.Field("TxPwrTargetPwrL").ValueString = table["LoPowerLevelF" + checkBoxNumber] + " W";
-            currentPartition.Field("TxPwrTargetPwrM").ValueString = table["MedPowerLevelF" + checkBoxNumber] + " W";
-            currentPartition.Field("TxPwrTargetPwrH").ValueString = table["HiPowerLevelF" + checkBoxNumber] + " W";
+            currentPartition.Field["TxPwrTargetPwrVL"].ValueString = table["VeryLoPowerLevelF" + checkBoxNumber] + " W";
+            currentPartition.Field["TxPwrTargetPwrL"].ValueString = table["LoPowerLevelF" + checkBoxNumber] + " W";
+            currentPartition.Field["TxPwrTargetPwrM"].ValueString = table["MedPowerLevelF" + checkBoxNumber] + " W";
+            currentPartition.Field["TxPwrTargetPwrH"].ValueString = table["HiPowerLevelF" + checkBoxNumber] + " W";
                
             // get power control for current frequency
-            val = currentPartition.Field("DB_TX_POWER_CONTROL_VS_FREQ_" + Convert.ToString(checkBoxNumber)).ValueLong;
-            currentPartition.Field("TxPwrDACSliderVL").ValueLong = val;
-            currentPartition.Field("TxPwrCurrentValVL").ValueLong = val;
+            val = currentPartition.Field["DB_TX_POWER_CONTROL_VS_FREQ_" + Convert.ToString(checkBoxNumber)].ValueLong;
+            currentPartition.Field["TxPwrDACSliderVL"].ValueLong = val;
+            currentPartition.Field["TxPwrCurrentValVL"].ValueLong = val;
 
-            val = currentPartition.Field("DB_TX_POWER_CONTROL_VS_FREQ_" + Convert.ToString(checkBoxNumber)).ValueLong(2);
-            currentPartition.Field("TxPwrDACSliderL").ValueLong = val;
-            currentPartition.Field("TxPwrCurrentValL").ValueLong = val;
+            val = currentPartition.Field["DB_TX_POWER_CONTROL_VS_FREQ_" + Convert.ToString(checkBoxNumber)].ValueLong[2];
+            currentPartition.Field["TxPwrDACSliderL"].ValueLong = val;
+            currentPartition.Field["TxPwrCurrentValL"].ValueLong = val;
 
-            val = currentPartition.Field("DB_TX_POWER_CONTROL_VS_FREQ_" + Convert.ToString(checkBoxNumber)).ValueLong(3);
-            currentPartition.Field("TxPwrDACSliderM").ValueLong = val;
-            currentPartition.Field("TxPwrCurrentValM").ValueLong = val;
+            val = currentPartition.Field["DB_TX_POWER_CONTROL_VS_FREQ_" + Convert.ToString(checkBoxNumber)].ValueLong[3];
+            currentPartition.Field["TxPwrDACSliderM"].ValueLong = val;
+            currentPartition.Field["TxPwrCurrentValM"].ValueLong = val;
 
-            val = currentPartition.Field("DB_TX_POWER_CONTROL_VS_FREQ_" + Convert.ToString(checkBoxNumber)).ValueLong(4);
-            currentPartition.Field("TxPwrDACSliderH").ValueLong = val;
-            currentPartition.Field("TxPwrCurrentValH").ValueLong = val;
+            val = currentPartition.Field["DB_TX_POWER_CONTROL_VS_FREQ_" + Convert.ToString(checkBoxNumber)].ValueLong[4];
+            currentPartition.Field["TxPwrDACSliderH"].ValueLong = val;
+            currentPartition.Field["TxPwrCurrentValH"].ValueLong = val;
 
             freqHz = this._freqHz[checkBoxNumber];
 
@@ -342,15 +345,15 @@ namespace Tiers.CalTmbTpd
             freqCommands.Add(PhoenixCommands.RxTxFrequency, freqHz + " " + tier.CalParameters.GetTableForConnectedRadio(tier, "ctfRxTestFreqs")["F" + checkBoxNumber] + " 0");
 
             // need default final bias values.
-            val = currentPartition.Field("DB_FINAL_BIAS1a").ValueLong;
+            val = currentPartition.Field["DB_FINAL_BIAS1a"].ValueLong;
             freqCommands.Add(PhoenixCommands.FinalBias1DacSlider, Convert.ToString(val));
 
             if (this._finalBias2Present)
             {
-                freqCommands.Add(PhoenixCommands.FinalBias2DacSlider, Convert.ToString(currentPartition.Field("DB_FINAL_BIAS2a").ValueLong));
+                freqCommands.Add(PhoenixCommands.FinalBias2DacSlider, Convert.ToString(currentPartition.Field["DB_FINAL_BIAS2a"].ValueLong));
             }
 
-            freqCommands.Add(PhoenixCommands.TxDriverBiasDacSlider, Convert.ToString(currentPartition.Field("DB_TX_DRIVER_BIAS_LIMIT_F" + Convert.ToString(this._currentFrequency)).ValueLong));
+            freqCommands.Add(PhoenixCommands.TxDriverBiasDacSlider, Convert.ToString(currentPartition.Field["DB_TX_DRIVER_BIAS_LIMIT_F" + Convert.ToString(this._currentFrequency)].ValueLong));
 
             // Cleared before the batch is sent, so a failed batch does not leave further changes
             // blocked.
@@ -372,7 +375,7 @@ namespace Tiers.CalTmbTpd
             // name built below then uses that value.
             for (iii = 0; iii <= 5; ++iii)
             {
-                if (tier.CurrentProvider.Field("TxPwrCheckBoxF" + Convert.ToString(iii)).ValueLong == 1)
+                if (tier.CurrentProvider.Field["TxPwrCheckBoxF" + Convert.ToString(iii)].ValueLong == 1)
                 {
                     break;
                 }
@@ -385,7 +388,7 @@ namespace Tiers.CalTmbTpd
             }
             else
             {
-                tier.CurrentProvider.Field("DB_TX_POWER_CONTROL_VS_FREQ_" + Convert.ToString(iii)).ValueLong(this._currentSlider, Convert.ToInt32(value));
+                tier.CurrentProvider.Field["DB_TX_POWER_CONTROL_VS_FREQ_" + Convert.ToString(iii)].ValueLong[this._currentSlider] = Convert.ToInt32(value);
             }
 
             // The power DAC is sent live only after a slider was selected, which clears the flag;
@@ -427,7 +430,7 @@ namespace Tiers.CalTmbTpd
                     for (iii = 0; iii <= 4; iii++)
                     {
                         channel = Convert.ToString(iii);
-                        if (tier.CurrentProvider.Field("TxPwrCheckBoxF" + channel).ValueLong == 1)
+                        if (tier.CurrentProvider.Field["TxPwrCheckBoxF" + channel].ValueLong == 1)
                         {
                             break;
                         }
@@ -481,22 +484,22 @@ namespace Tiers.CalTmbTpd
                     case "TXPWRDACSLIDERVL":
                         if (channel == "0") // F0
                         {
-                            tier.CurrentProvider.Field("DB_FORWARD_POWER_CAL_PTS_1").ValueLong = Convert.ToInt32(resultArray[0]);
+                            tier.CurrentProvider.Field["DB_FORWARD_POWER_CAL_PTS_1"].ValueLong = Convert.ToInt32(resultArray[0]);
                         }
                         else if (channel == "4")
                         {
-                            tier.CurrentProvider.Field("DB_FORWARD_POWER_CAL_PTS_3").ValueLong = Convert.ToInt32(resultArray[0]);
+                            tier.CurrentProvider.Field["DB_FORWARD_POWER_CAL_PTS_3"].ValueLong = Convert.ToInt32(resultArray[0]);
                         }
 
                         break;
                     case "TXPWRDACSLIDERH":
                         if (channel == "0") // F0
                         {
-                            tier.CurrentProvider.Field("DB_FORWARD_POWER_CAL_PTS_0").ValueLong = Convert.ToInt32(resultArray[0]);
+                            tier.CurrentProvider.Field["DB_FORWARD_POWER_CAL_PTS_0"].ValueLong = Convert.ToInt32(resultArray[0]);
                         }
                         else if (channel == "4")
                         {
-                            tier.CurrentProvider.Field("DB_FORWARD_POWER_CAL_PTS_2").ValueLong = Convert.ToInt32(resultArray[0]);
+                            tier.CurrentProvider.Field["DB_FORWARD_POWER_CAL_PTS_2"].ValueLong = Convert.ToInt32(resultArray[0]);
                         }
 
                         break;
@@ -546,25 +549,25 @@ namespace Tiers.CalTmbTpd
             {
                 // Levels VL, L, M and H use bias points a, b, c and d and slider numbers 1 to 4.
                 case "TXPWRDACSLIDERVL":
-                    finalBias1 = Convert.ToString(currentProvider.Field("DB_FINAL_BIAS1a").ValueLong);
+                    finalBias1 = Convert.ToString(currentProvider.Field["DB_FINAL_BIAS1a"].ValueLong);
                     // Read even when no second stage is fitted; it is only sent when
                     // _finalBias2Present is true.
-                    finalBias2 = Convert.ToString(currentProvider.Field("DB_FINAL_BIAS2a").ValueLong);
+                    finalBias2 = Convert.ToString(currentProvider.Field["DB_FINAL_BIAS2a"].ValueLong);
                     slider = 1;
                     break;
                 case "TXPWRDACSLIDERL":
-                    finalBias1 = Convert.ToString(currentProvider.Field("DB_FINAL_BIAS1b").ValueLong);
-                    finalBias2 = Convert.ToString(currentProvider.Field("DB_FINAL_BIAS2b").ValueLong);
+                    finalBias1 = Convert.ToString(currentProvider.Field["DB_FINAL_BIAS1b"].ValueLong);
+                    finalBias2 = Convert.ToString(currentProvider.Field["DB_FINAL_BIAS2b"].ValueLong);
                     slider = 2;
                     break;
                 case "TXPWRDACSLIDERM":
-                    finalBias1 = Convert.ToString(currentProvider.Field("DB_FINAL_BIAS1c").ValueLong);
-                    finalBias2 = Convert.ToString(currentProvider.Field("DB_FINAL_BIAS2c").ValueLong);
+                    finalBias1 = Convert.ToString(currentProvider.Field["DB_FINAL_BIAS1c"].ValueLong);
+                    finalBias2 = Convert.ToString(currentProvider.Field["DB_FINAL_BIAS2c"].ValueLong);
                     slider = 3;
                     break;
                 case "TXPWRDACSLIDERH":
-                    finalBias1 = Convert.ToString(currentProvider.Field("DB_FINAL_BIAS1d").ValueLong);
-                    finalBias2 = Convert.ToString(currentProvider.Field("DB_FINAL_BIAS2d").ValueLong);
+                    finalBias1 = Convert.ToString(currentProvider.Field["DB_FINAL_BIAS1d"].ValueLong);
+                    finalBias2 = Convert.ToString(currentProvider.Field["DB_FINAL_BIAS2d"].ValueLong);
                     slider = 4;
                     break;
                 default:
@@ -574,7 +577,7 @@ namespace Tiers.CalTmbTpd
                     }
             }
 
-            txDriverBias = Convert.ToString(currentProvider.Field("DB_TX_DRIVER_BIAS_LIMIT_F" + Convert.ToString(this._currentFrequency)).ValueLong);
+            txDriverBias = Convert.ToString(currentProvider.Field["DB_TX_DRIVER_BIAS_LIMIT_F" + Convert.ToString(this._currentFrequency)].ValueLong);
 
             // put radio in receive mode
             if (!this._receiveMode)

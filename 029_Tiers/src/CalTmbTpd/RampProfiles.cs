@@ -1,10 +1,12 @@
 using System;
 using System.Windows.Forms;
 
+using Garteno.Utilities.ResultWrapper;
 using TerminalSupportSoftwareResources.Properties;
 using Tiers.CalTmaPrinefen;
 using Types;
 using Types.Vector;
+using Garteno.XpaPublicInterface.FuncHelpers;
 using XpaCore;
 
 //=====================================================================================================================

@@ -13,10 +13,9 @@ namespace Tiers.T8200
 {
     public class DtmfBase : IFeatureModule
     {
-        /// <summary>Signalling systems (item 64), channel presets (item 65), network preset sequences (item 66) and the filtered preset grid (item 1098).</summary>
+        /// <summary>Signalling systems (item 64), channel presets (item 65) and the filtered preset grid (item 1098).</summary>
         protected const int DtmfNetworkItem = 64;
         protected const int ChannelPresetItem = 65;
-        protected const int NetworkPresetItem = 66;
         protected const int PresetSequenceItem = 1098;
 
         public virtual void Initialize(ITierHooks tierHooks)

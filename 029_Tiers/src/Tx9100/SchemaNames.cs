@@ -158,10 +158,12 @@ namespace Tiers.Tx9100
     {
         Network = dsdbm_items_main.DSDBM_NETWORKS
     }
+}
 
-
+namespace Tiers
+{
     /// <summary>
-    /// Schema names this tier refers to: item numbers (as in dsdbm_items_main) and field UIIDs.
+    /// Field UIIDs that the Tx9100 and TxDmr tiers both refer to.
     /// </summary>
     internal static class dsdbm_fields
     {

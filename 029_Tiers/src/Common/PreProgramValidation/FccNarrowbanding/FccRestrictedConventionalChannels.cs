@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Types;
+using Microsoft.CSharp.RuntimeBinder;
 using Garteno.DataSchema;
 using Tiers.Common.MptDmrTrunking;
 using Garteno.Utilities;

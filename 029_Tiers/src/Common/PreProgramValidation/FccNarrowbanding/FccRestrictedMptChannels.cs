@@ -1,3 +1,4 @@
+using Microsoft.CSharp.RuntimeBinder;
 using System.Collections.Generic;
 using System.Linq;
 using Garteno.Utilities;
