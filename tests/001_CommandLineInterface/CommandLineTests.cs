@@ -161,6 +161,23 @@ namespace Tests
         [Fact]
         public void ConvertTurnsABlobIntoAConfigurationFile()
         {
+            // One record of item 10 (display indicators) as the shipped data file lists its
+            // fields: the label, 255 characters of 16 bits, then six 32-bit values.
+            var bits = new System.Text.StringBuilder();
+            foreach (var c in "Unit 7".PadRight(255, '\0'))
+            {
+                bits.Append(Convert.ToString(c, 2).PadLeft(16, '0'));
+            }
+            foreach (var value in new[] { 1, 30, 0, 5, 10, 0 })
+            {
+                bits.Append(Convert.ToString(value, 2).PadLeft(32, '0'));
+            }
+            var record = new byte[bits.Length / 8];
+            for (int i = 0; i < record.Length; i++)
+            {
+                record[i] = Convert.ToByte(bits.ToString(i * 8, 8), 2);
+            }
+
             var blob = PathOf("radio.blob");
             using (var writer = new BinaryWriter(File.Create(blob)))
             {
@@ -168,10 +185,18 @@ namespace Tests
                 writer.Write((byte)6);
                 writer.Write(System.Text.Encoding.ASCII.GetBytes("TM8200"));
                 writer.Write((byte)0);
+                writer.Write((ushort)10);
+                writer.Write((ushort)1);
+                writer.Write((ushort)record.Length);
+                writer.Write(record);
             }
             var run = CliRun.Of("-CONVERT", blob);
             Assert.True(run.ExitCode == 0, run.ToString());
-            Assert.True(File.Exists(Path.ChangeExtension(blob, "cfg")) || run.Output.Contains(_folder), run.ToString());
+
+            var load = CliRun.Of("-L", Path.ChangeExtension(blob, "tm8200"), "-GETTAG", "IndicatorLabel", "1", "-GETTAG", "IndicatorDuration", "1");
+            Assert.True(load.ExitCode == 0, load.ToString());
+            Assert.Contains("UIID:IndicatorLabel Record Number:1 Value:Unit 7", load.Output);
+            Assert.Contains("UIID:IndicatorDuration Record Number:1 Value:30", load.Output);
         }
 
         [Fact]

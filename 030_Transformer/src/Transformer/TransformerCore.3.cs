@@ -1003,7 +1003,7 @@ namespace Transformer
 			}
 			catch (Exception ex)
 			{
-				loProvider.Messenger.Notify(string.Format(Resources.Info_SaveFile_ConvertBlobFileFailed, ex.Message), NotifyStyle.Critical);
+				loProvider.Messenger.Notify(string.Format(Resources.Info_SaveFile_ConvertBlobFileFailed, blobFile, loBlobFile == null ? string.Empty : loBlobFile.GetDBVersion()) + Environment.NewLine + ex.Message, NotifyStyle.Critical);
 				return false;
 			}
 			finally

@@ -16,7 +16,7 @@ namespace Transformer.BlobFile
     /// holds one block per item: the item id, the record count and the record length in bytes
     /// (little-endian 16-bit each), then the records. Within a record the item's fields follow one
     /// another bit by bit in the order the data file lists them, each taking its bit length once
-    /// per element.
+    /// per element; a text field's elements are its characters, padded with zeros.
     /// </summary>
     public sealed class Blob : IDisposable
     {
@@ -100,11 +100,18 @@ namespace Transformer.BlobFile
                 int bitOffset = 0;
                 foreach (var field in item.Fields.Where(f => !f.Derived))
                 {
-                    var elements = field.VectorType == VType.NumList || field.VectorType == VType.DoubleList ? Math.Max(1, field.MaxElements) : 1;
+                    var elements = field.VectorType == VType.NumList || field.VectorType == VType.DoubleList || field.VectorType == VType.String ? Math.Max(1, field.MaxElements) : 1;
                     var blobField = new BlobField(bitOffset, FieldBits(field), elements);
                     for (int record = 1; record <= blobItem.Records; record++)
                     {
-                        field.SetValues(blobField, record, buffer);
+                        if (field.VectorType == VType.String)
+                        {
+                            field.set_ValueString(record, new string(blobField.GetLongValueNumericArray(buffer, record).Select(c => (char)c).ToArray()).TrimEnd('\0'));
+                        }
+                        else
+                        {
+                            field.SetValues(blobField, record, buffer);
+                        }
                     }
                     bitOffset += FieldBits(field) * elements;
                 }
