@@ -160,7 +160,7 @@ namespace Transformer
         {
             if (string.IsNullOrEmpty(path))
             {
-                path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data");
+                path = Path.Combine(Path.GetDirectoryName(new Uri(typeof(TransformerCore).Assembly.CodeBase).LocalPath), "data");
             }
             path = Path.GetFullPath(path);
             return Directory.Exists(path) ? Path.Combine(path, Transformer.ProviderInfo.TierRepository.ManifestFileName) : path;
