@@ -1021,6 +1021,7 @@ namespace Transformer
 			// even if tierType differs.
 			if (this.tierInfo == null) this.tierInfo = this.TierRepository.GetTierInfo(tierType);
 			if (this.FleetPro == null) this.CreateFleetPro(this.tierInfo.TierType);
+			if (string.IsNullOrEmpty(password)) password = this.RequestFilePassword(fileName);
 			var success = ConfigLoader.OpenFile(this, fileName, tierType, dbVersion, password, false);
 
 			if (success)

@@ -590,6 +590,25 @@ namespace Transformer
             return TEAEncryptString(plainTextChallenge, e.Response) ?? string.Empty;
         }
 
+        /// <summary>
+        /// The password for a file read without one: when the file is password protected, the user
+        /// is asked for it. A file that is not, a cancelled request or no answer gives empty.
+        /// </summary>
+        private string RequestFilePassword(string fileName)
+        {
+            TierType tierType = 0;
+            string version = null;
+            string error = string.Empty;
+            bool passwordProtected = false;
+            if (!GetFileHeader(fileName, ref tierType, ref version, ref error, ref passwordProtected, true) || !passwordProtected)
+            {
+                return string.Empty;
+            }
+            var e = new InputRequiredEventArgs(string.Format(Resources.EnterPasswordFor, Path.GetFileName(fileName)), true);
+            requestInputHandler.Fire(this, e);
+            return e.Cancel ? string.Empty : e.Response ?? string.Empty;
+        }
+
         public IEnumerable<string> GetTrunkedSystemIds(string wacnId)
         {
             return systemKeyReader.GetSystemIds(HexToIntegerOrZero(wacnId)).Select(s => s.ToString("X", CultureInfo.InvariantCulture));
