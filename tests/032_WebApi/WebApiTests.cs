@@ -113,6 +113,18 @@ namespace Tests
         }
 
         [Fact]
+        public void SetMappedValues_AValueTheFieldRefusesIsABadRequest()
+        {
+            // Not a number for a numeric field: the set throws its argument error, which names the field.
+            var values = new[] { new { Value = "abc", FieldMappings = new[] { new { Uiid = "ResetOnError", RecordNumber = 1 } } } };
+
+            var result = Post("fields/setmappedvalues?setDisabledFields=false", values);
+
+            Assert.Equal(HttpStatusCode.BadRequest, result.Status);
+            Assert.Contains("ResetOnError", (string)result.Body["Message"]);
+        }
+
+        [Fact]
         public void DefinitionRoutes_GiveTheFieldsItemAndTheReadOnlyItems()
         {
             var definition = Get("fields/definition?uiidOrFieldId=DSDBM_SPECS_TORSO_NAME&dbVersion=1");

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Web.Http;
 using System.Web.Http.Filters;
 using WebApi.Controllers;
 
@@ -11,7 +12,7 @@ namespace WebApi.Filters.ExceptionFilters
     /// Answers an exception thrown by a controller's facade call the way the controllers answer their own
     /// errors: a <see cref="Response{T}"/> with the exception's message and the facade's outputs; BadRequest
     /// for the exceptions the filter lists (the request asked for something wrong), InternalServerError for
-    /// any other.
+    /// any other but Web API's own HttpResponseException, which answers with its response.
     /// </summary>
     public abstract class XpaExceptionFilterAttribute : ExceptionFilterAttribute
     {
@@ -25,6 +26,11 @@ namespace WebApi.Filters.ExceptionFilters
         public override void OnException(HttpActionExecutedContext actionExecutedContext)
         {
             var exception = actionExecutedContext.Exception;
+            if (exception is HttpResponseException)
+            {
+                // Web API's own answer (such as 415 for a body it cannot read) stands.
+                return;
+            }
             var controller = actionExecutedContext.ActionContext.ControllerContext.Controller as XpaWebApiController;
             var status = _badRequestExceptions.Any(t => t.IsInstanceOfType(exception))
                 ? HttpStatusCode.BadRequest
