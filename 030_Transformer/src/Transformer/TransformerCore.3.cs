@@ -1003,7 +1003,7 @@ namespace Transformer
 			}
 			catch (Exception ex)
 			{
-				loProvider.Messenger.Notify(string.Format(Resources.Info_SaveFile_ConvertBlobFileFailed, ex.Message), NotifyStyle.Critical);
+				loProvider.Messenger.Notify(string.Format(Resources.Info_SaveFile_ConvertBlobFileFailed, blobFile, loBlobFile == null ? string.Empty : loBlobFile.GetDBVersion()) + Environment.NewLine + ex.Message, NotifyStyle.Critical);
 				return false;
 			}
 			finally
@@ -1021,6 +1021,7 @@ namespace Transformer
 			// even if tierType differs.
 			if (this.tierInfo == null) this.tierInfo = this.TierRepository.GetTierInfo(tierType);
 			if (this.FleetPro == null) this.CreateFleetPro(this.tierInfo.TierType);
+			if (string.IsNullOrEmpty(password)) password = this.RequestFilePassword(fileName);
 			var success = ConfigLoader.OpenFile(this, fileName, tierType, dbVersion, password, false);
 
 			if (success)

@@ -160,7 +160,7 @@ namespace Transformer
         {
             if (string.IsNullOrEmpty(path))
             {
-                path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data");
+                path = Path.Combine(Path.GetDirectoryName(new Uri(typeof(TransformerCore).Assembly.CodeBase).LocalPath), "data");
             }
             path = Path.GetFullPath(path);
             return Directory.Exists(path) ? Path.Combine(path, Transformer.ProviderInfo.TierRepository.ManifestFileName) : path;
@@ -588,6 +588,25 @@ namespace Transformer
                 return string.Empty;
             }
             return TEAEncryptString(plainTextChallenge, e.Response) ?? string.Empty;
+        }
+
+        /// <summary>
+        /// The password for a file read without one: when the file is password protected, the user
+        /// is asked for it. A file that is not, a cancelled request or no answer gives empty.
+        /// </summary>
+        private string RequestFilePassword(string fileName)
+        {
+            TierType tierType = 0;
+            string version = null;
+            string error = string.Empty;
+            bool passwordProtected = false;
+            if (!GetFileHeader(fileName, ref tierType, ref version, ref error, ref passwordProtected, true) || !passwordProtected)
+            {
+                return string.Empty;
+            }
+            var e = new InputRequiredEventArgs(string.Format(Resources.EnterPasswordFor, Path.GetFileName(fileName)), true);
+            requestInputHandler.Fire(this, e);
+            return e.Cancel ? string.Empty : e.Response ?? string.Empty;
         }
 
         public IEnumerable<string> GetTrunkedSystemIds(string wacnId)
