@@ -102,6 +102,33 @@ namespace Tests
         }
 
         [Fact]
+        public void ChannelsAddedWithAddRecordSurviveSaveLoadAndProgram()
+        {
+            // -AR ChannelLabel Channels9000 adds to item 5, the channels of every zone; storing
+            // the shown zone's channels before a save or a program keeps it there. Call queuing
+            // off: the stand-in radio holds no licence for it.
+            var file = PathOf("channels.cfg");
+            var save = CliRun.Of("-SETTAG", "DSDBM_CALL_QUEUING", "4", "1", "-AR", "ChannelLabel", "Channels9000",
+                "-SETTAG", "ChannelLabel", "Extra", "2", "-S", file);
+            Assert.True(save.ExitCode == 0, save.ToString());
+            var load = CliRun.Of("-L", file, "-RC", "ChannelLabel", "-GETTAG", "ChannelLabel", "2");
+            Assert.True(load.ExitCode == 0, load.ToString());
+            Assert.Contains("UIID:ChannelLabel Record Count:2", load.Output);
+            Assert.Contains("Value:Extra", load.Output);
+
+            using (var radio = new CliRadio("--serial", "1234567"))
+            {
+                var program = CliRun.Of("-C", radio.Address, "-SETTAG", "DSDBM_CALL_QUEUING", "4", "1",
+                    "-AR", "ChannelLabel", "Channels9000", "-SETTAG", "ChannelLabel", "Extra", "2", "-P");
+                Assert.True(program.ExitCode == 0, program.ToString());
+                var readBack = CliRun.Of("-C", radio.Address, "-R", "-RC", "ChannelLabel", "-GETTAG", "ChannelLabel", "2");
+                Assert.True(readBack.ExitCode == 0, readBack.ToString());
+                Assert.Contains("UIID:ChannelLabel Record Count:2", readBack.Output);
+                Assert.Contains("Value:Extra", readBack.Output);
+            }
+        }
+
+        [Fact]
         public void SetTagFindsTheRecordBySearch()
         {
             var run = CliRun.Of("-AR", GridUiid, Grid, "-SETTAG", GridUiid, "Alpha", "1", "-SETTAG", GridUiid, "Beta", GridUiid + "|Alpha",

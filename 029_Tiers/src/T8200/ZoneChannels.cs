@@ -23,6 +23,9 @@ namespace Tiers.T8200
         // Zone id whose channels item 1123 holds; -1 when none is shown.
         private int _shownZoneId = -1;
 
+        // Channel ids of the shown zone that item 1123 was given from item 5.
+        private HashSet<int> _shownChannelIds = new HashSet<int>();
+
         public virtual void Initialize(ITierHooks tierHooks)
         {
         }
@@ -153,7 +156,8 @@ namespace Tiers.T8200
 
         /// <summary>
         /// Stores the grid's channels of the shown zone in item 5, matched by channel id, so the
-        /// fields only item 5 has are kept. Channels gone from the grid are deleted there.
+        /// fields only item 5 has are kept. Channels the grid was given and no longer holds are
+        /// deleted there.
         /// </summary>
         public bool SetFilteredChannels(IProvider provider)
         {
@@ -182,11 +186,13 @@ namespace Tiers.T8200
             }
 
             var removed = channels.RecordNumbers.Where(c => channels.Fields["ZoneID"].get_ValueLong(c) == _shownZoneId
+                                                            && _shownChannelIds.Contains(channelIds.get_ValueLong(c))
                                                             && !kept.Contains(channelIds.get_ValueLong(c))).ToList();
             if (removed.Count > 0)
             {
                 channels.DeleteRecords(removed);
             }
+            _shownChannelIds = kept;
             return true;
         }
 
@@ -517,6 +523,7 @@ namespace Tiers.T8200
             }
             _shownZoneId = zones.Fields["DSDBM_ZONE_ID"].get_ValueLong(zoneRecord);
             provider.Items[ChannelItem].CopyToItemByFilterLong(zoneChannels, "ZoneID", _shownZoneId);
+            _shownChannelIds = new HashSet<int>(zoneChannels.RecordNumbers.Select(r => zoneChannels.Fields["ChannelIDTracker"].get_ValueLong(r)));
         }
 
         #endregion Helpers
