@@ -1024,7 +1024,8 @@ namespace Garteno.DataSchema
 		DSDBM_TRUMINDTSET = DSDBM_MESSAGELIST_SET, // the trunking list items T8200AddRecord checks are the common list items their checks act on
 		DSDBM_TRUNKED_CHANNEL_BLOCK = 2596,
 		DSDBM_TRUNKED_MENU_ENABLED = 2597,
-		DSDBM_TRUNKING_SITE_ALIASES = 2598,
+		// The talkgroups whose failsoft zone and channel (DSDBM_VIRTUAL_TG_FAILSOFT_ZONE) a channel or zone delete clears.
+		DSDBM_TRUNKING_SITE_ALIASES = DSDBM_TALKGROUP,
 		DSDBM_TRUNK_PROFILE_VFIELD = DSDBM_APCO_TRUNKED_SETUP,
 		DSDBM_TRUPVLST = DSDBM_CALLLIST_SET,
 		DSDBM_TRUSTSET = DSDBM_STATUSLIST_SET,

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace Tests
@@ -43,6 +44,27 @@ namespace Tests
             {
                 facade.LoadFile(file, string.Empty);
                 Assert.Equal("5", facade.GetValue("DSDBM_GLOBAL_SCANNING_THRESHOLD", 1));
+            }
+        }
+
+        /// <summary>
+        /// -AR DSDBM_ZONE_LABEL Zones: the new zone's first channel is a channel the zone add
+        /// makes (UIID ChannelId_t9k), not the channel already there.
+        /// </summary>
+        [Fact]
+        public void AddingAZoneLeavesTheFirstChannelAsItWas()
+        {
+            var channelFields = new[] { "ChannelLabel", "5.ZoneID", "5.DSDBM_CHANNEL_CHANNEL_NUMBER", "TxFreq_t9k" };
+            using (var facade = Start())
+            {
+                Assert.True(facade.SetValue("ChannelLabel", 1, "Base"));
+                var before = channelFields.Select(f => facade.GetValue(f, 1)).ToArray();
+
+                facade.AddGridRecord("DSDBM_ZONE_LABEL", "Zones", 0);
+
+                Assert.Equal(2, facade.GetRecordCount("DSDBM_ZONE_LABEL"));
+                Assert.Equal(1, facade.GetRecordCount("ChannelLabel"));
+                Assert.Equal(before, channelFields.Select(f => facade.GetValue(f, 1)).ToArray());
             }
         }
 
