@@ -987,7 +987,8 @@ namespace Garteno.DataSchema {
 		DSDBM_CONV_MENU = DSDBM_MENU_STRUCTURE_CONVENTIONAL,
 		// Named after the enabled field of the menu structure they are read from.
 		DSDBM_CONV_MENU_ENABLED = DSDBM_MENU_STRUCTURE_CONVENTIONAL,
-		DSDBM_DATA = 1255,
+		// The main partition's data item (item 9), which holds DataTHSDModemEnabled.
+		DSDBM_DATA = 9,
 		DSDBM_DIO_OUTPUT_DIGITAL_LINES = 1256,
 		DSDBM_DMR_CONV_DISPLAY = 1257,
 		DSDBM_FIXED_REC_CONV = 1258,
