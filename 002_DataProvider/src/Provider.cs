@@ -526,7 +526,8 @@ namespace DataProvider
 
         public string GetAnnunciationFileName(int slotNumber)
         {
-            return AnnunciationManager == null ? string.Empty : AnnunciationManager.GetFileName(AnnunciationItem, slotNumber);
+            // A slot number that holds no audio (set as a number, not from a file) names no file.
+            return AnnunciationManager == null || !GetSlotNumbers().Contains(slotNumber) ? string.Empty : AnnunciationManager.GetFileName(AnnunciationItem, slotNumber);
         }
 
         public bool ProcessReadAnnunciations(IEnumerable<ISlotData> input)
