@@ -34,7 +34,6 @@ namespace DataProvider
             BandDescription = string.Empty;
             RadioOption = string.Empty;
             PartitionSize = string.Empty;
-            EnabledFeatureCodes = new List<int>();
         }
 
         #region Identity
@@ -281,7 +280,7 @@ namespace DataProvider
                 property.SetValue(other, property.GetValue(this));
             }
             other._useProgTier = _useProgTier;
-            other.EnabledFeatureCodes = EnabledFeatureCodes == null ? new List<int>() : EnabledFeatureCodes.ToList();
+            other.EnabledFeatureCodes = EnabledFeatureCodes?.ToList();
         }
     }
 }

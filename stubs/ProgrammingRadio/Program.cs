@@ -5,13 +5,14 @@
 //   ProgrammingRadio.exe --port 0 [--image config-file] [--serial N] [--name text]
 //       [--hardware-id id] [--software-id id] [--db-version N] [--cal-version N]
 //       [--schema-name name] [--schema-hash hex] [--no-binary] [--protected] [--ignore command]
+//       [--log file]
 //
 // --port 0 picks a free port; the port is printed as "LISTENING <port>". The radio starts with
 // its factory partitions: the partition info, the versions and the calibration partition.
 // --image loads over them the partitions of a configuration file the programmer saved.
 // --no-binary leaves out the binary packet capability, --protected asks a read/write protection
 // challenge before reads and writes, and --ignore leaves commands starting with the text
-// unanswered.
+// unanswered. --log appends every text command it receives to the file, one a line.
 using System;
 using System.Globalization;
 using System.Net;
@@ -43,6 +44,7 @@ namespace ProgrammingRadio
                     case "--no-binary": options.Binary = false; break;
                     case "--protected": options.Protected = true; break;
                     case "--ignore": options.Ignored.Add(value); i++; break;
+                    case "--log": options.LogPath = value; i++; break;
                     default:
                         Console.Error.WriteLine("Unknown option " + args[i]);
                         return 2;

@@ -25,6 +25,7 @@ namespace ProgrammingRadio
         public bool Protected;
         public List<string> Ignored = new List<string>();
         public string ImagePath;
+        public string LogPath;
     }
 
     internal class Radio
@@ -149,6 +150,10 @@ namespace ProgrammingRadio
 
         private byte[] Text(string command)
         {
+            if (_options.LogPath != null)
+            {
+                File.AppendAllText(_options.LogPath, command + Environment.NewLine);
+            }
             if (_options.Ignored.Any(p => command.Length > 0 && command.StartsWith(p, StringComparison.Ordinal)))
             {
                 return null;

@@ -114,14 +114,17 @@ namespace Tests
         [Fact]
         public void ProgramNeedingAnUnlicensedFeature_IsRefused()
         {
-            // Call queuing is on in the defaults; the radio holds no licence for it, so nothing
-            // is programmed and the radio still has no configuration to read.
+            // Call queuing is off (4) in the defaults; turned on it needs the queuing licence.
+            // The programmer asks the radio for it (a feature read, "f02..."), the radio holds
+            // none, so nothing is programmed and the radio still has no configuration to read.
             var file = PathOf("queuing.cfg");
+            var log = PathOf("radio.log");
             Ok("-SETTAG", QueuingUiid, "0", "1", "-S", file);
-            using (var radio = new CliRadio("--serial", Serial))
+            using (var radio = new CliRadio("--serial", Serial, "--log", log))
             {
                 var program = CliRun.Of("-C", radio.Address, "-L", file, "-P");
                 Assert.True(program.ExitCode == (int)CommandLineInterface.ExitCode.IOError, program.ToString());
+                Assert.Contains(File.ReadAllLines(log), c => c.StartsWith("f02", StringComparison.Ordinal));
                 Assert.Equal((int)CommandLineInterface.ExitCode.IOError, CliRun.Of("-C", radio.Address, "-R").ExitCode);
             }
         }
