@@ -81,7 +81,8 @@ namespace Types
         SUCCESS = Ok,
         Success = Ok,
         SYNTAXERROR = UnknownCommand,
-        FunctionalityNotAvailableViaApi = UnknownCommand,
+        // Not a reply code: no {Cnn} reply (a {C01} is UnknownCommand) stands for it.
+        FunctionalityNotAvailableViaApi = -8,
         CHECKSUM = InvalidDataChecksum,
         SEQUENCE = DataOutOfSequence,
         NOT_IN_DIRECTORY = UnknownItem,
