@@ -51,11 +51,12 @@ namespace XpaCore
         public static bool IsFleetProInContext { get; set; }
 
         /// <summary>
-        /// True only while a debugger is attached, as when the program is run from the IDE.
+        /// True only inside the development environment's host process (named "*.vshost"); a
+        /// shipped program never runs under that name, whatever starts or debugs it.
         /// </summary>
         public static bool IsExecutingFromIDE()
         {
-            return Debugger.IsAttached;
+            return Process.GetCurrentProcess().ProcessName.EndsWith(".vshost", StringComparison.OrdinalIgnoreCase);
         }
 
         public static bool IsUnix(OperatingSystem operatingSystem)
