@@ -100,11 +100,13 @@ namespace Types
         MandatoryOnly = Normal, IncludeInnerGroups = Normal, UseFeatureSet = Normal,
         ByNetworks = Normal, FormValidation = Normal, FormValidation_Level1 = Normal,
         formvalidation_type_validateForm = Normal,
-        FormClosingUI = FormClosing, FormClosingNotUI = FormClosing, ClosingOk = FormClosing,
+        FormClosingNotUI = FormClosing, ClosingOk = FormClosing,
         Transition = ParentNavigation, TabPageChange = ParentNavigation,
         FormSave = SavingOrProgramming, SaveForProgram = SavingOrProgramming,
         RuntimeSave = SavingOrProgramming, ReadFromRadio = SavingOrProgramming,
-        BeforeRead = SavingOrProgramming, BeforeWrite = SavingOrProgramming,
+
+        // Contexts their callers tell apart from the ones above, each with a value of its own.
+        FormClosingUI = 4, BeforeRead, BeforeWrite,
     }
 
     /// <summary>

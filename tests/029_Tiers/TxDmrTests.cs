@@ -1,5 +1,9 @@
 using System;
 using System.IO;
+using System.Reflection;
+using Garteno.DataSchema;
+using Transformer;
+using Types;
 using Xunit;
 
 namespace Tests
@@ -108,6 +112,35 @@ namespace Tests
                 Assert.True(facade.ValidateAndSaveAsRpiCommands(file, "1", false).Successful);
             }
             Assert.True(new FileInfo(file).Length > 0);
+        }
+
+        /// <summary>
+        /// A geofencing action that sends to an address-book entry no longer there is reset to
+        /// no action when the trunked networks page is validated on a save before programming
+        /// (the context the main program gives it).
+        /// </summary>
+        [Fact]
+        public void AGeofencingActionToAMissingAddressBookEntryIsResetOnSave()
+        {
+            using (var facade = Start())
+            {
+                var core = (TransformerCore)facade.TransformerInterface;
+                var tier = (ITier)typeof(TransformerCore).GetMethod("GetTier", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(core, new object[] { null, true });
+                var torso = tier.CurrentProvider.Torso();
+                var region = torso.DSDBM_GEO_FENCING_REGIONS.Add();
+                region.DSDBM_GEO_FENCING_REGION_ID = 1;
+                region.DSDBM_GEO_FENCING_REGION_NAME = "North";
+                var action = torso.DSDBM_GEO_FENCING_ACTIONS.Add();
+                action.DSDBM_GEO_FENCING_ACTION_REGION_ID = 1;
+                action.DSDBM_GEO_FENCING_ACTION = dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK;
+                action.DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK_ID = 99;
+
+                Assert.True(core.FormValidationByFormName("usrctlTrunkedNetworks", FormValidationType.SaveForProgram));
+
+                Assert.Equal(dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_NONE, action.DSDBM_GEO_FENCING_ACTION);
+                Assert.Equal(0, action.DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK_ID);
+            }
         }
     }
 }
