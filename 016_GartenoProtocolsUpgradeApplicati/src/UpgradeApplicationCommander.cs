@@ -626,6 +626,12 @@ namespace Garteno.Protocols.UpgradeApplication
             try
             {
                 FileLoaderResult loadResult = getFirmware(_fileLoader);
+                // An image that only an unprotected upgrade may load (a hardware id, an FPGA) is
+                // refused unless unprotected mode is on.
+                if (!UseUnprotectedUpgradeMode && loadResult.Components.Any(UpgradeApplicationCommanderExtensionMethods.UploadFlow.IsUnprotectedUpgradeRequired))
+                {
+                    throw new UpgradeProtectedException();
+                }
                 EventFiringProxy.Fire(_uploadProgressUpdate, this, new ProgressEventArgs(Properties.Resources.PerformingFirmwareUpload, 0));
                 // With an archive, the reported version is the package version. Without one, it is
                 // the version of the first component that looks like a radio application, or null

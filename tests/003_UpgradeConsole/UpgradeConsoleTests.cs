@@ -32,16 +32,16 @@ namespace Tests
         /// A radio with a hardware id, a radio application (QMABF) and a boot code (QMABB, whose
         /// loading needs the key of group BOOT, the MD5 of Password), and a system configuration
         /// table area; when locked, the table needs the key of group GRP1 and the application
-        /// reports that group.
+        /// reports that group. With hardwareIdAuthorised it also authorises its hardware id (TMAB).
         /// </summary>
-        private RadioServer StartRadio(bool locked = false)
+        private RadioServer StartRadio(bool locked = false, bool hardwareIdAuthorised = false)
         {
             var key = string.Concat(MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(Password)).Select(b => b.ToString("X2")));
             var holds = @"{ 'serialNumber': 123456, 'devices': [ { 'networkId': 0, 'deviceId': 1,
     'flash': [ { 'start': '0x0000', 'blockSize': 4096, 'blocks': 3 }, { 'start': '0x3000', 'blockSize': 8192, 'blocks': 3 } ],
     'components': [ { 'address': '0x0000', 'id': 'TMAB12_01' }, { 'address': '0x1000', 'id': 'QMABB01_R1.00' },
                     { 'address': '0x3000', 'id': 'QMABF00_R1.00'" + (locked ? ", 'algorithmId': 1, 'groupId': 'GRP1'" : "") + @" } ],
-    'authorisations': [ { 'qcode': 'QMABF' }, { 'qcode': 'QMABB', 'groupId': 'BOOT', 'key': 'KEY' },
+    'authorisations': [ " + (hardwareIdAuthorised ? "{ 'qcode': 'TMAB' }, " : "") + @"{ 'qcode': 'QMABF' }, { 'qcode': 'QMABB', 'groupId': 'BOOT', 'key': 'KEY' },
                         { 'qcode': 'SCT'" + (locked ? ", 'groupId': 'GRP1', 'algorithmId': 1, 'key': 'KEY'" : "") + @" } ],
     'sct': { 'start': '0x7000', 'module': 'SCT0' } } ] }";
             var server = new RadioServer(new Radio(Holdings.Parse(holds.Replace("KEY", key))), 0);
@@ -146,6 +146,16 @@ namespace Tests
 
             Assert.Equal(7, Run("-C", radio.Address, "-R", "-U"));
             Assert.Equal(0, Run("-C", radio.Address, "-R", "-U", "-ADVANCED", "unprotected"));
+        }
+
+        [Fact]
+        public void AHardwareIdImageWithoutUnprotectedModeIsUpgradeProtected()
+        {
+            // The radio would authorise it, but a hardware id only loads in unprotected mode.
+            var radio = StartRadio(hardwareIdAuthorised: true);
+
+            Assert.Equal(5, Run("-C", radio.Address, "-I", SRecordFile("TMAB12_02", 0x0000)));
+            Assert.Contains("TMAB12_01", radio.Radio.ComponentIds(0, 1));
         }
 
         [Fact]
