@@ -139,14 +139,19 @@ namespace DataProvider
             get { return _useProgTier ? ProgTierType : CalTierType; }
         }
 
+        /// <summary>
+        /// The tier types are carried in JSON by these names (the facade's internal-setter reader).
+        /// </summary>
         public string ProgTier
         {
             get { return ProgTierType.ToTierName(); }
+            internal set { ProgTierType = value.ToTierType(false); }
         }
 
         public string CalTier
         {
             get { return CalTierType.ToTierName(); }
+            internal set { CalTierType = value.ToTierType(false); }
         }
 
         public string TierName

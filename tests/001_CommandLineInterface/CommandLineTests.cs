@@ -303,6 +303,23 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Another program hands the facade the radio as JSON (the tier types travel by their names).
+        /// </summary>
+        [Fact]
+        public void PreProgramValidationFindsTheRadioInItsJson()
+        {
+            var file = PathOf("unit.cfg");
+            var save = CliRun.Of("-S", file);
+            Assert.True(save.ExitCode == 0, save.ToString());
+            var radio = new DataProvider.RadioInfo { ProgTierType = Types.TierType.TM8200, SerialNumber = 1234567 };
+            var json = Newtonsoft.Json.JsonConvert.SerializeObject(new[] { radio });
+            using (var facade = new CommandLineInterface.TransformerFacade(string.Empty, string.Empty))
+            {
+                Assert.True(facade.PreProgramValidation(file, json, new int[0]));
+            }
+        }
+
         [Fact]
         public void ErrorsGiveTheirExitCodes()
         {
