@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
+using Garteno.Terminals.RemoteUpdate.Protocol.Messaging.EntityControl;
 using Garteno.UpgradeApplication.UserInterface.Console;
 using Garteno.UpgradeApplication.UserInterface.Facade;
 using Stubs.UpgradeRadio;
@@ -200,6 +201,19 @@ namespace Tests
             Assert.Equal(12, Run("-C", locked.Address, "-D", "-A", "wrong"));
             Assert.Equal(0, Run("-C", locked.Address, "-D", "-A", Password));
             Assert.Equal(new byte[4], locked.Radio.ReadFlash(0, 1, 0x7000 + 10, 4));
+        }
+
+        [Fact]
+        public void LockedDsbRadioIsUnlockedWithItsKey()
+        {
+            var holdings = Holdings.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dsb-radio.json"));
+            var key = string.Concat(MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(Password)).Select(b => b.ToString("X2")));
+            holdings.Keys.Add(new KeyHolding { AlgorithmId = (byte)AlgorithmId.HmacSha256, KeyId = "G001", Key = key });
+            var radio = new RadioServer(new Radio(holdings), 0);
+            _servers.Add(radio);
+
+            Assert.Equal(0, Run("-C", radio.Address, "-D", "-A", Password));
+            Assert.Empty(radio.Radio.KeyIds);
         }
     }
 }

@@ -35,7 +35,7 @@ namespace Stubs.UpgradeRadio
         /// <summary>The devices a DSB radio reports in its system configuration report.</summary>
         public List<OtapDeviceHolding> OtapDevices { get; set; } = new List<OtapDeviceHolding>();
 
-        /// <summary>The keys a DSB radio holds; a radio holding a key refuses transactions.</summary>
+        /// <summary>The keys a DSB radio holds; a radio holding a key lets only a transaction authenticated with one run.</summary>
         public List<KeyHolding> Keys { get; set; } = new List<KeyHolding>();
 
         public static Holdings Load(string path)
@@ -175,12 +175,15 @@ namespace Stubs.UpgradeRadio
     }
 
     /// <summary>
-    /// A key a DSB radio holds: its algorithm and four-character id.
+    /// A key a DSB radio holds: its algorithm and four-character id, and for an HMAC-SHA256 key
+    /// (algorithm 1) the secret (hex) that a transaction's authentication must be made with.
     /// </summary>
     public class KeyHolding
     {
         public byte AlgorithmId { get; set; }
 
         public string KeyId { get; set; }
+
+        public string Key { get; set; }
     }
 }

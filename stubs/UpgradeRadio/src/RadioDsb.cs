@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Security.Cryptography;
 using System.Text;
 using Garteno.DirectSerialBearer;
 using Garteno.DirectSerialBearer.Messages;
@@ -26,9 +27,11 @@ namespace Stubs.UpgradeRadio
     /// Over OTAP it serves its system configuration report as a file, and runs transactions whose
     /// manifest only holds options (change key, clear keys and the like): the manifest is requested
     /// piece by piece (FileStatus holes), its end is reported as a transfer-complete status, and
-    /// on apply its key options are carried out. A radio that holds a key refuses the transaction
-    /// (it sends no authentication challenge, so nothing can prove the key), and a manifest that
-    /// refers to files is refused (this radio loads no firmware over the air).
+    /// on apply its key options are carried out. A radio that holds a key begins a transaction only
+    /// when its authentication (key id and HMAC-SHA256 of the command and a nonce) is made with a
+    /// key it holds: otherwise it answers an authentication failure that challenges with a nonce
+    /// (a new one unless the command came with a wrong authentication) and its keys. A manifest
+    /// that refers to files is refused (this radio loads no firmware over the air).
     /// </summary>
     public partial class Radio
     {
@@ -37,6 +40,12 @@ namespace Stubs.UpgradeRadio
 
         /// <summary>The SUFI a status names when it is about no file.</summary>
         private const uint NoFile = 0xFFFFFFFF;
+
+        /// <summary>A begin transaction command without authentication: header, manifest SUFI, MTU, size and hash.</summary>
+        private const int BeginTransactionLength = 4 + 4 + 2 + 2 + 32;
+
+        /// <summary>An authentication: key id and HMAC-SHA256.</summary>
+        private const int AuthenticationLength = 4 + 32;
 
         private DsbFrameDecoder _dsbDecoder;
         private bool _linkUp;
@@ -47,6 +56,7 @@ namespace Stubs.UpgradeRadio
         private byte[] _manifest;
         private bool[] _manifestReceived;
         private ResponseType? _transactionResult;
+        private byte[] _nonce;
 
         /// <summary>
         /// The key ids the radio holds.
@@ -238,10 +248,16 @@ namespace Stubs.UpgradeRadio
                 case MessageCode.BeginTransaction:
                     var begin = new BeginTransaction(null);
                     begin.Read(packet, 0);
+                    if (Keys.Any() && !Authenticated(packet))
+                    {
+                        SendOtap(AuthenticationChallenge(sequence, packet.Length == BeginTransactionLength));
+                        break;
+                    }
+
                     _manifestSufi = begin.ManifestSufi;
                     _manifest = new byte[begin.ManifestSize];
                     _manifestReceived = new bool[begin.ManifestSize];
-                    _transactionResult = Keys.Any() ? ResponseType.AuthenticationCheckFailed : (ResponseType?)null;
+                    _transactionResult = null;
                     SendOtap(TransferStatus(sequence));
                     break;
 
@@ -254,6 +270,54 @@ namespace Stubs.UpgradeRadio
                     SendOtap(Status(sequence, _manifestSufi, _transactionResult ?? ResponseType.GeneralError));
                     break;
             }
+        }
+
+        /// <summary>
+        /// Whether the command ends in an authentication made with the last nonce and an
+        /// HMAC-SHA256 key the radio holds, over the command before it.
+        /// </summary>
+        private bool Authenticated(byte[] packet)
+        {
+            if (_nonce == null || packet.Length != BeginTransactionLength + AuthenticationLength)
+            {
+                return false;
+            }
+
+            var keyId = Encoding.ASCII.GetString(packet, BeginTransactionLength, 4);
+            var key = Keys.FirstOrDefault(k => k.KeyId == keyId && k.AlgorithmId == (byte)AlgorithmId.HmacSha256 && !string.IsNullOrEmpty(k.Key));
+            if (key == null)
+            {
+                return false;
+            }
+
+            using (var hmac = new HMACSHA256(Holdings.Hex(key.Key)))
+            {
+                var signature = hmac.ComputeHash(packet.Take(BeginTransactionLength).Concat(_nonce).ToArray());
+                return signature.SequenceEqual(packet.Skip(BeginTransactionLength + 4));
+            }
+        }
+
+        /// <summary>
+        /// An authentication failure with the nonce to answer (a new one when asked) and the keys
+        /// the radio holds.
+        /// </summary>
+        private byte[] AuthenticationChallenge(byte sequence, bool newNonce)
+        {
+            if (newNonce || _nonce == null)
+            {
+                _nonce = new byte[8];
+                _random.GetBytes(_nonce);
+            }
+
+            var body = new List<byte> { (byte)TransactionErrorCode.AuthenticationFailed };
+            body.AddRange(_nonce);
+            foreach (var key in Keys)
+            {
+                body.Add(key.AlgorithmId);
+                body.AddRange(Encoding.ASCII.GetBytes(key.KeyId.PadRight(4, '\0').Substring(0, 4)));
+            }
+
+            return EntityMessage(sequence, MessageCode.TransactionCommandError, body.ToArray());
         }
 
         private void ReceiveTransactionData(uint sufi, uint offset, byte[] data)
@@ -353,7 +417,8 @@ namespace Stubs.UpgradeRadio
                         Keys.Clear();
                         break;
                     case 0x0A: // Change key: algorithm, key id (4), key length, key
-                        var key = new KeyHolding { AlgorithmId = body[0], KeyId = Encoding.ASCII.GetString(body, 1, 4) };
+                        var key = new KeyHolding { AlgorithmId = body[0], KeyId = Encoding.ASCII.GetString(body, 1, 4),
+                                                   Key = string.Concat(body.Skip(6).Take(body[5]).Select(b => b.ToString("X2"))) };
                         Keys.RemoveAll(k => k.KeyId == key.KeyId);
                         Keys.Add(key);
                         break;

@@ -21,7 +21,8 @@ namespace Garteno.Terminals.RemoteUpdate.Protocol.Messaging.EntityControl
 			// The SUFI length is evaluated when the field is read or written, so it follows the
 			// error already parsed: 4 bytes for SufiMismatch, otherwise absent.
 			_sufiField = new NumberField(GetSufiLength) {Name = "SUFI"};
-			// The challenge fields appear only when the error is AuthenticationRequired.
+			// The challenge fields appear only when the error is AuthenticationRequired or
+			// AuthenticationFailed (whose challenge the transaction tasks answer).
 			Authentication = new AuthenticationChallengeFields(IsAuthenticationPresent);
 
 			this.Fields.Add(_errorField);
@@ -36,7 +37,7 @@ namespace Garteno.Terminals.RemoteUpdate.Protocol.Messaging.EntityControl
 
 		private bool IsAuthenticationPresent()
 		{
-			return Error == TransactionErrorCode.AuthenticationRequired;
+			return Error == TransactionErrorCode.AuthenticationRequired || Error == TransactionErrorCode.AuthenticationFailed;
 		}
 
 		public virtual TransactionErrorCode Error

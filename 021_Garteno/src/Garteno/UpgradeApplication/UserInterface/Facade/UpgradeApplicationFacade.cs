@@ -418,18 +418,18 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
         {
             return Run(Resources.ReportingConfiguration, string.Format(Resources.UnlockTerminalFailed, ConnectedReadWriteProtectionKeyGroupId), () =>
             {
+                var parts = TerminalParts(ReportWithKeys(!ConnectedDevicesAreOtap2())).ToList();
+                if (parts.Count == 0)
+                {
+                    throw new DeviceConfigurationException(Resources.NoAttachedDevicesDetected);
+                }
+
                 if (ConnectedDevicesAreOtap2())
                 {
                     Commander.ApplyOptions(new ClearKeys());
                 }
                 else
                 {
-                    var parts = TerminalParts(ReportWithKeys(true)).ToList();
-                    if (parts.Count == 0)
-                    {
-                        throw new DeviceConfigurationException(Resources.NoAttachedDevicesDetected);
-                    }
-
                     RewriteTables(parts, null, null);
                 }
 
@@ -882,12 +882,12 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
         }
 
         /// <summary>
-        /// The group ids of the keys loaded in the devices: an OTAP2 device's key id, otherwise the
-        /// group ids its components report.
+        /// The group ids of the keys loaded in the devices, as their components report them (an
+        /// OTAP2 device's components carry its first non-OTAP key).
         /// </summary>
         private static IEnumerable<string> ProtectionGroups(IEnumerable<IDevice> devices)
         {
-            return devices.SelectMany(d => d.IsOtap2 ? new[] { d.OtapKeyId } : d.Configuration.Select(c => c.GroupId))
+            return devices.SelectMany(d => d.Configuration.Select(c => c.GroupId))
                           .Where(g => !string.IsNullOrWhiteSpace(g))
                           .Distinct();
         }
