@@ -775,11 +775,11 @@ namespace Garteno.UpgradeApplication.UserInterface
                 {
                     if (configBindingSource.WrittenToDevice)
                     {
-                        ((DataGridViewImageCell)_dataGridViewMultiDeviceConfig[clmStatusImage.Index, rowCount]).Value = new Icon(Facade.Properties.Resources.green_traffic_light, new Size(16, 16));
+                        ((DataGridViewImageCell)_dataGridViewMultiDeviceConfig[clmStatusImage.Index, rowCount]).Value = new Icon(Facade.Properties.Resources.green_traffic_light, new Size(16, 16)).ToBitmap();
                     }
                     else
                     {
-                        ((DataGridViewImageCell)_dataGridViewMultiDeviceConfig[clmStatusImage.Index, rowCount]).Value = new Icon(Facade.Properties.Resources.red_traffic_light, new Size(16, 16));
+                        ((DataGridViewImageCell)_dataGridViewMultiDeviceConfig[clmStatusImage.Index, rowCount]).Value = new Icon(Facade.Properties.Resources.red_traffic_light, new Size(16, 16)).ToBitmap();
                     }
                     rowCount++;
                 }

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Garteno.UpgradeApplication.UserInterface;
 using Garteno.UpgradeApplication.UserInterface.Facade;
@@ -61,6 +63,34 @@ namespace Tests
                 {
                     form.Close();
                     form.Dispose();
+                }
+            }
+        }
+
+        [Fact]
+        public void DeviceConfigurationShowsAnAddedDeviceRow()
+        {
+            var faults = new List<Exception>();
+            ThreadExceptionEventHandler onThreadException = (s, e) => faults.Add(e.Exception);
+            Application.ThreadException += onThreadException;
+            using (var facade = new UpgradeApplicationFacade())
+            using (var form = (DeviceConfiguration)Activator.CreateInstance(typeof(DeviceConfiguration), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { facade, string.Empty }, null))
+            {
+                try
+                {
+                    form.Show();
+                    var fields = BindingFlags.Instance | BindingFlags.NonPublic;
+                    ((ToolStripMenuItem)typeof(DeviceConfiguration).GetField("addDeviceToolStripMenuItem", fields).GetValue(form)).PerformClick();
+                    var grid = (DataGridView)typeof(DeviceConfiguration).GetField("_dataGridViewMultiDeviceConfig", fields).GetValue(form);
+                    grid.Refresh();
+                    Application.DoEvents();
+
+                    Assert.Empty(faults);
+                    Assert.Single(grid.Rows.Cast<DataGridViewRow>(), r => r.DataBoundItem is MultiDeviceConfigBindingSource);
+                }
+                finally
+                {
+                    Application.ThreadException -= onThreadException;
                 }
             }
         }
