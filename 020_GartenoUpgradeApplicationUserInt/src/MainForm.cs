@@ -922,6 +922,7 @@ namespace Garteno.UpgradeApplication.UserInterface
             {
                 e.Cancel = false;
 
+                _upgradeFacade.CurrentBaudRate = _comboBoxBaudRate.Text;
                 Settings.Default.BaudRate = _comboBoxBaudRate.Text;
                 Settings.Default.Save();
             }
@@ -1221,8 +1222,8 @@ namespace Garteno.UpgradeApplication.UserInterface
            }
 
             // Installation requires the terminal to report KeyLoaded when checked with the lock
-            // intention.
-            if (!IsEligibleForPublicKeyInstall)
+            // intention. The check talks to the terminal, so it runs on a pool thread.
+            if (!await Task.Run(() => IsEligibleForPublicKeyInstall))
             {
                 MessageBox.Show(
                     Resources.InstallPublicKeyRequiresTerminalLockedAndTaskKeyInstalled,
