@@ -213,7 +213,7 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
 
         public bool ReportConfiguration(bool factoryMode, bool reportSctInformation)
         {
-            return Run(Resources.ReportingConfiguration, Resources.ExceptionOccurred, () =>
+            return Run(Resources.ReportingConfiguration, string.Format(Resources.ExceptionOccurred, string.Empty), () =>
             {
                 if (reportSctInformation)
                 {
@@ -612,7 +612,7 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
         public ReadWriteProtectionState GetReadWriteProtectionState(KeyStateCheckIntention intention)
         {
             Log.DebugFormat("Reading the read/write protection state to {0}", intention);
-            Run(Resources.ReportingConfiguration, Resources.ExceptionOccurred, () =>
+            Run(Resources.ReportingConfiguration, string.Format(Resources.ExceptionOccurred, string.Empty), () =>
             {
                 Commander.ReportConfiguration(false, false);
                 return true;
