@@ -233,18 +233,18 @@ namespace Tests
             {
                 var interrogate = CliRun.Of("-C", radio.Address, "-I", "-V");
                 Assert.True(interrogate.ExitCode == 0, interrogate.ToString());
-                Assert.Contains("Device 0:", interrogate.Output);
-
-                var read = PathOf("read.cfg");
-                var readAndSave = CliRun.Of("-C", radio.Address, "-R", "-S", read);
-                Assert.True(readAndSave.ExitCode == 0, readAndSave.ToString());
-                Assert.True(File.Exists(read));
+                Assert.Contains("Device 0: TM8200,", interrogate.Output);
 
                 var program = CliRun.Of("-C", radio.Address, "-SETTAG", ChoiceUiid, "1", "1", "-P");
                 Assert.True(program.ExitCode == 0, program.ToString());
                 var readBack = CliRun.Of("-C", radio.Address, "-R", "-GETTAG", ChoiceUiid, "1");
                 Assert.True(readBack.ExitCode == 0, readBack.ToString());
                 Assert.Contains("Value:1", readBack.Output);
+
+                var read = PathOf("read.cfg");
+                var readAndSave = CliRun.Of("-C", radio.Address, "-R", "-S", read);
+                Assert.True(readAndSave.ExitCode == 0, readAndSave.ToString());
+                Assert.Contains("Value:1", CliRun.Of("-L", read, "-GETTAG", ChoiceUiid, "1").Output);
             }
         }
 
@@ -275,8 +275,8 @@ namespace Tests
                 // listed as enabled.
                 var list = CliRun.Of("-C", radio.Address, "-RF");
                 Assert.True(list.ExitCode == 0, list.ToString());
-                Assert.Contains("Enabled features", list.Output);
-                Assert.DoesNotContain("-MPT1327 trunking", list.Output);
+                var lines = list.Output.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                Assert.Equal(CommandLineInterface.Properties.Resources.EnabledFeatures, lines[lines.Length - 1]);
 
                 // A key file for this radio whose key is no licence: it is refused.
                 File.WriteAllText(PathOf("1234567_1_1.key"), "00000-00000-00000-00000-00000-00");
@@ -296,7 +296,7 @@ namespace Tests
                 var raw = Path.Combine(_folder, "raw.cfg");
                 var saveRaw = CliRun.Of("-C", radio.Address, "-RS", raw);
                 Assert.True(saveRaw.ExitCode == 0, saveRaw.ToString());
-                Assert.True(File.Exists(raw));
+                Assert.True(new FileInfo(raw).Length > 0);
                 var errorLogs = CliRun.Of("-C", radio.Address, "-READANDCLEARERRORS");
                 Assert.True(errorLogs.ExitCode == 0, errorLogs.ToString());
                 Assert.Contains("1234567", errorLogs.Output);

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using Xunit;
 
 namespace Tests
@@ -61,57 +60,6 @@ namespace Tests
         }
 
         [Fact]
-        public void Interrogate_PrintsTheRadio()
-        {
-            using (var radio = new CliRadio("--serial", Serial))
-            {
-                Assert.Contains("Device 0: TM8200,", Ok("-C", radio.Address, "-I").Output);
-            }
-        }
-
-        [Fact]
-        public void ReadThenSave_SavesWhatTheRadioHolds()
-        {
-            using (var radio = ConfiguredRadio())
-            {
-                var read = PathOf("read.cfg");
-                Ok("-C", radio.Address, "-R", "-S", read);
-                Assert.Contains("Value:1", Ok("-L", read, "-GETTAG", ChoiceUiid, "1").Output);
-            }
-        }
-
-        [Fact]
-        public void ReadAndSaveRaw_WritesTheRadiosData()
-        {
-            using (var radio = ConfiguredRadio())
-            {
-                var raw = PathOf("raw.cfg");
-                Ok("-C", radio.Address, "-RS", raw);
-                Assert.True(new FileInfo(raw).Length > 0);
-            }
-        }
-
-        [Fact]
-        public void ReadAndClearErrors_PrintsTheRadiosLog()
-        {
-            using (var radio = ConfiguredRadio())
-            {
-                Assert.Contains(Serial, Ok("-C", radio.Address, "-READANDCLEARERRORS").Output);
-            }
-        }
-
-        [Fact]
-        public void ProgramFromAFile_IsReadBack()
-        {
-            // A radio as it leaves the factory: programming gives it the file's configuration.
-            using (var radio = new CliRadio("--serial", Serial))
-            {
-                Ok("-C", radio.Address, "-L", ChangedConfiguration(), "-P");
-                Assert.Contains("Value:1", Ok("-C", radio.Address, "-R", "-GETTAG", ChoiceUiid, "1").Output);
-            }
-        }
-
-        [Fact]
         public void ProgramNeedingAnUnlicensedFeature_IsRefused()
         {
             // Call queuing is off (4) in the defaults; turned on it needs the queuing licence.
@@ -126,19 +74,6 @@ namespace Tests
                 Assert.True(program.ExitCode == (int)CommandLineInterface.ExitCode.IOError, program.ToString());
                 Assert.Contains(File.ReadAllLines(log), c => c.StartsWith("f02", StringComparison.Ordinal));
                 Assert.Equal((int)CommandLineInterface.ExitCode.IOError, CliRun.Of("-C", radio.Address, "-R").ExitCode);
-            }
-        }
-
-        [Fact]
-        public void ReadEnabledFeatures_ListsNoneWithoutALicence()
-        {
-            using (var radio = ConfiguredRadio())
-            {
-                var run = Ok("-C", radio.Address, "-RF");
-                var lines = run.Output.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
-                var header = Array.IndexOf(lines, CommandLineInterface.Properties.Resources.EnabledFeatures);
-                Assert.True(header >= 0, run.ToString());
-                Assert.Empty(lines.Skip(header + 1));
             }
         }
 

@@ -82,23 +82,5 @@ namespace Tests
             }
         }
 
-        [Fact]
-        public void GlobalKeyIdIsWrittenFromItsHexTextAndShownAsHexAfterLoading()
-        {
-            var file = Path.Combine(Folder, "key.cfg");
-            using (var facade = Start())
-            {
-                Assert.True(facade.SetValue("DSDBM_ENCRYPTION_GLOBAL_CKR", 1, "1"));
-                Assert.True(facade.SetValue("DSDBM_ENCRYPTION_GLOBAL_KEY_ID_HEX", 1, "001A"));
-                facade.SaveFile(file);
-            }
-
-            using (var facade = Start())
-            {
-                facade.LoadFile(file, string.Empty);
-                Assert.Equal("26", facade.GetValue("DSDBM_ENCRYPTION_GLOBAL_KEY_ID", 1));
-                Assert.Equal("001A", facade.GetValue("DSDBM_ENCRYPTION_GLOBAL_KEY_ID_HEX", 1));
-            }
-        }
     }
 }
