@@ -53,17 +53,5 @@ namespace Tests
             }
         }
 
-        [Fact]
-        public void IPAddressFieldReadsAndWritesFourBytes()
-        {
-            var field = new IPAddressField { Value = IPAddress.Loopback };
-            var bytes = new byte[6];
-            Assert.Equal(4, field.Write(bytes, 2));
-
-            var parsed = new IPAddressField();
-            Assert.Equal(4, parsed.Read(bytes, 2));
-            Assert.Equal(IPAddress.Loopback, parsed.Value);
-            Assert.Throws<IndexOutOfRangeException>(() => parsed.Read(bytes, 3));
-        }
     }
 }

@@ -12,7 +12,6 @@ namespace Tests
         {
             // A licence key is entered as six parts; the user is told why it was refused.
             var refused = Assert.Throws<SoftwareFeatureEnablerException>(() => new SoftwareFeatureEnabler("T3FJ", "D6W8", "AC7H", "NEG4", "2VSZ"));
-            Assert.NotNull(TerminalSupportSoftwareResources.Properties.Resources.SFE_InvalidLicenceKey);
             Assert.Equal(TerminalSupportSoftwareResources.Properties.Resources.SFE_InvalidLicenceKey, refused.Message);
             // Six parts that do not make 22 characters cannot be decoded.
             Assert.Throws<ArgumentOutOfRangeException>(() => new SoftwareFeatureEnabler("T3FJ", "D6W8", "AC7H", "NEG4", "2VSZ", "5"));

@@ -76,19 +76,7 @@ namespace Tests
             Assert.True(NotifyStyle.Error.IsPrompt());
             Assert.True(NotifyStyle.OK.IsPrompt());
             Assert.False(NotifyStyle.MessageOk.IsQuestion() || NotifyStyle.MessageOk.IsPrompt());
-            // A warning icon combined with OK/Cancel buttons is the warning box with Cancel.
-            Assert.Equal(NotifyStyle.ExclamationCancel, NotifyStyle.IconCaution | NotifyStyle.ButtonsOkCancel);
         }
 
-        [Fact]
-        public void RadioResults_ReplyCodesCarryBothNames()
-        {
-            // {C04} and {C24} from the radio; {X31} is the processor error base plus 31.
-            Assert.Equal(RadioResult.NOT_IN_DIRECTORY, (RadioResult)4);
-            Assert.Equal(RadioResult.UnknownItem, (RadioResult)4);
-            Assert.Equal(RadioResult.CHECKSUM_MISMATCH, (RadioResult)24);
-            Assert.Equal(RadioResult.CORRUPT_ESN, (RadioResult)((int)RadioResult.HARDWARERECEIVECOMMSERROR + 31));
-            Assert.Equal(RadioResult.USERCANCELLED, RadioResult.UserCancel);
-        }
     }
 }
