@@ -1,7 +1,5 @@
 using System;
-using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using CommandLineInterface;
 
 namespace Tests
@@ -51,80 +49,6 @@ namespace Tests
         public override string ToString()
         {
             return "exit " + ExitCode + Environment.NewLine + Output + Environment.NewLine + Error;
-        }
-    }
-
-    /// <summary>
-    /// The stand-in radio (stubs/ProgrammingRadio) on a free loopback port, for the options that
-    /// talk to a radio.
-    /// </summary>
-    internal sealed class CliRadio : IDisposable
-    {
-        private readonly Process _process;
-
-        public CliRadio(params string[] options)
-        {
-            var exe = FindUp(Path.Combine("stubs", "ProgrammingRadio", "bin", "Debug", "ProgrammingRadio.exe"));
-            var onWindows = Environment.OSVersion.Platform == PlatformID.Win32NT;
-            var arguments = "--port 0 " + string.Join(" ", options.Select(o => "\"" + o + "\""));
-            _process = Process.Start(new ProcessStartInfo
-            {
-                FileName = onWindows ? exe : "mono",
-                Arguments = onWindows ? arguments : "\"" + exe + "\" " + arguments,
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                CreateNoWindow = true,
-            });
-            var line = _process.StandardOutput.ReadLine() ?? string.Empty;
-            if (!line.StartsWith("LISTENING ", StringComparison.Ordinal))
-            {
-                Dispose();
-                throw new InvalidOperationException("The stand-in radio did not start: " + line);
-            }
-            Address = "tcp://127.0.0.1:" + line.Substring("LISTENING ".Length);
-        }
-
-        public string Address { get; private set; }
-
-        private static string FindUp(string relative)
-        {
-            var folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (folder != null)
-            {
-                var candidate = Path.Combine(folder.FullName, relative);
-                if (File.Exists(candidate))
-                {
-                    return candidate;
-                }
-                folder = folder.Parent;
-            }
-            folder = new DirectoryInfo(Directory.GetCurrentDirectory());
-            while (folder != null)
-            {
-                var candidate = Path.Combine(folder.FullName, relative);
-                if (File.Exists(candidate))
-                {
-                    return candidate;
-                }
-                folder = folder.Parent;
-            }
-            throw new FileNotFoundException(relative);
-        }
-
-        public void Dispose()
-        {
-            try
-            {
-                if (!_process.HasExited)
-                {
-                    _process.Kill();
-                }
-                _process.WaitForExit(5000);
-            }
-            catch (InvalidOperationException)
-            {
-            }
-            _process.Dispose();
         }
     }
 }

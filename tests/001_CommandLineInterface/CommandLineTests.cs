@@ -37,12 +37,12 @@ namespace Tests
         /// The stand-in radio holding a configuration: the shipped defaults as the program saves
         /// them (a radio without one answers only interrogation and programming).
         /// </summary>
-        private CliRadio ConfiguredRadio()
+        private StandInRadio ConfiguredRadio()
         {
             var image = PathOf("radio-image.cfg");
             var save = CliRun.Of("-S", image);
             Assert.True(save.ExitCode == 0, save.ToString());
-            return new CliRadio("--serial", "1234567", "--image", image);
+            return new StandInRadio("--serial", "1234567", "--image", image);
         }
 
         [Fact]
@@ -116,7 +116,7 @@ namespace Tests
             Assert.Contains("UIID:ChannelLabel Record Count:2", load.Output);
             Assert.Contains("Value:Extra", load.Output);
 
-            using (var radio = new CliRadio("--serial", "1234567"))
+            using (var radio = new StandInRadio("--serial", "1234567"))
             {
                 var program = CliRun.Of("-C", radio.Address, "-SETTAG", "DSDBM_CALL_QUEUING", "4", "1",
                     "-AR", "ChannelLabel", "Channels9000", "-SETTAG", "ChannelLabel", "Extra", "2", "-P");
@@ -253,7 +253,7 @@ namespace Tests
         {
             // A radio as it leaves the factory holds no configuration items: the read stops at
             // the first item with the radio's answer, and programming gives it a configuration.
-            using (var radio = new CliRadio("--serial", "1234567"))
+            using (var radio = new StandInRadio("--serial", "1234567"))
             {
                 var read = CliRun.Of("-C", radio.Address, "-R");
                 Assert.Equal((int)CommandLineInterface.ExitCode.IOError, read.ExitCode);

@@ -54,9 +54,9 @@ namespace Tests
         /// <summary>
         /// The stand-in radio holding the changed configuration.
         /// </summary>
-        private CliRadio ConfiguredRadio()
+        private StandInRadio ConfiguredRadio()
         {
-            return new CliRadio("--serial", Serial, "--image", ChangedConfiguration());
+            return new StandInRadio("--serial", Serial, "--image", ChangedConfiguration());
         }
 
         [Fact]
@@ -68,7 +68,7 @@ namespace Tests
             var file = PathOf("queuing.cfg");
             var log = PathOf("radio.log");
             Ok("-SETTAG", QueuingUiid, "0", "1", "-S", file);
-            using (var radio = new CliRadio("--serial", Serial, "--log", log))
+            using (var radio = new StandInRadio("--serial", Serial, "--log", log))
             {
                 var program = CliRun.Of("-C", radio.Address, "-L", file, "-P");
                 Assert.True(program.ExitCode == (int)CommandLineInterface.ExitCode.IOError, program.ToString());
