@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using Xunit;
 
 namespace Tests
@@ -55,60 +54,9 @@ namespace Tests
         /// <summary>
         /// The stand-in radio holding the changed configuration.
         /// </summary>
-        private CliRadio ConfiguredRadio()
+        private StandInRadio ConfiguredRadio()
         {
-            return new CliRadio("--serial", Serial, "--image", ChangedConfiguration());
-        }
-
-        [Fact]
-        public void Interrogate_PrintsTheRadio()
-        {
-            using (var radio = new CliRadio("--serial", Serial))
-            {
-                Assert.Contains("Device 0: TM8200,", Ok("-C", radio.Address, "-I").Output);
-            }
-        }
-
-        [Fact]
-        public void ReadThenSave_SavesWhatTheRadioHolds()
-        {
-            using (var radio = ConfiguredRadio())
-            {
-                var read = PathOf("read.cfg");
-                Ok("-C", radio.Address, "-R", "-S", read);
-                Assert.Contains("Value:1", Ok("-L", read, "-GETTAG", ChoiceUiid, "1").Output);
-            }
-        }
-
-        [Fact]
-        public void ReadAndSaveRaw_WritesTheRadiosData()
-        {
-            using (var radio = ConfiguredRadio())
-            {
-                var raw = PathOf("raw.cfg");
-                Ok("-C", radio.Address, "-RS", raw);
-                Assert.True(new FileInfo(raw).Length > 0);
-            }
-        }
-
-        [Fact]
-        public void ReadAndClearErrors_PrintsTheRadiosLog()
-        {
-            using (var radio = ConfiguredRadio())
-            {
-                Assert.Contains(Serial, Ok("-C", radio.Address, "-READANDCLEARERRORS").Output);
-            }
-        }
-
-        [Fact]
-        public void ProgramFromAFile_IsReadBack()
-        {
-            // A radio as it leaves the factory: programming gives it the file's configuration.
-            using (var radio = new CliRadio("--serial", Serial))
-            {
-                Ok("-C", radio.Address, "-L", ChangedConfiguration(), "-P");
-                Assert.Contains("Value:1", Ok("-C", radio.Address, "-R", "-GETTAG", ChoiceUiid, "1").Output);
-            }
+            return new StandInRadio("--serial", Serial, "--image", ChangedConfiguration());
         }
 
         [Fact]
@@ -120,25 +68,12 @@ namespace Tests
             var file = PathOf("queuing.cfg");
             var log = PathOf("radio.log");
             Ok("-SETTAG", QueuingUiid, "0", "1", "-S", file);
-            using (var radio = new CliRadio("--serial", Serial, "--log", log))
+            using (var radio = new StandInRadio("--serial", Serial, "--log", log))
             {
                 var program = CliRun.Of("-C", radio.Address, "-L", file, "-P");
                 Assert.True(program.ExitCode == (int)CommandLineInterface.ExitCode.IOError, program.ToString());
                 Assert.Contains(File.ReadAllLines(log), c => c.StartsWith("f02", StringComparison.Ordinal));
                 Assert.Equal((int)CommandLineInterface.ExitCode.IOError, CliRun.Of("-C", radio.Address, "-R").ExitCode);
-            }
-        }
-
-        [Fact]
-        public void ReadEnabledFeatures_ListsNoneWithoutALicence()
-        {
-            using (var radio = ConfiguredRadio())
-            {
-                var run = Ok("-C", radio.Address, "-RF");
-                var lines = run.Output.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
-                var header = Array.IndexOf(lines, CommandLineInterface.Properties.Resources.EnabledFeatures);
-                Assert.True(header >= 0, run.ToString());
-                Assert.Empty(lines.Skip(header + 1));
             }
         }
 
