@@ -831,7 +831,7 @@ namespace Garteno.DataSchema {
         TRUNKED = DSDBM_SELECTOR_SETTINGS_MPT_OR_DMR_TRUNKED,
         Trunked = DSDBM_SELECTOR_SETTINGS_MPT_OR_DMR_TRUNKED,
         iohp_portableSelectorSettings_TRUNKED = DSDBM_SELECTOR_SETTINGS_MPT_OR_DMR_TRUNKED,
-        ChannelSetting_16WaySelectorPortable = 2,
+        ChannelSetting_16WaySelectorPortable = DSDBM_SELECTOR_SETTINGS_APCO_OR_CONVENTIONAL,
         Disabled = 3,
         PORTABLE_3WAY_MPT = 4,
         iohp_portableSelectorSettings_4wayMode = 5,
