@@ -1008,11 +1008,11 @@ namespace Garteno.DataSchema
     }
 
     /// <summary>
-    /// Values the tiers give this setting; numbered in the order the tiers name them.
+    /// On is 1, as in the enabled fields (menu items, GPS options) it is compared with.
     /// </summary>
     public enum switch_t
     {
-        switch_ON = 0,
+        switch_ON = 1,
     }
 
     /// <summary>

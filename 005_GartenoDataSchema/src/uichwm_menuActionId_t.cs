@@ -2,8 +2,9 @@ namespace Garteno.DataSchema
 {
     /// <summary>
     /// Menu action (window) ids stored in DSDBM_MENU_WINDOW_ID and DSDBM_MENU_ENTRY_POINT_ID.
-    /// uichwm_disabledMenuAction is 0 (no action); the other values are numbered from 1000 in name
-    /// order, clear of the older ids kept in LegacyMenuIds.
+    /// uichwm_disabledMenuAction is 0 (no action); mainMenu_trunkedApco25_k is 107, the optional
+    /// entry point whose items T8200's Menu writes from the APCO mic; the other values are
+    /// numbered from 1000 in name order, clear of the older ids kept in LegacyMenuIds.
     /// </summary>
     public enum uichwm_menuActionId_t
     {
@@ -85,7 +86,7 @@ namespace Garteno.DataSchema
         mainMenu_supervisor_k = 1074,
         mainMenu_timeslotDetailsPanels_k = 1075,
         mainMenu_trunked_k = 1076,
-        mainMenu_trunkedApco25_k = 1077,
+        mainMenu_trunkedApco25_k = 107,
         mainMenu_trunkedDual_k = 1078,
         mainMenu_tunnelledCommands_k = 1079,
         mainMenu_voiceAnnunciation_k = 1080,

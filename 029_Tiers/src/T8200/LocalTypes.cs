@@ -4,14 +4,13 @@ using Garteno.DataSchema;
 namespace Tiers.T8200
 {
     /// <summary>
-    /// Window ids of the menu entry points whose items come from their own mic (see Menu.WriteMenu).
-    /// The numbers are chosen here, clear of the ids in LegacyMenuIds and of the optional entry
-    /// points 107 and 337.
+    /// Window ids of the menu entry points whose items come from their own mic (see Menu.WriteMenu):
+    /// the conventional and trunked main menus, whose items a read puts in those mics.
     /// </summary>
     public enum tMenuEntryPointId
     {
-        UIDCHWM_MODE_MENU = 5,
-        UIDCHWM_SYSTEM_STATUS_MENU = 8,
+        UIDCHWM_MODE_MENU = uichwm_menuActionId_t.mainMenu_conventional_k,
+        UIDCHWM_SYSTEM_STATUS_MENU = uichwm_menuActionId_t.mainMenu_trunked_k,
     }
 
     /// <summary>
