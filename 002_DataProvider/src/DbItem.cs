@@ -859,9 +859,7 @@ namespace DataProvider
 
         public void CopyToItem(IDbItem destinationItem, string difference)
         {
-            var destination = Destination(destinationItem);
-            destination.EmptyItem(false);
-            CopyRecords(destination, RecordNumbers, difference);
+            CopyRecords(Destination(destinationItem), RecordNumbers, difference);
         }
 
         public void CopyToItemOverwrite(IDbItem destinationItem)

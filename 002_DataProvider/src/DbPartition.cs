@@ -269,6 +269,7 @@ namespace DataProvider
                     continue;
                 }
                 var target = destination.Items[item.ItemId];
+                target.EmptyItem(false);
                 item.CopyToItem(target);
                 if (target.RecordCount > target.MaxRecords || target.RecordCount < target.MinRecords)
                 {

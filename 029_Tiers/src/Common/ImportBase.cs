@@ -254,10 +254,12 @@ namespace Tiers.Common
         /// </summary>
         protected ValidationResult PerformActionOnVirtualItem(Func<ValidationResult> action, IDbItem virtualItem, IDbItem rawItem)
         {
+            virtualItem.EmptyItem();
             rawItem.CopyToItem(virtualItem);
             var result = action();
             if (result.Successful)
             {
+                rawItem.EmptyItem();
                 virtualItem.CopyToItem(rawItem);
             }
             return result;

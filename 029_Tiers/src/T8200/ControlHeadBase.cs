@@ -111,6 +111,7 @@ namespace Tiers.T8200
             }
             else
             {
+                provider.HeadPartition.Items[headId].EmptyItem();
                 provider.TorsoPartition.Items[mainId].CopyToItem(provider.HeadPartition.Items[headId]);
             }
         }
@@ -135,6 +136,7 @@ namespace Tiers.T8200
             }
             else
             {
+                provider.TorsoPartition.Items[mainId].EmptyItem();
                 provider.HeadPartition.Items[headId].CopyToItem(provider.TorsoPartition.Items[mainId]);
             }
         }
