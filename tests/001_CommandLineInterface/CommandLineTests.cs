@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace Tests
@@ -74,6 +75,34 @@ namespace Tests
             var get = CliRun.Of("-L", file, "-GETTAG", ChoiceUiid, "1");
             Assert.True(get.ExitCode == 0, get.ToString());
             Assert.Contains("UIID:" + ChoiceUiid + " Record Number:1 Value:1", get.Output);
+        }
+
+        [Fact]
+        public void AFunctionKeyLabelIsSavedAndLoadedBack()
+        {
+            // The label is set on the key rows the key settings page shows; saving writes them
+            // into the radio's key table.
+            var file = PathOf("keys.cfg");
+            var set = CliRun.Of("-A", "TM8200", "-SETTAG", "DSDBM_FN_KEY_LABEL", "Zone", "1", "-S", file);
+            Assert.True(set.ExitCode == 0, set.ToString());
+
+            var get = CliRun.Of("-L", file, "-GETTAG", "DSDBM_FN_KEY_LABEL", "1");
+            Assert.True(get.ExitCode == 0, get.ToString());
+            Assert.Contains("UIID:DSDBM_FN_KEY_LABEL Record Number:1 Value:Zone", get.Output);
+        }
+
+        [Fact]
+        public void APlainLoadAndSaveKeepsEveryValue()
+        {
+            var first = PathOf("plain.cfg");
+            var second = PathOf("resaved.cfg");
+            Assert.Equal(0, CliRun.Of("-A", "TM8200", "-S", first).ExitCode);
+            var resave = CliRun.Of("-L", first, "-S", second);
+            Assert.True(resave.ExitCode == 0, resave.ToString());
+
+            // Only the date of the save differs.
+            Func<string, string[]> lines = f => File.ReadAllLines(f).Where(l => !l.StartsWith("Date=")).ToArray();
+            Assert.Equal(lines(first), lines(second));
         }
 
         [Fact]

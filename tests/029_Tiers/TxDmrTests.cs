@@ -28,24 +28,35 @@ namespace Tests
                 facade.SaveFile(file);
             }
 
+            int selectors;
+            var resaved = Path.Combine(Folder, "tm9300-resaved.cfg");
             using (var facade = Start())
             {
                 facade.LoadFile(file, string.Empty);
                 Assert.Equal("0", facade.GetValue("DSDBM_MPT_USE_ZONE_WORKGROUP_UI", 1));
                 Assert.Equal(1, facade.GetRecordCount("DSDBM_DMR_CRYPTO_NETWORK_ID"));
+                selectors = facade.GetRecordCount("DSDBM_16_WAY_RECORD_TYPE");
+                facade.SaveFile(resaved);
+            }
+
+            // Loading again finds the zone's 16-way selector records instead of adding more.
+            using (var facade = Start())
+            {
+                facade.LoadFile(resaved, string.Empty);
+                Assert.Equal(selectors, facade.GetRecordCount("DSDBM_16_WAY_RECORD_TYPE"));
             }
         }
 
         /// <summary>
         /// A DMR network with one trunked channel block (channel 1, Rx 70 MHz, Tx 75 MHz, in the
-        /// default band) passes the block page and final validation, is programmed into a radio
-        /// that names the tier's schema (its identification names only its DMR family) and is
-        /// read back.
+        /// default band) passes the block page and final validation, is saved and loaded again, is
+        /// programmed into a radio that names the tier's schema (its identification names only its
+        /// DMR family) and is read back.
         /// </summary>
         [Fact]
         public void DmrNetworkWithAChannelBlockIsProgrammedAndRead()
         {
-            using (var radio = new StandInRadio("--schema-name", "TM9300 DMR mobile"))
+            var file = Path.Combine(Folder, "dmrnetwork.cfg");
             using (var facade = Start())
             {
                 facade.AddGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 0);
@@ -54,10 +65,19 @@ namespace Tests
                 Assert.True(facade.SetValue("DSDBM_MPT_TRK_RX_FREQ_UI", 1, "70.0"));
                 Assert.True(facade.SetValue("DSDBM_MPT_TRK_TX_FREQ_UI", 1, "75.0"));
                 facade.FormValidation("usrctlTrunkedChannels");
+                facade.SaveFile(file);
+            }
+
+            using (var radio = new StandInRadio("--schema-name", "TM9300 DMR mobile"))
+            using (var facade = Start())
+            {
+                facade.LoadFile(file, string.Empty);
                 facade.ComPort = radio.Address;
                 facade.Program();
                 facade.Read();
                 Assert.Equal(1, facade.GetRecordCount("DSDBM_MPT_NETWORK_IDTRACKER"));
+                // The network's portable selector settings came back from the radio as trunked.
+                Assert.Equal(1, facade.GetRecordCount("DSDBM_SELECTOR_SETTINGS_TYPE_TRUNKED"));
             }
         }
 
