@@ -273,5 +273,21 @@ namespace Tests
             var badVersion = CliRun.Of("-S", PathOf("v.cfg"), "9999");
             Assert.Equal(4, badVersion.ExitCode);
         }
+
+        /// <summary>
+        /// Issue 20: a value outside the field's own limits (ResetOnError takes 0 or 1) is refused
+        /// with the field's range and exit 4, as loading would refuse it, and nothing is saved.
+        /// </summary>
+        [Fact]
+        public void SetTagRefusesAValueOutsideTheFieldsLimits()
+        {
+            var file = PathOf("refused.cfg");
+
+            var set = CliRun.Of("-SETTAG", ChoiceUiid, "9", "1", "-S", file);
+
+            Assert.True(set.ExitCode == 4, set.ToString());
+            Assert.Contains(" 0 To 1", set.Output);
+            Assert.False(File.Exists(file));
+        }
     }
 }

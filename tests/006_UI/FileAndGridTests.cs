@@ -347,5 +347,31 @@ namespace Tests
             Assert.Equal(second, Convert.ToString(_transformer.GetValueByUIID(Label, 2)));
             Assert.Equal(1, rows.CurrentCell.RowIndex);
         }
+
+        /// <summary>
+        /// Issue 27: text that is no number ("7x") typed into a number field is refused with the
+        /// field's range when the user goes to another page, and the page stays open with the
+        /// model's value unchanged.
+        /// </summary>
+        [Fact]
+        public void TextInANumberFieldIsRefusedAndThePageStaysOpen()
+        {
+            const string Timer = "DSDBM_SPECS_AUTO_POWER_DOWN_TIMER";
+            Assert.True(_mainForm.OpenForm("usrctlStartupMobile", "usrctlStartupMobile", false));
+            Application.DoEvents();
+            var page = Field<UserControl>("_userControl");
+            var field = Descendants(page).OfType<fldTextField>().Single(f => f.ID == Timer);
+            field.TextBox.Select();
+            field.TextBox.Text = "7x";
+
+            var opened = _mainForm.OpenForm("usrctlUIPreferencesConv8200", "usrctlUIPreferencesConv8200", true);
+            Application.DoEvents();
+
+            AssertNoFaults();
+            Assert.False(opened);
+            Assert.Same(page, Field<UserControl>("_userControl"));
+            Assert.Contains(string.Format(XpaResources.The_Tk0_MustBeAValueWithinTheRange_Tk1_To_Tk2_, _transformer.GetFieldLabel(Timer), int.MinValue, int.MaxValue), _messages);
+            Assert.Equal(0, Convert.ToInt32(_transformer.GetValueByUIID(Timer, 1)));
+        }
     }
 }

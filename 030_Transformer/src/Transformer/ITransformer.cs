@@ -260,9 +260,9 @@ namespace Transformer
 
         /// <summary>
         /// Validates value and writes it. needCommit commits the change; doEvents updates the
-        /// host's display; throwErrorWhenFailed throws ArgumentOutOfRangeException for a value
-        /// that cannot be converted or a record that does not exist (a value the tier refuses
-        /// gives false); doStandardParenting runs the field's dependent changes; preventLocalCopy writes
+        /// host's display; throwErrorWhenFailed throws ArgumentOutOfRangeException for a record
+        /// that does not exist (a value that cannot be converted, is outside the field's limits or
+        /// that the tier refuses gives false); doStandardParenting runs the field's dependent changes; preventLocalCopy writes
         /// the value as given, without the tier's display transform.
         /// </summary>
         bool SetValueByUIID(string uiid, object value, int recordNumber = 1, bool needCommit = true, bool doEvents = true,

@@ -1795,9 +1795,9 @@ namespace Transformer
 
         /// <summary>
         /// Writes value once the tier validates it; a rejected value leaves the field as it was
-        /// (a value that cannot be converted, or a record that does not exist, throws with
-        /// throwErrorWhenFailed). A disabled field takes no value unless the
-        /// disabled check is suppressed (as during a paste).
+        /// (a record that does not exist throws with throwErrorWhenFailed; a value that cannot be
+        /// converted, or one outside the field's limits, gives false with a message). A disabled
+        /// field takes no value unless the disabled check is suppressed (as during a paste).
         /// </summary>
         public bool SetValueByUIID(string uiid, object value, int recordNumber = 1, bool needCommit = true, bool doEvents = true,
             bool throwErrorWhenFailed = false, bool doStandardParenting = true, bool preventLocalCopy = false)
@@ -1812,17 +1812,24 @@ namespace Transformer
                 return false;
             }
 
-            object converted;
+            object converted = null;
+            bool refused = false;
             try
             {
                 converted = ConvertToFieldValue(field, value);
             }
             catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException)
             {
-                if (throwErrorWhenFailed)
-                {
-                    throw new ArgumentOutOfRangeException(uiid, e);
-                }
+                refused = true;
+            }
+            // Refused as the loader refuses a stored value (TierUiLoader.ValidateField): a number
+            // that is not one of the field's choices, or outside its limits.
+            if (refused || (!field.Derived && (field.VectorType == VType.Long || field.VectorType == VType.Double) &&
+                (string.IsNullOrEmpty(field.ComboIndex)
+                    ? Convert.ToDouble(converted) < field.Min || Convert.ToDouble(converted) > field.Max
+                    : !field.ComboIndexArray.Contains(Convert.ToString(converted, CultureInfo.InvariantCulture)))))
+            {
+                Notify(Resources.The_Tk0_MustBeAValueWithinTheRange_Tk1_To_Tk2_, NotifyStyle.Warning, GetFieldLabel(uiid), field.Min, field.Max);
                 return false;
             }
 
