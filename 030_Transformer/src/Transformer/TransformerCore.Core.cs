@@ -1766,16 +1766,13 @@ namespace Transformer
         }
 
         /// <summary>
-        /// The record's value in its vector type: a number, text or list. Null for a record the
-        /// field does not have.
+        /// The record's value in its vector type: a number, text or list. A record the field does
+        /// not have gives the field's default, as the data provider gives it: every field of a page
+        /// can show it (and is not enabled for it).
         /// </summary>
         public object GetValueByUIID(string uiid, int recordNumber = 1)
         {
             var field = GetField(uiid);
-            if (recordNumber < 1 || recordNumber > field.RecordCount)
-            {
-                return null;
-            }
             switch (field.VectorType)
             {
                 case VType.Long:
@@ -1946,13 +1943,19 @@ namespace Transformer
         }
 
         /// <summary>
-        /// Whether the field can be edited: the tier decides, unless the check is suppressed.
+        /// Whether the field can be edited: the tier decides, unless the check is suppressed. A
+        /// record the field does not have is not edited (the tiers read the record they are asked
+        /// about).
         /// </summary>
         public bool GetEnabledDisabledByUIID(string uiid, int recordNumber)
         {
             if (isDisabledCheckSuppressed)
             {
                 return true;
+            }
+            if (DoesFieldExist(uiid) && (recordNumber < 1 || recordNumber > GetRecordCountByUIID(uiid)))
+            {
+                return false;
             }
             return GetTier().Validator.GetEnabledStatebyUIID(uiid, recordNumber);
         }
