@@ -456,7 +456,7 @@ namespace UI
             mnuUndo.Enabled = textBox != null && textBox.CanUndo;
             mnuCut.Enabled = (operations & EditFlags.Cut) != 0;
             mnuCopy.Enabled = (operations & EditFlags.Copy) != 0;
-            mnuCopyAll.Enabled = (operations & EditFlags.CopyAll) != 0;
+            mnuCopyAll.Enabled = (operations & EditFlags.CopyAllSupported) != 0 && (operations & EditFlags.CopyAll) != 0;
             mnuPaste.Enabled = (operations & EditFlags.Paste) != 0;
             mnuSelectAll.Enabled = field != null;
             CalculateRevertAndValidateMenuEnabledStates();

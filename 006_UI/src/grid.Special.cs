@@ -1268,7 +1268,7 @@ namespace UI
 
         public override EditFlags GetEditOperations()
         {
-            EditFlags result = CopyAllSupported ? EditFlags.CopyAll : EditFlags.None;
+            EditFlags result = CopyAllSupported ? EditFlags.CopyAllSupported : EditFlags.None;
             if (AllowCut())
             {
                 result |= EditFlags.Cut;
