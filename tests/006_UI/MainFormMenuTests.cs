@@ -307,6 +307,33 @@ namespace Tests
         }
 
         /// <summary>
+        /// Issue 27: the page open when Radio, Read is chosen shows the values read from the radio
+        /// once the read is done.
+        /// </summary>
+        [Fact]
+        public void ReadShowsTheRadiosValuesOnTheOpenPage()
+        {
+            const string Timer = "DSDBM_SPECS_AUTO_POWER_DOWN_TIMER";
+            var file = Path.Combine(_folder, "timer" + _transformer.CurrentDataFileExtension);
+            Assert.True(_transformer.SetValueByUIID(Timer, 7, 1));
+            Assert.True(_transformer.SaveFile(file, string.Empty, string.Empty, null, false, false));
+            _transformer.RequestLoadDefaults();
+            ConnectRadio("--image \"" + file + "\"");
+            Assert.True(_mainForm.OpenForm("usrctlUIPreferencesConv8200", "usrctlUIPreferencesConv8200", false));
+            Assert.True(_mainForm.OpenForm("usrctlStartupMobile", "usrctlStartupMobile", false));
+            Application.DoEvents();
+            var page = (UserControl)typeof(MainForm).GetField("_userControl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_mainForm);
+            var field = page.Controls.Find("fldAutoPowerDownTimer", true).OfType<fldTextField>().Single();
+            Assert.Equal("0", field.Text);
+
+            ClickAndCloseDialogs("mnuReadRadio_Click");
+
+            AssertNoFaults();
+            Assert.Equal(7, Convert.ToInt32(_transformer.GetValueByUIID(Timer, 1)));
+            Assert.Equal("7", field.Text);
+        }
+
+        /// <summary>
         /// Programming a radio of another model than the one selected is refused with the
         /// transformer's message in a message box of the main window; nothing hangs.
         /// </summary>

@@ -447,6 +447,7 @@ namespace Transformer
 			RaiseLastAction(Resources.Info_LastActionReadRadio, tierInfo.Description);
 			RaiseLastOperatedSerialNumber(RadioOperationType.Read);
 			RaiseHideMaskedButton(true);
+			RefreshCurrentForm();
 			return true;
 		}
 
