@@ -195,6 +195,28 @@ namespace Tests
             Assert.Equal(1, ResetOnError);
         }
 
+        /// <summary>
+        /// Issue 27: New after a file was opened leaves no file name behind, so Save asks for one
+        /// (the dialog is cancelled here) instead of writing the defaults over the file opened.
+        /// </summary>
+        [Fact]
+        public void NewLeavesNoFileNameSoSaveKeepsTheFileOpened()
+        {
+            var fileName = Path.Combine(_folder, "kept." + _transformer.CurrentDataFileExtension.ToLowerInvariant());
+            Assert.True(_transformer.SetValueByUIID("ResetOnError", 1, 1));
+            Assert.True(_transformer.SaveFile(fileName, string.Empty, string.Empty, string.Empty, false, false));
+            RunAnswering(() => Click("mnuOpen"), fileName);
+            Assert.Equal(fileName, _transformer.TierDataFile);
+            var saved = File.ReadAllBytes(fileName);
+
+            RunAnswering(() => Click("mnuNew"));
+            var dialogs = RunAnswering(() => Click("mnuSave"));
+
+            Assert.True(string.IsNullOrEmpty(_transformer.TierDataFile), _transformer.TierDataFile);
+            Assert.DoesNotContain(fileName, _mainForm.Text);
+            Assert.True(saved.SequenceEqual(File.ReadAllBytes(fileName)), dialogs);
+        }
+
         private const string Label = "DSDBM_PROG_SIGNALLING_LABEL";
         private const string TxSignalling = "DSDBM_40_TX_SIGNALLING_UI";
 

@@ -859,6 +859,7 @@ namespace Transformer
 			// Restore all data to defaults;
 			LoadDefaults(null, null, newLanguage);
 			this.tierInfo.ResetChangeHistory();
+			this.tierInfo.DataFile = null;
 
 			// Reload the tier data
 			TierUiLoader.LoadTierData(this, this.tierInfo, false);
