@@ -358,6 +358,11 @@ namespace Transformer
         public NotifyResult Notify(string prompt, NotifyStyle style, params object[] parameters)
         {
             var text = parameters == null || parameters.Length == 0 ? prompt : string.Format(prompt, parameters);
+            // Some texts hold their parameters as $(Tk0), $(Tk1), ... instead of {0}, {1}, ...
+            for (int i = 0; parameters != null && i < parameters.Length; i++)
+            {
+                text = text.Replace("$(Tk" + i + ")", Convert.ToString(parameters[i]));
+            }
             if (messageSuppressionCount > 0)
             {
                 suppressedMessages.Add(text);
