@@ -745,11 +745,12 @@ namespace Garteno.DataSchema
     }
 
     /// <summary>
-    /// Values the tiers give this setting; numbered in the order the tiers name them.
+    /// Values the tiers give this setting; enabled is 1, as the data's choices (0 disabled, 1
+    /// enabled) give it.
     /// </summary>
     public enum mptBackgroundHunt_t
     {
-        DSDBM_MPT_BH_ENABLED = 0,
+        DSDBM_MPT_BH_ENABLED = 1,
     }
 
     /// <summary>
