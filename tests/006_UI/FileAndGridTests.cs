@@ -195,6 +195,28 @@ namespace Tests
             Assert.Equal(1, ResetOnError);
         }
 
+        /// <summary>
+        /// Issue 27: New after a file was opened leaves no file name behind, so Save asks for one
+        /// (the dialog is cancelled here) instead of writing the defaults over the file opened.
+        /// </summary>
+        [Fact]
+        public void NewLeavesNoFileNameSoSaveKeepsTheFileOpened()
+        {
+            var fileName = Path.Combine(_folder, "kept." + _transformer.CurrentDataFileExtension.ToLowerInvariant());
+            Assert.True(_transformer.SetValueByUIID("ResetOnError", 1, 1));
+            Assert.True(_transformer.SaveFile(fileName, string.Empty, string.Empty, string.Empty, false, false));
+            RunAnswering(() => Click("mnuOpen"), fileName);
+            Assert.Equal(fileName, _transformer.TierDataFile);
+            var saved = File.ReadAllBytes(fileName);
+
+            RunAnswering(() => Click("mnuNew"));
+            var dialogs = RunAnswering(() => Click("mnuSave"));
+
+            Assert.True(string.IsNullOrEmpty(_transformer.TierDataFile), _transformer.TierDataFile);
+            Assert.DoesNotContain(fileName, _mainForm.Text);
+            Assert.True(saved.SequenceEqual(File.ReadAllBytes(fileName)), dialogs);
+        }
+
         private const string Label = "DSDBM_PROG_SIGNALLING_LABEL";
         private const string TxSignalling = "DSDBM_40_TX_SIGNALLING_UI";
 
@@ -346,6 +368,32 @@ namespace Tests
             Assert.Contains(XpaResources.TheSignalLabelMustBeUniquePleaseEnterADifferentLabel, _messages);
             Assert.Equal(second, Convert.ToString(_transformer.GetValueByUIID(Label, 2)));
             Assert.Equal(1, rows.CurrentCell.RowIndex);
+        }
+
+        /// <summary>
+        /// Issue 27: text that is no number ("7x") typed into a number field is refused with the
+        /// field's range when the user goes to another page, and the page stays open with the
+        /// model's value unchanged.
+        /// </summary>
+        [Fact]
+        public void TextInANumberFieldIsRefusedAndThePageStaysOpen()
+        {
+            const string Timer = "DSDBM_SPECS_AUTO_POWER_DOWN_TIMER";
+            Assert.True(_mainForm.OpenForm("usrctlStartupMobile", "usrctlStartupMobile", false));
+            Application.DoEvents();
+            var page = Field<UserControl>("_userControl");
+            var field = Descendants(page).OfType<fldTextField>().Single(f => f.ID == Timer);
+            field.TextBox.Select();
+            field.TextBox.Text = "7x";
+
+            var opened = _mainForm.OpenForm("usrctlUIPreferencesConv8200", "usrctlUIPreferencesConv8200", true);
+            Application.DoEvents();
+
+            AssertNoFaults();
+            Assert.False(opened);
+            Assert.Same(page, Field<UserControl>("_userControl"));
+            Assert.Contains(string.Format(XpaResources.The_Tk0_MustBeAValueWithinTheRange_Tk1_To_Tk2_, _transformer.GetFieldLabel(Timer), int.MinValue, int.MaxValue), _messages);
+            Assert.Equal(0, Convert.ToInt32(_transformer.GetValueByUIID(Timer, 1)));
         }
     }
 }

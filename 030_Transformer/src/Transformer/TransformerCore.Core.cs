@@ -358,6 +358,11 @@ namespace Transformer
         public NotifyResult Notify(string prompt, NotifyStyle style, params object[] parameters)
         {
             var text = parameters == null || parameters.Length == 0 ? prompt : string.Format(prompt, parameters);
+            // Some texts hold their parameters as $(Tk0), $(Tk1), ... instead of {0}, {1}, ...
+            for (int i = 0; parameters != null && i < parameters.Length; i++)
+            {
+                text = text.Replace("$(Tk" + i + ")", Convert.ToString(parameters[i]));
+            }
             if (messageSuppressionCount > 0)
             {
                 suppressedMessages.Add(text);
@@ -1785,16 +1790,13 @@ namespace Transformer
         }
 
         /// <summary>
-        /// The record's value in its vector type: a number, text or list. Null for a record the
-        /// field does not have.
+        /// The record's value in its vector type: a number, text or list. A record the field does
+        /// not have gives the field's default, as the data provider gives it: every field of a page
+        /// can show it (and is not enabled for it).
         /// </summary>
         public object GetValueByUIID(string uiid, int recordNumber = 1)
         {
             var field = GetField(uiid);
-            if (recordNumber < 1 || recordNumber > field.RecordCount)
-            {
-                return null;
-            }
             switch (field.VectorType)
             {
                 case VType.Long:
@@ -1814,9 +1816,9 @@ namespace Transformer
 
         /// <summary>
         /// Writes value once the tier validates it; a rejected value leaves the field as it was
-        /// (a value that cannot be converted, or a record that does not exist, throws with
-        /// throwErrorWhenFailed). A disabled field takes no value unless the
-        /// disabled check is suppressed (as during a paste).
+        /// (a record that does not exist throws with throwErrorWhenFailed; a value that cannot be
+        /// converted, or one outside the field's limits, gives false with a message). A disabled
+        /// field takes no value unless the disabled check is suppressed (as during a paste).
         /// </summary>
         public bool SetValueByUIID(string uiid, object value, int recordNumber = 1, bool needCommit = true, bool doEvents = true,
             bool throwErrorWhenFailed = false, bool doStandardParenting = true, bool preventLocalCopy = false)
@@ -1831,17 +1833,24 @@ namespace Transformer
                 return false;
             }
 
-            object converted;
+            object converted = null;
+            bool refused = false;
             try
             {
                 converted = ConvertToFieldValue(field, value);
             }
             catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException)
             {
-                if (throwErrorWhenFailed)
-                {
-                    throw new ArgumentOutOfRangeException(uiid, e);
-                }
+                refused = true;
+            }
+            // Refused as the loader refuses a stored value (TierUiLoader.ValidateField): a number
+            // that is not one of the field's choices, or outside its limits.
+            if (refused || (!field.Derived && (field.VectorType == VType.Long || field.VectorType == VType.Double) &&
+                (string.IsNullOrEmpty(field.ComboIndex)
+                    ? Convert.ToDouble(converted) < field.Min || Convert.ToDouble(converted) > field.Max
+                    : !field.ComboIndexArray.Contains(Convert.ToString(converted, CultureInfo.InvariantCulture)))))
+            {
+                Notify(Resources.The_Tk0_MustBeAValueWithinTheRange_Tk1_To_Tk2_, NotifyStyle.Warning, GetFieldLabel(uiid), field.Min, field.Max);
                 return false;
             }
 
@@ -1958,13 +1967,19 @@ namespace Transformer
         }
 
         /// <summary>
-        /// Whether the field can be edited: the tier decides, unless the check is suppressed.
+        /// Whether the field can be edited: the tier decides, unless the check is suppressed. A
+        /// record the field does not have is not edited (the tiers read the record they are asked
+        /// about).
         /// </summary>
         public bool GetEnabledDisabledByUIID(string uiid, int recordNumber)
         {
             if (isDisabledCheckSuppressed)
             {
                 return true;
+            }
+            if (DoesFieldExist(uiid) && (recordNumber < 1 || recordNumber > GetRecordCountByUIID(uiid)))
+            {
+                return false;
             }
             return GetTier().Validator.GetEnabledStatebyUIID(uiid, recordNumber);
         }
