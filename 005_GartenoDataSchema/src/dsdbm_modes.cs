@@ -586,7 +586,8 @@ namespace Garteno.DataSchema
 		DSDBM_CHANNEL_VFIELD = 2188,
 		DSDBM_CHANSELRY_PRI = 2189,
 		DSDBM_CIB_CHANNEL_MAPPINGS = 2190,
-		DSDBM_CIB_TABLE = 2191,
+		// The channel-in-zone block whose zone ids a zone renumbering swaps.
+		DSDBM_CIB_TABLE = DSDBM_CHANNEL_IN_ZONE,
 		DSDBM_CLOCK_ENABLED = 2192,
 		DSDBM_CM_CHANNEL_BLOCK = DSDBM_MPT_TRUNKED_CHANNELS,
 		DSDBM_CM_SERVER_GROUP = 2194,
@@ -694,7 +695,8 @@ namespace Garteno.DataSchema
 		// The scan group members (DSDBM_GROUP_MEMBER_CHANNELPROFILE_ID).
 		DSDBM_GROUP_MEMBER_DATA = DSDBM_GROUP_MEMBER,
 		DSDBM_GROUP_SELECTION_TIMEOUT = 2291,
-		DSDBM_IMBE_CONTROL_CHANNEL_ALIASES = 2292,
+		// The talkgroups as edited (the virtual talkgroups), whose failsoft zone and channel a channel or zone delete also clears.
+		DSDBM_IMBE_CONTROL_CHANNEL_ALIASES = DSDBM_VIRTUAL_TALKGROUP,
 		// Read from the control head partition: its info strings item (90).
 		DSDBM_INFO_STRINGS = 90,
 		DSDBM_ITEMS_MAIN_AUDIOOPTIONS = 2294,

@@ -49,22 +49,43 @@ namespace Tests
 
         /// <summary>
         /// -AR DSDBM_ZONE_LABEL Zones: the new zone's first channel is a channel the zone add
-        /// makes (UIID ChannelId_t9k), not the channel already there.
+        /// makes (UIID ChannelId_t9k), not the channel already there; -S, then -L and -S again,
+        /// keep the first channel as it was and the new zone's channel in the new zone, under a
+        /// channel id of its own.
         /// </summary>
         [Fact]
         public void AddingAZoneLeavesTheFirstChannelAsItWas()
         {
             var channelFields = new[] { "ChannelLabel", "5.ZoneID", "5.DSDBM_CHANNEL_CHANNEL_NUMBER", "TxFreq_t9k" };
+            var file = Path.Combine(Folder, "zones.cfg");
+            string[] before;
+            string newZoneId;
             using (var facade = Start())
             {
                 Assert.True(facade.SetValue("ChannelLabel", 1, "Base"));
-                var before = channelFields.Select(f => facade.GetValue(f, 1)).ToArray();
+                before = channelFields.Select(f => facade.GetValue(f, 1)).ToArray();
 
                 facade.AddGridRecord("DSDBM_ZONE_LABEL", "Zones", 0);
 
                 Assert.Equal(2, facade.GetRecordCount("DSDBM_ZONE_LABEL"));
                 Assert.Equal(1, facade.GetRecordCount("ChannelLabel"));
                 Assert.Equal(before, channelFields.Select(f => facade.GetValue(f, 1)).ToArray());
+                newZoneId = facade.GetValue("DSDBM_ZONE_ID", 2);
+                facade.SaveFile(file);
+            }
+
+            for (int run = 0; run < 2; run++)
+            {
+                using (var facade = Start())
+                {
+                    facade.LoadFile(file, string.Empty);
+                    Assert.Equal(2, facade.GetRecordCount("DSDBM_ZONE_LABEL"));
+                    Assert.Equal(2, facade.GetRecordCount("ChannelLabel"));
+                    Assert.Equal(before, channelFields.Select(f => facade.GetValue(f, 1)).ToArray());
+                    Assert.Equal(newZoneId, facade.GetValue("5.ZoneID", 2));
+                    Assert.NotEqual(facade.GetValue("5.ChannelIDTracker", 1), facade.GetValue("5.ChannelIDTracker", 2));
+                    facade.SaveFile(file);
+                }
             }
         }
 

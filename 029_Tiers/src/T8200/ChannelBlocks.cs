@@ -107,12 +107,12 @@ namespace Tiers.T8200
         }
 
         /// <summary>
-        /// Removes the CIB records of the channel id in the zone.
+        /// Removes the CIB records of the channel number in the zone.
         /// </summary>
-        public void RemoveChannelRecord(ITier tier, int zoneId, int channelId)
+        public void RemoveChannelRecord(ITier tier, int zoneId, int channelNumber)
         {
             IDbItem cib = tier.CurrentProvider.Items[CibItem];
-            int[] matches = cib.FindMatches(new[] { "DSDBM_CIB_ZONE_ID", "CibChannelID" }, new object[] { zoneId, channelId });
+            int[] matches = cib.FindMatches(new[] { "DSDBM_CIB_ZONE_ID", "DSDBM_CIB_CHANNEL_NUMBER" }, new object[] { zoneId, channelNumber });
             if (matches != null && matches.Length > 0)
             {
                 cib.DeleteRecords(matches);

@@ -108,7 +108,14 @@ namespace Tiers.T8200
             var cibRecords = cib.RecordNumbers.ToList();
             string[] labels = cibRecords.Select(r =>
             {
-                int channelRecord = channels.FindMatch("ChannelIDTracker", cib.Fields["CibChannelID"].get_ValueLong(r), MatchType.Exact);
+                int channelRecord = channels.FindMatch(new[] { "ZoneID", "ChannelIDTracker" },
+                    new object[] { cib.Fields["DSDBM_CIB_ZONE_ID"].get_ValueLong(r), cib.Fields["CibChannelID"].get_ValueLong(r) }, MatchType.Exact);
+                if (channelRecord > 0)
+                {
+                    // The channel's record as item 5 now holds it (a zone add's channel joins item
+                    // 5 only when the shown channels are stored).
+                    cib.Fields["CibChannelRec"].set_ValueLong(r, channelRecord - 1);
+                }
                 return channelRecord > 0 ? channels.Fields["ChannelLabel"].get_ValueString(channelRecord) : string.Empty;
             }).ToArray();
 
@@ -155,9 +162,9 @@ namespace Tiers.T8200
         }
 
         /// <summary>
-        /// Stores the grid's channels of the shown zone in item 5, matched by channel id, so the
-        /// fields only item 5 has are kept. Channels the grid was given and no longer holds are
-        /// deleted there.
+        /// Stores in item 5, matched by zone and channel id, the channels item 5 lacks (the pages
+        /// edit item 5's channels, so those are not overwritten with the copy). Channels the grid
+        /// was given and no longer holds are deleted there.
         /// </summary>
         public bool SetFilteredChannels(IProvider provider)
         {
@@ -173,15 +180,21 @@ namespace Tiers.T8200
 
             foreach (int r in zoneChannels.RecordNumbers)
             {
-                zoneChannels.Fields["ZoneID"].set_ValueLong(r, _shownZoneId);
+                // A zone add leaves the new zone's channel here under its own zone.
+                int zoneId = zoneChannels.Fields["ZoneID"].get_ValueLong(r);
+                if (zoneId == 0)
+                {
+                    zoneId = _shownZoneId;
+                    zoneChannels.Fields["ZoneID"].set_ValueLong(r, zoneId);
+                }
                 int channelId = zoneChannels.Fields["ChannelIDTracker"].get_ValueLong(r);
                 int target = channels.RecordNumbers.FirstOrDefault(c => channelIds.get_ValueLong(c) == channelId
-                                                                        && channels.Fields["ZoneID"].get_ValueLong(c) == _shownZoneId);
+                                                                        && channels.Fields["ZoneID"].get_ValueLong(c) == zoneId);
                 if (target < 1)
                 {
                     target = channels.AddRecord();
+                    zoneChannels.CopyRecordToItem(r, channels, target);
                 }
-                zoneChannels.CopyRecordToItem(r, channels, target);
                 kept.Add(channelId);
             }
 
@@ -225,6 +238,8 @@ namespace Tiers.T8200
         {
             IProvider provider = primaryTier.CurrentProvider;
             provider.Items[ChannelItem].EmptyItemByFilterLong("ZoneID", zone, false);
+            // A zone added since the shown channels were stored has its channel here only.
+            provider.Items[ZoneChannelItem].EmptyItemByFilterLong("ZoneID", zone, false);
             provider.Items[CibItem].EmptyItemByFilterLong("DSDBM_CIB_ZONE_ID", zone, false);
             if (zone == _shownZoneId)
             {

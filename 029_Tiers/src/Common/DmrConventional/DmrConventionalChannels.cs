@@ -123,13 +123,13 @@ namespace Tiers.Common.DmrConventional
             }
         }
 
-        /// <summary>The channel items of the provider that hold PTT contacts.</summary>
+        /// <summary>The channel items of the provider that hold PTT contacts (type and reference).</summary>
         private static IEnumerable<IDbItem> GetChannelItems(IProvider provider)
         {
             return ChannelItems
                 .Where(item => provider.Items.Exists((int)item))
                 .Select(item => provider.Items[(int)item])
-                .Where(item => item.Fields.Exists("DSDBM_CHANNEL_PTT_CONTACT_VIRTUAL"));
+                .Where(item => item.Fields.Exists("DSDBM_CHANNEL_PTT_CONTACT_TYPE"));
         }
     }
 }
