@@ -49,6 +49,8 @@ namespace Tests
             using (var facade = Start())
             {
                 facade.AddGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 0);
+                // The network page's navigator shows the new network: its block is in the grid.
+                Assert.True(facade.SetValue("DSDBM_CURRENT_MPT_NETWORK_ID", 1, "1"));
                 Assert.True(facade.SetValue("DSDBM_MPT_TRK_START_CHANNEL_UI", 1, "1"));
                 Assert.True(facade.SetValue("DSDBM_MPT_TRK_STOP_CHANNEL_UI", 1, "1"));
                 Assert.True(facade.SetValue("DSDBM_MPT_TRK_RX_FREQ_UI", 1, "70.0"));

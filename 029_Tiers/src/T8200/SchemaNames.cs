@@ -184,7 +184,7 @@ namespace Tiers.T8200
         internal const int DTMF_RESTART_BYTE_VALUE_OPTIONS = (int)dsdbm_items_main.DSDBM_DTMF_NETWORK_PRESET_SEQUENCES;
         internal const int InzoneScanGroupTable = (int)dsdbm_items_main.DSDBM_SCAN_GROUP_MEMBERS_IN_ZONE;
         internal const int MptNetworkType = (int)dsdbm_items_main.DSDBM_MPT_NETWORKS;
-        internal const int MptTrunkingIdentityTable = (int)dsdbm_items_main.DSDBM_MPT_TRUNKED_CHANNELS;
+        internal const int MptTrunkingIdentityTable = (int)dsdbm_items_main.DSDBM_TRKED_CHAN_BLOCK;
         internal const int Network = (int)dsdbm_items_main.DSDBM_NETWORKS;
         internal const int NetworkType = (int)dsdbm_items_main.DSDBM_APCO_NETWORK;
         internal const int PcaGroups = (int)dsdbm_items_main.DSDBM_SELCALL_NETWORK_PRESETS_CURRENT;

@@ -37,7 +37,7 @@ namespace Tiers.TxDmr
         /// <param name="recordNumber">The record number. If -1, that tells the tier that channel wasn't created via copy/paste.</param>
         public void OnAddTrunkedChannel(IProvider provider, int recordNumber = -1)
         {
-            IDbItem channelItem = provider.Items[(int)UI.DSDBM_MPT_TRUNKED_CHANNELS];
+            IDbItem channelItem = provider.Items[(int)UI.DSDBM_TRKED_CHAN_BLOCK];
 
             bool firstConstruction = false;
             // -1 means an interactive add. The new record is the last one, so its number is
@@ -107,7 +107,7 @@ namespace Tiers.TxDmr
             int startChannel = 1;
             bool isAvailable = true;
 
-            IDbItem item = provider.Items[(int)UI.DSDBM_MPT_TRUNKED_CHANNELS];
+            IDbItem item = provider.Items[(int)UI.DSDBM_TRKED_CHAN_BLOCK];
             // Tries candidate channels from 1 up to the start field's maximum. If none is free,
             // startChannel ends one past that maximum, which CanAddTrunkChannel treats as "no more
             // channels".
@@ -175,8 +175,8 @@ namespace Tiers.TxDmr
             int prevStopChannel = 0;
             string msg = string.Empty;
 
-            IDbItem item = tier.CurrentProvider.Items[(int)UI.DSDBM_MPT_TRUNKED_CHANNELS];
-            IDbItem itemTarget = tier.CurrentProvider.Items[(int)UI.DSDBM_TRKED_CHAN_BLOCK];
+            IDbItem item = tier.CurrentProvider.Items[(int)UI.DSDBM_TRKED_CHAN_BLOCK];
+            IDbItem itemTarget = tier.CurrentProvider.Items[(int)UI.DSDBM_MPT_TRUNKED_CHANNELS];
             int networkId = tier.CurrentProvider.get_Field("DSDBM_CURRENT_MPT_NETWORK_ID").get_ValueLong(1);
             networkId = tier.CurrentProvider.Items[(int)UI.DSDBM_MPT_NETWORK_IDTRACKER].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].get_ValueLong(networkId);
 
@@ -275,7 +275,7 @@ namespace Tiers.TxDmr
         /// <returns>ValidationResult</returns>
         public ValidationResult FinalValidate(ITier tier)
         {
-            IDbItem itemTarget = tier.CurrentProvider.Items[(int)UI.DSDBM_TRKED_CHAN_BLOCK];
+            IDbItem itemTarget = tier.CurrentProvider.Items[(int)UI.DSDBM_MPT_TRUNKED_CHANNELS];
 
             foreach (int idx in itemTarget.RecordNumbers)
             {
@@ -331,7 +331,7 @@ namespace Tiers.TxDmr
                 {
                     // default to the beginning of the first hunting block, which should be safe.
                     huntTable.Fields["DSDBM_MPT_HUNT_CHANNEL_IDT"].set_ValueLong(observingRecord,
-                        tier.CurrentProvider.Items[(int)UI.DSDBM_MPT_TRUNKED_CHANNELS].Fields["DSDBM_MPT_TRK_START_CHANNEL_UI"].get_ValueLong(1));
+                        tier.CurrentProvider.Items[(int)UI.DSDBM_TRKED_CHAN_BLOCK].Fields["DSDBM_MPT_TRK_START_CHANNEL_UI"].get_ValueLong(1));
                 }
 
                 orphaningOccurrred = true;
@@ -356,7 +356,7 @@ namespace Tiers.TxDmr
         /// <returns></returns>
         private bool IsChannelIdInABlock(ITier tier, int channelId)
         {
-            IDbItem trunkTable = tier.CurrentProvider.Items[(int)UI.DSDBM_MPT_TRUNKED_CHANNELS];
+            IDbItem trunkTable = tier.CurrentProvider.Items[(int)UI.DSDBM_TRKED_CHAN_BLOCK];
             for (int r = 1; r <= trunkTable.RecordCount; r++)
             {
                 if (channelId >= trunkTable.Fields["DSDBM_MPT_TRK_START_CHANNEL_UI"].get_ValueLong(r)
@@ -379,7 +379,7 @@ namespace Tiers.TxDmr
         /// <returns>Return boolean</returns>
         public bool SpacingFieldEnableState(ITier tier, int recordNumber, int startId = -1, int stopId = -1)
         {
-            IDbItem item = tier.CurrentProvider.Items[(int)UI.DSDBM_MPT_TRUNKED_CHANNELS];
+            IDbItem item = tier.CurrentProvider.Items[(int)UI.DSDBM_TRKED_CHAN_BLOCK];
 
             // -1 means no pending value was passed in. The stored value is read instead, so the UI
             // can check a value before it is committed.
@@ -412,7 +412,7 @@ namespace Tiers.TxDmr
             // The found ID is checked against the stop field's maximum. FindSpareID searches up to
             // the start field's maximum, so this catches the max + 1 it returns when every channel
             // is in use.
-            if (_spareChannelId > tier.CurrentProvider.Items[(int)UI.DSDBM_MPT_TRUNKED_CHANNELS].Fields["DSDBM_MPT_TRK_STOP_CHANNEL_UI"].Max)
+            if (_spareChannelId > tier.CurrentProvider.Items[(int)UI.DSDBM_TRKED_CHAN_BLOCK].Fields["DSDBM_MPT_TRK_STOP_CHANNEL_UI"].Max)
             {
                 string msg = Resources.NoMoreChannelsAvailableToAdd;
                 tier.Messenger.Notify(msg);
@@ -468,7 +468,7 @@ namespace Tiers.TxDmr
         /// <returns></returns>
         public bool ValidateStopFrequencies(ITier tier, int recordNr, int start = -1, int stop = -1)
         {
-            IDbItem item = tier.CurrentProvider.Items[(int)UI.DSDBM_MPT_TRUNKED_CHANNELS];
+            IDbItem item = tier.CurrentProvider.Items[(int)UI.DSDBM_TRKED_CHAN_BLOCK];
             if (start == -1)
             {
                 start = item.Fields["DSDBM_MPT_TRK_START_CHANNEL_UI"].get_ValueLong(recordNr);
