@@ -113,15 +113,17 @@ namespace Tests
         }
 
         [Fact]
-        public void SetMappedValues_AValueTheFieldRefusesIsABadRequest()
+        public void SetMappedValues_AValueTheFieldRefusesIsReportedAsInvalid()
         {
-            // Not a number for a numeric field: the set throws its argument error, which names the field.
+            // Not a number for a numeric field: the set refuses it, and the writer reports the
+            // field's own message for that mapping.
             var values = new[] { new { Value = "abc", FieldMappings = new[] { new { Uiid = "ResetOnError", RecordNumber = 1 } } } };
 
             var result = Post("fields/setmappedvalues?setDisabledFields=false", values);
 
-            Assert.Equal(HttpStatusCode.BadRequest, result.Status);
-            Assert.Contains("ResetOnError", (string)result.Body["Message"]);
+            Assert.Equal(HttpStatusCode.OK, result.Status);
+            Assert.True((bool)result.Body["Data"][0]["IsInvalidValueResult"]);
+            Assert.Contains("Reset On Error Must Be A Value Within The Range 0 To 1", result.Body["Outputs"].ToString());
         }
 
         [Fact]

@@ -262,11 +262,11 @@ namespace Transformer
         /// Validates value and writes it. needCommit commits the change; doEvents updates the
         /// host's display; throwErrorWhenFailed throws ArgumentOutOfRangeException for a record
         /// that does not exist (a value that cannot be converted, is outside the field's limits or
-        /// that the tier refuses gives false); doStandardParenting runs the field's dependent changes; preventLocalCopy writes
-        /// the value as given, without the tier's display transform.
+        /// that the tier refuses gives false); isHex takes a text value as hexadecimal; preventLocalCopy writes
+        /// the value as given, without the tier's display transform; doStandardParenting runs the field's dependent changes.
         /// </summary>
         bool SetValueByUIID(string uiid, object value, int recordNumber = 1, bool needCommit = true, bool doEvents = true,
-            bool throwErrorWhenFailed = false, bool doStandardParenting = true, bool preventLocalCopy = false);
+            bool throwErrorWhenFailed = false, bool isHex = false, bool preventLocalCopy = false, bool doStandardParenting = true);
 
         bool SetValueByUIIDWithoutValidation(string uiid, object value, int recordNumber, bool needCommit);
 

@@ -758,7 +758,7 @@ namespace Transformer
 
         public bool ValidateAndSetValue(string uiid, object value, int recordNumber)
         {
-            return SetValueByUIID(uiid, value, recordNumber, true, true, false, true, false);
+            return SetValueByUIID(uiid, value, recordNumber, true, true, false);
         }
 
         public IComboImportHelper BuildComboHelper(IProvider provider, string uiid)
@@ -1821,7 +1821,7 @@ namespace Transformer
         /// field takes no value unless the disabled check is suppressed (as during a paste).
         /// </summary>
         public bool SetValueByUIID(string uiid, object value, int recordNumber = 1, bool needCommit = true, bool doEvents = true,
-            bool throwErrorWhenFailed = false, bool doStandardParenting = true, bool preventLocalCopy = false)
+            bool throwErrorWhenFailed = false, bool isHex = false, bool preventLocalCopy = false, bool doStandardParenting = true)
         {
             var field = GetField(uiid);
             if (recordNumber < 1 || recordNumber > field.RecordCount)
@@ -1837,9 +1837,9 @@ namespace Transformer
             bool refused = false;
             try
             {
-                converted = ConvertToFieldValue(field, value);
+                converted = ConvertToFieldValue(field, isHex && value is string ? Convert.ToInt64((string)value, 16) : value);
             }
-            catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException)
+            catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException || e is ArgumentException)
             {
                 refused = true;
             }
