@@ -347,5 +347,20 @@ namespace Tests
             Assert.Equal(second, Convert.ToString(_transformer.GetValueByUIID(Label, 2)));
             Assert.Equal(1, rows.CurrentCell.RowIndex);
         }
+
+        /// <summary>
+        /// TM8200's MDC1200 page is left as the form tree leaves it: validated, then closed.
+        /// </summary>
+        [Fact]
+        public void Mdc1200PageIsLeftAfterItsValidation()
+        {
+            Assert.True(_mainForm.OpenForm("usrctlMDC1200", "usrctlMDC1200", false));
+            Application.DoEvents();
+
+            Assert.True(_mainForm.CloseForm(FormUnloadAction.Unload, true));
+
+            AssertNoFaults();
+            Assert.Null(Field<UserControl>("_userControl"));
+        }
     }
 }
