@@ -395,5 +395,20 @@ namespace Tests
             Assert.Contains(string.Format(XpaResources.The_Tk0_MustBeAValueWithinTheRange_Tk1_To_Tk2_, _transformer.GetFieldLabel(Timer), int.MinValue, int.MaxValue), _messages);
             Assert.Equal(0, Convert.ToInt32(_transformer.GetValueByUIID(Timer, 1)));
         }
+
+        /// <summary>
+        /// TM8200's MDC1200 page is left as the form tree leaves it: validated, then closed.
+        /// </summary>
+        [Fact]
+        public void Mdc1200PageIsLeftAfterItsValidation()
+        {
+            Assert.True(_mainForm.OpenForm("usrctlMDC1200", "usrctlMDC1200", false));
+            Application.DoEvents();
+
+            Assert.True(_mainForm.CloseForm(FormUnloadAction.Unload, true));
+
+            AssertNoFaults();
+            Assert.Null(Field<UserControl>("_userControl"));
+        }
     }
 }
