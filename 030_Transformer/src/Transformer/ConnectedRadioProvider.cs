@@ -63,7 +63,8 @@ namespace Transformer
         }
 
         /// <summary>
-        /// Reads items from the radio before handing them out.
+        /// Reads items from the radio before handing them out. An item the radio does not hold (a
+        /// radio without a configuration holds few) is not read: its fields and it are null.
         /// </summary>
         private class RadioReader : IConnectedRadioItemFieldReader
         {
@@ -77,15 +78,19 @@ namespace Transformer
             public IDbField ReadField(string fieldId, int? partitionSet, IDbPartition partition)
             {
                 var item = partition.Items.GetItemByUiid(fieldId);
-                if (item != null)
+                if (item != null && ReadItem(item.ItemId, partitionSet, partition) == null)
                 {
-                    _core.ReadItemFromRadio(item.ItemId, partitionSet, partition);
+                    return null;
                 }
                 return _core.ReadField(fieldId, partitionSet, partition);
             }
 
             public IDbItem ReadItem(int itemId, int? partitionSet, IDbPartition partition)
             {
+                if (RecordsExist(itemId, partitionSet, partition) == null)
+                {
+                    return null;
+                }
                 return _core.ReadItemFromRadio(itemId, partitionSet, partition);
             }
 
