@@ -1145,8 +1145,8 @@ namespace Garteno.DataSchema
     PSCMWS_KEY_SCROLL_DOWN = 4,
     // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
     PTT = PSCMWS_KEY_PTT,
+    Macro1 = PSCMWS_KEY_NONE,
     EMER = 6,
-    Macro1 = 7,
   }
 
   public enum pscmws_profileType_t
@@ -1157,7 +1157,7 @@ namespace Garteno.DataSchema
     // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
     Default = PSCMWS_PROFILE_DEFAULT,
     User = PSCMWS_PROFILE_USER,
-    BLE = 3,
+    BLE = PSCMWS_PROFILE_BLE_AINA_SMART_BUTTON,
   }
 
   public enum pscvcb_repeaterActivationType_t

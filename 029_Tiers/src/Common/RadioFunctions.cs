@@ -59,6 +59,7 @@ namespace Tiers.Common
         {
             Garteno.DataSchema.Head.DSDBM_RADIO_FUNCTIONS radioFunctions = provider.Head().DSDBM_RADIO_FUNCTIONS;
             DSDBM_RADIO_FUNCTIONS_VIRTUAL radioFunctionsVirtual = provider.Head().DSDBM_RADIO_FUNCTIONS_VIRTUAL;
+            radioFunctionsVirtual.EmptyItem();
 
             foreach (Garteno.DataSchema.Head.DSDBM_RADIO_FUNCTIONSRow radioFunctionsRow in radioFunctions)
             {

@@ -73,7 +73,8 @@ namespace Tiers.T8200
 
         /// <summary>
         /// Before a write, stores the hex radio ids and sequences of each signalling system. A
-        /// missing preset record is added; an empty sequence is stored as 0.
+        /// missing preset record is added; an empty sequence is stored as 0. The hex fields then
+        /// show what was stored, as a read shows them.
         /// </summary>
         public void SetSequences(ITier tier)
         {
@@ -98,6 +99,7 @@ namespace Tiers.T8200
                     presets.Fields[PresetSequenceField].set_ValueLong(presetRecord, HexValue(sigSystems.Fields[SequenceHexFields[i]].get_ValueString(r)));
                 }
             }
+            GetSequences(tier);
         }
 
         /// <summary>
