@@ -50,8 +50,8 @@ namespace UI.GlobalUI
 
             _lockViaRsk = NewCheckbox("DSDBM_KEYPAD_LOCK_RSK");
             _storeRecallOnKeypad = NewCheckbox("DSDBM_STORE_RECALL_ON_NUMERIC_KEYPAD");
-            _enableCustomPressDuration = NewCheckbox("DSDBM_FN_KEY_ENABLE_CUSTOM_PRESS_DURATION");
-            _customPressDuration = new fldTextField { ID = "DSDBM_FN_KEY_CUSTOM_PRESS_DURATION", Name = "DSDBM_FN_KEY_CUSTOM_PRESS_DURATION", LabelWidthFactor = 0.6, Width = 420, Height = 24 };
+            _enableCustomPressDuration = NewCheckbox("DSDBM_VIRTUAL_FN_KEY_ENABLE_CUSTOM_KEYPRESS_DURATION");
+            _customPressDuration = new fldTextField { ID = "DSDBM_VIRTUAL_FN_KEY_CUSTOM_KEYPRESS_DURATION", Name = "DSDBM_VIRTUAL_FN_KEY_CUSTOM_KEYPRESS_DURATION", LabelWidthFactor = 0.6, Width = 420, Height = 24 };
 
             Controls.Add(_layout);
             Name = "FunctionKeys";
