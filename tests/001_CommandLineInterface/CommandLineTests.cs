@@ -80,29 +80,36 @@ namespace Tests
         [Fact]
         public void AFunctionKeyLabelIsSavedAndLoadedBack()
         {
-            // The label is set on the key rows the key settings page shows; saving writes them
-            // into the radio's key table.
+            // The label and the custom press duration are set on the key rows the key settings
+            // page shows; saving writes them into the radio's key table.
             var file = PathOf("keys.cfg");
-            var set = CliRun.Of("-A", "TM8200", "-SETTAG", "DSDBM_FN_KEY_LABEL", "Zone", "1", "-S", file);
+            var set = CliRun.Of("-A", "TM8200", "-SETTAG", "DSDBM_FN_KEY_LABEL", "Zone", "1",
+                "-SETTAG", "DSDBM_FN_KEY_CUSTOM_PRESS_DURATION", "500", "1", "-S", file);
             Assert.True(set.ExitCode == 0, set.ToString());
 
-            var get = CliRun.Of("-L", file, "-GETTAG", "DSDBM_FN_KEY_LABEL", "1");
+            var get = CliRun.Of("-L", file, "-GETTAG", "DSDBM_FN_KEY_LABEL", "1", "-GETTAG", "DSDBM_FN_KEY_CUSTOM_PRESS_DURATION", "1");
             Assert.True(get.ExitCode == 0, get.ToString());
             Assert.Contains("UIID:DSDBM_FN_KEY_LABEL Record Number:1 Value:Zone", get.Output);
+            Assert.Contains("UIID:DSDBM_FN_KEY_CUSTOM_PRESS_DURATION Record Number:1 Value:500", get.Output);
         }
 
         [Fact]
         public void APlainLoadAndSaveKeepsEveryValue()
         {
-            var first = PathOf("plain.cfg");
-            var second = PathOf("resaved.cfg");
-            Assert.Equal(0, CliRun.Of("-A", "TM8200", "-S", first).ExitCode);
-            var resave = CliRun.Of("-L", first, "-S", second);
-            Assert.True(resave.ExitCode == 0, resave.ToString());
+            // One model of each tier family, a portable where the family has one.
+            foreach (var model in new[] { "TM8200", "TP9000", "TP9300", "TP9400", "TP9480", "TP9900" })
+            {
+                var first = PathOf(model + "-plain.cfg");
+                var second = PathOf(model + "-resaved.cfg");
+                Assert.Equal(0, CliRun.Of("-A", model, "-S", first).ExitCode);
+                var resave = CliRun.Of("-L", first, "-S", second);
+                Assert.True(resave.ExitCode == 0, resave.ToString());
 
-            // Only the date of the save differs.
-            Func<string, string[]> lines = f => File.ReadAllLines(f).Where(l => !l.StartsWith("Date=")).ToArray();
-            Assert.Equal(lines(first), lines(second));
+                // Only the date of the save differs.
+                Func<string, string[]> lines = f => File.ReadAllLines(f).Where(l => !l.StartsWith("Date=")).ToArray();
+                var changed = lines(first).Zip(lines(second), (a, b) => a == b ? null : a + " became " + b).FirstOrDefault(d => d != null);
+                Assert.True(lines(first).SequenceEqual(lines(second)), model + ": " + changed);
+            }
         }
 
         [Fact]
