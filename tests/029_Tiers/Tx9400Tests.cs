@@ -63,6 +63,8 @@ namespace Tests
             using (var facade = Start())
             {
                 Assert.True(facade.SetValue("ChannelLabel", 1, "Base"));
+                // An in-band frequency (the default band is 66-88 MHz) passes the P25 check.
+                Assert.True(facade.SetValue("TxFreq_t9k", 1, "70"));
                 before = channelFields.Select(f => facade.GetValue(f, 1)).ToArray();
 
                 facade.AddGridRecord("DSDBM_ZONE_LABEL", "Zones", 0);

@@ -36,15 +36,15 @@ namespace Tiers.Tx9100
 
             // The channel record points to a network id, and the network item is then searched for
             // the profile that holds that id.
-            int networkId = provider.HeadPartition.Items[(int)dsdbm_items_head.DSDBM_MULTI_SS_EXTENDED].Fields["ChannelNetworkIDUI"].ValueLong(recordNumber);
+            int networkId = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL].Fields["ChannelNetworkIDUI"].ValueLong(recordNumber);
 
-            int networkProfileRecord = provider.HeadPartition.Items[(int)dsdbm_items_head.DSDBM_NETWORK_MAIN].Fields["DSDBM_NETWORK_APCO_PROFILE_ID"].FindLong(networkId);
+            int networkProfileRecord = provider.Items[(int)dsdbm_items_main.DSDBM_APCO_NETWORK].Fields["DSDBM_NETWORK_APCO_PROFILE_ID"].FindLong(networkId);
 
             // When FindLong returns -1 the network was not found, and the channel is treated as
             // not being a repeater broadcast channel.
             if (networkProfileRecord != -1)
             {
-                T8800MoProfiles modulation = (T8800MoProfiles)provider.HeadPartition.Items[(int)dsdbm_items_head.DSDBM_NETWORK_MAIN].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(networkProfileRecord);
+                T8800MoProfiles modulation = (T8800MoProfiles)provider.Items[(int)dsdbm_items_main.DSDBM_APCO_NETWORK].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(networkProfileRecord);
                 return modulation == T8800MoProfiles.P25Nac;
             }
 
