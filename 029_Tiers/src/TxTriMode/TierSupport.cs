@@ -97,9 +97,10 @@ namespace Tiers.TxTriMode
 
             // The hooks are registered under the Tx9480 tier type.
             this.TierHooks = new TierHooks(TierType.Tx9480, provider.TierType);
-            // Only the channel profile is added as a feature module; a module left out of this
-            // list gets no hook calls.
+            // Only the channel profile and the zones (a new zone's id and label) are added as
+            // feature modules; a module left out of this list gets no hook calls.
             this.TierHooks.AddFeatureModule(this.ChannelProfile);
+            this.TierHooks.AddFeatureModule(this.Zones);
         }
 
         /// <summary>
