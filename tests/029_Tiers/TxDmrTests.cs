@@ -82,6 +82,10 @@ namespace Tests
                 facade.Program();
                 facade.Read();
                 Assert.Equal(1, facade.GetRecordCount("DSDBM_MPT_NETWORK_IDTRACKER"));
+                // The block's channels and frequencies reached the radio in item 100's stored fields.
+                Assert.Equal("1", facade.GetValue("DSDBM_MPT_TRK_START_CHANNEL", 1));
+                Assert.Equal("70000000", facade.GetValue("DSDBM_MPT_TRK_RX_FREQ", 1));
+                Assert.Equal("75000000", facade.GetValue("DSDBM_MPT_TRK_TX_FREQ", 1));
                 // The network's portable selector settings came back from the radio as trunked.
                 Assert.Equal(1, facade.GetRecordCount("DSDBM_SELECTOR_SETTINGS_TYPE_TRUNKED"));
             }
