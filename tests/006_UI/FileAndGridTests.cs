@@ -410,5 +410,23 @@ namespace Tests
             AssertNoFaults();
             Assert.Null(Field<UserControl>("_userControl"));
         }
+
+        /// <summary>
+        /// Add on TM8200's MDC1200 page adds a signalling system, which its navigator shows.
+        /// </summary>
+        [Fact]
+        public void Mdc1200PageAddsASystem()
+        {
+            Assert.True(_mainForm.OpenForm("usrctlMDC1200", "usrctlMDC1200", false));
+            Application.DoEvents();
+            var navigator = Descendants(Field<UserControl>("_userControl")).OfType<fldPageNavigator>().Single();
+
+            Member<Button>(navigator, "cmdAdd").PerformClick();
+            Application.DoEvents();
+
+            AssertNoFaults();
+            Assert.Equal(1, _transformer.GetRecordCountByUIID("DSDBM_MDC1200_NETWORK_SIG_SYSTEM_ID"));
+            Assert.Equal(1, navigator.NumberRecords);
+        }
     }
 }
