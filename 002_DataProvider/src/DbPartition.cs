@@ -246,6 +246,15 @@ namespace DataProvider
             {
                 item.GetDataFromBuffer(RpiProcessing.GetExpectedRecordCountToRead(item, this));
             }
+            // An item whose records hold no fields packs to nothing, so it has no packets: item 1
+            // alone gives its record count.
+            foreach (var item in RadioItems().Where(i => itemList != null && i.RecordLength() == 0))
+            {
+                while (item.RecordCount < RpiProcessing.GetExpectedRecordCountToRead(item, this))
+                {
+                    item.AddRecordWithoutDefaults();
+                }
+            }
         }
 
         #endregion
