@@ -96,8 +96,9 @@ namespace Tests
         [Fact]
         public void APlainLoadAndSaveKeepsEveryValue()
         {
-            // One model of each tier family, a portable where the family has one.
-            foreach (var model in new[] { "TM8200", "TP9000", "TP9300", "TP9400", "TP9480", "TP9900" })
+            // One model of each tier family, a portable where the family has one, and one of each
+            // calibration tier.
+            foreach (var model in new[] { "TM8200", "TP9000", "TP9300", "TP9400", "TP9480", "TP9900", "TMA_STD", "TMB" })
             {
                 var first = PathOf(model + "-plain.cfg");
                 var second = PathOf(model + "-resaved.cfg");
@@ -105,8 +106,9 @@ namespace Tests
                 var resave = CliRun.Of("-L", first, "-S", second);
                 Assert.True(resave.ExitCode == 0, resave.ToString());
 
-                // Only the date of the save differs.
-                Func<string, string[]> lines = f => File.ReadAllLines(f).Where(l => !l.StartsWith("Date=")).ToArray();
+                // Only the date of the save differs; a TMB save also stamps its time in the
+                // calibration application details (item 48, the packets "30...").
+                Func<string, string[]> lines = f => File.ReadAllLines(f).Where(l => !l.StartsWith("Date=") && !(model == "TMB" && l.StartsWith("30"))).ToArray();
                 var changed = lines(first).Zip(lines(second), (a, b) => a == b ? null : a + " became " + b).FirstOrDefault(d => d != null);
                 Assert.True(lines(first).SequenceEqual(lines(second)), model + ": " + changed);
             }
