@@ -745,11 +745,11 @@ namespace Garteno.DataSchema
     }
 
     /// <summary>
-    /// Values the tiers give this setting; numbered in the order the tiers name them.
+    /// Values the tiers give this setting: enabled is the data's DSDBM_ENABLED.
     /// </summary>
     public enum mptBackgroundHunt_t
     {
-        DSDBM_MPT_BH_ENABLED = 0,
+        DSDBM_MPT_BH_ENABLED = 1,
     }
 
     /// <summary>

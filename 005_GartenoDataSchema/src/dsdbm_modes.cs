@@ -1259,9 +1259,10 @@ namespace Garteno.DataSchema
 		iohp_portableTalkgroupDecodeConventionalEntriesMutationData = 2819,
 		iohp_portableprogRadioDisplayPattern_t = 2820,
 		items_channels = 2821,
-		itmDsdbmDmrGroupTrunkingParamsV1 = 2822,
-		itmDsdbmDmrLayer3Parameters = 2823,
-		itmDsdbmWorkgroupParams = 2824,
+		// The items holding the TX interrupt triggers CallOptions reads: group addresses, DMR call options, workgroups.
+		itmDsdbmDmrGroupTrunkingParamsV1 = DSDBM_MPT_D_RU_GROUP_ADDRESSES,
+		itmDsdbmDmrLayer3Parameters = DSDBM_DMR_CALL_OPTIONS,
+		itmDsdbmWorkgroupParams = DSDBM_WORKGROUPS,
 		statusList = 2825,
 		talkgroupList = 2826,
 		virtualTalkgroupId = 2827,
