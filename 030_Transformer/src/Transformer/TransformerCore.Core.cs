@@ -728,7 +728,13 @@ namespace Transformer
                     }
                 }
             }
-            tier.ProviderOwner.ModifyComboItemsByUiid(provider, uiid, recordNumber, comboItems);
+            IDbField recordField;
+            // The tier's changes to the choices read the record: a record the field does not have
+            // (a list with no entries yet) keeps the choices as they are.
+            if (!provider.TryGetField(uiid, out recordField) || (recordNumber >= 1 && recordNumber <= recordField.RecordCount))
+            {
+                tier.ProviderOwner.ModifyComboItemsByUiid(provider, uiid, recordNumber, comboItems);
+            }
             return comboItems;
         }
 
@@ -1939,13 +1945,19 @@ namespace Transformer
         }
 
         /// <summary>
-        /// Whether the field can be edited: the tier decides, unless the check is suppressed.
+        /// Whether the field can be edited: the tier decides, unless the check is suppressed. A
+        /// record the field does not have (a list with no entries yet) has nothing to edit.
         /// </summary>
         public bool GetEnabledDisabledByUIID(string uiid, int recordNumber)
         {
             if (isDisabledCheckSuppressed)
             {
                 return true;
+            }
+            IDbField field;
+            if (tierInfo.CurrentVersion.Provider.TryGetField(uiid, out field) && (recordNumber < 1 || recordNumber > field.RecordCount))
+            {
+                return false;
             }
             return GetTier().Validator.GetEnabledStatebyUIID(uiid, recordNumber);
         }
