@@ -77,7 +77,8 @@ namespace DataProvider
             }
         }
 
-        public RadioState RadioState { get; internal set; }
+        // No radio is detected until the state is changed.
+        public RadioState RadioState { get; internal set; } = RadioState.Unknown;
 
         internal RadioComms(IMessenger messenger)
           : this(_ => string.Empty, messenger)
