@@ -149,69 +149,77 @@ namespace Tests
             return Environment.GetEnvironmentVariable("UI_TRACE") != null ? Environment.NewLine + e.StackTrace : string.Empty;
         }
 
-        /// <summary>
-        /// Pages of other models, bound under that model (the first tier of the family whose
-        /// tree would show them): DMR pages under TM9300, P25 pages under TM9400, calibration
-        /// pages under TMA_STD or TMB, the radio assembly page under its own model. Every other page is bound under TM8200.
-        /// </summary>
-        private static readonly Dictionary<TierType, string[]> PagesOfOtherModels = new Dictionary<TierType, string[]>
+        private ToolStrip Tiers
         {
-            { TierType.TM9300, new[] { "usrctlChannelsDmr", "usrctlDMRDataParams", "usrctlDmrEncryptionTier2", "usrctlDMRRadioUnitID",
-                "usrctl16WaySelector", "usrctlDMRAcquisitionData", "usrctlDMRAlerts", "usrctlDMRConvDataParams",
-                "usrctlDMRConventionalLoneWorker", "usrctlDMRConventionalLoneWorkerPortable", "usrctlDmrEncryptionKeys", "usrctlDMRFleetIdentity",
-                "usrctlDMRHuntingParams", "usrctlDMRKeypadLock", "usrctlDmrMdc1200", "usrctlDMRNetworkIdentity", "usrctlDMRNetworkParameters",
-                "usrctlDmrTier2", "usrctlDMRTrunkedLoneWorker", "usrctlDMRTrunkedLoneWorkerPortable", "usrctlDMRWorkgroupMatrix",
-                "usrctlNetworksMultiDMR", "usrctlTDMAChannels", "usrctlTalkGroups", "usrctlTalkGroupsMulti", "usrctlProgIOPortable", "usrctlZones", "usrctlStartupDmrMobile", "usrctlStartupDmrPortable",
-                "usrctlDMRType99", "usrctlEmergencyDMR", "usrctlType99", "usrctlDMRUIPreferences", "usrctlTrunkedChannelProfiles",
-                "usrctlScanGroupsDmr", "usrctlSpecificationsDmr",
-                "usrctlKeySettingsConventionalDmr", "usrctlKeySettingsDMRPortable", "usrctlKeySettingsTrunkedDmr" } },
-            { TierType.TM9400, new[] { "usrctlAPCOP25Common", "usrctlAPCOP25Trunked", "usrctlAPCOP25Trunked9400",
-                "usrctlAPCOTerminalRepeater", "usrctlAdvancedAPCO", "usrctlCchListsAPCO", "usrctlChannelIDListsAPCO", "usrctlMessageListsAPCO",
-                "usrctlSiteListsAPCO", "usrctlStartupApcoPortable", "usrctlStatusListsAPCO", "usrctlTalkGroupsAPCO",
-                "usrctlStartupApco9400Mobile", "usrctlStartupApco9400Portable", "usrctlStartupApcoMobile",
-                "usrctlProgIOApcoMobile", "usrctlScanGroupsApco", "usrctlScanGroupsApco9400", "usrctlSpecificationsAPCO9400",
-                "usrctlAPCOAnalog", "usrctlAPCOAnalog9400", "usrctlAPCOKMFProfiles", "usrctlChannelsApco", "usrctlEmergencyAPCO", "usrctlNetworksApco", "usrctlNetworksApco9400", "usrctlP25Paging", "usrctlPttApco", "usrctlPttApcoPortable", "usrctlUIPreferencesP25", "usrctlUIPreferencesP25Phase2", "usrctlPttApcoPortable9400", "usrctlChannelsApco9400",
-                "usrctlKeySettingsAPCO", "usrctlKeySettingsAPCOMobile" } },
-            { TierType.TMA_STD, new[] { "usrctlCalAD6521", "usrctlCalData", "usrctlCalDataDigital", "usrctlCalDataDigitalPortable",
-                "usrctlCalDataPortable", "usrctlCalMute", "usrctlCalTCXO", "usrctlCalTxDriverBiasLimit", "usrctlCalVCOModDeviation",
-                "usrctlCalFinalGateBias1", "usrctlCalFinalGateBias2", "usrctlCalHPMClampPower", "usrctlCalPorFinalGateBias", "usrctlCalTxPowerControl",
-                "usrctlCalReceiver", "usrctlDigitalCalReceiver", "usrctlCalSpecifications" } },
-            { TierType.TMB, new[] { "usrctlDigitalCalEVVETIA" } },
-            { TierType.TMB_Assembly, new[] { "usrctlRadioAssembly" } },
-        };
+            get { return (ToolStrip)typeof(MainForm).GetField("tbrTiers", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_mainForm); }
+        }
 
-        /// <summary>
-        /// The DMR trunked pages that show the settings of the network chosen: the defaults hold
-        /// no network, so they are bound once one is added on the networks page.
-        /// </summary>
-        private static readonly string[] DmrNetworkPages = { "usrctlDmrEncryption", "usrctlDmrFleetParameters", "usrctlTrunkedSelectors" };
+        private TabControl Categories
+        {
+            get { return (TabControl)typeof(MainForm).GetField("tabTreeFilter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_mainForm); }
+        }
 
-        private List<string> BindPages(TierType model, IEnumerable<string> names)
+        private void ChooseModel(TierType model)
         {
             if (_transformer.TierType != model)
             {
-                var tiers = (ToolStrip)typeof(MainForm).GetField("tbrTiers", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_mainForm);
-                Call("tbrTiers_ItemClicked", tiers, new ToolStripItemClickedEventArgs(tiers.Items.OfType<ToolStripButton>().First(b => (TierType)b.Tag == model)));
+                Call("tbrTiers_ItemClicked", Tiers, new ToolStripItemClickedEventArgs(Tiers.Items.OfType<ToolStripButton>().First(b => (TierType)b.Tag == model)));
             }
+            Assert.Equal(model, _transformer.TierType);
+        }
+
+        private static IEnumerable<TreeNode> Flatten(TreeNodeCollection nodes)
+        {
+            return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Flatten(n.Nodes)));
+        }
+
+        /// <summary>
+        /// The model's page tree, tab by tab as each tab is shown (the whole tree when the model
+        /// has no categories): each node's page and text.
+        /// </summary>
+        private IEnumerable<KeyValuePair<string, string>> TreePages(TierType model)
+        {
+            ChooseModel(model);
+            var tabs = Categories.TabPages.Cast<TabPage>().ToList();
+            foreach (var tab in tabs.Count == 0 ? new TabPage[] { null } : tabs.ToArray())
+            {
+                if (tab != null)
+                {
+                    Categories.SelectedTab = tab;
+                    Application.DoEvents();
+                }
+                foreach (var node in Flatten(Tree.Nodes).ToList())
+                {
+                    yield return new KeyValuePair<string, string>(node.Details().FormName, node.Text);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Opens each page in the main window as a selected tree node does (the node's page under
+        /// the node's text) and closes it again: the failures.
+        /// </summary>
+        private List<string> OpenPages(IEnumerable<KeyValuePair<string, string>> pages)
+        {
             var failures = new List<string>();
             string current = null;
             // A fault in a window message of the page (its Load, its handle) reaches the thread
             // exception handler rather than the caller; Program.Main's handler would close.
             ThreadExceptionEventHandler onThreadException = (sender, e) => failures.Add(current + " (message): " + e.Exception.GetType().Name + ": " + e.Exception.Message + Trace(e.Exception));
             Application.ThreadException += onThreadException;
-            foreach (var name in names)
+            foreach (var page in pages)
             {
-                current = name;
+                current = page.Key;
                 try
                 {
-                    Assert.True(_mainForm.OpenForm(name, name, false), name + " did not open");
+                    Assert.True(_mainForm.OpenForm(page.Key, page.Value, false), page.Key + " did not open");
                     Application.DoEvents();
                     _mainForm.CloseForm(FormUnloadAction.Unload, false);
                 }
                 catch (Exception e)
                 {
                     var inner = e is TargetInvocationException ? e.InnerException : e;
-                    failures.Add(name + ": " + inner.GetType().Name + ": " + inner.Message + Trace(inner));
+                    failures.Add(page.Key + ": " + inner.GetType().Name + ": " + inner.Message + Trace(inner));
                 }
             }
             Application.ThreadException -= onThreadException;
@@ -224,46 +232,40 @@ namespace Tests
         }
 
         /// <summary>
-        /// Issue 13: every page FormFactory knows is created and bound (its fields initialised
-        /// from the model) in the main window without an exception: here those of TM8200.
+        /// Issues 13 and 26: for one model of each tier, the page tree holds pages, and every page
+        /// of it is created and bound (its fields initialised from the model) in the main window
+        /// without an exception. The DMR and P25 phase 2 models are portables: a portable adds its
+        /// own functions (the accessory volume's startup modes shown as High and Low) and
+        /// battery-level announcements to the startup and preferences pages.
         /// </summary>
-        [Fact]
-        public void EveryTm8200PageIsCreatedAndBound()
+        [Theory]
+        [InlineData(TierType.TM8200)]
+        [InlineData(TierType.TM9000)]
+        [InlineData(TierType.TP9300)]
+        [InlineData(TierType.TP9400)]
+        [InlineData(TierType.TM9480)]
+        [InlineData(TierType.TP9900)]
+        [InlineData(TierType.TMA_STD)]
+        [InlineData(TierType.TMB)]
+        [InlineData(TierType.TMB_Assembly)]
+        public void EveryPageOfTheTreeOpens(TierType model)
         {
-            var pages = ((Dictionary<string, Func<UserControl>>)typeof(FormFactory)
-                .GetField("_formsDictionary", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Keys;
-            var others = PagesOfOtherModels.Values.SelectMany(p => p).Concat(DmrNetworkPages).ToList();
-            Assert.Empty(others.Except(pages));
+            var failures = OpenPages(TreePages(model));
 
-            AssertNoFailures(BindPages(TierType.TM8200, pages.Except(others)));
-        }
-
-        [Fact]
-        public void EveryTm9300PageIsCreatedAndBound()
-        {
-            AssertNoFailures(BindPages(TierType.TM9300, PagesOfOtherModels[TierType.TM9300]));
-        }
-
-        /// <summary>
-        /// A portable model adds its own functions (the accessory volume's startup modes shown as
-        /// High and Low) and battery-level announcements to the startup and preferences pages.
-        /// </summary>
-        [Fact]
-        public void PortableStartupAndPreferencePagesBind()
-        {
-            AssertNoFailures(BindPages(TierType.TP9300, new[] { "usrctlStartupDmrPortable", "usrctlDMRUIPreferences" })
-                .Concat(BindPages(TierType.TP9400, new[] { "usrctlStartupApco9400Portable", "usrctlUIPreferencesP25Phase2" })).ToList());
+            Assert.NotEmpty(Tree.Nodes);
+            AssertNoFailures(failures);
         }
 
         /// <summary>
         /// Add on the networks page makes a DMR trunked network with its records in every item of
-        /// a network (the tier's post-add), and the network's pages bind to it.
+        /// a network (the tier's post-add), and the network's pages, the networks page's children
+        /// in the tree, bind to it.
         /// </summary>
         [Fact]
         public void NetworkAddedOnItsPageBindsTheDmrNetworkPages()
         {
-            AssertNoFailures(BindPages(TierType.TM9300, new[] { "usrctlMPTNetworks" }));
-            Assert.True(_mainForm.OpenForm("usrctlMPTNetworks", "usrctlMPTNetworks", false));
+            ChooseModel(TierType.TM9300);
+            Assert.True(_mainForm.OpenForm("usrctlTrunkedNetworks", "usrctlTrunkedNetworks", false));
             Application.DoEvents();
             var page = (UserControl)typeof(MainForm).GetField("_userControl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_mainForm);
             var navigator = (fldPageNavigator)page.Controls.Find("fldPageNavigator1", true).Single();
@@ -272,20 +274,12 @@ namespace Tests
             _mainForm.CloseForm(FormUnloadAction.Unload, false);
 
             Assert.Equal(1, _transformer.GetRecordCountByUIID("DSDBM_MPT_NETWORK_IDTRACKER"));
-            AssertNoFailures(BindPages(TierType.TM9300, DmrNetworkPages));
-        }
-
-        [Fact]
-        public void EveryTm9400PageIsCreatedAndBound()
-        {
-            AssertNoFailures(BindPages(TierType.TM9400, PagesOfOtherModels[TierType.TM9400]));
-        }
-
-        [Fact]
-        public void EveryCalibrationPageIsCreatedAndBound()
-        {
-            AssertNoFailures(BindPages(TierType.TMA_STD, PagesOfOtherModels[TierType.TMA_STD]).Concat(BindPages(TierType.TMB, PagesOfOtherModels[TierType.TMB]))
-                .Concat(BindPages(TierType.TMB_Assembly, PagesOfOtherModels[TierType.TMB_Assembly])).ToList());
+            Categories.SelectedTab = Categories.TabPages["trunked"];
+            Application.DoEvents();
+            var children = Flatten(Tree.Nodes).Single(n => n.Details().FormName == "usrctlTrunkedNetworks").Nodes.Cast<TreeNode>()
+                .Select(n => new KeyValuePair<string, string>(n.Details().FormName, n.Text)).ToList();
+            Assert.NotEmpty(children);
+            AssertNoFailures(OpenPages(children));
         }
     }
 }
