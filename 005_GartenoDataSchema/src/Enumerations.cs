@@ -990,7 +990,8 @@ namespace Garteno.DataSchema {
 		// The main partition's data item (item 9), which holds DataTHSDModemEnabled.
 		DSDBM_DATA = 9,
 		DSDBM_DIO_OUTPUT_DIGITAL_LINES = 1256,
-		DSDBM_DMR_CONV_DISPLAY = 1257,
+		// The MPT idle display behaviour item (100), which holds the last dialled and incoming call display fields.
+		DSDBM_DMR_CONV_DISPLAY = DSDBM_MPT_IDLE_DISPLAY_BEHAVIOUR,
 		DSDBM_FIXED_REC_CONV = 1258,
 		DSDBM_FUNCTION_KEYS_UI_ACTION_DESKSET = 1259,
 		DSDBM_FUNCTION_KEYS_UI_ACTION_DISPLAY_MOBILE = 1260,

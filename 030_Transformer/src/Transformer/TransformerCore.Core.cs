@@ -752,7 +752,13 @@ namespace Transformer
                     }
                 }
             }
-            tier.ProviderOwner.ModifyComboItemsByUiid(provider, uiid, recordNumber, comboItems);
+            IDbField recordField;
+            // The tier's changes to the choices read the record: a record the field does not have
+            // (a list with no entries yet) keeps the choices as they are.
+            if (!provider.TryGetField(uiid, out recordField) || (recordNumber >= 1 && recordNumber <= recordField.RecordCount))
+            {
+                tier.ProviderOwner.ModifyComboItemsByUiid(provider, uiid, recordNumber, comboItems);
+            }
             return comboItems;
         }
 
