@@ -613,7 +613,17 @@ namespace UI
                     this.InvokeIfRequired(() =>
                         {
                             RaiseManualValidateEvent(this, cancelArgs);
-                            e.Cancel = cancelArgs.Cancel;
+                            // Only a move that leaves the page is refused (Mono has cleared the
+                            // page's active control by then). Mono cannot refuse a move to another
+                            // field of the page: it repeats the move at once, validating (and
+                            // telling) again, and leaves that field's active control on this text
+                            // box, which throws when that field is focused later.
+                            Control page = Parent;
+                            while (page != null && !(page is IUserForm)) page = page.Parent;
+                            e.Cancel = cancelArgs.Cancel && (page == null || ((ContainerControl)page).ActiveControl == null);
+                            // A refused value the focus leaves all the same shows the stored one
+                            // again, as a refused browse puts back the text before it.
+                            if (cancelArgs.Cancel && !e.Cancel) Text = GetCurrentProviderValue(DisplayAsHex, ID, RecordNumber);
                             // Focus returns to the field when validation is cancelled, so the user
                             // stays on the bad value.
                             if (e.Cancel) Focus();

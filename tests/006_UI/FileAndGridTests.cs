@@ -428,5 +428,31 @@ namespace Tests
             Assert.Equal(1, _transformer.GetRecordCountByUIID("DSDBM_MDC1200_NETWORK_SIG_SYSTEM_ID"));
             Assert.Equal(1, navigator.NumberRecords);
         }
+
+        /// <summary>
+        /// Issue 27: a refused number left with Tab for the next field (a combo) is told once,
+        /// and that field takes the focus afterwards (it kept the text box as its active control,
+        /// and focusing it closed the program).
+        /// </summary>
+        [Fact]
+        public void RefusedValueLeftWithTabIsToldOnceAndTheNextFieldTakesTheFocus()
+        {
+            const string Timer = "DSDBM_SPECS_AUTO_POWER_DOWN_TIMER";
+            Assert.True(_mainForm.OpenForm("usrctlStartupMobile", "usrctlStartupMobile", false));
+            Application.DoEvents();
+            var page = Field<UserControl>("_userControl");
+            var field = Descendants(page).OfType<fldTextField>().Single(f => f.ID == Timer);
+            var next = Descendants(page).OfType<fldComboField>().Single(f => f.ID == "DSDBM_SPECS_STARTUP_MODE");
+            field.TextBox.Select();
+            field.TextBox.Text = "7x";
+
+            page.SelectNextControl(field, true, true, true, false);
+            next.Focus();
+            Application.DoEvents();
+
+            AssertNoFaults();
+            var refused = string.Format(XpaResources.The_Tk0_MustBeAValueWithinTheRange_Tk1_To_Tk2_, _transformer.GetFieldLabel(Timer), int.MinValue, int.MaxValue);
+            Assert.Single(_messages, refused);
+        }
     }
 }
