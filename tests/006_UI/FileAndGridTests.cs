@@ -454,5 +454,31 @@ namespace Tests
             var refused = string.Format(XpaResources.The_Tk0_MustBeAValueWithinTheRange_Tk1_To_Tk2_, _transformer.GetFieldLabel(Timer), int.MinValue, int.MaxValue);
             Assert.Single(_messages, refused);
         }
+
+        /// <summary>
+        /// Issue 27: a number field takes the characters of a number only; a letter typed into
+        /// it is dropped.
+        /// </summary>
+        [Fact]
+        public void ANumberFieldDropsALetterTyped()
+        {
+            Assert.True(_mainForm.OpenForm("usrctlStartupMobile", "usrctlStartupMobile", false));
+            Application.DoEvents();
+            var field = Descendants(Field<UserControl>("_userControl")).OfType<fldTextField>().Single(f => f.ID == "DSDBM_SPECS_AUTO_POWER_DOWN_TIMER");
+            field.TextBox.Select();
+
+            Assert.Equal('7', Typed(field.TextBox, '7'));
+            Assert.Equal('\0', Typed(field.TextBox, 'x'));
+        }
+
+        /// <summary>
+        /// The key the text box takes when key is typed into it (a dropped key comes back as '\0').
+        /// </summary>
+        private static char Typed(TextBox box, char key)
+        {
+            var e = new KeyPressEventArgs(key);
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { e });
+            return e.KeyChar;
+        }
     }
 }
