@@ -1526,6 +1526,9 @@ namespace Transformer
             {
                 return null;
             }
+            // The radio leaves CCTM mode as the calibration pages leave it: the radio comms stay in
+            // their calibration state otherwise and report each later programming step as an error.
+            ChangeRadioState(RadioState.Normal);
             if (resetAfterRead)
             {
                 interrogator.ResetRadio(true);
