@@ -826,7 +826,7 @@ namespace DataProvider
 
         public VLong get_ValueNumListUnsafe(int recordNumber)
         {
-            return ToNumList(GetRaw(recordNumber));
+            return GetRaw(recordNumber) as VLong ?? ToNumList(GetRaw(recordNumber));
         }
 
         public void set_ValueNumListUnsafe(int recordNumber, VLong value)

@@ -158,6 +158,32 @@ namespace Tests
             return tier.CalParameters.IsConnectedRadioSupported(tier);
         }
 
+        /// <summary>
+        /// A TMB save writes its ramp profiles to item 80 and their record numbers into the ramp
+        /// profile association of item 79, in the list it reads from there: an association the
+        /// configuration held (as one read from a radio does) is saved pointing at the records
+        /// the save wrote.
+        /// </summary>
+        [Fact]
+        public void ATmbSaveKeepsTheRampProfileAssociationItWrites()
+        {
+            var file = Path.Combine(_folder, "ramp.cfg");
+            using (var facade = Start("TMB"))
+            {
+                var association = facade.TransformerInterface.TierRepository.GetTierInfo(TierType.TMB).CurrentVersion.Provider.Items[79];
+                association.AddRecord();
+                association["DSDBM_RAMP_PROFILE_RCD"].set_ValueNumList(1, new Types.Vector.VLong(new[] { 0, 1, 2, 3, 4, 5 }));
+                facade.SaveFile(file);
+            }
+            using (var facade = Start("TMB"))
+            {
+                facade.LoadFile(file, string.Empty);
+                // The shipped parameters give every power level ramp profile 0: one ramp record.
+                Assert.Equal(1, facade.GetRecordCount("DSDBM_RAMP_DATA"));
+                Assert.Equal(new[] { 0, 0, 0, 0, 0, 0 }, (Types.Vector.VLong)facade.TransformerInterface.GetValueByUIID("DSDBM_RAMP_PROFILE_RCD", 1));
+            }
+        }
+
         [Fact]
         public void TmaParametersSupportTmab33AndNoOtherModel()
         {
