@@ -199,14 +199,16 @@ namespace Tiers.T8200
         }
 
         /// <summary>
-        /// A new signalling system gets one preset record per sequence type.
+        /// A new signalling system takes the first free id and gets one preset record per sequence
+        /// type.
         /// </summary>
         public bool OnPostAddProcessing(ITier tier)
         {
             IProvider provider = tier.CurrentProvider;
             IDbItem sigSystems = provider.Items[SigSystemItem];
             IDbItem presets = provider.Items[PresetItem];
-            int sigSystemId = sigSystems.Fields[SigSystemIdField].get_ValueLong(sigSystems.RecordCount);
+            int sigSystemId = sigSystems.Fields[SigSystemIdField].GetNextAvailableId();
+            sigSystems.Fields[SigSystemIdField].set_ValueLong(sigSystems.RecordCount, sigSystemId);
 
             for (int i = 0; i < SequenceTypes.Length; i++)
             {
