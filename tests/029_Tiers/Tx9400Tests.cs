@@ -91,6 +91,37 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// -AR a zone, make it current (DSDBM_CURRENT_ZONE_NR 2) and delete the zone before it:
+        /// the current zone stays the zone it was, now the first, with its channel; -S and -L
+        /// keep it.
+        /// </summary>
+        [Fact]
+        public void DeletingTheZoneBeforeTheCurrentOneKeepsTheCurrentZone()
+        {
+            var file = Path.Combine(Folder, "deleted.cfg");
+            string channelId;
+            using (var facade = Start())
+            {
+                facade.AddGridRecord("DSDBM_ZONE_LABEL", "Zones", 0);
+                Assert.True(facade.SetValue("DSDBM_CURRENT_ZONE_NR", 1, "2"));
+                channelId = facade.GetValue("5.ChannelIDTracker", 2);
+
+                facade.DeleteGridRecord("DSDBM_ZONE_LABEL", "Zones", 1);
+
+                Assert.Equal("1", facade.GetValue("DSDBM_CURRENT_ZONE_NR", 1));
+                facade.SaveFile(file);
+            }
+
+            using (var facade = Start())
+            {
+                facade.LoadFile(file, string.Empty);
+                Assert.Equal(1, facade.GetRecordCount("DSDBM_ZONE_LABEL"));
+                Assert.Equal("1", facade.GetValue("DSDBM_CURRENT_ZONE_NR", 1));
+                Assert.Equal(channelId, facade.GetValue("5.ChannelIDTracker", 1));
+            }
+        }
+
         [Fact]
         public void GlobalKeyDataOfTheWrongLengthIsRejected()
         {

@@ -232,7 +232,10 @@ namespace Tiers.T8200
         }
 
         /// <summary>
-        /// Deleting a zone deletes its channels and their CIB records.
+        /// Deleting a zone deletes its channels and their CIB records. The zones after it move up
+        /// a record and, once the delete renumbers them (ZoneIdInvariant), take the id one lower:
+        /// the current zone and the shown zone follow, and a deleted current zone gives way to
+        /// the zone before it (the first zone to the one after it).
         /// </summary>
         public bool DeleteZoneChannels(ITier primaryTier, ITier delegateTier, int recordNumber, int zone)
         {
@@ -241,10 +244,19 @@ namespace Tiers.T8200
             // A zone added since the shown channels were stored has its channel here only.
             provider.Items[ZoneChannelItem].EmptyItemByFilterLong("ZoneID", zone, false);
             provider.Items[CibItem].EmptyItemByFilterLong("DSDBM_CIB_ZONE_ID", zone, false);
+            int currentZoneRecord = CurrentZoneRecord(provider);
+            if (recordNumber <= currentZoneRecord && currentZoneRecord > 1)
+            {
+                provider.Field("DSDBM_CURRENT_ZONE_NR").set_ValueLong(1, currentZoneRecord - 1);
+            }
             if (zone == _shownZoneId)
             {
-                provider.Items[ZoneChannelItem].EmptyItem(true);
-                _shownZoneId = -1;
+                // The zone taking its place is shown: the one before it, else the one after it.
+                ShowZone(provider, recordNumber > 1 ? recordNumber - 1 : recordNumber + 1);
+            }
+            if (zone < _shownZoneId)
+            {
+                _shownZoneId--;
             }
             return true;
         }
