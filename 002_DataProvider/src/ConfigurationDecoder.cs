@@ -96,7 +96,7 @@ namespace DataProvider
                 var programmingTier = RadioIdentification.GetProgTier(softwareIdentifier, hardwareIdentifier, calibrationTier, radioInfo.IdealSchemaName);
 
                 // Control heads may have an unknown tier and still be accepted.
-                if ((calibrationTier == TierType.None || programmingTier == TierType.None) && !radioInfo.IsControlHead)
+                if ((calibrationTier == TierType.Unknown || programmingTier == TierType.Unknown) && !radioInfo.IsControlHead)
                 {
                     // Evilness: In the cal interrogate function it checks to make sure the results is not equal to a value from an
                     // Enum called 'Tiers' this is a value from '1' to '99', if the tier wasn't found then it won't like it However

@@ -77,7 +77,7 @@ namespace DataProvider
 
             // Ids without the D or T prefix, or with an unlisted family letter, fall through to
             // None.
-            return TierType.None; // otherwise
+            return TierType.Unknown; // otherwise
         }
 
         /// <summary>
@@ -197,7 +197,7 @@ namespace DataProvider
                 // firmware code.
                 return DecodeTciBuild(fwCode, hardwareId);
             }
-            return TierType.None;
+            return TierType.Unknown;
         }
 
         public static TierType DecodeTciBuild(string fwCode, string hardwareId)
@@ -221,7 +221,7 @@ namespace DataProvider
             if (Regex.IsMatch(fwCode, @"QMB.*") || Regex.IsMatch(fwCode, @"QPD.*"))
                 throw new NotSupportedException("we can't tell the difference between 9300 and 9400 on TCI builds");
 
-            return TierType.None; // we can't do better than this, return none
+            return TierType.Unknown; // we can't do better than this, return none
         }
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace UI
                     break;
                 // None yields an empty string while an unlisted category yields null, so callers
                 // can tell "no product" apart from "no help file known".
-                case Types.TierType.None:
+                case Types.TierType.Unknown:
                     return string.Empty;
                 default:
                     return null;

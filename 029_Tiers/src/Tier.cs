@@ -126,7 +126,7 @@ namespace Tiers
 
             UserInterface = new TierUI(tierRepository.SourceDatPath);
 
-            if (SecondaryDelegateTierType != TierType.Null)
+            if (SecondaryDelegateTierType != TierType.Unknown)
             {
                 SecondaryDelegateTier = messenger.CreateTier(SecondaryDelegateTierType);
 
@@ -137,7 +137,7 @@ namespace Tiers
                 }
             }
 
-            if (DelegateTierType != TierType.Null)
+            if (DelegateTierType != TierType.Unknown)
             {
                 DelegateTier = messenger.CreateTier(DelegateTierType);
 

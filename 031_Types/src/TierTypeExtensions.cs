@@ -17,9 +17,7 @@ namespace Types
         public static string ToTierName(this TierType tierType)
         {
             // Underscores become spaces, so TMA_HP becomes "TMA HP". ToTierType reverses this.
-            // Several names share one value, so the name is the first one declared for it.
-            string name;
-            return (_tierNames.TryGetValue(tierType, out name) ? name : tierType.ToString()).Replace('_', ' ');
+            return tierType.ToString().Replace('_', ' ');
         }
 
         /// <summary>
@@ -196,17 +194,8 @@ namespace Types
         }
 
         /// <summary>
-        /// Read once into a static array when the type is first used. Names that share a value
-        /// appear once.
+        /// Read once into a static array when the type is first used.
         /// </summary>
-        private static readonly TierType [] _allTierTypes = Enum<TierType>.GetValues().Distinct().ToArray();
-
-        /// <summary>
-        /// The first name declared for each value; fields come back in declaration order.
-        /// </summary>
-        private static readonly Dictionary<TierType, string> _tierNames = typeof(TierType)
-            .GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)
-            .GroupBy(f => (TierType)f.GetValue(null))
-            .ToDictionary(g => g.Key, g => g.First().Name);
+        private static readonly TierType [] _allTierTypes = Enum<TierType>.GetValues();
     }
 }

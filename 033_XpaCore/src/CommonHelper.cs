@@ -44,7 +44,7 @@ namespace XpaCore {
             case ".m91p": return TierType.SDS;
             case ".m82p": return TierType.DES;
             case ".p97p": return TierType.Scaffold;
-            default: return TierType.None;
+            default: return TierType.Unknown;
             }
         }
     }

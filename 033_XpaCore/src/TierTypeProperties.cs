@@ -17,9 +17,9 @@ namespace XpaCore
 		/// </summary>
 		private static readonly TierType[] _transfersFromTX9000 =
 		{
-			TierType.TX9040, TierType.TX9045, TierType.TX9100,
+			TierType.TX9040, TierType.TX9045, TierType.Tx9100,
 			TierType.TX9200, TierType.TX9210, TierType.TX9300,
-			TierType.TX9310, TierType.TX9340, TierType.TX9400,
+			TierType.TX9310, TierType.TX9340, TierType.TxP25Phase2,
 			TierType.TX9410, TierType.TX9440, TierType.TX9450,
 			TierType.TX9500, TierType.TX9510, TierType.TX9540,
 			TierType.TX9545, TierType.TX9546, TierType.TX9550,
@@ -28,7 +28,7 @@ namespace XpaCore
 		};
 
 		/// <summary>
-		/// Extra secondary tiers that TierType.TX9400 can be transferred to
+		/// Extra secondary tiers that TierType.TxP25Phase2 can be transferred to
 		/// </summary>
 		private static readonly TierType[] _extraTransfersFromTX9400 =
 		{
@@ -834,7 +834,7 @@ namespace XpaCore
 			Tmc = false,
 			CalIntrinsicSafety = false,
 			Multiband = false,
-			AssociatedRadioAssemblyTierType = TierType.TMB_MotorolaCPS,
+			AssociatedRadioAssemblyTierType = TierType.TMB_Assembly,
 			BluetoothDeviceName = "TM9445_Data"
 		};
 
@@ -856,7 +856,7 @@ namespace XpaCore
 			Tmc = false,
 			CalIntrinsicSafety = false,
 			Multiband = false,
-			AssociatedRadioAssemblyTierType = TierType.TPD_MotorolaCPS,
+			AssociatedRadioAssemblyTierType = TierType.TPD_Assembly,
 			BluetoothDeviceName = "TC8135_Data"
 		};
 
@@ -878,7 +878,7 @@ namespace XpaCore
 			Tmc = false,
 			CalIntrinsicSafety = false,
 			Multiband = false,
-			AssociatedRadioAssemblyTierType = TierType.TPG_MotorolaCPS,
+			AssociatedRadioAssemblyTierType = TierType.TPG_Assembly,
 			BluetoothDeviceName = "TC8055_Data"
 		};
 
@@ -900,7 +900,7 @@ namespace XpaCore
 			Tmc = false,
 			CalIntrinsicSafety = false,
 			Multiband = false,
-			AssociatedRadioAssemblyTierType = TierType.TPH_MotorolaCPS,
+			AssociatedRadioAssemblyTierType = TierType.TPH_Assembly,
 			BluetoothDeviceName = "TC8019_Data"
 		};
 
@@ -922,13 +922,13 @@ namespace XpaCore
 			Tmc = false,
 			CalIntrinsicSafety = false,
 			Multiband = false,
-			AssociatedRadioAssemblyTierType = TierType.TMC_MotorolaCPS,
+			AssociatedRadioAssemblyTierType = TierType.TMC_Assembly,
 			BluetoothDeviceName = "TC8055_Data"
 		};
 
 		/// <summary>
-		/// Every property query goes through here, so tiers that map to null properties (Undefined,
-		/// Old*, TBD_*) make the getter throw NullReferenceException rather than return false.
+		/// Every property query goes through here, so tiers that map to null properties (Unknown,
+		/// Old*, the families) make the getter throw NullReferenceException rather than return false.
 		/// </summary>
 		private static T GetProperty<T>(TierType tierType, Func<TierProperties, T> getter)
 		{
@@ -944,31 +944,31 @@ namespace XpaCore
 		{
 			switch (tierType)
 			{
-				case TierType.Undefined:
+				case TierType.Unknown:
 				case TierType.OldTMB:
 				case TierType.OldTPD:
 				case TierType.OldTPG:
-				case TierType.TBD_0x0010:
-				case TierType.TBD_0x0020:
-				case TierType.TBD_0x0040:
-				case TierType.TBD_0x0080:
-				case TierType.TBD_0x0100:
-				case TierType.TBD_0x0800:
-				case TierType.TBD_0x1000:
-				case TierType.TBD_0x8000:
-				case TierType.TBD_0x20000:
-				case TierType.TBD_0x20001:
-				case TierType.TBD_0x20002:
-				case TierType.TBD_0x20003:
-				case TierType.TBD_0x20004:
+				case TierType.TxP25Phase1:
+				case TierType.TxDmr:
+				case TierType.TxP25Phase2:
+				case TierType.Tx9480:
+				case TierType.TxMulti:
+				case TierType.TmaPrinefen:
+				case TierType.TmbTpdTpg:
+				case TierType.AllRadioAssembly:
+				case TierType.Unsupported:
+				case TierType.Unsupported_TMA:
+				case TierType.Unsupported_TMA_TB:
+				case TierType.Unsupported_TMA_HP:
+				case TierType.Unsupported_TMA_HP_TB:
 					return null;
 				case TierType.TM8200:
 					return _tm8200Props;
 				case TierType.TM9100:
-				case TierType.TM9000: // 031's T9100mobl
+				case TierType.TM9000: // served by the Tx9100 tier
 					return _tm9100Props;
 				case TierType.TP9100:
-				case TierType.TP9000: // 031's T9100sbdc
+				case TierType.TP9000: // served by the Tx9100 tier
 					return _tp9100Props;
 				case TierType.TM9400:
 					return _tm9400Props;
@@ -998,49 +998,49 @@ namespace XpaCore
 					return _tp9900Props;
 				case TierType.TM9900:
 					return _tm9900Props;
-				case TierType.TMA_Standard:
+				case TierType.TMA_STD:
 					return _tmaStdProps;
-				case TierType.TMA_BigDuck:
+				case TierType.TMA_TB:
 					return _tmaTbProps;
-				case TierType.TMA_FiveWatt:
+				case TierType.TMA_HP:
 					return _tmaHpProps;
-				case TierType.TMA_FiveWattBigDuck:
+				case TierType.TMA_HP_TB:
 					return _tmaHpTbProps;
-				case TierType.PRINEFEN_AlphaVersionA:
+				case TierType.PRINEFEN:
 					return _prinefenProps;
-				case TierType.TMB_Standard:
+				case TierType.TMB:
 					return _tmbProps;
-				case TierType.TMB_BigDuck:
+				case TierType.TMB_TB:
 					return _tmbTbProps;
-				case TierType.TMB_FiveWatt:
+				case TierType.TMB_HP:
 					return _tmbHpProps;
-				case TierType.TMB_FiveWattBigDuck:
+				case TierType.TMB_HP_TB:
 					return _tmbHpTbProps;
-				case TierType.TPD_Original:
+				case TierType.TPD:
 					return _tpdProps;
-				case TierType.TPD_IS01:
+				case TierType.TPD_IS_01:
 					return _tpdIs01Props;
-				case TierType.TPD_IS02:
+				case TierType.TPD_IS_02:
 					return _tpdIs02Props;
-				case TierType.TPG_Standard:
+				case TierType.TPG:
 					return _tpgProps;
 				case TierType.TPG_IS:
 					return _tpgIsProps;
-				case TierType.TPH_Standard:
+				case TierType.TPH:
 					return _tphProps;
-				case TierType.TMC_Standard:
+				case TierType.TMC:
 					return _tmcProps;
-				case TierType.TMC_FiveWatt:
+				case TierType.TMC_HP:
 					return _tmcHpProps;
-				case TierType.TMB_MotorolaCPS:
+				case TierType.TMB_Assembly:
 					return _tmbAssemblyProps;
-				case TierType.TPD_MotorolaCPS:
+				case TierType.TPD_Assembly:
 					return _tpdAssemblyProps;
-				case TierType.TPG_MotorolaCPS:
+				case TierType.TPG_Assembly:
 					return _tpgAssemblyProps;
-				case TierType.TPH_MotorolaCPS:
+				case TierType.TPH_Assembly:
 					return _tphAssemblyProps;
-				case TierType.TMC_MotorolaCPS:
+				case TierType.TMC_Assembly:
 					return _tmcAssemblyProps;
 				default:
 					// The tier name is passed as the parameter-name argument of ArgumentException,
@@ -1202,11 +1202,11 @@ namespace XpaCore
 
 		public static bool IsHighPowerCal(this TierType tierType)
 		{
-			// Decided by tier identity rather than the property table. TMB_FiveWattBigDuck and
-			// TMC_FiveWatt are not counted here even though they are five-watt tiers.
-			return (tierType == TierType.TMA_FiveWatt)
-			       || (tierType == TierType.TMA_FiveWattBigDuck)
-			       || (tierType == TierType.TMB_FiveWatt);
+			// Decided by tier identity rather than the property table. TMB_HP_TB and
+			// TMC_HP are not counted here even though they are five-watt tiers.
+			return (tierType == TierType.TMA_HP)
+			       || (tierType == TierType.TMA_HP_TB)
+			       || (tierType == TierType.TMB_HP);
 		}
 
 		public static bool IsMobile(this ITier tier)
@@ -1371,7 +1371,7 @@ namespace XpaCore
 		public static bool IsProgXpa(this TierType tierType)
 		{
 			// Programming tiers except radio assembly tiers; for example TM9100 gives true and
-			// TMB_MotorolaCPS gives false.
+			// TMB_Assembly gives false.
 			return tierType.IsProg() && !tierType.IsRadioAssembly();
 		}
 
@@ -1397,10 +1397,10 @@ namespace XpaCore
 
 		public static bool IsTmbCal(this TierType tierType)
 		{
-			return (tierType == TierType.TMB_Standard)
-				|| (tierType == TierType.TMB_BigDuck)
-				|| (tierType == TierType.TMB_FiveWatt)
-				|| (tierType == TierType.TMB_FiveWattBigDuck);
+			return (tierType == TierType.TMB)
+				|| (tierType == TierType.TMB_TB)
+				|| (tierType == TierType.TMB_HP)
+				|| (tierType == TierType.TMB_HP_TB);
 		}
 
 		public static bool IsTmbTmcTpdTpgTphCal(this ITier tier)
@@ -1448,8 +1448,8 @@ namespace XpaCore
 
 		public static bool IsTmcCal(this TierType tierType)
 		{
-			return (tierType == TierType.TMC_Standard)
-			       || (tierType == TierType.TMC_FiveWatt);
+			return (tierType == TierType.TMC)
+			       || (tierType == TierType.TMC_HP);
 		}
 
 		public static bool IsTpd(this IProvider provider)
@@ -1464,14 +1464,14 @@ namespace XpaCore
 
 		public static bool IsTpdCal(this TierType tierType)
 		{
-			return (tierType == TierType.TPD_Original)
-			       || (tierType == TierType.TPD_IS01)
-			       || (tierType == TierType.TPD_IS02);
+			return (tierType == TierType.TPD)
+			       || (tierType == TierType.TPD_IS_01)
+			       || (tierType == TierType.TPD_IS_02);
 		}
 
 		public static bool IsTpgCal(this TierType tierType)
 		{
-			return (tierType == TierType.TPG_Standard)
+			return (tierType == TierType.TPG)
 			       || (tierType == TierType.TPG_IS);
 		}
 
@@ -1507,7 +1507,7 @@ namespace XpaCore
 
 		public static bool IsTphCal(this TierType tierType)
 		{
-			return tierType == TierType.TPH_Standard;
+			return tierType == TierType.TPH;
 		}
 
 		/// <summary>

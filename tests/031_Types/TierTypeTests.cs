@@ -16,12 +16,6 @@ namespace Tests
             Assert.Equal("TMA HP", TierType.TMA_HP.ToTierName());
             Assert.Equal("TPD IS 01", TierType.TPD_IS_01.ToTierName());
 
-            // A name from another version finds the same tier, whose own name stays the one shown.
-            Assert.Equal(TierType.TMA_HP, "TMA FiveWatt".ToTierType());
-            Assert.Equal("TMA HP", TierType.TMA_FiveWatt.ToTierName());
-            Assert.Equal("TM8200", TierType.RfiTier.ToTierName());
-            Assert.Equal("Unknown", TierType.None.ToTierName());
-
             // Every value survives the round trip through its name.
             foreach (var tierType in Enum<TierType>.GetValues().Distinct())
             {
@@ -44,24 +38,23 @@ namespace Tests
         public void Categories_GroupModelsUnderTheirFamilyOnce()
         {
             Assert.Equal(TierType.Tx9100, TierType.TM9100.ToTierCategory());
-            Assert.Equal(TierType.TmaPrinefen, TierType.TMA_FiveWatt.ToTierCategory());
+            Assert.Equal(TierType.TmaPrinefen, TierType.TMA_HP.ToTierCategory());
             // The hooks of the Tx9400 tier find its TM9400 radios.
-            Assert.Equal(TierType.Tx9400, TierType.TM9400.ToTierCategory());
+            Assert.Equal(TierType.TxP25Phase2, TierType.TM9400.ToTierCategory());
 
             Assert.Equal(new[] { TierType.TM9400, TierType.TP9400, TierType.TP9600, TierType.TP9800, TierType.TM9800 }.OrderBy(t => t),
                          TierType.TxP25Phase2.GetTiersForCategory().OrderBy(t => t));
-            Assert.Equal(new[] { TierType.TM9100, TierType.TP9100 }.OrderBy(t => t), TierType.TX9100.GetTiersForCategory().OrderBy(t => t));
-            // Shared names do not repeat a member.
+            Assert.Equal(new[] { TierType.TM9100, TierType.TP9100 }.OrderBy(t => t), TierType.Tx9100.GetTiersForCategory().OrderBy(t => t));
             Assert.Equal(5, TierType.TmaPrinefen.GetTiersForCategory().Count());
         }
 
         [Fact]
         public void Categories_MembersWithoutFamilyStandAloneAndOtherValuesThrow()
         {
-            Assert.Equal(TierType.MOBILE, TierType.MOBILE.ToTierCategory());
-            Assert.Equal(TierType.MOBILE | TierType.PORTABLE, (TierType.MOBILE | TierType.PORTABLE).ToTierCategory());
-            Assert.Empty(TierType.MOBILE.GetTiersForCategory());
-            Assert.DoesNotContain(TierType.MOBILE, TierType.TxDmr.GetTiersForCategory());
+            Assert.Equal(TierType.Mobile, TierType.Mobile.ToTierCategory());
+            Assert.Equal(TierType.Mobile | TierType.Portable, (TierType.Mobile | TierType.Portable).ToTierCategory());
+            Assert.Empty(TierType.Mobile.GetTiersForCategory());
+            Assert.DoesNotContain(TierType.Mobile, TierType.TxDmr.GetTiersForCategory());
 
             Assert.Throws<ArgumentOutOfRangeException>(() => ((TierType)0x4000).ToTierCategory());
             Assert.Throws<ArgumentOutOfRangeException>(() => (TierType.TM9400 | TierType.TM9300).ToTierCategory());

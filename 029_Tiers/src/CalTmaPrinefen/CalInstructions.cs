@@ -117,7 +117,7 @@ namespace Tiers.CalTmaPrinefen
             var instructions = new List<string>();
 
             // The current limit text is fixed in code rather than read from the parameter tables.
-            var txDriver = tier.CurrentTierInfo.TierType == TierType.TMAB34 ? "1.5" : "1"; // 1.5 for TMAB34, all else is 1
+            var txDriver = tier.CurrentTierInfo.TierType == TierType.TMA_HP ? "1.5" : "1"; // 1.5 for TMAB34, all else is 1
             instructions.Add(string.Format(Resources.cal_AdjustDigitalPowerSupplyToCurrentLimitAt_Tk0_A, txDriver));
             instructions.Add(Resources.cal_ReadTheCurrentInMaDrawnByTheRadioFromTheDigitalPowerSupplysAmmeterEnterThisNumberInFieldLabelled);
             instructions.Add(Resources.cal_IncreaseDacSlowlyUntilTransmitterDriverBiasTargetCurrentReachedOnDigitalPowerSupplysAmmeterOrAsC);

@@ -262,13 +262,13 @@ namespace Tiers.CalTmaPrinefen
                     return "TPAB12-" + band + "00";
 
                 //TMA
-                case TierType.TMAB32:
+                case TierType.TMA_STD:
                     return "TMAB32-" + band + "00";
-                case TierType.TMAB33:
+                case TierType.TMA_TB:
                     return "TMAB33-" + band + "00";
-                case TierType.TMAB34:
+                case TierType.TMA_HP:
                     return "TMAB34-" + band + "00";
-                case TierType.TMAB35:
+                case TierType.TMA_HP_TB:
                     return "TMAB35-" + band + "00";
                 default:
                     throw new NotSupportedException(NotTranslated.cal_InvalidModel);

@@ -18,7 +18,7 @@ namespace Tiers.CalTmbTpdTpg
          // Support is checked only when the last decoded config has a hardware revision, a tier
          // type and a band description; missing data lets validation pass.
          if(!String.IsNullOrEmpty(lastDecodedConfigData.HardwareRevision) &&
-            lastDecodedConfigData.TierType != TierType.None &&
+            lastDecodedConfigData.TierType != TierType.Unknown &&
             !String.IsNullOrEmpty(lastDecodedConfigData.BandDescription) &&
             !tier.CalParameters.IsConnectedRadioSupported(tier))
          {

@@ -40,7 +40,7 @@ namespace Tiers.Common
 
             tierHooks.RegisterFieldValidatedHandler<dsdbm_enable_t>("DSDBM_PROCEED_TO_TALK_TONE_ENABLED", OnProceedToTalkToneValidated);
 
-            if (tierHooks.TierType == TierType.T8200 || tierHooks.TierType == TierType.T8200Multi)
+            if (tierHooks.TierType == TierType.TM8200 || tierHooks.TierType == TierType.T8200Multi)
             {
                 tierHooks.RegisterFieldValidatedHandler("SignallingType", ResetReportingFormatIfRequired);
                 tierHooks.RegisterFieldValidatedHandler("NetworkSignallingID", ResetReportingFormatIfRequired);
@@ -54,34 +54,34 @@ namespace Tiers.Common
 
             tierHooks.RegisterPostDeleteProcessingHandler("AddressBookEntries", PostDeleteAddressBookEntry);
 
-            tierHooks.RegisterForwardsCompatibility(TierType.T8200, 330, ForwardsCompatibilitySetUseAddressBookFlags);
-            tierHooks.RegisterForwardsCompatibility(TierType.T8200, 335, ForwardsCompatibilityCopyProceedToTalkTone);
-            tierHooks.RegisterForwardsCompatibility(TierType.T8200, 360, ForwardsCompatibilityCopyAlertOnEndOfVoiceOver);
+            tierHooks.RegisterForwardsCompatibility(TierType.TM8200, 330, ForwardsCompatibilitySetUseAddressBookFlags);
+            tierHooks.RegisterForwardsCompatibility(TierType.TM8200, 335, ForwardsCompatibilityCopyProceedToTalkTone);
+            tierHooks.RegisterForwardsCompatibility(TierType.TM8200, 360, ForwardsCompatibilityCopyAlertOnEndOfVoiceOver);
             tierHooks.RegisterForwardsCompatibility(TierType.T8200Multi, 461, ForwardsCompatibilityRxBusyDetectType);
 
-            tierHooks.RegisterBackwardsCompatibility(TierType.T8200, 241, BackwardsCompatibilityDisplayAni);
+            tierHooks.RegisterBackwardsCompatibility(TierType.TM8200, 241, BackwardsCompatibilityDisplayAni);
             tierHooks.RegisterBackwardsCompatibility(TierType.TP8100, 207, BackwardsCompatibilityDisplayAni);
-            tierHooks.RegisterBackwardsCompatibility(TierType.T8200, 325, BackwardsCompatibilityCheckGuiProfileType);
-            tierHooks.RegisterBackwardsCompatibility(TierType.T8200, 325, BackwardsCompatibilityCheckUseAddressBookFlags);
-            tierHooks.RegisterBackwardsCompatibility(TierType.T8200, 330,
+            tierHooks.RegisterBackwardsCompatibility(TierType.TM8200, 325, BackwardsCompatibilityCheckGuiProfileType);
+            tierHooks.RegisterBackwardsCompatibility(TierType.TM8200, 325, BackwardsCompatibilityCheckUseAddressBookFlags);
+            tierHooks.RegisterBackwardsCompatibility(TierType.TM8200, 330,
                                 BackwardsCompatibilityCheckAndCopyProceedToTalkTone);
-            tierHooks.RegisterBackwardsCompatibility(TierType.T8200, 341,
+            tierHooks.RegisterBackwardsCompatibility(TierType.TM8200, 341,
                                 BackwardsCompatibilityStatusUpdateTxDestination);
             tierHooks.RegisterBackwardsCompatibility(TierType.TP8100, 341,
                                 BackwardsCompatibilityStatusUpdateTxDestination);
-            tierHooks.RegisterBackwardsCompatibility(TierType.T8200, 341,
+            tierHooks.RegisterBackwardsCompatibility(TierType.TM8200, 341,
                                 BackwardsCompatibilityMessageUpdateTxDestination);
             tierHooks.RegisterBackwardsCompatibility(TierType.TP8100, 341,
                                 BackwardsCompatibilityMessageUpdateTxDestination);
             tierHooks.RegisterBackwardsCompatibility(TierType.TP8100, 356,
                                 BackwardsCompatibilityCheckAlertOnRequest);
-            tierHooks.RegisterBackwardsCompatibility(TierType.T8200, 356,
+            tierHooks.RegisterBackwardsCompatibility(TierType.TM8200, 356,
                                 BackwardsCompatibilityCheckAndCopyAlertOnEndOfVoiceOver);
             tierHooks.RegisterBackwardsCompatibility(TierType.TP8100, 356,
                                 BackwardsCompatibilityCheckAlertOnEndOfVoiceOver);
-            tierHooks.RegisterBackwardsCompatibility(TierType.T8200, 451,
+            tierHooks.RegisterBackwardsCompatibility(TierType.TM8200, 451,
                                 EnsureTxDestinationNotSetSelectableGroup);
-            tierHooks.RegisterBackwardsCompatibility(TierType.T8200, 452,
+            tierHooks.RegisterBackwardsCompatibility(TierType.TM8200, 452,
                                 EnsureCtlStatusTxDestinationNotSetSelectableGroup);
         }
 

@@ -42,11 +42,11 @@ namespace Tiers.Common {
 			tierHooks.RegisterModifyComboItemsByUiidHandler("DSDBM_EMERG_POST_EMERG_SEND_CANCEL", HideUnsupportedValue);
 			// Each registration runs the check when moving a configuration to the given tier at or
 			// below the given database version.
-			tierHooks.RegisterBackwardsCompatibility(TierType.Tph, 340, BackwardsCompatibilityCheckSendCancelEmergency);
-			tierHooks.RegisterBackwardsCompatibility(TierType.Tph, 417, BackwardsCompatibilityCheckEmergencyActivationDelay);
-			tierHooks.RegisterBackwardsCompatibility(TierType.Tpg, 417, BackwardsCompatibilityCheckEmergencyActivationDelay);
-			tierHooks.RegisterBackwardsCompatibility(TierType.Tph, 422, BackwardsCompatibilityCheckStayOnEmergChannel);
-			tierHooks.RegisterBackwardsCompatibility(TierType.Tpg, 461, BackwardsCompatibilityCheckSearchAlert);
+			tierHooks.RegisterBackwardsCompatibility(TierType.TPH, 340, BackwardsCompatibilityCheckSendCancelEmergency);
+			tierHooks.RegisterBackwardsCompatibility(TierType.TPH, 417, BackwardsCompatibilityCheckEmergencyActivationDelay);
+			tierHooks.RegisterBackwardsCompatibility(TierType.TPG, 417, BackwardsCompatibilityCheckEmergencyActivationDelay);
+			tierHooks.RegisterBackwardsCompatibility(TierType.TPH, 422, BackwardsCompatibilityCheckStayOnEmergChannel);
+			tierHooks.RegisterBackwardsCompatibility(TierType.TPG, 461, BackwardsCompatibilityCheckSearchAlert);
 		}
 
 		/// <summary>

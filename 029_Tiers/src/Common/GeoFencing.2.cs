@@ -186,12 +186,12 @@ namespace Tiers.Common
 
             #region Pre Write Processing Handlers
 
-            // The pre-write step runs after a different dependency depending on tier: Series120
+            // The pre-write step runs after a different dependency depending on tier: TxDmr
             // orders geofencing after the DMR zones not-scannable update, every other tier after
             // the global encryption key pre-write. Changing the branch changes which data is
             // already settled when geofencing prepares its write.
             IMethodId preWriteDependency;
-            if (tierHooks.TierType != TierType.Series120)
+            if (tierHooks.TierType != TierType.TxDmr)
                 preWriteDependency = Method.Id<IEncryption>(encryption => encryption.PreWriteProcessingGlobalKey(null));
             else
                 preWriteDependency = Method.Id<DmrZones>(dmrZones => dmrZones.UpdateNotScannableField(null));
@@ -390,12 +390,12 @@ namespace Tiers.Common
 
             #region FWC Handlers
 
-            // Forward migrations are keyed by tier and version; two handlers at Series120 302 both
+            // Forward migrations are keyed by tier and version; two handlers at TxDmr 302 both
             // run when loading older data past that version.
-            tierHooks.RegisterForwardsCompatibility(TierType.Series120, 302, ForwardsCompatibilityMigrateToSeparateDefaultActionTable);
-            tierHooks.RegisterForwardsCompatibility(TierType.Series120, 302, WarnAboutInvalidScanGroups);
+            tierHooks.RegisterForwardsCompatibility(TierType.TxDmr, 302, ForwardsCompatibilityMigrateToSeparateDefaultActionTable);
+            tierHooks.RegisterForwardsCompatibility(TierType.TxDmr, 302, WarnAboutInvalidScanGroups);
             tierHooks.RegisterForwardsCompatibility(TierType.Babylon, 330, ForwardsCompatibilityClearUnusedProgIO);
-            tierHooks.RegisterForwardsCompatibility(TierType.Series120, 350, ForwardsCompatibilityMigrateAudibleNotifications);
+            tierHooks.RegisterForwardsCompatibility(TierType.TxDmr, 350, ForwardsCompatibilityMigrateAudibleNotifications);
             tierHooks.RegisterForwardsCompatibility(TierType.Mercury, 350, ForwardsCompatibilityMigrateAudibleNotifications);
             // Babylon and BabylonDigital data crossing version 447 has its default actions set to
             // none.
@@ -408,20 +408,20 @@ namespace Tiers.Common
 
             // Backward checks run when saving to an older version on that tier, so each one guards
             // a feature that older version does not support.
-            tierHooks.RegisterBackwardsCompatibility(TierType.Series120, 212, BackwardsCompatibilityCheckRegionCount);
-            tierHooks.RegisterBackwardsCompatibility(TierType.Series120, 228, BackwardsCompatibilityCheckActionsSupported);
+            tierHooks.RegisterBackwardsCompatibility(TierType.TxDmr, 212, BackwardsCompatibilityCheckRegionCount);
+            tierHooks.RegisterBackwardsCompatibility(TierType.TxDmr, 228, BackwardsCompatibilityCheckActionsSupported);
             tierHooks.RegisterBackwardsCompatibility(TierType.Mercury, 300, BackwardsCompatibilityCheckRegionCountZero);
             //BW/CP from 300 to 301
-            tierHooks.RegisterBackwardsCompatibility(TierType.Series120, 301, BackwardsCompatibilitySelectVoiceService);
-            tierHooks.RegisterBackwardsCompatibility(TierType.Series120, 302, BackwardsCompatibilityCheckForNoPreferenceVoiceService);
+            tierHooks.RegisterBackwardsCompatibility(TierType.TxDmr, 301, BackwardsCompatibilitySelectVoiceService);
+            tierHooks.RegisterBackwardsCompatibility(TierType.TxDmr, 302, BackwardsCompatibilityCheckForNoPreferenceVoiceService);
 
-            tierHooks.RegisterBackwardsCompatibility(TierType.Series120, 310, BackwardsCompatibilityCheckActionsSupported);
+            tierHooks.RegisterBackwardsCompatibility(TierType.TxDmr, 310, BackwardsCompatibilityCheckActionsSupported);
             tierHooks.RegisterBackwardsCompatibility(TierType.Mercury, 310, BackwardsCompatibilityCheckActionsSupported);
-            tierHooks.RegisterBackwardsCompatibility(TierType.Series120, 312, BackwardsCompatibilityCheckActionsSupported);
+            tierHooks.RegisterBackwardsCompatibility(TierType.TxDmr, 312, BackwardsCompatibilityCheckActionsSupported);
             tierHooks.RegisterBackwardsCompatibility(TierType.Mercury, 312, BackwardsCompatibilityCheckActionsSupported);
             // The same action support check is repeated for each tier and version where the
             // supported action set shrinks, including MProDigitalPlus at 461.
-            tierHooks.RegisterBackwardsCompatibility(TierType.Series120, 461, BackwardsCompatibilityCheckActionsSupported);
+            tierHooks.RegisterBackwardsCompatibility(TierType.TxDmr, 461, BackwardsCompatibilityCheckActionsSupported);
             tierHooks.RegisterBackwardsCompatibility(TierType.Mercury, 461, BackwardsCompatibilityCheckActionsSupported);
             tierHooks.RegisterBackwardsCompatibility(TierType.MProDigitalPlus, 461, BackwardsCompatibilityCheckActionsSupported);
             #endregion

@@ -143,46 +143,46 @@ namespace Tiers.Common
                     dsdbm_items_head.dsdbm_items_head_DSDBM_GPS_DISPLAY_OPTION, true)));
             
             // Backwards Compatibility
-            tierHooks.RegisterBackwardsCompatibility(TierType.DMR, 480,
+            tierHooks.RegisterBackwardsCompatibility(TierType.Dmr, 480,
                 BackwardsCompatibilityCheckLocationDisplayOptions);
-            tierHooks.RegisterBackwardsCompatibility(TierType.MOBILE, 78,
+            tierHooks.RegisterBackwardsCompatibility(TierType.Mobile, 78,
                 BackwardsCompatibilityCheckLocationDisplayOptions);
             tierHooks.RegisterBackwardsCompatibility(TierType.MPT, 112,
                 BackwardsCompatibilityCheckLocationDisplayOptions);
 
-            tierHooks.RegisterBackwardsCompatibility(TierType.DMR, 493,
+            tierHooks.RegisterBackwardsCompatibility(TierType.Dmr, 493,
                 BackwardsCompatibilityCheckLocationDisplayOptions);
-            tierHooks.RegisterBackwardsCompatibility(TierType.MOBILE, 91,
+            tierHooks.RegisterBackwardsCompatibility(TierType.Mobile, 91,
                 BackwardsCompatibilityCheckLocationDisplayOptions);
             tierHooks.RegisterBackwardsCompatibility(TierType.MPT, 125,
                 BackwardsCompatibilityCheckLocationDisplayOptions);
 
-            tierHooks.RegisterBackwardsCompatibility(TierType.DMR, 505,
+            tierHooks.RegisterBackwardsCompatibility(TierType.Dmr, 505,
                 BackwardsCompatibilityCheckLocationDisplayOptions);
-            tierHooks.RegisterBackwardsCompatibility(TierType.MOBILE, 103,
+            tierHooks.RegisterBackwardsCompatibility(TierType.Mobile, 103,
                 BackwardsCompatibilityCheckLocationDisplayOptions);
 
-            tierHooks.RegisterBackwardsCompatibility(TierType.MOBILE, 178,
+            tierHooks.RegisterBackwardsCompatibility(TierType.Mobile, 178,
                 BackwardsCompatibilityCheckReportingFormat);
             tierHooks.RegisterBackwardsCompatibility(TierType.MPT, 228,
                 BackwardsCompatibilityCheckReportingFormat);
 
-            tierHooks.RegisterBackwardsCompatibility(TierType.MOBILE | TierType.PORTABLE, 163,
+            tierHooks.RegisterBackwardsCompatibility(TierType.Mobile | TierType.Portable, 163,
                 BackwardsCompatibilityCheckForGlonassLocationService);
-            tierHooks.RegisterBackwardsCompatibility(TierType.MPT | TierType.PORTABLE, 228,
+            tierHooks.RegisterBackwardsCompatibility(TierType.MPT | TierType.Portable, 228,
                 BackwardsCompatibilityCheckForGlonassLocationService);
             
-            tierHooks.RegisterBackwardsCompatibility(TierType.MOBILE, 312,
+            tierHooks.RegisterBackwardsCompatibility(TierType.Mobile, 312,
                 BackwardsCompatibilityCheckLoneWorkerReportingInterval);
             tierHooks.RegisterBackwardsCompatibility(TierType.MPT, 312,
                 BackwardsCompatibilityCheckLoneWorkerReportingInterval);
             
-            tierHooks.RegisterBackwardsCompatibility(TierType.MOBILE, 315,
+            tierHooks.RegisterBackwardsCompatibility(TierType.Mobile, 315,
                 BackwardsCompatibilityCheckFixIcons);
             tierHooks.RegisterBackwardsCompatibility(TierType.MPT, 315,
                 BackwardsCompatibilityCheckFixIcons);
             
-            tierHooks.RegisterBackwardsCompatibility(TierType.MOBILE, 422,
+            tierHooks.RegisterBackwardsCompatibility(TierType.Mobile, 422,
                 BackwardsCompatibilityCheckSbas);
             tierHooks.RegisterBackwardsCompatibility(TierType.MPT, 423,
                 BackwardsCompatibilityCheckSbas); // DMR was not changed

@@ -47,7 +47,7 @@ namespace Tiers.Common
             tierHooks.RegisterFinalValidationHandler(FinalValidateInZonePrioritySettings);
 
             // Validate before upload when setting active voting
-            if (tierHooks.TierType == TierType.CM9780 || tierHooks.TierType == TierType.T8200)
+            if (tierHooks.TierType == TierType.CM9780 || tierHooks.TierType == TierType.TM8200)
             {
                 tierHooks.RegisterFinalValidationHandler(FinalValidateActiveVotingSettings);
             }
@@ -63,7 +63,7 @@ namespace Tiers.Common
                 SetMaxGroupMember);
             tierHooks.RegisterForwardsCompatibility(TierType.VM5380, 462,
                 SetMaxGroupMember);
-            tierHooks.RegisterForwardsCompatibility(TierType.T8200, 462,
+            tierHooks.RegisterForwardsCompatibility(TierType.TM8200, 462,
                 SetMaxGroupMember);
 
 
@@ -86,7 +86,7 @@ namespace Tiers.Common
                 BackwardSetMaxScanGroupMember);
             tierHooks.RegisterBackwardsCompatibility(TierType.VM5380, 461,
                 BackwardSetMaxScanGroupMember);
-            tierHooks.RegisterBackwardsCompatibility(TierType.T8200, 461,
+            tierHooks.RegisterBackwardsCompatibility(TierType.TM8200, 461,
                 BackwardSetMaxScanGroupMember);
         }
 

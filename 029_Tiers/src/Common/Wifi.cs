@@ -179,8 +179,8 @@ namespace Tiers.Common
             // From version 316 on, both TPG and TPH check that the security mode is still at its
             // default. This check is the guard on whether the profile can be used by earlier
             // targets.
-            tierHooks.RegisterBackwardsCompatibility(TierType.Tpg, 316, BackwardsCompatibilityCheckForEap);
-            tierHooks.RegisterBackwardsCompatibility(TierType.Tph, 316, BackwardsCompatibilityCheckForEap);
+            tierHooks.RegisterBackwardsCompatibility(TierType.TPG, 316, BackwardsCompatibilityCheckForEap);
+            tierHooks.RegisterBackwardsCompatibility(TierType.TPH, 316, BackwardsCompatibilityCheckForEap);
         }
 
         private TierItemConfiguration GetItemConfiguration()

@@ -12,7 +12,7 @@ namespace Tiers.RadioAssembly
     {
         public TierSupport()
         {
-            TierHooks = new TierHooks(TierType.Invalid);
+            TierHooks = new TierHooks(TierType.AllRadioAssembly);
             TierHooks.AddFeatureModule(new RadioAssemblyFeature());
         }
 

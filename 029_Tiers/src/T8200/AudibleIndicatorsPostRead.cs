@@ -24,51 +24,51 @@ namespace Tiers.T8200
             Types.TierType tierType = tier.CurrentTierInfo.TierType;
             switch (tierType)
             {
-                case TierType.T8200prt:
+                case TierType.TM8200:
                     indicatorVisibilityFields = new string[]{
                         "DSDBM_AUDIBLE_INDICATOR_DISPLAY_IN_UI" };
                     break;
-                case TierType.T9300mobl:
+                case TierType.TM9300:
                 case TierType.T9300sbdc:
                     indicatorVisibilityFields = new string[]{ 
                         "DSDBM_AUDIBLE_INDICATOR_TM9300_VISIBLE" };
                     break;
-                case TierType.T9300ip:
+                case TierType.TP9300:
                 case TierType.TP9500: // a TP9300-type DMR portable
                 case TierType.T9300rptr:
                 case TierType.T9300rem:
                     indicatorVisibilityFields = new string[]{ 
                         "DSDBM_AUDIBLE_INDICATOR_TP9300_VISIBLE" };
                     break;
-                case TierType.T9400mobl:
+                case TierType.TM9400:
                 case TierType.T9400sbdc:
                     indicatorVisibilityFields = new string[]{ 
                         "DSDBM_AUDIBLE_INDICATOR_TM9400_VISIBLE" };
                     break;
-                case TierType.T9400ip:
+                case TierType.TP9400:
                 case TierType.TP9600: // a TP9400-type P25 portable
                 case TierType.T9400rptr:
                 case TierType.T9400rem:
                     indicatorVisibilityFields = new string[]{ 
                         "DSDBM_AUDIBLE_INDICATOR_TP9400_VISIBLE" };
                     break;
-                case TierType.T8200ip:
+                case TierType.TP9900:
                 case TierType.TP9480:
                     indicatorVisibilityFields = new string[]{ 
                         "DSDBM_AUDIBLE_INDICATOR_TP9300_VISIBLE",
                         "DSDBM_AUDIBLE_INDICATOR_TP9400_VISIBLE" };
                     break;
-                case TierType.T9100mobl:
+                case TierType.TM9000:
                     indicatorVisibilityFields = new string[]{
                         "DSDBM_AUDIBLE_INDICATOR_TM9100_VISIBLE" };
                     break;
-                case TierType.T9100sbdc:
+                case TierType.TP9000:
                     indicatorVisibilityFields = new string[]{
                         "DSDBM_AUDIBLE_INDICATOR_TP9100_VISIBLE" };
                     break;
                 // The tri-mode radios (MPT and P25) show the indicators of both families.
                 case TierType.TM9480:
-                case TierType.CombinedTm9300BaseTm9400Base:
+                case TierType.TM9900:
                     indicatorVisibilityFields = new string[]{
                         "DSDBM_AUDIBLE_INDICATOR_TM9300_VISIBLE",
                         "DSDBM_AUDIBLE_INDICATOR_TM9400_VISIBLE" };

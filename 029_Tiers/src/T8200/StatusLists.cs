@@ -87,11 +87,11 @@ namespace Tiers.T8200
 			tierHooks.RegisterFieldValidatingHandler<int>("DSDBM_STATUSLIST_SET_ENABLE_LONE_WORKER_RESPONSE_STATUS", ValidateChangeLwResponseStatusConv);
 			tierHooks.RegisterFieldValidatingHandler<int>("DSDBM_STATUSLIST_SET_DISABLE_LONE_WORKER_RESPONSE_STATUS", ValidateChangeLwResponseStatusConv);
 			tierHooks.RegisterFormValidationHandler("usrctlStatusLists", FormValidateControlStatusTypes);
-			tierHooks.RegisterPreparePostTransferProcessing(TierType.Conventional_Portable_CM_Only, TierType.DMR_Mobile, PrepareTransferMobileToPortable);
-			tierHooks.RegisterPreparePostTransferProcessing(TierType.Conventional_Portable, TierType.DMR_Mobile, PrepareTransferMobileToPortable);
+			tierHooks.RegisterPreparePostTransferProcessing(TierType.Conventional_Portable_CM_Only, TierType.DmrMobile, PrepareTransferMobileToPortable);
+			tierHooks.RegisterPreparePostTransferProcessing(TierType.Conventional_Portable, TierType.DmrMobile, PrepareTransferMobileToPortable);
 			tierHooks.RegisterPreparePostTransferProcessing(TierType.Conventional_Portable, TierType.Conventional_Mobile_CM_Only, PrepareTransferMobileToPortable);
 			tierHooks.RegisterPreparePostTransferProcessing(TierType.Conventional_Portable, TierType.DMR_GPS_CM_Mobile, PrepareTransferMobileToPortable);
-			tierHooks.RegisterPreparePostTransferProcessing(TierType.DMR_GPS_CM_Portable, TierType.DMR_Mobile, PrepareTransferMobileToPortable);
+			tierHooks.RegisterPreparePostTransferProcessing(TierType.DMR_GPS_CM_Portable, TierType.DmrMobile, PrepareTransferMobileToPortable);
 			tierHooks.RegisterPreparePostTransferProcessing(TierType.DMR_GPS_CM_Portable, TierType.Conventional_Mobile_CM_Only, PrepareTransferMobileToPortable);
 			tierHooks.RegisterPreparePostTransferProcessing(TierType.DMR_GPS_CM_Portable, TierType.DMR_GPS_CM_Mobile, PrepareTransferMobileToPortable);
 			tierHooks.RegisterPostPasteProcessingHandler(_gridId, PostPasteUpdateLoneWorkerResponseValues);

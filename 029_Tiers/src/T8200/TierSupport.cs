@@ -219,9 +219,9 @@ namespace Tiers.T8200
             SerialPortSettings = new SerialPortSettings(BackwardsCompatibility);
             Bluetooth = new Bluetooth(BackwardsCompatibility);
             // TierHooks is built last among the helpers because the registrations below call it.
-            // It receives the fixed TierType.RfiTier value and the provider's own TierType. Any
+            // It receives the fixed TierType.TM8200 value and the provider's own TierType. Any
             // AddFeatureModule call placed above this line would fail with a null reference.
-            TierHooks = new TierHooks(TierType.RfiTier, provider.TierType);
+            TierHooks = new TierHooks(TierType.TM8200, provider.TierType);
 
             // Registers the feature modules this tier supports. Each call passes the same instance
             // held by the matching property, except where a new object is created inline. So a

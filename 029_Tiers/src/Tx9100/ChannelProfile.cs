@@ -31,21 +31,21 @@ namespace Tiers.Tx9100
             // cannot persist.
             tierHooks.ResetIfDisabled("DSDBM_NETWORK_RADIO_UNIT_MONITOR_SECURE_ENHANCED_ONLY", new[] { "DSDBM_NETWORK_RADIO_UNIT_MONITOR_RX_ENABLE" });
             tierHooks.ResetIfDisabled("DSDBM_NETWORK_RADIO_UNIT_ALERT_ON_NON_SILENT_REQUEST", new[] { "DSDBM_NETWORK_RADIO_UNIT_MONITOR_RX_ENABLE" });
-            tierHooks.RegisterForwardsCompatibility(TierType.TX9100, 425, new TierProviderProviderHandler(ForwardsCompatibilityCheckDynamicAlias));
-            tierHooks.RegisterForwardsCompatibility(TierType.TX9100, 462, new ProviderProviderHandler(ForwardsTalkPartyIdDisplay));
+            tierHooks.RegisterForwardsCompatibility(TierType.Tx9100, 425, new TierProviderProviderHandler(ForwardsCompatibilityCheckDynamicAlias));
+            tierHooks.RegisterForwardsCompatibility(TierType.Tx9100, 462, new ProviderProviderHandler(ForwardsTalkPartyIdDisplay));
             tierHooks.RegisterModifyComboItemsByUiidHandler("DSDBM_NETWORK_MESSAGE_UPDATE_TX_DESTINATION", ModifyMessageDestinationComboItems);
             tierHooks.RegisterModifyComboItemsByUiidHandler("DSDBM_NETWORK_STATUS_UPDATE_TX_DESTINATION", ModifyStatusDestinationComboItems);
             tierHooks.RegisterFieldValidatingHandler("DSDBM_NETWORK_INDIVIDUAL_CALL_TX_ENABLE", new BoolProviderValueRecordHandler<dsdbm_enable_t>(ValidateDependencyForCallAlert));
             tierHooks.RegisterFieldValidatingHandler("DSDBM_NETWORK_CALL_ALERT_RX_ENABLE", new BoolProviderValueRecordHandler<dsdbm_enable_t>(ValidateDependencyForIndCall));
             tierHooks.RegisterFinalValidationHandler(FinalValidateUpdateDestinations);
-            tierHooks.RegisterBackwardsCompatibility(TierType.TX9100, 316, new BoolProviderHandler(BackwardsCompatibilityCheckSecureRumFlag));
-            tierHooks.RegisterBackwardsCompatibility(TierType.TX9100, 351, new BoolProviderProviderHandler(BackwardsCompatibilityCheckDisplayRelativePosition));
+            tierHooks.RegisterBackwardsCompatibility(TierType.Tx9100, 316, new BoolProviderHandler(BackwardsCompatibilityCheckSecureRumFlag));
+            tierHooks.RegisterBackwardsCompatibility(TierType.Tx9100, 351, new BoolProviderProviderHandler(BackwardsCompatibilityCheckDisplayRelativePosition));
 
             // Post-transfer clean-up is registered for each mobile tier in this category, paired
             // with every portable tier it can transfer to, except tiers in the TX category. The
             // secondary TX names in the transfer table are categories of their own, not models,
             // and have no properties to ask, so they are passed over before IsPortable.
-            foreach (var sourceTier in TierType.TX9100.GetTiersForCategory().Where(x => x.IsMobile()))
+            foreach (var sourceTier in TierType.Tx9100.GetTiersForCategory().Where(x => x.IsMobile()))
             {
                 foreach (var destinationTier in TierTypeProperties.GetTransferrableFrom(sourceTier).Where(x => x.ToTierCategory() != x && x.ToTierCategory() != TierType.TX && x.IsPortable()))
                 {

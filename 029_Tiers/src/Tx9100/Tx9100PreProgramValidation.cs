@@ -238,7 +238,7 @@ namespace Tiers.Tx9100
                     yield return feature_code.analog_aliasing_09;
                     yield return feature_code.headset_control;
                     break;
-                case TierType.DMR:
+                case TierType.Dmr:
                     yield return feature_code.analog_aliasing_02;
                     yield return feature_code.analog_aliasing_09;
                     yield return feature_code.headset_control;

@@ -32,7 +32,7 @@ namespace Tiers.Tx9100
         /// </summary>
         protected override TierType SecondaryDelegateTierType
         {
-            get { return TierType.NotApplicable; }
+            get { return TierType.Unknown; }
         }
 
         internal void SetDelegateTier(ITier delegateTier)

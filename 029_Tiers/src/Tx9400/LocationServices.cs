@@ -41,7 +41,7 @@ namespace Tiers.Tx9400
 
             // When converting files of this model, compatibility check 351 makes sure the payload
             // format identifier chosen in the source is still a valid value in the destination.
-            tierHooks.RegisterBackwardsCompatibility(TierType.Tx9400, 351, BackwardsCompatibilityCheckFormatIdentifier);
+            tierHooks.RegisterBackwardsCompatibility(TierType.TxP25Phase2, 351, BackwardsCompatibilityCheckFormatIdentifier);
         }
 
 

@@ -38,13 +38,13 @@ namespace Tiers.Tx9400
             tierHooks.RegisterFieldValidatedHandler(DSDBM_APCO_NETWORK_sName.DSDBM_NETWORK_MODULATION_TYPE, ResetInCallTimersIfRequired);
 
             // Compatibility handlers
-            tierHooks.RegisterForwardsCompatibility(TierType.Tx9400, 350, ForwardsCompatibilityMigrateToInCallTimerFields);
+            tierHooks.RegisterForwardsCompatibility(TierType.TxP25Phase2, 350, ForwardsCompatibilityMigrateToInCallTimerFields);
             // Each number is the database version threshold at which the handler applies on
             // migration.
-            tierHooks.RegisterBackwardsCompatibility(TierType.Tx9400, 301, BackwardsCompatibilitySupergroupEncryptMode);
-            tierHooks.RegisterBackwardsCompatibility(TierType.Tx9400, 341, BackwardsCompatibilityIndividualCallAvailabilityCheck);
-            tierHooks.RegisterBackwardsCompatibility(TierType.Tx9400, 345, BackwardsCompatibilityMigrateFromInCallTimerFields);
-            tierHooks.RegisterBackwardsCompatibility(TierType.Tx9400, 351, BackwardsCompatibilityCheckOutOfServiceRepeatInterval);
+            tierHooks.RegisterBackwardsCompatibility(TierType.TxP25Phase2, 301, BackwardsCompatibilitySupergroupEncryptMode);
+            tierHooks.RegisterBackwardsCompatibility(TierType.TxP25Phase2, 341, BackwardsCompatibilityIndividualCallAvailabilityCheck);
+            tierHooks.RegisterBackwardsCompatibility(TierType.TxP25Phase2, 345, BackwardsCompatibilityMigrateFromInCallTimerFields);
+            tierHooks.RegisterBackwardsCompatibility(TierType.TxP25Phase2, 351, BackwardsCompatibilityCheckOutOfServiceRepeatInterval);
         }
 
         private FieldRange GetOutOfServiceRepeatIntervalRange(IProvider provider)

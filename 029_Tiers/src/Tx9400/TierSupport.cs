@@ -112,7 +112,7 @@ namespace Tiers.Tx9400
 
             // Modules registered below run through these hooks. ScanGroups, Specifications and the
             // others used directly by validation are also exposed as properties.
-            this.TierHooks = new TierHooks(TierType.Tx9400, provider.TierType);
+            this.TierHooks = new TierHooks(TierType.TxP25Phase2, provider.TierType);
 
             this.TierHooks.AddFeatureModule(new T8200.Statuses());
             this.TierHooks.AddFeatureModule(new T8200.MdcAniLists());

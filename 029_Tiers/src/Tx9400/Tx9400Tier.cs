@@ -16,12 +16,12 @@ namespace Tiers.Tx9400
 
         protected override TierType DelegateTierType
         {
-            get { return TierType.Tx9400; }
+            get { return TierType.TxP25Phase2; }
         }
 
         protected override TierType SecondaryDelegateTierType
         {
-            get { return TierType.None; }
+            get { return TierType.Unknown; }
         }
 
         internal void SetDelegateTier(ITier delegateTier)

@@ -14,7 +14,7 @@ namespace Tiers.TxDmr
 
         #region Properties
         protected override TierType DelegateTierType => TierType.TxDmr;
-        protected override TierType SecondaryDelegateTierType => TierType.None;
+        protected override TierType SecondaryDelegateTierType => TierType.Unknown;
         #endregion
 
         #region Methods

@@ -134,7 +134,7 @@ namespace Tiers.TxMulti
 
             // The hook set is built for the provider's tier type, and every AddFeatureModule call
             // below registers with it.
-            TierHooks = new TierHooks(TierType.NOT_SPECIFIED, provider.TierType);
+            TierHooks = new TierHooks(TierType.TxMulti, provider.TierType);
             // Modules made with new inline are reachable only through TierHooks; those held in
             // properties can also be reached directly through this class.
             TierHooks.AddFeatureModule(new Alerts());

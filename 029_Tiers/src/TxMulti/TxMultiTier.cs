@@ -15,12 +15,12 @@ namespace Tiers.TxMulti
         /// <summary>
         ///     The default delegate tier that we need to activate to get to the right data
         /// </summary>
-        protected override TierType DelegateTierType => TierType.TX9400;
+        protected override TierType DelegateTierType => TierType.TxP25Phase2;
 
         /// <summary>
         /// Additional tier that we sometimes need to activate to get to required data
         /// </summary>
-        protected override TierType SecondaryDelegateTierType => TierType.T8200;
+        protected override TierType SecondaryDelegateTierType => TierType.TM8200;
 
         /// <summary>
         ///     Activates the tier - Initialize the provider

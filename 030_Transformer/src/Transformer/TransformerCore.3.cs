@@ -363,9 +363,9 @@ namespace Transformer
 		{
 			get
 			{
-				// With no loaded tier, the type is TierType.None.
+				// With no loaded tier, the type is TierType.Unknown.
 				if (tierInfo != null) return tierInfo.TierType;
-				return TierType.None;
+				return TierType.Unknown;
 			}
 		}
 
