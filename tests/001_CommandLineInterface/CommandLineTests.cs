@@ -205,9 +205,12 @@ namespace Tests
         [Fact]
         public void TransferCarriesAValueToAnotherTier()
         {
-            var run = CliRun.Of("-SETTAG", ChoiceUiid, "1", "1", "-T", "TP9300", "-GETTAG", ChoiceUiid, "1");
+            var run = CliRun.Of("-SETTAG", ChoiceUiid, "1", "1", "-SETTAG", "DSDBM_MPT_USE_ZONE_WORKGROUP_UI", "1", "1", "-T", "TP9300",
+                "-GETTAG", ChoiceUiid, "1", "-GETTAG", "DSDBM_MPT_USE_ZONE_WORKGROUP_UI", "1");
             Assert.True(run.ExitCode == 0, run.ToString());
             Assert.Contains("UIID:" + ChoiceUiid + " Record Number:1 Value:1", run.Output);
+            // The TM8200 -> TP9300 post-transfer steps turn the zone/workgroup UI off.
+            Assert.Contains("UIID:DSDBM_MPT_USE_ZONE_WORKGROUP_UI Record Number:1 Value:0", run.Output);
         }
 
         [Fact]
