@@ -97,7 +97,10 @@ namespace Garteno.Utilities.Standard {
                     action();
                 else {
                     _dataInQueue.Reset();
-                    _dataInQueue.Wait();
+                    // An action queued, or Dispose called, after the failed dequeue may have set
+                    // the event before the reset: look again before waiting.
+                    if (_queue.IsEmpty && !Disposing)
+                        _dataInQueue.Wait();
                 }
             }
         }

@@ -82,6 +82,14 @@ namespace Tests
                 var ran = new ManualResetEvent(false);
                 worker.BeginInvoke(() => ran.Set());
                 Assert.True(ran.WaitOne(5000));
+
+                // Back-to-back calls: each is queued just as the worker finds the queue empty, so
+                // a wake-up lost there leaves Invoke waiting for good.
+                var calls = 0;
+                var caller = new Thread(() => { for (var i = 0; i < 500000; i++) worker.Invoke(() => calls++); }) { IsBackground = true };
+                caller.Start();
+                Assert.True(caller.Join(120000), "Invoke still waiting after " + calls + " calls");
+                Assert.Equal(500000, calls);
             }
         }
 
