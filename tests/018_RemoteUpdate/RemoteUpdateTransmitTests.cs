@@ -321,8 +321,9 @@ namespace Tests
 
             var transmitManager = (TransmitManager)kernel.Get<ITransmitManager>();
             var agent = kernel.Get<AgentStateManager>();
-            using (transmitManager)
+            // The transmit manager's workers call into the agent, so they stop before it does.
             using (agent)
+            using (transmitManager)
             {
                 transmitManager.UpdateWorkers();
                 kernel.Get<IRemoteUpdateStackSource>();
