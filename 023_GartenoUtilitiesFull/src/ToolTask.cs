@@ -92,6 +92,12 @@ namespace Garteno.Utilities.Full
 				else
 				{
 					// Timed out
+					// The tool is stopped and its output read to the end before the process is
+					// disposed: disposing closes the pipes under readers still blocked on them, and
+					// a reader's retried read then takes bytes from the next file opened on the
+					// same descriptor.
+					process.Kill();
+					process.WaitForExit();
 					throw new TimeoutException(String.Format(Resources.ProcessTimeout, ToolPath, milliseconds));
 				}
 
