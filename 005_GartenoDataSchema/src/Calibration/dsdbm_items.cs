@@ -92,12 +92,12 @@ namespace Garteno.DataSchema.Calibration
     DSDBM_CALL_LIST = 1329,
     DSDBM_CAL_MISC = 1330,
     DSDBM_CAL_MOD_CAPS = 1331,
-    DSDBM_CAL_PCA = 1332,
+    DSDBM_CAL_PCA = DSDBM_CAL_RECEIVER, // its RSSI gain factors and delta gain values are the receiver item's
     DSDBM_CAL_RADIO = DSDBM_CAL_FREQUENCY_GENERATION,
     DSDBM_CAL_TX_FREQ_RESP = 1334,
     DSDBM_MESSAGEID = 1335,
     DSDBM_MESSAGE_LIST = 1336,
-    DSDBM_PLL_INIT_VALS_SYNTH1_SYNTH2 = 1337,
+    DSDBM_PLL_INIT_VALS_SYNTH1_SYNTH2 = DSDBM_CAL_DIGITAL_BAND_INFO, // its FCL frequencies, dividers, timers and charge pumps are item 82's
     DSDBM_TX_POWER_CONTROL = DSDBM_CAL_TRANSMITTER, // its DB_REVERSE_POWER_VSWR and DB_POWER_LEVELSQRT are the transmitter item's
     DSDBM_VIRTUAL_CALLID = 1339,
     GripList_AGCDELTAGAINVALS = 1340,
