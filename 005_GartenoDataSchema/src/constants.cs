@@ -1044,7 +1044,7 @@ namespace Garteno.DataSchema
     DSDBM_DEFAULT_ENCRYPTION_MODE_CLEAR = DSDBM_MODE_CLEAR,
     DSDBM_APCO_ENCRYPT_MODE_CLEAR_IF_STRAPPED = 4,
     Force = 5,
-    None = 6,
+    None = DSDBM_MODE_CLEAR,
   }
 
   public enum pscmcc_statusMsgUpdateDestination_t
