@@ -1889,7 +1889,11 @@ namespace Transformer
                 tier.Validator.FieldValidated(uiid, oldValue, recordNumber);
                 validator.RunSideEffects();
             }
-            tierInfo.TierHasPendingChanges = true;
+            // The same value written again (a page's position, a field saved as it is) is no change.
+            if (!Equals(oldValue, GetValueByUIID(uiid, recordNumber)))
+            {
+                tierInfo.TierHasPendingChanges = true;
+            }
             if (needCommit)
             {
                 Commit();
