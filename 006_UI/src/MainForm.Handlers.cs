@@ -109,7 +109,9 @@ namespace UI
         }
 
         /// <summary>
-        /// Asks before unsaved changes are lost, then closes the page shown.
+        /// Keeps the window while the field being edited holds a refused value (the page shown
+        /// would tell it again as it closes), asks before unsaved changes are lost, then closes
+        /// the page shown.
         /// </summary>
         private void Form_QueryUnload(object sender, FormClosingEventArgs e)
         {
@@ -118,9 +120,10 @@ namespace UI
                 return;
             }
 
-            if (FormIsOpen())
+            if (FormIsOpen() && !ProjectGlobals.Enablers[MainEnablerName].ForceSaveToCurrentField())
             {
-                ProjectGlobals.Enablers[MainEnablerName].ForceSaveToCurrentField();
+                e.Cancel = true;
+                return;
             }
 
             if (!_transformer.AllDataIsSaved() &&
