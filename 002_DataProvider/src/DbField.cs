@@ -477,7 +477,7 @@ namespace DataProvider
 
         internal object GetRaw(int recordNumber)
         {
-            return Working[recordNumber - 1];
+            return HasRecord(recordNumber) ? Working[recordNumber - 1] : CopyValueObject(DefaultValue);
         }
 
         internal void SetRaw(int recordNumber, object value)
