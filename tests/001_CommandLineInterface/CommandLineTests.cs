@@ -293,15 +293,16 @@ namespace Tests
         public void PttPageValueIsProgrammedAndReadBack()
         {
             // The PTT page's fields (item 1096) are what the PTT records the radio holds (item 25)
-            // are built from; a PTT's priority is set once the PTT transmits.
+            // are built from; a PTT's priority and microphone are set once the PTT transmits.
             using (var radio = new StandInRadio("--serial", "1234567"))
             {
                 var program = CliRun.Of("-C", radio.Address, "-SETTAG", "PTTTransmissionType1_t9k", "1", "1",
                     "-SETTAG", "MicSelect1_t9k", "1", "1", "-SETTAG", "PTTPriority1_t9k", "3", "1", "-P");
                 Assert.True(program.ExitCode == 0, program.ToString());
-                var readBack = CliRun.Of("-C", radio.Address, "-R", "-GETTAG", "PTTPriority1_t9k", "1");
+                var readBack = CliRun.Of("-C", radio.Address, "-R", "-GETTAG", "PTTPriority1_t9k", "1", "-GETTAG", "MicSelect1_t9k", "1");
                 Assert.True(readBack.ExitCode == 0, readBack.ToString());
                 Assert.Contains("UIID:PTTPriority1_t9k Record Number:1 Value:3", readBack.Output);
+                Assert.Contains("UIID:MicSelect1_t9k Record Number:1 Value:1", readBack.Output);
             }
         }
 
