@@ -826,7 +826,8 @@ namespace DataProvider
 
         public VLong get_ValueNumListUnsafe(int recordNumber)
         {
-            return GetRaw(recordNumber) as VLong ?? ToNumList(GetRaw(recordNumber));
+            var raw = GetRaw(recordNumber);
+            return raw as VLong ?? ToNumList(raw);
         }
 
         public void set_ValueNumListUnsafe(int recordNumber, VLong value)
