@@ -748,7 +748,9 @@ namespace CommandLineInterface
                 throw Types.XPAExceptionFactory.CreateUiidNotFoundException(uiid);
             }
 
-            object result = this.TransformerInterface.GetValueByUIID(uiid, recordNumber);
+            // The transformer gives the field's default for a record the field does not have.
+            object result = recordNumber >= 1 && recordNumber <= this.TransformerInterface.GetRecordCountByUIID(uiid)
+                ? this.TransformerInterface.GetValueByUIID(uiid, recordNumber) : null;
             if (result != null)
             {
                 return result.ToString();
@@ -799,8 +801,8 @@ namespace CommandLineInterface
             }
 
             // A greyed-out field is reported and returns false rather than throwing. The caller
-            // must check the result.
-            if (!this.TransformerInterface.GetEnabledDisabledByUIID(uiid, recordNumber))
+            // must check the result. A record the field does not have is refused by the set below.
+            if (recordNumber >= 1 && recordNumber <= this.TransformerInterface.GetRecordCountByUIID(uiid) && !this.TransformerInterface.GetEnabledDisabledByUIID(uiid, recordNumber))
             {
                 this.DoStatusUpdate($@"Cannot set record {recordNumber} of '{uiid}' as the field is greyed out.", true);
                 success = false;

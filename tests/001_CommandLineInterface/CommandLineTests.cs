@@ -416,5 +416,21 @@ namespace Tests
             Assert.Contains(" 0 To 1", set.Output);
             Assert.False(File.Exists(file));
         }
+
+        /// <summary>
+        /// Issue 32: a record the field does not have is reported as the facade reports it, for a
+        /// read and for a set.
+        /// </summary>
+        [Fact]
+        public void GetTagAndSetTagReportARecordTheFieldLacks()
+        {
+            var get = CliRun.Of("-GETTAG", ChoiceUiid, "99");
+            Assert.True(get.ExitCode == (int)CommandLineInterface.ExitCode.UnhandledError, get.ToString());
+            Assert.Contains("the record number '99' are valid", get.Error);
+
+            var set = CliRun.Of("-SETTAG", ChoiceUiid, "1", "99");
+            Assert.True(set.ExitCode == (int)CommandLineInterface.ExitCode.ApplicationError, set.ToString());
+            Assert.Contains("Set tag for UIID '" + ChoiceUiid + "' failed, please check input.", set.Error);
+        }
     }
 }
