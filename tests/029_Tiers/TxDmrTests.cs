@@ -40,6 +40,8 @@ namespace Tests
                 Assert.Equal("0", facade.GetValue("DSDBM_MPT_USE_ZONE_WORKGROUP_UI", 1));
                 Assert.Equal(1, facade.GetRecordCount("DSDBM_DMR_CRYPTO_NETWORK_ID"));
                 selectors = facade.GetRecordCount("DSDBM_16_WAY_RECORD_TYPE");
+                // The first load keeps the zone's 16 selector records as saved: a mobile's network add makes none.
+                Assert.Equal(16, selectors);
                 facade.SaveFile(resaved);
             }
 

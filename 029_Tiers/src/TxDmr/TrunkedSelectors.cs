@@ -1020,7 +1020,12 @@ namespace Tiers.TxDmr
             // new empty records then keep their blank options instead of being looked up through
             // pointer 0.
             PostReadProcess16WayAssignments(provider);
-            Create16WayRecordsForNetworkIfRequired(provider);
+            // Only a portable's network add makes 16-way records (TrunkedNetworks.OnPostAddTrunkedNetwork);
+            // the shared data gives mobiles this item too, and a mobile's network has none to miss.
+            if (provider.IsPortable())
+            {
+                Create16WayRecordsForNetworkIfRequired(provider);
+            }
 
             // The virtual 16-way table starts on the first network's ID, the network shown when
             // the form first opens.
