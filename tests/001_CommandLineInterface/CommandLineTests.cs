@@ -307,6 +307,22 @@ namespace Tests
         }
 
         [Fact]
+        public void KeyParameterShownAsTextIsProgrammedAndReadBack()
+        {
+            // Emergency mode's parameter is an entry of the list the key page offers (Non
+            // Stealth); the radio holds its place in that list.
+            using (var radio = new StandInRadio("--serial", "1234567"))
+            {
+                var program = CliRun.Of("-C", radio.Address, "-SETTAG", "DSDBM_PRIMARY_ACTION", "12", "1",
+                    "-SETTAG", "DSDBM_PRIMARY_ACTION_PARAMETER_1", "Non Stealth", "1", "-P");
+                Assert.True(program.ExitCode == 0, program.ToString());
+                var readBack = CliRun.Of("-C", radio.Address, "-R", "-GETTAG", "DSDBM_PRIMARY_ACTION_PARAMETER_1", "1");
+                Assert.True(readBack.ExitCode == 0, readBack.ToString());
+                Assert.Contains("UIID:DSDBM_PRIMARY_ACTION_PARAMETER_1 Record Number:1 Value:Non Stealth", readBack.Output);
+            }
+        }
+
+        [Fact]
         public void ARadioWithoutAConfigurationIsProgrammedButNotRead()
         {
             // A radio as it leaves the factory holds no configuration items: the read stops at

@@ -271,7 +271,8 @@ namespace Tiers.T8200
                         if (raw.actionType != rdclcm_proxyActionType_t.rdclcm_NONE)
                         {
                             action.Action = raw.GetVirtualAction();
-                            action.Parameter1 = raw.param1.ToString();
+                            string entry = Parameter1Entries(provider, action).ElementAtOrDefault(raw.param1);
+                            action.Parameter1 = entry == null || CommonGlobals.IsNumeric(entry) ? raw.param1.ToString() : entry;
                             action.Parameter2 = raw.param2;
                         }
                     }
@@ -301,7 +302,7 @@ namespace Tiers.T8200
             int next = 0;
             foreach (DSDBM_FUNCTION_KEYS_UIRow row in provider.Torso().DSDBM_FUNCTION_KEYS_UI)
             {
-                var actions = new[] { NullRawAction(), NullRawAction(), ToRawAction(row.PrimaryAction), ToRawAction(row.LongPressAction) };
+                var actions = new[] { NullRawAction(), NullRawAction(), ToRawAction(provider, row.PrimaryAction), ToRawAction(provider, row.LongPressAction) };
                 SetActionsToDb(ref actions, fnKey, pointers, headActions, torsoActions, ref next, row.DSDBM_KEY_TYPE, row.RecordNumber);
                 fnKey.Fields["DSDBM_FN_KEY_ID"].set_ValueLong(row.RecordNumber, (int)row.DSDBM_KEY_ID);
                 fnKey.Fields["DSDBM_FN_KEY_ENABLE_CUSTOM_PRESS_DURATION"].set_ValueLong(row.RecordNumber, (int)row.DSDBM_VIRTUAL_FN_KEY_ENABLE_CUSTOM_KEYPRESS_DURATION);
@@ -326,8 +327,11 @@ namespace Tiers.T8200
             return raw;
         }
 
-        /// <summary>The raw form of a key press's action (the reverse of <see cref="FunctionKeyRawData.GetVirtualAction"/>).</summary>
-        private static FunctionKeyRawData ToRawAction(FunctionKeyAction action)
+        /// <summary>
+        /// The raw form of a key press's action (the reverse of <see cref="FunctionKeyRawData.GetVirtualAction"/>):
+        /// a parameter 1 the key page shows as text is its place in the list offered for it.
+        /// </summary>
+        private static FunctionKeyRawData ToRawAction(IProvider provider, FunctionKeyAction action)
         {
             FunctionKeyRawData raw = NullRawAction();
             int value = (int)action.Action;
@@ -346,9 +350,28 @@ namespace Tiers.T8200
                 raw.actionType = rdclcm_proxyActionType_t.rdclcm_TORSO;
                 raw.torsoAction = (uicmpa_radioProgrammableActionType_t)value;
             }
-            int.TryParse(action.Parameter1, out raw.param1);
+            if (!int.TryParse(action.Parameter1, out raw.param1))
+            {
+                raw.param1 = Math.Max(0, Parameter1Entries(provider, action).IndexOf(action.Parameter1));
+            }
             raw.param2 = action.Parameter2;
             return raw;
+        }
+
+        /// <summary>
+        /// The entries of the list the key page offers for a press's parameter 1 (a zone, group or
+        /// channel is its number); global presets count from 1.
+        /// </summary>
+        private static List<string> Parameter1Entries(IProvider provider, FunctionKeyAction action)
+        {
+            var items = new ComboItems();
+            TierSupportHelpers.Support(provider).KeySettings.ModifyParametersCombos(provider,
+                action.IsLongPress ? "DSDBM_LONGPRESS_ACTION_PARAMETER_1" : "DSDBM_PRIMARY_ACTION_PARAMETER_1", action.Row.RecordNumber, items);
+            if (action.Action == pcapps_functionKey_t.Global_preset)
+            {
+                items.Insert(0, "0");
+            }
+            return items.Keys.ToList();
         }
 
         /// <summary>
