@@ -213,17 +213,35 @@ namespace Tests
             Assert.Equal(new byte[4], locked.Radio.ReadFlash(0, 1, 0x7000 + 10, 4));
         }
 
-        [Fact]
-        public void LockedDsbRadioIsUnlockedWithItsKey()
+        /// <summary>A DSB radio locked with the key of group G001, the MD5 of Password.</summary>
+        private RadioServer StartLockedDsbRadio()
         {
             var holdings = Holdings.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dsb-radio.json"));
             var key = string.Concat(MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(Password)).Select(b => b.ToString("X2")));
             holdings.Keys.Add(new KeyHolding { AlgorithmId = (byte)AlgorithmId.HmacSha256, KeyId = "G001", Key = key });
             var radio = new RadioServer(new Radio(holdings), 0);
             _servers.Add(radio);
+            return radio;
+        }
+
+        [Fact]
+        public void LockedDsbRadioIsUnlockedWithItsKey()
+        {
+            var radio = StartLockedDsbRadio();
 
             Assert.Equal(0, Run("-C", radio.Address, "-D", "-A", Password));
             Assert.Empty(radio.Radio.KeyIds);
+        }
+
+        [Fact]
+        public void LockedDsbRadioRefusesAWrongPassword()
+        {
+            var radio = StartLockedDsbRadio();
+            string output;
+
+            Assert.Equal(12, Run(out output, "-C", radio.Address, "-D", "-A", "wrong"));
+            Assert.Contains("Failed to unlock terminal. (G001)", output);
+            Assert.Equal(new[] { "G001" }, radio.Radio.KeyIds);
         }
     }
 }

@@ -8,6 +8,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using Garteno.Protocols.UpgradeApplication;
+using Garteno.Protocols.UpgradeApplication.Dsb;
 using Garteno.Protocols.UpgradeApplication.Packets.Fields;
 using Garteno.Protocols.UpgradeApplication.Products;
 using Garteno.Terminals.RemoteUpdate.Protocol.Manifest.Options;
@@ -393,7 +394,7 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
                     {
                         var options = new List<ManifestOptionField> { new ChangeKey { KeyId = groupId, AlgorithmId = AlgorithmId.HmacSha256, Key = key } };
                         options.AddRange(keyOptions ?? new ChangeKey[0]);
-                        Commander.ApplyOptions(options.ToArray());
+                        ApplyOptionsWithKeys(options.ToArray());
                     }
                     else
                     {
@@ -416,7 +417,7 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
         /// </summary>
         public bool UnlockTerminal()
         {
-            return Run(Resources.ReportingConfiguration, string.Format(Resources.UnlockTerminalFailed, ConnectedReadWriteProtectionKeyGroupId), () =>
+            return Run(Resources.ReportingConfiguration, () => string.Format(Resources.UnlockTerminalFailed, ConnectedReadWriteProtectionKeyGroupId), () =>
             {
                 var parts = TerminalParts(ReportWithKeys(!ConnectedDevicesAreOtap2())).ToList();
                 if (parts.Count == 0)
@@ -426,7 +427,7 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
 
                 if (ConnectedDevicesAreOtap2())
                 {
-                    Commander.ApplyOptions(new ClearKeys());
+                    ApplyOptionsWithKeys(new ClearKeys());
                 }
                 else
                 {
@@ -631,6 +632,14 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
         /// </summary>
         private bool Run(string action, string failureStatus, Func<bool> operation)
         {
+            return Run(action, () => failureStatus, operation);
+        }
+
+        /// <summary>
+        /// Runs an operation whose failure status is made once it has run (from what it reported).
+        /// </summary>
+        private bool Run(string action, Func<string> failureStatus, Func<bool> operation)
+        {
             DoDisposeCheck();
             lock (_operationLock)
             {
@@ -644,7 +653,7 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
                     var succeeded = operation();
                     if (!succeeded)
                     {
-                        _failureStatusMessage = failureStatus;
+                        _failureStatusMessage = failureStatus();
                     }
 
                     return succeeded;
@@ -652,7 +661,7 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
                 catch (Exception e)
                 {
                     Log.Error(action, e);
-                    _failureStatusMessage = failureStatus;
+                    _failureStatusMessage = failureStatus();
                     EventFiringProxy.Fire(ExceptionOccurred, this, new EventArgs<Exception>(e));
                     return false;
                 }
@@ -735,6 +744,57 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
                 foreach (var groupId in refused)
                 {
                     RecordRefusedKey(groupId);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Applies options to an OTAP2 terminal until no key it was offered has been refused: a
+        /// refused key is forgotten and its password asked for again.
+        /// </summary>
+        private void ApplyOptionsWithKeys(params ManifestOptionField[] options)
+        {
+            while (true)
+            {
+                lock (_keyLock)
+                {
+                    _offeredKeys.Clear();
+                }
+
+                try
+                {
+                    Commander.ApplyOptions(options);
+                    return;
+                }
+                catch (OtapException)
+                {
+                    List<string> refused;
+                    lock (_keyLock)
+                    {
+                        refused = _offeredKeys.ToList();
+                    }
+
+                    if (refused.Count == 0)
+                    {
+                        throw;
+                    }
+
+                    // The password is asked for again here, not while the terminal waits for
+                    // the answer to its challenge; a cancelled request ends with the failure.
+                    foreach (var groupId in refused)
+                    {
+                        RecordRefusedKey(groupId);
+                        var key = AskForKey(groupId);
+                        if (key == null)
+                        {
+                            throw;
+                        }
+
+                        lock (_keyLock)
+                        {
+                            _groupKeys[groupId] = key;
+                        }
+                    }
                 }
             }
         }
