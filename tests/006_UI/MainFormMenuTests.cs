@@ -354,6 +354,28 @@ namespace Tests
         }
 
         /// <summary>
+        /// Cal TCXO of the TMA STD model, chosen in the tree with the stand-in radio (a TMA board)
+        /// connected, puts the radio in calibration mode and opens showing the TCXO test frequency
+        /// the calibration parameters give the model's band (H5, 400-470 MHz).
+        /// </summary>
+        [Fact]
+        public void CalibrationPageOpensWithTheRadioConnected()
+        {
+            ConnectRadio();
+            var tiers = (ToolStrip)typeof(MainForm).GetField("tbrTiers", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_mainForm);
+            Call("tbrTiers_ItemClicked", tiers, new ToolStripItemClickedEventArgs(tiers.Items.OfType<ToolStripButton>().First(b => (TierType)b.Tag == TierType.TMA_STD)));
+            var tree = (TreeView)typeof(MainForm).GetField("FormTree", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_mainForm);
+
+            tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Details().FormName == "usrctlCalTCXO");
+            Application.DoEvents();
+
+            AssertNoFaults();
+            Assert.True(_messages.Count == 0, string.Join(Environment.NewLine, _messages));
+            Assert.Equal("Cal TCXO", _transformer.TierCurrentForm);
+            Assert.Equal("435 MHz", _transformer.GetValueByUIID("TCXOFrequency", 1));
+        }
+
+        /// <summary>
         /// Tools > Optional Features, Read Radio: the radio's serial number and model show in the
         /// dialog with its feature list.
         /// </summary>
