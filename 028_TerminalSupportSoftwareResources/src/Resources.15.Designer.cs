@@ -648,9 +648,7 @@ namespace TerminalSupportSoftwareResources.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to An unexpected error occurred. Details of the error have been written to the log file.
-        ///The path to the log is: &quot;{0}&quot;.
-        ///The application will now close..
+        ///   Looks up a localized string similar to An unexpected error occurred. Details of the error have been written to the log file.{0}The path to the log is: &quot;{1}&quot;.{0}The application will now close.{0}{0}{2}.
         /// </summary>
         public static string UnexpectedErrorLogDetails {
             get {
@@ -659,9 +657,7 @@ namespace TerminalSupportSoftwareResources.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to An unexpected error occurred. Details of the error could not be written to the log file: 
-        ///{0}
-        ///Please consider that the application will close when you accept this error dialog, with the Microsoft Windows Event Viewer having additional information on this problem..
+        ///   Looks up a localized string similar to An unexpected error occurred. Details of the error could not be written to the log file &quot;{1}&quot;:{0}{2}{0}Please consider that the application will close when you accept this error dialog, with the Microsoft Windows Event Viewer having additional information on this problem..
         /// </summary>
         public static string UnexpectedErrorLogDetailsCouldNotWrite {
             get {
