@@ -402,7 +402,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// Issue 20: a value outside the field's own limits (ResetOnError takes 0 or 1) is refused
+        /// A value outside the field's own limits (ResetOnError takes 0 or 1) is refused
         /// with the field's range and exit 4, as loading would refuse it, and nothing is saved.
         /// </summary>
         [Fact]

@@ -17,7 +17,7 @@ using XpaResources = TerminalSupportSoftwareResources.Properties.Resources;
 namespace Tests
 {
     /// <summary>
-    /// Issues 13/14: File, New / Save As / recent files, and the record work of a page's grid, in
+    /// File, New / Save As / recent files, and the record work of a page's grid, in
     /// the main window as Program.Main makes it. Dialogs are answered from a timer as a user
     /// would: the file name typed into the save dialog and Save pressed, a question answered Yes.
     /// Needs a display (xvfb-run).
@@ -196,7 +196,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// Issue 27: New after a file was opened leaves no file name behind, so Save asks for one
+        /// New after a file was opened leaves no file name behind, so Save asks for one
         /// (the dialog is cancelled here) instead of writing the defaults over the file opened.
         /// </summary>
         [Fact]
@@ -371,7 +371,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// Issue 27: text that is no number ("7x") typed into a number field is refused with the
+        /// Text that is no number ("7x") typed into a number field is refused with the
         /// field's range when the user goes to another page, and the page stays open with the
         /// model's value unchanged.
         /// </summary>
@@ -430,7 +430,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// Issue 27: a refused number left with Tab for the next field (a combo) is told once,
+        /// A refused number left with Tab for the next field (a combo) is told once,
         /// and that field takes the focus afterwards (it kept the text box as its active control,
         /// and focusing it closed the program).
         /// </summary>
@@ -456,7 +456,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// Issue 27: a number field takes the characters of a number only; a letter typed into
+        /// A number field takes the characters of a number only; a letter typed into
         /// it is dropped.
         /// </summary>
         [Fact]

@@ -15,7 +15,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 14: the menu jobs of the main window (006), each through its handler, with the main
+    /// The menu jobs of the main window (006), each through its handler, with the main
     /// window made as Program.Main makes it (see MainFormTests) and the stand-in programming radio
     /// reached through the COM port setting (tcp://127.0.0.1:PORT). A dialog a handler shows is
     /// seen and closed from a timer that ticks in the dialog's own message loop; transformer
@@ -260,7 +260,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// Issue 14: Program writes the model's data into the radio and the progress dialog
+        /// Program writes the model's data into the radio and the progress dialog
         /// closes when it is done; the status bar names the radio written. Read back into a model
         /// at its defaults, the radio gives the value programmed.
         /// </summary>
@@ -307,7 +307,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// Issue 27: the page open when Radio, Read is chosen shows the values read from the radio
+        /// The page open when Radio, Read is chosen shows the values read from the radio
         /// once the read is done.
         /// </summary>
         [Fact]

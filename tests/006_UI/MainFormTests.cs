@@ -232,7 +232,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// Issues 13 and 26: for one model of each tier, the page tree holds pages, and every page
+        /// For one model of each tier, the page tree holds pages, and every page
         /// of it is created and bound (its fields initialised from the model) in the main window
         /// without an exception. The DMR and P25 phase 2 models are portables: a portable adds its
         /// own functions (the accessory volume's startup modes shown as High and Low) and
