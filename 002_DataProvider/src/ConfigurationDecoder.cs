@@ -168,6 +168,8 @@ namespace DataProvider
                 }
 
                 radioInfo.HardwareIdString = hardwareIdentifier;
+                // The band is the two characters after the part number's dash, e.g. H5 in TMAB22-H501.
+                radioInfo.BandDescription = new string(radioInfo.HardwareRevisionFull.Take(2).ToArray());
 
                 radioInfo.ControlHead = "Unknown";
 

@@ -42,38 +42,38 @@ namespace DataProvider
         /// </summary>
         public static TierType GetCalTier(string hardwareId)
         {
-            if (Regex.IsMatch(hardwareId, @"[DT]MA[BD][12]2-..[0-9A-Z].*")) return TierType.Cal_TmaV; // TMAV20 cal+; TMAV200 cal standard
-            if (Regex.IsMatch(hardwareId, @"[DT]MA[BD][12]4-..[0-9A-Z].*")) return TierType.Cal_TmbNoXpander; // TMANX400 cal
-            if (Regex.IsMatch(hardwareId, @"[DT]MA[BD][12]5-..[0-9A-Z].*")) return TierType.Cal_TmbXpander; // TMAN500 cal
-            if (Regex.IsMatch(hardwareId, @"[DT]MA[BD][12]3-..[0-9A-Z].*")) return TierType.Cal_Tmb; // TMAV300, TMAN300 cal
+            if (Regex.IsMatch(hardwareId, @"[DT]MA[BD][12]2-..[0-9A-Z].*")) return TierType.TMA_STD; // TMAV20 cal+; TMAV200 cal standard
+            if (Regex.IsMatch(hardwareId, @"[DT]MA[BD][12]4-..[0-9A-Z].*")) return TierType.TMA_HP; // TMANX400 cal
+            if (Regex.IsMatch(hardwareId, @"[DT]MA[BD][12]5-..[0-9A-Z].*")) return TierType.TMA_HP_TB; // TMAN500 cal
+            if (Regex.IsMatch(hardwareId, @"[DT]MA[BD][12]3-..[0-9A-Z].*")) return TierType.TMA_TB; // TMAV300, TMAN300 cal
 
             // Cal patterns above only accept a 1 or 2 before the tier digit, so they must run
             // first; these API patterns accept any digit and would otherwise claim the same ids.
-            if (Regex.IsMatch(hardwareId, @"[DT]MAB\d2-..[0-9A-Z].*")) return TierType.API_TmaV; // TMAV20 API+; TMAV200 API standard
-            if (Regex.IsMatch(hardwareId, @"[DT]MAB\d4-..[0-9A-Z].*")) return TierType.API_TmbNoXpander; // TMANX400 API
-            if (Regex.IsMatch(hardwareId, @"[DT]MAB\d5-..[0-9A-Z].*")) return TierType.API_TmbXpander; // TMAN500 API
-            if (Regex.IsMatch(hardwareId, @"[DT]MAB\d3-..[0-9A-Z].*")) return TierType.API_Tmb; // TMAV300, TMAN300 API
-            if (Regex.IsMatch(hardwareId, @"[DT]PAB\d.-..[0-9A-Z].*")) return TierType.API_Prinefen; // TPAV300, TPAN300 API
+            if (Regex.IsMatch(hardwareId, @"[DT]MAB\d2-..[0-9A-Z].*")) return TierType.TMA_STD; // TMAV20 API+; TMAV200 API standard
+            if (Regex.IsMatch(hardwareId, @"[DT]MAB\d4-..[0-9A-Z].*")) return TierType.TMA_HP; // TMANX400 API
+            if (Regex.IsMatch(hardwareId, @"[DT]MAB\d5-..[0-9A-Z].*")) return TierType.TMA_HP_TB; // TMAN500 API
+            if (Regex.IsMatch(hardwareId, @"[DT]MAB\d3-..[0-9A-Z].*")) return TierType.TMA_TB; // TMAV300, TMAN300 API
+            if (Regex.IsMatch(hardwareId, @"[DT]PAB\d.-..[0-9A-Z].*")) return TierType.PRINEFEN; // TPAV300, TPAN300 API
 
             // From here on the third group is [0-9A-Z]* so a single character after the dash and a
             // separator is enough to match.
-            if (Regex.IsMatch(hardwareId, @"[DT]MBB\d2-..[0-9A-Z]*.*")) return TierType.CalB_TmbXpander; // TMB NXP200 cal
-            if (Regex.IsMatch(hardwareId, @"[DT]MCB\d2-..[0-9A-Z]*.*")) return TierType.CalB_TmcXpander; // TMC NXP200 cal
-            if (Regex.IsMatch(hardwareId, @"[DT]MCB\d4-..[0-9A-Z]*.*")) return TierType.CalB_TmcNoXpander; // TMC NOXP400 cal
+            if (Regex.IsMatch(hardwareId, @"[DT]MBB\d2-..[0-9A-Z]*.*")) return TierType.TMB; // TMB NXP200 cal
+            if (Regex.IsMatch(hardwareId, @"[DT]MCB\d2-..[0-9A-Z]*.*")) return TierType.TMC; // TMC NXP200 cal
+            if (Regex.IsMatch(hardwareId, @"[DT]MCB\d4-..[0-9A-Z]*.*")) return TierType.TMC_HP; // TMC NOXP400 cal
 
             // Both the 4 and 5 variants land on the same API tier, unlike the cal patterns above
             // where they differ.
             if (Regex.IsMatch(hardwareId, @"[DT]MBB\d4-..[0-9A-Z]*.*") ||
-                Regex.IsMatch(hardwareId, @"[DT]MBB\d5-..[0-9A-Z]*.*")) return TierType.APIB_TmbNoXpander; // TMB NOXP400, NXP500 API
+                Regex.IsMatch(hardwareId, @"[DT]MBB\d5-..[0-9A-Z]*.*")) return TierType.TMB_HP; // TMB NOXP400, NXP500 API
             if (Regex.IsMatch(hardwareId, @"[DT]MBB\d3-..[0-9A-Z]*.*")) return TierType.CalB_Tmb; // TMB CH300 cal
             // The two digits after the dash-prefix choose the variant, so "00", "01" and "02" must
             // be checked separately.
-            if (Regex.IsMatch(hardwareId, @"[DT]PDB\d.-..00.*")) return TierType.APIB_Tpd; // TPD standard API
-            if (Regex.IsMatch(hardwareId, @"[DT]PDB\d.-..01.*")) return TierType.APIBP_Tpd; // TPD plus API
-            if (Regex.IsMatch(hardwareId, @"[DT]PDB\d.-..02.*")) return TierType.APIB_TpdNoRadio; // TPD without radio API
-            if (Regex.IsMatch(hardwareId, @"[DT]PGB\d.-..00.*")) return TierType.APIB_TpgDesk; // TPG/TPJ desktop API
-            if (Regex.IsMatch(hardwareId, @"[DT]PGB\d.-..01.*")) return TierType.APIB_TpgRck; // TPG/TPJ rackmount API
-            if (Regex.IsMatch(hardwareId, @"[DT]PHB\d.-..00.*")) return TierType.APIB_TphRck; // TPH rackmount API
+            if (Regex.IsMatch(hardwareId, @"[DT]PDB\d.-..00.*")) return TierType.TPD; // TPD standard API
+            if (Regex.IsMatch(hardwareId, @"[DT]PDB\d.-..01.*")) return TierType.TPD_IS_01; // TPD plus API
+            if (Regex.IsMatch(hardwareId, @"[DT]PDB\d.-..02.*")) return TierType.TPD_IS_02; // TPD without radio API
+            if (Regex.IsMatch(hardwareId, @"[DT]PGB\d.-..00.*")) return TierType.TPG; // TPG/TPJ desktop API
+            if (Regex.IsMatch(hardwareId, @"[DT]PGB\d.-..01.*")) return TierType.TPG_IS; // TPG/TPJ rackmount API
+            if (Regex.IsMatch(hardwareId, @"[DT]PHB\d.-..00.*")) return TierType.TPH; // TPH rackmount API
 
             // Ids without the D or T prefix, or with an unlisted family letter, fall through to
             // None.

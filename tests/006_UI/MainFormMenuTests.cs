@@ -373,6 +373,7 @@ namespace Tests
             Assert.True(_messages.Count == 0, string.Join(Environment.NewLine, _messages));
             Assert.Equal("Cal TCXO", _transformer.TierCurrentForm);
             Assert.Equal("435 MHz", _transformer.GetValueByUIID("TCXOFrequency", 1));
+            Assert.Equal(TierType.TMA_STD, _transformer.GetLastDecodedConfigData().TierType);
         }
 
         /// <summary>

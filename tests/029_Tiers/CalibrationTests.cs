@@ -153,7 +153,7 @@ namespace Tests
                 HardwareIdString = hardwareId,
                 BandDescription = band,
                 RadioOption = "00",
-                ProgTierType = model,
+                CalTierType = model,
             });
             return tier.CalParameters.IsConnectedRadioSupported(tier);
         }

@@ -421,7 +421,14 @@ namespace Transformer
 
         public IRadioInfo GetLastDecodedConfigData()
         {
-            return overriddenConfigData ?? interrogator.GetLastDecodedConfigData();
+            // Its TierType is the radio's calibration tier when the current tier is a calibration
+            // one, as the tiers compare it with their own.
+            var radioInfo = overriddenConfigData ?? interrogator.GetLastDecodedConfigData();
+            if (radioInfo != null && tierInfo != null)
+            {
+                radioInfo.RectifyConfigData(tierInfo.IsProg());
+            }
+            return radioInfo;
         }
 
         public void OverrideLastDecodedConfigData(IRadioInfo radioInfo)
