@@ -394,7 +394,10 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
                     {
                         var options = new List<ManifestOptionField> { new ChangeKey { KeyId = groupId, AlgorithmId = AlgorithmId.HmacSha256, Key = key } };
                         options.AddRange(keyOptions ?? new ChangeKey[0]);
-                        ApplyOptionsWithKeys(options.ToArray());
+                        if (!ApplyOptionsWithKeys(options.ToArray()))
+                        {
+                            return false;
+                        }
                     }
                     else
                     {
@@ -427,7 +430,10 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
 
                 if (ConnectedDevicesAreOtap2())
                 {
-                    ApplyOptionsWithKeys(new ClearKeys());
+                    if (!ApplyOptionsWithKeys(new ClearKeys()))
+                    {
+                        return false;
+                    }
                 }
                 else
                 {
@@ -750,10 +756,36 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
 
         /// <summary>
         /// Applies options to an OTAP2 terminal until no key it was offered has been refused: a
-        /// refused key is forgotten and its password asked for again.
+        /// refused key is forgotten and its password asked for again. False when the password of
+        /// the loaded key is not given.
         /// </summary>
-        private void ApplyOptionsWithKeys(params ManifestOptionField[] options)
+        private bool ApplyOptionsWithKeys(params ManifestOptionField[] options)
         {
+            // The password of the loaded key is asked for here too, not first on the link's thread:
+            // the link reads nothing while that waits, and drops after 3 s without an answer.
+            var loadedGroupId = ConnectedReadWriteProtectionKeyGroupId;
+            lock (_keyLock)
+            {
+                if (loadedGroupId.Length == 0 || _groupKeys.ContainsKey(loadedGroupId))
+                {
+                    loadedGroupId = null;
+                }
+            }
+
+            if (loadedGroupId != null)
+            {
+                byte[] loadedKey;
+                if (!TryGetNewKey(loadedGroupId, out loadedKey))
+                {
+                    return false;
+                }
+
+                lock (_keyLock)
+                {
+                    _groupKeys[loadedGroupId] = loadedKey;
+                }
+            }
+
             while (true)
             {
                 lock (_keyLock)
@@ -764,7 +796,7 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
                 try
                 {
                     Commander.ApplyOptions(options);
-                    return;
+                    return true;
                 }
                 catch (OtapException)
                 {
