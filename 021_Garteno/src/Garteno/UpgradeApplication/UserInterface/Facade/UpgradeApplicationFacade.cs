@@ -774,8 +774,8 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
 
             if (loadedGroupId != null)
             {
-                byte[] loadedKey;
-                if (!TryGetNewKey(loadedGroupId, out loadedKey))
+                var loadedKey = AskForKey(loadedGroupId);
+                if (loadedKey == null)
                 {
                     return false;
                 }
