@@ -737,6 +737,12 @@ namespace CommandLineInterface
             }
         }
 
+        /// <summary>Whether the field holds the record (the transformer answers for any record).</summary>
+        private bool HasRecord(string uiid, int recordNumber)
+        {
+            return recordNumber >= 1 && recordNumber <= this.TransformerInterface.GetRecordCountByUIID(uiid);
+        }
+
         /// <summary>
         /// An unknown UIID throws before the value is read. A null value throws as well, naming the
         /// UIID and record.
@@ -749,8 +755,7 @@ namespace CommandLineInterface
             }
 
             // The transformer gives the field's default for a record the field does not have.
-            object result = recordNumber >= 1 && recordNumber <= this.TransformerInterface.GetRecordCountByUIID(uiid)
-                ? this.TransformerInterface.GetValueByUIID(uiid, recordNumber) : null;
+            object result = HasRecord(uiid, recordNumber) ? this.TransformerInterface.GetValueByUIID(uiid, recordNumber) : null;
             if (result != null)
             {
                 return result.ToString();
@@ -802,7 +807,7 @@ namespace CommandLineInterface
 
             // A greyed-out field is reported and returns false rather than throwing. The caller
             // must check the result. A record the field does not have is refused by the set below.
-            if (recordNumber >= 1 && recordNumber <= this.TransformerInterface.GetRecordCountByUIID(uiid) && !this.TransformerInterface.GetEnabledDisabledByUIID(uiid, recordNumber))
+            if (HasRecord(uiid, recordNumber) && !this.TransformerInterface.GetEnabledDisabledByUIID(uiid, recordNumber))
             {
                 this.DoStatusUpdate($@"Cannot set record {recordNumber} of '{uiid}' as the field is greyed out.", true);
                 success = false;

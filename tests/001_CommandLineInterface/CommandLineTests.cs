@@ -434,7 +434,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// Issue 32: a record the field does not have is reported as the facade reports it, for a
+        /// A record the field does not have is reported as the facade reports it, for a
         /// read and for a set.
         /// </summary>
         [Fact]
