@@ -241,6 +241,7 @@ namespace Tests
 
             Assert.Equal(12, Run(out output, "-C", radio.Address, "-D", "-A", "wrong"));
             Assert.Contains("Failed to unlock terminal. (G001)", output);
+            Assert.Equal(output.IndexOf("Failed to unlock terminal. (G001)"), output.LastIndexOf("Failed to unlock terminal. (G001)"));
             Assert.Equal(new[] { "G001" }, radio.Radio.KeyIds);
         }
     }

@@ -206,6 +206,19 @@ namespace Garteno.UpgradeApplication.UserInterface.Console
                 return;
             }
 
+            // A password refused or not given ends the transaction: its failure is written here
+            // and Execute says why.
+            if (e is Protocols.UpgradeApplication.Dsb.OtapException && (_wrongPassword || _passwordRequired))
+            {
+                if (!unhandledOnly)
+                {
+                    WriteError(_upgradeApplication.FailureStatusMessage);
+                }
+
+                _exitCode = ExitCode.WrongPassword;
+                return;
+            }
+
             // Unknown exceptions always write output: the full ToString, including the stack
             // trace, from the event path, or only the message from Execute, followed by the
             // facade's failure status.

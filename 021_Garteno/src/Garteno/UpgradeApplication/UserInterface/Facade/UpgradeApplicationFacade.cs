@@ -394,10 +394,7 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
                     {
                         var options = new List<ManifestOptionField> { new ChangeKey { KeyId = groupId, AlgorithmId = AlgorithmId.HmacSha256, Key = key } };
                         options.AddRange(keyOptions ?? new ChangeKey[0]);
-                        if (!ApplyOptionsWithKeys(options.ToArray()))
-                        {
-                            return false;
-                        }
+                        ApplyOptionsWithKeys(options.ToArray());
                     }
                     else
                     {
@@ -430,10 +427,7 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
 
                 if (ConnectedDevicesAreOtap2())
                 {
-                    if (!ApplyOptionsWithKeys(new ClearKeys()))
-                    {
-                        return false;
-                    }
+                    ApplyOptionsWithKeys(new ClearKeys());
                 }
                 else
                 {
@@ -756,10 +750,10 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
 
         /// <summary>
         /// Applies options to an OTAP2 terminal until no key it was offered has been refused: a
-        /// refused key is forgotten and its password asked for again. False when the password of
-        /// the loaded key is not given.
+        /// refused key is forgotten and its password asked for again. A cancelled request ends
+        /// with the failure, the loaded key's first one too.
         /// </summary>
-        private bool ApplyOptionsWithKeys(params ManifestOptionField[] options)
+        private void ApplyOptionsWithKeys(params ManifestOptionField[] options)
         {
             // The password of the loaded key is asked for here too, not first on the link's thread:
             // the link reads nothing while that waits, and drops after 3 s without an answer.
@@ -777,7 +771,7 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
                 var loadedKey = AskForKey(loadedGroupId);
                 if (loadedKey == null)
                 {
-                    return false;
+                    throw new OtapException(Resources.PasswordRequired);
                 }
 
                 lock (_keyLock)
@@ -796,7 +790,7 @@ namespace Garteno.UpgradeApplication.UserInterface.Facade
                 try
                 {
                     Commander.ApplyOptions(options);
-                    return true;
+                    return;
                 }
                 catch (OtapException)
                 {
