@@ -176,6 +176,15 @@ namespace Tests
         }
 
         [Fact]
+        public void AListFieldReadsBackAsTheTextItWasSetWith()
+        {
+            var run = CliRun.Of("-A", "TM8200", "-SETTAG", "DSDBM_SECURITY_LOCK_PIN_CODE", "1,2,3,4", "1",
+                "-GETTAG", "DSDBM_SECURITY_LOCK_PIN_CODE", "1");
+            Assert.True(run.ExitCode == 0, run.ToString());
+            Assert.Contains("UIID:DSDBM_SECURITY_LOCK_PIN_CODE Record Number:1 Value:1,2,3,4", run.Output);
+        }
+
+        [Fact]
         public void UpgradeResavesEveryFileOfTheFolder()
         {
             string extension;

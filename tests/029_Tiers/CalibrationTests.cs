@@ -180,7 +180,7 @@ namespace Tests
                 facade.LoadFile(file, string.Empty);
                 // The shipped parameters give every power level ramp profile 0: one ramp record.
                 Assert.Equal(1, facade.GetRecordCount("DSDBM_RAMP_DATA"));
-                Assert.Equal(new[] { 0, 0, 0, 0, 0, 0 }, (Types.Vector.VLong)facade.TransformerInterface.GetValueByUIID("DSDBM_RAMP_PROFILE_RCD", 1));
+                Assert.Equal("0,0,0,0,0,0", facade.TransformerInterface.GetValueByUIID("DSDBM_RAMP_PROFILE_RCD", 1));
             }
         }
 

@@ -1806,7 +1806,8 @@ namespace Transformer
         }
 
         /// <summary>
-        /// The record's value in its vector type: a number, text or list. A record the field does
+        /// The record's value in its vector type: a number or text; a list as the text a set takes
+        /// (its elements joined with commas). A record the field does
         /// not have gives the field's default, as the data provider gives it: every field of a page
         /// can show it (and is not enabled for it).
         /// </summary>
@@ -1821,10 +1822,6 @@ namespace Transformer
                     return field.get_ValueDouble(recordNumber);
                 case VType.String:
                     return field.get_ValueString(recordNumber);
-                case VType.NumList:
-                    return field.get_ValueNumList(recordNumber);
-                case VType.DoubleList:
-                    return field.get_ValueDblList(recordNumber);
                 default:
                     return field.ValueAsString(recordNumber);
             }
