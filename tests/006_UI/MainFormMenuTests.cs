@@ -356,7 +356,8 @@ namespace Tests
         /// <summary>
         /// Cal TCXO of the TMA STD model, chosen in the tree with the stand-in radio (a TMA board)
         /// connected, puts the radio in calibration mode and opens showing the TCXO test frequency
-        /// the calibration parameters give the model's band (H5, 400-470 MHz).
+        /// the calibration parameters give the model's band (H5, 400-470 MHz); Cal Tx Power
+        /// Control, chosen next, opens with its sliders' safety margin read for the radio.
         /// </summary>
         [Fact]
         public void CalibrationPageOpensWithTheRadioConnected()
@@ -374,6 +375,12 @@ namespace Tests
             Assert.Equal("Cal TCXO", _transformer.TierCurrentForm);
             Assert.Equal("435 MHz", _transformer.GetValueByUIID("TCXOFrequency", 1));
             Assert.Equal(TierType.TMA_STD, _transformer.GetLastDecodedConfigData().TierType);
+
+            tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Details().FormName == "usrctlCalTxPowerControl");
+            Application.DoEvents();
+
+            AssertNoFaults();
+            Assert.Equal("Cal Tx Power Control", _transformer.TierCurrentForm);
         }
 
         /// <summary>
