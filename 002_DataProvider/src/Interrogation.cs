@@ -380,7 +380,10 @@ namespace DataProvider
                     return;
                 }
                 item.PendingDecode = true;
-                _radioComms.ItemsPendingDecode.Enqueue(item);
+                lock (_radioComms.ItemsPendingDecode)
+                {
+                    _radioComms.ItemsPendingDecode.Enqueue(item);
+                }
                 _workerDone.Set();
                 WaitUntil(() => _radioComms.ItemsPendingDecode.Count == 0 || UserCancelledCommsAction);
             }

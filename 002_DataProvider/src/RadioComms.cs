@@ -2303,7 +2303,10 @@ namespace DataProvider
                 {
                     if (ItemsPendingDecode.Count() != 0)
                     {
-                        itemObject = ItemsPendingDecode.Dequeue();
+                        lock (ItemsPendingDecode)
+                        {
+                            itemObject = ItemsPendingDecode.Dequeue();
+                        }
                         interrogator.SendProgressPing(itemObject.RecordLength() * itemObject.MaxRecords, itemDescription, "");
                         switch (itemObject.ItemId)
                         {
