@@ -204,7 +204,7 @@ namespace TerminalSupportSoftwareResources.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to End of Block out of limits. Limits are $(Tk1) to $(Tk2)..
+        ///   Looks up a localized string similar to End of Block out of limits. {0}.
         /// </summary>
         public static string TrunkedChannelBlock_EndOfBlockOutOfLimits_LimitsAre {
             get {
@@ -213,7 +213,7 @@ namespace TerminalSupportSoftwareResources.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to End of Block out of limits. Limits are $(Tk1) to $(Tk2). \rContinuing will extend the End of Block to $(Tk3)..
+        ///   Looks up a localized string similar to End of Block out of limits. {0}Continue?.
         /// </summary>
         public static string TrunkedChannelBlock_EndOfBlockOutOfTolerance_LimitsAre_Continue {
             get {
@@ -801,7 +801,7 @@ namespace TerminalSupportSoftwareResources.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Updating assignment for Zone &apos;$(Tk0)&apos; and Workgroup &apos;$(Tk1)&apos; has also updated the following assignments.
+        ///   Looks up a localized string similar to Updating assignment for Zone &apos;{0}&apos; and Workgroup &apos;{1}&apos; has also updated the following assignments.
         /// </summary>
         public static string UpdatingAssignmentForZone_Tk0_AndWorkgroup_Tk1_HasAlsoUpdatedTheFollowingAssignments {
             get {
@@ -811,7 +811,7 @@ namespace TerminalSupportSoftwareResources.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Updating This assignment will also update $(Tk0). Do you wish to continue.
+        ///   Looks up a localized string similar to Updating This assignment will also update other assignments.{0}Do you wish to continue.
         /// </summary>
         public static string UpdatingThisAssignmentWillAlsoUpdateOtherAssignments_Tk0_DoYouWishToContinue {
             get {
@@ -1377,7 +1377,7 @@ namespace TerminalSupportSoftwareResources.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Value not valid for field &apos;$(FIELDNAME)&apos;. This is because $(Tk0)..
+        ///   Looks up a localized string similar to Value not valid for field..
         /// </summary>
         public static string ValueNotValidForField {
             get {
