@@ -74,6 +74,7 @@ namespace UI
             Resize += fldGridField_Resize;
             Load += fldGridField_Load;
             LostFocus += UserControl_ExitFocus;
+            Leave += (sender, e) => EndCurrentEdit();
             InitializeComponent();
             _buttonState = ButtonState.NoRecordOperations;
             ButtonInsert = DesignMode;
@@ -987,6 +988,7 @@ namespace UI
             {
                 // The columns are rebuilt from VisibleFields in order. The grid's column index is
                 // used as the field index everywhere else.
+                EndCurrentEdit();
                 grid.Columns.Clear();
                 foreach (GridField field in VisibleFields)
                 {
@@ -1884,6 +1886,21 @@ namespace UI
             if (RequiresSortBeforeAdd && (FirstColumnIsSorted() == false) && this.grid.Visible)
             {
                 SortColumn(0);
+            }
+        }
+
+        /// <summary>
+        /// A cell still in edit is taken as moving off it takes it, and its edit is ended. Mono's
+        /// grid keeps the edit open when the focus leaves it (a button's click then saw the old
+        /// value), and Columns.Clear ends it only once the columns are gone, when the focus it
+        /// gives the grid asks GetUiid for a column no longer there.
+        /// </summary>
+        private void EndCurrentEdit()
+        {
+            if (grid.IsCurrentCellInEditMode)
+            {
+                ValidateFieldChange(grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex);
+                grid.EndEdit();
             }
         }
         #endregion validation
