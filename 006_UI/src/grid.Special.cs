@@ -1543,7 +1543,7 @@ namespace UI
                     buttons = buttons,
                 };
                 /* If user wants to overwrite. Find indexes of selected rows.*/
-                if (GartenoMessageBox.ShowMessage(XpaResources.DoYouWantToOverwriteTheSelectedRecords, NotifyStyle.YesNoCancel, messageBoxParams) == NotifyResult.Yes)
+                if (GartenoMessageBox.ShowMessage(XpaResources.DoYouWantToOverwriteTheSelectedRecords, NotifyStyle.Custom, messageBoxParams) == NotifyResult.Yes)
                 {
                     for (int i = 1; i <= grid.Rows.Count; i++)
                     {

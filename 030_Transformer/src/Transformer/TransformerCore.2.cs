@@ -778,6 +778,7 @@ namespace Transformer
 					Thread.Sleep(10);//enough time for the UI to sync.
 					EventFiringProxy.Fire(refreshGridHandler, this, new IdEventArgs(fieldOrUiid));
 					RaiseFieldHasChanged(false);
+					Commit();
 				}
 				else
 				{

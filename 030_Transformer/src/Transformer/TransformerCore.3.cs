@@ -58,6 +58,10 @@ namespace Transformer
 			// If this isn't done then weird and wonderful pastes will result as the old data will be matched with the new lookups!
 			if (lrPasteKeyLookup.Any()) loImportExport.UpdatePasteKeyLookupRecords(paPasteToProvider, lsPasteKeyUIIds, lrPasteKeyLookup, paSelectedRows.First());
 
+			// The rows no paste key matched overwrite the selected records no key matched, in order; PasteData adds records for the rest
+			lrPasteKeyLookup = lrPasteKeyLookup.SelectMany(laLookup => laLookup).Concat(Enumerable.Range(0, loImportExport.RowCount).Except(lrPasteKeyLookupIndicies)
+				.Zip(lrConnectedRecords, (lnRow, lnRecord) => new DataImportLookup(lnRow, string.Empty, lnRecord))).ToLookup(laLookup => laLookup.DataRowIndex);
+
 
 			// Now that we know we have enough records in the grid and all records have been validated, now paste data using PasteDataToRecord
 			// because it has validation against combos and the ability to show a dialog in case there is an error
@@ -222,8 +226,10 @@ namespace Transformer
 						// form returned by the combo helper.
 						columnValue = validationResult.Result;
 
-						// Update data if it changed passed validation
-						if (!SetValueByUIID(columnName, columnValue, recordNumber, true, false, true, false, false) && lastNotifyResult == NotifyResult.Cancel)
+						// Update data if it changed passed validation. A grid paste (no worksheet) is committed or undone
+						// as a whole by ImportRecordByPaste, so a value the tier refuses (the tier has said why) stops it.
+						bool lbGridPaste = string.IsNullOrEmpty(worksheetName);
+						if (!SetValueByUIID(columnName, columnValue, recordNumber, !lbGridPaste, false, true, false, false) && (lastNotifyResult == NotifyResult.Cancel || lbGridPaste))
 						{
 							this.isDisabledCheckSuppressed = false;
 							return false;

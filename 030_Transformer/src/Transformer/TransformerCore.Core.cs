@@ -2251,7 +2251,8 @@ namespace Transformer
 
         /// <summary>
         /// Maps each pasted heading (upper case) to the grid column of that label or UIID; a
-        /// heading that matches none fails the paste.
+        /// heading that matches none fails the paste. A read-only column's data is left out, as
+        /// the user cannot change that column.
         /// </summary>
         private bool ImporterColumnMatchToTierColumns(IPasteColumn[] columns, Dictionary<string, IPasteColumn> columnMapping, DataImportExport importExport)
         {
@@ -2261,10 +2262,15 @@ namespace Transformer
                 var column = columns.FirstOrDefault(c =>
                     string.Equals(c.Uiid, heading, StringComparison.OrdinalIgnoreCase) ||
                     string.Equals(GetFieldLabel(c.Uiid) + (c.IsHex ? Resources.HexSuffix : string.Empty), heading, StringComparison.OrdinalIgnoreCase));
-                if (column == null || column.ReadOnly)
+                if (column == null)
                 {
                     Notify(string.Format(Resources.PasteFailed__, Environment.NewLine, heading), NotifyStyle.Error);
                     return false;
+                }
+                if (column.ReadOnly)
+                {
+                    importExport.DeleteColumn(i--);
+                    continue;
                 }
                 columnMapping[heading.ToUpperInvariant()] = column;
             }
@@ -2283,7 +2289,8 @@ namespace Transformer
                 return false;
             }
             var item = ((IPartitionReader)lookup.Partition).Items[lookup.Field.ItemId];
-            var newRows = importExport.RowCount - pasteKeyIndices.Length;
+            // The rows no paste key matched go first to the selected records no key matched.
+            var newRows = Math.Max(0, importExport.RowCount - pasteKeyIndices.Length - connectedRecords.Length);
             if (item.RecordCount + newRows > item.MaxRecords)
             {
                 Notify(string.Format(Resources.PasteFailed__, Environment.NewLine, item.Description), NotifyStyle.Error);
