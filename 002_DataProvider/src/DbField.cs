@@ -1251,16 +1251,18 @@ namespace DataProvider
             {
                 label = FormatLabel(format, overrideValue.Value);
             }
+            else if (configuration.GenerateValue == GenerateValueType.FormatFieldBased && parentItem != null)
+            {
+                // Formatted from the named field of the same record (a zone's label from its id).
+                label = FormatLabel(format, parentItem.Fields[configuration.GenerateValueFieldName].get_ValueLong(recordNumber));
+            }
             else
             {
                 // Labels are numbered from 1; the first number whose label no other record uses is
                 // taken.
-                var labelField = configuration.GenerateValue == GenerateValueType.FormatFieldBased && parentItem != null
-                    ? parentItem.Fields[configuration.GenerateValueFieldName]
-                    : this;
                 var number = 1;
                 label = FormatLabel(format, number);
-                while (!ignoreOtherRecords && labelField.RecordNumbers.Any(r => r != recordNumber && labelField.get_ValueString(r) == label))
+                while (!ignoreOtherRecords && RecordNumbers.Any(r => r != recordNumber && get_ValueString(r) == label))
                 {
                     number++;
                     label = FormatLabel(format, number);
