@@ -282,12 +282,12 @@ namespace Tests
         }
 
         /// <summary>
-        /// A row copied and pasted below the last becomes a new record with the copied values;
-        /// its label, which must be unique, is refused with the tier's message and keeps the new
-        /// record's own.
+        /// A row copied and pasted below the last would be a new record with the copied values;
+        /// its label, which must be unique, is refused with the tier's message, and the paste
+        /// leaves the grid as it was.
         /// </summary>
         [Fact]
-        public void CopiedRowIsPastedAsANewRecord()
+        public void CopiedRowWhoseLabelIsRefusedLeavesTheGridAsItWas()
         {
             var grid = OpenSignallingGrid();
             Press(grid, "cmdAdd");
@@ -301,25 +301,63 @@ namespace Tests
             rows.ClearSelection();
             rows.CurrentCell = rows[0, 0];
             grid.Paste();
-            // The paste runs on a thread of its own; the main window is enabled again at its end.
-            var stopwatch = Stopwatch.StartNew();
-            while ((!_mainForm.Enabled || _transformer.GetRecordCountByUIID(Label) < 2) && stopwatch.Elapsed < TimeSpan.FromSeconds(30))
-            {
-                Application.DoEvents();
-                Thread.Sleep(50);
-            }
-            Application.DoEvents();
+            WaitForPaste();
 
             AssertNoFaults();
-            Assert.True(_mainForm.Enabled);
-            Assert.Equal(2, _transformer.GetRecordCountByUIID(Label));
-            Assert.Equal(2, rows.RowCount);
-            Assert.Equal(3, Convert.ToInt32(_transformer.GetValueByUIID(TxSignalling, 2)));
-            Assert.NotEqual(_transformer.GetValueByUIID(Label, 1), _transformer.GetValueByUIID(Label, 2));
+            Assert.Equal(1, _transformer.GetRecordCountByUIID(Label));
+            Assert.Equal(1, rows.RowCount);
             lock (_messages)
             {
                 Assert.Contains(XpaResources.TheSignalLabelMustBeUniquePleaseEnterADifferentLabel, _messages);
             }
+        }
+
+        /// <summary>
+        /// The paste runs on a thread of its own; the main window is enabled again at its end.
+        /// </summary>
+        private void WaitForPaste()
+        {
+            var stopwatch = Stopwatch.StartNew();
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            while (!_mainForm.Enabled && stopwatch.Elapsed < TimeSpan.FromSeconds(30));
+            Application.DoEvents();
+            Assert.True(_mainForm.Enabled);
+        }
+
+        /// <summary>
+        /// TM8200 Channels: row 2 copied onto the selected row 1, answered Overwrite, writes
+        /// row 2's label into record 1 and adds no record.
+        /// </summary>
+        [Fact]
+        public void CopiedRowOverwritesTheSelectedRow()
+        {
+            Assert.True(_mainForm.OpenForm("usrctlChannels", "usrctlChannels", false));
+            Application.DoEvents();
+            var grid = Descendants(Field<UserControl>("_userControl")).OfType<fldGridField>().Single(g => g.ID == "Channels9000");
+            var record = 0;
+            Assert.True(_transformer.AddRecordByUIID("ChannelLabel", grid.ID, ref record));
+            Assert.True(_transformer.SetValueByUIID("ChannelLabel", "AAA", 1));
+            Assert.True(_transformer.SetValueByUIID("ChannelLabel", "BBB", 2));
+            grid.Rebind();
+            var rows = Rows(grid);
+            rows.ClearSelection();
+            rows.Rows[1].Selected = true;
+            grid.Copy();
+            rows.ClearSelection();
+            rows.Rows[0].Selected = true;
+
+            var dialogs = RunAnswering(() => grid.Paste());
+            WaitForPaste();
+
+            AssertNoFaults();
+            Assert.Contains(XpaResources.OverwriteButton, dialogs);
+            Assert.Equal(2, _transformer.GetRecordCountByUIID("ChannelLabel"));
+            Assert.Equal("BBB", Convert.ToString(_transformer.GetValueByUIID("ChannelLabel", 1)));
+            Assert.Equal("BBB", Convert.ToString(_transformer.GetValueByUIID("ChannelLabel", 2)));
         }
 
         /// <summary>
