@@ -720,8 +720,8 @@ namespace Garteno.DataSchema
         // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
         cpdmcrVal_usable = 3,
         e_cryptoKeyEmpty = 4,
-        useMatching = 5,
-        useNone = 6,
+        useMatching = CPDMCR_KEY_STATE_VALID,
+        useNone = CPDMCR_KEY_STATE_INVALID,
     }
 
     /// <summary>
@@ -749,7 +749,7 @@ namespace Garteno.DataSchema
         des = CPDMCR_KEY_TYPE_DES,
         AES_CIPHER = 6,
         Motorola_SINGLE_PRIVACY_KEY = 7,
-        cpdmcrVal_aes = 8,
+        cpdmcrVal_aes = CPDMCR_KEY_TYPE_AES128,
         e_cryptoKeyTypeDmrOtaAuthentication = 9,
     }
 

@@ -129,6 +129,28 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Dmr Encryption Keys: a key added (ARC4, the data's default type) and generated from a
+        /// password passes the page's validation on a save, with its 5 bytes shown and its state
+        /// valid.
+        /// </summary>
+        [Fact]
+        public void AnAddedDmrEncryptionKeyIsGeneratedAndPassesThePage()
+        {
+            using (var facade = Start())
+            {
+                var core = (TransformerCore)facade.TransformerInterface;
+                facade.AddGridRecord("DSDBM_DMR_CRYPTO_KEY_ID", "DmrEncryptionKeys", 0);
+                // The page's navigator keeps the key shown in this field.
+                Assert.True(facade.SetValue("DSDBM_CURRENT_DMR_ENCRYPTION_KEY_RECORD", 1, "1"));
+                Assert.True(core.ExecuteTrigger("GENERATEDMRENCRYPTIONKEY", 1, "Secret12"));
+
+                Assert.Equal(10, facade.GetValue("DSDBM_DMR_CRYPTO_KEY_DATA_VIRTUAL", 1).Replace(" ", "").Length);
+                Assert.Equal(((int)cpdmcr_cryptoKeyState_t.CPDMCR_KEY_STATE_VALID).ToString(), facade.GetValue("DSDBM_DMR_CRYPTO_STATE", 1));
+                Assert.True(core.FormValidationByFormName("usrctlDmrEncryptionKeys", FormValidationType.NoSubForms));
+            }
+        }
+
         [Fact]
         public void ConfigurationIsSavedAsTheRadioCommandsThatProgramIt()
         {

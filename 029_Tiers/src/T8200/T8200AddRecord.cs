@@ -247,6 +247,9 @@ namespace Tiers.T8200
 
                 case dsdbm_items_main.DSDBM_MBT_KEYSPAD_FAVORITES:
                 case dsdbm_items_main.T9400_MBT_FAVORITES:
+                // Wi-Fi profiles (the Wi-Fi rules add their own check on TPG and TPH only) are held
+                // to the data's record limits alone.
+                case dsdbm_items_main.DSDBM_WIFI_PROFILE:
                     return true;
             }
             return false;
