@@ -1230,7 +1230,7 @@ namespace Garteno.DataSchema
 		dsDbmItemsMain_PriControlChannelList = DSDBM_APCO_TRUNKED_CONTROL_CHANNEL_LISTS,
 		dsDbmItemsMain_ScanGroup = DSDBM_GROUP,
 		dsDbmItemsMain_SecControlChannelList = DSDBM_APCO_VIRTUAL_TRUNKED_CONTROL_CHANNELS,
-		dsDbmItemsMain_SiteIdList1 = DSDBM_APCO_SITEID,
+		dsDbmItemsMain_SiteIdList1 = DSDBM_APCO_VIRTUAL_SITELIST,
 		dsDbmItemsMain_SiteList = DSDBM_APCO_SITELIST_SET,
 		dsDbmItemsMain_ZoneId = 2790,
 		dsDbmItemsMain_ZoneList = DSDBM_ZONES,

@@ -122,6 +122,49 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Cch Lists APCO: a list added (Add of the navigator, which then shows it) and a member
+        /// added with the members grid's Add (TrkControlChannels9000) are the list's members the
+        /// page shows (DSDBM_APCO_CC_RX_FREQ_UI); the page's check, -S and -L keep them.
+        /// </summary>
+        [Fact]
+        public void AControlChannelListMemberIsAddedAndKept()
+        {
+            var file = Path.Combine(Folder, "cch.cfg");
+            using (var facade = Start())
+            {
+                facade.AddGridRecord("DSDBM_CONTROL_CHANNEL_LIST_VFIELD_LABEL", "ControlChannelLists", 0);
+                Assert.True(facade.SetValue("DSDBM_CURRENT_CONTROL_CHANNEL_LIST_RECORD", 1, "1"));
+                Assert.Equal(1, facade.GetRecordCount("DSDBM_APCO_CC_RX_FREQ_UI"));
+
+                facade.AddGridRecord("DSDBM_APCO_CC_RX_FREQ_UI", "TrkControlChannels9000", 0);
+                Assert.Equal(2, facade.GetRecordCount("DSDBM_APCO_CC_RX_FREQ_UI"));
+                Assert.True(facade.SetValue("DSDBM_APCO_CC_RX_FREQ_UI", 2, "70.0125"));
+                facade.FormValidation("usrctlCchListsAPCO");
+                facade.SaveFile(file);
+            }
+
+            using (var facade = Start())
+            {
+                facade.LoadFile(file, string.Empty);
+                Assert.Equal(2, facade.GetRecordCount("DSDBM_APCO_CC_RX_FREQ_UI"));
+                Assert.Equal("070.012500", facade.GetValue("DSDBM_APCO_CC_RX_FREQ_UI", 2));
+            }
+        }
+
+        /// <summary>
+        /// The defaults hold no trunked profile (profile 1 is conventional): the P25 trunked page
+        /// has nothing to check and can be left.
+        /// </summary>
+        [Fact]
+        public void TheP25TrunkedPageCanBeLeftWithTheDefaults()
+        {
+            using (var facade = Start())
+            {
+                facade.FormValidation("usrctlAPCOP25Trunked9400");
+            }
+        }
+
         [Fact]
         public void GlobalKeyDataOfTheWrongLengthIsRejected()
         {

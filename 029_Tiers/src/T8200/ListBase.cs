@@ -157,8 +157,9 @@ namespace Tiers.T8200
                 return false;
             }
 
+            // Id 0 is no list to the records that refer to one, so a list never takes it.
             var idField = lists.Fields[ListIdField];
-            int newId = idField.GetNextAvailableId(newRecord);
+            int newId = idField.GetNextAvailableId(newRecord, 0);
             idField.set_ValueLong(newRecord, newId);
 
             if (GetListLabelFormat != null)

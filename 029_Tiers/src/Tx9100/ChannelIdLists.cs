@@ -304,6 +304,7 @@ namespace Tiers.Tx9100
 
         public void PostAddList(IProvider provider)
         {
+            PostAddProcessingList(provider);
             IDbItem dsdbmAPCOTRUNKEDCHANNELIDLISTS = provider.Items[(int)ListItem];
             // The newly added list is taken to be the last record.
             int recordNumber = dsdbmAPCOTRUNKEDCHANNELIDLISTS.RecordCount;

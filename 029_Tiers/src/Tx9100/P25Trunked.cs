@@ -452,8 +452,14 @@ namespace Tiers.Tx9100
         /// <returns><see langword="true"/> if the form is valid; <see langword="false"/> otherwise.</returns>
         public bool ValidateForm(ITier tier)
         {
-            // Only the network currently selected in the navigator is validated.
+            // Only the network currently selected in the navigator is validated, and only when it is
+            // a trunked profile: with none (the defaults' profile is conventional) the page holds
+            // nothing to check.
             int recordNr = tier.CurrentProvider.Torso().DSDBM_GLOBAL_NAVIGATOR_STORAGE_POSITIONS[1].DSDBM_CURRENT_NETWORK_NR;
+            if (!this.IsProfileTrunked(tier.CurrentProvider, recordNr))
+            {
+                return true;
+            }
 
             var trunkedSetup = tier.CurrentProvider.Torso().DSDBM_APCO_TRUNKED_SETUP[recordNr];
             if (string.IsNullOrWhiteSpace(trunkedSetup.DSDBM_APCO_TRUNKED_HOME_WACN_ID_HEX) || string.IsNullOrWhiteSpace(trunkedSetup.DSDBM_APCO_TRUNKED_HOME_SYS_ID_HEX))

@@ -28,7 +28,8 @@ namespace Tiers.Tx9100
                     return TierSupportHelpers.Support(tier).ControlChannelLists.AddTrunkControlChannel(tier);
 
                 case "ControlChannelLists":
-                    return TierSupportHelpers.Support(tier).ControlChannelLists.AddTrunkControlChannelList(tier);
+                    return TierSupportHelpers.Support(tier).ControlChannelLists.PostAddProcessingList(provider)
+                        && TierSupportHelpers.Support(tier).ControlChannelLists.AddTrunkControlChannelList(tier);
 
                 case "TalkgroupSets":
                     return TierSupportHelpers.Support(tier).TalkGroups.PostAddProcessingList(provider);
