@@ -1260,8 +1260,9 @@ namespace Garteno.DataSchema
 		dsdbm_virtual_workgroup = DSDBM_VIRTUAL_DMR_WORKGROUPS_IN_CURRENT_NETWORK,
 		el_Main7_037_026 = 2814,
 		el_Main7_037_094 = 2815,
-		iohp_portableMptGroupSelectAttributesMutationData = 2816,
-		iohp_portableMptSelectAttributesMutationData = 2817,
+		// The matrix workgroups and zones of the current network, whose add and delete rules the DMR tier keeps.
+		iohp_portableMptGroupSelectAttributesMutationData = DSDBM_VIRTUAL_DMR_WORKGROUPS_IN_CURRENT_NETWORK,
+		iohp_portableMptSelectAttributesMutationData = DSDBM_VIRTUAL_DMR_ZONES_IN_CURRENT_NETWORK,
 		iohp_portableTalkgroupDecodeConventionalEntries = 2818,
 		iohp_portableTalkgroupDecodeConventionalEntriesMutationData = 2819,
 		iohp_portableprogRadioDisplayPattern_t = 2820,

@@ -26,7 +26,7 @@ namespace Tests
             using (var facade = Start())
             {
                 // The DMR read steps (matrix, zones, workgroups) left their built-in rows in place.
-                Assert.Equal(2, facade.GetRecordCount("DSDBM_VIRTUAL_MATRIX_ZONE_NAME"));
+                Assert.Equal(2, facade.GetRecordCount("156.DSDBM_VIRTUAL_MATRIX_ZONE_NAME"));
                 // -AR: a trunked network, with its record in each item of a network.
                 facade.AddGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 0);
                 facade.SaveFile(file);
@@ -93,16 +93,47 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// The matrix Resize inserts a zone and a workgroup of the network chosen, as fldDmrMatrix
+        /// does, and leaving the page keeps them through a save and a load.
+        /// </summary>
+        [Fact]
+        public void MatrixResizeAddsAZoneAndAWorkgroupThatAreSaved()
+        {
+            var file = Path.Combine(Folder, "matrix.cfg");
+            using (var facade = Start())
+            {
+                facade.AddGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 0);
+                Assert.True(facade.SetValue("DSDBM_CURRENT_MPT_NETWORK_ID", 1, "1"));
+                int zone = facade.GetRecordCount("DSDBM_VIRTUAL_MATRIX_ZONE_NAME") + 1;
+                Assert.True(facade.TransformerInterface.InsertRecordByUIID("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", "Matrix.Zone", ref zone));
+                int workgroup = facade.GetRecordCount("DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME") + 1;
+                Assert.True(facade.TransformerInterface.InsertRecordByUIID("DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME", "Matrix.Workgroup", ref workgroup));
+                facade.FormValidation("usrctlDMRWorkgroupMatrix");
+                facade.SaveFile(file);
+            }
+
+            using (var facade = Start())
+            {
+                facade.LoadFile(file, string.Empty);
+                Assert.Equal(2, facade.GetRecordCount("DSDBM_VIRTUAL_MATRIX_ZONE_NAME"));
+                Assert.Equal(2, facade.GetRecordCount("DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME"));
+            }
+        }
+
         [Fact]
         public void ZoneNameReservedBySelectorsIsRefused()
         {
             using (var facade = Start())
             {
+                // The matrix shows the zones of the network chosen.
+                facade.AddGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 0);
+                Assert.True(facade.SetValue("DSDBM_CURRENT_MPT_NETWORK_ID", 1, "1"));
                 // Matrix.IsNewDimensionMemberNameValid: "From Selector" is reserved for zones and
                 // workgroups, so the rename is refused and the old name stays.
-                var before = facade.GetValue("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", 2);
-                Assert.False(facade.SetValue("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", 2, "From Selector"));
-                Assert.Equal(before, facade.GetValue("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", 2));
+                var before = facade.GetValue("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", 1);
+                Assert.False(facade.SetValue("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", 1, "From Selector"));
+                Assert.Equal(before, facade.GetValue("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", 1));
             }
         }
 
