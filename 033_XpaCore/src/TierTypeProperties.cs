@@ -926,6 +926,9 @@ namespace XpaCore
 			BluetoothDeviceName = "TC8055_Data"
 		};
 
+		// The PC program itself (the assignment type labels of the DMR matrix are looked up for it): no radio's properties.
+		private static readonly TierProperties _uiSfwPcProps = new TierProperties();
+
 		/// <summary>
 		/// Every property query goes through here, so tiers that map to null properties (Unknown,
 		/// Old*, the families) make the getter throw NullReferenceException rather than return false.
@@ -1042,6 +1045,8 @@ namespace XpaCore
 					return _tphAssemblyProps;
 				case TierType.TMC_Assembly:
 					return _tmcAssemblyProps;
+				case TierType.UI_SFW_PC:
+					return _uiSfwPcProps;
 				default:
 					// The tier name is passed as the parameter-name argument of ArgumentException,
 					// so it appears as ParamName in the exception.
