@@ -1055,7 +1055,8 @@ namespace Garteno.DataSchema
 		// The zone subscriptions view (DSDBM_GROUP_MEMBERSHIP_WORKGROUP_NAME).
 		DSDBM_VIRTUAL_DMR_SUBSCRIPTION_CSV = DSDBM_DMR_ZONES_SUBSCRIPTIONS,
 		DSDBM_VIRTUAL_DMR_ZONES_CSV = DSDBM_VIRTUAL_DMR_ZONES_IN_CURRENT_NETWORK,
-		DSDBM_VIRTUAL_DMR_ZONE_ASSIGNMENTS_CSV = 2621,
+		// The assignments of the current network, whose zone name a zone delete clears (DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_ZONE_NAME).
+		DSDBM_VIRTUAL_DMR_ZONE_ASSIGNMENTS_CSV = DSDBM_VIRTUAL_MATRIX_ASSIGNMENT,
 		DSDBM_VIRTUAL_MATRIX_NETWORK = 2622,
 		DSDBM_VIRTUAL_MATRIX_WORKGROUP = DSDBM_VIRTUAL_DMR_WORKGROUPS_IN_CURRENT_NETWORK,
 		// The workgroups view (DSDBM_WORKGROUPS_NETWORK_ID, DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME).
@@ -1260,8 +1261,9 @@ namespace Garteno.DataSchema
 		dsdbm_virtual_workgroup = DSDBM_VIRTUAL_DMR_WORKGROUPS_IN_CURRENT_NETWORK,
 		el_Main7_037_026 = 2814,
 		el_Main7_037_094 = 2815,
-		iohp_portableMptGroupSelectAttributesMutationData = 2816,
-		iohp_portableMptSelectAttributesMutationData = 2817,
+		// The matrix workgroups and zones of the current network, whose add and delete rules the DMR tier keeps.
+		iohp_portableMptGroupSelectAttributesMutationData = DSDBM_VIRTUAL_DMR_WORKGROUPS_IN_CURRENT_NETWORK,
+		iohp_portableMptSelectAttributesMutationData = DSDBM_VIRTUAL_DMR_ZONES_IN_CURRENT_NETWORK,
 		iohp_portableTalkgroupDecodeConventionalEntries = 2818,
 		iohp_portableTalkgroupDecodeConventionalEntriesMutationData = 2819,
 		iohp_portableprogRadioDisplayPattern_t = 2820,
