@@ -38,6 +38,16 @@ namespace Tiers.T8200
                 case dsdbm_items_main.DSDBM_CM_SERVER_GROUP:
                 case dsdbm_items_main.DSDBM_SUB_AUD:
                 case dsdbm_items_main.T8200_PERIPHMONITORING:
+                // The current MPT network's rows the trunked pages add to, and the NAT lists.
+                case dsdbm_items_main.DSDBM_MPT_NON_APPLICABLE_CHANS_DISPLAY:
+                case dsdbm_items_main.DSDBM_MPT_ACQUISITION_AUTHORISATION_DISPLAY:
+                case dsdbm_items_main.DSDBM_MPT_PREF_NDD_DISPLAY:
+                case dsdbm_items_main.DSDBM_MPT_CONV_CHANNELS_DISPLAY:
+                case dsdbm_items_main.DSDBM_MPT_PRESET_DISPLAY:
+                case dsdbm_items_main.DSDBM_MPT_SDM_DISPLAY:
+                case dsdbm_items_main.DSDBM_MPT_5_DIGIT_LOOKUP_DISPLAY:
+                case dsdbm_items_main.DSDBM_NETWORK_NAT:
+                case dsdbm_items_main.DSDBM_NETWORK_NAT_ADDRESS:
                     return true;
 
                 case dsdbm_items_main.DSDBM_MPTHUNTPARMS:
