@@ -430,6 +430,62 @@ namespace Tests
         }
 
         /// <summary>
+        /// Leaves the page shown as the form tree leaves it (validated) and opens the page named.
+        /// </summary>
+        private UserControl OpenPage(string name)
+        {
+            Assert.True(_mainForm.CloseForm(FormUnloadAction.Unload, true));
+            Assert.True(_mainForm.OpenForm(name, name, false));
+            Application.DoEvents();
+            return Field<UserControl>("_userControl");
+        }
+
+        /// <summary>
+        /// A TM8200 MPT network, added on its page as a user adds it.
+        /// </summary>
+        private void AddMptNetwork()
+        {
+            Member<Button>(Descendants(OpenPage("usrctlMPTNetworks")).OfType<fldPageNavigator>().Single(), "cmdAdd").PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// The per-network grids of the trunked pages add a row to the network shown: the
+        /// network identity codes and the MPT data page's preset short data messages (the grid
+        /// of TM9300's DMR Data Params Short Data).
+        /// </summary>
+        [Fact]
+        public void PerNetworkGridsAddARow()
+        {
+            AddMptNetwork();
+            var codes = Descendants(OpenPage("usrctlMPTNetworkIdentity")).OfType<fldGridField>().Single();
+            Press(codes, "cmdAdd");
+            var shortData = Descendants(OpenPage("usrctlMPTDataParams")).OfType<fldGridField>().Single(g => g.ID == "grdMPTPresetSDM");
+            Press(shortData, "cmdAdd");
+
+            AssertNoFaults();
+            Assert.Equal(2, _transformer.GetRecordCountByUIID("DSDBM_MPT_NETWORK_IDENTITY_CODE"));
+            Assert.Equal(1, _transformer.GetRecordCountByUIID("DSDBM_MPT_PRESET_SDM_LABEL"));
+            Assert.Equal(1, Rows(shortData).RowCount);
+        }
+
+        /// <summary>
+        /// A network identity code set on its page is kept after the page is left.
+        /// </summary>
+        [Fact]
+        public void PerNetworkValueIsKeptAfterThePageIsLeft()
+        {
+            AddMptNetwork();
+            OpenPage("usrctlMPTNetworkIdentity");
+            Assert.True(_transformer.SetValueByUIID("DSDBM_MPT_NETWORK_IDENTITY_CODE", 3, 1));
+
+            OpenPage("usrctlMPTNetworks");
+
+            AssertNoFaults();
+            Assert.Equal(3, Convert.ToInt32(_transformer.GetValueByUIID("DSDBM_MPT_NETWORK_IDENTITY_CODE", 1)));
+        }
+
+        /// <summary>
         /// A refused number left with Tab for the next field (a combo) is told once,
         /// and that field takes the focus afterwards (it kept the text box as its active control,
         /// and focusing it closed the program).
