@@ -93,6 +93,21 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Global Preset > Add: the post-add step sets up the new preset in the DMR tier's global
+        /// presets, the item the page's grid adds to.
+        /// </summary>
+        [Fact]
+        public void GlobalPresetAddedIsSetUpOnItsChannel()
+        {
+            using (var facade = Start())
+            {
+                facade.AddGridRecord("DSDBM_GLOBAL_PRESET_NAME", "GlobalPreset", 0);
+                Assert.Equal(1, facade.GetRecordCount("DSDBM_GLOBAL_PRESET_NAME"));
+                Assert.Equal("1", facade.GetValue("DSDBM_GLOBAL_PRESET_CHANNEL_TYPE", 1));
+            }
+        }
+
         [Fact]
         public void ZoneNameReservedBySelectorsIsRefused()
         {

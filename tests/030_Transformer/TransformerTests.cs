@@ -106,6 +106,44 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Fleet configuration: each radio's file gets its row while the open configuration is
+        /// put back after each row; the configuration saved with its sheet and mappings gets them
+        /// back when it is opened.
+        /// </summary>
+        [Fact]
+        public void FleetFilesLeaveTheConfigurationAndItsFleetDataComesBackOnOpen()
+        {
+            var sheet = Path.Combine(_folder, "fleet.csv");
+            File.WriteAllLines(sheet, new[] { "Serial,Name,Timer", "1001,ALPHA,30", "1002,BRAVO,40" });
+            var file = Path.Combine(_folder, "fleet.cfg");
+            using (var core = StartCore())
+            {
+                var name = core.GetValueByUIID("DSDBM_SPECS_TORSO_NAME", 1);
+                Assert.True(core.FleetPro.SetSpreadsheet(sheet, "fleet").Successful);
+                core.FleetPro.AddMapping("Name", new[] { "DSDBM_SPECS_TORSO_NAME", "1" });
+                core.FleetPro.AddMapping("Timer", new[] { "DSDBM_SPECS_AUTO_POWER_DOWN_TIMER", "1" });
+                Assert.True(core.SaveFile(_folder, string.Empty, string.Empty, string.Empty, true, false));
+                Assert.Equal(name, core.GetValueByUIID("DSDBM_SPECS_TORSO_NAME", 1));
+                Assert.True(core.SaveFile(file, string.Empty, string.Empty, string.Empty, false, false));
+            }
+
+            using (var core = StartCore())
+            {
+                TierType tierType = 0;
+                string version = null, error = null;
+                bool password = false;
+                Assert.True(core.GetFileHeader(Path.Combine(_folder, "1002." + core.CurrentDataFileExtension.ToLowerInvariant()), ref tierType, ref version, ref error, ref password, true));
+                Assert.True(core.RequestReadFile(Path.Combine(_folder, "1002." + core.CurrentDataFileExtension.ToLowerInvariant()), tierType, version, string.Empty));
+                Assert.Equal("BRAVO", core.GetValueByUIID("DSDBM_SPECS_TORSO_NAME", 1));
+
+                Assert.True(core.RequestReadFile(file, tierType, version, string.Empty));
+                Assert.Equal(new[] { "1001", "1002" }, core.FleetPro.GetSerialNumberStrings());
+                Assert.Equal(new[] { "DSDBM_SPECS_TORSO_NAME", "DSDBM_SPECS_AUTO_POWER_DOWN_TIMER" },
+                    core.FleetPro.Columns.Values.SelectMany(c => c.Mappings).SelectMany(m => m.Uiids).Select(u => u.Uiid));
+            }
+        }
+
         [Fact]
         public void AnUnknownUiidOrVersionIsRefused()
         {

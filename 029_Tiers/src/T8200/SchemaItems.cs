@@ -120,7 +120,7 @@ namespace Tiers.T8200
     internal static class ItemId
     {
         internal const int AlphaLabels = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_ALPHA_LABELS;
-        internal const int CIB = (int)Garteno.DataSchema.dsdbm_items_main.CIB;
+        internal const int CIB = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_CHANNEL_IN_ZONE;
         internal const int CallerIdLookupTable = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_CONV_CALLER_ID_LOOKUP;
         internal const int FixedFormatAddressBookRawData = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_SELCALL_FIXED_FORMAT_BURSTS;
         internal const int GlobalListPointers = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_GLOBAL_LIST_POINTERS;
@@ -139,7 +139,7 @@ namespace Tiers.T8200
         internal const int DtmfPreset = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_DTMF_NETWORK_TX_CALL_SEQUENCES;
         internal const int SelcallStatuses = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_SELCALL_CONTROL_STATUS;
         internal const int GlobalPresetListManifest = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_GLOBAL_LIST_POINTERS;
-        internal const int DmrGlobalPresets = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_ADDRESS_BOOK;
+        internal const int DmrGlobalPresets = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_GLOBAL_PRESETS;
         internal const int RemoteControl = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_REMOTE_CONTROL;
         internal const int MicronSquelchSequence = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_MICRON_SQUELCH_SEQUENCES;
         internal const int MicronPilotToneSequence = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_MICRON_PILOT_TONE_SEQUENCES;

@@ -771,7 +771,9 @@ namespace Transformer
 
         public bool ValidateAndSetValue(string uiid, object value, int recordNumber)
         {
-            return SetValueByUIID(uiid, value, recordNumber, true, true, false);
+            // Not committed: the operation that sets it commits, and a fleet file's row
+            // (SaveFile) is rolled back after its file is written.
+            return SetValueByUIID(uiid, value, recordNumber, false, true, false);
         }
 
         public IComboImportHelper BuildComboHelper(IProvider provider, string uiid)

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Garteno.XpaPublicInterface;
 
 namespace Tuples
@@ -46,6 +47,10 @@ namespace Tuples
                 // message takes priority over the version messages below.
                 if ((object)core.FleetPro != null)
                 {
+                    // The file's fleet data is read in as ConfigSaver writes it: the lines after
+                    // the header and the comments (each ending in "###") up to "---".
+                    core.FleetPro.ResetToDefaults();
+                    core.FleetPro.FromObfuscatedString(Path.GetDirectoryName(fileName), File.ReadLines(fileName).SkipWhile(l => l != "###").Skip(1).SkipWhile(l => l != "###").Skip(1).TakeWhile(l => l != "---").ToList());
                     // Invalid fleet data blocks the load only when fleet data exists. A missing
                     // fleet data object counts as valid.
                     fleetDataInvalid = core.FleetPro.HasFleetData() && (!core.FleetPro.Validate().Successful);
