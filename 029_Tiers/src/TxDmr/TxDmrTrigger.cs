@@ -31,6 +31,9 @@ namespace Tiers.TxDmr
 					// Same precondition as above: the first argument is required and is passed on
 					// as text.
 					TierSupportHelpers.Support(provider).CustomFiles.LoadCustomFile(provider, recordNumber, arguments[0].ToString());
+					// The page is redrawn to show the file's text, which the schema row sets
+					// without updating it.
+					provider.Messenger.RefreshCurrentForm();
 					return true;
 
 				// The button trigger is claimed but does nothing here, so it returns true without
