@@ -1233,6 +1233,8 @@ namespace Transformer
                 success &= ConfigSaver.SaveConfigFile(this, target, comment, version, password, true, true, standalone);
                 Rollback();
             }
+            // The page shows the configuration as put back, not the last row written.
+            RefreshCurrentForm();
             return success;
         }
 
