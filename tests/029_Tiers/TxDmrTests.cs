@@ -163,6 +163,10 @@ namespace Tests
                 action.DSDBM_GEO_FENCING_ACTION_REGION_ID = 1;
                 action.DSDBM_GEO_FENCING_ACTION = dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK;
                 action.DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK_ID = 99;
+                // A point typed in decimal degrees is kept in the form the geo fencing points parse back.
+                facade.SetValue("DSDBM_DEFAULT_GPS_USE_DEFAULT_LOCATION", 1, "1");
+                Assert.True(facade.SetValue("DSDBM_DEFAULT_GPS_LATITUDE_VIRTUAL", 1, "-12.5"));
+                Assert.Equal("S12°30'0\"", facade.GetValue("DSDBM_DEFAULT_GPS_LATITUDE_VIRTUAL", 1));
 
                 Assert.True(core.FormValidationByFormName("usrctlTrunkedNetworks", FormValidationType.SaveForProgram));
 
