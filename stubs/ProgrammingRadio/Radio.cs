@@ -42,6 +42,7 @@ namespace ProgrammingRadio
         private State _state = State.Normal;
         private int _partitionNumber = -1;
         private Dictionary<int, List<byte>> _written;
+        private string _powerDac = "0";
         private bool _fullProgram;
         private readonly Dictionary<int, int> _writeSequence = new Dictionary<int, int>();
         private byte[] _fieldSelection;
@@ -183,7 +184,12 @@ namespace ProgrammingRadio
                     }
                     return command.Length == 0 ? Ascii("v") : null;
                 case State.Calibration:
-                    return Ascii("\r-");
+                    // The forward power meter (318) reads the level the Tx power DAC (114) was last set to.
+                    if (command.StartsWith("114 ", StringComparison.Ordinal))
+                    {
+                        _powerDac = command.Substring(4);
+                    }
+                    return Ascii(command == "318" ? _powerDac + "\r-" : "\r-");
             }
             if (command.Length == 0 || command == "#")
             {
