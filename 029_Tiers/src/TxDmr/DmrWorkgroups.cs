@@ -242,27 +242,25 @@ namespace Tiers.TxDmr
             }
             else
             {
-                return new HashSet<uimpdm_matrixElementType_t> { uimpdm_matrixElementType_t.DMR_RECEIVE_TALKGROUP_ASSIGNMENT };
+                return new HashSet<uimpdm_matrixElementType_t> { uimpdm_matrixElementType_t.UIMPDM_MATRIX_ELEMENT_GROUP };
             }
         }
 
         public HashSet<uimpdm_matrixElementType_t> AssignmentTypesAllowedForStartupZone()
         {
-            return new HashSet<uimpdm_matrixElementType_t> {uimpdm_matrixElementType_t.DMR_TX_RX_INDIVIDUAL_ASSIGNMENT,
-                                                            uimpdm_matrixElementType_t.DMR_TX_RX_TALKGROUP_ASSIGNMENT,
-                                                            uimpdm_matrixElementType_t.DMR_RECEIVE_TALKGROUP_ASSIGNMENT,
-                                                            uimpdm_matrixElementType_t.DMR_TX_INDIVIDUAL_ASSIGNMENT};
+            return new HashSet<uimpdm_matrixElementType_t> {uimpdm_matrixElementType_t.UIMPDM_MATRIX_ELEMENT_INDIVIDUAL,
+                                                            uimpdm_matrixElementType_t.UIMPDM_MATRIX_ELEMENT_GROUP};
         }
 
         public HashSet<uimpdm_matrixElementType_t> AllAssignmentTypes()
         {
-            return new HashSet<uimpdm_matrixElementType_t> {uimpdm_matrixElementType_t.DMR_TX_RX_INDIVIDUAL_ASSIGNMENT,
-                uimpdm_matrixElementType_t.DMR_TX_RX_TELEPHONE_INTERCONNECT_ASSIGNMENT,
-                uimpdm_matrixElementType_t.DMR_TX_TELEPHONE_INTERCONNECT_ASSIGNMENT,
-                uimpdm_matrixElementType_t.DMR_TX_RX_TALKGROUP_ASSIGNMENT,
-                uimpdm_matrixElementType_t.DMR_RECEIVE_TALKGROUP_ASSIGNMENT,
-                uimpdm_matrixElementType_t.DMR_TX_INDIVIDUAL_ASSIGNMENT,
-                uimpdm_matrixElementType_t.DMR_PAGE_INDIVIDUAL_ASSIGNMENT};
+            return new HashSet<uimpdm_matrixElementType_t> {uimpdm_matrixElementType_t.UIMPDM_MATRIX_ELEMENT_INDIVIDUAL,
+                uimpdm_matrixElementType_t.UIMPDM_MATRIX_ELEMENT_DIAL_STRING,
+                uimpdm_matrixElementType_t.UIMPDM_MATRIX_ELEMENT_NETWORK,
+                uimpdm_matrixElementType_t.UIMPDM_MATRIX_ELEMENT_CONVENTIONAL_CHANNEL,
+                uimpdm_matrixElementType_t.UIMPDM_MATRIX_ELEMENT_GROUP,
+                uimpdm_matrixElementType_t.UIMPDM_MATRIX_ELEMENT_CONVENTIONAL_GROUP,
+                uimpdm_matrixElementType_t.UIMPDM_MATRIX_ELEMENT_NO_ACTION};
         }
 
         public HashSet<uimpdm_matrixElementType_t> AssignmentTypesAllowedForEmergency()
@@ -272,7 +270,7 @@ namespace Tiers.TxDmr
 
         public virtual HashSet<uimpdm_matrixElementType_t> GroupAndIndividualAssignmentsOnly()
         {
-            return new HashSet<uimpdm_matrixElementType_t> { uimpdm_matrixElementType_t.DMR_RECEIVE_TALKGROUP_ASSIGNMENT, uimpdm_matrixElementType_t.DMR_TX_INDIVIDUAL_ASSIGNMENT };
+            return new HashSet<uimpdm_matrixElementType_t> { uimpdm_matrixElementType_t.UIMPDM_MATRIX_ELEMENT_GROUP, uimpdm_matrixElementType_t.UIMPDM_MATRIX_ELEMENT_INDIVIDUAL };
         }
 
         /// <summary>
