@@ -191,11 +191,11 @@ namespace Garteno.DataSchema
         dsdbi_MPT_LINKED_FUNCTIONS___STATUS_ICONS = 1,
         dsdbi_MPT_USE_ZONE_WORKGROUP___UI = 2,
         dsdbi_UI = 3,
-        dsdbi_MDC1200_NETWORK_SIG_SYSTEM = 4,
-        dsdbi_MDC_ANI_LIST = 5,
-        dsdbi_MDC_ANI_MEMBER_LIST = 6,
-        dsdbi_NETWORK = 7,
-        dsdbi_CURRENT_MDC_ANILIST_SET = 8,
+        dsdbi_MDC1200_NETWORK_SIG_SYSTEM = (int)dsdbm_items_main.DSDBM_MDC1200,
+        dsdbi_MDC_ANI_LIST = (int)dsdbm_items_main.DSDBM_MDC_ANI_LIST_SET,
+        dsdbi_MDC_ANI_MEMBER_LIST = (int)dsdbm_items_main.DSDBM_MDC_ANI_MEMBERS,
+        dsdbi_NETWORK = (int)dsdbm_items_main.DSDBM_NETWORKS,
+        dsdbi_CURRENT_MDC_ANILIST_SET = (int)dsdbm_items_main.DSDBM_GLOBAL_NAVIGATOR_STORAGE_POSITIONS,
     }
 
     /// <summary>

@@ -24,7 +24,8 @@ namespace Tiers.T8200
 		private const int MAX_STATUS_MESSAGE_RECORD = 100;
 		private const int DEFAULT_LW_STATUS_RESPONSES = 0;
 
-		internal static IEnumerable<dsdbm_controlType_t> MobileOnlyControlTypes;
+		// Portables have no digital outputs and no external alerts.
+		internal static IEnumerable<dsdbm_controlType_t> MobileOnlyControlTypes = new[] { dsdbm_controlType_t.DSDBM_CONTROL_ACTIVATE_DIG_OUT_1, dsdbm_controlType_t.DSDBM_CONTROL_ACTIVATE_DIG_OUT_2, dsdbm_controlType_t.DSDBM_CONTROL_ACTIVATE_DIG_OUT_3, dsdbm_controlType_t.DSDBM_CONTROL_DEACTIVATE_DIG_OUT_1, dsdbm_controlType_t.DSDBM_CONTROL_DEACTIVATE_DIG_OUT_2, dsdbm_controlType_t.DSDBM_CONTROL_DEACTIVATE_DIG_OUT_3, dsdbm_controlType_t.DSDBM_CONTROL_TRIGGER_EXTERNAL_ALERT_1, dsdbm_controlType_t.DSDBM_CONTROL_TRIGGER_EXTERNAL_ALERT_2, dsdbm_controlType_t.DSDBM_CONTROL_TRIGGER_EXTERNAL_ALERT_1_AND_2 };
 
 		protected override string NavigatorField => "DSDBM_CURRENT_STATUSLIST_SET_RECORD";
 

@@ -30,14 +30,15 @@ namespace Tiers.TxDmr
             IDbItem anilistMembersItem = provider.Items[(int)dsdbi_t.dsdbi_MDC_ANI_MEMBER_LIST];
 
             int mdcSignallingSystemRecord = mdcSignallingSystemItem.RecordCount;
-            int anilistsMemberRecord = anilistMembersItem.RecordCount;
+            // The new system's member list record is made here, as the backwards-compatibility
+            // rebuild makes one per system.
+            int anilistsMemberRecord = anilistMembersItem.AddRecord();
 
             // The newest signalling system record number is reused as the ANI list record number,
             // so this relies on both tables growing in step; the new list takes the system's ID as
             // its set ID.
             anilistsItem.Fields[dsdbm.dsdbmdsdbi_MDC_ANI_LISTdsdbmDSDBM_MDC_ANI_LIST_SET_ID].set_ValueLong(mdcSignallingSystemRecord, idField.get_ValueLong(mdcSignallingSystemRecord));
-            // The member list is addressed by its own record count, so its newest record takes the
-            // same set ID as the new signalling system.
+            // The new member list record takes the same set ID as the new signalling system.
             anilistMembersItem.Fields[dsdbm.dsdbmdsdbi_MDC_ANI_MEMBER_LISTdsdbmDSDBM_MDC_ANI_MEMBER_LIST_SET_ID].set_ValueLong(anilistsMemberRecord, idField.get_ValueLong(mdcSignallingSystemRecord));
         }
 
