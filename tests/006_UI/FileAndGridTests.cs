@@ -489,7 +489,7 @@ namespace Tests
 
         /// <summary>
         /// The per-network grids of the trunked pages add a row to the network shown: the
-        /// network identity codes and the MPT data page's preset short data messages (the grid
+        /// network identity codes, the normal hunt channels and the MPT data page's preset short data messages (the grid
         /// of TM9300's DMR Data Params Short Data).
         /// </summary>
         [Fact]
@@ -498,10 +498,12 @@ namespace Tests
             AddMptNetwork();
             var codes = Descendants(OpenPage("usrctlMPTNetworkIdentity")).OfType<fldGridField>().Single();
             Press(codes, "cmdAdd");
+            Press(Descendants(OpenPage("usrctlMPTHuntingParams")).OfType<fldGridField>().Single(g => g.ID == "NormalHuntChannels"), "cmdAdd");
             var shortData = Descendants(OpenPage("usrctlMPTDataParams")).OfType<fldGridField>().Single(g => g.ID == "grdMPTPresetSDM");
             Press(shortData, "cmdAdd");
 
             AssertNoFaults();
+            Assert.Equal(2, _transformer.GetRecordCountByUIID("DSDBM_MPT_HUNT_CHANNEL_IDT"));
             Assert.Equal(2, _transformer.GetRecordCountByUIID("DSDBM_MPT_NETWORK_IDENTITY_CODE"));
             Assert.Equal(1, _transformer.GetRecordCountByUIID("DSDBM_MPT_PRESET_SDM_LABEL"));
             Assert.Equal(1, Rows(shortData).RowCount);
