@@ -294,7 +294,7 @@ namespace TerminalSupportSoftwareResources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Latitude {0}, Longitude {1}, Units {2}, Major Version {3}, Minor Version {4}.
+        ///   Looks up a localized string similar to {0}{1}°{2}&apos;{3}&quot;.
         /// </summary>
         public static string GeoFencingStringFormat {
             get {
