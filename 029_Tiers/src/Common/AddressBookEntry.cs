@@ -1016,8 +1016,8 @@ namespace Tiers.Common
 			var recordNumber = control.Fields["DSDBM_CURRENT_ADDRESS_BOOK_ENTRY_NR"].get_ValueLong(1);
 			var addressBook = provider.Items[(int)dsdbm_items_main.DSDBM_ADDRESS_BOOK];
 
-			// Check if we're beyong the end of the list
-			if (recordNumber > addressBook.RecordCount)
+			// Check if we're beyong the end of the list, or on no entry (0, an empty address book)
+			if (recordNumber < 1 || recordNumber > addressBook.RecordCount)
 				return;
 
 			var entryId = addressBook.Fields["DSDBM_ADDRESS_BOOK_ENTRY_ID"].get_ValueLong(recordNumber);

@@ -38,6 +38,7 @@ namespace Tiers.T8200
                 case dsdbm_items_main.DSDBM_CM_SERVER_GROUP:
                 case dsdbm_items_main.DSDBM_SUB_AUD:
                 case dsdbm_items_main.T8200_PERIPHMONITORING:
+                case dsdbm_items_main.DSDBM_ADDRESS_BOOK:
                     return true;
 
                 case dsdbm_items_main.DSDBM_MPTHUNTPARMS:
