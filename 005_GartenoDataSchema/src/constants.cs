@@ -1083,7 +1083,7 @@ namespace Garteno.DataSchema
     ANALOG = 4,
     DTMF = 5,
     FixedDetails = 6,
-    NON_CHANNEL = 7,
+    NON_CHANNEL = PSCPGP_NONE,
     Network = 8,
     TRUNKED = 9,
     ctChannel = PSCPGP_DEDICATED_CHANNEL,

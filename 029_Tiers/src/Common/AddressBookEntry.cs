@@ -216,6 +216,7 @@ namespace Tiers.Common
 
 			var globalPresetEntry = analogEntry.Add();
 			globalPresetEntry.DSDBM_GLOBAL_PRESET_ADDRESS_BOOK_ENTRY_ID = addressBookEntryId;
+			globalPresetEntry.DSDBM_GLOBAL_PRESET_CHANNEL_TYPE = pscmgp_globalPresetsChannelType_t.NON_CHANNEL;
 			globalPresetEntry.DSDBM_GLOBAL_PRESET_ZONE = 0;
 			globalPresetEntry.DSDBM_GLOBAL_PRESET_CHAN_GROUP = 0;
 		}

@@ -508,7 +508,8 @@ namespace Tiers.T8200
                     // The edit arrives as a record number in the virtual view, so the matching
                     // real row is found by list ID and the old message ID before it is changed.
                     int currentMessageIDNavigatorPosition = GetMessageRecordByID(tier.CurrentProvider, currentListLabelId, currentValue);
-                    messageIDs.Fields[MemberIdField].set_ValueLong(currentMessageIDNavigatorPosition, newValue);
+                    if (currentMessageIDNavigatorPosition != -1)
+                        messageIDs.Fields[MemberIdField].set_ValueLong(currentMessageIDNavigatorPosition, newValue);
                     ((IPartitionReader)currentProvider).Items[(int)MembersItem].SortValuesByField("DSDBM_MESSAGEID_MEMBER_SET_ID", "DSDBM_MESSAGE_ID");
                     retVal = true;
                 }
@@ -536,8 +537,11 @@ namespace Tiers.T8200
             int currentMessageIDValue = ((IPartitionReader)currentProvider).get_Field("1202.DSDBM_MESSAGE_ID").get_ValueLong(recordNumber);
             // The label is written to the real member row found by list ID and message ID, since
             // the record number only indexes the virtual view.
+            // A member added since the view was last stored has no real row yet (-1); the view
+            // keeps its label until the form stores the view.
             int currentMessageIDNavigatorPosition = GetMessageRecordByID(tier.CurrentProvider, currentListLabelId, currentMessageIDValue);
-            ((IPartitionReader)currentProvider).get_Field("206.DSDBM_MESSAGEID_VFIELD_LABEL").set_ValueString(currentMessageIDNavigatorPosition, value);
+            if (currentMessageIDNavigatorPosition != -1)
+                ((IPartitionReader)currentProvider).get_Field("206.DSDBM_MESSAGEID_VFIELD_LABEL").set_ValueString(currentMessageIDNavigatorPosition, value);
             return true;
         }
 
