@@ -1331,11 +1331,11 @@ namespace Garteno.DataSchema
     SIG_DTMF = PSCPGP_SIG_DTMF,
     SIG_SELCALL = PSCPGP_SIG_SELCALL,
     Selcall = PSCPGP_SIG_SELCALL,
-    MessageLists = 5,
+    MessageLists = PSCPGP_SIG_MESSAGE,
     OTHER = 6,
     SIG_ANALOG_MESSAGE = 7,
     SIG_DTMF_PHONEPATCH = 8,
-    Signalless = 9,
+    Signalless = PSCPGP_SIG_NONE,
     TestCall = 10,
   }
 

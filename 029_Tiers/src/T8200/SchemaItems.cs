@@ -139,7 +139,7 @@ namespace Tiers.T8200
         internal const int DtmfPreset = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_DTMF_NETWORK_TX_CALL_SEQUENCES;
         internal const int SelcallStatuses = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_SELCALL_CONTROL_STATUS;
         internal const int GlobalPresetListManifest = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_GLOBAL_LIST_POINTERS;
-        internal const int DmrGlobalPresets = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_ADDRESS_BOOK;
+        internal const int DmrGlobalPresets = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_GLOBAL_PRESETS_VIRTUAL;
         internal const int RemoteControl = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_REMOTE_CONTROL;
         internal const int MicronSquelchSequence = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_MICRON_SQUELCH_SEQUENCES;
         internal const int MicronPilotToneSequence = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_MICRON_PILOT_TONE_SEQUENCES;
