@@ -122,6 +122,31 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Call Lists: the members grid's Add puts a call id in the list shown, which the page's
+        /// validation, -S and -L keep.
+        /// </summary>
+        [Fact]
+        public void ACallIdAddedToAListIsKept()
+        {
+            var file = Path.Combine(Folder, "calllists.cfg");
+            using (var facade = Start())
+            {
+                facade.AddGridRecord("DSDBM_CALL_LIST_VFIELD_LABEL", "CallLists", 0);
+                facade.AddGridRecord("DSDBM_VIRTUAL_CALL_ID", "CallIDs", 0);
+                Assert.Equal(1, facade.GetRecordCount("DSDBM_CALL_LIST_VFIELD_LABEL"));
+                facade.FormValidation("usrctlCallLists");
+                facade.SaveFile(file);
+            }
+
+            using (var facade = Start())
+            {
+                facade.LoadFile(file, string.Empty);
+                Assert.Equal(1, facade.GetRecordCount("DSDBM_CALL_ID"));
+                Assert.Equal(1, facade.GetRecordCount("DSDBM_VIRTUAL_CALL_ID"));
+            }
+        }
+
         [Fact]
         public void GlobalKeyDataOfTheWrongLengthIsRejected()
         {

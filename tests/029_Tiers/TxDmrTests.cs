@@ -93,6 +93,59 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// The Address Book page's Add (-AR DSDBM_ADDRESS_BOOK_LABEL_VIRTUAL AddressBookEntries)
+        /// makes the entry, with an id of its own, and its conventional row; the page's
+        /// validation and -S keep them, and -L finds them.
+        /// </summary>
+        [Fact]
+        public void AnAddressBookEntryAddedOnItsPageIsSavedAndLoaded()
+        {
+            var file = Path.Combine(Folder, "addressbook.cfg");
+            using (var facade = Start())
+            {
+                facade.AddGridRecord("DSDBM_ADDRESS_BOOK_LABEL_VIRTUAL", "AddressBookEntries", 0);
+                facade.FormValidation("usrctlAddressBook");
+                facade.SaveFile(file);
+            }
+
+            using (var facade = Start())
+            {
+                facade.LoadFile(file, string.Empty);
+                Assert.Equal(1, facade.GetRecordCount("DSDBM_ADDRESS_BOOK_LABEL_VIRTUAL"));
+                Assert.Equal(1, facade.GetRecordCount("DSDBM_ADDRESS_BOOK_P25_AND_CONV_ENTRY_ID"));
+                Assert.NotEqual("0", facade.GetValue("DSDBM_ADDRESS_BOOK_ENTRY_ID", 1));
+                Assert.Equal(facade.GetValue("DSDBM_ADDRESS_BOOK_ENTRY_ID", 1), facade.GetValue("DSDBM_ADDRESS_BOOK_P25_AND_CONV_ENTRY_ID", 1));
+            }
+        }
+
+        /// <summary>
+        /// Message Lists: a list and two messages added on the page, each given its own label in
+        /// the grid, keep their own labels through the page's validation, -S and -L.
+        /// </summary>
+        [Fact]
+        public void EachMessageKeepsItsOwnLabel()
+        {
+            var file = Path.Combine(Folder, "messages.cfg");
+            using (var facade = Start())
+            {
+                facade.AddGridRecord("DSDBM_MESSAGE_LIST_VFIELD_LABEL", "MessageLists", 0);
+                facade.AddGridRecord("DSDBM_MESSAGEID_VFIELD_LABEL", "MessageIDs", 0);
+                facade.AddGridRecord("DSDBM_MESSAGEID_VFIELD_LABEL", "MessageIDs", 0);
+                Assert.True(facade.SetValue("DSDBM_MESSAGEID_VFIELD_LABEL", 1, "Msg A"));
+                Assert.True(facade.SetValue("DSDBM_MESSAGEID_VFIELD_LABEL", 2, "Msg B"));
+                facade.FormValidation("usrctlMessageLists");
+                facade.SaveFile(file);
+            }
+
+            using (var facade = Start())
+            {
+                facade.LoadFile(file, string.Empty);
+                Assert.Equal("Msg A", facade.GetValue("DSDBM_MESSAGEID_VFIELD_LABEL", 1));
+                Assert.Equal("Msg B", facade.GetValue("DSDBM_MESSAGEID_VFIELD_LABEL", 2));
+            }
+        }
+
         [Fact]
         public void ZoneNameReservedBySelectorsIsRefused()
         {
