@@ -26,7 +26,7 @@ namespace Tests
             using (var facade = Start())
             {
                 // The DMR read steps (matrix, zones, workgroups) left their built-in rows in place.
-                Assert.Equal(2, facade.GetRecordCount("DSDBM_VIRTUAL_MATRIX_ZONE_NAME"));
+                Assert.Equal(2, facade.GetRecordCount("156.DSDBM_VIRTUAL_MATRIX_ZONE_NAME"));
                 // -AR: a trunked network, with its record in each item of a network.
                 facade.AddGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 0);
                 facade.SaveFile(file);
@@ -94,6 +94,49 @@ namespace Tests
         }
 
         /// <summary>
+        /// The matrix Resize inserts a zone and a workgroup of the network chosen, as fldDmrMatrix
+        /// does, and leaving the page keeps them through a save and a load.
+        /// </summary>
+        [Fact]
+        public void MatrixResizeAddsAZoneAndAWorkgroupThatAreSaved()
+        {
+            var file = Path.Combine(Folder, "matrix.cfg");
+            using (var facade = Start())
+            {
+                facade.AddGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 0);
+                Assert.True(facade.SetValue("DSDBM_CURRENT_MPT_NETWORK_ID", 1, "1"));
+                int zone = facade.GetRecordCount("DSDBM_VIRTUAL_MATRIX_ZONE_NAME") + 1;
+                Assert.True(facade.TransformerInterface.InsertRecordByUIID("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", "Matrix.Zone", ref zone));
+                int workgroup = facade.GetRecordCount("DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME") + 1;
+                Assert.True(facade.TransformerInterface.InsertRecordByUIID("DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME", "Matrix.Workgroup", ref workgroup));
+                facade.FormValidation("usrctlDMRWorkgroupMatrix");
+                facade.SaveFile(file);
+            }
+
+            using (var facade = Start())
+            {
+                facade.LoadFile(file, string.Empty);
+                Assert.Equal(2, facade.GetRecordCount("DSDBM_VIRTUAL_MATRIX_ZONE_NAME"));
+                Assert.Equal(2, facade.GetRecordCount("DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME"));
+            }
+        }
+
+        /// <summary>
+        /// Global Preset > Add: the post-add step sets up the new preset in the DMR tier's global
+        /// presets, the item the page's grid adds to.
+        /// </summary>
+        [Fact]
+        public void GlobalPresetAddedIsSetUpOnItsChannel()
+        {
+            using (var facade = Start())
+            {
+                facade.AddGridRecord("DSDBM_GLOBAL_PRESET_NAME", "GlobalPreset", 0);
+                Assert.Equal(1, facade.GetRecordCount("DSDBM_GLOBAL_PRESET_NAME"));
+                Assert.Equal("1", facade.GetValue("DSDBM_GLOBAL_PRESET_CHANNEL_TYPE", 1));
+            }
+        }
+
+        /// <summary>
         /// The Address Book page's Add (-AR DSDBM_ADDRESS_BOOK_LABEL_VIRTUAL AddressBookEntries)
         /// makes the entry, with an id of its own, and its conventional row; the page's
         /// validation and -S keep them, and -L finds them.
@@ -151,11 +194,14 @@ namespace Tests
         {
             using (var facade = Start())
             {
+                // The matrix shows the zones of the network chosen.
+                facade.AddGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 0);
+                Assert.True(facade.SetValue("DSDBM_CURRENT_MPT_NETWORK_ID", 1, "1"));
                 // Matrix.IsNewDimensionMemberNameValid: "From Selector" is reserved for zones and
                 // workgroups, so the rename is refused and the old name stays.
-                var before = facade.GetValue("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", 2);
-                Assert.False(facade.SetValue("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", 2, "From Selector"));
-                Assert.Equal(before, facade.GetValue("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", 2));
+                var before = facade.GetValue("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", 1);
+                Assert.False(facade.SetValue("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", 1, "From Selector"));
+                Assert.Equal(before, facade.GetValue("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", 1));
             }
         }
 
@@ -179,6 +225,28 @@ namespace Tests
                 Assert.Equal("2", facade.GetValue("DSDBM_LONEWORKER_EMERGENCY_TYPE_CONVENTIONAL_OR_P25", 1));
                 // The trunked view reads the other (trunked) row, which kept its own value.
                 Assert.Equal("0", facade.GetValue("DSDBM_LONEWORKER_EMERGENCY_TYPE_TRUNKED", 2));
+            }
+        }
+
+        /// <summary>
+        /// Dmr Encryption Keys: a key added (ARC4, the data's default type) and generated from a
+        /// password passes the page's validation on a save, with its 5 bytes shown and its state
+        /// valid.
+        /// </summary>
+        [Fact]
+        public void AnAddedDmrEncryptionKeyIsGeneratedAndPassesThePage()
+        {
+            using (var facade = Start())
+            {
+                var core = (TransformerCore)facade.TransformerInterface;
+                facade.AddGridRecord("DSDBM_DMR_CRYPTO_KEY_ID", "DmrEncryptionKeys", 0);
+                // The page's navigator keeps the key shown in this field.
+                Assert.True(facade.SetValue("DSDBM_CURRENT_DMR_ENCRYPTION_KEY_RECORD", 1, "1"));
+                Assert.True(core.ExecuteTrigger("GENERATEDMRENCRYPTIONKEY", 1, "Secret12"));
+
+                Assert.Equal(10, facade.GetValue("DSDBM_DMR_CRYPTO_KEY_DATA_VIRTUAL", 1).Replace(" ", "").Length);
+                Assert.Equal(((int)cpdmcr_cryptoKeyState_t.CPDMCR_KEY_STATE_VALID).ToString(), facade.GetValue("DSDBM_DMR_CRYPTO_STATE", 1));
+                Assert.True(core.FormValidationByFormName("usrctlDmrEncryptionKeys", FormValidationType.NoSubForms));
             }
         }
 
@@ -216,6 +284,10 @@ namespace Tests
                 action.DSDBM_GEO_FENCING_ACTION_REGION_ID = 1;
                 action.DSDBM_GEO_FENCING_ACTION = dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK;
                 action.DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK_ID = 99;
+                // A point typed in decimal degrees is kept in the form the geo fencing points parse back.
+                facade.SetValue("DSDBM_DEFAULT_GPS_USE_DEFAULT_LOCATION", 1, "1");
+                Assert.True(facade.SetValue("DSDBM_DEFAULT_GPS_LATITUDE_VIRTUAL", 1, "-12.5"));
+                Assert.Equal("S12°30'0\"", facade.GetValue("DSDBM_DEFAULT_GPS_LATITUDE_VIRTUAL", 1));
 
                 Assert.True(core.FormValidationByFormName("usrctlTrunkedNetworks", FormValidationType.SaveForProgram));
 

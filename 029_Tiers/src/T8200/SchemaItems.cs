@@ -120,7 +120,7 @@ namespace Tiers.T8200
     internal static class ItemId
     {
         internal const int AlphaLabels = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_ALPHA_LABELS;
-        internal const int CIB = (int)Garteno.DataSchema.dsdbm_items_main.CIB;
+        internal const int CIB = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_CHANNEL_IN_ZONE;
         internal const int CallerIdLookupTable = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_CONV_CALLER_ID_LOOKUP;
         internal const int FixedFormatAddressBookRawData = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_SELCALL_FIXED_FORMAT_BURSTS;
         internal const int GlobalListPointers = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_GLOBAL_LIST_POINTERS;
@@ -139,7 +139,7 @@ namespace Tiers.T8200
         internal const int DtmfPreset = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_DTMF_NETWORK_TX_CALL_SEQUENCES;
         internal const int SelcallStatuses = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_SELCALL_CONTROL_STATUS;
         internal const int GlobalPresetListManifest = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_GLOBAL_LIST_POINTERS;
-        internal const int DmrGlobalPresets = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_GLOBAL_PRESETS_VIRTUAL;
+        internal const int DmrGlobalPresets = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_GLOBAL_PRESETS;
         internal const int RemoteControl = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_REMOTE_CONTROL;
         internal const int MicronSquelchSequence = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_MICRON_SQUELCH_SEQUENCES;
         internal const int MicronPilotToneSequence = (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_MICRON_PILOT_TONE_SEQUENCES;
@@ -193,7 +193,7 @@ namespace Tiers.T8200
         internal const int MPTGroups = (int)dsdbm_items_main.DSDBM_MPT_GROUPS;
         internal const int MPTScanLabelsUI = (int)dsdbm_items_main.DSDBM_MPT_SCAN_LABELS;
         internal const int MPTGroupsUI = (int)dsdbm_items_main.DSDBM_MPT_GROUPS;
-        internal const int MPTNonApplicableChansUI = (int)dsdbm_items_main.DSDBM_MPT_NON_APPLICABLE_CHANS;
+        internal const int MPTNonApplicableChansUI = (int)dsdbm_items_main.DSDBM_MPT_NON_APPLICABLE_CHANS_DISPLAY;
         internal const int MPTNonApplicableChans = (int)dsdbm_items_main.DSDBM_MPT_NON_APPLICABLE_CHANS;
         internal const int MPTNetworkIdentities = (int)dsdbm_items_main.DSDBM_MPT_NETWORK_IDENTITY_CODES;
         internal const int MPTNetworksUI = (int)dsdbm_items_main.DSDBM_MPT_NETWORK_IDENTITY_CODES_VIRTUAL;

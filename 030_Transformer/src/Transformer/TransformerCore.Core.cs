@@ -771,7 +771,9 @@ namespace Transformer
 
         public bool ValidateAndSetValue(string uiid, object value, int recordNumber)
         {
-            return SetValueByUIID(uiid, value, recordNumber, true, true, false);
+            // Not committed: the operation that sets it commits, and a fleet file's row
+            // (SaveFile) is rolled back after its file is written.
+            return SetValueByUIID(uiid, value, recordNumber, false, true, false);
         }
 
         public IComboImportHelper BuildComboHelper(IProvider provider, string uiid)
@@ -1231,6 +1233,8 @@ namespace Transformer
                 success &= ConfigSaver.SaveConfigFile(this, target, comment, version, password, true, true, standalone);
                 Rollback();
             }
+            // The page shows the configuration as put back, not the last row written.
+            RefreshCurrentForm();
             return success;
         }
 
@@ -2251,7 +2255,8 @@ namespace Transformer
 
         /// <summary>
         /// Maps each pasted heading (upper case) to the grid column of that label or UIID; a
-        /// heading that matches none fails the paste.
+        /// heading that matches none fails the paste. A read-only column's data is left out, as
+        /// the user cannot change that column.
         /// </summary>
         private bool ImporterColumnMatchToTierColumns(IPasteColumn[] columns, Dictionary<string, IPasteColumn> columnMapping, DataImportExport importExport)
         {
@@ -2261,10 +2266,15 @@ namespace Transformer
                 var column = columns.FirstOrDefault(c =>
                     string.Equals(c.Uiid, heading, StringComparison.OrdinalIgnoreCase) ||
                     string.Equals(GetFieldLabel(c.Uiid) + (c.IsHex ? Resources.HexSuffix : string.Empty), heading, StringComparison.OrdinalIgnoreCase));
-                if (column == null || column.ReadOnly)
+                if (column == null)
                 {
                     Notify(string.Format(Resources.PasteFailed__, Environment.NewLine, heading), NotifyStyle.Error);
                     return false;
+                }
+                if (column.ReadOnly)
+                {
+                    importExport.DeleteColumn(i--);
+                    continue;
                 }
                 columnMapping[heading.ToUpperInvariant()] = column;
             }
@@ -2283,7 +2293,8 @@ namespace Transformer
                 return false;
             }
             var item = ((IPartitionReader)lookup.Partition).Items[lookup.Field.ItemId];
-            var newRows = importExport.RowCount - pasteKeyIndices.Length;
+            // The rows no paste key matched go first to the selected records no key matched.
+            var newRows = Math.Max(0, importExport.RowCount - pasteKeyIndices.Length - connectedRecords.Length);
             if (item.RecordCount + newRows > item.MaxRecords)
             {
                 Notify(string.Format(Resources.PasteFailed__, Environment.NewLine, item.Description), NotifyStyle.Error);
