@@ -458,7 +458,8 @@ namespace Transformer
                 }
                 return null;
             }
-            return reply.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            // The values come before the calibration prompt ("\r-") that ends the reply.
+            return reply.Split(new[] { ' ', '\r' }, StringSplitOptions.RemoveEmptyEntries).Where(value => value != "-").ToArray();
         }
 
         private static string CctmCommandText(int command, string parameters)
