@@ -38,6 +38,7 @@ namespace Tiers.T8200
                 case dsdbm_items_main.DSDBM_CM_SERVER_GROUP:
                 case dsdbm_items_main.DSDBM_SUB_AUD:
                 case dsdbm_items_main.T8200_PERIPHMONITORING:
+                case dsdbm_items_main.DSDBM_NETWORKS: // CONVENTIONAL NETWORKS
                     return true;
 
                 case dsdbm_items_main.DSDBM_MPTHUNTPARMS:
@@ -130,6 +131,7 @@ namespace Tiers.T8200
                     // Call and contact lists can't be added while item 64 holds no records.
                     if (tier.CurrentProvider.Items[64].RecordCount == 0)
                     {
+                        tier.Messenger.Notify(Resources.NoDtmfSignallingSystemsExistYouCanCreateThemFromTheDtmfSignallingForm, NotifyStyle.Error);
                         return false;
                     }
                     if (!TierSupportHelpers.Support(tier).SelcallUtils.CanAddLocalPreset(tier))
