@@ -38,6 +38,7 @@ namespace Tiers.T8200
                 case dsdbm_items_main.DSDBM_CM_SERVER_GROUP:
                 case dsdbm_items_main.DSDBM_SUB_AUD:
                 case dsdbm_items_main.T8200_PERIPHMONITORING:
+                case dsdbm_items_main.DSDBM_NETWORKS: // CONVENTIONAL NETWORKS
                 // The current MPT network's rows the trunked pages add to, and the NAT lists.
                 case dsdbm_items_main.DSDBM_MPT_NON_APPLICABLE_CHANS_DISPLAY:
                 case dsdbm_items_main.DSDBM_MPT_ACQUISITION_AUTHORISATION_DISPLAY:
@@ -140,6 +141,7 @@ namespace Tiers.T8200
                     // Call and contact lists can't be added while item 64 holds no records.
                     if (tier.CurrentProvider.Items[64].RecordCount == 0)
                     {
+                        tier.Messenger.Notify(Resources.NoDtmfSignallingSystemsExistYouCanCreateThemFromTheDtmfSignallingForm, NotifyStyle.Error);
                         return false;
                     }
                     if (!TierSupportHelpers.Support(tier).SelcallUtils.CanAddLocalPreset(tier))
