@@ -1094,8 +1094,10 @@ namespace Garteno.DataSchema
 		DSDBM_ZONE_VFIELD = DSDBM_ZONES,
 		DSDBM__NETWORK = 2653,
 		DSDBM__WIFI = 2654,
-		DTMF_NETWORK_AUTO_ANSWER_BACK = 2655,
-		DTMF_NETWORK_AUTO_ANSWER_BACK_PRELIST = 2656,
+		// The DTMF ANI and emergency views: one record a network, keyed by DTMFNetworkPresetSeqSigSysID
+		// (Dtmf.AddDTMFSigSystemViewItems), read by network record number (Dtmf.SetFilteredSequences).
+		DTMF_NETWORK_AUTO_ANSWER_BACK = DSDBM_DTMF_CURRENT_NETWORK_PRESET_ANI,
+		DTMF_NETWORK_AUTO_ANSWER_BACK_PRELIST = DSDBM_DTMF_CURRENT_NETWORK_PRESET_EMERGENCY,
 		// The DTMF preset sequences (DTMFNetworkPresetSeqSigSysID, the field SortItemsbyNetworkId sorts by).
 		DTMF_NETWORK_PRESET = DSDBM_DTMF_NETWORK_PRESET_SEQUENCES,
 		DsdbmControlChannelList = DSDBM_APCO_TRUNKED_CONTROL_CHANNEL_LISTS,

@@ -342,11 +342,12 @@ namespace XpaCore
         #region Hex
 
         /// <summary>
-        /// Reads hexadecimal text such as "1F" (or "0x1F") as an integer.
+        /// Reads hexadecimal text such as "1F" (or "0x1F") as an integer; blank text, the way a
+        /// zero is shown, reads as 0.
         /// </summary>
         public static int HexToInteger(string hex)
         {
-            return Convert.ToInt32(hex.Trim(), 16);
+            return string.IsNullOrWhiteSpace(hex) ? 0 : Convert.ToInt32(hex.Trim(), 16);
         }
 
         /// <summary>
