@@ -16,12 +16,12 @@ namespace Tiers.Common
         }
 
         /// <summary>
-        /// Hooks are registered only for the Identifiable tier; for other tiers this module stays
+        /// Hooks are registered only for the DMR tiers; for other tiers this module stays
         /// inactive.
         /// </summary>
         public void Initialize(ITierHooks tierHooks)
         {
-            if (tierHooks.TierType != TierType.Identifiable) return;
+            if (tierHooks.TierType != TierType.TxDmr) return;
 
             tierHooks.RegisterAddRecordHandler(dsdbm_items_main.DSDBM_CHANNEL_ADDRESS_BOOK_PRESETS_VIRTUAL, CanAddAddressBookPreset);
             tierHooks.RegisterPostAddProcessingHandler(nameof(ChannelAddressBookPresets), PostAddProcessingChannelAddressBookPresets);

@@ -27,12 +27,12 @@ namespace Tiers.Common
         }
 
         /// <summary>
-        /// Registers the preset hooks only for the Channel tier; on any other tier this module does
+        /// Registers the preset hooks only for the DMR tiers; on any other tier this module does
         /// nothing and none of the handlers below are wired up.
         /// </summary>
         public void Initialize(ITierHooks tierHooks)
         {
-            if (tierHooks.TierType != TierType.Channel)
+            if (tierHooks.TierType != TierType.TxDmr)
             {
                 return;
             }

@@ -52,7 +52,7 @@ namespace Tiers.T8100
         public const string FieldNameDTMFTransmitPatchLineReleaseSequence = "DTMFPatchSeqLineReleaseSeq";
 
         // Type 99 (DSDBM_T99DEC).
-        public const string FieldNameT99NetworkId = "T99NetworkID";
-        public const string FieldNameT99TableFormat = "T99TableFormat";
+        public const string FieldNameT99NetworkId = "T99NetworkID_t9k";
+        public const string FieldNameT99TableFormat = "T99TableFormat_t9k";
     }
 }

@@ -92,7 +92,7 @@ namespace Tiers.T8200
             if (provider.Items[ListItem].RecordCount == 0
                 || members.RecordCount - stored + provider.Items[CurrentMembersItem].RecordCount >= members.MaxRecords)
             {
-                tier.Messenger.Notify(Resources.CannotAddAnotherItem_LimitWouldBeExceeded);
+                tier.Messenger.Notify(Resources.CannotAddAnotherItem_LimitWouldBeExceeded, NotifyStyle.Error, members.MaxRecords);
                 return false;
             }
             return true;

@@ -48,6 +48,16 @@ namespace Tiers.T8200
                 case dsdbm_items_main.DSDBM_MPT_5_DIGIT_LOOKUP_DISPLAY:
                 case dsdbm_items_main.DSDBM_NETWORK_NAT:
                 case dsdbm_items_main.DSDBM_NETWORK_NAT_ADDRESS:
+                // The DTMF and Type 99 signalling systems and the DTMF sequences, the BLE scan
+                // list and the P25 inhibit source ids.
+                case dsdbm_items_main.DSDBM_DTMF_NETWORK:
+                case dsdbm_items_main.DSDBM_T99DEC:
+                case dsdbm_items_main.DSDBM_DTMF_PRESET_SEQUENCES:
+                case dsdbm_items_main.DSDBM_DTMF_CURRENT_NETWORK_PRESET_CALLS:
+                case dsdbm_items_main.DSDBM_DTMF_CURRENT_NETWORK_PRESET_ANI:
+                case dsdbm_items_main.DSDBM_DTMF_CURRENT_NETWORK_PRESET_EMERGENCY:
+                case dsdbm_items_main.DSDBM_BLE_UUID_SCAN_LIST:
+                case dsdbm_items_main.DSDBM_APCO_VIRTUAL_INHIBIT_LIST:
                     return true;
 
                 case dsdbm_items_main.DSDBM_MPTHUNTPARMS:
@@ -151,7 +161,7 @@ namespace Tiers.T8200
                     return true;
 
                 case dsdbm_items_main.DSDBM_SCALL_AND_PRESET:
-                    return TierSupportHelpers.Support(tier).ChannelUtils.CanAddLocalPresetForChannelSignallingType(tier, cpcvnw_networkType_t.cpcvnw_networkType_dmrTier3);
+                    return TierSupportHelpers.Support(tier).ChannelUtils.CanAddLocalPresetForChannelSignallingType(tier, cpcvnw_networkType_t.cpcvnw_network_selcall);
 
                 case dsdbm_items_main.DSDBM_CALL_LIST:                   //PATCH CONTACT LISTS
                 case dsdbm_items_main.DSDBM_SCALL_LIST:                  //SELCALL CONTACT LISTS
