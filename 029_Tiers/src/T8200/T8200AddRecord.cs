@@ -50,9 +50,8 @@ namespace Tiers.T8200
                 case dsdbm_items_main.DSDBM_NETWORK_NAT:
                 case dsdbm_items_main.DSDBM_NETWORK_NAT_ADDRESS:
                 case dsdbm_items_main.DSDBM_ADDRESS_BOOK:
-                // The DTMF and Type 99 signalling systems and the DTMF sequences, the BLE scan
-                // list and the P25 inhibit source ids.
-                case dsdbm_items_main.DSDBM_DTMF_NETWORK:
+                // The Type 99 signalling systems and the DTMF sequences, the BLE scan list and
+                // the P25 inhibit source ids.
                 case dsdbm_items_main.DSDBM_T99DEC:
                 case dsdbm_items_main.DSDBM_DTMF_PRESET_SEQUENCES:
                 case dsdbm_items_main.DSDBM_DTMF_CURRENT_NETWORK_PRESET_CALLS:
