@@ -1283,13 +1283,14 @@ namespace Garteno.DataSchema
 		DSDBM_T99_FORMAT = DSDBM_T99DEC,
 		DSDBM_FREE_FORM_BURSTS_SIG_TONE_SET = DSDBM_SELCALL_FREE_FORMAT_SEQUENCES,
 		DSDBM_DTMF_NETWORK_PRESETS = DSDBM_DTMF_NETWORK_TX_CALL_SEQUENCES,
-		// The T8100 tier's six network signalling tone groups (consecutive).
-		DSDBM_net_sig_tones1 = 2828,
-		DSDBM_net_sig_tones2 = 2829,
-		DSDBM_net_sig_tones3 = 2830,
-		DSDBM_net_sig_tones4 = 2831,
-		DSDBM_net_sig_tones5 = 2832,
-		DSDBM_net_sig_tones6 = 2833,
+		// The T8100 tier's six network signalling tone groups (consecutive): the burst items,
+		// each with its BurstSequence field.
+		DSDBM_net_sig_tones1 = DSDBM_REPEATER_BURSTS,
+		DSDBM_net_sig_tones2 = DSDBM_CALLER_IDS,
+		DSDBM_net_sig_tones3 = DSDBM_TX_CALL_SEQUENCES,
+		DSDBM_net_sig_tones4 = DSDBM_STATUS_BURST,
+		DSDBM_net_sig_tones5 = DSDBM_REPEATER_ACCESS_TONES,
+		DSDBM_net_sig_tones6 = DSDBM_LEAD_IN_TONE_BURSTS,
 		// Names the Tx9100 tier uses for existing items.
 		P25Trunked = DSDBM_APCO_TRUNKED_SETUP,
 		P25Trunked2 = DSDBM_APCO_TRUNKED_SETUP_PHASE2,

@@ -50,8 +50,9 @@ namespace Tiers.T8200
                 case dsdbm_items_main.DSDBM_NETWORK_NAT:
                 case dsdbm_items_main.DSDBM_NETWORK_NAT_ADDRESS:
                 case dsdbm_items_main.DSDBM_ADDRESS_BOOK:
-                // The Type 99 signalling systems and the DTMF sequences, the BLE scan list and
-                // the P25 inhibit source ids.
+                // The DTMF and Type 99 signalling systems and the DTMF sequences, the BLE scan
+                // list and the P25 inhibit source ids.
+                case dsdbm_items_main.DSDBM_DTMF_NETWORK:
                 case dsdbm_items_main.DSDBM_T99DEC:
                 case dsdbm_items_main.DSDBM_DTMF_PRESET_SEQUENCES:
                 case dsdbm_items_main.DSDBM_DTMF_CURRENT_NETWORK_PRESET_CALLS:
@@ -160,6 +161,10 @@ namespace Tiers.T8200
                         tier.Messenger.Notify(errMsg, NotifyStyle.Information);
                         return false;
                     }
+                    // A signalling system holds its tone setup and tone set at its own record
+                    // number in items 31 and 48, which the post-add processing fills.
+                    tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_SELCALL_TONE_SETUP].AddRecord();
+                    tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_SELCALL_TONE_SET].AddRecord();
                     return true;
 
                 case dsdbm_items_main.DSDBM_SCALL_AND_PRESET:
