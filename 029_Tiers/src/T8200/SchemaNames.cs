@@ -190,10 +190,10 @@ namespace Tiers.T8200
         internal const int PcaGroups = (int)dsdbm_items_main.DSDBM_SELCALL_NETWORK_PRESETS_CURRENT;
         internal const int ScanGroup = (int)dsdbm_items_main.DSDBM_GROUP;
         internal const int Selcall9000 = (int)dsdbm_items_main.DSDBM_SELCALL;
-        internal const int SelcallANISequences = (int)dsdbm_items_main.DSDBM_SELCALL_ANI_BURSTS;
-        internal const int SelcallAutoAckSequences = (int)dsdbm_items_main.DSDBM_SELCALL_AUTO_ACKNOWLEDGE_BURSTS;
-        internal const int SelcallEmergencySequences = (int)dsdbm_items_main.DSDBM_SELCALL_EMERGENCY_BURSTS;
-        internal const int SelcallNetworkPresetCalls = (int)dsdbm_items_main.DSDBM_SELCALL_NETWORK_PRESETS;
+        internal const int SelcallANISequences = (int)dsdbm_items_main.DSDBM_SELCALL_ANI_BURSTS_CURRENT;
+        internal const int SelcallAutoAckSequences = (int)dsdbm_items_main.DSDBM_SELCALL_AUTO_ACKNOWLEDGE_BURSTS_CURRENT;
+        internal const int SelcallEmergencySequences = (int)dsdbm_items_main.DSDBM_SELCALL_EMERGENCY_BURSTS_CURRENT;
+        internal const int SelcallNetworkPresetCalls = (int)dsdbm_items_main.DSDBM_SELCALL_NETWORK_PRESETS_CURRENT;
         internal const int Selector9000 = (int)dsdbm_items_main.DSDBM_16_WAY_SELECTOR;
         internal const int SelectorMembers = (int)dsdbm_items_main.DSDBM_GROUP_MEMBER;
         internal const int SystemConfig = (int)dsdbm_items_main.DSDBM_UI;

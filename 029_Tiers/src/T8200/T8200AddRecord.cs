@@ -60,6 +60,11 @@ namespace Tiers.T8200
                 case dsdbm_items_main.DSDBM_DTMF_CURRENT_NETWORK_PRESET_EMERGENCY:
                 case dsdbm_items_main.DSDBM_BLE_UUID_SCAN_LIST:
                 case dsdbm_items_main.DSDBM_APCO_VIRTUAL_INHIBIT_LIST:
+                // The current selcall system's free format ANI, auto acknowledge and emergency
+                // sequences.
+                case dsdbm_items_main.DSDBM_SELCALL_ANI_BURSTS_CURRENT:
+                case dsdbm_items_main.DSDBM_SELCALL_AUTO_ACKNOWLEDGE_BURSTS_CURRENT:
+                case dsdbm_items_main.DSDBM_SELCALL_EMERGENCY_BURSTS_CURRENT:
                     return true;
 
                 case dsdbm_items_main.DSDBM_MPTHUNTPARMS:
