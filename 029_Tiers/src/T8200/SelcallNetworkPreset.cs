@@ -19,6 +19,8 @@ namespace Tiers.T8200
         private const int SelcallItem = (int)dsdbm_items_main.DSDBM_SELCALL;
 
         private static readonly int[] ViewItems = { 1076, 1078, 1080, 1082 };
+        // Each view's id field: the sequence's number within its kind (1 for the first id of the range).
+        private static readonly string[] ViewIdFields = { "DSDBM_SELCALL_NETWORK_PRESET_CALL_ID", "DSDBM_SELCALL_ANI_ID", "DSDBM_SELCALL_AUTOACK_ID", "DSDBM_SELCALL_EMERGENCY_ID" };
         private static readonly cpcvnw_callSequenceType_t[] ViewFirstIds =
         {
             cpcvnw_callSequenceType_t.CPCVNW_MIN_PRESET_CALL, cpcvnw_callSequenceType_t.CPCVNW_MIN_ANI_SEQUENCE,
@@ -532,6 +534,7 @@ namespace Tiers.T8200
                 {
                     int record = view.AddRecordWithoutDefaults();
                     view.Fields["DSDBM_SELCALL_FREE_FORM_SIG_SYSTEM_ID"].set_ValueLong(record, sigSysId);
+                    view.Fields[ViewIdFields[v]].set_ValueLong(record, freeForm.Fields["FreeFormSeqID"].get_ValueLong(r) - (int)ViewFirstIds[v] + 1);
                     for (int f = 0; f < FieldMap.GetLength(0); f++)
                     {
                         if (view.Fields.Exists(FieldMap[f, 0]))
