@@ -187,9 +187,13 @@ namespace Tiers.Common
             return (References.First(r => r.IsMatch(uiid)) as IGeoFencingReference).GetTrunkedNetworkRelationship();
         }
 
+        /// <summary>
+        /// A model without trunked networks gives no reference the trunked zone field, so its list
+        /// is left as it is.
+        /// </summary>
         public void PopulateTrunkedZoneComboItems(IProvider provider, string uiid, int recordNumber, ComboItems comboItems)
         {
-            (References.First(r => r.IsMatch(uiid)) as IGeoFencingReference).PopulateTrunkedZoneComboItems(provider, recordNumber, comboItems);
+            (References.FirstOrDefault(r => r.IsMatch(uiid)) as IGeoFencingReference)?.PopulateTrunkedZoneComboItems(provider, recordNumber, comboItems);
         }
 
         internal virtual IForeignKeyRelationship GetAddressBookForeignKeyRelationship(IProvider provider, bool useVirtual = false)

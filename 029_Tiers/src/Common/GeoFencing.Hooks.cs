@@ -41,13 +41,13 @@ namespace Tiers.Common
 
         /// <summary>
         /// Trunked network, zone and service fields apply only to the action types that use them;
-        /// the reference owning the field decides.
+        /// the reference owning the field decides. A model without trunked networks gives no
+        /// reference the trunked network and zone fields (GetExpressionOrNull), so they stay off.
         /// </summary>
         internal bool IsTrunkedType(IProvider provider, string uiid, int recordNumber)
         {
-            // First throws when no reference matches the uiid, as for IsConventionalType.
-            var reference = References.OfType<IGeoFencingReference>().First(r => r.IsMatch(uiid));
-            return reference.IsTrunkedType(provider, uiid, recordNumber);
+            var reference = References.OfType<IGeoFencingReference>().FirstOrDefault(r => r.IsMatch(uiid));
+            return reference != null && reference.IsTrunkedType(provider, uiid, recordNumber);
         }
 
         /// <summary>

@@ -5,7 +5,7 @@ using Types;
 namespace Transformer
 {
     /// <summary>
-    /// Greys out the forms of the form tree that the current tier does not let the user open.
+    /// Sets the enabled state of the forms of the form tree for the current tier.
     /// </summary>
     internal class FormTreeEnabler
     {
@@ -17,21 +17,17 @@ namespace Transformer
         }
 
         /// <summary>
-        /// Asks the tier about each form of the tier and tells the host which to enable and which
-        /// to disable.
+        /// Tells the host to enable each form of the tier. The programming tiers never refuse to
+        /// open a form: their permission check prepares the page about to open (the channels page
+        /// sets the current network from the current channel), so it is asked when a page is
+        /// selected, not here after every add or delete.
         /// </summary>
         public void SetProgFormEnabledState(ITierInfo tierInfo)
         {
-            var forms = tierInfo.FormsCollection.Values.Where(f => !string.IsNullOrEmpty(f.ControlId)).ToList();
-            var enabled = forms.Where(f => _core.PermissionToOpenFormByFormName(f.ControlId, f.MenuItem)).Select(f => f.ControlId).ToArray();
-            var disabled = forms.Select(f => f.ControlId).Except(enabled).ToArray();
+            var enabled = tierInfo.FormsCollection.Values.Where(f => !string.IsNullOrEmpty(f.ControlId)).Select(f => f.ControlId).ToArray();
             if (enabled.Any())
             {
                 _core.RaiseFormTreeItems(new FormTreeItemEventArgs(enabled, true));
-            }
-            if (disabled.Any())
-            {
-                _core.RaiseFormTreeItems(new FormTreeItemEventArgs(disabled, false));
             }
         }
     }
