@@ -274,6 +274,7 @@ namespace Tiers.T8200
 
                 case dsdbm_items_main.DSDBM_MBT_KEYSPAD_FAVORITES:
                 case dsdbm_items_main.T9400_MBT_FAVORITES:
+                case dsdbm_items_main.dsdbm_items_main_DSDBM_GPS_DISTANCE_SPEED_THRESHOLDS_VIRTUAL:
                 // Wi-Fi profiles (the Wi-Fi rules add their own check on TPG and TPH only) are held
                 // to the data's record limits alone.
                 case dsdbm_items_main.DSDBM_WIFI_PROFILE:
