@@ -97,10 +97,15 @@ namespace Tiers.TxTriMode
 
             // The hooks are registered under the Tx9480 tier type.
             this.TierHooks = new TierHooks(TierType.Tx9480, provider.TierType);
-            // Only the channel profile and the zones (a new zone's id and label) are added as
-            // feature modules; a module left out of this list gets no hook calls.
+            // Only the channel profile, the zones and address book entries (a new zone's or
+            // entry's id and label), location services (the GPS display options) and the keypad
+            // symbols are added as feature modules; a module left out of this list gets no hook
+            // calls.
             this.TierHooks.AddFeatureModule(this.ChannelProfile);
             this.TierHooks.AddFeatureModule(this.Zones);
+            this.TierHooks.AddFeatureModule(this.AddressBookEntry);
+            this.TierHooks.AddFeatureModule(this.LocationServices);
+            this.TierHooks.AddFeatureModule(new Symbols());
         }
 
         /// <summary>

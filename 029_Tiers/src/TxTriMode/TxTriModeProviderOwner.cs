@@ -68,6 +68,11 @@ namespace Tiers.TxTriMode
 // ReSharper disable once InconsistentNaming
         public override bool PostAddProcessing(IProvider provider, string gridId)
         {
+            if (_primaryTier is TxTriModeTier && TierSupportHelpers.Support(provider).TierHooks.HasPostAddProcessingHandler(gridId))
+            {
+                TierSupportHelpers.Support(provider).TierHooks.HandlePostAddProcessing(gridId, _primaryTier);
+            }
+
             // Grids listed here are handled only by this class, so the delegate tier's post-add
             // step does not run for them; they always report true.
             switch (gridId)

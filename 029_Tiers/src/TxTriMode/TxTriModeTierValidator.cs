@@ -37,6 +37,13 @@ namespace Tiers.TxTriMode
 
         public bool AddRecord(IDbItem item, int recordCount)
         {
+            // Items whose add rule is a hook of this tier's feature modules are decided there.
+            var processAddRecordResult = _primaryTier is TxTriModeTier ? TierSupportHelpers.Support(_primaryTier).TierHooks.ProcessAddRecordIfPresent(item, _primaryTier.CurrentProvider, recordCount) : null;
+            if (processAddRecordResult != null)
+            {
+                return (bool)processAddRecordResult;
+            }
+
             switch ((dsdbm_items_main)item.ItemId)
             {
                 // Customer data records need their own add check; the item types below can always
