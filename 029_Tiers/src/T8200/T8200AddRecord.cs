@@ -60,6 +60,11 @@ namespace Tiers.T8200
                 case dsdbm_items_main.DSDBM_DTMF_CURRENT_NETWORK_PRESET_EMERGENCY:
                 case dsdbm_items_main.DSDBM_BLE_UUID_SCAN_LIST:
                 case dsdbm_items_main.DSDBM_APCO_VIRTUAL_INHIBIT_LIST:
+                // The DMR encryption keys, DMR tier 2 systems and MPT trunked channel profiles
+                // (TxDmr allows them; the multi-protocol tier's path reaches this rule instead).
+                case dsdbm_items_main.DSDBM_DMR_ENCRYPTION_KEYS:
+                case dsdbm_items_main.DSDBM_DMR_T2_NETWORK:
+                case dsdbm_items_main.DSDBM_VIRTUAL_MPT_TRUNKED_CHANNEL_PROFILES:
                     return true;
 
                 case dsdbm_items_main.DSDBM_MPTHUNTPARMS:
