@@ -98,14 +98,16 @@ namespace Tiers.TxTriMode
             // The hooks are registered under the Tx9480 tier type.
             this.TierHooks = new TierHooks(TierType.Tx9480, provider.TierType);
             // Only the channel profile, the zones and address book entries (a new zone's or
-            // entry's id and label), location services (the GPS display options) and the keypad
-            // symbols are added as feature modules; a module left out of this list gets no hook
-            // calls.
+            // entry's id and label), location services (the GPS display options), the keypad
+            // symbols, the P25 channel id lists and the Bluetooth button profiles are added as
+            // feature modules; a module left out of this list gets no hook calls.
             this.TierHooks.AddFeatureModule(this.ChannelProfile);
             this.TierHooks.AddFeatureModule(this.Zones);
             this.TierHooks.AddFeatureModule(this.AddressBookEntry);
             this.TierHooks.AddFeatureModule(this.LocationServices);
             this.TierHooks.AddFeatureModule(new Symbols());
+            this.TierHooks.AddFeatureModule(new Tx9100.ChannelIdLists(this.Channels, this.AlphaLabelUtil, this.TrunkedNetwork));
+            this.TierHooks.AddFeatureModule(new BluetoothButtonProfiles(this.AlphaLabelUtil, this.BackwardsCompatibility));
         }
 
         /// <summary>

@@ -119,6 +119,13 @@ namespace Tiers.TxTriMode
 
         public bool FormValidationByFormName(string formName, FormValidationType validateType = FormValidationType.DialogOK)
         {
+            // A hook of this tier's feature modules can only veto; the checks below still run.
+            var tierHooks = TierSupportHelpers.Support(_primaryTier).TierHooks;
+            if (_primaryTier is TxTriModeTier && tierHooks.HasFormValidationHandler(formName) && !tierHooks.HandleFormValidation(formName, _primaryTier, validateType))
+            {
+                return false;
+            }
+
             // Form names are matched case-insensitively, but unmapped names are passed on with
             // their original casing.
             switch (formName.ToUpperInvariant())
