@@ -1102,7 +1102,7 @@ namespace Garteno.DataSchema
 		DTMF_NETWORK_PRESET = DSDBM_DTMF_NETWORK_PRESET_SEQUENCES,
 		DsdbmControlChannelList = DSDBM_APCO_TRUNKED_CONTROL_CHANNEL_LISTS,
 		DsdbmDataByte = DSDBM_DATA,
-		DsdbmGroupChannel = 2660,
+		DsdbmGroupChannel = DSDBM_MEMBERS_IN_CURRENT_SCAN_GROUP,
 		DsdbmNetworkApco = DSDBM_APCO_NETWORK,
 		// The P25 trunked profiles (DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE).
 		DsdbmNetworkApcoProfile = DSDBM_APCO_TRUNKED_SETUP,
