@@ -65,6 +65,8 @@ namespace Tiers.T8200
                 case dsdbm_items_main.DSDBM_DMR_ENCRYPTION_KEYS:
                 case dsdbm_items_main.DSDBM_DMR_T2_NETWORK:
                 case dsdbm_items_main.DSDBM_VIRTUAL_MPT_TRUNKED_CHANNEL_PROFILES:
+                // The current report trigger profile's speed and distance thresholds.
+                case dsdbm_items_main.DSDBM_GPS_DISTANCE_SPEED_THRESHOLDS_VIRTUAL:
                     return true;
 
                 case dsdbm_items_main.DSDBM_MPTHUNTPARMS:
