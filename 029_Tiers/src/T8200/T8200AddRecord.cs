@@ -65,6 +65,11 @@ namespace Tiers.T8200
                 case dsdbm_items_main.DSDBM_SELCALL_ANI_BURSTS_CURRENT:
                 case dsdbm_items_main.DSDBM_SELCALL_AUTO_ACKNOWLEDGE_BURSTS_CURRENT:
                 case dsdbm_items_main.DSDBM_SELCALL_EMERGENCY_BURSTS_CURRENT:
+                // The DMR encryption keys, DMR tier 2 systems and MPT trunked channel profiles
+                // (TxDmr allows them; the multi-protocol tier's path reaches this rule instead).
+                case dsdbm_items_main.DSDBM_DMR_ENCRYPTION_KEYS:
+                case dsdbm_items_main.DSDBM_DMR_T2_NETWORK:
+                case dsdbm_items_main.DSDBM_VIRTUAL_MPT_TRUNKED_CHANNEL_PROFILES:
                     return true;
 
                 case dsdbm_items_main.DSDBM_MPTHUNTPARMS:
