@@ -9,7 +9,7 @@ namespace Types.Vector
         One,
 
         // Names that parts written against other versions of this enum use for the bases above.
-        None = Zero, CollectionViewBase = Zero, Forwards = Zero,
-        OneBased = One,
+        None = Zero, CollectionViewBase = Zero,
+        OneBased = One, Forwards = One,
     }
 }
