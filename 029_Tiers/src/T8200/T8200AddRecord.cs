@@ -269,6 +269,9 @@ namespace Tiers.T8200
                     // Adding is allowed only while record 1 of that label field is enabled.
                     return tier.Validator.GetEnabledStatebyUIID("DSDBM_GPS_REPORT_TRIGGERS_PROFILE_LABEL", 1);
 
+                case dsdbm_items_main.DSDBM_GPS_DISTANCE_SPEED_THRESHOLDS_VIRTUAL: //A PROFILE'S SPEED THRESHOLDS
+                    return TierSupportHelpers.Support(tier).Gps.ValidateAddRecord(tier.CurrentProvider, itemNumber);
+
                 case dsdbm_items_main.DSDBM_TRU_PROFILE: //TRUNK PERSONALITIES PROFILES
                     return tier.Validator.GetEnabledStatebyUIID("DSDBM_TRU_PROFILE_NAME", 1);
 
