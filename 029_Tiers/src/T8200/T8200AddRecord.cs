@@ -279,12 +279,14 @@ namespace Tiers.T8200
                     // Adding is allowed only while record 1 of that label field is enabled.
                     return tier.Validator.GetEnabledStatebyUIID("DSDBM_GPS_REPORT_TRIGGERS_PROFILE_LABEL", 1);
 
+                case dsdbm_items_main.DSDBM_GPS_DISTANCE_SPEED_THRESHOLDS_VIRTUAL: //A PROFILE'S SPEED THRESHOLDS
+                    return TierSupportHelpers.Support(tier).Gps.ValidateAddRecord(tier.CurrentProvider, itemNumber);
+
                 case dsdbm_items_main.DSDBM_TRU_PROFILE: //TRUNK PERSONALITIES PROFILES
                     return tier.Validator.GetEnabledStatebyUIID("DSDBM_TRU_PROFILE_NAME", 1);
 
                 case dsdbm_items_main.DSDBM_MBT_KEYSPAD_FAVORITES:
                 case dsdbm_items_main.T9400_MBT_FAVORITES:
-                case dsdbm_items_main.dsdbm_items_main_DSDBM_GPS_DISTANCE_SPEED_THRESHOLDS_VIRTUAL:
                 // Wi-Fi profiles (the Wi-Fi rules add their own check on TPG and TPH only) are held
                 // to the data's record limits alone.
                 case dsdbm_items_main.DSDBM_WIFI_PROFILE:
