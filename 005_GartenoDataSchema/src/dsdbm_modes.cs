@@ -1266,8 +1266,9 @@ namespace Garteno.DataSchema
 		// The matrix workgroups and zones of the current network, whose add and delete rules the DMR tier keeps.
 		iohp_portableMptGroupSelectAttributesMutationData = DSDBM_VIRTUAL_DMR_WORKGROUPS_IN_CURRENT_NETWORK,
 		iohp_portableMptSelectAttributesMutationData = DSDBM_VIRTUAL_DMR_ZONES_IN_CURRENT_NETWORK,
-		iohp_portableTalkgroupDecodeConventionalEntries = 2818,
-		iohp_portableTalkgroupDecodeConventionalEntriesMutationData = 2819,
+		// The talkgroup decode lists of the current network and the members of the current list.
+		iohp_portableTalkgroupDecodeConventionalEntries = DSDBM_TALKGROUP_DECODE_LIST_VIRTUAL,
+		iohp_portableTalkgroupDecodeConventionalEntriesMutationData = DSDBM_TALKGROUP_DECODE_LIST_MEMBER_VIRTUAL,
 		iohp_portableprogRadioDisplayPattern_t = 2820,
 		items_channels = 2821,
 		// The items holding the TX interrupt triggers CallOptions reads: group addresses, DMR call options, workgroups.
