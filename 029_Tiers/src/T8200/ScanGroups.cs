@@ -1126,6 +1126,7 @@ namespace Tiers.T8200
             SetFilteredGroups(tier);
             provider.get_Field("CURRENTSCANGROUP").set_ValueLong(1, groupRecord);
             ShowGroupMembers(provider, groupRecord);
+            tier.Messenger.RefreshGridByUIID("DSDBM_GROUP_CHANNEL_NR");
             return true;
         }
 
