@@ -40,6 +40,7 @@ namespace Tiers.T8200
                 case dsdbm_items_main.T8200_PERIPHMONITORING:
                 case dsdbm_items_main.DSDBM_NETWORKS: // CONVENTIONAL NETWORKS
                 case dsdbm_items_main.DSDBM_TDMA_CHANNEL: // TDMA CHANNELS
+                case dsdbm_items_main.DSDBM_GPS_DISTANCE_SPEED_THRESHOLDS_VIRTUAL: // GPS REPORT TRIGGER THRESHOLDS
                 // The current MPT network's rows the trunked pages add to, and the NAT lists.
                 case dsdbm_items_main.DSDBM_MPT_NON_APPLICABLE_CHANS_DISPLAY:
                 case dsdbm_items_main.DSDBM_MPT_ACQUISITION_AUTHORISATION_DISPLAY:
