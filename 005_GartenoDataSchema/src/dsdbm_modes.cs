@@ -960,7 +960,8 @@ namespace Garteno.DataSchema
 		DSDBM_SCALL_AND_PRESET = DSDBM_CURRENT_CHANNEL_PRESETS,
 		DSDBM_SCALL_LIST = 2529,
 		DSDBM_SCANGRP = DSDBM_GROUP,
-		DSDBM_SCANGRP_MEMBERS = DSDBM_GROUP_MEMBER,
+		// The members of the scan group on show, which the scan group pages add to.
+		DSDBM_SCANGRP_MEMBERS = DSDBM_MEMBERS_IN_CURRENT_SCAN_GROUP,
 		DSDBM_SCAN_GROUP = DSDBM_GROUP,
 		DSDBM_SCAN_GROUPS = 2533,
 		DSDBM_SCAN_GROUPS_LOCAL = DSDBM_GROUP,
@@ -1266,8 +1267,9 @@ namespace Garteno.DataSchema
 		// The matrix workgroups and zones of the current network, whose add and delete rules the DMR tier keeps.
 		iohp_portableMptGroupSelectAttributesMutationData = DSDBM_VIRTUAL_DMR_WORKGROUPS_IN_CURRENT_NETWORK,
 		iohp_portableMptSelectAttributesMutationData = DSDBM_VIRTUAL_DMR_ZONES_IN_CURRENT_NETWORK,
-		iohp_portableTalkgroupDecodeConventionalEntries = 2818,
-		iohp_portableTalkgroupDecodeConventionalEntriesMutationData = 2819,
+		// The talkgroup decode lists of the current network and the members of the current list.
+		iohp_portableTalkgroupDecodeConventionalEntries = DSDBM_TALKGROUP_DECODE_LIST_VIRTUAL,
+		iohp_portableTalkgroupDecodeConventionalEntriesMutationData = DSDBM_TALKGROUP_DECODE_LIST_MEMBER_VIRTUAL,
 		iohp_portableprogRadioDisplayPattern_t = 2820,
 		items_channels = 2821,
 		// The items holding the TX interrupt triggers CallOptions reads: group addresses, DMR call options, workgroups.
