@@ -1212,9 +1212,10 @@ namespace DataProvider
         public int AssignIdIfRequired(int recordNumber, IEnumerable<int> validValues = null, bool ignoreOtherRecords = false)
         {
             var configuration = FieldConfiguration;
-            if (configuration.GenerateValue != GenerateValueType.NextAvailable && validValues == null)
+            // No list of valid values, or an empty one (no trunking key range), is no restriction.
+            if (validValues != null && !validValues.Any())
             {
-                return get_ValueLong(recordNumber);
+                validValues = null;
             }
             var disallow = configuration.GenerateValue == GenerateValueType.NextAvailable ? configuration.ValueToDisallow : -1;
             int id;
