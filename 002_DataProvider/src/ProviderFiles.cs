@@ -402,6 +402,13 @@ namespace DataProvider
                 {
                     return false;
                 }
+                // The navigator positions are not taken from the file: after a read the tiers show
+                // the first record's views (PatchCalls.GetPatchCalls fills network record 1's calls).
+                if (itemId == (int)Garteno.DataSchema.dsdbm_items_main.DSDBM_GLOBAL_NAVIGATOR_STORAGE_POSITIONS)
+                {
+                    item.RebuildItem();
+                    continue;
+                }
                 if (packets.Count == 0)
                 {
                     // An item without records has no packets and stays empty.
