@@ -590,6 +590,10 @@ namespace Tiers.T8200
             // network's tracker so the save filter in FormIsValid will match it.
             singlegroup.ValueLong(singlegroup.RecordCount, currentMptNetworkIndexTracker);
             int newGroup = groupAddresses.RecordCount;
+            // FormIsValid reads each row's scan group name back to its id, so the new row takes
+            // the network's first scan label (as the TxDmr post-add gives it).
+            if (groupAddresses.Fields.Exists(Fields.DSDBM_DMR_GROUP_SCAN_GROUP_NAME))
+                groupAddresses.Fields[Fields.DSDBM_DMR_GROUP_SCAN_GROUP_NAME].ValueString(newGroup, provider.Items[DbItemId.DSDBM_MPT_LABELS_GS].Fields["DSDBM_SCAN_GROUP_LABEL"].ValueString(1));
 
             if (provider.Field(Fields.DSDBM_MPT_DIALLING_SCHEME).ValueLong(currentMptNetworkId) == (long)dsdbm_diallingScheme_t.DSDBM_ANN1327)
             {

@@ -48,6 +48,7 @@ namespace Tiers.T8200
                 case dsdbm_items_main.DSDBM_MPT_PRESET_DISPLAY:
                 case dsdbm_items_main.DSDBM_MPT_SDM_DISPLAY:
                 case dsdbm_items_main.DSDBM_MPT_5_DIGIT_LOOKUP_DISPLAY:
+                case dsdbm_items_main.DSDBM_MPT_GROUPS_DISPLAY:
                 case dsdbm_items_main.DSDBM_NETWORK_NAT:
                 case dsdbm_items_main.DSDBM_NETWORK_NAT_ADDRESS:
                 case dsdbm_items_main.DSDBM_ADDRESS_BOOK:
