@@ -20,10 +20,12 @@ namespace Tiers.Common.DmrConventional
         private const string SignallingIdField = "NetworkSignallingID";
 
         /// <summary>
-        /// The channel profile handlers are registered by the tier's own channel profile.
+        /// The DMR tiers register no other channel profile, so this one registers the channel
+        /// profile handlers (a new network's id and label among them).
         /// </summary>
         public override void Initialize(ITierHooks tierHooks)
         {
+            base.Initialize(tierHooks);
         }
 
         private static IDbItem Systems(IProvider provider)
