@@ -543,7 +543,7 @@ namespace Garteno.DataSchema
         CTCSSEncodeDecode = 16,
         ConventionalDMR = 17,
         ConventionalP25 = 18,
-        DMR_T2 = 19,
+        DMR_T2 = CPCVNW_DMR_NETWORK,
         DSD_SIGNALLING_CTCSS_CCIR = 20,
         DSD_SIGNALLING_DTMF = 21,
         DTMFSignalling = 22,
