@@ -1048,7 +1048,7 @@ namespace Garteno.DataSchema {
 		FIRST_TRUNKED = 1308,
 		FrequencyBandConfiguration = 1309,
 		GpsDisplayOption = 1310,
-		HEAD_CUSTOM_WORKGROUPS_MENU_LABELS = 1311,
+		HEAD_CUSTOM_WORKGROUPS_MENU_LABELS = DSDBM_UI,
 		// Read from the torso: its MPT networks item (106, DSDBM_MPT_NETWORK_IDTRACKER).
 		HEAD_NETWORK_IDTRACKER = 106,
 		HEAD_SCAN_GROUP_SELECT = 1313,

@@ -71,6 +71,11 @@ namespace Tiers.T8200
                 case dsdbm_items_main.DSDBM_DMR_ENCRYPTION_KEYS:
                 case dsdbm_items_main.DSDBM_DMR_T2_NETWORK:
                 case dsdbm_items_main.DSDBM_VIRTUAL_MPT_TRUNKED_CHANNEL_PROFILES:
+                // The current DMR network's identity codes, acquisition authorisation and site
+                // preferences.
+                case dsdbm_items_main.DSDBM_VIRTUAL_DMR_NETWORK_IDENTITY_CODES:
+                case dsdbm_items_main.DSDBM_VIRTUAL_DMR_ACQUISITION_AUTHORISATION:
+                case dsdbm_items_main.DSDBM_VIRTUAL_DMR_SITE_PREFERENCE:
                     return true;
 
                 case dsdbm_items_main.DSDBM_MPTHUNTPARMS:
