@@ -193,6 +193,9 @@ namespace Tiers.T8200
                 case dsdbm_items_main.DSDBM_ANN: //FLEET IDENTITY ANNOUNCEMENTS
                     return TierSupportHelpers.Support(tier).FleetIdentity.RequestAddANN(tier);
 
+                case dsdbm_items_main.DSDBM_MPT_FLEET_MULTI_SELECT_RANGE: // MPT1327 FLEET RANGES (the multi-protocol tier's path)
+                    return TierSupportHelpers.Support(tier).FleetIdentity.RequestAddMPT1327FleetRange(tier);
+
                 case dsdbm_items_main.DSDBM_SDM_STATUS:
                     return TierSupportHelpers.Support(tier).Statuses.CanAddStatusRecord(tier, true);
 
