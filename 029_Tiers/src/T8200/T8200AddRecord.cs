@@ -72,6 +72,11 @@ namespace Tiers.T8200
                 case dsdbm_items_main.DSDBM_DMR_ENCRYPTION_KEYS:
                 case dsdbm_items_main.DSDBM_DMR_T2_NETWORK:
                 case dsdbm_items_main.DSDBM_VIRTUAL_MPT_TRUNKED_CHANNEL_PROFILES:
+                // The current DMR network's identity codes, acquisition authorisation and site
+                // preferences.
+                case dsdbm_items_main.DSDBM_VIRTUAL_DMR_NETWORK_IDENTITY_CODES:
+                case dsdbm_items_main.DSDBM_VIRTUAL_DMR_ACQUISITION_AUTHORISATION:
+                case dsdbm_items_main.DSDBM_VIRTUAL_DMR_SITE_PREFERENCE:
                     return true;
 
                 case dsdbm_items_main.DSDBM_MPTHUNTPARMS:
@@ -188,6 +193,9 @@ namespace Tiers.T8200
 
                 case dsdbm_items_main.DSDBM_ANN: //FLEET IDENTITY ANNOUNCEMENTS
                     return TierSupportHelpers.Support(tier).FleetIdentity.RequestAddANN(tier);
+
+                case dsdbm_items_main.DSDBM_MPT_FLEET_MULTI_SELECT_RANGE: // MPT1327 FLEET RANGES (the multi-protocol tier's path)
+                    return TierSupportHelpers.Support(tier).FleetIdentity.RequestAddMPT1327FleetRange(tier);
 
                 case dsdbm_items_main.DSDBM_SDM_STATUS:
                     return TierSupportHelpers.Support(tier).Statuses.CanAddStatusRecord(tier, true);
