@@ -818,11 +818,11 @@ namespace UI
 
             ColumnVisibilityStates = getColumnVisibilityStateEventArgs.ColumnVisibilityStates;
             // Only the first row's states are used for column visibility. A column stays visible
-            // if that cell is enabled or the model marks the column visible. Both lists must be as
-            // long as the column count.
+            // if that cell is enabled or the model marks the column visible. The grid's columns
+            // are gone through; a grid whose columns are not built yet has none.
             if (EnabledStates.Any())
             {
-                for (var columnIndex = 0; columnIndex < EnabledStates[0].Count(); columnIndex++)
+                for (var columnIndex = 0; columnIndex < grid.Columns.Count; columnIndex++)
                 {
                     grid.Columns[columnIndex].Visible = EnabledStates[0][columnIndex] || ColumnVisibilityStates[columnIndex];
                 }
