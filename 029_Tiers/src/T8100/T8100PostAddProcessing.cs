@@ -69,6 +69,10 @@ namespace Tiers.T8100
             // The new record is the last one, so its number equals the record count; for example,
             // 3 records means record 3.
             int newRecordNumber = provider.Items[(int)PartitionNum.DSDBM_NETWORK_SIGNALLING].RecordCount;
+            // The system holds its tone setup and tone set at its own record number in items 31
+            // and 48, which the steps below fill.
+            provider.Items[(int)dsdbm_items_main.DSDBM_SELCALL_TONE_SETUP].AddRecord();
+            provider.Items[(int)dsdbm_items_main.DSDBM_SELCALL_TONE_SET].AddRecord();
 
             // The value 0 gives the ID a
             // placeholder before the combo items are read.

@@ -178,10 +178,6 @@ namespace Tiers.T8200
                         tier.Messenger.Notify(errMsg, NotifyStyle.Information);
                         return false;
                     }
-                    // A signalling system holds its tone setup and tone set at its own record
-                    // number in items 31 and 48, which the post-add processing fills.
-                    tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_SELCALL_TONE_SETUP].AddRecord();
-                    tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_SELCALL_TONE_SET].AddRecord();
                     return true;
 
                 case dsdbm_items_main.DSDBM_SCALL_AND_PRESET:
