@@ -33,6 +33,8 @@ namespace UI
         internal MainForm(TransformerCore transformer)
         {
             InitializeComponent();
+            // A model chosen in the tiers tool bar's overflow is told to the overflow only (Mono).
+            tbrTiers.OverflowButton.DropDown.ItemClicked += tbrTiers_ItemClicked;
 
             // The wired Form_KeyPress handler sees the keys before the page's fields do.
             KeyPreview = true;
