@@ -192,7 +192,7 @@ namespace Tiers.T8200
         internal const int MPTScanLabels = (int)dsdbm_items_main.DSDBM_MPT_SCAN_LABELS;
         internal const int MPTGroups = (int)dsdbm_items_main.DSDBM_MPT_GROUPS;
         internal const int MPTScanLabelsUI = (int)dsdbm_items_main.DSDBM_MPT_SCAN_LABELS_DISPLAY;
-        internal const int MPTGroupsUI = (int)dsdbm_items_main.DSDBM_MPT_GROUPS;
+        internal const int MPTGroupsUI = (int)dsdbm_items_main.DSDBM_MPT_GROUPS_DISPLAY;
         internal const int MPTNonApplicableChansUI = (int)dsdbm_items_main.DSDBM_MPT_NON_APPLICABLE_CHANS_DISPLAY;
         internal const int MPTNonApplicableChans = (int)dsdbm_items_main.DSDBM_MPT_NON_APPLICABLE_CHANS;
         internal const int MPTNetworkIdentities = (int)dsdbm_items_main.DSDBM_MPT_NETWORK_IDENTITY_CODES;
