@@ -137,6 +137,7 @@ namespace Tiers.Common
             rangesItem.Fields[Mpt1327PrefixStopField].set_ValueLong(record, Mpt1327PrefixMax);
             rangesItem.Fields[Mpt1327IndividualLowField].set_ValueLong(record, Mpt1327IdentMin);
             rangesItem.Fields[Mpt1327IndividualHighField].set_ValueLong(record, Mpt1327IdentMax);
+            tier.Messenger.RefreshGridByUIID(Mpt1327PrefixStartField);
         }
 
         /// <summary>The group memberships of the network that have an MPT1327 prefix or ident.</summary>
