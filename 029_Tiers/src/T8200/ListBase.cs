@@ -91,6 +91,17 @@ namespace Tiers.T8200
         {
             // The list handlers are reached through the tier's own add, delete, validation and
             // read/write dispatch; each kind of list registers its extra handlers itself.
+            // A list kind that sets its members' ids itself (ProcessNewMember, AssignIdIfRequired)
+            // takes them from the view's id setting: the next free id other than ValueToDisallow.
+            if (ManualGenerateMember)
+            {
+                tierHooks.RegisterGetItemConfigurationHandler(MembersItemVirtual, () =>
+                {
+                    var configuration = new TierItemConfiguration(true);
+                    configuration.Add(MemberIdUIField ?? MemberIdField, TierFieldConfiguration.SetNextAvailable(ValueToDisallow));
+                    return configuration;
+                });
+            }
         }
 
         #region Lists

@@ -99,8 +99,9 @@ namespace Tiers.TxTriMode
             this.TierHooks = new TierHooks(TierType.Tx9480, provider.TierType);
             // Only the channel profile, the zones and address book entries (a new zone's or
             // entry's id and label), location services (the GPS display options), the keypad
-            // symbols, the P25 channel id lists and the Bluetooth button profiles are added as
-            // feature modules; a module left out of this list gets no hook calls.
+            // symbols, the P25 channel id lists, the Bluetooth button profiles and the talk group
+            // lists (a new member's id) are added as feature modules; a module left out of this
+            // list gets no hook calls.
             this.TierHooks.AddFeatureModule(this.ChannelProfile);
             this.TierHooks.AddFeatureModule(this.Zones);
             this.TierHooks.AddFeatureModule(this.AddressBookEntry);
@@ -108,6 +109,7 @@ namespace Tiers.TxTriMode
             this.TierHooks.AddFeatureModule(new Symbols());
             this.TierHooks.AddFeatureModule(new Tx9100.ChannelIdLists(this.Channels, this.AlphaLabelUtil, this.TrunkedNetwork));
             this.TierHooks.AddFeatureModule(new BluetoothButtonProfiles(this.AlphaLabelUtil, this.BackwardsCompatibility));
+            this.TierHooks.AddFeatureModule(this.Talkgroups);
         }
 
         /// <summary>
