@@ -1854,7 +1854,7 @@ namespace Tiers.T8200
                 case "DSDBM_VIRTUAL_TALKGROUP_ID":
                 case "DSDBM_VIRTUAL_TALKGROUP_ID_HEX":
                 {
-                    return support.Talkgroups.OnChangeTalkgroupID(tier, uiid, value, recordNumber, dsdbm_items_main.DSDBM_TALKGROUP_LISTS);
+                    return support.Talkgroups.OnChangeTalkgroupID(tier, uiid, value, recordNumber, dsdbm_items_main.DsdbmVirtualTalkgroup);
                 }
                 case "DSDBM_VIRTUAL_TALKGROUP_LABEL":
                 {
