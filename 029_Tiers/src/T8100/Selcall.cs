@@ -110,8 +110,8 @@ namespace Tiers.T8100
 
         /// <summary>
         /// A system used by a selcall network cannot be deleted. Otherwise the burst grids move to
-        /// the neighbouring system and, when the current system is the last record and not the
-        /// only one, the current system steps back by one.
+        /// the neighbouring system, its tone records are deleted and, when the current system is
+        /// the last record and not the only one, the current system steps back by one.
         /// </summary>
         public static bool DeleteSelcall(ITier tier, int recordNumber)
         {
@@ -131,6 +131,10 @@ namespace Tiers.T8100
             }
 
             FixedFormatBurstsVal.OnDeleteSelcallSystem(tier, recordNumber);
+            // The system's tone setup and tone set records (items 31, 48) go with it, as the
+            // post-add step makes them at its record number.
+            provider.Items[(int)dsdbm_items_main.DSDBM_SELCALL_TONE_SETUP].DeleteRecord(recordNumber);
+            provider.Items[(int)dsdbm_items_main.DSDBM_SELCALL_TONE_SET].DeleteRecord(recordNumber);
 
             IDbField currentSelcall = provider.get_Field("CURRENTSELCALLNUMBER");
             if (currentSelcall.get_ValueLong(1) == itemSelcall.RecordCount && currentSelcall.get_ValueLong(1) > 1)

@@ -134,7 +134,7 @@ namespace Tiers.T8100
                     return ChannelsVal.DeleteChannel(_primaryTier, recordNumbers.Single());
                 case dsdbm_items_main.dsDBM_NETWORK:
                     return NetworksVal.DeleteNetwork(_primaryTier, recordNumbers.Single());
-                case dsdbm_items_main.dsDBM_SIGNALLING_SYSTEM:
+                case dsdbm_items_main.DSDBM_NETWORK_SIGNALLING:
                     return Selcall.DeleteSelcall(_primaryTier, recordNumbers.Single());
                 case dsdbm_items_main.dsDBM_T99_FORMAT:
                     return Type99Val.DeleteType99(_primaryTier, recordNumbers.Single());
