@@ -1225,7 +1225,7 @@ namespace Garteno.DataSchema
 		dsDBM_NETWORK_IDS = DSDBM_EMERGENCY,
 		dsDBM_SIBT_NETWORK_NUMBERS = DSDBM_SINGLE_IN_BAND_TONE,
 		dsDBM_SIGNALLING_SYSTEM = DSDBM_SUBAUD_SETTINGS,
-		dsDBM_T99_FORMAT = 2780,
+		dsDBM_T99_FORMAT = DSDBM_T99DEC,
 		// The channels whose deletion Tx9100DeleteRecord checks.
 		dsDbmItemsMain_ChannelList = DSDBM_CHANNEL,
 		dsDbmItemsMain_ChannelProfile = DSDBM_NETWORKS,
