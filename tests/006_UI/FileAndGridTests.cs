@@ -329,8 +329,9 @@ namespace Tests
         }
 
         /// <summary>
-        /// TM8200 Channels: row 2 copied onto the selected row 1, answered Overwrite, writes
-        /// row 2's label into record 1 and adds no record.
+        /// TM8200 Channels: row 2 copied (then relabelled, as a zone's channel labels are unique)
+        /// onto the selected row 1, answered Overwrite, writes the copied label into record 1 and
+        /// adds no record.
         /// </summary>
         [Fact]
         public void CopiedRowOverwritesTheSelectedRow()
@@ -347,6 +348,7 @@ namespace Tests
             rows.ClearSelection();
             rows.Rows[1].Selected = true;
             grid.Copy();
+            Assert.True(_transformer.SetValueByUIID("ChannelLabel", "CCC", 2));
             rows.ClearSelection();
             rows.Rows[0].Selected = true;
 
@@ -357,7 +359,7 @@ namespace Tests
             Assert.Contains(XpaResources.OverwriteButton, dialogs);
             Assert.Equal(2, _transformer.GetRecordCountByUIID("ChannelLabel"));
             Assert.Equal("BBB", Convert.ToString(_transformer.GetValueByUIID("ChannelLabel", 1)));
-            Assert.Equal("BBB", Convert.ToString(_transformer.GetValueByUIID("ChannelLabel", 2)));
+            Assert.Equal("CCC", Convert.ToString(_transformer.GetValueByUIID("ChannelLabel", 2)));
         }
 
         /// <summary>

@@ -50,8 +50,8 @@ namespace Tests
         /// <summary>
         /// -AR DSDBM_ZONE_LABEL Zones: the new zone's first channel is a channel the zone add
         /// makes (UIID ChannelId_t9k), not the channel already there; -S, then -L and -S again,
-        /// keep the first channel as it was and the new zone's channel in the new zone, under a
-        /// channel id of its own.
+        /// keep the first channel as it was and the new zone's channel in the new zone (shown once
+        /// that zone is current), under a channel id of its own.
         /// </summary>
         [Fact]
         public void AddingAZoneLeavesTheFirstChannelAsItWas()
@@ -82,10 +82,13 @@ namespace Tests
                 {
                     facade.LoadFile(file, string.Empty);
                     Assert.Equal(2, facade.GetRecordCount("DSDBM_ZONE_LABEL"));
-                    Assert.Equal(2, facade.GetRecordCount("ChannelLabel"));
+                    Assert.Equal(1, facade.GetRecordCount("ChannelLabel"));
                     Assert.Equal(before, channelFields.Select(f => facade.GetValue(f, 1)).ToArray());
-                    Assert.Equal(newZoneId, facade.GetValue("5.ZoneID", 2));
-                    Assert.NotEqual(facade.GetValue("5.ChannelIDTracker", 1), facade.GetValue("5.ChannelIDTracker", 2));
+                    string firstChannelId = facade.GetValue("5.ChannelIDTracker", 1);
+                    Assert.True(facade.SetValue("DSDBM_CURRENT_ZONE_NR", 1, "2"));
+                    Assert.Equal(1, facade.GetRecordCount("ChannelLabel"));
+                    Assert.Equal(newZoneId, facade.GetValue("5.ZoneID", 1));
+                    Assert.NotEqual(firstChannelId, facade.GetValue("5.ChannelIDTracker", 1));
                     facade.SaveFile(file);
                 }
             }
@@ -105,7 +108,7 @@ namespace Tests
             {
                 facade.AddGridRecord("DSDBM_ZONE_LABEL", "Zones", 0);
                 Assert.True(facade.SetValue("DSDBM_CURRENT_ZONE_NR", 1, "2"));
-                channelId = facade.GetValue("5.ChannelIDTracker", 2);
+                channelId = facade.GetValue("5.ChannelIDTracker", 1);
 
                 facade.DeleteGridRecord("DSDBM_ZONE_LABEL", "Zones", 1);
 

@@ -152,21 +152,25 @@ namespace Tiers.T8200
             }
 
             var channelUtils = TierSupportHelpers.Support(tier).ChannelUtils;
-            IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
             string[] channelSequenceFields = { "DSDBM_CHANNEL_ANI_SEQUENCE", "DSDBM_CHANNEL_AUTO_ACK_SEQUENCE", "DSDBM_CHANNEL_EMERGENCY_SEQUENCE" };
-            for (int channel = 1; channel <= channels.RecordCount; channel++)
+            // The shown zone's channels (item 5) and every zone's (item 1123) alike.
+            foreach (int item in new[] { (int)dsdbm_items_main.DSDBM_CHANNEL, (int)dsdbm_items_main.DSDBM_CHANNELS_IN_ZONE })
             {
-                if (channelUtils.GetChannelSignallingType(tier, channel) != cpcvnw_networkType_t.Dtmf ||
-                    channelUtils.GetChannelSigSysId(tier, channel) != sigSysId)
+                IDbItem channels = provider.Items[item];
+                for (int channel = 1; channel <= channels.RecordCount; channel++)
                 {
-                    continue;
-                }
-
-                foreach (string field in channelSequenceFields.Where(f => channels.Fields.Exists(f)))
-                {
-                    if (channels.Fields[field].get_ValueString(channel) == oldSequence)
+                    if (channelUtils.GetChannelSignallingType(tier, channel, item) != cpcvnw_networkType_t.Dtmf ||
+                        channelUtils.GetChannelSigSysId(tier, channel, item) != sigSysId)
                     {
-                        channels.Fields[field].set_ValueString(channel, newSequence);
+                        continue;
+                    }
+
+                    foreach (string field in channelSequenceFields.Where(f => channels.Fields.Exists(f)))
+                    {
+                        if (channels.Fields[field].get_ValueString(channel) == oldSequence)
+                        {
+                            channels.Fields[field].set_ValueString(channel, newSequence);
+                        }
                     }
                 }
             }
@@ -500,13 +504,16 @@ namespace Tiers.T8200
         {
             IProvider provider = tier.CurrentProvider;
             int networkId = provider.Items[21].Fields["DSDBM_NETWORK_ID"].get_ValueLong(networkRecordNumber);
-            IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
-
-            for (int rec = 1; rec <= channels.RecordCount; rec++)
+            // The shown zone's channels (item 5) and every zone's (item 1123) alike.
+            foreach (int item in new[] { (int)dsdbm_items_main.DSDBM_CHANNEL, (int)dsdbm_items_main.DSDBM_CHANNELS_IN_ZONE })
             {
-                if (channels.Fields["ChannelNetworkId"].get_ValueLong(rec) == networkId)
+                IDbItem channels = provider.Items[item];
+                for (int rec = 1; rec <= channels.RecordCount; rec++)
                 {
-                    ClearSingleChannelPresets(tier, rec, (int)dsdbm_items_main.DSDBM_CHANNEL);
+                    if (channels.Fields["ChannelNetworkIdUI"].get_ValueLong(rec) == networkId)
+                    {
+                        ClearSingleChannelPresets(tier, rec, item);
+                    }
                 }
             }
         }
@@ -520,7 +527,6 @@ namespace Tiers.T8200
         public void UpdateChannelPresetSequencesPointers(ITier tier)
         {
             IProvider provider = tier.CurrentProvider;
-            IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
             IDbItem presets = provider.Items[ChannelPresetItem];
             var channelUtils = TierSupportHelpers.Support(tier).ChannelUtils;
             var pairs = new[]
@@ -530,22 +536,28 @@ namespace Tiers.T8200
                 new { Sequence = "DSDBM_CHANNEL_EMERGENCY_SEQUENCE", Pointer = "DSDBM_CHANNEL_EMERGENCY_CALL_POINTER" },
             };
 
-            for (int channel = 1; channel <= channels.RecordCount; channel++)
+            // The shown zone's channels (item 5) and every zone's (item 1123), which the write
+            // gives item 5.
+            foreach (int item in new[] { (int)dsdbm_items_main.DSDBM_CHANNEL, (int)dsdbm_items_main.DSDBM_CHANNELS_IN_ZONE })
             {
-                if (channelUtils.GetChannelSignallingType(tier, channel) != cpcvnw_networkType_t.Dtmf)
+                IDbItem channels = provider.Items[item];
+                for (int channel = 1; channel <= channels.RecordCount; channel++)
                 {
-                    continue;
-                }
+                    if (channelUtils.GetChannelSignallingType(tier, channel, item) != cpcvnw_networkType_t.Dtmf)
+                    {
+                        continue;
+                    }
 
-                int sigSysId = channelUtils.GetChannelSigSysId(tier, channel);
-                foreach (var pair in pairs)
-                {
-                    string sequence = channels.Fields[pair.Sequence].get_ValueString(channel);
-                    int presetRecord = string.IsNullOrEmpty(sequence) ? 0 :
-                        presets.RecordNumbers.FirstOrDefault(rec => rec > 1 &&
-                            presets.Fields["DTMFChannelPresetSeqSigSysID"].get_ValueLong(rec) == sigSysId &&
-                            presets.Fields["DTMFChannelPresetSequenceUI"].get_ValueString(rec) == sequence);
-                    channels.Fields[pair.Pointer].set_ValueLong(channel, presetRecord == 0 ? 0 : presetRecord - 1);
+                    int sigSysId = channelUtils.GetChannelSigSysId(tier, channel, item);
+                    foreach (var pair in pairs)
+                    {
+                        string sequence = channels.Fields[pair.Sequence].get_ValueString(channel);
+                        int presetRecord = string.IsNullOrEmpty(sequence) ? 0 :
+                            presets.RecordNumbers.FirstOrDefault(rec => rec > 1 &&
+                                presets.Fields["DTMFChannelPresetSeqSigSysID"].get_ValueLong(rec) == sigSysId &&
+                                presets.Fields["DTMFChannelPresetSequenceUI"].get_ValueString(rec) == sequence);
+                        channels.Fields[pair.Pointer].set_ValueLong(channel, presetRecord == 0 ? 0 : presetRecord - 1);
+                    }
                 }
             }
         }

@@ -115,29 +115,34 @@ namespace Tiers.T8200
             }
 
             ChannelUtils channelUtils = TierSupportHelpers.Support(tier).ChannelUtils;
-            IDbItem channels = provider.Items[(int)dsdbm_items_main.dsdbm_5_channels];
             IDbItem presets = provider.Items[PresetItem];
 
-            foreach (int channelRecord in channels.RecordNumbers)
+            // The shown zone's channels (item 5) and every zone's (item 1123), which the write
+            // gives item 5.
+            foreach (int item in new[] { (int)dsdbm_items_main.DSDBM_CHANNEL, (int)dsdbm_items_main.DSDBM_CHANNELS_IN_ZONE })
             {
-                if (channelUtils.GetChannelSignallingType(tier, channelRecord) != cpcvnw_networkType_t.cpcvnw_network_mdc1200)
+                IDbItem channels = provider.Items[item];
+                foreach (int channelRecord in channels.RecordNumbers)
                 {
-                    continue;
-                }
-
-                int sigSystemId = channelUtils.GetChannelSigSysId(tier, channelRecord);
-                for (int i = 0; i < ChannelSequenceFields.Length; i++)
-                {
-                    int pointer = 0;
-                    if (!string.IsNullOrEmpty(channels.Fields[ChannelSequenceFields[i]].get_ValueString(channelRecord)))
+                    if (channelUtils.GetChannelSignallingType(tier, channelRecord, item) != cpcvnw_networkType_t.cpcvnw_network_mdc1200)
                     {
-                        int presetRecord = FindPreset(presets, sigSystemId, SequenceTypes[i]);
-                        if (presetRecord > 0)
-                        {
-                            pointer = presetRecord - 1;
-                        }
+                        continue;
                     }
-                    channels.Fields[ChannelPointerFields[i]].set_ValueLong(channelRecord, pointer);
+
+                    int sigSystemId = channelUtils.GetChannelSigSysId(tier, channelRecord, item);
+                    for (int i = 0; i < ChannelSequenceFields.Length; i++)
+                    {
+                        int pointer = 0;
+                        if (!string.IsNullOrEmpty(channels.Fields[ChannelSequenceFields[i]].get_ValueString(channelRecord)))
+                        {
+                            int presetRecord = FindPreset(presets, sigSystemId, SequenceTypes[i]);
+                            if (presetRecord > 0)
+                            {
+                                pointer = presetRecord - 1;
+                            }
+                        }
+                        channels.Fields[ChannelPointerFields[i]].set_ValueLong(channelRecord, pointer);
+                    }
                 }
             }
         }
@@ -240,33 +245,41 @@ namespace Tiers.T8200
         public void DeletePresetsForNetwork(ITier tier, int recordNumber)
         {
             IProvider provider = tier.CurrentProvider;
-            IDbItem channels = provider.Items[(int)dsdbm_items_main.dsdbm_5_channels];
             ChannelUtils channelUtils = TierSupportHelpers.Support(tier).ChannelUtils;
 
-            foreach (int channelRecord in channels.RecordNumbers)
+            // The shown zone's channels (item 5) and every zone's (item 1123) alike.
+            foreach (int item in new[] { (int)dsdbm_items_main.DSDBM_CHANNEL, (int)dsdbm_items_main.DSDBM_CHANNELS_IN_ZONE })
             {
-                if (channelUtils.GetChannelProfileRecord(tier, channelRecord) != recordNumber)
+                IDbItem channels = provider.Items[item];
+                foreach (int channelRecord in channels.RecordNumbers)
                 {
-                    continue;
-                }
-                for (int i = 0; i < ChannelSequenceFields.Length; i++)
-                {
-                    channels.Fields[ChannelSequenceFields[i]].set_ValueString(channelRecord, string.Empty);
-                    channels.Fields[ChannelPointerFields[i]].set_ValueLong(channelRecord, 0);
+                    if (channelUtils.GetChannelProfileRecord(tier, channelRecord, item) != recordNumber)
+                    {
+                        continue;
+                    }
+                    for (int i = 0; i < ChannelSequenceFields.Length; i++)
+                    {
+                        channels.Fields[ChannelSequenceFields[i]].set_ValueString(channelRecord, string.Empty);
+                        channels.Fields[ChannelPointerFields[i]].set_ValueLong(channelRecord, 0);
+                    }
                 }
             }
         }
 
         private void ClearChannelSequences(ITier tier, int sigSystemId, string channelField)
         {
-            IDbItem channels = tier.CurrentProvider.Items[(int)dsdbm_items_main.dsdbm_5_channels];
             ChannelUtils channelUtils = TierSupportHelpers.Support(tier).ChannelUtils;
-            foreach (int channelRecord in channels.RecordNumbers)
+            // The shown zone's channels (item 5) and every zone's (item 1123) alike.
+            foreach (int item in new[] { (int)dsdbm_items_main.DSDBM_CHANNEL, (int)dsdbm_items_main.DSDBM_CHANNELS_IN_ZONE })
             {
-                if (channelUtils.GetChannelSignallingType(tier, channelRecord) == cpcvnw_networkType_t.cpcvnw_network_mdc1200
-                    && channelUtils.GetChannelSigSysId(tier, channelRecord) == sigSystemId)
+                IDbItem channels = tier.CurrentProvider.Items[item];
+                foreach (int channelRecord in channels.RecordNumbers)
                 {
-                    channels.Fields[channelField].set_ValueString(channelRecord, string.Empty);
+                    if (channelUtils.GetChannelSignallingType(tier, channelRecord, item) == cpcvnw_networkType_t.cpcvnw_network_mdc1200
+                        && channelUtils.GetChannelSigSysId(tier, channelRecord, item) == sigSystemId)
+                    {
+                        channels.Fields[channelField].set_ValueString(channelRecord, string.Empty);
+                    }
                 }
             }
         }

@@ -114,7 +114,7 @@ namespace Tiers.T8200
         /// </summary>
         public int FindMemberChannelProfileID(IProvider provider, int zoneId, int channelNumber)
         {
-            IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
+            IDbItem channels = TierSupportHelpers.Support(provider).ZoneChannels.ChannelsOfZone(provider, zoneId);
             int channelRecord = channels.RecordNumbers.FirstOrDefault(rec =>
                 channels.Fields["ZoneID"].ValueLong(rec) == zoneId &&
                 channels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(rec) == channelNumber);
@@ -217,7 +217,7 @@ namespace Tiers.T8200
         /// </summary>
         public void GetTrunkingChannelsListForZone(IProvider provider, List<string> comboItems, int zoneId)
         {
-            IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
+            IDbItem channels = TierSupportHelpers.Support(provider).ZoneChannels.ChannelsOfZone(provider, zoneId);
             var channelUtils = TierSupportHelpers.Support(provider).ChannelUtils;
 
             foreach (int rec in channels.RecordNumbers.Where(rec => channels.Fields["ZoneID"].ValueLong(rec) == zoneId))
@@ -237,7 +237,7 @@ namespace Tiers.T8200
         /// </summary>
         public void GetConventionalChannelsListForZone(IProvider provider, List<string> comboItems, int zoneId)
         {
-            IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
+            IDbItem channels = TierSupportHelpers.Support(provider).ZoneChannels.ChannelsOfZone(provider, zoneId);
             var channelUtils = TierSupportHelpers.Support(provider).ChannelUtils;
 
             comboItems.Add(string.Empty);
@@ -305,8 +305,9 @@ namespace Tiers.T8200
         public IForeignKeyRelationship GetPresetPriorityChannelRelationship(IProvider provider, string zoneFieldUiid, int foreignKeyRecordNumber, bool includeKey)
         {
             int zoneId = provider.Items[GroupItem].Fields[zoneFieldUiid].ValueLong(foreignKeyRecordNumber);
-            return new ForeignKeyRelationship((int)dsdbm_items_main.DSDBM_CHANNEL, "DSDBM_CHANNEL_CHANNEL_NUMBER", "ChannelLabel", includeKey,
-                (p, recordNumber) => p.Items[(int)dsdbm_items_main.DSDBM_CHANNEL].Fields["ZoneID"].ValueLong(recordNumber) == zoneId);
+            int channelItem = TierSupportHelpers.Support(provider).ZoneChannels.ChannelsOfZone(provider, zoneId).ItemId;
+            return new ForeignKeyRelationship(channelItem, "DSDBM_CHANNEL_CHANNEL_NUMBER", "ChannelLabel", includeKey,
+                (p, recordNumber) => p.Items[channelItem].Fields["ZoneID"].ValueLong(recordNumber) == zoneId);
         }
 
         /// <summary>
@@ -343,7 +344,6 @@ namespace Tiers.T8200
         {
             IProvider provider = tier.CurrentProvider;
             IDbItem groups = provider.Items[GroupItem];
-            IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
             int groupRecord = provider.get_Field("CURRENTSCANGROUP").get_ValueLong(1);
 
             if (string.IsNullOrEmpty(label) || groupRecord < 1 || groupRecord > groups.RecordCount)
@@ -352,6 +352,7 @@ namespace Tiers.T8200
             }
 
             int zoneId = groups.Fields["ZoneID"].ValueLong(groupRecord);
+            IDbItem channels = TierSupportHelpers.Support(provider).ZoneChannels.ChannelsOfZone(provider, zoneId);
             bool duplicate =
                 groups.RecordNumbers.Any(rec => rec != groupRecord && groups.Fields["ZoneID"].ValueLong(rec) == zoneId &&
                                                 groups.Fields["GroupLabel"].ValueString(rec) == label) ||
@@ -488,7 +489,7 @@ namespace Tiers.T8200
         /// </summary>
         private bool FindFirstChannel(IProvider provider, bool trunked, ref int zoneId, ref int channelNumber)
         {
-            IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
+            IDbItem channels = TierSupportHelpers.Support(provider).ZoneChannels.AllChannels(provider);
             var channelUtils = TierSupportHelpers.Support(provider).ChannelUtils;
 
             foreach (int rec in channels.RecordNumbers)
@@ -808,11 +809,12 @@ namespace Tiers.T8200
         }
 
         /// <summary>
-        /// The record (item 5) of the channel with the given zone and number, or 0 when there is none.
+        /// The record of the channel with the given zone and number among every zone's channels as
+        /// a write gives them to item 5, or 0 when there is none.
         /// </summary>
         protected int FindChannelRecord(IProvider provider, int zoneId, int channelNumber)
         {
-            IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
+            IDbItem channels = TierSupportHelpers.Support(provider).ZoneChannels.AllChannels(provider);
             return channels.RecordNumbers.FirstOrDefault(rec =>
                 channels.Fields["ZoneID"].ValueLong(rec) == zoneId &&
                 channels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(rec) == channelNumber);
@@ -1243,11 +1245,11 @@ namespace Tiers.T8200
             groups.Fields["GroupIDTracker"].set_ValueLong(groupRecord, unused[0]);
             groups.Fields["ZoneID"].set_ValueLong(groupRecord, insertZoneId);
 
-            IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
+            IDbItem channels = TierSupportHelpers.Support(tier).ZoneChannels.ChannelsOfZone(provider, insertZoneId);
             foreach (int rec in channels.RecordNumbers.Where(rec => channels.Fields["ZoneID"].ValueLong(rec) == insertZoneId).ToList())
             {
                 if (channels.Fields["DSDBM_CHANNEL_IS_INZONE_SCAN_MEMBER"].ValueLong(rec) == (int)pcapps_controlStatus_t.PCAPPS_CONTROL_STATUS_YES &&
-                    !trunkedProfileIds.Contains(channels.Fields["ChannelNetworkId"].ValueLong(rec)))
+                    !trunkedProfileIds.Contains(channels.Fields["ChannelNetworkIdUI"].ValueLong(rec)))
                 {
                     AddInZoneScangroupMember(provider, insertZoneId, channels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(rec), rec,
                                              channels.Fields["ChannelIDTracker"].ValueLong(rec));
@@ -1390,7 +1392,7 @@ namespace Tiers.T8200
             {
                 DeleteScanGroupMembers(tier, recordNumber);
                 int zoneId = groups.Fields["ZoneID"].ValueLong(recordNumber);
-                IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
+                IDbItem channels = TierSupportHelpers.Support(tier).ZoneChannels.ChannelsOfZone(provider, zoneId);
                 foreach (int rec in channels.RecordNumbers.Where(rec => channels.Fields["ZoneID"].ValueLong(rec) == zoneId).ToList())
                 {
                     if (channels.Fields["DSDBM_CHANNEL_IS_INZONE_SCAN_MEMBER"].ValueLong(rec) == (int)pcapps_controlStatus_t.PCAPPS_CONTROL_STATUS_YES)

@@ -129,9 +129,9 @@ namespace Tiers.T8200
         public void DeletePresetsForNetwork(ITier tier, int networkRecord)
         {
             IProvider provider = tier.CurrentProvider;
-            IDbItem channels = provider.Items[ChannelItem];
+            IDbItem channels = TierSupportHelpers.Support(tier).ZoneChannels.AllChannels(provider);
             ChannelUtils channelUtils = TierSupportHelpers.Support(tier).ChannelUtils;
-            foreach (int r in channels.RecordNumbers.Where(r => channelUtils.GetChannelProfileRecord(tier, r) == networkRecord).ToList())
+            foreach (int r in channels.RecordNumbers.Where(r => channelUtils.GetChannelProfileRecord(tier, r, channels.ItemId) == networkRecord).ToList())
             {
                 DeleteChannelPresets(provider, channels.Fields["ZoneID"].get_ValueLong(r), channels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].get_ValueLong(r));
             }

@@ -12,19 +12,18 @@ namespace Tiers.T8200
 {
     public class ZoneChannels : IFeatureModule
     {
-        // Item 5 holds the channels of every zone; item 1123 the channels of the current zone as
-        // the channel grid shows them. Zones are item 8.
+        // Item 5 holds the channels of the current zone as the channel grid shows them; item 1123
+        // the channels of every zone (Zones.GetChannelID, Zones.CommitChannelsForCurrentZone and
+        // ChannelProfile.CheckForAndFixTalkgroupCorruptions read them so). A read and a write take
+        // every zone's channels in item 5. Zones are item 8.
         private const int ChannelItem = (int)dsdbm_items_main.DSDBM_CHANNEL;
-        private const int ZoneChannelItem = (int)dsdbm_items_main.DSDBM_CHANNELS_IN_ZONE;
+        private const int AllChannelsItem = (int)dsdbm_items_main.DSDBM_CHANNELS_IN_ZONE;
         private const int ZoneItem = (int)dsdbm_items_main.DSDBM_ZONES;
         private const int CibItem = (int)dsdbm_items_main.DSDBM_CHANNEL_IN_ZONE;
         private const int GroupItem = (int)dsdbm_items_main.DSDBM_GROUPS;
 
-        // Zone id whose channels item 1123 holds; -1 when none is shown.
+        // Zone id whose channels item 5 holds; -1 when none is shown.
         private int _shownZoneId = -1;
-
-        // Channel ids of the shown zone that item 1123 was given from item 5.
-        private HashSet<int> _shownChannelIds = new HashSet<int>();
 
         public virtual void Initialize(ITierHooks tierHooks)
         {
@@ -93,7 +92,10 @@ namespace Tiers.T8200
         /// </summary>
         public void ConstructAlphaLabels(ITier tier, IProvider provider)
         {
+            // The write takes every zone's channels in item 5 (the save rolls the item back after).
             SetFilteredChannels(provider);
+            provider.Items[ChannelItem].EmptyItem(true);
+            provider.Items[AllChannelsItem].CopyToItem(provider.Items[ChannelItem]);
 
             // The zone labels are the first written after the list pointers are reset, so the
             // label store is started afresh here; the read left the previous write's labels in it.
@@ -112,8 +114,7 @@ namespace Tiers.T8200
                     new object[] { cib.Fields["DSDBM_CIB_ZONE_ID"].get_ValueLong(r), cib.Fields["CibChannelID"].get_ValueLong(r) }, MatchType.Exact);
                 if (channelRecord > 0)
                 {
-                    // The channel's record as item 5 now holds it (a zone add's channel joins item
-                    // 5 only when the shown channels are stored).
+                    // The channel's record as item 5 now holds it.
                     cib.Fields["CibChannelRec"].set_ValueLong(r, channelRecord - 1);
                 }
                 return channelRecord > 0 ? channels.Fields["ChannelLabel"].get_ValueString(channelRecord) : string.Empty;
@@ -138,12 +139,16 @@ namespace Tiers.T8200
         #region Current zone
 
         /// <summary>
-        /// Shows the channels of the current zone after a read.
+        /// After a read item 5 holds every zone's channels: item 1123 takes them, and item 5 shows
+        /// those of the current zone.
         /// </summary>
         public void GenerateFilteredChannels(ITier tier)
         {
+            IProvider provider = tier.CurrentProvider;
+            provider.Items[AllChannelsItem].EmptyItem(true);
+            provider.Items[ChannelItem].CopyToItem(provider.Items[AllChannelsItem]);
             _shownZoneId = -1;
-            ShowZone(tier.CurrentProvider, CurrentZoneRecord(tier.CurrentProvider));
+            ShowZone(provider, CurrentZoneRecord(provider));
         }
 
         /// <summary>
@@ -162,9 +167,7 @@ namespace Tiers.T8200
         }
 
         /// <summary>
-        /// Stores in item 5, matched by zone and channel id, the channels item 5 lacks (the pages
-        /// edit item 5's channels, so those are not overwritten with the copy). Channels the grid
-        /// was given and no longer holds are deleted there.
+        /// Stores the shown channels (item 5) in item 1123 in place of those it held for the zone.
         /// </summary>
         public bool SetFilteredChannels(IProvider provider)
         {
@@ -174,39 +177,33 @@ namespace Tiers.T8200
             }
 
             IDbItem channels = provider.Items[ChannelItem];
-            IDbItem zoneChannels = provider.Items[ZoneChannelItem];
-            IDbField channelIds = channels.Fields["ChannelIDTracker"];
-            var kept = new HashSet<int>();
-
-            foreach (int r in zoneChannels.RecordNumbers)
+            IDbItem allChannels = provider.Items[AllChannelsItem];
+            foreach (int r in channels.RecordNumbers.Where(r => channels.Fields["ZoneID"].get_ValueLong(r) == 0))
             {
-                // A zone add leaves the new zone's channel here under its own zone.
-                int zoneId = zoneChannels.Fields["ZoneID"].get_ValueLong(r);
-                if (zoneId == 0)
-                {
-                    zoneId = _shownZoneId;
-                    zoneChannels.Fields["ZoneID"].set_ValueLong(r, zoneId);
-                }
-                int channelId = zoneChannels.Fields["ChannelIDTracker"].get_ValueLong(r);
-                int target = channels.RecordNumbers.FirstOrDefault(c => channelIds.get_ValueLong(c) == channelId
-                                                                        && channels.Fields["ZoneID"].get_ValueLong(c) == zoneId);
-                if (target < 1)
-                {
-                    target = channels.AddRecord();
-                    zoneChannels.CopyRecordToItem(r, channels, target);
-                }
-                kept.Add(channelId);
+                channels.Fields["ZoneID"].set_ValueLong(r, _shownZoneId);
             }
-
-            var removed = channels.RecordNumbers.Where(c => channels.Fields["ZoneID"].get_ValueLong(c) == _shownZoneId
-                                                            && _shownChannelIds.Contains(channelIds.get_ValueLong(c))
-                                                            && !kept.Contains(channelIds.get_ValueLong(c))).ToList();
-            if (removed.Count > 0)
-            {
-                channels.DeleteRecords(removed);
-            }
-            _shownChannelIds = kept;
+            allChannels.EmptyItemByFilterLong("ZoneID", _shownZoneId, false);
+            channels.CopyToItem(allChannels);
             return true;
+        }
+
+        /// <summary>
+        /// The item holding the channels of the zone: item 5 while the zone is shown, else item
+        /// 1123.
+        /// </summary>
+        public IDbItem ChannelsOfZone(IProvider provider, int zoneId)
+        {
+            return provider.Items[zoneId == _shownZoneId ? ChannelItem : AllChannelsItem];
+        }
+
+        /// <summary>
+        /// Every zone's channels (item 1123), the shown ones stored first, in the order a write
+        /// gives item 5.
+        /// </summary>
+        public IDbItem AllChannels(IProvider provider)
+        {
+            SetFilteredChannels(provider);
+            return provider.Items[AllChannelsItem];
         }
 
         /// <summary>
@@ -240,9 +237,8 @@ namespace Tiers.T8200
         public bool DeleteZoneChannels(ITier primaryTier, ITier delegateTier, int recordNumber, int zone)
         {
             IProvider provider = primaryTier.CurrentProvider;
+            provider.Items[AllChannelsItem].EmptyItemByFilterLong("ZoneID", zone, false);
             provider.Items[ChannelItem].EmptyItemByFilterLong("ZoneID", zone, false);
-            // A zone added since the shown channels were stored has its channel here only.
-            provider.Items[ZoneChannelItem].EmptyItemByFilterLong("ZoneID", zone, false);
             provider.Items[CibItem].EmptyItemByFilterLong("DSDBM_CIB_ZONE_ID", zone, false);
             int currentZoneRecord = CurrentZoneRecord(provider);
             if (recordNumber <= currentZoneRecord && currentZoneRecord > 1)
@@ -267,8 +263,7 @@ namespace Tiers.T8200
 
         public bool AllChannelsHidden(IProvider provider)
         {
-            SetFilteredChannels(provider);
-            IDbItem channels = provider.Items[ChannelItem];
+            IDbItem channels = AllChannels(provider);
             return channels.RecordNumbers.All(r => channels.Fields["HiddenChannel"].get_ValueLong(r) == (int)dsdbm_enable_t.dsdbm_enable_true);
         }
 
@@ -277,8 +272,7 @@ namespace Tiers.T8200
         /// </summary>
         public bool FirstVisibleChannel(IProvider provider, ref int channelNumber, ref int zoneId)
         {
-            SetFilteredChannels(provider);
-            IDbItem channels = provider.Items[ChannelItem];
+            IDbItem channels = AllChannels(provider);
             foreach (int r in channels.RecordNumbers
                          .OrderBy(r => channels.Fields["ZoneID"].get_ValueLong(r))
                          .ThenBy(r => channels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].get_ValueLong(r)))
@@ -304,7 +298,7 @@ namespace Tiers.T8200
             }
 
             IProvider provider = tier.CurrentProvider;
-            IDbItem zoneChannels = provider.Items[ZoneChannelItem];
+            IDbItem zoneChannels = provider.Items[ChannelItem];
             bool otherVisible = zoneChannels.RecordNumbers.Any(r => r != recordNumber
                 && zoneChannels.Fields["HiddenChannel"].get_ValueLong(r) != (int)dsdbm_enable_t.dsdbm_enable_true);
             if (!otherVisible && provider.Items[GroupItem].CountMatchesLong("ZoneID", _shownZoneId) == 0)
@@ -322,9 +316,7 @@ namespace Tiers.T8200
         public bool OnFormValidateHiddenChannels(ITier tier)
         {
             IProvider provider = tier.CurrentProvider;
-            SetFilteredChannels(provider);
-
-            IDbItem channels = provider.Items[ChannelItem];
+            IDbItem channels = AllChannels(provider);
             IDbItem zones = provider.Items[ZoneItem];
             foreach (int z in zones.RecordNumbers)
             {
@@ -352,7 +344,7 @@ namespace Tiers.T8200
         public bool ChangeChannelNumber(ITier tier, int value, int recordNumber)
         {
             IProvider provider = tier.CurrentProvider;
-            IDbItem zoneChannels = provider.Items[ZoneChannelItem];
+            IDbItem zoneChannels = provider.Items[ChannelItem];
             IDbField numberField = zoneChannels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"];
             int oldNumber = numberField.get_ValueLong(recordNumber);
             if (oldNumber == value)
@@ -418,7 +410,7 @@ namespace Tiers.T8200
 
         public bool ValidateChannelOrGroupLabel(ITier tier, string value)
         {
-            IDbItem zoneChannels = tier.CurrentProvider.Items[ZoneChannelItem];
+            IDbItem zoneChannels = tier.CurrentProvider.Items[ChannelItem];
             if (!string.IsNullOrEmpty(value) && zoneChannels.CountMatchesString("ChannelLabel", value) > 0)
             {
                 tier.Messenger.Notify(Resources.PleaseEnterAUniqueLabel);
@@ -478,11 +470,15 @@ namespace Tiers.T8200
                 return true;
             }
 
+            // The shown zone's channels (item 5) and every zone's (item 1123) are switched alike.
             ChannelUtils channelUtils = TierSupportHelpers.Support(tier).ChannelUtils;
-            IDbItem channels = provider.Items[ChannelItem];
-            var sibtChannels = channels.RecordNumbers.Where(r =>
-                channels.Fields["ChannelSIBTEnabled"].get_ValueLong(r) == (int)dsdbm_enable_t.dsdbm_enable_true
-                && channelUtils.GetChannelProfileRecord(tier, r) == recordNumber).ToList();
+            var sibtChannels = new[] { ChannelItem, AllChannelsItem }.SelectMany(item =>
+            {
+                IDbItem channels = provider.Items[item];
+                return channels.RecordNumbers.Where(r =>
+                    channels.Fields["ChannelSIBTEnabled"].get_ValueLong(r) == (int)dsdbm_enable_t.dsdbm_enable_true
+                    && channelUtils.GetChannelProfileRecord(tier, r, item) == recordNumber).Select(r => new { channels, r });
+            }).ToList();
             if (sibtChannels.Count == 0)
             {
                 return true;
@@ -494,9 +490,9 @@ namespace Tiers.T8200
                 return false;
             }
 
-            foreach (int r in sibtChannels)
+            foreach (var c in sibtChannels)
             {
-                channels.Fields["ChannelSIBTEnabled"].set_ValueLong(r, (int)dsdbm_enable_t.dsdbm_enable_false);
+                c.channels.Fields["ChannelSIBTEnabled"].set_ValueLong(c.r, (int)dsdbm_enable_t.dsdbm_enable_false);
             }
             return true;
         }
@@ -515,7 +511,7 @@ namespace Tiers.T8200
                     return;
             }
 
-            foreach (int item in new[] { ChannelItem, ZoneChannelItem })
+            foreach (int item in new[] { ChannelItem, AllChannelsItem })
             {
                 if (!tier.CurrentProvider.Items.Exists(item))
                 {
@@ -541,16 +537,15 @@ namespace Tiers.T8200
         private void ShowZone(IProvider provider, int zoneRecord)
         {
             IDbItem zones = provider.Items[ZoneItem];
-            IDbItem zoneChannels = provider.Items[ZoneChannelItem];
-            zoneChannels.EmptyItem(true);
+            IDbItem channels = provider.Items[ChannelItem];
+            channels.EmptyItem(true);
             if (zoneRecord < 1 || zoneRecord > zones.RecordCount)
             {
                 _shownZoneId = -1;
                 return;
             }
             _shownZoneId = zones.Fields["DSDBM_ZONE_ID"].get_ValueLong(zoneRecord);
-            provider.Items[ChannelItem].CopyToItemByFilterLong(zoneChannels, "ZoneID", _shownZoneId);
-            _shownChannelIds = new HashSet<int>(zoneChannels.RecordNumbers.Select(r => zoneChannels.Fields["ChannelIDTracker"].get_ValueLong(r)));
+            provider.Items[AllChannelsItem].CopyToItemByFilterLong(channels, "ZoneID", _shownZoneId);
         }
 
         #endregion Helpers
