@@ -36,7 +36,7 @@ namespace Tiers.Common
     /// </summary>
     internal static class DataSchemaItems
     {
-        internal const int UI = (int)dsdbm_items_main.UI;
+        internal const int UI = (int)dsdbm_items_main.DSDBM_GLOBAL_NAVIGATOR_STORAGE_POSITIONS;
     }
 
     /// <summary>

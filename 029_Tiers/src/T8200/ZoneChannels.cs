@@ -178,6 +178,7 @@ namespace Tiers.T8200
 
             IDbItem channels = provider.Items[ChannelItem];
             IDbItem allChannels = provider.Items[AllChannelsItem];
+            FollowShownZoneId(provider);
             foreach (int r in channels.RecordNumbers.Where(r => channels.Fields["ZoneID"].get_ValueLong(r) == 0))
             {
                 channels.Fields["ZoneID"].set_ValueLong(r, _shownZoneId);
@@ -193,6 +194,7 @@ namespace Tiers.T8200
         /// </summary>
         public IDbItem ChannelsOfZone(IProvider provider, int zoneId)
         {
+            FollowShownZoneId(provider);
             return provider.Items[zoneId == _shownZoneId ? ChannelItem : AllChannelsItem];
         }
 
@@ -532,6 +534,19 @@ namespace Tiers.T8200
         private static int CurrentZoneRecord(IProvider provider)
         {
             return provider.Field("DSDBM_CURRENT_ZONE_NR").ValueLong(1);
+        }
+
+        /// <summary>
+        /// As Zones.CommitChannelsForCurrentZone, the shown zone is that of the first channel
+        /// shown: a zone moved up or down (ZoneIdInvariant.SwapZoneIds) takes another id.
+        /// </summary>
+        private void FollowShownZoneId(IProvider provider)
+        {
+            IDbItem channels = provider.Items[ChannelItem];
+            if (_shownZoneId >= 0 && channels.RecordCount > 0 && channels.Fields["ZoneID"].get_ValueLong(1) != 0)
+            {
+                _shownZoneId = channels.Fields["ZoneID"].get_ValueLong(1);
+            }
         }
 
         private void ShowZone(IProvider provider, int zoneRecord)
