@@ -282,10 +282,12 @@ namespace Tiers.Common
             return true;
         }
 
-        /// <summary>Shows the fleet structures of the network that has become the one edited.</summary>
+        /// <summary>Shows the fleet structures and fleet ranges of the network that has become the one edited.</summary>
         public virtual void OnChangeMPTNetwork(ITier tier, int mptNetworkIdTracker, bool isDmr)
         {
             var provider = tier.CurrentProvider;
+            ShowMpt1327Ranges(provider, mptNetworkIdTracker);
+            tier.Messenger.RefreshGridByUIID(Mpt1327PrefixStartField);
             if (!HasFleetStructures(provider))
             {
                 return;

@@ -542,10 +542,11 @@ namespace Tiers.Common
         /// <summary>Stores the fleet ranges shown as those of the network being edited.</summary>
         public virtual void CopyMPT1327RangesFromVirtualToRaw(ITier tier)
         {
-            CopyMpt1327RangesFromVirtualToRaw(tier.CurrentProvider);
+            CopyMpt1327RangesFromVirtualToRaw(tier.CurrentProvider, 0);
         }
 
-        private static void CopyMpt1327RangesFromVirtualToRaw(IProvider provider)
+        /// <summary>The stored ranges take the network id plus the offset (-1 once written ids are zero-based).</summary>
+        private static void CopyMpt1327RangesFromVirtualToRaw(IProvider provider, int networkIdOffset)
         {
             int networkRecord = CurrentNetworkRecord(provider);
             if (!HasMpt1327Ranges(provider) || networkRecord < 1)
@@ -553,7 +554,7 @@ namespace Tiers.Common
                 return;
             }
 
-            int networkId = NetworkIdTracker(provider, networkRecord);
+            int networkId = NetworkIdTracker(provider, networkRecord) + networkIdOffset;
             var ranges = Mpt1327Ranges(provider);
             var view = VirtualMpt1327Ranges(provider);
             foreach (var record in view.RecordNumbers)
@@ -569,20 +570,33 @@ namespace Tiers.Common
         public virtual void PostReadProcessing(IProvider provider)
         {
             int networkRecord = CurrentNetworkRecord(provider);
-            if (!HasMpt1327Ranges(provider) || networkRecord < 1)
+            if (networkRecord >= 1)
+            {
+                ShowMpt1327Ranges(provider, NetworkIdTracker(provider, networkRecord));
+            }
+        }
+
+        /// <summary>Shows the stored fleet ranges of the network as those being edited.</summary>
+        private static void ShowMpt1327Ranges(IProvider provider, int networkId)
+        {
+            if (!HasMpt1327Ranges(provider))
             {
                 return;
             }
 
             var view = VirtualMpt1327Ranges(provider);
             view.EmptyItem(true);
-            Mpt1327Ranges(provider).CopyToItemByFilterLong(view, Mpt1327NetworkIdField, NetworkIdTracker(provider, networkRecord));
+            Mpt1327Ranges(provider).CopyToItemByFilterLong(view, Mpt1327NetworkIdField, networkId);
         }
 
-        /// <summary>Before writing, the fleet ranges shown are stored as those of the network being edited.</summary>
+        /// <summary>
+        /// Before writing, the fleet ranges shown are stored as those of the network being edited.
+        /// This runs after the delegate's MPT pre-write, which has made the stored ranges' network
+        /// ids zero-based (written form), so the network's ranges are stored under its id less one.
+        /// </summary>
         public virtual void PreWriteProcessing(IProvider provider)
         {
-            CopyMpt1327RangesFromVirtualToRaw(provider);
+            CopyMpt1327RangesFromVirtualToRaw(provider, -1);
         }
 
         #endregion

@@ -92,6 +92,9 @@ namespace Tiers.TxTriMode
                 case "TimeZoneDisplay":
                     TierSupportHelpers.Support(provider).Clock.ProcessNewTimeZoneEntry(provider);
                     break;
+                case "MPT1327FleetRangeDefinition":
+                    TierSupportHelpers.Support(provider).FleetIdentity.OnPostAddMPT1327FleetRange(_primaryTier);
+                    break;
                 default:
                     return _delegateTier.ProviderOwner.PostAddProcessing(provider, gridId);
             }

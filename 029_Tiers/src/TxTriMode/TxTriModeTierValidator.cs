@@ -164,10 +164,11 @@ namespace Tiers.TxTriMode
                     return true;
                 case "MPT1327CONVERSION":                   return TierSupportHelpers.Support(_primaryTier).Mpt1327Conversion.ValidateMpt1327ConversionValues(_primaryTier);
                 case "USRCTLTRIMODEFLEETIDENTITY":
-                    // ANN inter-prefix entries are checked first and && stops the delegate's fleet
-                    // identity check from running when they fail.
+                case "USRCTLDMRFLEETIDENTITY":
+                    // ANN inter-prefix entries are checked first and && stops the DMR fleet
+                    // identity check (fleet ranges, then the delegate's) from running when they fail.
                     return TierSupportHelpers.Support(_primaryTier).Ann.ValidateInterPrefixEntries(_primaryTier) && 
-                           _delegateValidator.FormValidationByFormName("USRCTLDMRFLEETIDENTITY", validateType);
+                           TxDmr.TxDmrFormValidation.FormValidationByFormName("USRCTLDMRFLEETIDENTITY", _primaryTier, _delegateTier, validateType);
                 default:
                     return _delegateValidator.FormValidationByFormName(formName, validateType);
             }
