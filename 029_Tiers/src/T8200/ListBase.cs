@@ -92,13 +92,15 @@ namespace Tiers.T8200
             // The list handlers are reached through the tier's own add, delete, validation and
             // read/write dispatch; each kind of list registers its extra handlers itself.
             // A list kind that sets its members' ids itself (ProcessNewMember, AssignIdIfRequired)
-            // takes them from the view's id setting: the next free id other than ValueToDisallow.
+            // takes them from the view's id setting: the next free id other than ValueToDisallow;
+            // the label it gives the member it stores (AssignLabelIfRequired) is formatted from that id.
             if (ManualGenerateMember)
             {
                 tierHooks.RegisterGetItemConfigurationHandler(MembersItemVirtual, () =>
                 {
                     var configuration = new TierItemConfiguration(true);
                     configuration.Add(MemberIdUIField ?? MemberIdField, TierFieldConfiguration.SetNextAvailable(ValueToDisallow));
+                    configuration.Add(MemberLabelField, TierFieldConfiguration.SetFormat(MemberIdUIField ?? MemberIdField, GetMemberLabelFormat));
                     return configuration;
                 });
             }

@@ -650,6 +650,7 @@ namespace Tiers.T8200
             // prewrite processing.
             members.Fields["DSDBM_TALKGROUP_LABEL_POINTER"].ValueLong(newRecord, -1);
             members.Fields["DSDBM_VIRTUAL_TALKGROUP_ID"].ValueLong(newRecord, newId);
+            members.Fields["DSDBM_VIRTUAL_TALKGROUP_ID_HEX"].ValueString(newRecord, virtualMembers.Fields["DSDBM_VIRTUAL_TALKGROUP_ID_HEX"].ValueString(recordNumber));
         }
 
         public int GetTalkgroupSetIDForChannel(IProvider provider, int channelRecordNumber, bool allZones)
