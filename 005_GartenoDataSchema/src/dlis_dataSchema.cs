@@ -238,13 +238,13 @@ namespace Garteno.DataSchema {
         DSDBM_UPDATE_DESTINATION_SPECIFIC_TALKGROUP,
         DSDBM_UPDATE_DESTINATION_SPECIFIC_UNIT_ID,
         // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
-        DSDBM_UPDATE_DESTINATION_IND_UNIT = 3,
-        DSDBM_UPDATE_DESTINATION_TALKGROUP = 4,
+        DSDBM_UPDATE_DESTINATION_IND_UNIT = DSDBM_UPDATE_DESTINATION_SPECIFIC_UNIT_ID,
+        DSDBM_UPDATE_DESTINATION_TALKGROUP = DSDBM_UPDATE_DESTINATION_SPECIFIC_TALKGROUP,
         DSDBM_UPDATE_DEST_PATCH = 5,
         DSDBM_UPDATE_DEST_TALKGROUP = 6,
         DSDBM_UPDATE_DEST_UNIT_ID = 7,
-        TalkgroupId = 8,
-        UnitId = 9,
+        TalkgroupId = DSDBM_UPDATE_DESTINATION_SPECIFIC_TALKGROUP,
+        UnitId = DSDBM_UPDATE_DESTINATION_SPECIFIC_UNIT_ID,
     }
 
     public enum dsdbm_voteNowType_t {
@@ -651,7 +651,7 @@ namespace Garteno.DataSchema {
         IOGPIO_GPIO5 = 46,
         IOGPIO_GPIO6 = 47,
         IOGPIO_GPIO7 = 48,
-        IOGPIO_SYSLINEID_UNUSED = 49,
+        IOGPIO_SYSLINEID_UNUSED = IOGPIO_SYS_NONE,
         IOGPIO_SYSLINE_INTERNAL_SPEAKER = 50,
         IOGPIO_SYSLINE_MIC_10_VOLT_BIAS = 51,
         IOGPIO_SYSLINE_MIC_5_VOLT_BIAS = 52,
