@@ -151,6 +151,13 @@ namespace Tiers.Common
                 }
             }
 
+            // An action that names no list (none had members when its type was set) points at no
+            // row; read back, it names none again.
+            if (listId == 0)
+            {
+                return -1;
+            }
+
             // No matching row means the action refers to an entry that no longer exists; the
             // exception aborts the write instead of storing a pointer to an unrelated row.
             throw new ArgumentOutOfRangeException(nameof(memberId));
@@ -182,9 +189,13 @@ namespace Tiers.Common
             }
         }
 
+        /// <summary>
+        /// A model without trunked networks gives no reference the trunked network field, so it
+        /// has no relationship.
+        /// </summary>
         public IForeignKeyRelationship GetTrunkedNetworkRelationship(string uiid)
         {
-            return (References.First(r => r.IsMatch(uiid)) as IGeoFencingReference).GetTrunkedNetworkRelationship();
+            return (References.FirstOrDefault(r => r.IsMatch(uiid)) as IGeoFencingReference)?.GetTrunkedNetworkRelationship();
         }
 
         /// <summary>

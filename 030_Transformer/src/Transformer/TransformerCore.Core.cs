@@ -744,10 +744,25 @@ namespace Transformer
             var tier = GetTier();
             var provider = tierInfo.CurrentVersion.Provider;
             var comboItems = new ComboItems();
+            IDbField recordField;
+            // The tier's changes to the choices and its relationships read the record: a record the
+            // field does not have (a list with no entries yet) keeps the choices as they are.
+            var recordExists = !provider.TryGetField(uiid, out recordField) || (recordNumber >= 1 && recordNumber <= recordField.RecordCount);
             if (!tier.ProviderOwner.GetComboItemsByUIID(provider, uiid, recordNumber, comboItems))
             {
                 IDbField field;
-                if (provider.TryGetField(uiid, out field))
+                // A field that names a record of another list offers that list's records, as the
+                // tier's relationship for the field gives them.
+                var relationship = recordExists ? tier.ProviderOwner.GetRelationshipsByUiid(provider, uiid, recordNumber) : null;
+                if (relationship != null)
+                {
+                    comboItems.Clear();
+                    foreach (var item in relationship.GetItems(provider))
+                    {
+                        comboItems.Add(item.Key, item.Value);
+                    }
+                }
+                else if (provider.TryGetField(uiid, out field))
                 {
                     // A tier that does not know the field may leave its "Undefined" seed behind:
                     // the choices are the data's alone (none for a field without a list).
@@ -760,10 +775,7 @@ namespace Transformer
                     }
                 }
             }
-            IDbField recordField;
-            // The tier's changes to the choices read the record: a record the field does not have
-            // (a list with no entries yet) keeps the choices as they are.
-            if (!provider.TryGetField(uiid, out recordField) || (recordNumber >= 1 && recordNumber <= recordField.RecordCount))
+            if (recordExists)
             {
                 tier.ProviderOwner.ModifyComboItemsByUiid(provider, uiid, recordNumber, comboItems);
             }
