@@ -1012,8 +1012,10 @@ namespace UI
 
             object value = null;
             // InitialisingFields suppresses Notify_Change while values are pushed into controls,
-            // so loading a record is not treated as a user edit. It must be reset at the end. An
-            // exception in between leaves it set.
+            // so loading a record is not treated as a user edit. It must be reset at the end to
+            // what it was (a page being set up, InitialiseFields, keeps it set: on Mono a
+            // navigator's slider moves while the page is set up). An exception in between leaves it set.
+            var initialisingFields = ProjectGlobals.InitialisingFields;
             ProjectGlobals.InitialisingFields = true;
             XpaCore.UserLog.LogInfo("Navigated to record '{0}' of '{1}'.", navigator.Position, navigator.ComboLabel);
 
@@ -1144,7 +1146,7 @@ namespace UI
                         break;
                 }
             }
-            ProjectGlobals.InitialisingFields = false;
+            ProjectGlobals.InitialisingFields = initialisingFields;
         }
 
         internal void Notify_ChangePositionStorage(ControlItem item, NavigatorEventArgs e)
