@@ -2736,6 +2736,10 @@ namespace UI
 
         private void cmdDelete_Click(object sender, EventArgs e)
         {
+            // The click is the button's own: on Mono a click while a cell is being edited leaves the
+            // focus off the button (the edit ends as it is pressed), and DeleteSelectedRows tells the
+            // button's own click from a parent's by the button's focus.
+            cmdDelete.Focus();
             Delete(sender, true);
         }
 
