@@ -1410,6 +1410,8 @@ namespace UI
 
         private void cmdAdd_Click(object sender, EventArgs e)
         {
+            // A click is the button's own, as for Delete (cmdDelete_Click); Add() sends none.
+            (sender as Control)?.Focus();
             if (ValidateCurrentCell() == false || CheckGridEnabled() == false)
                 return;
 
