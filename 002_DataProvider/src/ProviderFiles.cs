@@ -22,7 +22,9 @@ namespace DataProvider
     /// data type, value type, bits, count bytes, least and most elements, signed, min, max, step,
     /// default, derived, mapping id, combo items, combo indexes, validation, further uiids
     /// separated by '|') and by DEFAULT lines
-    /// (record, field, value, optional language) that give records their own defaults.
+    /// (record, field, value, optional language, optional models) that give records their own
+    /// defaults; a DEFAULT line naming models (separated by ',') holds for those models only, and
+    /// their new configurations start with that record.
     /// </para>
     /// <para>
     /// A configuration file starts with "***" and a header of label=value lines ending in "###",
@@ -170,6 +172,15 @@ namespace DataProvider
                         break;
                     case "DEFAULT":
                         Require(item, "DEFAULT", lineNumber);
+                        var models = Cell(cells, 5);
+                        if (models.Length > 0)
+                        {
+                            if (!models.Split(',').Contains(TierType.ToTierName()))
+                            {
+                                break;
+                            }
+                            item.InitialRecords = Math.Max(item.InitialRecords, Int(cells, 1));
+                        }
                         var target = item.Fields[Cell(cells, 2)] as DbField;
                         if (target == null || target.DataType == DataType.Invalid)
                         {

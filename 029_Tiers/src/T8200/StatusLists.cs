@@ -590,9 +590,7 @@ namespace Tiers.T8200
 		{
 			var provider = tier.CurrentProvider;
 			var virtualStatusIds = provider.Items[(int)dsdbm_items_main.SC_STATUSID_MEM_VIEW];
-			var statusIds = provider.Items[208];
 			var newVirtualRecord = virtualStatusIds.RecordCount;
-			var newStatusRecord = statusIds.RecordCount;
 			var newIdField = virtualStatusIds.Fields[MemberIdField];
 
 			// postAdd is true because the new row is already in the view. Its placeholder ID must
@@ -604,10 +602,9 @@ namespace Tiers.T8200
 				return;
 			}
 
-			// The view row and the underlying table row are both given the same lowest free ID so
-			// that the two stay in step.
+			// The view row is given the lowest free ID; the table (item 208) has no row for it
+			// until the page stores the view there.
 			newIdField.ValueLong(newVirtualRecord, availableIds.First());
-			statusIds.Fields[MemberIdField].ValueLong(newStatusRecord, availableIds.First());
 
 			// The default label is formatted in the radio's language from the assigned ID.
 			string label = string.Format(
