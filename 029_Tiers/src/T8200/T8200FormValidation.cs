@@ -272,6 +272,7 @@ namespace Tiers.T8200 {
                 case "USRCTLPHONECALLLISTS":
                     return support.PhoneCallLists.OnValidateForm(tier);
 
+                case "USRCTLSTATUSLISTSAPCO":
                 case "USRCTLSTATUSLISTS":
                     return support.StatusLists.OnValidateForm(tier);
 
