@@ -330,13 +330,19 @@ namespace Tiers.TxDmr
             ChildItemVirtual(provider).DbItem.CopyToItem(ChildItem(provider).DbItem);
         }
 
-        /// <summary>The network's stored lists are loaded for editing, the first one current.</summary>
+        /// <summary>
+        /// The network's stored lists are loaded for editing, the first one current. The page's
+        /// list grid and navigator take the new lists first: a network with no lists sets the
+        /// position to 0, which the slider refuses while it still counts the former network's.
+        /// </summary>
         private void LoadVirtualLists(IProvider provider, int networkId)
         {
             var lists = Item(provider).DbItem;
             lists.EmptyItem(true);
             provider.Torso().DSDBM_TALKGROUP_DECODE_LIST.DbItem.CopyToItemByFilterLong(lists, NetworkIdField, networkId);
             _loadedNetworkId = networkId;
+            provider.Messenger.RefreshGridByUIID("DSDBM_TALKGROUP_DECODE_LIST_LABEL");
+            provider.Messenger.UpdateNavigatorByGridId("TalkgroupDecodeLists");
             SetFirstEntityAndFilter(provider);
         }
 
