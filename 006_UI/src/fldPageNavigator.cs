@@ -50,7 +50,7 @@ namespace UI
 
         int _numberRecords;
         string _navigatorDescription = string.Empty;
-        int _oldPosition;
+        int _oldPosition = -1;
         bool _changingSelector;
         string _subNav = string.Empty;
         fldGridField _grid;
