@@ -6,8 +6,10 @@ using Garteno.DataSchema.Torso;
 using Garteno.Utilities;
 using TerminalSupportSoftwareResources.Properties;
 using Types;
+using Types.Handlers;
 using Tiers.Common;
 using Tiers.Common.AlphaLabel;
+using Tiers.T8200;
 
 namespace Tiers.TxDmr
 {
@@ -60,11 +62,31 @@ namespace Tiers.TxDmr
         }
 
         /// <summary>
-        /// The tier's validator, post add/delete handlers and provider owner call this module
-        /// directly, so it registers no handlers of its own.
+        /// The DMR tier's validator, post add/delete handlers and provider owner call this module
+        /// directly; the multi-protocol tier reaches it through these hooks.
         /// </summary>
         public override void Initialize(ITierHooks tierHooks)
         {
+            if (tierHooks.TierType != TierType.TxMulti) return;
+            tierHooks.RegisterAddRecordHandler(dsdbm_items_main.DSDBM_TALKGROUP_DECODE_LIST_VIRTUAL, p => ValidateAddRecord(p, dsdbm_items_main.DSDBM_TALKGROUP_DECODE_LIST_MEMBER_VIRTUAL));
+            tierHooks.RegisterAddRecordHandler(dsdbm_items_main.DSDBM_TALKGROUP_DECODE_LIST_MEMBER_VIRTUAL, p => ValidateAddRecord(p, dsdbm_items_main.DSDBM_TALKGROUP_DECODE_LIST_MEMBER_VIRTUAL));
+            tierHooks.RegisterPostAddProcessingHandler("TalkgroupDecodeLists", p => { PostAddEntity(p); });
+            tierHooks.RegisterPostAddProcessingHandler("TalkgroupDecodeMembers", PostAddChildEntity);
+            tierHooks.RegisterDeleteRecordHandler(dsdbm_items_main.DSDBM_TALKGROUP_DECODE_LIST_VIRTUAL, (BoolProviderRecordHandler)ValidateDeleteEntity);
+            tierHooks.RegisterDeleteRecordHandler(dsdbm_items_main.DSDBM_TALKGROUP_DECODE_LIST_MEMBER_VIRTUAL, (ProviderRecordHandler)OnDeleteMember);
+            tierHooks.RegisterPostDeleteProcessingHandler("TalkgroupDecodeLists", PostDeleteEntity);
+            tierHooks.RegisterFieldValidatedHandler("DSDBM_CURRENT_TALKGROUP_DECODE_LIST_RECORD", (ProviderHandler)OnCurrentEntityChanged);
+            tierHooks.RegisterFieldValidatedHandler("CURRENTNETWORKNR", (ProviderHandler)OnCurrentNetworkChanged);
+            tierHooks.RegisterFieldValidatedHandler("DSDBM_NETWORK_TALKGROUP_SET_ID", (ProviderRecordHandler)((p, r) => ClearTalkgroupDecodeLists(p, r, true)));
+            tierHooks.RegisterFieldValidatingHandler<string>("DSDBM_TALKGROUP_DECODE_LIST_LABEL", ValidateLabelUnique);
+            tierHooks.RegisterFieldEnableHandler("TALKGROUPDECODEMEMBERS", EntityExists);
+            tierHooks.RegisterFieldEnableHandler("DSDBM_CHANNEL_DMR_TALKGROUP_DECODE_LIST_ID", CanSelectTalkgroupDecodeList);
+            tierHooks.RegisterGetRelationshipsByUiidHandler("DSDBM_TALKGROUP_DECODE_LIST_MEMBER_ID", (RelationshipProviderRecordHandler)((p, r) => GetTalkgroupMemberRelationship(p)));
+            tierHooks.RegisterGetRelationshipsByUiidHandler("DSDBM_CHANNEL_DMR_TALKGROUP_DECODE_LIST_ID", (RelationshipProviderRecordHandler)GetTalkgroupListRelationship);
+            tierHooks.RegisterModifyComboItemsByUiidHandler("DSDBM_CHANNEL_DMR_TALKGROUP_DECODE_LIST_ID", comboItems => comboItems.InsertZero());
+            tierHooks.RegisterFormValidationHandler("usrctlTalkgroupDecodeLists", (BoolTierHandler)FormValidation);
+            tierHooks.RegisterPostReadProcessing(Method.Id<TalkgroupDecodeLists>(this, (t, p) => t.PostReadProcessing(p)), Method.Id<T8200ProvOwn>(p => p.PostReadProcessing(null)));
+            tierHooks.RegisterPreWriteProcessing(Method.Id<TalkgroupDecodeLists>(this, (t, p) => t.PreWriteProcessing(p)), Method.Id<T8200ProvOwn>(p => p.PreWriteProcessing(null)));
         }
 
         /// <summary>A new list has no members until the user adds them.</summary>
