@@ -24,6 +24,8 @@ namespace Tiers.Common
                 tierType: TierType.TTCP,
                 toVersion: 316,
                 handler: BackwardsCompatibilityCheckDiallingScheme);
+
+            RegisterMpt1327FleetRangeHooks(tierHooks);
         }
 
         /// <summary>

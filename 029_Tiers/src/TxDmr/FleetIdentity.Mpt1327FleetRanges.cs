@@ -4,7 +4,10 @@ using System.Linq;
 using Garteno.DataSchema;
 using Garteno.Utilities;
 using TerminalSupportSoftwareResources.Properties;
+using Tiers.T8200;
 using Types;
+using Types.Handlers;
+using XpaCore;
 
 namespace Tiers.Common
 {
@@ -54,6 +57,25 @@ namespace Tiers.Common
             int networkId = NetworkIdTracker(provider, networkRecord);
             rangesItem = ranges;
             return ranges.RecordNumbers.Where(r => ranges.Fields[Mpt1327NetworkIdField].get_ValueLong(r) == networkId).ToList();
+        }
+
+        /// <summary>
+        /// The multi-protocol tier reaches no DMR tier code, so it runs the fleet range steps
+        /// through these hooks; the DMR tier calls them itself.
+        /// </summary>
+        private void RegisterMpt1327FleetRangeHooks(ITierHooks tierHooks)
+        {
+            if (tierHooks.TierType != TierType.TxMulti)
+            {
+                return;
+            }
+
+            tierHooks.RegisterPostAddProcessingHandler("MPT1327FleetRangeDefinition", OnPostAddMPT1327FleetRange);
+            tierHooks.RegisterFormValidationHandler("usrctlDMRFleetIdentity", FormValidateAndStoreMpt1327FleetRanges);
+            tierHooks.RegisterFieldValidatingHandler<int>(Mpt1327PrefixStartField, ValidateMPT1327PrefixStart);
+            tierHooks.RegisterFieldValidatingHandler<int>(Mpt1327PrefixStopField, ValidateMPT1327PrefixStop);
+            tierHooks.RegisterPostReadProcessing(Method.Id(this, (fleet, provider) => fleet.PostReadProcessing(provider)), Method.Id<T8200ProvOwn>(p => p.PostReadProcessing(null)));
+            tierHooks.RegisterPreWriteProcessing(Method.Id(this, (fleet, provider) => fleet.PreWriteProcessing(provider)), Method.Id<T8200ProvOwn>(p => p.PreWriteProcessing(null)));
         }
 
         #region Dialling scheme
@@ -368,6 +390,18 @@ namespace Tiers.Common
 
         #region Form and final validation
 
+        /// <summary>Leaving the page: the fleet ranges are checked, then stored as the network's.</summary>
+        private bool FormValidateAndStoreMpt1327FleetRanges(ITier tier)
+        {
+            if (!FormValidateMpt1327FleetRanges(tier) || !FormValidateWorkgroupAssignmentsForFleetIdentity(tier))
+            {
+                return false;
+            }
+
+            CopyMPT1327RangesFromVirtualToRaw(tier);
+            return true;
+        }
+
         /// <summary>
         /// An MPT1327 network being edited needs at least one fleet range, and its prefix spans
         /// must not overlap.
@@ -592,12 +626,13 @@ namespace Tiers.Common
 
         /// <summary>
         /// Before writing, the fleet ranges shown are stored as those of the network being edited.
-        /// This runs after the delegate's MPT pre-write, which has made the stored ranges' network
-        /// ids zero-based (written form), so the network's ranges are stored under its id less one.
+        /// This runs after the delegate's MPT pre-write, which on DMR tiers has made the stored
+        /// ranges' network ids zero-based (written form), so there the network's ranges are stored
+        /// under its id less one.
         /// </summary>
         public virtual void PreWriteProcessing(IProvider provider)
         {
-            CopyMpt1327RangesFromVirtualToRaw(provider, -1);
+            CopyMpt1327RangesFromVirtualToRaw(provider, provider.IsDmr() ? -1 : 0);
         }
 
         #endregion

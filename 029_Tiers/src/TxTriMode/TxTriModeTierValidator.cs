@@ -445,6 +445,15 @@ namespace Tiers.TxTriMode
                 case "DSDBM_MPT_ANN_INTER_PREFIX_PREFIX_STRING":        return tierSupport.Ann.ValidateANNPrefixValue(_primaryTier, Convert.ToString(value));
                 case "DSDBM_TIME_ZONE_UTC_OFFSET_VIRTUAL":              return tierSupport.Clock.ValidateUtcOffset(_primaryTier, (string)value, recordNumber);
                 case "DSDBM_TIME_ZONE_LABEL":                           return tierSupport.AlphaLabelUtil.ValidateLabelUnique(_primaryTier, dsdbm_items_main.DSDBM_TIME_ZONE, uiid, value.ToString(), recordNumber);
+                // The MPT1327 fleet range cells take the DMR tier's checks, as the page check does.
+                case "DSDBM_MPT1327_PREFIX_START":
+                case "DSDBM_MPT1327_PREFIX_STOP":
+                case "DSDBM_MPT1327_IND_LOW":
+                case "DSDBM_MPT1327_IND_HIGH":
+                case "DSDBM_VIRTUAL_MPT1327_GRP_LOW":
+                case "DSDBM_VIRTUAL_MPT1327_GRP_HIGH":
+                case "DSDBM_VIRTUAL_MPT1327_BC_GRP_LOW":
+                case "DSDBM_VIRTUAL_MPT1327_BC_GRP_HIGH":           return TxDmr.TxDmrFieldValidation.ValidatingByUIID(uiid, value, recordNumber, _primaryTier, _delegateTier);
             }
 
             return _delegateValidator.ValidatingByUIID(uiid, value, recordNumber);
@@ -483,10 +492,12 @@ namespace Tiers.TxTriMode
                     break;
                 case "DSDBM_MPT_DIALLING_SCHEME":
                     // The delegate handles the dialling scheme change first, and only then are ANN
-                    // values cleared against the old scheme; oldValue must be a boxed
+                    // values cleared against the old scheme, and a network become MPT1327 gets its
+                    // first fleet range (as on the DMR tier); oldValue must be a boxed
                     // dsdbm_diallingScheme_t or the cast throws.
                     _delegateTier.Validator.FieldValidated(uiid, oldValue, recordNumber);
                     tierSupport.AddressBookEntry.ClearValuesOnDiallingSchemeChange(_primaryTier.CurrentProvider, (dsdbm_diallingScheme_t)oldValue, recordNumber);
+                    tierSupport.FleetIdentity.OnDiallingSchemeChanged(_primaryTier, (dsdbm_diallingScheme_t)oldValue, recordNumber);
                     break;
                 // oldValue must be a boxed dsdbm_enable_t here or the cast throws.
                 case "DSDBM_GPS_SERIAL_PORT_ENABLED":                   tierSupport.Clock.DisableRtcSync(_primaryTier.CurrentProvider, (dsdbm_enable_t)oldValue);
