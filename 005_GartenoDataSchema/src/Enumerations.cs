@@ -871,8 +871,8 @@ namespace Garteno.DataSchema {
 		DSDBM_REQUIRED = 5,
 		DSDBM_SELECT = 6,
 		NotSubscribed = 7,
-		PreAffiliated = 8,
-		PreAffiliatedGroupSelect = 9,
+		PreAffiliated = DSDBM_GROUP_SELECT_SCAN,
+		PreAffiliatedGroupSelect = DSDBM_GROUP_SELECT_SELECTABLE_AND_SCAN,
 	}
 
 	//
