@@ -110,8 +110,8 @@ namespace Tiers.TxDmr
 
         public void UpdateScanLabel(ITier tier, string value, int record)
         {
-            // The old label is read at the record being edited, then replaced by value in both the
-            // virtual and the raw scan name fields.
+            // The old label is read at the record being edited, then replaced by value in the
+            // subscriptions' and the group view's scan name fields.
             string scanLabel = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_MPT_GROUP_SCAN_LABELS_VIRTUAL].Fields["DSDBM_SCAN_GROUP_LABEL"].get_ValueString(record);
             tier.CurrentProvider.Items[(int)VirtualItemNumber].Fields["DSDBM_GROUP_MEMBERSHIP_GROUP_SCAN_GROUP"].ReplaceString(scanLabel, value);
             tier.Messenger.RefreshGridByUIID("DSDBM_GROUP_MEMBERSHIP_GROUP_SCAN_GROUP");
