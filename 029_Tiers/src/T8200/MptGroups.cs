@@ -337,6 +337,13 @@ namespace Tiers.T8200
 				tier.Messenger.Notify(msg, NotifyStyle.Okay);
 				return false;
 			}
+			// The groups of the page name their scan group by label, which the page's check reads back to its value.
+			IDbItem groupsUI = ((IPartitionReader)tier.CurrentProvider).Items[(int)TierItem.MPTGroupsUI];
+			if (groupsUI.Fields.Exists("DSDBM_DMR_GROUP_SCAN_GROUP_NAME"))
+			{
+				groupsUI.Fields["DSDBM_DMR_GROUP_SCAN_GROUP_NAME"].ReplaceString(((IPartitionReader)tier.CurrentProvider).Items[(int)TierItem.MPTScanLabelsUI].Fields["DSDBM_SCAN_GROUP_LABEL"].get_ValueString(record), value);
+				tier.Messenger.RefreshGridByUIID("DSDBM_DMR_GROUP_SCAN_GROUP_NAME");
+			}
 			return true;
 		}
     }
