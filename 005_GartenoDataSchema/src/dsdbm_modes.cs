@@ -570,14 +570,14 @@ namespace Garteno.DataSchema
 		DSDBM_CALL_QUEUING = 2173,
 		DSDBM_CALL_QUEUING_AUTO_VIEW = 2174,
 		DSDBM_CALL_QUEUING_PTT_ACTION = 2175,
-		// The channels of every zone (item 5) and the shown zone's channels (item 1123, which hold a
-		// zone add's channel until it is stored): a zone renumbering swaps the zone ids of both.
+		// The shown zone's channels (item 5) and the channels of every zone (item 1123): a zone
+		// renumbering swaps the zone ids of both.
 		DSDBM_CHANNELS = DSDBM_CHANNEL,
 		DSDBM_CHANNELS_V543 = DSDBM_CHANNELS_IN_ZONE,
 		DSDBM_CHANNEL_CONFIGURATION = DSDBM_CHANNEL,
 		DSDBM_CHANNEL_DHPMT = 2179,
 		DSDBM_CHANNEL_GROUP_NUMBER_DISPLAY_IN_IDLE = 2180,
-		// The shown zone's channels under their channel ids (item 1123), read beside DSDBM_CHANNELS.
+		// Every zone's channels under their channel ids (item 1123), read beside DSDBM_CHANNELS.
 		DSDBM_CHANNEL_IDS = DSDBM_CHANNELS_IN_ZONE,
 		DSDBM_CHANNEL_ID_LIST = DSDBM_APCO_TRUNKED_CHANNELID_LISTS,
 		DSDBM_CHANNEL_ID_TRACKER = DSDBM_CHANNELS_IN_ZONE,
@@ -604,7 +604,7 @@ namespace Garteno.DataSchema
 		DSDBM_CONVENTIONAL_CHANNELS = 2202,
 		DSDBM_CONVENTIONAL_CHANNELS_V5422 = 2203,
 		DSDBM_CONVENTIONAL_ZONES = 2204,
-		// The shown zone's channels (item 1123), whose birdie toggles are reset beside item 5's.
+		// Every zone's channels (item 1123), whose birdie toggles are reset beside item 5's.
 		DSDBM_CONV_CHANNELS = DSDBM_CHANNELS_IN_ZONE,
 		DSDBM_CONV_DEFAULT_DIALLING = 2206,
 		DSDBM_CONV_LSK_ACCESS_MENU = 2207,
