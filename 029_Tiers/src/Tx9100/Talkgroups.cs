@@ -542,11 +542,15 @@ namespace Tiers.Tx9100
         }
 
         /// <summary>
-        /// On a dynamic regroup channel, the talkgroup list is replaced by its current row ID
-        /// alone, shown as "DYN".
+        /// The channel's choices are the talkgroups of its profile's talkgroup list. On a dynamic
+        /// regroup channel, the talkgroup list is replaced by its current row ID alone, shown as "DYN".
         /// </summary>
         public void ModifyChannelTalkgroupComboItems(IProvider provider, int recordNumber, ComboItems comboItems)
         {
+            foreach (var talkgroup in GetChannelTalkgroupRelationship(provider, recordNumber).GetItems(provider))
+            {
+                comboItems.Add(talkgroup.Key, talkgroup.Value);
+            }
             if (TierSupportHelpers.Support(provider).TrunkedNetwork.IsDynamicRegroupChannel(provider, recordNumber))
             {
                 int value = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL].Fields[dsdbm_fields.DSDBM_CHANNEL_TALKGROUP_ROW_ID].ValueLong(recordNumber);

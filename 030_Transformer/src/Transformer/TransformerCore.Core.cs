@@ -736,8 +736,8 @@ namespace Transformer
         }
 
         /// <summary>
-        /// The field's choices: the tier's when it builds them, else the records of the tier's
-        /// foreign key relationship for the field, else the data file's, adjusted by the tier.
+        /// The field's choices: the tier's when it builds them, else the data file's, adjusted by
+        /// the tier.
         /// </summary>
         public ComboItems GetComboItemsByUiid(string uiid, int recordNumber)
         {
@@ -747,16 +747,7 @@ namespace Transformer
             if (!tier.ProviderOwner.GetComboItemsByUIID(provider, uiid, recordNumber, comboItems))
             {
                 IDbField field;
-                var relationship = tier.ProviderOwner.GetRelationshipsByUiid(provider, uiid, recordNumber);
-                if (relationship != null)
-                {
-                    comboItems.Clear();
-                    foreach (var item in relationship.GetItems(provider))
-                    {
-                        comboItems.Add(item.Key.ToString(CultureInfo.InvariantCulture), item.Value);
-                    }
-                }
-                else if (provider.TryGetField(uiid, out field))
+                if (provider.TryGetField(uiid, out field))
                 {
                     // A tier that does not know the field may leave its "Undefined" seed behind:
                     // the choices are the data's alone (none for a field without a list).
