@@ -812,9 +812,8 @@ namespace Tiers.T8200
         /// The record of the channel with the given zone and number among every zone's channels as
         /// a write gives them to item 5, or 0 when there is none.
         /// </summary>
-        protected int FindChannelRecord(IProvider provider, int zoneId, int channelNumber)
+        protected int FindChannelRecord(IDbItem channels, int zoneId, int channelNumber)
         {
-            IDbItem channels = TierSupportHelpers.Support(provider).ZoneChannels.AllChannels(provider);
             return channels.RecordNumbers.FirstOrDefault(rec =>
                 channels.Fields["ZoneID"].ValueLong(rec) == zoneId &&
                 channels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(rec) == channelNumber);
@@ -867,7 +866,7 @@ namespace Tiers.T8200
             if (storedField == "GroupChannelRecordNum")
             {
                 int zoneId = item.Fields[ZoneFieldOfChannel(uiField)].ValueLong(recordNumber);
-                int channelRecord = FindChannelRecord(provider, zoneId, channelNumber);
+                int channelRecord = FindChannelRecord(TierSupportHelpers.Support(provider).ZoneChannels.AllChannels(provider), zoneId, channelNumber);
                 item.Fields[storedField].set_ValueLong(recordNumber, channelRecord - 1);
                 if (item.Fields.Exists("DSDBM_GROUP_CHANNEL_NR"))
                 {
@@ -1057,6 +1056,8 @@ namespace Tiers.T8200
             IDbItem zones = provider.Items[ZoneItem];
             IDbItem groups = provider.Items[GroupItem];
             IDbItem members = provider.Items[GroupMemberItem];
+            // The write has given item 5 every zone's channels (ZoneChannels.ConstructAlphaLabels).
+            IDbItem channels = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL];
 
             foreach (int groupRecord in groups.RecordNumbers)
             {
@@ -1072,7 +1073,7 @@ namespace Tiers.T8200
 
                 if (members.Fields["DSDBM_GROUP_MEMBER_TYPE"].ValueLong(memberRecord) != (int)dsdbm_scanGroupMember_t.DSDBM_GROUP_MEMBER_GROUP)
                 {
-                    int channelRecord = FindChannelRecord(provider, members.Fields["DSDBM_GROUP_CHANNEL_ZONE_ID"].ValueLong(memberRecord),
+                    int channelRecord = FindChannelRecord(channels, members.Fields["DSDBM_GROUP_CHANNEL_ZONE_ID"].ValueLong(memberRecord),
                                                           members.Fields["DSDBM_GROUP_CHANNEL_NR"].ValueLong(memberRecord));
                     members.Fields["GroupChannelRecordNum"].set_ValueLong(memberRecord, channelRecord - 1);
                 }
