@@ -268,6 +268,18 @@ namespace Tiers.T8200
                     return;
 
                 #endregion Misc
+                #region Radio Unit ID
+
+                case "DSDBM_DMR_GROUP_SCAN_GROUP_NAME":
+                    // A group names its scan group by label, which the page's check reads back to its value
+                    // (ScanLabels.GetIdFromVirtual): the choices are the network's scan labels, as the DMR tier's
+                    // list for the field's mapping (1106) gives them; the MPT-only tiers do not answer that mapping.
+                    IDbItem scanLabels = provider.Items[DbItemId.DSDBM_MPT_LABELS_GS];
+                    comboItems.Clear();
+                    comboItems.AddRange(scanLabels.RecordNumbers.Select(record => scanLabels.Fields["DSDBM_SCAN_GROUP_LABEL"].ValueString(record)));
+                    return;
+
+                #endregion Radio Unit ID
 
                 // UI IDs not listed here are passed to the delegate tier's provider owner.
                 default:
