@@ -540,6 +540,13 @@ namespace Tiers.Common
         void RegisterFieldValidatedHandler(string uiid, TierRecordHandler handler);
 
         /// <summary>
+        /// Registers the handler for a ceratin uiid the tier field than supports validated events.  Only one handler can be registered per uiid.  The order the handlers are added is the order they will be executed.
+        /// </summary>
+        /// <param name="uiid">The uiid of the field the the handler was created for.</param>
+        /// <param name="handler">An instance of the handler deletegate to call for this ui element.</param>
+        void RegisterFieldValidatedHandler<T>(string uiid, BoolTierValueRecordHandler<T> handler);
+
+        /// <summary>
         /// If called after a field is validated, it will echo the value to the given target fields.
         /// </summary>
         void EchoValue(string uiid, params string[] targetFields);

@@ -76,6 +76,11 @@ namespace Tiers.Common
             tierHooks.RegisterFieldValidatingHandler<int>(Mpt1327PrefixStopField, ValidateMPT1327PrefixStop);
             tierHooks.RegisterPostReadProcessing(Method.Id(this, (fleet, provider) => fleet.PostReadProcessing(provider)), Method.Id<T8200ProvOwn>(p => p.PostReadProcessing(null)));
             tierHooks.RegisterPreWriteProcessing(Method.Id(this, (fleet, provider) => fleet.PreWriteProcessing(provider)), Method.Id<T8200ProvOwn>(p => p.PreWriteProcessing(null)));
+            // The dialling scheme change as the DMR tier makes it: leaving MPT1327 is agreed to and
+            // removes the network's ranges, and a network become MPT1327 gets its first range.
+            tierHooks.RegisterFieldValidatingHandler<dsdbm_diallingScheme_t>("DSDBM_MPT_DIALLING_SCHEME", ValidateChangeDiallingScheme);
+            tierHooks.RegisterFieldValidatingHandler<dsdbm_diallingScheme_t>("DSDBM_MPT_DIALLING_SCHEME", OnChangeFleetDiallingScheme);
+            tierHooks.RegisterFieldValidatedHandler<dsdbm_diallingScheme_t>("DSDBM_MPT_DIALLING_SCHEME", (tier, oldScheme, recordNumber) => { OnDiallingSchemeChanged(tier, oldScheme, recordNumber); return true; });
         }
 
         #region Dialling scheme

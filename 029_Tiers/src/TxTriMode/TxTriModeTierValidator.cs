@@ -445,7 +445,9 @@ namespace Tiers.TxTriMode
                 case "DSDBM_MPT_ANN_INTER_PREFIX_PREFIX_STRING":        return tierSupport.Ann.ValidateANNPrefixValue(_primaryTier, Convert.ToString(value));
                 case "DSDBM_TIME_ZONE_UTC_OFFSET_VIRTUAL":              return tierSupport.Clock.ValidateUtcOffset(_primaryTier, (string)value, recordNumber);
                 case "DSDBM_TIME_ZONE_LABEL":                           return tierSupport.AlphaLabelUtil.ValidateLabelUnique(_primaryTier, dsdbm_items_main.DSDBM_TIME_ZONE, uiid, value.ToString(), recordNumber);
-                // The MPT1327 fleet range cells take the DMR tier's checks, as the page check does.
+                // The MPT1327 fleet range cells take the DMR tier's checks, as the page check does,
+                // and so does the dialling scheme (leaving MPT1327 removes the network's ranges).
+                case "DSDBM_MPT_DIALLING_SCHEME":
                 case "DSDBM_MPT1327_PREFIX_START":
                 case "DSDBM_MPT1327_PREFIX_STOP":
                 case "DSDBM_MPT1327_IND_LOW":
