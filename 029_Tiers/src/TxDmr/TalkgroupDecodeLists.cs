@@ -76,7 +76,8 @@ namespace Tiers.TxDmr
             tierHooks.RegisterDeleteRecordHandler(dsdbm_items_main.DSDBM_TALKGROUP_DECODE_LIST_MEMBER_VIRTUAL, (ProviderRecordHandler)OnDeleteMember);
             tierHooks.RegisterPostDeleteProcessingHandler("TalkgroupDecodeLists", PostDeleteEntity);
             tierHooks.RegisterFieldValidatedHandler("DSDBM_CURRENT_TALKGROUP_DECODE_LIST_RECORD", (ProviderHandler)OnCurrentEntityChanged);
-            tierHooks.RegisterFieldValidatedHandler("CURRENTNETWORKNR", (ProviderHandler)OnCurrentNetworkChanged);
+            tierHooks.RegisterDeleteRecordHandler(dsdbm_items_main.DSDBM_NETWORKS, (TierRecordHandler)((t, r) => t.Validator.AddSideEffect(() => ProcessDeletedNetwork(t.CurrentProvider, r))));
+            tierHooks.RegisterFieldValidatedHandler("CurrentNetworkNr", (ProviderHandler)OnCurrentNetworkChanged);
             tierHooks.RegisterFieldValidatedHandler("DSDBM_NETWORK_TALKGROUP_SET_ID", (ProviderRecordHandler)((p, r) => ClearTalkgroupDecodeLists(p, r, true)));
             tierHooks.RegisterFieldValidatingHandler<string>("DSDBM_TALKGROUP_DECODE_LIST_LABEL", ValidateLabelUnique);
             tierHooks.RegisterFieldEnableHandler("TALKGROUPDECODEMEMBERS", EntityExists);

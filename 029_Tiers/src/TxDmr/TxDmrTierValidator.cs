@@ -672,12 +672,12 @@ namespace Tiers.TxDmr
                     return _primaryTier.Support().Matrix.ValidateDeleteConventionalGroup(_primaryTier, recordNumbers.Single()) &&
                            _delegateTier.Validator.DeleteRecords(item, recordNumbers);
 
-                case dsdbm_items_main.DSDBM_NETWORK:
+                case dsdbm_items_main.DSDBM_NETWORKS:
                     // Talkgroup decode lists and address book presets are cleaned up only after
                     // the delegate accepts the network deletion.
                     if (_delegateTier.Validator.DeleteRecords(item, recordNumbers))
                     {
-                        _primaryTier.Support().TalkgroupDecodeLists.ProcessDeletedNetwork(_primaryTier.CurrentProvider, recordNumbers.Single());
+                        AddSideEffect(() => _primaryTier.Support().TalkgroupDecodeLists.ProcessDeletedNetwork(_primaryTier.CurrentProvider, recordNumbers.Single()));
                         _primaryTier.Support().NetworkAddressBookPresets.ProcessDeletedNetwork(_primaryTier.CurrentProvider, recordNumbers.Single());
                         return true;
                     }
