@@ -110,7 +110,7 @@ namespace Tiers.T8100
 
         /// <summary>
         /// A system used by a selcall network cannot be deleted. Otherwise the burst grids move to
-        /// the neighbouring system, its tone records are deleted and, when the current system is
+        /// the neighbouring system, its bursts and tone records are deleted and, when the current system is
         /// the last record and not the only one, the current system steps back by one.
         /// </summary>
         public static bool DeleteSelcall(ITier tier, int recordNumber)
@@ -130,6 +130,8 @@ namespace Tiers.T8100
                 }
             }
 
+            // The system's fixed format bursts (item 30) go with it before the grids move on.
+            provider.Items[(int)dsdbm_items_main.DSDBM_SELCALL_FIXED_FORMAT_BURSTS].EmptyItemByFilterLong("FixedFormatSigSystemID", signalSystemId, false);
             FixedFormatBurstsVal.OnDeleteSelcallSystem(tier, recordNumber);
             // The system's tone setup and tone set records (items 31, 48) go with it, as the
             // post-add step makes them at its record number.
