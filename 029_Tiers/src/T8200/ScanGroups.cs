@@ -119,7 +119,7 @@ namespace Tiers.T8200
                 channels.Fields["ZoneID"].ValueLong(rec) == zoneId &&
                 channels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(rec) == channelNumber);
 
-            return channelRecord == 0 ? 0 : channels.Fields["ChannelNetworkId"].ValueLong(channelRecord);
+            return channelRecord == 0 ? 0 : channels.Fields["ChannelNetworkIdUI"].ValueLong(channelRecord);
         }
 
         /// <summary>
