@@ -80,7 +80,7 @@ namespace Tiers.TxDmr
             tierHooks.RegisterFieldValidatedHandler("CurrentNetworkNr", (ProviderHandler)OnCurrentNetworkChanged);
             tierHooks.RegisterFieldValidatedHandler("DSDBM_NETWORK_TALKGROUP_SET_ID", (ProviderRecordHandler)((p, r) => ClearTalkgroupDecodeLists(p, r, true)));
             tierHooks.RegisterFieldValidatingHandler<string>("DSDBM_TALKGROUP_DECODE_LIST_LABEL", ValidateLabelUnique);
-            tierHooks.RegisterFieldEnableHandler("TALKGROUPDECODEMEMBERS", EntityExists);
+            tierHooks.RegisterFieldEnableHandler("TalkgroupDecodeMembers", EntityExists);
             tierHooks.RegisterFieldEnableHandler("DSDBM_CHANNEL_DMR_TALKGROUP_DECODE_LIST_ID", CanSelectTalkgroupDecodeList);
             tierHooks.RegisterGetRelationshipsByUiidHandler("DSDBM_TALKGROUP_DECODE_LIST_MEMBER_ID", (RelationshipProviderRecordHandler)((p, r) => GetTalkgroupMemberRelationship(p)));
             tierHooks.RegisterGetRelationshipsByUiidHandler("DSDBM_CHANNEL_DMR_TALKGROUP_DECODE_LIST_ID", (RelationshipProviderRecordHandler)GetTalkgroupListRelationship);
