@@ -903,6 +903,11 @@ namespace UI
 
             _tableCache.Rows.Add(newRow);
             grid.RowCount = grid.RowCount + 1;
+            // The new row's ID tracker cells get their record's items, as Populate gives every row.
+            foreach (var column in grid.Columns.OfType<XpaDataGridViewIdTrackerColumn>())
+            {
+                column.PopulateCellDatasource(grid.RowCount, Convert.ToString(grid[column.Index, grid.RowCount - 1].Value));
+            }
             SetSelectedRow(grid.RowCount);
         }
 
