@@ -141,7 +141,7 @@ namespace Tiers.T8200
                     return support.Talkgroups.OnValidateDeleteTalkgroupSet(recordNumbers.Single(), tier);
                 case dsdbm_items_main.DSDBM_TALKGROUP_ID:
                     return support.Talkgroups.OnValidateDeleteTalkgroup(recordNumbers.Single(), tier);
-                case dsdbm_items_main.DSDBM_CALL_LIST:
+                case dsdbm_items_main.DSDBM_CALL_LISTS:
                     return support.CallLists.OnValidateDeleteCallList(recordNumbers.Single(), tier);
                 case dsdbm_items_main.DSDBM_CALL_ID:
                     return support.CallLists.OnValidateDeleteCallID(recordNumbers.Single(), tier);
