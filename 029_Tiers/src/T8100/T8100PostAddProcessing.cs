@@ -127,6 +127,8 @@ namespace Tiers.T8100
             for (int i = 1; i <= provider.Items[(int)PartitionNum.DSDBM_FREE_FORM_BURSTS_SIG_TONE_SET].RecordCount; i++)
             {
                 int recordNum = i;
+                // Only the records not yet given a system are the new system's; the other systems keep their sequences.
+                if (provider.get_Field(T8100PostReadProcessing.FieldNameFreeFormBurstsSignalSystemId).get_ValueLong(recordNum) != 0) continue;
 
                 provider.get_Field(T8100PostReadProcessing.FieldNameFreeFormBurstsSignalSystemId).set_ValueLong(recordNum, newSel);
                 // For example, grid row 1 is stored as sequence 0.

@@ -1071,7 +1071,8 @@ namespace Tiers.T8200
             if (delegateTier.ProviderOwner.PostAddProcessing(provider, gridId))
             {
                 // Preset call groups are emptied only after the delegate's post-add processing
-                // succeeds.
+                // succeeds; the shown system's sequences are stored under it first.
+                tier.Support().SelcallNetworkPresets.UpdateFilteredPresetCalls(tier, -1);
                 provider.Items[(int)iTableId.PcaGroups].EmptyItem();
                 return true;
             }
