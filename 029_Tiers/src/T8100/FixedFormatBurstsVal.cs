@@ -61,9 +61,9 @@ namespace Tiers.T8100
                     .ValueLong(provider.get_Field("CURRENTSELCALLNUMBER").ValueLong(1));
 
             // Wipes the stored rows of the current system before the grid contents are saved again
-            // under its id, so a save does not leave duplicate rows. Id 0 and a reload of the same
-            // system skip this step.
-            if (currentSelcallSystemId != 0 && currentSelcallSystemId != signalSystemId)
+            // under its id, so a save does not leave duplicate rows, also when the same system is
+            // loaded again. Id 0 (no system shown) skips this step.
+            if (currentSelcallSystemId != 0)
             {
                 fixFormatItem.EmptyItemByFilterLong(
                     "FixedFormatSigSystemID",
@@ -130,6 +130,8 @@ namespace Tiers.T8100
                 leadInItem,
                 currentSelcallSystemId,
                 true);
+            // With no system shown (as after Open) the grids belong to none, and are only cleared.
+            fixFormatItem.EmptyItemByFilterLong("FixedFormatSigSystemID", 0, false);
             
             // Finds every table row for the system being loaded. Type numbers 0 to 5 follow the
             // order of the six grids. For example, the first Status row goes to row 1 of the
