@@ -207,7 +207,7 @@ namespace Tiers.T8200
             foreach (int r in selcall.RecordNumbers)
             {
                 int burstRecord = bursts.FindMatch(new[] { "FixedFormatSigSystemID", "FixedFormatBurstType" },
-                    new object[] { selcall.Fields["SignalSystemId"].get_ValueLong(r), (int)cpcvnw_callSequenceType_t.CPCVNW_DIALLING_SEQUENCE }, MatchType.Exact);
+                    new object[] { selcall.Fields["SignalSystemId"].get_ValueLong(r), (int)cpcvnw_callSequenceType_t.CPCVNW_DIALLING_SEQUENCE }, MatchType.First);
                 selcall.Fields["DSDBM_SELCALL_DIAL_SEQUENCE_POINTER"].set_ValueLong(r, Math.Max(burstRecord - 1, 0));
             }
         }
