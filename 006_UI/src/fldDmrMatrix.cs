@@ -831,6 +831,7 @@ namespace UI
                 data.Trim(),
                 recordNumber,
                 true, false, true, false, false);
+            ProjectGlobals.TransformerInterface.RefreshGridByUIID(uiid);
         }
 
         private void _dataGridView_CellEndEdit(object sender, DataGridViewCellEventArgs e)
