@@ -364,7 +364,7 @@ namespace Tiers.T8200
                 }
 
                 var dbItem = item.DbItem;
-                bool isNetworks = dbItem.Fields.Exists("DSDBM_NETWORK_MODULATION_TYPE");
+                bool isNetworks = dbItem.ItemId == (int)dsdbm_items_main.DSDBM_NETWORKS && provider.Items.Exists((int)dsdbm_items_main.DSDBM_APCO_NETWORK);
                 foreach (var record in dbItem.RecordNumbers)
                 {
                     if (dbItem.Fields[foreignKey.IdField].get_ValueLong(record) != listId)
@@ -373,7 +373,7 @@ namespace Tiers.T8200
                     }
 
                     bool trunked = !isNetworks ||
-                                   dbItem.Fields["DSDBM_NETWORK_MODULATION_TYPE"].get_ValueLong(record) == (int)cpapcv_networkModulationType_t.P25Trunked;
+                                   provider.Items[(int)dsdbm_items_main.DSDBM_APCO_NETWORK].Fields["DSDBM_NETWORK_MODULATION_TYPE"].get_ValueLong(record) == (int)cpapcv_networkModulationType_t.P25Trunked;
                     yield return new KeyValuePair<int, bool>(record, trunked);
                 }
             }

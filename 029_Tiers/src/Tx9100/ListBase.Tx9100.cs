@@ -76,7 +76,7 @@ namespace Tiers.T8200
         /// <summary>True when the network (profile) record is P25 trunked.</summary>
         private static bool IsTrunkedNetworkRecord(IProvider provider, int recordNumber)
         {
-            var networks = provider.Items[(int)dsdbm_items_main.DSDBM_NETWORKS];
+            var networks = provider.Items[(int)dsdbm_items_main.DSDBM_APCO_NETWORK];
             return recordNumber >= 1 && recordNumber <= networks.RecordCount &&
                    networks.Fields["DSDBM_NETWORK_MODULATION_TYPE"].get_ValueLong(recordNumber) == (int)cpapcv_networkModulationType_t.P25Trunked;
         }
