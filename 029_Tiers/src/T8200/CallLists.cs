@@ -245,10 +245,8 @@ namespace Tiers.T8200
             {
                 return false;
             }
-            var networks = provider.Items[(int)dsdbm_items_main.DSDBM_APCO_NETWORK];
             var apcoTrunked = provider.Items[(int)dsdbm_items_main.DSDBM_PROFILE_APCO_TRUNKED_2];
-            return networkRecord <= networks.RecordCount && networkRecord <= apcoTrunked.RecordCount &&
-                   networks.Fields["DSDBM_NETWORK_MODULATION_TYPE"].get_ValueLong(networkRecord) == (int)cpapcv_networkModulationType_t.P25Trunked &&
+            return networkRecord <= apcoTrunked.RecordCount && IsTrunkedNetworkRecord(provider, networkRecord) &&
                    apcoTrunked.Fields["DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE"].get_ValueLong(networkRecord) != (int)profile_trunked_kidType_t.KIDTYPE_UNPROTECTED;
         }
 

@@ -372,8 +372,7 @@ namespace Tiers.T8200
                         continue;
                     }
 
-                    bool trunked = !isNetworks ||
-                                   provider.Items[(int)dsdbm_items_main.DSDBM_APCO_NETWORK].Fields["DSDBM_NETWORK_MODULATION_TYPE"].get_ValueLong(record) == (int)cpapcv_networkModulationType_t.P25Trunked;
+                    bool trunked = !isNetworks || IsTrunkedNetworkRecord(provider, record);
                     yield return new KeyValuePair<int, bool>(record, trunked);
                 }
             }

@@ -74,7 +74,7 @@ namespace Tiers.T8200
         }
 
         /// <summary>True when the network (profile) record is P25 trunked.</summary>
-        private static bool IsTrunkedNetworkRecord(IProvider provider, int recordNumber)
+        protected static bool IsTrunkedNetworkRecord(IProvider provider, int recordNumber)
         {
             var networks = provider.Items[(int)dsdbm_items_main.DSDBM_APCO_NETWORK];
             return recordNumber >= 1 && recordNumber <= networks.RecordCount &&
