@@ -103,7 +103,9 @@ namespace Tests
                         if (fileName != null && name != null && accept != null)
                         {
                             name.Text = fileName;
-                            accept.PerformClick();
+                            // Clicked after the tick: a box the click shows is answered by the next
+                            // tick (Mono runs no tick while one is running).
+                            form.BeginInvoke(new MethodInvoker(accept.PerformClick));
                         }
                         else
                         {
@@ -188,8 +190,7 @@ namespace Tests
 
             RunAnswering(() => Click("mnuNew"));
             Assert.Equal(0, ResetOnError);
-            recent.DropDownItems[0].PerformClick();
-            Application.DoEvents();
+            RunAnswering(() => recent.DropDownItems[0].PerformClick());
 
             Assert.Equal(fileName, _transformer.TierDataFile);
             Assert.Equal(1, ResetOnError);
