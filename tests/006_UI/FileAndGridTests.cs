@@ -90,6 +90,10 @@ namespace Tests
                 {
                     foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f != _mainForm && f.Visible && f.Modal).ToList())
                     {
+                        if (Listing(form))
+                        {
+                            continue;
+                        }
                         seen += form.GetType().Name + ": " + Texts(form) + Environment.NewLine;
                         var box = form as GartenoMessageBox;
                         if (box != null)
@@ -118,6 +122,19 @@ namespace Tests
                 Application.DoEvents();
             }
             return seen;
+        }
+
+        /// <summary>
+        /// Whether Mono's file dialog is still listing its folder. It lists on a thread of its
+        /// own, which hands the list to the dialog when done and ends the process if the dialog
+        /// has closed by then, so a file dialog is answered only once its list is in.
+        /// </summary>
+        private static bool Listing(Form form)
+        {
+            var view = Descendants(form).FirstOrDefault(c => c.GetType().Name == "MWFFileView");
+            var folder = view == null ? null : Member<object>(view, "vfs");
+            var worker = folder == null ? null : Member<Thread>(folder, "worker");
+            return worker != null && worker.IsAlive;
         }
 
         /// <summary>
