@@ -31,6 +31,14 @@ namespace Tests
         private readonly List<string> _messages = new List<string>();
         private readonly List<string> _faults = new List<string>();
 
+        static FileAndGridTests()
+        {
+            // Mono writes an X11 error, and an exception raised while another is handled (on which it
+            // ends the process), to standard output, which the test run drops; standard error is
+            // shown when the test host ends.
+            Console.SetOut(Console.Error);
+        }
+
         public FileAndGridTests()
         {
             Directory.CreateDirectory(_folder);
@@ -53,8 +61,10 @@ namespace Tests
 
         public void Dispose()
         {
-            Application.ThreadException -= OnThreadException;
+            // A fault while the window closes is recorded, not left to Mono's exception dialog,
+            // which no one answers.
             _mainForm.Dispose();
+            Application.ThreadException -= OnThreadException;
             _transformer.Dispose();
             UI.Properties.Settings.Default.RecentFilePaths = _recentFiles;
             UI.Properties.Settings.Default.Save();
@@ -84,16 +94,20 @@ namespace Tests
         private string RunAnswering(Action action, string fileName = null)
         {
             var seen = string.Empty;
+            var answered = new HashSet<Form>();
             using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
             {
                 timer.Tick += (sender, e) =>
                 {
-                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f != _mainForm && f.Visible && f.Modal).ToList())
+                    // Each dialog is answered once: a button pressed after the tick is not pressed
+                    // again on a closed dialog.
+                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f != _mainForm && f.Visible && f.Modal && !answered.Contains(f)).ToList())
                     {
                         if (Listing(form))
                         {
                             continue;
                         }
+                        answered.Add(form);
                         seen += form.GetType().Name + ": " + Texts(form) + Environment.NewLine;
                         var box = form as GartenoMessageBox;
                         if (box != null)
