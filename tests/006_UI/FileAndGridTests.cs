@@ -140,8 +140,8 @@ namespace Tests
 
         /// <summary>
         /// Whether Mono's file dialog is still listing its folder. It lists on a thread of its
-        /// own, which hands the list to the dialog when done and ends the process if the dialog
-        /// has closed by then, so a file dialog is answered only once its list is in.
+        /// own, which hands the list to the dialog when done and throws on that thread if the
+        /// dialog has closed by then, so a file dialog is answered only once its list is in.
         /// </summary>
         private static bool Listing(Form form)
         {
