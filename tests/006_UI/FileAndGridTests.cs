@@ -88,23 +88,46 @@ namespace Tests
 
         /// <summary>
         /// Runs the action; each modal dialog it shows is recorded (type and texts) and answered:
-        /// a file dialog gets fileName typed in and its Save/Open button pressed, a message box
-        /// is answered Yes.
+        /// a file dialog goes to fileName's folder, then gets fileName typed in and its Save/Open
+        /// button pressed, a message box is answered Yes.
         /// </summary>
         private string RunAnswering(Action action, string fileName = null)
         {
             var seen = string.Empty;
             var answered = new HashSet<Form>();
+            var inFolder = new HashSet<Form>();
+            var stopwatch = Stopwatch.StartNew();
             using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
             {
                 timer.Tick += (sender, e) =>
                 {
                     // Each dialog is answered once: a button pressed after the tick is not pressed
-                    // again on a closed dialog.
-                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f != _mainForm && f.Visible && f.Modal && !answered.Contains(f)).ToList())
+                    // again on a closed dialog. One still open after a minute is cancelled, so the
+                    // test fails on it instead of holding the run.
+                    var late = stopwatch.Elapsed > TimeSpan.FromMinutes(1);
+                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f != _mainForm && f.Visible && f.Modal && (late || !answered.Contains(f))).ToList())
                     {
+                        if (late)
+                        {
+                            seen += "Left open: " + form.GetType().Name + ": " + Texts(form) + Environment.NewLine;
+                            form.DialogResult = DialogResult.Cancel;
+                            continue;
+                        }
                         if (Listing(form))
                         {
+                            continue;
+                        }
+                        // A file dialog: its file name box is the one editable combo.
+                        var name = form.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                        var accept = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save" || b.Text == "Open");
+                        if (fileName != null && name != null && accept != null && inFolder.Add(form))
+                        {
+                            // Mono's dialog refuses any file while the folder it shows does not exist
+                            // (it starts in the last folder used, kept in the user's Mono settings,
+                            // which may be gone), so it goes to the file's folder first, as a user
+                            // picks it under Look in.
+                            var view = Descendants(form).First(c => c.GetType().Name == "MWFFileView");
+                            view.GetType().GetMethod("ChangeDirectory", new[] { typeof(object), typeof(string) }).Invoke(view, new object[] { null, Path.GetDirectoryName(fileName) });
                             continue;
                         }
                         answered.Add(form);
@@ -115,9 +138,6 @@ namespace Tests
                             box.DialogResult = DialogResult.Yes;
                             continue;
                         }
-                        // A file dialog: its file name box is the one editable combo.
-                        var name = form.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                        var accept = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save" || b.Text == "Open");
                         if (fileName != null && name != null && accept != null)
                         {
                             name.Text = fileName;
