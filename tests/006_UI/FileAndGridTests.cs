@@ -126,7 +126,7 @@ namespace Tests
                             // (it starts in the last folder used, kept in the user's Mono settings,
                             // which may be gone), so it goes to the file's folder first, as a user
                             // picks it under Look in.
-                            var view = Descendants(form).First(c => c.GetType().Name == "MWFFileView");
+                            var view = FileView(form);
                             view.GetType().GetMethod("ChangeDirectory", new[] { typeof(object), typeof(string) }).Invoke(view, new object[] { null, Path.GetDirectoryName(fileName) });
                             continue;
                         }
@@ -159,13 +159,21 @@ namespace Tests
         }
 
         /// <summary>
+        /// The file list of Mono's file dialog (none in another form).
+        /// </summary>
+        private static Control FileView(Form form)
+        {
+            return Descendants(form).FirstOrDefault(c => c.GetType().Name == "MWFFileView");
+        }
+
+        /// <summary>
         /// Whether Mono's file dialog is still listing its folder. It lists on a thread of its
         /// own, which hands the list to the dialog when done and throws on that thread if the
         /// dialog has closed by then, so a file dialog is answered only once its list is in.
         /// </summary>
         private static bool Listing(Form form)
         {
-            var view = Descendants(form).FirstOrDefault(c => c.GetType().Name == "MWFFileView");
+            var view = FileView(form);
             var folder = view == null ? null : Member<object>(view, "vfs");
             var worker = folder == null ? null : Member<Thread>(folder, "worker");
             return worker != null && worker.IsAlive;
