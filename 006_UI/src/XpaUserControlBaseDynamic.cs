@@ -155,15 +155,16 @@ namespace UI
         private SplitContainer Split(Orientation orientation, int percent, Control first, Control second)
         {
             var split = new SplitContainer { Orientation = orientation, Size = Size, Dock = DockStyle.Fill };
+            int secondHeight = second.Height;
             first.Dock = DockStyle.Fill;
             second.Dock = DockStyle.Fill;
             split.Panel1.Controls.Add(first);
             split.Panel2.Controls.Add(second);
 
-            // The second panel keeps at least the height of a single field (a navigator below a
+            // The second panel keeps at least the height of its control (a navigator below a
             // grid), so 100 percent gives the first panel all the rest.
             int total = orientation == Orientation.Horizontal ? split.Height : split.Width;
-            int minimumSecond = orientation == Orientation.Horizontal && !(second is SplitContainer) && !(second is fldGridField) ? FieldHeight + 4 : 25;
+            int minimumSecond = orientation == Orientation.Horizontal && !(second is SplitContainer) && !(second is fldGridField) ? secondHeight : 25;
             int distance = total * percent / 100;
             distance = System.Math.Max(split.Panel1MinSize, System.Math.Min(distance, total - split.SplitterWidth - minimumSecond));
             if (distance > 0)

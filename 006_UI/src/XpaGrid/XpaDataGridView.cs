@@ -203,6 +203,38 @@ namespace UI.XpaGrid
             base.OnDataError(false, e);
         }
 
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            base.OnColumnAdded(e);
+            FitColumnHeadersHeight();
+        }
+
+        protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
+        {
+            base.OnColumnWidthChanged(e);
+            FitColumnHeadersHeight();
+        }
+
+        /// <summary>
+        /// Mono keeps an AutoSize header row one line high, which cuts a header wider than its
+        /// column; the row is made as high as the tallest header wrapped in its column.
+        /// </summary>
+        private void FitColumnHeadersHeight()
+        {
+            if (ColumnHeadersHeightSizeMode != DataGridViewColumnHeadersHeightSizeMode.AutoSize)
+            {
+                return;
+            }
+            Font font = ColumnHeadersDefaultCellStyle.Font ?? Font;
+            int height = Columns.Cast<DataGridViewColumn>().Where(column => column.Visible)
+                .Select(column => TextRenderer.MeasureText(column.HeaderText, font, new Size(Math.Max(1, column.Width - 8), int.MaxValue), TextFormatFlags.WordBreak).Height + 8)
+                .DefaultIfEmpty(ColumnHeadersHeight).Max();
+            if (height != ColumnHeadersHeight)
+            {
+                ColumnHeadersHeight = height;
+            }
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             if (PerformDraw)
