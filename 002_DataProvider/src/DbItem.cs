@@ -379,7 +379,9 @@ namespace DataProvider
             {
                 return;
             }
-            foreach (var field in _orderedFields)
+            // A label formatted from another field of the record (a network's label from its id)
+            // is made after the other values, whatever the order of the fields.
+            foreach (var field in _orderedFields.OrderBy(f => TierConfiguration.GetFieldConfiguration(f.FieldName).GenerateValue == GenerateValueType.FormatFieldBased))
             {
                 var configuration = TierConfiguration.GetFieldConfiguration(field.FieldName);
                 switch (configuration.GenerateValue)
