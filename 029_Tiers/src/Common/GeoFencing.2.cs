@@ -87,7 +87,7 @@ namespace Tiers.Common
             #region Add Record Handlers
 
             tierHooks.RegisterAddRecordHandler(dsdbm_items_main.DSDBM_GEO_FENCING_REGIONS, ValidateAddRecord);
-            tierHooks.RegisterAddRecordHandler(dsdbm_items_main.DSDBM_GEO_FENCING_POINTS, ValidateAddRecord);
+            tierHooks.RegisterAddRecordHandler(dsdbm_items_main.DSDBM_GEO_FENCING_POINTS_VIRTUAL, ValidateAddRecord);
             // Action records register with no validation handler, so adding an action is not
             // checked here, unlike regions and points.
             tierHooks.RegisterAddRecordHandler(dsdbm_items_main.DSDBM_GEO_FENCING_ACTIONS);
@@ -97,7 +97,7 @@ namespace Tiers.Common
             #region Delete Record Handlers
 
             tierHooks.RegisterDeleteRecordHandler(dsdbm_items_main.DSDBM_GEO_FENCING_REGIONS, ValidateDeleteEntity);
-            tierHooks.RegisterDeleteRecordHandler(dsdbm_items_main.DSDBM_GEO_FENCING_POINTS, ValidateDeletePoint);
+            tierHooks.RegisterDeleteRecordHandler(dsdbm_items_main.DSDBM_GEO_FENCING_POINTS_VIRTUAL, ValidateDeletePoint);
             tierHooks.RegisterDeleteRecordHandler(dsdbm_items_main.DSDBM_GEO_FENCING_ACTIONS, OnActionDeleted);
             // These delete handlers guard records owned by other features that geofencing actions
             // can reference, such as zones, channels, groups, networks, lists and IDs, so a
