@@ -169,6 +169,9 @@ namespace Tiers.TxTriMode
                     // identity check (fleet ranges, then the delegate's) from running when they fail.
                     return TierSupportHelpers.Support(_primaryTier).Ann.ValidateInterPrefixEntries(_primaryTier) && 
                            TxDmr.TxDmrFormValidation.FormValidationByFormName("USRCTLDMRFLEETIDENTITY", _primaryTier, _delegateTier, validateType);
+                // The DMR data page's check: the reporting intervals, then the delegate's MPT data
+                // page, which stores the network's preset short data messages.
+                case "USRCTLDMRDATAPARAMS":                 return TxDmr.TxDmrFormValidation.FormValidationByFormName("USRCTLDMRDATAPARAMS", _primaryTier, _delegateTier, validateType);
                 default:
                     return _delegateValidator.FormValidationByFormName(formName, validateType);
             }
