@@ -23,6 +23,15 @@ namespace Tiers.TxDmr
             tierHooks.RegisterBackwardsCompatibility(TierType.TxDmr, 241, BackwardsCompatibilityCheckDeriveColourCode);
             tierHooks.RegisterBackwardsCompatibility(TierType.TxDmr, 301, BackwardsCompatibilityCheckPresselMessageFlag);
             tierHooks.RegisterBackwardsCompatibility(TierType.TxDmr, 325, BackwardsCompatibilityCheckGuiProfileType);
+
+            // The multi-protocol tier reaches no DMR tier code, so it gives an added profile its
+            // network and stores the profiles shown on leaving the page through these hooks; the
+            // DMR tier calls them itself.
+            if (tierHooks.TierType == TierType.TxMulti)
+            {
+                tierHooks.RegisterPostAddProcessingHandler("TrunkedChannelProfiles", tier => OnAddTrunkedChannelProfile(tier));
+                tierHooks.RegisterFormValidationHandler("usrctlTrunkedChannelProfiles", CopyVirtualToRaw);
+            }
         }
 
         private TierItemConfiguration GetItemConfiguration()
