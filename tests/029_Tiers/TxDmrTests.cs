@@ -122,6 +122,29 @@ namespace Tests
         }
 
         /// <summary>
+        /// Trunked Networks > Delete of a DMR network: the network goes, and with it its network
+        /// identity code and the code's acquisition authorisation row (added on the DMR
+        /// Acquisition Data page).
+        /// </summary>
+        [Fact]
+        public void ADeletedDmrNetworkTakesItsRecordsWithIt()
+        {
+            using (var facade = Start())
+            {
+                facade.AddGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 0);
+                facade.AddGridRecord("DSDBM_DMR_ACQ_AUTH_TYPE", "grdDmrAcqAuth", 0);
+                Assert.Equal(1, facade.GetRecordCount("163.DSDBM_DMR_NIC_NETWORK_ID"));
+                Assert.Equal(1, facade.GetRecordCount("DSDBM_DMR_ACQ_AUTH_TYPE"));
+
+                facade.DeleteGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 1);
+
+                Assert.Equal(0, facade.GetRecordCount("DSDBM_MPT_NETWORK_IDTRACKER"));
+                Assert.Equal(0, facade.GetRecordCount("163.DSDBM_DMR_NIC_NETWORK_ID"));
+                Assert.Equal(0, facade.GetRecordCount("DSDBM_DMR_ACQ_AUTH_TYPE"));
+            }
+        }
+
+        /// <summary>
         /// Global Preset > Add: the post-add step sets up the new preset in the DMR tier's global
         /// presets, the item the page's grid adds to.
         /// </summary>
