@@ -482,8 +482,8 @@ namespace UI
         }
         
         /// <summary>
-        /// Returns null for -1, so empty cells serialise as an empty string, which a paste reads
-        /// back as "clear". An unknown element type throws.
+        /// Returns null for -1 and for a cell not assigned, so empty cells serialise as an empty
+        /// string, which a paste reads back as "clear". An unknown element type throws.
         /// </summary>
         public MatrixAssignmentMapping GetAssignmentMappings(int recordNumber)
         {
@@ -496,6 +496,8 @@ namespace UI
             int num, prefix, ident;
             switch (assignmentType)
             {
+                case uimpdm_matrixElementType_t.UIMPDM_MATRIX_ELEMENT_NOT_ASSIGNED:
+                    return null;
                 case uimpdm_matrixElementType_t.NoAction:
                     return new NoActionMatrixAssignmentMapping(name, replaceWorkgroupName);
                 case uimpdm_matrixElementType_t.Individual:

@@ -309,6 +309,10 @@ namespace Tiers.TxDmr.MatrixAssignmentReferences
         public override void ReportActionsForChangeAssignmentType(IProvider provider, int networkId, uimpdm_matrixElementType_t newType,
             IEnumerable<ZoneWorkgroup> pairsToCheck, DependencyCleanup cleanup)
         {
+            if (_zoneNameGetter == null)
+            {
+                return;
+            }
             // Picks the rows on this network that point at one of the checked pairs and whose
             // allowed assignment types do not include the new type.
             foreach (var row in Item(provider).Where(row => NetworkIdGetter(row) == networkId && !this.AllowedAssignmentTypeGetter(provider, row.RecordNumber, TierSupportHelpers.Support(provider).DmrWorkgroups).Contains(newType) && 
