@@ -141,7 +141,7 @@ namespace Garteno.DataSchema
         P25Trunked = DSDBM_APCO_P25_TRUNKED_NETWORK,
         Phase2 = 39,
         PhaseI = 40,
-        Trunked = 41,
+        Trunked = DSDBM_APCO_P25_TRUNKED_NETWORK,
         VOCODER_ONLY = 42,
         cpapcvNETWORK_PARAMETERS_APCO_MODULATION = 43,
         cpapcvNETWORK_PARAMETERS_NONE = 44,

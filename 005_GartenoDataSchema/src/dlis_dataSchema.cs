@@ -224,7 +224,7 @@ namespace Garteno.DataSchema {
         DSDBM_APCO_TRUNKING_KEY_CUSTOM_1 = 4,
         DSDBM_APCO_TRUNKING_KEY_CUSTOM_2 = 5,
         DSDBM_APCO_TRUNKING_KEY_NONE = 6,
-        DSDBM_APCO_TRUNKING_KEY_SYSTEM = 7,
+        DSDBM_APCO_TRUNKING_KEY_SYSTEM = DSDBM_TRUNKING_KEY_SKF,
         PROFILE_KEY = 8,
         ProtocolKey = 9,
         dsdbm_DISABLED_KEY = 10,

@@ -169,6 +169,29 @@ namespace Tests
         }
 
         /// <summary>
+        /// A P25 trunked profile (network modulation type DSDBM_APCO_P25_TRUNKED_NETWORK) with
+        /// anti-cloning off: -S writes its anti-tamper tag, -L reads it back and keeps the profile
+        /// as saved, its key type included.
+        /// </summary>
+        [Fact]
+        public void AP25TrunkedProfileIsSavedAndLoadedBack()
+        {
+            var file = Path.Combine(Folder, "p25trunked.cfg");
+            using (var facade = Start())
+            {
+                Assert.True(facade.SetValue("DSDBM_NETWORK_MODULATION_TYPE", 1, "3"));
+                facade.SaveFile(file);
+            }
+
+            using (var facade = Start())
+            {
+                facade.LoadFile(file, string.Empty);
+                Assert.Equal("3", facade.GetValue("DSDBM_NETWORK_MODULATION_TYPE", 1));
+                Assert.Equal("1", facade.GetValue("DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE", 1));
+            }
+        }
+
+        /// <summary>
         /// Call Lists: the members grid's Add puts a call id in the list shown, which the page's
         /// validation, -S and -L keep.
         /// </summary>

@@ -165,8 +165,8 @@ namespace Tests
                 Assert.Equal("challenge", core.TEADecryptString(secret, "key"));
                 Assert.Equal("challenge", core.TEADecryptString(core.TEAEncryptString("challenge", "key", true), "key", true));
                 Assert.NotEqual("challenge", core.TEADecryptString(secret, "other"));
-                // No key, no encryption: tamper checks cannot be made up.
-                Assert.Null(core.TEAEncryptString("challenge"));
+                // No key is the key of sixteen zero bytes, which the anti-tamper tags use.
+                Assert.Equal("challenge", core.TEADecryptString(core.TEAEncryptString("challenge")));
             }
         }
 

@@ -523,12 +523,12 @@ namespace Transformer
 
         /// <summary>
         /// TEA over the text's UTF-8 bytes, given as hex. The key is the given text's UTF-8 bytes,
-        /// zero-padded or cut to 16; with no key there is no key to encrypt with, so null.
-        /// antiTamper uses Garteno's block order.
+        /// zero-padded or cut to 16 (no key gives sixteen zero bytes). antiTamper uses Garteno's
+        /// block order.
         /// </summary>
         public string TEAEncryptString(string dataToEncrypt, string key = "", bool antiTamper = false)
         {
-            if (string.IsNullOrEmpty(key) || dataToEncrypt == null)
+            if (key == null || dataToEncrypt == null)
             {
                 return null;
             }
@@ -542,7 +542,7 @@ namespace Transformer
 
         public string TEADecryptString(string dataToDecrypt, string key = "", bool antiTamper = false)
         {
-            if (string.IsNullOrEmpty(key) || string.IsNullOrEmpty(dataToDecrypt) || dataToDecrypt.Length % 16 != 0)
+            if (key == null || string.IsNullOrEmpty(dataToDecrypt) || dataToDecrypt.Length % 16 != 0)
             {
                 return null;
             }
