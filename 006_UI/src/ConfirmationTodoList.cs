@@ -61,8 +61,10 @@ namespace UI
             else
             {
                 // The pane shown beside the page.
+                // A form that is not top level shows in its parent only once visible.
                 TopLevel = false;
                 FormBorderStyle = FormBorderStyle.None;
+                Visible = true;
                 AddButton(Resources.OK, DialogResult.OK, accept: true);
             }
             ResumeLayout(false);

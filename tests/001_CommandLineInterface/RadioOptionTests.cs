@@ -78,6 +78,21 @@ namespace Tests
         }
 
         [Fact]
+        public void ProgramFailingFinalValidation_ListsTheFailures()
+        {
+            // TM9300: a trunked network added gives a trunked channel with Rx/Tx 0, which final
+            // validation refuses; the failure is listed under the configuration's errors and
+            // nothing is programmed.
+            using (var radio = new StandInRadio("--serial", Serial, "--schema-name", "TM9300 DMR mobile"))
+            {
+                var program = CliRun.Of("-C", radio.Address, "-A", "TM9300", "-AR", "DSDBM_MPT_NETWORK_LABEL", "Trunked Networks", "-P");
+                Assert.True(program.ExitCode == (int)CommandLineInterface.ExitCode.IOError, program.ToString());
+                Assert.Contains("The Current Configuration Has Errors", program.Output);
+                Assert.Contains("Start Tx And Rx Frequency Cannot Be Zero", program.Output);
+            }
+        }
+
+        [Fact]
         public void EnableFeatures_IsRefusedWithoutALicence()
         {
             using (var radio = ConfiguredRadio())

@@ -409,8 +409,10 @@ namespace Transformer
 			// if there are errors abort
 			if (version.Any(v => !v.Successful))
 			{
-				// Any unsuccessful result rolls back and returns null, which callers treat as a
-				// hard failure. An empty list means no issues.
+				// The failures are shown, then any unsuccessful result rolls back and returns null,
+				// which callers treat as a hard failure. An empty list means no issues.
+				var failures = version.Where(v => !v.Successful && !string.IsNullOrEmpty(v.ErrorMessage)).Select(v => v.ErrorMessage).ToList();
+				if (failures.Any()) this.ShowTodoList(Resources.TheCurrentConfigurationHasErrors, failures, false);
 				this.Rollback(this.tierInfo.CurrentVersion.Version);
 				return null;
 			}
