@@ -379,9 +379,9 @@ namespace DataProvider
             {
                 return;
             }
-            // A label formatted from another field of the record (a network's label from its id)
-            // is made after the other values, whatever the order of the fields.
-            foreach (var field in _orderedFields.OrderBy(f => TierConfiguration.GetFieldConfiguration(f.FieldName).GenerateValue == GenerateValueType.FormatFieldBased))
+            // Labels go last, so a label formatted from another field (a network's label from its id)
+            // takes the record's new value, whatever the order of the fields.
+            foreach (var field in _orderedFields.OrderBy(f => TierConfiguration.GetFieldConfiguration(f.FieldName).GenerateValue >= GenerateValueType.Format))
             {
                 var configuration = TierConfiguration.GetFieldConfiguration(field.FieldName);
                 switch (configuration.GenerateValue)

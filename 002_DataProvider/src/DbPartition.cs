@@ -305,13 +305,8 @@ namespace DataProvider
 
         public bool CopyRecordByUIID(string uiid, int sourceRecordNumber, int destRecordNumber)
         {
-            var item = _items[FieldByUiid(uiid).ItemId];
-            if (sourceRecordNumber < 1 || sourceRecordNumber > item.RecordCount || destRecordNumber < 1 || destRecordNumber > item.RecordCount + 1)
-            {
-                return false;
-            }
-            item.CopyRecordToItem(sourceRecordNumber, item, destRecordNumber);
-            return true;
+            // The copy is inserted at the destination and given its ids and labels as an added record is.
+            return _items[FieldByUiid(uiid).ItemId].InsertFrom(sourceRecordNumber, destRecordNumber, true);
         }
 
         public object GetDefaultValueByUIID(string uiid)

@@ -96,6 +96,27 @@ namespace Tests
         }
 
         [Fact]
+        public void ARepeatedNetworkGoesAfterItsSourceWithAnIdOfItsOwn()
+        {
+            int record = 0;
+            foreach (var label in new[] { "A", "B", "C" })
+            {
+                Assert.True(_core.AddRecordByUIID("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", ref record));
+                Assert.True(_core.SetValueByUIID("DSDBM_MPT_NETWORK_LABEL", label, record));
+            }
+            var ids = Enumerable.Range(1, 3).Select(r => Convert.ToInt32(_core.GetValueByUIID("DSDBM_MPT_NETWORK_IDTRACKER", r))).ToList();
+
+            record = 1;
+            Assert.True(_core.RepeatRecordByUIID("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", ref record));
+            Assert.Equal(2, record);
+            Assert.Equal(4, _core.GetRecordCountByUIID("DSDBM_MPT_NETWORK_IDTRACKER"));
+            // The copy has an id no other network has; B follows it with its own.
+            Assert.DoesNotContain(Convert.ToInt32(_core.GetValueByUIID("DSDBM_MPT_NETWORK_IDTRACKER", 2)), ids);
+            Assert.Equal("B", _core.GetValueByUIID("DSDBM_MPT_NETWORK_LABEL", 3));
+            Assert.Equal(ids[1], Convert.ToInt32(_core.GetValueByUIID("DSDBM_MPT_NETWORK_IDTRACKER", 3)));
+        }
+
+        [Fact]
         public void AKeyActionSurvivesProgrammingAndReadingBack()
         {
             // The key rows shown (DSDBM_FUNCTION_KEYS_UI) are not sent to the radio: programming
