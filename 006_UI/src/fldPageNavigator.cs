@@ -52,6 +52,7 @@ namespace UI
         string _navigatorDescription = string.Empty;
         int _oldPosition = -1;
         bool _changingSelector;
+        bool _storingPosition;
         string _subNav = string.Empty;
         fldGridField _grid;
         string _gridId;
@@ -854,11 +855,21 @@ namespace UI
         {
             bool result = false;
 
-            if (!string.IsNullOrEmpty(PositionStorageUIID))
+            // A move being stored is not stored again when the form validation it runs refreshes
+            // this navigator (UpdateNavigatorByGridId); the storage is written once it returns.
+            if (!string.IsNullOrEmpty(PositionStorageUIID) && !_storingPosition)
             {
                 NavigatorEventArgs args = new NavigatorEventArgs(this);
 
-                EventFiringProxy.Fire(ChangePositionStorage, this, args);
+                _storingPosition = true;
+                try
+                {
+                    EventFiringProxy.Fire(ChangePositionStorage, this, args);
+                }
+                finally
+                {
+                    _storingPosition = false;
+                }
 
                 // A handler that leaves Result false vetoes the move. The slider snaps back to the
                 // last accepted position, and PositionChanged and the drop-down refresh are

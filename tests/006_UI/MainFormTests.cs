@@ -281,5 +281,32 @@ namespace Tests
             Assert.NotEmpty(children);
             AssertNoFailures(OpenPages(children));
         }
-    }
+    
+        /// <summary>
+        /// TM8200 DTMF: a third signalling system is added and the first chosen through the page's
+        /// navigator; the page's validation refreshes that navigator, which does not validate the
+        /// page again.
+        /// </summary>
+        [Fact]
+        public void ThirdDtmfSystemIsAddedAndTheFirstChosen()
+        {
+            Assert.True(_mainForm.OpenForm("usrctlDTMF", "DTMF", false));
+            Application.DoEvents();
+            var page = (UserControl)typeof(MainForm).GetField("_userControl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_mainForm);
+            var navigator = (fldPageNavigator)page.Controls.Find("fldPageNavigator1", true).Single();
+            for (var i = 0; i < 3; i++)
+            {
+                navigator.cmdAdd.PerformClick();
+                Application.DoEvents();
+            }
+            Assert.Equal(3, _transformer.GetRecordCountByUIID("DTMFNetworkSigSystemID"));
+
+            var selector = (ComboBox)typeof(fldPageNavigator).GetField("cboSelector", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navigator);
+            selector.SelectedIndex = 0;
+            Application.DoEvents();
+
+            Assert.Equal(1, navigator.Position);
+            Assert.Equal(1, Convert.ToInt32(_transformer.GetValueByUIID("CurrentDTMFNr", 1)));
+        }
+}
 }
