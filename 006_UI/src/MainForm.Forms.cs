@@ -104,6 +104,8 @@ namespace UI
                 enabler.InitialiseFields(-1);
                 page.Visible = true;
                 HideMaskedButton(page);
+                // What the page shows as it opens is what Revert takes it back to.
+                _transformer.Commit();
 
                 SetUIFormTitle();
                 CalculateRevertAndValidateMenuEnabledStates();

@@ -471,6 +471,36 @@ namespace Tests
         }
 
         /// <summary>
+        /// Edit, Revert takes the page back to what it held when it was opened: a label typed
+        /// into the grid and a row added since are both gone, from the model and the grid.
+        /// </summary>
+        [Fact]
+        public void RevertDropsTheValueSetAndTheRowAddedSinceThePageOpened()
+        {
+            Press(OpenSignallingGrid(), "cmdAdd");
+            var first = Convert.ToString(_transformer.GetValueByUIID(Label, 1));
+            OpenPage("usrctlStartupMobile");
+            var grid = OpenSignallingGrid();
+            Press(grid, "cmdAdd");
+            var rows = Rows(grid);
+            rows.Focus();
+            rows.CurrentCell = rows[0, 0];
+            Assert.True(rows.BeginEdit(true));
+            rows.EditingControl.Text = "Zulu";
+            rows.CurrentCell = rows[1, 0];
+            Application.DoEvents();
+            Assert.Equal("Zulu", Convert.ToString(_transformer.GetValueByUIID(Label, 1)));
+
+            Click("mnuRevertForm");
+
+            AssertNoFaults();
+            Assert.Equal(1, _transformer.GetRecordCountByUIID(Label));
+            Assert.Equal(first, Convert.ToString(_transformer.GetValueByUIID(Label, 1)));
+            Assert.Equal(1, Rows(grid).RowCount);
+            Assert.Equal(first, Convert.ToString(Rows(grid)[0, 0].Value));
+        }
+
+        /// <summary>
         /// Text that is no number ("7x") typed into a number field is refused with the
         /// field's range when the user goes to another page, and the page stays open with the
         /// model's value unchanged.

@@ -259,7 +259,8 @@ namespace Transformer
         object GetValueByUIID(string uiid, int recordNumber = 1);
 
         /// <summary>
-        /// Validates value and writes it. needCommit commits the change; doEvents updates the
+        /// Validates value and writes it, not committed: Save, leaving the page or a sub-form's OK
+        /// commits it, and Revert rolls it back until then (needCommit is not used); doEvents updates the
         /// host's display; throwErrorWhenFailed throws ArgumentOutOfRangeException for a record
         /// that does not exist (a value that cannot be converted, is outside the field's limits or
         /// that the tier refuses gives false); isHex takes a text value as hexadecimal; preventLocalCopy writes

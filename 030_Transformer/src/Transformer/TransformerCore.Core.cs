@@ -1915,10 +1915,6 @@ namespace Transformer
             {
                 tierInfo.TierHasPendingChanges = true;
             }
-            if (needCommit)
-            {
-                Commit();
-            }
             if (doEvents)
             {
                 RaiseFieldHasChanged(!field.IsDefaultValue(recordNumber));
