@@ -1248,7 +1248,7 @@ namespace TerminalSupportSoftwareResources.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Maximum Number Allowed is:.
+        ///   Looks up a localized string similar to Maximum Number Allowed for {0} in {1} is: {2}.
         /// </summary>
         public static string Info_MaximumNumberAllowedIs {
             get {
@@ -1275,7 +1275,7 @@ namespace TerminalSupportSoftwareResources.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Minimum Number Allowed is:.
+        ///   Looks up a localized string similar to Minimum Number Allowed for {0} in {1} is: {2}.
         /// </summary>
         public static string Info_MinimumNumberAllowedIs {
             get {
