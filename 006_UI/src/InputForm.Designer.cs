@@ -29,6 +29,7 @@ namespace UI
             this.OK_Button = new System.Windows.Forms.Button();
             this.Cancel_Button = new System.Windows.Forms.Button();
             this._inputBox = new System.Windows.Forms.TextBox();
+            this._promptLabel = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // OK_Button
@@ -51,6 +52,11 @@ namespace UI
             this._inputBox.UseSystemPasswordChar = true;
             this._inputBox.TextChanged += new System.EventHandler(this.inputBox_TextChanged);
             // 
+            // _promptLabel
+            // 
+            resources.ApplyResources(this._promptLabel, "_promptLabel");
+            this._promptLabel.Name = "_promptLabel";
+            // 
             // InputForm
             // 
             this.AcceptButton = this.OK_Button;
@@ -59,6 +65,7 @@ namespace UI
             this.Controls.Add(this.Cancel_Button);
             this.Controls.Add(this.OK_Button);
             this.Controls.Add(this._inputBox);
+            this.Controls.Add(this._promptLabel);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -75,5 +82,6 @@ namespace UI
         internal System.Windows.Forms.Button Cancel_Button;
         private Garteno.Utilities.InputRequiredEventArgs _inputRequiredEventArgs;
         internal System.Windows.Forms.TextBox _inputBox;
+        internal System.Windows.Forms.Label _promptLabel;
     }
 }

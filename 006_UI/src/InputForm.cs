@@ -32,6 +32,7 @@ namespace UI
             // Overrides the designer default, which always masks the box.
             _inputBox.UseSystemPasswordChar = args.Masked;
             Text = args.Prompt;
+            _promptLabel.Text = args.Prompt;
 
             // Focus set here only takes effect once the dialog is shown.
             _inputBox.Focus();
