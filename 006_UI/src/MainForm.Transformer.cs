@@ -453,16 +453,16 @@ namespace UI
 
         private void ChangeTodoListVisibility(bool visible)
         {
-            // The splitter is locked only while the pane is shown, and the distance is set before
-            // the panel is uncollapsed.
+            // The splitter is locked only while the pane is shown, and the distance is set once
+            // the panel is uncollapsed (a distance set while it is collapsed does not hold).
             SplitContainerInner.IsSplitterFixed = !visible;
+            SplitContainerInner.Panel2Collapsed = !visible;
             if (visible)
             {
                 // This leaves exactly the sidebar width on the right. For example, an inner width
                 // of 1000 with a sidebar of 200 and a right padding of 5 puts the splitter at 795.
                 SplitContainerInner.SplitterDistance = SplitContainerInner.Width - _validationSidebarWidth - SplitContainerInner.Panel1.Padding.Right;
             }
-            SplitContainerInner.Panel2Collapsed = !visible;
         }
 
 
