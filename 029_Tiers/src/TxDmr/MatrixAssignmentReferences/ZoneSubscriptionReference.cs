@@ -39,7 +39,7 @@ namespace Tiers.TxDmr.MatrixAssignmentReferences
                         // If this is a remaining assignment to workgroup from zone, NOT allowed (yet), then remove subscriptions
                         if (subscription.DSDBM_GROUP_MEMBERSHIP_ZONE_NAME == zoneName)
                         {
-                            AddCleanupAction(cleanup, TierSupportHelpers.Support(provider).Matrix.FormatNetworkWorkgroupZone(networkName, workgroupName, zoneName), subscriptions, subscription);
+                            AddCleanupAction(provider, cleanup, TierSupportHelpers.Support(provider).Matrix.FormatNetworkWorkgroupZone(networkName, workgroupName, zoneName), subscriptions, subscription);
                         }
                         foreach (var specialZone in TierSupportHelpers.Support(provider).DmrZones.GetSpecialDimensionNames(provider))
                         {
@@ -50,7 +50,7 @@ namespace Tiers.TxDmr.MatrixAssignmentReferences
                                 var remainingZones = TierSupportHelpers.Support(provider).Matrix.GetZonesWithAssignmentsForWorkgroup(provider, workgroupName, allowedTypes);
                                 if (remainingZones.Count() == 1 && remainingZones.First() == zoneName)
                                 {
-                                    AddCleanupAction(cleanup, TierSupportHelpers.Support(provider).Matrix.FormatNetworkWorkgroupZone(networkName, workgroupName, specialZone), subscriptions, subscription);
+                                    AddCleanupAction(provider, cleanup, TierSupportHelpers.Support(provider).Matrix.FormatNetworkWorkgroupZone(networkName, workgroupName, specialZone), subscriptions, subscription);
                                 }
                             }
                         }
@@ -59,7 +59,7 @@ namespace Tiers.TxDmr.MatrixAssignmentReferences
             }
         }
 
-        private void AddCleanupAction(DependencyCleanup cleanup, string networkWorkgroupZone, DSDBM_DMR_ZONES_SUBSCRIPTIONS zoneSubscriptions, DSDBM_DMR_ZONES_SUBSCRIPTIONSRow row)
+        private void AddCleanupAction(IProvider provider, DependencyCleanup cleanup, string networkWorkgroupZone, DSDBM_DMR_ZONES_SUBSCRIPTIONS zoneSubscriptions, DSDBM_DMR_ZONES_SUBSCRIPTIONSRow row)
         {
             // The message and the action share the table's ItemId, so the warning is grouped with
             // the removal it describes.
@@ -67,6 +67,9 @@ namespace Tiers.TxDmr.MatrixAssignmentReferences
             cleanup.AddAction(zoneSubscriptions.ItemId, row.RecordNumber,
                 record => {
                     zoneSubscriptions.RemoveRow(row);
+                    // The stored item (121) is copied from the view, as the delete path removes
+                    // the subscription from both.
+                    PostUpdateProcessing?.Invoke(provider);
                 });
         }
 
