@@ -1927,10 +1927,6 @@ namespace Transformer
             var field = GetField(uiid);
             WriteFieldValue(field, recordNumber, ConvertToFieldValue(field, value));
             tierInfo.TierHasPendingChanges = true;
-            if (needCommit)
-            {
-                Commit();
-            }
             return true;
         }
 

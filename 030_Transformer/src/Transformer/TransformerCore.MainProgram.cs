@@ -38,7 +38,6 @@ namespace Transformer
             GetTier().Validator.FieldValidated(uiid, oldValue, recordNumber);
             validator.RunSideEffects();
             tierInfo.TierHasPendingChanges = true;
-            Commit();
             RaiseFieldHasChanged(false);
             return true;
         }
