@@ -66,10 +66,15 @@ namespace Tiers
             }
         }
 
-        /// <summary>One message per heading: the heading and then its detail lines.</summary>
+        /// <summary>
+        /// One message per heading: the heading and then its detail lines, or, for a heading that
+        /// takes them ({0}), the heading with its detail lines in it.
+        /// </summary>
         public IEnumerable<string> GetMessages()
         {
-            return _messages.Select(m => m.Value.Any()
+            return _messages.Select(m => m.Key.Contains("{0}")
+                                            ? string.Format(m.Key, string.Join(Environment.NewLine, m.Value))
+                                            : m.Value.Any()
                                             ? m.Key + Environment.NewLine + string.Join(Environment.NewLine, m.Value)
                                             : m.Key).ToList();
         }
