@@ -212,6 +212,8 @@ namespace Tuples
                     {
                         core.RaiseGeneralDialog(TerminalSupportSoftwareResources.Properties.Resources.Info_DefaultDataWillBeLoaded, Types.NotifyStyle.OK, tierInfo.Description);
                         Transformer.DefaultLoader.LoadDefaults(core, tierInfo, null, null);
+                        // The defaults are not the file's data: Save asks for a name instead.
+                        tierInfo.DataFile = null;
                         core.GetTier(tierInfo, true).CurrentTierInfo = tierInfo;
                         core.RequestTierChangeFramework(tierInfo.TierType, tierInfo, false, true, false);
                         TierUiLoader.LoadTierData(core, tierInfo, false);
