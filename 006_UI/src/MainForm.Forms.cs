@@ -320,6 +320,7 @@ namespace UI
             bool passwordProtected = false;
             if (!_transformer.GetFileHeader(fileName, ref tierType, ref dbVersion, ref error, ref passwordProtected, true))
             {
+                GartenoMessageBox.ShowMessage(error, NotifyStyle.Ok);
                 return false;
             }
 
