@@ -2838,31 +2838,28 @@ namespace UI
         private void MoveUpButton_Click(object sender, EventArgs e)
         {
             if (grid.CurrentRow == null) return;
+            int index = grid.CurrentRow.Index;
 #pragma warning disable 252,253
-            UserLog.LogInfo("Moving record '{0}' on grid '{1}' up.", grid.CurrentRow.Index+1, ID);
-            ProjectGlobals.TransformerInterface.MoveRecordUpByGridId(ID, VisibleFields.First().Uiid, grid.CurrentRow.Index+1);
+            UserLog.LogInfo("Moving record '{0}' on grid '{1}' up.", index+1, ID);
+            ProjectGlobals.TransformerInterface.MoveRecordUpByGridId(ID, VisibleFields.First().Uiid, index+1);
 #pragma warning restore 252,253
-            if (GridNavigator == null)
-            {
-                // After moving up, the record is at CurrentRow.Index, counted from 1. Example:
-                // index 3 is record 4, and it moves to record 3.
-                SetSelectedRow(grid.CurrentRow.Index);
-            }
+            // After moving up, the record is at the old index, counted from 1 (the rebuilt grid
+            // stands on row 1). Example: index 3 is record 4, and it moves to record 3. A
+            // navigator follows the selection.
+            SetSelectedRow(index);
         }
 
         private void MoveDownButton_Click(object sender, EventArgs e)
         {
             if (grid.CurrentRow == null) return;
+            int index = grid.CurrentRow.Index;
 #pragma warning disable 252,253
-            UserLog.LogInfo("Moving record '{0}' on 'grid {1}' down.", grid.CurrentRow.Index + 1, ID);
-            ProjectGlobals.TransformerInterface.MoveRecordDownByGridId(ID, VisibleFields.First().Uiid, grid.CurrentRow.Index + 1);
+            UserLog.LogInfo("Moving record '{0}' on 'grid {1}' down.", index + 1, ID);
+            ProjectGlobals.TransformerInterface.MoveRecordDownByGridId(ID, VisibleFields.First().Uiid, index + 1);
 #pragma warning restore 252,253
-            if (GridNavigator == null)
-            {
-                // After moving down, the record is at CurrentRow.Index + 2, counted from 1.
-                // Example: index 3 is record 4, and it moves to record 5.
-                SetSelectedRow(grid.CurrentRow.Index + 2);
-            }
+            // After moving down, the record is at the old index + 2, counted from 1.
+            // Example: index 3 is record 4, and it moves to record 5.
+            SetSelectedRow(index + 2);
         }
 
         private void _buttonFind_Click(object sender, EventArgs e)
