@@ -584,7 +584,9 @@ namespace Garteno.DataSchema
     /// </summary>
     public enum dsdbm_scanType_t
     {
-        dsdbm_scanType_strapped = 0,
+        // The scan type field holds pscvcs_scanType_t (0 standard to 3 talkgroup); strapped is
+        // none of those and takes the value after the last.
+        dsdbm_scanType_strapped = 4,
     }
 
     /// <summary>
