@@ -72,9 +72,8 @@ namespace UI
         }
 
         /// <summary>
-        /// When the stored value is a known key it is inserted again at index 0, so the list holds
-        /// it twice, first and at its own position; an unknown value falls back to
-        /// SetDefaultValueFromTier.
+        /// A stored value that is a known key is selected at its own entry; an unknown value falls
+        /// back to SetDefaultValueFromTier.
         /// </summary>
         private void UpdateComboItems(string value)
         {
@@ -86,7 +85,6 @@ namespace UI
 
             if (items.ContainsKey(value))
             {
-                items.Insert(0, value, value); //Add the value that stored as tier local variable
                 SetComboItems(items, value);
             }
             else
