@@ -119,10 +119,11 @@ namespace Tiers.TxDmr
 			var recordNumber = 1;
 			foreach (var specialDimensionName in GetSpecialDimensionNames(provider))
 			{
-				if (rawItem.Fields[DimensionNameField].ValueString(recordNumber) != specialDimensionName)
+				if (recordNumber > rawItem.RecordCount || rawItem.Fields[DimensionNameField].ValueString(recordNumber) != specialDimensionName)
 				{
-					// A record is inserted only when the name at this position differs, so on
-					// repeated calls, correct entries stay in place and nothing is duplicated.
+					// A record is inserted only when there is none at this position or its name
+					// differs, so on repeated calls, correct entries stay in place and nothing is
+					// duplicated.
 					// Inserting moves the later records down by one, which keeps the special names
 					// at positions 1 through n in order.
 					rawItem.InsertRecord(recordNumber);
