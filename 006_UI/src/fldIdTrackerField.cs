@@ -19,9 +19,15 @@ namespace UI
     {
         private IContainer components;
 
+        // The stored value that SetDefaultValueFromTier shows as the list's first entry; it stays
+        // the field's value until the user chooses an entry or types.
+        private string _unlistedValue;
+
         public fldIdTrackerField()
         {
             InitializeComponent();
+            SelectionChangeCommitted += (sender, e) => _unlistedValue = null;
+            Combo1.TextUpdate += (sender, e) => _unlistedValue = null;
         }
 
         /// <summary>
@@ -102,6 +108,7 @@ namespace UI
         /// </summary>
         private void SetComboItems(ComboItems items, string value)
         {
+            _unlistedValue = null;
             var comboItems = new ComboItems();
             comboItems.AddRange(items.Select(kv => new KeyValuePair<string, string>(kv.Key, ReplaceNullWithNone(kv.Value))));  // FS#118165
             DataSource = comboItems;
@@ -113,12 +120,18 @@ namespace UI
         }
 
         /// <summary>
-        /// A selected entry returns its key, not its display text. With no selection, typed text is
-        /// returned, and a literal None becomes an empty string so it round-trips with
-        /// ReplaceNullWithNone.
+        /// An unlisted stored value, shown as the first entry, is returned as it is until the user
+        /// chooses or types. A selected entry returns its key, not its display text. With no
+        /// selection, typed text is returned, and a literal None becomes an empty string so it
+        /// round-trips with ReplaceNullWithNone.
         /// </summary>
         public override object GetValue()
         {
+            if (_unlistedValue != null)
+            {
+                return _unlistedValue;
+            }
+
             if (Combo1.SelectedIndex != -1)
             {
                 return Combo1.SelectedValue;
@@ -190,6 +203,7 @@ namespace UI
             string defaultValue = fromTierComboItems.TryGetValue(defaultValueKey);
             items.Insert(0, defaultValueKey, defaultValue);
             SetComboItems(items, defaultValueKey);
+            _unlistedValue = valueKey;
         }
 
         protected override void Dispose(bool disposing)

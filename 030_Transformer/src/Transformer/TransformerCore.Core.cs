@@ -1888,7 +1888,8 @@ namespace Transformer
             var oldValue = GetValueByUIID(uiid, recordNumber);
             // A value the tier refuses gives false whatever throwErrorWhenFailed says: the tier
             // has told the user why, and the callers (a paste, a page's field) go on from false.
-            if (!validator.ValidatingByUIID(uiid, converted, recordNumber))
+            // The value held already (a field saved as it is) is no change for the tier to check.
+            if (!Equals(oldValue, converted) && !validator.ValidatingByUIID(uiid, converted, recordNumber))
             {
                 return false;
             }
