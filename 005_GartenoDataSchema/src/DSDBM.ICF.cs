@@ -584,7 +584,7 @@ namespace Garteno.DataSchema
         ctcnwTYPE_DMR = 57,
         ctcnwTYPE_DTMF = 58,
         ctcnwTYPE_GARTENO9KPROTOCOL = 59,
-        ctcnwTYPE_NET = 60,
+        ctcnwTYPE_NET = CPCVNW_APCO_NETWORK,
         ctcnwTYPE_TONE = 61,
         noSignalling = 62,
         p25 = 63,

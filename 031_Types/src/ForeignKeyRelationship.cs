@@ -83,7 +83,7 @@ namespace Types
     }
 
     /// <summary>
-    /// A foreign key with nothing to refer to.
+    /// A foreign key with nothing to refer to: its one item is None, id 0.
     /// </summary>
     public class EmptyForeignKeyRelationship : IForeignKeyRelationship
     {
@@ -91,7 +91,7 @@ namespace Types
 
         public IEnumerable<KeyValuePair<int, string>> GetItems(IProvider provider)
         {
-            return Enumerable.Empty<KeyValuePair<int, string>>();
+            return new[] { new KeyValuePair<int, string>(0, Strings.None) };
         }
     }
 
