@@ -14,7 +14,7 @@ using Garteno.Utilities.Full;
 namespace UI
 {
     [ToolboxItem(true)]
-    internal partial class fldComboField : fldFleetBaseField, IComboField
+    internal partial class fldComboField : fldFleetBaseField, IComboField, IXmlReportable
     {
         private bool _isVisible;
         private bool _selectionChanged;

@@ -19,7 +19,7 @@ using FontStyle = System.Drawing.FontStyle;
 namespace UI
 {
     [ToolboxItem(true)]
-    internal class fldIdTrackerFieldLegacy : fldFleetBaseField, IComboField
+    internal class fldIdTrackerFieldLegacy : fldFleetBaseField, IComboField, IXmlReportable
     {
         /// <summary>
         /// Tracks visibility separately because Label1, Label2 and Combo1 are shown and hidden
