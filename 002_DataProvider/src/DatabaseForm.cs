@@ -691,10 +691,10 @@ namespace DataProvider
         {
             var searchText = _findText.Text;
 
-            // The search covers every partition, not only the selected one. Derived fields never
-            // match.
+            // The search covers every partition, not only the selected one. Derived items and
+            // fields never match, as the Item list does not offer them.
             var fields = _provider.Partitions
-                .SelectMany(p => p.Items.SelectMany(i =>
+                .SelectMany(p => p.Items.Where(i => !i.Derived).SelectMany(i =>
                         i.Fields.Where(f => IsMatch(f, searchText))
                             .Select(f => new PartitionItemField { Partition = ((DbPartition)p), Item = i, Field = f })))
                 .ToList();
@@ -782,17 +782,19 @@ namespace DataProvider
             // "back" to this field actually selects the cell/row.
             dgvItemDef.ClearSelection();
 
-            var row = dgvItemDef.Rows[p.Field.Index];
+            // The grids leave out derived fields, so the field's row is its place among the others.
+            var index = p.Item.Fields.TakeWhile(f => f != p.Field).Count(f => !f.Derived);
+            var row = dgvItemDef.Rows[index];
             dgvItemDef.CurrentCell = row.Cells[0];
             row.Selected = true;
 
             dgvItemData.ClearSelection();
             // The offset of 1 skips the "#" column.
-            dgvItemData.FirstDisplayedScrollingColumnIndex = p.Field.Index + 1;
+            dgvItemData.FirstDisplayedScrollingColumnIndex = index + 1;
             // An item with no records has no row 0 to select.
             if (dgvItemData.Rows.Count > 0)
             {
-                dgvItemData[p.Field.Index + 1, 0].Selected = true;
+                dgvItemData[index + 1, 0].Selected = true;
             }
         }
 
