@@ -152,6 +152,10 @@ namespace UI
                     SetupSaveDontSaveCancel();
                     break;
 
+                case NotifyStyle.YesNoCancel:
+                    SetupYesNoCancel();
+                    break;
+
                 case NotifyStyle.Custom:
                     SetupCustomMessage(messageBoxParams);
                     break;
@@ -306,6 +310,15 @@ namespace UI
 
             SetupButton(_button1, TerminalSupportSoftwareResources.Properties.Resources.Save, DialogResult.Yes, isAcceptButton: true);
             SetupButton(_button2, TerminalSupportSoftwareResources.Properties.Resources.DontSave, DialogResult.No);
+            SetupButton(_button3, TerminalSupportSoftwareResources.Properties.Resources.Cancel, DialogResult.Cancel, isCancelButton: true, isSelected: true);
+        }
+
+        void SetupYesNoCancel()
+        {
+            _iconType = IconId.Info;
+
+            SetupButton(_button1, TerminalSupportSoftwareResources.Properties.Resources.YesButton, DialogResult.Yes, isAcceptButton: true);
+            SetupButton(_button2, TerminalSupportSoftwareResources.Properties.Resources.NoButton, DialogResult.No);
             SetupButton(_button3, TerminalSupportSoftwareResources.Properties.Resources.Cancel, DialogResult.Cancel, isCancelButton: true, isSelected: true);
         }
 

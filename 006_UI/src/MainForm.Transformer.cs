@@ -820,8 +820,8 @@ namespace UI
                     // If there are unsaved form changes, then get the user take action before reading from the radio.
                     if (FormIsOpen() && _transformer.TierHasPendingChanges)
                     {
-                        // Ask the user if they meant to lose their changes.
-                        if (GartenoMessageBox.ShowMessage(TerminalSupportSoftwareResources.Properties.Resources.Confirmation_FormUnsavedChanges, NotifyStyle.YesNoCancel) == NotifyResult.No)
+                        // Ask the user if they meant to lose their changes; only Yes reads.
+                        if (GartenoMessageBox.ShowMessage(TerminalSupportSoftwareResources.Properties.Resources.Confirmation_FormUnsavedChanges, NotifyStyle.YesNoCancel) != NotifyResult.Yes)
                         {
                             return;
                         }

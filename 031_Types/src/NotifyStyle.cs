@@ -16,6 +16,7 @@ namespace Types
         RetryCancel,
         SaveDontSaveCancel,
         CustomMessage,
+        YesNoCancel,
 
         /// <summary>
         /// No message box.
@@ -71,7 +72,7 @@ namespace Types
         YesNoIcnWarn = QuestionExclamation, WarningYesNo = QuestionExclamation,
 
         // A yes/no/cancel question.
-        YesNoCancel = SaveDontSaveCancel, QuestionYesNoCancel = SaveDontSaveCancel,
+        QuestionYesNoCancel = YesNoCancel,
 
         Custom = CustomMessage,
     }

@@ -20,6 +20,7 @@ namespace Types
                 || style == NotifyStyle.QuestionExclamation
                 || style == NotifyStyle.QuestionRevert
                 || style == NotifyStyle.SaveDontSaveCancel 
+                || style == NotifyStyle.YesNoCancel
                 || style == NotifyStyle.ImportValidation 
                 || style == NotifyStyle.CustomMessage);
         }
