@@ -90,6 +90,7 @@ namespace UI
             // (RequestSetting), which finds only values already loaded.
             ShowSavedComPort();
             _transformer.RefreshSettings();
+            Garteno.VoiceAnnunciation.AnnunciationFileFinder.PrimarySearchDir = Properties.Settings.Default.CustomVASearchDir;
 
             ShowMRUItems();
             EnableTiers(_transformer.TierRepository);
