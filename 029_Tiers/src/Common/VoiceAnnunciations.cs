@@ -685,8 +685,9 @@ namespace Tiers.Common
             var uiidUpper = uiid.ToUpperInvariant();
             // This is a prefix match, so "<fileNameUiid>_PLAY" resolves to the same entity as its
             // file-name field. The first applicable entity whose uiid is a prefix wins, so entity
-            // order matters if one uiid is a prefix of another.
-            var entity = GetApplicableEntities(provider).FirstOrDefault(e => uiidUpper.StartsWith(e.GetFileNameField(provider).UIID.ToUpperInvariant()));
+            // order matters if one uiid is a prefix of another. Filtered entities get no play
+            // hooks, and their stored fields have no uiid (an empty prefix would match any uiid).
+            var entity = GetApplicableEntities(provider).Where(e => !e.ExcludeFromTierHooks).FirstOrDefault(e => uiidUpper.StartsWith(e.GetFileNameField(provider).UIID.ToUpperInvariant()));
             if (entity != null)
             {
                 return GetSlotIdByUiid(recordNumber, entity.GetSlotNumberField(provider));
