@@ -212,6 +212,45 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// DMRUI Preferences > Voice Annunciation ticked, a battery-level annunciation chosen (an
+        /// 8 kHz mono 16-bit wave), then unticked with Yes: the battery-level file name shows in
+        /// its one record and goes with its slot, and the file keeps none of it.
+        /// </summary>
+        [Fact]
+        public void VoiceAnnunciationOnAndOffSetsAndClearsTheBatteryLevelAnnunciation()
+        {
+            var wav = Path.Combine(Folder, "BATTERY_LEVEL_FLAT.wav");
+            using (var w = new BinaryWriter(File.Create(wav)))
+            {
+                w.Write(System.Text.Encoding.ASCII.GetBytes("RIFF")); w.Write(36 + 1600);
+                w.Write(System.Text.Encoding.ASCII.GetBytes("WAVEfmt ")); w.Write(16);
+                w.Write((short)1); w.Write((short)1); w.Write(8000); w.Write(16000); w.Write((short)2); w.Write((short)16);
+                w.Write(System.Text.Encoding.ASCII.GetBytes("data")); w.Write(1600);
+                for (int i = 0; i < 800; i++) w.Write((short)(i % 40 * 400 - 8000));
+            }
+            var file = Path.Combine(Folder, "va.cfg");
+            using (var facade = Start())
+            {
+                Assert.True(facade.SetValue("DSDBM_VOICE_ANNUNCIATION", 1, "1"));
+                Assert.True(facade.SetValue("DSDBM_VIRTUAL_BATTERY_LEVEL_VOICE_ANNUNCIATION_FLAT", 1, wav));
+                Assert.Equal("BATTERY_LEVEL_FLAT", facade.GetValue("DSDBM_VIRTUAL_BATTERY_LEVEL_VOICE_ANNUNCIATION_FLAT", 1));
+                Assert.NotEqual("0", facade.GetValue("DSDBM_BATTERY_LEVEL_VOICE_ANNUNCIATION_SLOT_NUMBER", 1));
+
+                Assert.True(facade.SetValue("DSDBM_VOICE_ANNUNCIATION", 1, "0"));
+                Assert.Equal(string.Empty, facade.GetValue("DSDBM_VIRTUAL_BATTERY_LEVEL_VOICE_ANNUNCIATION_FLAT", 1));
+                facade.SaveFile(file);
+            }
+
+            using (var facade = Start())
+            {
+                facade.LoadFile(file, string.Empty);
+                Assert.Equal("0", facade.GetValue("DSDBM_VOICE_ANNUNCIATION", 1));
+                Assert.Equal("0", facade.GetValue("DSDBM_BATTERY_LEVEL_VOICE_ANNUNCIATION_SLOT_NUMBER", 1));
+                Assert.Equal(0, facade.GetRecordCount("DSDBM_VOICE_ANNUNCIATION_DESIRED_SLOT_NUMBER"));
+            }
+        }
+
         [Fact]
         public void ZoneNameReservedBySelectorsIsRefused()
         {
