@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using Garteno.DataSchema;
+using TerminalSupportSoftwareResources.Properties;
 using Transformer;
 using Types;
 using Xunit;
@@ -50,6 +52,25 @@ namespace Tests
             {
                 facade.LoadFile(resaved, string.Empty);
                 Assert.Equal(selectors, facade.GetRecordCount("DSDBM_16_WAY_RECORD_TYPE"));
+            }
+        }
+
+        /// <summary>
+        /// Specs Radio Language written again as it is (File > Exit saves the page's fields) asks
+        /// nothing; another language asks whether to reset the data to its defaults.
+        /// </summary>
+        [Fact]
+        public void OnlyAnotherRadioLanguageAsksToResetTheData()
+        {
+            using (var facade = Start())
+            {
+                var prompts = new List<string>();
+                facade.TransformerInterface.NotifyUser += (sender, e) => prompts.Add(e.Prompt);
+                Assert.True(facade.SetValue("DSDBM_SPECS_TORSO_NAME", 1, "Unit 7"));
+                Assert.True(facade.SetValue("DSDBM_SPECS_RADIO_LANGUAGE", 1, ""));
+                Assert.DoesNotContain(Resources.Confirmation_ChangeLanguageResetDataQuery, prompts);
+                facade.SetValue("DSDBM_SPECS_RADIO_LANGUAGE", 1, "fr-FR");
+                Assert.Contains(Resources.Confirmation_ChangeLanguageResetDataQuery, prompts);
             }
         }
 

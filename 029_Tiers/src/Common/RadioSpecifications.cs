@@ -77,7 +77,7 @@ namespace Tiers.Common
 				"DSDBM_SPECS_ALLOW_PROG_MODE_WHEN_INHIBITED",
 				ResetUninhibitViaProgramIfRequired);
 
-			tierHooks.RegisterFieldValidatedHandler(
+			tierHooks.RegisterFieldValidatedHandler<string>(
 				"DSDBM_SPECS_RADIO_LANGUAGE",
 				OnRadioLanguageChanged);
 
@@ -381,8 +381,15 @@ namespace Tiers.Common
 			return provider.Head().DSDBM_INFO_STRINGS.DSDBM_INFO_STRINGS_STRING.GetSupportedLanguages();
 		}
 
-		private void OnRadioLanguageChanged(IProvider provider)
+		private void OnRadioLanguageChanged(IProvider provider, string oldLanguage)
 		{
+			// The language written again as it is (a page's fields saved on Exit or on leaving
+			// the page) is no change of language.
+			if (oldLanguage == provider.Torso().DSDBM_SPECS[1].DSDBM_SPECS_RADIO_LANGUAGE)
+			{
+				return;
+			}
+
 			var messenger = provider.Messenger;
 			// The confirmation prompt is skipped only when the tier still holds defaults and has
 			// no pending changes. In that case a full reload of defaults loses nothing.
