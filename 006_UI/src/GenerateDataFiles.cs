@@ -124,6 +124,8 @@ namespace UI
         /// </param>
         private void btnCancel_Click(object sender, System.EventArgs e)
         {
+            // Closing validates the dialog's fields; a Cancel leaves the folder unchecked.
+            this.txtGenerateFolderPath.Validating -= this.txtGenerateFolderPath_Validating;
             this.CloseForm();
         }
 
@@ -411,6 +413,7 @@ namespace UI
             // btnCancel
             // 
             this.btnCancel.BackColor = System.Drawing.SystemColors.Control;
+            this.btnCancel.CausesValidation = false;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             resources.ApplyResources(this.btnCancel, "btnCancel");
             this.btnCancel.Name = "btnCancel";

@@ -220,24 +220,22 @@ namespace Tiers.Common {
             var minus = deleting ? 0 : 1;
             // When deleting, only the minimum can be breached, so the maximum check is skipped.
             if (!deleting && numberOfCurrentPoints >= minMaxPoints.Max + intMask) {
-                NotifyError(provider, virtualPoints, regions, currentRegion, Info_MaximumNumberAllowedForType, minMaxPoints.Max);
+                NotifyError(provider, regions, currentRegion, Info_MaximumNumberAllowedForType, minMaxPoints.Max);
                 return false;
             }
 
             // When adding, only the maximum can be breached, so the minimum check is skipped.
             if (!adding && numberOfCurrentPoints <= minMaxPoints.Min - minus) {
-                NotifyError(provider, virtualPoints, regions, currentRegion, Info_MinimumNumberAllowedForType, minMaxPoints.Min);
+                NotifyError(provider, regions, currentRegion, Info_MinimumNumberAllowedForType, minMaxPoints.Min);
                 return false;
             }
 
             return true;
         }
 
-        private static void NotifyError(IProvider provider, DSDBM_GEO_FENCING_POINTS_VIRTUAL virtualPoints, DSDBM_GEO_FENCING_REGIONS regions, DSDBM_GEO_FENCING_REGIONSRow currentRegion, string message, int limit) {
-            var virtualPointsDescription = virtualPoints.DbItem.Description;
+        private static void NotifyError(IProvider provider, DSDBM_GEO_FENCING_REGIONS regions, DSDBM_GEO_FENCING_REGIONSRow currentRegion, string message, int limit) {
             var points = regions.DSDBM_GEO_FENCING_REGION_TYPE.GetEnumString((int)currentRegion.DSDBM_GEO_FENCING_REGION_TYPE);
-            var regionDescription = regions.DbItem.Description;
-            provider.Messenger.Notify(message, NotifyStyle.OkOnly, virtualPointsDescription, points, regionDescription, limit);
+            provider.Messenger.Notify(message, NotifyStyle.OkOnly, points, limit);
         }
 
         internal virtual bool ValidateCallRetries(IProvider provider) {
