@@ -945,6 +945,16 @@ namespace UI
 
             grid.Inserting = false;
 
+            // The rows from the inserted one down show other records now: their ID tracker cells
+            // get those records' items, as AppendRow gives the new row.
+            foreach (var column in grid.Columns.OfType<XpaDataGridViewIdTrackerColumn>())
+            {
+                for (int row = recordNumber + 1; row <= grid.RowCount; row++)
+                {
+                    column.PopulateCellDatasource(row, Convert.ToString(grid[column.Index, row - 1].Value));
+                }
+            }
+
             SetSelectedRow(recordNumber + 1);
             // Insert() checks this flag after firing InsertRecord to decide whether to rebind.
             _newRowAddedOK = true;
