@@ -466,6 +466,13 @@ namespace UI
             mnuPaste.Enabled = (operations & EditFlags.Paste) != 0;
             mnuSelectAll.Enabled = field != null;
             CalculateRevertAndValidateMenuEnabledStates();
+            // Text typed in the focused field but not yet written is no tier change, yet
+            // something to revert, as the Revert button shows from the first key typed.
+            if (textBox != null && field != null && !field.GetUiidNotFound &&
+                Convert.ToString(_transformer.GetValueByUIID(field.GetUiid(), field.RecordNumber)).Trim() != Convert.ToString(field.GetValue()).Trim())
+            {
+                _buttonRevert.Enabled = mnuRevertForm.Enabled = true;
+            }
         }
 
         private void mnuUndo_Click(object sender, EventArgs e)
