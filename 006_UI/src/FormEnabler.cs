@@ -1082,8 +1082,10 @@ namespace UI
                         fieldNavigator = controlField.Navigator;
                         // A child navigator is identified by its UIID matching this navigator's
                         // SubNavigator. The child is reset to its first record whenever the parent
-                        // moves.
-                        if (controlField.Field.GetUiid() == navigator.SubNavigator)
+                        // moves, but not while the page is set up: the parent's slider set to its
+                        // stored record (on Mono first to record 1) is no move, and the child
+                        // keeps its own stored record.
+                        if (controlField.Field.GetUiid() == navigator.SubNavigator && !initialisingFields)
                         {
                             InitialiseField(controlField, 1);
                             // Setting -1 first guarantees the following call sees a change and

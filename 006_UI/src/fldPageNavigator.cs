@@ -392,8 +392,13 @@ namespace UI
                 // and previous buttons must be toggled before
                 // the record becomes populated. Sliding the
                 // trackbar element does not resolve this issue.
-
+                // While a page is set up, record 1 is not stored over a position stored before:
+                // SetUpField then puts the slider there, and a page opened again (as Tools >
+                // Database does) stored 1 over it, a change to the file just saved.
+                bool storing = _storingPosition;
+                _storingPosition = storing || (ProjectGlobals.InitialisingFields && Convert.ToInt32(ProjectGlobals.TransformerInterface.GetValueByUIID(PositionStorageUIID, 1)) != 0);
                 sldSelector.Value = 1;
+                _storingPosition = storing;
             }
         }
 

@@ -75,6 +75,9 @@ namespace UI
             Load += fldGridField_Load;
             LostFocus += UserControl_ExitFocus;
             Leave += (sender, e) => EndCurrentEdit();
+            // Mono's grid binds again as the page is shown, which moves it to its first row: the
+            // row of its navigator's record is chosen again.
+            VisibleChanged += (sender, e) => { if (Visible && _gridNavigator != null) SetSelectedRow(_gridNavigator.Position); };
             InitializeComponent();
             _buttonState = ButtonState.NoRecordOperations;
             ButtonInsert = DesignMode;
