@@ -129,7 +129,8 @@ namespace Tests
         /// <summary>
         /// Runs the handler; every dialog it shows is recorded (type and texts) and closed: a
         /// progress dialog once its work is done and its OK button shows (it closes itself
-        /// otherwise). A dialog is handed to onDialog first, if given, to work it.
+        /// otherwise). A dialog is handed to onDialog first, if given, to work or answer it;
+        /// one it does not answer is cancelled.
         /// </summary>
         private List<string> ClickAndCloseDialogs(string handler, Action<Form> onDialog = null)
         {
@@ -163,7 +164,10 @@ namespace Tests
                         {
                             onDialog(form);
                         }
-                        form.DialogResult = DialogResult.Cancel;
+                        if (form.DialogResult == DialogResult.None)
+                        {
+                            form.DialogResult = DialogResult.Cancel;
+                        }
                     }
                 };
                 timer.Start();
@@ -246,7 +250,14 @@ namespace Tests
             Call("SaveAndRefreshSettings");
             Assert.True(_transformer.SetValueByUIID("ResetOnError", 1, 1));
 
-            var dialogs = ClickAndCloseDialogs("mnuReadRadio_Click");
+            // The unsaved change is answered Yes (read), as only Yes reads over it.
+            var dialogs = ClickAndCloseDialogs("mnuReadRadio_Click", form =>
+            {
+                if (Texts(form).Contains(TerminalSupportSoftwareResources.Properties.Resources.Confirmation_FormUnsavedChanges))
+                {
+                    form.DialogResult = DialogResult.Yes;
+                }
+            });
 
             AssertNoFaults();
             Assert.Contains(_messages.Concat(dialogs), m => m.Contains("Cannot open Comm Port"));
