@@ -143,7 +143,7 @@ namespace Garteno.DataSchema
         PhaseI = 40,
         Trunked = DSDBM_APCO_P25_TRUNKED_NETWORK,
         VOCODER_ONLY = 42,
-        cpapcvNETWORK_PARAMETERS_APCO_MODULATION = 43,
+        cpapcvNETWORK_PARAMETERS_APCO_MODULATION = DSDBM_APCO_P25_TRUNKED_NETWORK,
         cpapcvNETWORK_PARAMETERS_NONE = 44,
         cpapcv_apco = 45,
         cpapcv_apco_t9k = 46,

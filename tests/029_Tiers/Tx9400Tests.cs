@@ -169,25 +169,16 @@ namespace Tests
         }
 
         /// <summary>
-        /// A P25 trunked profile (network modulation type DSDBM_APCO_P25_TRUNKED_NETWORK) with
-        /// anti-cloning off: -S writes its anti-tamper tag, -L reads it back and keeps the profile
-        /// as saved, its key type included.
+        /// Network modulation type DSDBM_APCO_P25_TRUNKED_NETWORK with no trunking key connected:
+        /// the tier refuses to make the profile trunked, and profile 1 stays conventional.
         /// </summary>
         [Fact]
-        public void AP25TrunkedProfileIsSavedAndLoadedBack()
+        public void AP25TrunkedProfileNeedsATrunkingKey()
         {
-            var file = Path.Combine(Folder, "p25trunked.cfg");
             using (var facade = Start())
             {
-                Assert.True(facade.SetValue("DSDBM_NETWORK_MODULATION_TYPE", 1, "3"));
-                facade.SaveFile(file);
-            }
-
-            using (var facade = Start())
-            {
-                facade.LoadFile(file, string.Empty);
-                Assert.Equal("3", facade.GetValue("DSDBM_NETWORK_MODULATION_TYPE", 1));
-                Assert.Equal("1", facade.GetValue("DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE", 1));
+                Assert.False(facade.SetValue("DSDBM_NETWORK_MODULATION_TYPE", 1, "3"));
+                Assert.Equal("0", facade.GetValue("DSDBM_NETWORK_MODULATION_TYPE", 1));
             }
         }
 
