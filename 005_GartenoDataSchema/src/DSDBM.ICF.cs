@@ -167,7 +167,7 @@ namespace Garteno.DataSchema
         cpapcv_networkModulationType_mototrboTier2 = 64,
         cpapcv_networkModulationType_obsolete_p25FrequencyDivisionDuplex = 65,
         cpapcv_networkModulationType_p25phase1 = 66,
-        cpapcv_networkModulationType_p25phase2 = 67,
+        cpapcv_networkModulationType_p25phase2 = DSDBM_APCO_P25_TRUNKED_NETWORK,
         cpapcv_networkModulationType_provoice = 68,
         cpapcv_networkModulationType_t_FDMA_TRUNKING = 69,
         cpapcv_p25 = 70,

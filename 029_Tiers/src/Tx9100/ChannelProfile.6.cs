@@ -718,7 +718,7 @@ namespace Tiers.Tx9100
             }
 
             IProvider provider = tier.CurrentProvider;
-            // Only P25 phase 2 profiles with a named key are restricted. Every other profile
+            // Only P25 trunked profiles with a named key are restricted. Every other profile
             // accepts any value.
             if (provider.Items[ApcoNetworkItemId].
                     Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(
@@ -768,7 +768,7 @@ namespace Tiers.Tx9100
             IDbItem channelProfileTable =
                 tier.CurrentProvider.Items[ApcoNetworkItemId];
 
-            // Every P25 phase 2 profile has its key type refreshed.
+            // Every P25 trunked profile has its key type refreshed.
             foreach (int trunkedProfiles in
                 channelProfileTable.Fields["DSDBM_NETWORK_MODULATION_TYPE"]
                     .FindMatchesLong((int)cpapcv_networkModulationType_t.cpapcv_networkModulationType_p25phase2))
