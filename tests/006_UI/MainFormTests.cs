@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Transformer;
 using Types;
 using UI;
@@ -308,5 +309,23 @@ namespace Tests
             Assert.Equal(1, navigator.Position);
             Assert.Equal(1, Convert.ToInt32(_transformer.GetValueByUIID("CurrentDTMFNr", 1)));
         }
-}
+
+        /// <summary>
+        /// File > Print's report of TM8200 Specifications saved as XML, as Print writes it through
+        /// FormToXml: it holds the drop-down Band t9k with the text it shows.
+        /// </summary>
+        [Fact]
+        public void PrintReportHoldsADropDownsLabelAndValue()
+        {
+            var file = Path.Combine(_folder, "print.xml");
+            using (var print = new Print(_transformer.TierDescription, string.Empty, string.Empty, _transformer.GetFormList()))
+            {
+                print.GenerateDocument(file, Print.SaveFormat.XML, false, string.Empty,
+                    new[] { new KeyValuePair<string, string>("usrctlSpecifications", "Specifications") });
+            }
+            var combo = XDocument.Load(file).Descendants("combobox").Single();
+            Assert.Equal("Band t9k", combo.Element("label").Value);
+            Assert.Equal("PCAPPS_A4", combo.Element("value").Value);
+        }
+    }
 }
