@@ -26,8 +26,13 @@ namespace Tests
             Directory.Delete(_dir, true);
         }
 
-        /// <summary>A RIFF wave file: fmt chunk, optional fact chunk, data chunk of a made-up signal.</summary>
         private string Wav(string name, ushort format, ushort channels, uint rate, ushort bits, int dataBytes, bool fact = false)
+        {
+            return WriteWav(Path.Combine(_dir, name), format, channels, rate, bits, dataBytes, fact);
+        }
+
+        /// <summary>A RIFF wave file: fmt chunk, optional fact chunk, data chunk of a made-up signal.</summary>
+        internal static string WriteWav(string path, ushort format, ushort channels, uint rate, ushort bits, int dataBytes, bool fact = false)
         {
             var ms = new MemoryStream();
             var w = new BinaryWriter(ms);
@@ -51,7 +56,6 @@ namespace Tests
             w.Write(Encoding.ASCII.GetBytes("data"));
             w.Write(dataBytes);
             w.Write(Enumerable.Range(0, dataBytes).Select(i => (byte)(i * 7 + i / 100)).ToArray());
-            string path = Path.Combine(_dir, name);
             File.WriteAllBytes(path, ms.ToArray());
             return path;
         }

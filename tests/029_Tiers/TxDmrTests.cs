@@ -241,15 +241,7 @@ namespace Tests
         [Fact]
         public void VoiceAnnunciationOnAndOffSetsAndClearsTheBatteryLevelAnnunciation()
         {
-            var wav = Path.Combine(Folder, "BATTERY_LEVEL_FLAT.wav");
-            using (var w = new BinaryWriter(File.Create(wav)))
-            {
-                w.Write(System.Text.Encoding.ASCII.GetBytes("RIFF")); w.Write(36 + 1600);
-                w.Write(System.Text.Encoding.ASCII.GetBytes("WAVEfmt ")); w.Write(16);
-                w.Write((short)1); w.Write((short)1); w.Write(8000); w.Write(16000); w.Write((short)2); w.Write((short)16);
-                w.Write(System.Text.Encoding.ASCII.GetBytes("data")); w.Write(1600);
-                for (int i = 0; i < 800; i++) w.Write((short)(i % 40 * 400 - 8000));
-            }
+            var wav = VoiceAnnunciationTests.WriteWav(Path.Combine(Folder, "BATTERY_LEVEL_FLAT.wav"), 1, 1, 8000, 16, 1600);
             var file = Path.Combine(Folder, "va.cfg");
             using (var facade = Start())
             {
