@@ -126,6 +126,25 @@ namespace Tests
         }
 
         /// <summary>
+        /// Channel 2 current, then a zone added and made current: the new zone's one channel is
+        /// the current channel, and its network the current network.
+        /// </summary>
+        [Fact]
+        public void ANewZoneMadeCurrentShowsItsChannelAndNetwork()
+        {
+            using (var facade = Start())
+            {
+                facade.AddGridRecord("ChannelLabel", "Channels9000", 0);
+                Assert.True(facade.SetValue("CurrentChannelNr", 1, "2"));
+                facade.AddGridRecord("DSDBM_ZONE_LABEL", "Zones", 0);
+                Assert.True(facade.SetValue("DSDBM_CURRENT_ZONE_NR", 1, "2"));
+
+                Assert.Equal("1", facade.GetValue("CurrentChannelNr", 1));
+                Assert.Equal("1", facade.GetValue("CurrentNetworkNr", 1));
+            }
+        }
+
+        /// <summary>
         /// Cch Lists APCO: a list added (Add of the navigator, which then shows it) and a member
         /// added with the members grid's Add (TrkControlChannels9000) are the list's members the
         /// page shows (DSDBM_APCO_CC_RX_FREQ_UI); the page's check, -S and -L keep them.

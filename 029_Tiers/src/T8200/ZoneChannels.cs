@@ -561,6 +561,11 @@ namespace Tiers.T8200
             }
             _shownZoneId = zones.Fields["DSDBM_ZONE_ID"].get_ValueLong(zoneRecord);
             provider.Items[AllChannelsItem].CopyToItemByFilterLong(channels, "ZoneID", _shownZoneId);
+            // The current channel is one of the shown channels: past them, it is the first.
+            if (provider.Field("CurrentChannelNr").get_ValueLong(1) > channels.RecordCount)
+            {
+                provider.Field("CurrentChannelNr").set_ValueLong(1, 1);
+            }
         }
 
         #endregion Helpers
