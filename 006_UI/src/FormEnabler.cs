@@ -1199,8 +1199,10 @@ namespace UI
 
         internal void Notify_RowSelectionChanged(object sender, RecordEventArgs e)
         {
-            // Record 0 means no row is selected, so linked navigators keep their position.
-            if(e.RecordNumber == 0)
+            // Record 0 means no row is selected, so linked navigators keep their position. So do
+            // they while the page is set up: the grid bound again goes to its first row, and the
+            // navigators are then put on their stored records.
+            if(e.RecordNumber == 0 || ProjectGlobals.InitialisingFields)
             {
                 return;
             }

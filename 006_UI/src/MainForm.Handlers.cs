@@ -417,6 +417,16 @@ namespace UI
             {
                 print.ShowDialog(this);
             }
+            // Printing moves each page's navigators through their records, and each move stores
+            // the page's current record in the tier (its nested records follow it; the page shown
+            // follows the moves too): the tier is put back as it was committed above and the page
+            // shown with it, so the print leaves the file unchanged.
+            _transformer.Rollback(string.Empty);
+            if (FormIsOpen())
+            {
+                ProjectGlobals.Enablers[MainEnablerName].InitialiseFields(-1);
+            }
+            ResetUIChangeTracking();
         }
 
         private void mnuExit_Click(object sender, EventArgs e)
