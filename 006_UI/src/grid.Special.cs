@@ -2383,10 +2383,16 @@ namespace UI
                         }
                         else if (grid.Rows.Count > 0 && grid.Columns.Count > 0)
                         {
-                            // SetSelectedRow ignores a row number of 0, so when the first row was
-                            // deleted, this call only returns early.
+                            // SetSelectedRow ignores a row number of 0: when the first row was
+                            // deleted, the row now first is already current and is reported below.
                             this.SetSelectedRow(0);
                         }
+
+                        // Mono's grid moves the current cell off a row being removed while the rows
+                        // below still have their old numbers, and RowChange then reports the row
+                        // after the one that takes its place (or no record at all); the navigators
+                        // are given the row that is current once the rows are gone.
+                        RowChange(this, EventArgs.Empty);
                     } 
                 }
                 finally
