@@ -184,6 +184,26 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// A fresh calibration radio holds no calibration data, so reading it fails; the TMB
+        /// configuration that was open stays as it was and is saved.
+        /// </summary>
+        [Fact]
+        public void ATmbConfigurationIsKeptWhenItsReadFails()
+        {
+            var file = Path.Combine(_folder, "failedread.cfg");
+            using (var radio = new StandInRadio("--schema-name", "TMB", "--hardware-id", "TMBB12-H501_0000"))
+            using (var facade = Start("TMB"))
+            {
+                facade.ComPort = radio.Address;
+                Assert.Throws<IOException>(() => facade.Read());
+                facade.SaveFile(file);
+            }
+            string output;
+            Assert.Equal(0, Run(out output, "-L", file, "-GETTAG", "Band_t9k_cal", "1"));
+            Assert.Contains("UIID:Band_t9k_cal Record Number:1 Value:1", output);
+        }
+
         [Fact]
         public void TmaParametersSupportTmab33AndNoOtherModel()
         {

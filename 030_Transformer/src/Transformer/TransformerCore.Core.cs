@@ -1385,6 +1385,9 @@ namespace Transformer
             }
             if (!read)
             {
+                // The read empties each item before reading it; a failed read puts back the
+                // configuration that was open.
+                versionInfo.Provider.Rollback();
                 return false;
             }
             if (!string.IsNullOrEmpty(fileName))
