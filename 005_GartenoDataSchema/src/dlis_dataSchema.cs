@@ -160,7 +160,7 @@ namespace Garteno.DataSchema {
         DSDBM_SPEAKER_FST_2W,
         // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
         DSDBM_SPEAKERTYPE_NONE = DSDBM_SPEAKER_NONE,
-        DSDBM_SPEAKERTYPE_FOSTER_4_OHM = 3,
+        DSDBM_SPEAKERTYPE_FOSTER_4_OHM = DSDBM_SPEAKER_FOSTER_1W, // the Foster speaker the TPD step (...MustBeFoster1W) requires
         DSDBM_SPEAKERTYPE_INTERNAL = 4,
     }
 

@@ -34,6 +34,18 @@ namespace Tests
         }
 
         [Fact]
+        public void AssemblyDropDownsOfferTheirDataChoices()
+        {
+            using (var facade = Start())
+            {
+                var speakers = facade.TransformerInterface.GetComboItemsByUiid("DSDBM_SPEAKER_TYPE", 1);
+                Assert.Equal(new[] { "0", "1", "2" }, speakers.Keys);
+                Assert.Equal("DSDBM_SPEAKER_FST_2W", speakers[2].Value);
+                Assert.Equal(4, facade.TransformerInterface.GetComboItemsByUiid("DSDBM_PORTABLE_NUMBER_OF_KEYS", 1).Count);
+            }
+        }
+
+        [Fact]
         public void SpeakerTypeIsRefusedOnAnAssemblyThatIsNeitherMobileNorTpd()
         {
             using (var facade = Start())

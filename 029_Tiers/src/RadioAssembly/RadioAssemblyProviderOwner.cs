@@ -38,7 +38,8 @@ namespace Tiers.RadioAssembly
 
         public bool GetComboItemsByUIID(IProvider provider, string uiid, int recordNumber, ComboItems comboItems)
         {
-            return true;
+            // This tier builds no choice list of its own: each field offers its data's choices.
+            return false;
         }
 
         public void Initialize(ITier tier, ITier delegateTier)
