@@ -78,6 +78,19 @@ namespace Tests
         }
 
         [Fact]
+        public void ProgramNeedingAnUnlicensedFeature_NamesItsHint()
+        {
+            // TM9300, key 1 sending the GPS position: the radio holds no location configuration
+            // licence, and the refusal lists the feature with what to change.
+            using (var radio = new StandInRadio("--serial", Serial, "--schema-name", "TM9300 DMR mobile"))
+            {
+                var program = CliRun.Of("-C", radio.Address, "-A", "TM9300", "-SETTAG", "DSDBM_PRIMARY_ACTION", "28", "1", "-P");
+                Assert.True(program.ExitCode == (int)CommandLineInterface.ExitCode.IOError, program.ToString());
+                Assert.Contains(TerminalSupportSoftwareResources.Properties.Resources.DisableLocationConfigurationMenusAndFunctionKeys, program.Output);
+            }
+        }
+
+        [Fact]
         public void ProgramFailingFinalValidation_ListsTheFailures()
         {
             // TM9300: a trunked network added gives a trunked channel with Rx/Tx 0, which final

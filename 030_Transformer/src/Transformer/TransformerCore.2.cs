@@ -108,7 +108,7 @@ namespace Transformer
 				return false;
 			}
 
-			IEnumerable<ValidationResult> preProgramResults = tier.Validator.RunPreProgramValidation(providerReader, radioInfo);
+			IEnumerable<ValidationResult> preProgramResults = tier.Validator.RunPreProgramValidation(providerReader, radioInfo).ToList();
 
 			// Keeps one result per partition name, so each unsupported partition appears once in
 			// the to-do list.
@@ -120,15 +120,20 @@ namespace Transformer
 			// A null list of final failures is treated as no failures.
 			IEnumerable<ValidationResult> finalValidationFailures = programmingParams.FinalValidationFailures ?? new ValidationResult[0];
 
-			if (unsupported.Any() || finalValidationFailures.Any())
+			// Other failed pre-program results (as the features the radio holds no licence for) are
+			// listed when they carry a message.
+			IEnumerable<ValidationResult> failed = preProgramResults
+				.Where(x => !x.Successful && !(x is UnsupportedAssemblyPartitionValidationResult) && !string.IsNullOrEmpty(x.ErrorMessage));
+
+			if (unsupported.Any() || finalValidationFailures.Any() || failed.Any())
 			{
-				// Final validation failures are listed before the unsupported partitions.
-				IEnumerable<string> todo = finalValidationFailures.Concat(unsupported).Select(y => y.ErrorMessage);
+				// Final validation failures are listed before the unsupported partitions and the
+				// other failures, each text once (a tier and its delegate check the same features).
+				IEnumerable<string> todo = finalValidationFailures.Concat(unsupported).Concat(failed).Select(y => y.ErrorMessage).Distinct();
 				ShowTodoList(Resources.TheCurrentConfigurationCannotBeProgrammed, todo, false);
 			}
 
-			// Only unsupported partitions and final failures reach the to-do list. Any other
-			// failed pre-program result still returns false here without being listed.
+			// A failed pre-program result without a message returns false without being listed.
 			return preProgramResults.All(x => x.Successful) && finalValidationFailures.All(x => x.Successful);
 		}
 
