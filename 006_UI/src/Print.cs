@@ -129,20 +129,17 @@ namespace UI
         }
 
         /// <summary>
-        /// Creates the user control by type name (assembly module name without extension, then "."
-        /// and the key), hosts it on a hidden form, and writes its fields into formToXml. A control
-        /// that cannot be created shows an error and is skipped.
+        /// Creates the user control by the key through FormFactory, as the main window opens the
+        /// page (a key FormFactory builds under another class, as usrctlStatusLists, prints
+        /// that page), hosts it on a hidden form, and writes its fields into formToXml.
         /// </summary>
         private void PrintSingleForm(KeyValuePair<string, string> currentUserControl, FormToXml formToXml)
         {
             using (var currentForm = new Form())
             {
-                Assembly a = Assembly.GetExecutingAssembly();
                 UserLog.LogInfo("Printing '{0}'.", currentUserControl.Value);
                 using (
-                    var currentControl =
-                        a.CreateInstance(Path.GetFileNameWithoutExtension(a.ManifestModule.ToString()) + "." +
-                                         currentUserControl.Key) as UserControl)
+                    var currentControl = FormFactory.GetInstanceByControlName(currentUserControl.Key))
                 {
                     if (currentControl == null)
                     {
