@@ -98,6 +98,17 @@ namespace Tests
         }
 
         [Fact]
+        public void TmbBandListIsItsBandTable()
+        {
+            using (var tmb = Start("TMB"))
+            {
+                var bands = tmb.TransformerInterface.GetComboItemsByUiid("Band_t9k_cal", 1);
+                Assert.Contains("1", bands.Keys);
+                Assert.Contains("5", bands.Keys);
+            }
+        }
+
+        [Fact]
         public void TmbBandChangeSetsTheDatabaseUpForTheNewBand()
         {
             // The TMB tier's band validation rebuilds the calibration items for the chosen band.

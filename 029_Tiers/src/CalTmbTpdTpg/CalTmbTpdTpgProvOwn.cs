@@ -38,7 +38,7 @@ namespace Tiers.CalTmbTpdTpg
 
         public bool GetComboItemsByUIID(IProvider provider, string uiid, int recordNumber, ComboItems comboItems)
         {
-            return CalTmbTpdTpgComboItems.GetComboItemsByUIID(provider, uiid, comboItems);
+            return _delegateTier.ProviderOwner.GetComboItemsByUIID(provider, uiid, recordNumber, comboItems);
         }
 
         public void ModifyComboItemsByUiid(IProvider provider, string uiid, int recordNumber, ComboItems comboItems)
