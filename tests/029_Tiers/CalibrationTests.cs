@@ -118,6 +118,18 @@ namespace Tests
         }
 
         [Fact]
+        public void ATmbConfigurationOnBandK5KeepsItsBandWhenLoaded()
+        {
+            // The load lowers a TMB-family bottom limit of 762 MHz to 757 MHz, and the band is then
+            // found by its limits in the band table.
+            var path = Path.Combine(_folder, "k5.tmb");
+            string output;
+            Assert.Equal(0, Run(out output, "-A", "TMB", "-SETTAG", "Band_t9k_cal", "8", "1", "-F", "usrctlCalSpecifications", "-S", path));
+            Assert.Equal(0, Run(out output, "-L", path, "-GETTAG", "Band_t9k_cal", "1"));
+            Assert.Contains("UIID:Band_t9k_cal Record Number:1 Value:8", output);
+        }
+
+        [Fact]
         public void ValidateCalibrationParametersBuildsAGoodManifestAndRejectsAGap()
         {
             var good = WriteManifest("good.xml", "11");
