@@ -120,8 +120,8 @@ namespace Tests
         [Fact]
         public void ATmbConfigurationOnBandK5KeepsItsBandWhenLoaded()
         {
-            // The load lowers a TMB-family bottom limit of 762 MHz to 757 MHz, and the band is then
-            // found by its limits in the band table.
+            // The load finds the band by its limits in the band table, after lowering a TMB-family
+            // bottom limit of 762 MHz to 757 MHz: the table's K5 must start at 757 MHz.
             var path = Path.Combine(_folder, "k5.tmb");
             string output;
             Assert.Equal(0, Run(out output, "-A", "TMB", "-SETTAG", "Band_t9k_cal", "8", "1", "-F", "usrctlCalSpecifications", "-S", path));
