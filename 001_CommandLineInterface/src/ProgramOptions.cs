@@ -262,7 +262,7 @@ namespace CommandLineInterface
                                 var targetDirectory = args[i + 1];
                                 // Only the parent of the given path must exist. For example, for
                                 // "C:\out\raw" only "C:\out" is checked.
-                                if (!Directory.Exists(Path.GetDirectoryName(targetDirectory)))
+                                if (!ParentDirectoryExists(targetDirectory))
                                 {
                                     RaiseError("RS - Read and save raw data", "The target directory for saving does not exist.");
                                 }
@@ -289,13 +289,13 @@ namespace CommandLineInterface
                                 }
                                 if (!targetFile.StartsWith("-"))
                                 {
-                                    if (!Directory.Exists(Path.GetDirectoryName(targetFile)))
+                                    if (!ParentDirectoryExists(targetFile))
                                     {
                                         RaiseError("S - Save", "The target directory for saving does not exist.");
                                     }
                                     // Layout: -S file [second] [third]. The third value is looked
-                                    // up after the second token, whatever that token was.
-                                    _taskQueue.Add(new SaveFileTask(targetFile, executorArg, GetOptionalArgument(args, i+2)));
+                                    // up only when a second value was given.
+                                    _taskQueue.Add(new SaveFileTask(targetFile, executorArg, HasAnotherParameter(args, i + 1) ? GetOptionalArgument(args, i+2) : string.Empty));
                                 }
                                 else
                                 {
@@ -535,7 +535,7 @@ namespace CommandLineInterface
                                 var regionName = args[i + 2];
                                 var optionalConfigManifestFile = args[i + 3];
 
-                                if (!Directory.Exists(Path.GetDirectoryName(targetFile)))
+                                if (!ParentDirectoryExists(targetFile))
                                 {
                                     RaiseError("Export Config Data", "The target directory for saving does not exist.");
                                     break;
@@ -574,6 +574,15 @@ namespace CommandLineInterface
         private static string GetOptionalArgument(string[] args, int i)
         {
             return HasAnotherParameter(args, i) ? args[i + 1] : string.Empty;
+        }
+
+        /// <summary>
+        /// An empty parent means the current directory.
+        /// </summary>
+        private static bool ParentDirectoryExists(string path)
+        {
+            var parent = Path.GetDirectoryName(path);
+            return parent == string.Empty || Directory.Exists(parent);
         }
 
         private void RaiseError(string option, string message)
