@@ -173,7 +173,7 @@ namespace DataProvider
 
                 radioInfo.ControlHead = "Unknown";
 
-                if (configDataArray.Length > 4 && configDataArray[4].Length >= 16)
+                if (configDataArray.Length > 4 && configDataArray[4].Length >= 18)
                 {
                     // The control head code is the first five characters of the decoded packet 4.
                     radioInfo.ControlHead = ParseHexPacket(configDataArray[4]).Substring(0, 5);
