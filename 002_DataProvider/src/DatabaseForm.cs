@@ -129,10 +129,10 @@ namespace DataProvider
 
             cboPartition.DataSource = null;
 
-            var selectedId = (int) cboDevice.SelectedValue;
-
-            if (cboDevice.Items.Count > 0 && _provider.Partitions != null)
+            if (cboDevice.Items.Count > 0 && cboDevice.SelectedValue != null && _provider.Partitions != null)
             {
+                var selectedId = (int) cboDevice.SelectedValue;
+
                 foreach (var partition in _provider.Partitions)
                 {
                     if (partition.DeviceType != selectedId)
@@ -148,7 +148,8 @@ namespace DataProvider
                 }
             }
             SetupKeyValueDataSource(cboPartition, partitionItems);
-            cboPartition.SelectedIndex = 0;
+            if (partitionItems.Count > 0)
+                cboPartition.SelectedIndex = 0;
         }
 
         /// <summary>
@@ -506,11 +507,29 @@ namespace DataProvider
                     switch (pdb_field.VectorType)
                     {
                         case VType.Int:
-                            field.set_ValueLong(record, int.Parse(strValue));
-                            break;
+                            {
+                                int iv;
+                                if (!int.TryParse(strValue, out iv))
+                                {
+                                    _provider.Messenger.Notify(string.Format(Resources.DatabaseForm_NonNumericValue, field.ItemId), NotifyStyle.Info);
+                                    cell.Value = ((DbField)pdb_field).VLTemp[record];
+                                    return;
+                                }
+                                field.set_ValueLong(record, iv);
+                                break;
+                            }
                         case VType.Real:
-                            field.set_ValueDouble(record, double.Parse(strValue));
-                            break;
+                            {
+                                double dv;
+                                if (!double.TryParse(strValue, out dv))
+                                {
+                                    _provider.Messenger.Notify(string.Format(Resources.DatabaseForm_NonNumericValue, field.ItemId), NotifyStyle.Info);
+                                    cell.Value = ((DbField)pdb_field).VDTemp[record];
+                                    return;
+                                }
+                                field.set_ValueDouble(record, dv);
+                                break;
+                            }
                         case VType.String:
                             field.set_ValueString(record, strValue);
                             break;
