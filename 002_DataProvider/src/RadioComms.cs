@@ -306,7 +306,7 @@ namespace DataProvider
         private string ReadRadioSpecifications(IInterrogation interrogator, Worker worker, ref bool readWriteProtectionEnabled, Func<string, string> getFieldValue)
         {
             const int RadioPartitionInfoItem = 34;
-            var response = ReadItem(interrogator, worker, RadioPartitionInfoItem);
+            var response = ReadItem(interrogator, RadioPartitionInfoItem, worker);
             if (response == null)
             {
                 return null;
@@ -2181,7 +2181,11 @@ namespace DataProvider
                 var errorString = string.Empty;
                 itemForReading.BinData.Length = Convert.ToInt32(Math.Truncate(itemData.Length / 2d) + 1d);
                 itemForReading.BinData.CursorPos = 0;
-                itemForReading.BinData.ParseASCII(itemData, ref errorString);
+                if (!itemForReading.BinData.ParseASCII(itemData, ref errorString))
+                {
+                    _messenger.Notify(string.Format(Resources.Info_ErrorReadingItem, item.ItemId, errorString), NotifyStyle.Warning);
+                    return false;
+                }
             }
 
             itemForReading.GetDataFromBuffer(recordCount);
@@ -2911,7 +2915,7 @@ namespace DataProvider
                                 partitionValue = CommonGlobals.HexToInteger(deviceData.Substring(6, 2));
                             }
                             // Sometimes cortez can show FF as the is active value if it carries a disabled partition report it since v3.32
-                            if (isActive == 0xFF)
+                            if (isActive != 0)
                             {
                                 theDevices.Add(new RadioDevice(deviceType, deviceNumber, partitionValue));
                             }
