@@ -250,10 +250,10 @@ namespace DataProvider
             if (hardwareId.StartsWith("TMA", StringComparison.Ordinal) || hardwareId.StartsWith("PRINEFEN", StringComparison.Ordinal))
                 hardwareId = hardwareId.Replace("_", " "); // models from NRE (TMA, PRINEFEN) do have underscores
             // Runs after the underscore replacement, so "TMA1_..." becomes "TMAB1 ..." e.g.
-            // "TMA12_ab" turns into "TMAB2 ab"; the character at index 3 is dropped and replaced
-            // by 'B'.
+            // "TMA12_ab" turns into "TMAB12 ab"; 'B' is inserted before the character at index
+            // 3.
             if (hardwareId.StartsWith("TMA1", StringComparison.Ordinal))
-                hardwareId = hardwareId.Substring(0, 3) + 'B' + hardwareId.Substring(4); // models TMA1x must be changed into TMAB1x
+                hardwareId = hardwareId.Substring(0, 3) + 'B' + hardwareId.Substring(3); // models TMA1x must be changed into TMAB1x
 
             // The rewrites never shorten the id to empty, so this is true whenever the first check
             // passed.
