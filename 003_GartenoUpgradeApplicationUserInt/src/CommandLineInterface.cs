@@ -118,7 +118,7 @@ namespace Garteno.UpgradeApplication.UserInterface
             // A new prompt text means the previous prompt stopped repeating, so the password was
             // accepted for the earlier key. Execute relies on this flag to let -W pass when at
             // least one key accepted the password.
-            if (_previousAskedForPasswordPrompt != eventArgs.Prompt)
+            if (_alreadyAskedForPassword && !_wrongPassword && _previousAskedForPasswordPrompt != eventArgs.Prompt)
             {
                 _correctPasswordForAtLeastOneKey = true;
             }
