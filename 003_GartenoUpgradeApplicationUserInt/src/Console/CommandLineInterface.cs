@@ -76,7 +76,7 @@ namespace Garteno.UpgradeApplication.UserInterface.Console
 
             // A new prompt after an earlier one is taken to mean the previous key accepted the
             // password. Execute uses this to excuse a later rejection during -W.
-            if (_previousAskedForPasswordPrompt != eventArgs.Prompt)
+            if (_alreadyAskedForPassword && !_wrongPassword && _previousAskedForPasswordPrompt != eventArgs.Prompt)
             {
                 _correctPasswordForAtLeastOneKey = true;
             }
@@ -534,7 +534,7 @@ namespace Garteno.UpgradeApplication.UserInterface.Console
                             _upgradeApplication.Upgrade(_options.Images);
                         }
 
-                        if (_options.LoadSystemConfigurationTable)
+                        if (_options.LoadSystemConfigurationTable && _exitCode != ExitCode.SpecifiedQCodeNotUnique)
                         {
                             WriteLine("Will load a system configuration table into {0} with network ID {1}, priority {2}.", _options.DesiredHardwareId, _options.DesiredNetworkId, _options.DesiredPriority);
 
@@ -546,12 +546,12 @@ namespace Garteno.UpgradeApplication.UserInterface.Console
                             _upgradeApplication.WriteConfigurationTable(_options.DesiredHardwareId, _options.DesiredNetworkId, _options.DesiredPriority, _options.ReadWriteProtectionGroupId);
                         }
 
-                        if (_options.EnableReadWriteProtection)
+                        if (_options.EnableReadWriteProtection && _exitCode != ExitCode.SpecifiedQCodeNotUnique)
                         {
                             _upgradeApplication.LockTerminal(_options.ReadWriteProtectionGroupId);
                         }
 
-                        if (_options.DisableReadWriteProtection)
+                        if (_options.DisableReadWriteProtection && _exitCode != ExitCode.SpecifiedQCodeNotUnique)
                         {
                             _upgradeApplication.UnlockTerminal();
                         }
