@@ -131,10 +131,10 @@ namespace Garteno.DataSchema
         UICMPA_ACCESSORY_VOLUME_HI_LO = 54,
 
         /// <summary>
-        /// This label is the same as the one on UICMPA_ACCESSORY_VOLUME_HI_LO, so a picker built
-        /// from labels cannot tell the two apart.
+        /// This label differs from the one on UICMPA_ACCESSORY_VOLUME_HI_LO, so a picker built
+        /// from labels can tell the two apart.
         /// </summary>
-        [Description("Accessory Volume HI/LO")]
+        [Description("Dual Boot Switch Apps")]
         UICMPA_DUAL_BOOT_SWITCH_APPS = 55,
         [Description("External Action 1")]
         UICMPA_EXTERNAL_ACTION_1 = 56,
