@@ -37,9 +37,9 @@ namespace Garteno.DataSchema
         [Description("Toggle Active Radio")]
         UICMPA_TOGGLE_ACTIVE_RADIO = 10,           // Toggle Active Radio
         /// <summary>
-        /// This label is the same as the one for the network annunciation at 9.
+        /// This label is distinct from the one for the network annunciation at 9.
         /// </summary>
-        [Description("Voice Annunciate Network")]
+        [Description("Voice Annunciate Zone Workgroup Preset")]
         UICMPA_VOICE_ANNUNCIATE_CURRENT_ZONE_WORKGROUP_PRESET = 11,// Voice Annunciate Current Zone Workgroup Preset
 
         /// <summary>
