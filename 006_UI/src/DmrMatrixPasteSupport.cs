@@ -330,7 +330,7 @@ namespace UI
                 {
                     // TryParse also accepts numeric strings outside the enum, and IsDefined
                     // rejects those.
-                    if (Enum.TryParse(attributes[i], out dsdbm_enable_t enumValue) && Enum.IsDefined(typeof(dsdbm_enable_t), enumValue))
+                    if (i < _allAttributeUiids.Length && Enum.TryParse(attributes[i], out dsdbm_enable_t enumValue) && Enum.IsDefined(typeof(dsdbm_enable_t), enumValue))
                     {
                         if (!_transformer.SetValueByUIID(_allAttributeUiids[i], enumValue, columnIndex, true, true, true, false, false))
                         {
