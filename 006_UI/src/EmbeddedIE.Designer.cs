@@ -26,6 +26,9 @@ namespace UI
                 case BrowserAction.PrintPreview:
                     WebBrowser1.ShowPrintPreviewDialog();
                     break;
+                case BrowserAction.PageSetup:
+                    WebBrowser1.ShowPageSetupDialog();
+                    break;
                 default:
                     break;
             }
