@@ -144,6 +144,19 @@ namespace UI
             _transformerEvents = null;
         }
 
+        /// <summary>
+        /// Detach the transformer events however the form was closed.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (_transformerEvents != null)
+            {
+                _transformerEvents.ProgressBarStart -= TransformerEvents_ProgressBarStart;
+                _transformerEvents.ProgressPing -= TransformerEvents_ProgressPing;
+            }
+            base.OnFormClosed(e);
+        }
+
         private void btnOk_Click(object sender, EventArgs e)
         {
             XpaCore.UserLog.LogInfo("Generating data files at DB version '{0}' to '{1}'...", this.cboDBversion.Text, this._folderToSaveFiles);
