@@ -274,7 +274,7 @@ namespace UI.GlobalUI
             this._voxAnnunciationOnStartupCheckbox.ID = "DSDBM_ANNUNCIATE_FUNCTION_ON_STARTUP";
             this._voxAnnunciationOnStartupCheckbox.LabelWidthFactor = 0.4;
             this._voxAnnunciationOnStartupCheckbox.Name = "_voxAnnunciationOnStartupCheckbox";
-            this._voxAnnunciationOnStartupCheckbox.RecordNumber = 8;
+            this._voxAnnunciationOnStartupCheckbox.RecordNumber = 9;
             this._voxAnnunciationOnStartupCheckbox.Value = 0;
             // 
             // DSDBM_FUNCTION_VOX_ACTIVATION_VA_FILENAME
