@@ -47,8 +47,8 @@ namespace UI
 				// 8200 and 9100 do not support Manual Mode & PTT Tx timers so remove those parameters
 				_activationFlowLayout.Controls.Remove(DSDBM_MANUAL_MODE_ZONE_ID);
 				_activationFlowLayout.Controls.Remove(DSDBM_MANUAL_MODE_CHANNEL_NR);
-				// Only the 8200 loses the PTT Tx timers; the 9100 keeps them.
-				if (TierTypeProperties.Is8200(tierType))
+				// Both the 8200 and the 9100 lose the PTT Tx timers.
+				if (TierTypeProperties.Is8200(tierType) || TierTypeProperties.Is9100(tierType))
 				{
 					_activationFlowLayout.Controls.Remove(DSDBM_EXTERNAL_PTT_1_TX_TIMER);
 					_activationFlowLayout.Controls.Remove(DSDBM_EXTERNAL_PTT_2_TX_TIMER);
