@@ -60,6 +60,12 @@ namespace UI
 			// Cleared first so that a failed load leaves OK and the column list disabled.
 			_worksheetValid = false;
 
+			if (_sheetsCombo.SelectedValue == null)
+			{
+				RefreshEnabledStates();
+				return;
+			}
+
 			var result = _transformer.FleetPro.SetSpreadsheet(txtWorkbookPath.Text, _sheetsCombo.SelectedValue.ToString());
 
 			if (result.Successful)
