@@ -630,7 +630,8 @@ namespace UI
                         WrapperItem = null;
 
                     }
-                    this.ContextMenu.Popup -= ContextMenuPopupEventHandler;
+                    if (this.ContextMenu != null)
+                        this.ContextMenu.Popup -= ContextMenuPopupEventHandler;
                     if (components != null)
                         components.Dispose();
                 }
