@@ -65,6 +65,7 @@ namespace UI
                 Hide();
             }
             Combo1.Visible = true;
+            Label1.Visible = true;
             Combo1.Enabled = false;
             Label1.Enabled = true;
             Label1.ForeColor = SystemColors.GrayText;
@@ -95,6 +96,7 @@ namespace UI
             }
             Combo1.Enabled = true;
             Combo1.Visible = true;
+            Label1.Visible = true;
             Label1.Enabled = true;
             Label1.ForeColor = SystemColors.WindowText;
             _isVisible = true;
