@@ -149,11 +149,15 @@ namespace UI
             }
 
             INavigator[] navigators = parentForm?.Enabler()?.GetNavigators(WrapperItem).ToArray();
+            if (navigators == null) {
+                GartenoMessageBox.ShowExclamation(TerminalSupportSoftwareResources.Properties.Resources.EnableFleet_MappingNotSupported);
+                return;
+            }
 
             fldGridField grid = this as fldGridField;
 
-            // If no parent form is found, navigators is null and Except throws here, so the
-            // null-conditional chain above protects only the lookup.
+            // If no parent form is found, navigators is null and the method has already
+            // returned above, so Except always gets an array here.
             List<INavigator> navigatorList = navigators.Except(new fldPageNavigator[] { grid?.GridNavigator }).ToList();
             // Mapping is refused when more than two navigators remain, or when more than one
             // remains and any sits at position 10000 or above. The grid's own navigator is
