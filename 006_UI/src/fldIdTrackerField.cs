@@ -148,8 +148,8 @@ namespace UI
 
         /// <summary>
         /// newValue must not be null. While focused, the full list is rebuilt for editing;
-        /// otherwise the list is cut down to the single matching entry. Unlike UpdateComboItems,
-        /// the unfocused branch does not check GetComboItems for null.
+        /// otherwise the list is cut down to the single matching entry. As in UpdateComboItems,
+        /// nothing is changed when GetComboItems returns null.
         /// </summary>
         public override void SetValue(object newValue)
         {
@@ -162,6 +162,11 @@ namespace UI
             else
             {
                 var items = GetComboItems();
+                if (items == null)
+                {
+                    return;
+                }
+
                 if (items.ContainsKey(value))
                 {
                     var comboItems = new ComboItems();
