@@ -356,8 +356,9 @@ namespace UI
 
             if (XpaCore.CommonGlobals.IsNumeric(newValue))
             {
-                Text = newValue.ToString();
-                Slider1.Value = Convert.ToInt32(newValue);
+                int intValue = Convert.ToInt32(Convert.ToDouble(newValue));
+                Text = intValue.ToString();
+                Slider1.Value = intValue;
                 UpdateTextboxVisualState();
             }
         }
