@@ -50,7 +50,8 @@ namespace UI
         private void CmdCallUp_Click(object sender, EventArgs e)
         {
             //Call up our associated subform
-            _associatedGrid.OpenSubForm(_subFormDescription, _subFormControlName);
+            if (_associatedGrid != null)
+                _associatedGrid.OpenSubForm(_subFormDescription, _subFormControlName);
         }
 
         /// <summary>
