@@ -294,9 +294,9 @@ namespace UI
             _suppressChangeEvent = true;
             // Null and the literal "Undefined" both show as an empty box.
             if (newValue == null || newValue.ToString() == "Undefined") newValue = String.Empty;
-            // With DisplayAsHex the value must arrive as a boxed int; an empty string from the
-            // line above would make this cast throw.
-            if (DisplayAsHex) newValue = FormatAsHex(ID, RecordNumber, (int)newValue);
+            // With DisplayAsHex a boxed int is formatted as hex; an empty string from the
+            // line above is shown as an empty box.
+            if (DisplayAsHex && newValue is int) newValue = FormatAsHex(ID, RecordNumber, (int)newValue);
             string textToSet = Convert.ToString(newValue);
             if (DisplayEnumString)
             {
