@@ -248,6 +248,7 @@ namespace UI
         public void LoadTree()
         {
             TreeView1.Nodes.Clear();
+            _allNodes.Clear();
 
             TreeView1.Enabled = false;
 
@@ -326,7 +327,7 @@ namespace UI
 
             // The value is only written when the text really changed; if the write is refused, the
             // edit is cancelled and the old label stays.
-            if (string.Compare(args.Label, nodeTextBeforeEdit) != 0)
+            if (args.Label != null && string.Compare(args.Label, nodeTextBeforeEdit) != 0)
             {
                 if (!ProjectGlobals.TransformerInterface.SetValueByUIID(LabelUiid, args.Label, rec))
                 {
@@ -595,7 +596,7 @@ namespace UI
                 node = TreeView1.Nodes.Add(index, label);
 
             // _allNodes is keyed by record number, so adding the same record twice throws.
-            // LoadTree clears TreeView1.Nodes but not this dictionary.
+            // LoadTree clears both TreeView1.Nodes and this dictionary.
             _allNodes.Add(rec, node);
             node.Tag = rec;
             node.Checked = nodeChecked;
