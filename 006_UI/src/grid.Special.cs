@@ -2398,9 +2398,9 @@ namespace UI
                 finally
                 {
                     // This runs even on the early returns above, including the ParentGrid hand-off
-                    // and the busy check. If DeletingRecord was never set, the XOR sets it instead
-                    // of clearing it.
-                    _buttonState ^= ButtonState.DeletingRecord;
+                    // and the busy check. Only the DeletingRecord flag is cleared, so other flags
+                    // are left as they were.
+                    _buttonState &= ~ButtonState.DeletingRecord;
                     SetButtonEnabledState(true);
                     ProjectGlobals.TransformerInterface.RaiseMouseDefault();
                 }
