@@ -265,7 +265,7 @@ namespace UI
             this.fldCheckboxField1.AllowDrop = true;
             this.fldCheckboxField1.BackColor = System.Drawing.SystemColors.Control;
             resources.ApplyResources(this.fldCheckboxField1, "fldCheckboxField1");
-            this.fldCheckboxField1.ID = "DSDBM_MPT_SINGLE_PRESS_PTT_CALL1";
+            this.fldCheckboxField1.ID = "DSDBM_MPT_SINGLE_PRESS_PTT_CALL2";
             this.fldCheckboxField1.LabelWidthFactor = 0.57;
             this.fldCheckboxField1.Name = "fldCheckboxField1";
             this.fldCheckboxField1.Value = 0;
@@ -275,7 +275,7 @@ namespace UI
             this.fldCheckboxField2.AllowDrop = true;
             this.fldCheckboxField2.BackColor = System.Drawing.SystemColors.Control;
             resources.ApplyResources(this.fldCheckboxField2, "fldCheckboxField2");
-            this.fldCheckboxField2.ID = "PTTPressCallSetup1_t9k";
+            this.fldCheckboxField2.ID = "PTTPressCallSetup2_t9k";
             this.fldCheckboxField2.LabelWidthFactor = 0.57;
             this.fldCheckboxField2.Name = "fldCheckboxField2";
             this.fldCheckboxField2.Value = 0;
@@ -485,7 +485,7 @@ namespace UI
             this.fldCheckboxField3.AllowDrop = true;
             this.fldCheckboxField3.BackColor = System.Drawing.SystemColors.Control;
             resources.ApplyResources(this.fldCheckboxField3, "fldCheckboxField3");
-            this.fldCheckboxField3.ID = "DSDBM_MPT_SINGLE_PRESS_PTT_CALL1";
+            this.fldCheckboxField3.ID = "DSDBM_MPT_SINGLE_PRESS_PTT_CALL3";
             this.fldCheckboxField3.LabelWidthFactor = 0.57;
             this.fldCheckboxField3.Name = "fldCheckboxField3";
             this.fldCheckboxField3.Value = 0;
@@ -495,7 +495,7 @@ namespace UI
             this.fldCheckboxField4.AllowDrop = true;
             this.fldCheckboxField4.BackColor = System.Drawing.SystemColors.Control;
             resources.ApplyResources(this.fldCheckboxField4, "fldCheckboxField4");
-            this.fldCheckboxField4.ID = "PTTPressCallSetup1_t9k";
+            this.fldCheckboxField4.ID = "PTTPressCallSetup3_t9k";
             this.fldCheckboxField4.LabelWidthFactor = 0.57;
             this.fldCheckboxField4.Name = "fldCheckboxField4";
             this.fldCheckboxField4.Value = 0;
