@@ -70,7 +70,7 @@ namespace UI
             // under the new bottom.
             fraDefaultDisplay.Height -= DSDBM_BACKLIGHT_INTENSITY.Height;
             fraDefaultDisplay.Height -= DSDBM_BACKLIGHT_LOW_LIGHT_ADJUST.Height;
-            fldFrameIndicators.Top = fraDefaultDisplay.Height + 12;
+            fldFrameIndicators.Top = fraDefaultDisplay.Bottom + 12;
         }
     }
 }
