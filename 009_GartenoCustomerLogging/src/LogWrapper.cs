@@ -64,8 +64,8 @@ namespace Garteno.CustomerLogging
         /// <param name="formatter">Formats the state and exception into the message text.</param>
         public void Log<TState>(LogLevel logLevel, EventId eventId, TState state, Exception exception, Func<TState, Exception, string> formatter)
         {
-            // Only the formatted text is passed on; the exception is given to the formatter but
-            // never to log4net as its own argument, and eventId is ignored.
+            // Only the formatted text is passed on, except at Error level where the exception is
+            // also given to log4net as its own argument; eventId is ignored.
             switch (logLevel)
             {
                 case LogLevel.Information:
@@ -73,7 +73,7 @@ namespace Garteno.CustomerLogging
                     break;
                 
                 case LogLevel.Error:
-                    _log.Error(formatter(state, exception));
+                    _log.Error(formatter(state, exception), exception);
                     break;
                 
                 case LogLevel.Critical:
