@@ -37,7 +37,7 @@ namespace Garteno.DirectSerialBearer.Messages
 		{
 			// Payload length is whatever remains after the fixed fields, e.g. a 10-byte frame
 			// leaves 10 - 1 - 2 = 7 bytes.
-			_payloadLength = data.Length - Fields.Sum(f => f.Length);
+			_payloadLength = data.Length - offset - Fields.Sum(f => f.Length) + _payloadField.Length;
 			return base.Read(data, offset);
 		}
 	}
