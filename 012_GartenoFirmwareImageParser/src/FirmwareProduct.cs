@@ -418,9 +418,9 @@ namespace Garteno.FirmwareImageParser
             // An XAttribute keeps its Value after Remove, so it is read again on the next line.
             idAttribute.Remove();
             productElement.Add(new XAttribute("product_id", idAttribute.Value));
-            // Throws if the product has no bundles element; legacy is known to exist at this
+            // The bundles element may be absent; legacy is known to exist at this
             // point.
-            productElement.Element("bundles").Remove();
+            productElement.Element("bundles")?.Remove();
             productElement.Element("legacy").Remove();
 
             var componentsElement = new XElement("components");
