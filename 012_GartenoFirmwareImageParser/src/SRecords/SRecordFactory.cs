@@ -84,6 +84,10 @@ namespace Garteno.FirmwareImageParser.SRecords
                 {
                     return false;
                 }
+                catch (OverflowException)
+                {
+                    return false;
+                }
             }
 
             return isExtracted;
