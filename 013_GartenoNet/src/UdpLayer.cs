@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using System.Threading.Tasks;
 using log4net;
 using Garteno.Protocols.Layering;
@@ -19,6 +20,8 @@ namespace Garteno.Net
         private UdpClient _udpClient;
 
         private int _listenPort;
+
+        private int _receiving;
 
         #endregion Private Fields 
 
@@ -128,16 +131,19 @@ namespace Garteno.Net
                 base.Open();
                 // The receive loop runs in the background, so Open returns at once and nothing
                 // observes the loop's faults.
-                Task.Run(async () =>
+                if (Interlocked.Exchange(ref _receiving, 1) == 0)
                 {
-                    await Receive();
-                });
+                    Task.Run(async () =>
+                    {
+                        await Receive();
+                    });
+                }
             }
         }
 
         private async Task Receive()
         {
-            if (Closed)
+            if (Disposed)
             {
                 return;
             }
@@ -163,6 +169,10 @@ namespace Garteno.Net
             catch (ObjectDisposedException)
             {
 
+            }
+            finally
+            {
+                Interlocked.Exchange(ref _receiving, 0);
             }
         }
 
