@@ -49,6 +49,8 @@ namespace Garteno.Protocols.PacketStructure
 
             foreach (char value in Value)
             {
+                if (i >= offset + d)
+                    break;
                 output[i] = Convert.ToByte(value);
                 i++;
             }
