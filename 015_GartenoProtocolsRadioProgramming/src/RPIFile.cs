@@ -58,7 +58,7 @@ namespace Garteno.Protocols.RadioProgrammingInterface.Reader
                 {
                     partition = null;
                     if (cursor < data.Length)
-                        cursor = data.Length;
+                        throw;
                 }
                 if (partition != null)
                     Partitions.Add(partition);
