@@ -91,6 +91,7 @@ namespace Garteno.Protocols.UpgradeApplication.Commander.Commands
         {
             // Assume we are at the higher transmission speed
             IsTimedOut = false;
+            ReplyPacketProcessed = false;
 
             // Send a baud rate change command at the higher speed
             if (Log.IsDebugEnabled)
@@ -121,8 +122,8 @@ namespace Garteno.Protocols.UpgradeApplication.Commander.Commands
             catch (TimeoutException)
             {
                 // A timeout here is the expected path: the radio has gone quiet because it is
-                // switching speed.
-                unsupportedBaudrateReceived = true;
+                // switching speed, unless it already rejected the rate.
+                unsupportedBaudrateReceived = !ReplyPacketProcessed;
             }
 
             if (unsupportedBaudrateReceived)
