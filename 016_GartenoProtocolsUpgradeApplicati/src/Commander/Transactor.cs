@@ -144,7 +144,8 @@ namespace Garteno.Protocols.UpgradeApplication.Commander
         {
             DoDisposeCheck();
             // The wait is queued before the send so that a fast reply is not missed. Replies are
-            // buffered in the queue either way, but the waiter also resets IsTimedOut.
+            // buffered in the queue either way. IsTimedOut is cleared before the waiter is queued.
+            IsTimedOut = false;
             var result = BeginWaitOnReply();
             Send(packet);
             StartPacketTimer(timer);
@@ -217,6 +218,7 @@ namespace Garteno.Protocols.UpgradeApplication.Commander
             if (PacketTimer != null) PacketTimer.StopTimer();
             PacketTimer = timer;
             PacketTimer.TimedOut += OnTimedOut;
+            IsTimedOut = false;
             PacketTimer.StartTimer();
         }
 
@@ -339,9 +341,8 @@ namespace Garteno.Protocols.UpgradeApplication.Commander
             // dequeued or given up.
             lock (_waitOnReplyLock)
             {
-                // Cleared inside the lock, so a timeout from an earlier wait does not end this one
-                // at once.
-                IsTimedOut = false;
+                // The flag is cleared when a timer starts and when a timeout is reported, so a
+                // timeout that fires before this wait begins still ends it.
                 retVal = WaitAndDequeue();
                 if (Disposing == false)
                 {
@@ -367,6 +368,7 @@ namespace Garteno.Protocols.UpgradeApplication.Commander
                         string message = string.Format("Timed out after {0} milliseconds while waiting on a reply packet",
                                                        PacketTimer.TimeoutPeriod);
                         if (LogIsDebugEnabled) Log.Debug(message);
+                        IsTimedOut = false;
                         // Thrown only when not disposing. After Dispose the method returns null
                         // instead of throwing.
                         throw new TimeoutException(message);
