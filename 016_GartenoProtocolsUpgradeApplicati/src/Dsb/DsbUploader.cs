@@ -46,7 +46,7 @@ namespace Garteno.Protocols.UpgradeApplication.Dsb
         private bool _connectInProgress;
         private readonly ManualResetEventSlim _stateConnectedEvent;
         private readonly ManualResetEventSlim _getSystemConfigurationReportEvent;
-        private readonly CancellationTokenSource _cancelTokenSource;
+        private CancellationTokenSource _cancelTokenSource;
 
         internal bool RetryLoginOnTimeout { get; set; }
         internal int ConnectTimeout { get; set; } = 3000;
@@ -102,16 +102,17 @@ namespace Garteno.Protocols.UpgradeApplication.Dsb
                 if (_dsbError == null)
                 {
                     // Cancels any connect already waiting on the shared token, so it returns false
-                    // instead of throwing when the link drops mid-wait. The token source is never
-                    // recreated, so every later connect started here also sees cancellation.
+                    // instead of throwing when the link drops mid-wait. A fresh token source is
+                    // then created for the reconnect started here.
                     _cancelTokenSource.Cancel();
+                    var reconnectTokenSource = _cancelTokenSource = new CancellationTokenSource();
                     // Reconnects without a reset and without waiting for registration, because the
                     // caller is already inside WaitForEvent and waits for registration itself.
                     // Errors from the background task land in _dsbError through CheckForException.
                     Task.Run(() => ConnectToDsb(
                         m => m.Reconnect(s => _loginCommander.LoginWithoutReset(true, false)),
                         false,
-                        _cancelTokenSource.Token)
+                        reconnectTokenSource.Token)
                     ).ContinueWith(CheckForException);
                 }
                 else if (RetryLoginOnTimeout && _dsbError is TimeoutException)
@@ -121,6 +122,7 @@ namespace Garteno.Protocols.UpgradeApplication.Dsb
                     // setting _connectInProgress stops it from treating the current Disconnected
                     // state as fatal during the 2s pause.
                     _cancelTokenSource.Cancel();
+                    var retryTokenSource = _cancelTokenSource = new CancellationTokenSource();
                     _dsbError = null;
                     _connectInProgress = true;
                     _log.Info("Retrying after 2s...");
@@ -132,7 +134,7 @@ namespace Garteno.Protocols.UpgradeApplication.Dsb
                         ConnectToDsb(
                             m => m.Reconnect(s => _loginCommander.LoginInUpgradeMode(false)),
                             false,
-                            _cancelTokenSource.Token
+                            retryTokenSource.Token
                         );
                     }).ContinueWith(CheckForException);
                 }
