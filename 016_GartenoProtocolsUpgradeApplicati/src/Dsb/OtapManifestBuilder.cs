@@ -112,9 +112,9 @@ namespace Garteno.Protocols.UpgradeApplication.Dsb
 
             foreach (DeviceFields device in report.Devices.Where(d=>!d.UnsupportedDevice))
             {
-                // Compression is decided per device; devices below capability level 4 always get
-                // uncompressed files.
-                bool canCompress = device.OtapCapabilityLevel >= 4;
+                // Bundle files are shared by every device matching the bundle, so compression is
+                // used only when all supported devices are at capability level 4 or above.
+                bool canCompress = report.Devices.Where(d => !d.UnsupportedDevice).All(d => d.OtapCapabilityLevel >= 4);
 
                 var bundleResult = archive.FindMatchingBundle(device.HardwaredId, device.MinimumHardwareCompatibilityLevel, device.BundleVariant, device.VersionFamily);
                 // A device with no matching bundle aborts the whole build rather than being
