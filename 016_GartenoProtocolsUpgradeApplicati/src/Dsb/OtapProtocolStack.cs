@@ -41,10 +41,11 @@ namespace Garteno.Protocols.UpgradeApplication.Dsb
         /// <inheritdoc />
         protected override void Dispose(bool disposing)
         {
-            // The base class runs first, so the Disposed check below reads the state it has left.
+            // The Disposed state is read before the base class runs, so the check below sees the state on entry.
+            bool wasDisposed = Disposed;
             base.Dispose(disposing);
 
-            if(Disposed)
+            if(wasDisposed)
             {
                 return;
             }
