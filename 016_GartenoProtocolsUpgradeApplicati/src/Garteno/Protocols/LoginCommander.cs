@@ -276,6 +276,7 @@ namespace Garteno.Protocols
                 {
                     if (powerCycleManager != null)
                     {
+                        Cancelling = false;
                         powerCycleManager.RadioResetCancelled += PowerCycleManager_RadioResetCancelled;
 
                         switch (powerCycleManager.PowerCycleType)
@@ -294,6 +295,7 @@ namespace Garteno.Protocols
                         // Reached whenever WaitOnReset returns normally, which includes a cancel,
                         // so ResetComplete is also called after a cancellation.
                         powerCycleManager.RadioResetCancelled -= PowerCycleManager_RadioResetCancelled;
+                        Cancelling = false;
 
                         powerCycleManager.ResetComplete();
                     }
