@@ -298,6 +298,7 @@ namespace Garteno.Protocols.UpgradeApplication
                         // it apart from a seen prompt.
                         if (_disposing || _cancelling)
                         {
+                            _cancelling = false;
                             return;
                         }
 
