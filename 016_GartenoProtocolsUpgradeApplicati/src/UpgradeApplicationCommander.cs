@@ -51,6 +51,7 @@ namespace Garteno.Protocols.UpgradeApplication
         private bool _leaveInUpgradeMode;
         private bool _replace;
         private string _lastLoaded;
+        private bool _upgradeApplicationRequiredSubscribed;
 
         private IUploader _lastUsedUploader;
         private static bool _lastWasDsb;
@@ -372,12 +373,16 @@ namespace Garteno.Protocols.UpgradeApplication
 
                 // When login reports that the upgrade application must be loaded first, the
                 // loader's progress is forwarded only for the length of that load.
-                _loginCommander.UpgradeApplicationRequired += (sender, args) =>
+                if (!_upgradeApplicationRequiredSubscribed)
                 {
-                    _upgradeAppLoaderCommander.Progress += OnUpgradeAppLoaderProgress;
-                    _upgradeAppLoaderCommander.LoadUpgradeApplication(args.Data);
-                    _upgradeAppLoaderCommander.Progress -= OnUpgradeAppLoaderProgress;
-                };
+                    _upgradeApplicationRequiredSubscribed = true;
+                    _loginCommander.UpgradeApplicationRequired += (sender, args) =>
+                    {
+                        _upgradeAppLoaderCommander.Progress += OnUpgradeAppLoaderProgress;
+                        _upgradeAppLoaderCommander.LoadUpgradeApplication(args.Data);
+                        _upgradeAppLoaderCommander.Progress -= OnUpgradeAppLoaderProgress;
+                    };
+                }
 
                 // A false result means the radio never entered upgrade mode, so this throws
                 // instead of carrying on with an uploader that cannot talk to it.
