@@ -68,10 +68,12 @@ namespace Garteno.Terminals.LoginManager
                 if (targetMode.ResetRadio(SerialPort, new byte[] { 94 }, UpgradeMode.InterCharacterTimeout).FirstOrDefault() == 118)
                 {
                     targetMode.Activate(SerialPort);
+                    Mode = targetMode;
                     return true;
                 }
                 Reset();
                 targetMode.Activate(SerialPort);
+                Mode = targetMode;
                 return true;
             }
             catch (TimeoutException)
