@@ -111,7 +111,7 @@ namespace Garteno.Terminals.LoginManager
                 lock (_portLock)
                 {
                     // It may be possible that by getting the lock we've been passed a v response by the recieved event.
-                    if (!_vRecieved)
+                    if (!_vRecieved && !_disposing)
                     {
                         _serialPort.Write("^");
                     }
@@ -143,7 +143,10 @@ namespace Garteno.Terminals.LoginManager
                     _disposing = true;
                     _asyncState?.Dispose();
                     _timer?.Dispose();
-                    _serialPort?.Dispose();
+                    lock (_portLock)
+                    {
+                        _serialPort?.Dispose();
+                    }
                 }
                 Disposed = true;
             }
