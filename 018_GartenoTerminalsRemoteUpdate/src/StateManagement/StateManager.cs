@@ -816,12 +816,14 @@ namespace Garteno.Terminals.RemoteUpdate.StateManagement
 
         protected internal virtual bool TasksExist(EntityId entityId)
         {
-            if (!_entityTransmitTasks.ContainsKey(entityId))
+            var exist = false;
+            Invoke(() =>
             {
-                return false;
-            }
-            // Don't count command response as a task
-            return _entityTransmitTasks[entityId].ChildTasks().Any(task => task.Priority != 9);
+                // Don't count command response as a task
+                exist = _entityTransmitTasks.TryGetValue(entityId, out var entityTask)
+                    && entityTask.ChildTasks().Any(task => task.Priority != 9);
+            });
+            return exist;
         }
 
         protected ushort CountOfGroupMembers(EntityId entityId)
