@@ -13,7 +13,7 @@ namespace Garteno.Terminals.RemoteUpdate.Protocol.RemoteUpdateFile
 
         public uint FieldType => FieldTypeField.Value;
 
-        public byte FieldLength => (byte)LengthField.Length;
+        public byte FieldLength => (byte)LengthField.Value;
 
         public byte[] FieldValue => ValueField.Value;
 
