@@ -83,7 +83,7 @@ namespace Garteno.Terminals.RemoteUpdate.Protocol
             }
 
             var entityId = (data[1] << 16) + (data[2] << 8) + data[3];
-            return _otapCapabilityLevelResolver.ResolveOtapCapabilityLevel((EntityId)entityId);
+            return _otapCapabilityLevelResolver?.ResolveOtapCapabilityLevel((EntityId)entityId);
         }
 
         protected override UdpPacket ProcessOutgoingPacket(RemoteUpdateProtocolPacket sending)
