@@ -479,6 +479,7 @@ namespace Garteno.UpgradeApplication.UserInterface
             {
                 int gridRowIndex = _dataGridViewMultiDeviceConfig.CurrentCell.RowIndex;
                 Devices.RemoveAt(gridRowIndex);
+                this.Dirty = true;
             }
             UpdateEditMenu();
         }
@@ -543,7 +544,10 @@ namespace Garteno.UpgradeApplication.UserInterface
         {
             // Changes to the status image column come from RebindImages and must not mark the
             // setup unsaved.
-            this.Dirty = (_dataGridViewMultiDeviceConfig.RowCount > 0 && (e.ColumnIndex != clmStatusImage.Index));
+            if (e.ColumnIndex != clmStatusImage.Index)
+            {
+                this.Dirty = (_dataGridViewMultiDeviceConfig.RowCount > 0);
+            }
         }
 
         private void _dataGridViewMultiDeviceConfig_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
@@ -582,9 +586,12 @@ namespace Garteno.UpgradeApplication.UserInterface
 
         private void newToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Devices = new BindingListView<MultiDeviceConfigBindingSource>();
-            Dirty = false;
-			ClearReadWriteProtectionState();
+            if (!Dirty || !CanSave(false) || (DialogResult.Cancel != this.PromptSave()))
+            {
+                Devices = new BindingListView<MultiDeviceConfigBindingSource>();
+                Dirty = false;
+                ClearReadWriteProtectionState();
+            }
 		}
 
         private void fileToolStripMenuItem_DropDownOpening(object sender, EventArgs e)
