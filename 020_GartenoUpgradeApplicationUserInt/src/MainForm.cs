@@ -896,7 +896,7 @@ namespace Garteno.UpgradeApplication.UserInterface
                     sw.WriteLine(headerCells.Aggregate((first, second) => first + "," + second));
                     var rows =
                         _dataGridViewConfig.Rows.Cast<DataGridViewRow>()
-                            .Select(row => new { row, cells = row.Cells.Cast<DataGridViewCell>().Select(cell => cell.Value.ToString()) })
+                            .Select(row => new { row, cells = row.Cells.Cast<DataGridViewCell>().Select(cell => cell.Value?.ToString() ?? string.Empty) })
                             .Select(c => c.cells.Aggregate((first, second) => first + "," + second));
                     foreach (var row in rows)
                     {
