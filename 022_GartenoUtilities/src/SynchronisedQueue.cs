@@ -323,14 +323,13 @@ namespace Garteno.Utilities
 
             lock( ((ICollection)_data).SyncRoot )
             {
-                rv = _data.Find( match );
-                // For value types this check is always true, so the first element equal to
-                // default(T) would be removed even when nothing matched.
-                if( rv != null )
+                int index = _data.FindIndex( match );
+                // A negative index means nothing matched, so nothing is removed.
+                if( index >= 0 )
                 {
-                    // Remove takes the first element that Equals rv, which is the one Find
-                    // returned unless an earlier element compares equal.
-                    _data.Remove( rv );
+                    // The element is removed by its position, so only the matching item is taken.
+                    rv = _data[index];
+                    _data.RemoveAt( index );
                     UpdateInstrumentation( );
                 }
             }
