@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO.Ports;
 using System.Threading;
 
@@ -98,11 +99,26 @@ namespace Garteno.Utilities.Full.IO.Serial
             if (Port.IsOpen)
             {
                 // Waits for the output buffer to drain, polling every 20 ms, so queued bytes go
-                // out before the port closes. The wait has no limit; it ends only when
-                // BytesToWrite reaches 0.
-                while (Port.BytesToWrite != 0)
+                // out before the port closes. The wait ends when BytesToWrite reaches 0, or when
+                // the buffer stops shrinking for WriteTimeout (or, if WriteTimeout is infinite, for
+                // as long as the pending bytes take to send at the baud rate); remaining bytes are
+                // then discarded.
+                int pending = Port.BytesToWrite;
+                Stopwatch stalled = Stopwatch.StartNew();
+                while (pending != 0)
                 {
                     Thread.Sleep(20);
+                    int remaining = Port.BytesToWrite;
+                    if (remaining < pending)
+                    {
+                        pending = remaining;
+                        stalled.Restart();
+                    }
+                    else if (stalled.ElapsedMilliseconds >= (Port.WriteTimeout == SerialPort.InfiniteTimeout ? 20 + pending * 10000L / Port.BaudRate : Port.WriteTimeout))
+                    {
+                        Port.DiscardOutBuffer();
+                        break;
+                    }
                 }
                 Port.Close();
             }
