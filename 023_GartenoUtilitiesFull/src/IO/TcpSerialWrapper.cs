@@ -135,9 +135,9 @@ namespace Garteno.Utilities.Full.IO
         {
             try
             {
-                // Receive returns 0 when the peer has closed the connection; this method then
-                // returns 0, the same value as a received zero byte.
-                if (_tcpClient.Client.Receive(_readBuffer, 1, SocketFlags.None) <= 0) return 0;
+                // Receive returns 0 when the peer has closed the connection; no byte will come, so
+                // this throws TimeoutException as a silent serial port would.
+                if (_tcpClient.Client.Receive(_readBuffer, 1, SocketFlags.None) <= 0) throw new TimeoutException(@"Connection closed.");
             }
             catch (SocketException e)
             {
