@@ -29,8 +29,8 @@ namespace Garteno.Utilities.Standard
 
         public static IEnumerable<IEnumerable<T>> Split<T>(this IEnumerable<T> list, int length)
         {
-            var i = 0;
-            var split = list.GroupBy(name => i++ / length)
+            var split = list.Select((item, index) => new { item, index })
+                .GroupBy(pair => pair.index / length, pair => pair.item)
                 .Select(part => part.AsEnumerable<T>());
             return split;
         }
