@@ -69,7 +69,7 @@ namespace Garteno.Utilities.Standard
         public static ImutableByteArray FromHexString(string hexString)
         {
             char[] validHexData = {'0', '1', '2', '3', '4', '5', '6', '7', '8', '9', 'A', 'B', 'C', 'D', 'E', 'F'};
-            var validData = hexString.Where(value => validHexData.Contains(value)).ToArray();
+            var validData = hexString.ToUpperInvariant().Where(value => validHexData.Contains(value)).ToArray();
             hexString = new string(validData);
             return new ImutableByteArray(new HexFormat().Parse(hexString));
         }
