@@ -39,9 +39,9 @@ namespace Garteno.VoiceAnnunciation
             // Adds the header's 127 words, so 24026 becomes 24153.
             TotalLength = (ushort)(fileLength + HeaderLength / 2);
             SamplesStartIndex = 149;
-            // Only valid while the chunk is at least 149 words long; a shorter one wraps the
+            // Only valid while the chunk is at least 22 words long; a shorter one wraps the
             // ushort.
-            PlayLength = (ushort)(fileLength - SamplesStartIndex);
+            PlayLength = (ushort)(TotalLength - SamplesStartIndex);
             StorageFormat = VoiceAnnunciationStorageFormat.Pcm8kHz16bitMono;
             Md5 = CalcMd5(wavFile);
             FileIdentifier = fileIdentifier;
