@@ -411,12 +411,12 @@ namespace Tiers.CalTmaPrinefen
 
         // Each entry is sqrt(power level) * 1000, rounded. For example, a level of 4 gives 2000
         // and a level of 2.5 gives 1581.
-        pwrLevelSqrt.Add(Convert.ToInt32(Math.Sqrt(Convert.ToDouble(platform["VeryLoPowerLevelF4"])) * 1000));
-        pwrLevelSqrt.Add(Convert.ToInt32(Math.Sqrt(Convert.ToDouble(platform["LoPowerLevelF4"])) * 1000));
-        pwrLevelSqrt.Add(Convert.ToInt32(Math.Sqrt(Convert.ToDouble(platform["MedPowerLevelF4"])) * 1000));
-        pwrLevelSqrt.Add(Convert.ToInt32(Math.Sqrt(Convert.ToDouble(platform["HiPowerLevelF4"])) * 1000));
+        pwrLevelSqrt.Add(Convert.ToInt32(Math.Sqrt(Convert.ToDouble(platform["VeryLoPowerLevelF4"], CultureInfo.InvariantCulture)) * 1000));
+        pwrLevelSqrt.Add(Convert.ToInt32(Math.Sqrt(Convert.ToDouble(platform["LoPowerLevelF4"], CultureInfo.InvariantCulture)) * 1000));
+        pwrLevelSqrt.Add(Convert.ToInt32(Math.Sqrt(Convert.ToDouble(platform["MedPowerLevelF4"], CultureInfo.InvariantCulture)) * 1000));
+        pwrLevelSqrt.Add(Convert.ToInt32(Math.Sqrt(Convert.ToDouble(platform["HiPowerLevelF4"], CultureInfo.InvariantCulture)) * 1000));
         // The fifth slot repeats the high level. The list always holds five entries.
-        pwrLevelSqrt.Add(Convert.ToInt32(Math.Sqrt(Convert.ToDouble(platform["HiPowerLevelF4"])) * 1000));
+        pwrLevelSqrt.Add(Convert.ToInt32(Math.Sqrt(Convert.ToDouble(platform["HiPowerLevelF4"], CultureInfo.InvariantCulture)) * 1000));
 
         tier.CurrentProvider.Items[(int)dsdbm_items.DSDBM_TX_POWER_CONTROL]["DB_POWER_LEVELSQRT"].set_ValueNumList(1, pwrLevelSqrt);
 
