@@ -97,6 +97,7 @@ namespace Tiers.CalTmaPrinefen
             // No slider is active and the radio is not transmitting, so the first slider movement
             // goes through SelectPowerLevelSlider and sets up the transmitter.
             _currentSlider = 0;
+            _currentFrequency = 0;
             _forwardPowerControlPointsSet = true; 
         }
 
@@ -376,8 +377,7 @@ namespace Tiers.CalTmaPrinefen
             int frequencyIndex = 0;
 
             // Only the very low and high sliders take a power meter reading. Low and medium just
-            // mark the slider as released, and they leave the radio transmitting with
-            // _currentSlider still set.
+            // return the radio to receive and mark the slider as released.
             switch (uiid.ToUpperInvariant())
             {
                 case "TXPWRDACSLIDERVL":
@@ -385,7 +385,13 @@ namespace Tiers.CalTmaPrinefen
                     break;
                 case "TXPWRDACSLIDERL":
                 case "TXPWRDACSLIDERM":
+                    if (tier.Messenger.CctmCommand(CctmReceive, "") == null)
+                    {
+                        return;
+                    }
+                    _receiveMode = true;
                     _forwardPowerControlPointsSet = true;
+                    _currentSlider = 0;
                     return;
                 default:
                     _forwardPowerControlPointsSet = true;
