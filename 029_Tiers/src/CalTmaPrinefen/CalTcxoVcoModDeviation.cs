@@ -73,6 +73,17 @@ namespace Tiers.CalTmaPrinefen
             // offsets, while shorter replies already hold the offsets themselves.
             if (CctmTCXOResult.Length >= 7)
             {
+                // Both converters read index 7, so a reply of exactly seven values cannot be used.
+                if (CctmTCXOResult.Length < 8)
+                {
+                    tier.Messenger.Notify(
+                        Resources.cal_TcxoCalibrationFailed_Tk0_RespondedWithOnly_Tk1_Values,
+                        NotifyStyle.Error,
+                        commandCode.ToString(),
+                        CctmTCXOResult.Length.ToString());
+                    return;
+                }
+
                 if (TierTypeProperties.IsTmbTmcTpdTpgTphCal(tier))
                 {
                     // Scales the raw value in reply index 5 by 10275/32767000, so a raw value of
