@@ -14,6 +14,8 @@ namespace Tiers.CalTmaPrinefen
                     break;
                 case "BIAS1DACSLIDERA":
                 case "BIAS2DACSLIDERA":
+                case "BIAS1DACSLIDERB":
+                case "BIAS2DACSLIDERB":
                 case "BIAS1DACSLIDERD":
                 case "BIAS2DACSLIDERD":
                     // The command needs to be filters as who and what command is sent when moving
@@ -21,6 +23,7 @@ namespace Tiers.CalTmaPrinefen
                     tier.Messenger.EndCctmSlider(uiid);
                     break;
                 case "BIAS1DACSLIDERC":
+                case "BIAS2DACSLIDERC":
                     // The command needs to be filters as who and what command is sent when moving
                     //   the slider changes depending on tier and UIID
                     tier.Messenger.EndCctmSlider(uiid);
