@@ -143,7 +143,8 @@ namespace Tiers.CalTmaPrinefen
                 if (elementValueToUse)
                 {
                     // dont have an equal or better parameter, add it
-                    returnValue.Add(parameter.GetParameterName(), parameter.GetValue());
+                    if (!returnValue.ContainsKey(parameter.GetParameterName()))
+                        returnValue.Add(parameter.GetParameterName(), parameter.GetValue());
                 }
 
             }
@@ -210,15 +211,15 @@ namespace Tiers.CalTmaPrinefen
                     hwStop = -1;
                 }
                 // is it settings?
-                else if (CommonGlobals.ContainsIgnoreCaseInvariant(line, INI_BANDS))
+                else if (IsSettingLine(line, INI_BANDS))
                     bands = line.Substring(line.IndexOf("=") + 1).Trim();
-                else if (CommonGlobals.ContainsIgnoreCaseInvariant(line, INI_MODELS))
+                else if (IsSettingLine(line, INI_MODELS))
                     models = line.Substring(line.IndexOf("=") + 1).Trim();
-                else if (CommonGlobals.ContainsIgnoreCaseInvariant(line, INI_HW_VERSION_START))
+                else if (IsSettingLine(line, INI_HW_VERSION_START))
                     hwStart = Convert.ToInt16(line.Substring(line.IndexOf("=") + 1).Trim()); // trim value too in case of " =  value "
-                else if (CommonGlobals.ContainsIgnoreCaseInvariant(line, INI_HW_VERSION_STOP))
+                else if (IsSettingLine(line, INI_HW_VERSION_STOP))
                     hwStop = Convert.ToInt16(line.Substring(line.IndexOf("=") + 1).Trim());
-                else if (CommonGlobals.ContainsIgnoreCaseInvariant(line, INI_RADIO_OPTIONS))
+                else if (IsSettingLine(line, INI_RADIO_OPTIONS))
                     radioOption = line.Substring(line.IndexOf("=") + 1).Trim();
                 // its a parameter!
                 else if (!string.IsNullOrWhiteSpace(line)) // skip empty lines
@@ -240,6 +241,12 @@ namespace Tiers.CalTmaPrinefen
                         throw new ArgumentException(NotTranslated.cal_InvalidParametersFileFormat);
                 }
             }
+        }
+
+        private static bool IsSettingLine(string line, string key)
+        {
+            int eq = line.IndexOf("=");
+            return eq != -1 && string.Equals(line.Substring(0, eq).Trim(), key, StringComparison.InvariantCultureIgnoreCase);
         }
 
         #endregion Private / Supporting methods
