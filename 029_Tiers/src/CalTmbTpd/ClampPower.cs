@@ -175,7 +175,7 @@ namespace Tiers.CalTmbTpd
             }
 
             // If the slider isn't the correct slider, change it
-            if (this._currentSlider == 0)
+            if (this._currentSlider == 0 || !string.Equals(fieldUiid, "TxDriverBias" + (this._currentSlider - 1), StringComparison.OrdinalIgnoreCase))
             {
                 if (!this.SelectClampPowerSlider(tier, fieldUiid, value.ToString()))
                 {
