@@ -75,6 +75,8 @@ namespace Tiers.CalTmbTpd
                     rampIndexList[rampIndex] = indexesInDataBase[rampIndex] - 1;
                 }
             }
+
+            provider.Items[DB_RampParameterLibrary]["DSDBM_RAMP_PROFILE_RCD"].set_ValueNumList(1, rampIndexList);
         }
 
         /// Checks if the given ramp file index is a duplicate of any other ramp file index in the given array.  If it is then 
