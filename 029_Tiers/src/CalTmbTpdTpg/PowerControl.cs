@@ -414,38 +414,37 @@ namespace Tiers.CalTmbTpdTpg
             Dictionary<string, string> radioTable;
             radioTable = tier.CalParameters.GetTableForConnectedRadio(tier, "cplTxPowerControlTargets");
 
-            // Unlike SetPwrControlFrequencies, these target fields are written at the sub-band
-            // index rather than at index 1.
+            // As in SetPwrControlFrequencies, these target fields are written at display index 1.
             provider.get_Field("TxPwrTargetPwrVL").set_ValueString(
-                    multibandInfo.Index + 1,
+                    1,
                     multiband.TryGetSubandValueString(
                         radioTable,
                         string.Format("VeryLoPowerLevelF{0}", checkBoxNumber),
                         multibandInfo.Index) + " W");
 
             provider.get_Field("TxPwrTargetPwrL").set_ValueString(
-                    multibandInfo.Index + 1,
+                    1,
                     multiband.TryGetSubandValueString(
                         radioTable,
                         string.Format("LoPowerLevelF{0}", checkBoxNumber),
                         multibandInfo.Index) + " W");
 
             provider.get_Field("TxPwrTargetPwrM").set_ValueString(
-                    multibandInfo.Index + 1,
+                    1,
                     multiband.TryGetSubandValueString(
                         radioTable,
                         string.Format("MedPowerLevelF{0}", checkBoxNumber),
                         multibandInfo.Index) + " W");
 
             provider.get_Field("TxPwrTargetPwrH").set_ValueString(
-                    multibandInfo.Index + 1,
+                    1,
                     multiband.TryGetSubandValueString(
                         radioTable,
                         string.Format("HiPowerLevelF{0}", checkBoxNumber),
                         multibandInfo.Index) + " W");
 
             provider.get_Field("TxPwrTargetPwrVH").set_ValueString(
-                    multibandInfo.Index + 1,
+                    1,
                     multiband.TryGetSubandValueString(
                         radioTable,
                         string.Format("VeryHiPowerLevelF{0}", checkBoxNumber),
@@ -774,8 +773,8 @@ namespace Tiers.CalTmbTpdTpg
             // Tx and reverse power may need the test port to be switched on. But RX may need it switched off.
             if (TierTypeProperties.IsTph(tier))
             {
-                // On these radios the slider number is passed as the antenna switch argument.
-                if (tier.Messenger.CctmCommand(CctmRxAntenna, theSlider.ToString(), "") == null)
+                // On these radios the antenna switch is turned onto the test port.
+                if (tier.Messenger.CctmCommand(CctmRxAntenna, "1", "") == null)
                 {
                     return;
                 }
