@@ -2043,8 +2043,8 @@ namespace Tiers.Common
 
 		public virtual bool ValidateChangeConvOrP25EntryType(IProvider provider, dsdbm_convOrP25AddressBookEntry_t newType, int recordNumber)
 		{
-			return ValidatePttContactOnConvOrP25EntryTypeChange(provider, newType, recordNumber) &&
-				ValidateListsExistOnConvOrP25EntryTypeChange(provider, newType);
+			return ValidateListsExistOnConvOrP25EntryTypeChange(provider, newType) &&
+				ValidatePttContactOnConvOrP25EntryTypeChange(provider, newType, recordNumber);
 		}
 
 		bool ValidatePttContactOnConvOrP25EntryTypeChange(IProvider provider, dsdbm_convOrP25AddressBookEntry_t newType, int recordNumber)
