@@ -763,6 +763,7 @@ namespace Tiers.Common.AlphaLabel
         return;
 
       Torso.DSDBM_WORKGROUPS workgroups = provider.Torso().DSDBM_WORKGROUPS;
+      int wgNumber = 1;
       for (int recordIndex = 1; recordIndex <= ((DataSchemaItem)workgroups).DbItem.RecordCount; recordIndex++)
       {
         string label = workgroups.DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME.get_ValueString(recordIndex);
@@ -770,7 +771,14 @@ namespace Tiers.Common.AlphaLabel
         string referenceLabel = provider.Torso().DSDBM_ALPHA_LABELS.DSDBM_ALPHA_LABEL_LABEL.get_ValueString(reference + 1);
         if (string.IsNullOrEmpty(label) && (reference != 0))
         {
-          string wgLabel = string.IsNullOrEmpty(referenceLabel) ? this.GetWorkgroupName(provider) : referenceLabel;
+          string wgLabel = referenceLabel;
+          if (string.IsNullOrEmpty(wgLabel))
+          {
+            do
+            {
+              wgLabel = this.GetWorkgroupName(provider, wgNumber++);
+            } while (!this.IsLabelUnique(workgroups.DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME, wgLabel, recordIndex));
+          }
           workgroups.DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME.set_ValueString(recordIndex, wgLabel);
         }
       }
