@@ -365,9 +365,9 @@ namespace Tiers.Common
 
         private bool BackwardsCompatibilityCheckAutoModeIcons(IProvider provider)
         {
-            // The manual mode icon must be set before the auto mode icon is checked. The && stops
+            // The manual mode icon must be cleared, and it is checked before the auto mode icon. The && stops
             // at the first failure, so only one message is shown.
-            return _backwardsCompatibility.EnsureFieldIsSet(provider, "DSDBM_USE_MANUAL_MODE_ICON", Resources.FormName_usrctlGeoFencing) &&
+            return _backwardsCompatibility.EnsureFieldNotSet(provider, "DSDBM_USE_MANUAL_MODE_ICON", Resources.FormName_usrctlGeoFencing) &&
                   _backwardsCompatibility.EnsureFieldNotSet(provider, "DSDBM_USE_AUTO_MODE_ICON", Resources.FormName_usrctlGeoFencing);
         }
 
