@@ -459,7 +459,7 @@ namespace Tiers.Common
         {
             // Radios with a TPDB1 product code fail if either BLE beacon or BLE scanning is on.
             // Only record 1 of the BLE profile is checked.
-            if (radioInfo.ProductCode.StartsWith("TPDB1") && (IsBleBeaconEnabled(tier.CurrentProvider) || IsBleScanningEnabled(tier.CurrentProvider, 1)))
+            if (radioInfo.ProductCode != null && radioInfo.ProductCode.StartsWith("TPDB1") && (IsBleBeaconEnabled(tier.CurrentProvider) || IsBleScanningEnabled(tier.CurrentProvider, 1)))
             {
                 return Result.Failure(Resources.BleNotSupported);
             }
