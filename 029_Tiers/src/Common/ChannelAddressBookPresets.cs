@@ -97,9 +97,8 @@ namespace Tiers.Common
             var channelRecord = GetCurrentChannelRecord(provider.Torso());
             var presets = RemoveRawRecordsForChannel(provider, channelRecord);
             var virt = provider.Torso().DSDBM_CHANNEL_ADDRESS_BOOK_PRESETS_VIRTUAL;
-            // presets is null when the stored table does not exist, so this line depends on that
-            // table being present.
-            virt.DbItem.CopyToItem(presets.DbItem);
+            // presets is null when the stored table does not exist, so the copy is skipped then.
+            if (presets != null) virt.DbItem.CopyToItem(presets.DbItem);
 
             return true;
         }
@@ -263,9 +262,8 @@ namespace Tiers.Common
                 row.DSDBM_CHANNEL_ADDRESS_BOOK_PRESET_ENTRY_ID = abRow.DSDBM_ADDRESS_BOOK_ENTRY_ID;
             }
 
-            // Reloads the virtual table for channel record 1, not for the navigator's current
-            // channel.
-            OnChannelChanged(provider, 1); // assure that the UI is up to date.
+            // Reloads the virtual table for the navigator's current channel.
+            OnChannelChanged(provider, GetCurrentChannelRecord(provider.Torso())); // assure that the UI is up to date.
         }
 
         public IEnumerable<string> FinalValidateChannelPresetsAreValid(IProvider provider)
