@@ -322,16 +322,17 @@ namespace Tiers.Common
         {
             var channelInZone = tier.CurrentProvider.Items[(int)Garteno.DataSchema.dsdbm_items_main.DSDBM_CHANNEL_IN_ZONE];
 
+            var maritimeWarningShown = false;
             // Record numbers run from 1 to RecordCount inclusive.
             for (int i = 1; i <= channelInZone.RecordCount; i++)
             {
                 var warningMessageResult = GetMaritimeFrequencyWarning(CommonGlobals.ConvertMHzToHz(channelInZone.Fields["ChannelTxFreqUI"].ValueString(i)));
-                if (!string.IsNullOrEmpty(warningMessageResult))
+                if (!maritimeWarningShown && !string.IsNullOrEmpty(warningMessageResult))
                 {
                     tier.Messenger.Notify(warningMessageResult, Types.NotifyStyle.Warning);
-                    // The first maritime hit shows a single warning and ends the loop, so beacon
-                    // frequencies on later channels are not checked after it.
-                    break;
+                    // The first maritime hit shows a single warning; beacon frequencies on later
+                    // channels are still checked after it.
+                    maritimeWarningShown = true;
                 }
 
                 var error = GetDistressBeaconFrequencyError(CommonGlobals.ConvertMHzToHz(channelInZone.Fields["ChannelTxFreqUI"].ValueString(i)));
