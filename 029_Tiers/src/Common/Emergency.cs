@@ -337,9 +337,10 @@ namespace Tiers.Common {
 			var torso = provider.Torso().DSDBM_EMERGENCY;
 			var row = torso[recordNumber];
 
-			// A single fixed callout is forced to 1000 rather than range-checked, so its value
-			// never depends on the previous setting.
-			if(IsSingleCalloutConfigured(provider, recordNumber)) {
+			// A single fixed callout outside its range is set to 1000 rather than the field
+			// default.
+			if(IsSingleCalloutConfigured(provider, recordNumber) &&
+			   !GetCalloutRepeatIntervalRange(provider, recordNumber).Includes(row.DSDBM_EMERG_CALLOUT_REPEAT_INTERVAL)) {
 				row.DSDBM_EMERG_CALLOUT_REPEAT_INTERVAL = 1000;
 				return;
 			}

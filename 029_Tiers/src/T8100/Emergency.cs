@@ -11,7 +11,8 @@ namespace Tiers.T8100
     {
         /// <summary>
         /// Checks the callout repeat interval of a network whose callout is sent once: a single
-        /// fixed callout gets 1000, other values outside the allowed range go back to the default.
+        /// fixed callout outside the allowed range gets 1000, other values outside it go back to
+        /// the default.
         /// The interval is corrected rather than refused, so this always passes.
         /// </summary>
         public static bool ValidateRepeatInterval1(ITier tier, string uiid, int recordNumber)
