@@ -86,8 +86,8 @@ namespace Tiers.Common
 
                     double seconds;
                     // The fractional part is captured separately so either a period or a comma can
-                    // separate it, and the culture decides how that separator is read.
-                    if (double.TryParse(re.Groups[4].Value + re.Groups[5].Value, System.Globalization.NumberStyles.Any, currentCulture, out seconds))
+                    // separate it, and that separator is read as the culture's decimal separator.
+                    if (double.TryParse(re.Groups[4].Value + re.Groups[5].Value.Replace(",", ".").Replace(".", currentCulture.NumberFormat.NumberDecimalSeparator), System.Globalization.NumberStyles.Any, currentCulture, out seconds))
                         Seconds = seconds;
                     else
                         CouldParse = false;
@@ -244,7 +244,7 @@ namespace Tiers.Common
 
         private bool OnRefreshOutOfRangeTalkGroupState(IProvider provider, int recordNumber)
         {
-            return IsActionOfType(provider, recordNumber, dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_TYPE_RADIO_SCAN);
+            return IsActionOfType(provider, recordNumber, dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_OUT_OF_RANGE_TYPE);
         }
 
         private bool OnRefreshOutOfRangeScanState(IProvider provider, int recordNumber)
