@@ -22,9 +22,9 @@ namespace Tiers.Common
         /// <summary>
         /// Only temporary regions are corrected. Point record 1 is read as the bottom-left corner
         /// and record 2 as the top-right. Each axis is checked and swapped on its own, so after
-        /// this call record 1 always holds the larger latitude and the smaller longitude. For
-        /// example, latitudes 10 and 20 with longitudes 30 and 5 end up as record 1 = (20, 5) and
-        /// record 2 = (10, 30).
+        /// this call record 1 always holds the smaller latitude and the smaller longitude. For
+        /// example, latitudes 10 and 20 with longitudes 30 and 5 end up as record 1 = (10, 5) and
+        /// record 2 = (20, 30).
         /// </summary>
         internal virtual void AutoCorrectPointOrder(IProvider provider)
         {
@@ -47,7 +47,7 @@ namespace Tiers.Common
             // The comparison uses the parsed values, not the strings, so text that sorts
             // differently from the number cannot cause a wrong swap. Only the raw strings are
             // exchanged, so their text is kept as it was.
-            if (ConvertPointFromString(latBotLeft, MaxLatitudeDegrees) < ConvertPointFromString(latTopRight, MaxLatitudeDegrees))
+            if (ConvertPointFromString(latBotLeft, MaxLatitudeDegrees) > ConvertPointFromString(latTopRight, MaxLatitudeDegrees))
             {
                 points[1].DSDBM_GEO_FENCING_POINT_LATITUDE_VIRTUAL = latTopRight;
                 points[2].DSDBM_GEO_FENCING_POINT_LATITUDE_VIRTUAL = latBotLeft;
