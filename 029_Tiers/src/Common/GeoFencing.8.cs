@@ -393,7 +393,7 @@ namespace Tiers.Common
             var disabledGeoFencingActionString = torso.DSDBM_GEO_FENCING_ACTIONS_DEFAULT.DSDBM_GEO_FENCING_DEFAULT_ACTION.GetEnumString((int) dsdbm_geoFencingAction_t.config_geoFencingTransmitDenied);
             // The inner ToArray runs the clear check on every reference for every network, and it
             // does not stop at the first hit. The prompt appears only if some network is in use.
-            return !networksTable.SelectMany(n => geoFencingReferences.Where(r => r.ClearTrunkedNetworkAssignment(tier, n.DSDBM_MPT_NETWORK_IDTRACKER)).ToArray()).Any() ||
+            return !networksTable.SelectMany(n => geoFencingReferences.Where(r => r.ClearTrunkedNetworkAssignment(tier, n.DSDBM_MPT_NETWORK_IDTRACKER)).ToArray()).ToArray().Any() ||
                    tier.Messenger.Notify(Resources._RequiredByGeoFencingActions, NotifyStyle.YesNo, workgroupUiLabel, disabledGeoFencingActionString) == NotifyResult.Yes;
         }
 
