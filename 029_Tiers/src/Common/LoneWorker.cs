@@ -338,12 +338,12 @@ namespace Tiers.Common
 
             // Both modes are checked with short-circuit &&, so if the user declines the
             // conventional prompt the trunked prompt is never shown. When no trunked network
-            // exists, mptDmrSelectable and mptDmrUsed are false for the network part, so the
-            // trunked check passes without reading the row.
+            // exists, the trunked check is skipped, so the row is never read.
             var validationResult = ValidateSelectableOnMode(tier, isEntryLevel, convOrP25Selectable, convOrP25Used, convOrP25FeatureName,
                                                             startupModeString, torsoItems[convOrP25Number], _menu, convOrP25MenuItemNumber, true) &&
+                                   (!hasTrunkedNetwork ||
                                    ValidateSelectableOnMode(tier, isEntryLevel, mptDmrSelectable, mptDmrUsed, Resources.TrunkedLoneWorker,
-                                                            startupModeString, torsoItems[mptDmrNumber], _menu, dsdbm_items_head.FIRST_TRUNKED, false);
+                                                            startupModeString, torsoItems[mptDmrNumber], _menu, dsdbm_items_head.FIRST_TRUNKED, false));
 
             return validationResult;
         }
@@ -439,8 +439,8 @@ namespace Tiers.Common
             bool isConventional = (recordNumber == GetConventionalOrP25RecordNumber(tier.CurrentProvider));
 
             // On DMR, a status list assigning enable or disable lone-worker blocks every startup
-            // change that reaches this handler, including to Selectable.
-            if (_statusControl.IsEnableOrDisableLoneWorkerAssigned(tier.CurrentProvider, isConventional))
+            // change that reaches this handler, other than to Selectable.
+            if (newValue != uichlw_loneworkerStartup_t.SELECTABLE && _statusControl.IsEnableOrDisableLoneWorkerAssigned(tier.CurrentProvider, isConventional))
             {
                 tier.Messenger.Notify(Resources.LoneWorkerMustBeSelectableForEnableDisableLoneWorkerType, NotifyStyle.Information);
                 return false;
