@@ -75,6 +75,8 @@ namespace Tiers.Common
                 // From multiband to single band
                 tierHooks.RegisterPostTransferProcessing(TierType.T8200EDGEPortable, multibandTier,
                     TransferMultibandToSingleband);
+                tierHooks.RegisterPostTransferProcessing(TierType.T8200EDGEPortable_VHigh, multibandTier,
+                    TransferMultibandToSingleband);
                 // From single band to multiband
                 tierHooks.RegisterPreparePostTransferProcessing(multibandTier, TierType.T8200EDGEPortable,
                     TransferSinglebandToMultiband);
