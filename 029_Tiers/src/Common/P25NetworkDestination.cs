@@ -82,6 +82,8 @@ namespace Tiers.Common
 		private void UpdateBroadcastCheckboxState(IProvider provider, int recordNumber)
 		{
 			IDbItem item = provider.Items[(int) Item];
+			if (!item.Fields.Exists(BroadcastUiid))
+				return;
 			if (item[DestinationAddressHexUiid].ValueString(recordNumber) == BroadcastAddress)
 				item[BroadcastUiid].ValueLong(recordNumber, 1);
 			else
