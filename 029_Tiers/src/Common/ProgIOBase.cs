@@ -2002,9 +2002,9 @@ namespace Tiers.Common
 
             foreach(var action in _supportedMultipleInputActions)
             {
-                // Even the actions that the source allows to be shared may appear on only one
-                // input pin in the target. The first duplicate stops the conversion.
-                if (inputActions.Count(v => v == (int)action) > 1)
+                // Apart from no action, the actions that the source allows to be shared may appear
+                // on only one input pin in the target. The first duplicate stops the conversion.
+                if (action != uiprio_inputTriggeredActions_t.IPIO_NO_ACTION && inputActions.Count(v => v == (int)action) > 1)
                 {
                     var actionLabel = this.GetDigitalIOActionName(tier.CurrentProvider, action);
                     tier.Messenger.Notify(
