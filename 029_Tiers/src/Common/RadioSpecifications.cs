@@ -289,7 +289,7 @@ namespace Tiers.Common
 			if (!string.IsNullOrEmpty(radioInfo.BandDescription)
 				&& (radioInfo.BandValue == (int) pcapps_radiobands_t.BandBroadcast || radioInfo.BandValue == (int) pcapps_radiobands_t.BandMultiband))
 			{
-				provider.Torso().DSDBM_SPECS[1].DSDBM_SPECS_RADIO_BAND = (pcapps_radiobands_t) radioInfo.BandValue;
+				provider.Torso().DSDBM_SPECS[1].DSDBM_SPECS_RADIO_BAND = pcapps_radiobands_t.BandMultiband;
 			}
 		}
 
@@ -328,15 +328,11 @@ namespace Tiers.Common
 
 		public virtual void ResetUninhibitViaProgramIfRequired(IProvider provider)
 		{
-			// Uninhibit-via-programming always mirrors the prog-mode-while-inhibited value: No
-			// clears it and Yes sets it.
+			// Uninhibit-via-programming is cleared when prog-mode-while-inhibited is No; with Yes
+			// it keeps the value the user chose.
 			if (!IsAllowProgModeWhileInhibitedEnabled(provider))
 			{
 				provider.Torso().DSDBM_SPECS[1].DSDBM_SPECS_ALLOW_UNINHIBIT_VIA_PROGRAMMING = dsdbm_enable_t.DSDBM_ENABLE_NO;
-			}
-			else
-			{
-				provider.Torso().DSDBM_SPECS[1].DSDBM_SPECS_ALLOW_UNINHIBIT_VIA_PROGRAMMING = dsdbm_enable_t.DSDBM_ENABLE_YES;
 			}
 		}
 
