@@ -86,7 +86,7 @@ namespace Tiers.Common.UserInterface
 
             // Only checked when the conventional field passes, so at most one warning is raised
             // for this feature.
-            return fieldNotSet && _backwardsCompatibility.EnsureFieldIsSet(sourceProvider,
+            return fieldNotSet && _backwardsCompatibility.EnsureFieldNotSet(sourceProvider,
                 "DSDBM_AUTO_REPEAT_SCROLL_ACTION_TRUNKED", Resources.FormName_usrctlMPTUIPreferencesDmr);
         }
 
