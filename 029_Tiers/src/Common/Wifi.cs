@@ -134,6 +134,9 @@ namespace Tiers.Common
             tierHooks.RegisterFieldValidatingHandler<string>("DSDBM_WIFI_SSID", ValidateSsid);
             tierHooks.RegisterFieldValidatingHandler<dsdbm_wifiConnectionMode_t>("DSDBM_WIFI_OPERATION_MODE", ValidateOperationMode);
             tierHooks.RegisterFieldValidatingHandler<string>("DSDBM_WIFI_IP_ADDRESS_STRING", _ipAddressUtil.ValidateStringIPAddress);
+            tierHooks.RegisterFieldValidatingHandler<string>("DSDBM_WIFI_SUBNET_MASK_STRING", _ipAddressUtil.ValidateStringIPAddress);
+            tierHooks.RegisterFieldValidatingHandler<string>("DSDBM_WIFI_GATEWAY_IP_ADDRESS_STRING", _ipAddressUtil.ValidateStringIPAddress);
+            tierHooks.RegisterFieldValidatingHandler<string>("DSDBM_WIFI_DNS_IP_ADDRESS_STRING", _ipAddressUtil.ValidateStringIPAddress);
 
             // The segment and string forms are kept in step in both directions. Editing any of the
             // four segments rebuilds the string, and a validated string is split back into
