@@ -42,7 +42,12 @@ namespace Tiers.Common
 			{
 				foreach (var record in records)
 				{
-					SwapZoneIds(provider, record.ZoneId, record.RecordNumber);
+					var currentZoneId = (int)provider.Items[(int)dsdbm_items_main.DSDBM_ZONES]
+						.Fields["DSDBM_ZONE_ID"].get_ValueLong(record.RecordNumber);
+					if (currentZoneId != record.RecordNumber)
+					{
+						SwapZoneIds(provider, currentZoneId, record.RecordNumber);
+					}
 				}
 			}
 			// The check runs again after renumbering and throws if any record's zone id still
@@ -280,7 +285,7 @@ namespace Tiers.Common
 							// parsed or swapped.
 							if (value == Resources.InZone)
 							{
-								return;
+								continue;
 							}
 							// Any parameter other than the in-zone text must parse as an integer,
 							// or int.Parse throws.
