@@ -196,6 +196,12 @@ namespace Tiers.Common
             //We have a new channel record number has been specified -- use that, and don't attempt to calculate it --
             //the calculation cannot be performed accurately in some scenarios.
             var selectedZone = newChannelRecordNumber.HasValue ? channelsInZones[newChannelRecordNumber.Value] : channelsInZones.FirstOrDefault(c => c.DSDBM_1123_ZONE_ID == newZoneValue);
+            if (selectedZone == null)
+            {
+                provider.Field(channelNrFieldUiid).ValueLong(recordNumber, 0);
+                provider.Field(channelIdFieldUiid).ValueLong(recordNumber, 0);
+                return;
+            }
             
             provider.Field(channelNrFieldUiid).ValueLong(recordNumber, selectedZone.DSDBM_CHANNEL_CHANNEL_NUMBER);
             provider.Field(channelIdFieldUiid).ValueLong(recordNumber, selectedZone.DSDBM_CHANNEL_IDTRACKER);
