@@ -17,6 +17,6 @@ namespace Tiers
         internal static readonly Range<int> TxP25Phase2 = new Range<int>(1500, 1999);
         internal static readonly Range<int> TxTriMode = new Range<int>(2000, 2499);
         internal static readonly Range<int> CalTmaPrinefen = new Range<int>(800, 999);
-        internal static readonly Range<int> CalTmbTpdTpg = new Range<int>(1500, 19999);
+        internal static readonly Range<int> CalTmbTpdTpg = new Range<int>(2500, 19999);
     }
 }
