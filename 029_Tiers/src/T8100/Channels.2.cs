@@ -198,10 +198,9 @@ namespace Tiers.T8100
             // revert in this case  to network id 1
             if (networkRecordNumber > provider.Items[21].RecordCount)
             {
-                // This reset never takes effect because the exception is thrown right after. The
-                // value is used only to build the message.
+                // The reset record is used for the rest of the save and to build the message.
                 networkRecordNumber = 1;
-                throw new ArgumentException("Error processing channel: " + provider.get_Field("5.ChannelIDTracker").get_ValueLong(channelRecordNumber) + ", network: " + channelNetworkId + " not found." + Environment.NewLine + "Using network: " + provider.get_Field("21.DSDBM_NETWORK_ID").get_ValueLong(networkRecordNumber) + " for this channel");
+                System.Diagnostics.Debug.WriteLine("Error processing channel: " + provider.get_Field("5.ChannelIDTracker").get_ValueLong(channelRecordNumber) + ", network: " + channelNetworkId + " not found." + Environment.NewLine + "Using network: " + provider.get_Field("21.DSDBM_NETWORK_ID").get_ValueLong(networkRecordNumber) + " for this channel");
             }
 
             // Only selective-call networks can have burst sequences. Any other signalling type
