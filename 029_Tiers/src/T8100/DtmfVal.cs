@@ -56,8 +56,8 @@ namespace Tiers.T8100
             var errMessage = string.Empty;
 
             //For each record in the PresetSequencesGrid, write a record back into the Channel Presets Grid.
-            //Start at the end to avoid messing up indexes.
-            for (var i = presetSequencesParam.RecordCount; i >= 1; i--)
+            //Start at the beginning so the stored order matches the grid order.
+            for (var i = 1; i <= presetSequencesParam.RecordCount; i++)
             {
                 //add a record into the channel preset grid
                 //if we are not going to delte it
@@ -86,9 +86,10 @@ namespace Tiers.T8100
                     return blnOk;
                 }
 
-                // Deleting index i is safe because the loop runs downward, so rows still to be
-                // visited keep their indexes.
+                // After deleting index i, i is stepped back so the row that moves into position i
+                // is still visited.
                 presetSequencesParam.DeleteRecord(i);
+                i--;
             }
 
             blnOk = true;
