@@ -686,13 +686,12 @@ namespace Tiers.T8100
                     provider.get_Field("MonitorOverrides_t9k").set_ValueLong(recordNr, (int)dsdbm_monOverrides_t.UnMuted);
                 }
 
-                // This resets record 1, not recordNr, so the inhibit flags of the edited network
-                // are not the ones reset here.
-                provider.get_Field("InhibitPTTWhenCallInactive_t9k").ResetToDefault(1);
+                // This resets the inhibit flags of the edited network.
+                provider.get_Field("InhibitPTTWhenCallInactive_t9k").ResetToDefault(recordNr);
 
-                provider.get_Field("InhibitEPTT1WhenCallInactive_t9k").ResetToDefault(1);
+                provider.get_Field("InhibitEPTT1WhenCallInactive_t9k").ResetToDefault(recordNr);
 
-                provider.get_Field("InhibitEPTT2WhenCallInactive_t9k").ResetToDefault(1);
+                provider.get_Field("InhibitEPTT2WhenCallInactive_t9k").ResetToDefault(recordNr);
             }
             return true;
         }
