@@ -44,9 +44,13 @@ namespace Tiers.T8100
 		/// </summary>
 		public static int GetChannelSigSysId(Types.IProvider provider, int channelRecordNr)
 		{
-			// A channel whose network is not found gives -1, and that value is used as the record
-			// index here.
+			// A channel whose network is not found gives -1, and then no signalling system ID (0)
+			// is returned.
 			var networkRecordNr = GetChannelNetworkRecordNr(provider, channelRecordNr);
+			if (networkRecordNr < 1)
+			{
+				return 0;
+			}
 			var signalling = provider.Items[21].Fields["SignallingType"].ValueLong(networkRecordNr);
 			var sigSysId = 0;
 			// A signalling type of 0 means the network has no signalling system, so the ID stays
