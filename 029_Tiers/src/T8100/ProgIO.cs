@@ -25,11 +25,9 @@ namespace Tiers.T8100
         {
             IDbItem item = provider.Items[(int)ExtendedItems.enum_ProgrammableIO_enum_Label];
             int itemCount = 0;
-            // Records are added or removed one at a time until exactly 15 remain. If the pin count
-            // is 15 or more, the loop only adds records. If it is below 15, the count is driven
-            // toward the pin count and can bounce around it without reaching 15, so the guard
-            // below ends the loop.
-            while (item.RecordCount != 15)
+            // Records are added or removed one at a time until there is exactly one record for
+            // each pin. The guard below ends the loop if it runs too long.
+            while (item.RecordCount != provider.ProgIODefinitions.Pins.Count)
             {
                 if (item.RecordCount > provider.ProgIODefinitions.Pins.Count)
                 {
