@@ -310,7 +310,8 @@ namespace Tiers.T8100
             if (burstType >= 3) return burst;
 
             IDbItem groupItem = provider.Items[31];
-            // With no group-tone records the result stays empty rather than equal to the burst.
+            // With no group-tone records the result equals the burst.
+            display = burst;
             if (groupItem.RecordCount != 0)
             {
                 GroupToneHex = CommonGlobals.ToHex((int)groupItem.Fields["GroupTone"].ValueLong(selcallNr), -1);
