@@ -136,7 +136,7 @@ namespace Tiers.T8100
                 // Each key is a 5-digit frequency, a 3-digit table position, "--" and a 3-digit
                 // tone index, e.g. frequency 1124 at position 7 for tone 2 gives "01124007--002".
                 // Zero padding makes string order match numeric order.
-                sortArrayList.Add (string.Concat(value.ToString("00000"), posn.ToString("000"), "--", index.ToString("000")));
+                sortArrayList.Add (string.Concat(value.ToString("00000"), posn.ToString("000;-00"), "--", index.ToString("000")));
                 se_SetOfCustomFreq.Add(value);
             }
             foreach (string r in sortArrayList)
