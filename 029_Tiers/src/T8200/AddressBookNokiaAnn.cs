@@ -119,9 +119,15 @@ namespace Tiers.T8200
             // is added after it on a new line.
             string entryErrorMessage = string.Format(Resources.TheNokiaSettingsForNetwork_AreNotValid, entryMptNetworkId, networkLabel);
 
-            // The prefix and fleet are held as strings; Convert.ToInt32 throws on non-numeric text
-            // rather than failing the check.
-            ValidationResult annResult = TierSupportHelpers.Support(tier).Ann.ValidateNokiaEntry(tier, networkRecordNumber, lead, Convert.ToInt32(xprefix), Convert.ToInt32(xfleet), uiid, entryType == dsdbm_mptAddressBookEntry_t.DSDBM_MPT_ADDRESS_BOOK_ENTRY_MGRP, false);
+            // The prefix and fleet are held as strings; non-numeric text fails the check.
+            int prefixValue;
+            int fleetValue;
+            if (!int.TryParse(xprefix ?? "0", out prefixValue) || !int.TryParse(xfleet ?? "0", out fleetValue))
+            {
+                return ValidationResult.Failure(entryErrorMessage);
+            }
+
+            ValidationResult annResult = TierSupportHelpers.Support(tier).Ann.ValidateNokiaEntry(tier, networkRecordNumber, lead, prefixValue, fleetValue, uiid, entryType == dsdbm_mptAddressBookEntry_t.DSDBM_MPT_ADDRESS_BOOK_ENTRY_MGRP, false);
 
             if (annResult.Successful == false)
             {
