@@ -138,9 +138,12 @@ namespace Tiers.T8200
 
                 IDbField finalFleet = annInterfleet.Fields["DSDBM_MPT_ANN_INTERFLEET_NETWORK_ID"];
 
-                for (int i = 1; i <= finalFleet.RecordCount; i++)
+                if (TierSupportHelpers.Support(tier).Mpt.TrunkedNetworkExists(provider))
                 {
-                    finalFleet.set_ValueLong(i, finalFleet.ValueLong(i) - 1);
+                    for (int i = 1; i <= finalFleet.RecordCount; i++)
+                    {
+                        finalFleet.set_ValueLong(i, finalFleet.ValueLong(i) - 1);
+                    }
                 }
 
                 // Rows are sorted by network ID after being shifted back to their stored values.
