@@ -56,9 +56,15 @@ namespace Tiers.T8200
             {
                 var provider = tier.CurrentProvider;
                 string bitPattern = provider.get_Field(derivedFieldId).get_ValueString(recordNumber);
-                // The tone count is the length of the string as the user entered it. It is taken
-                // before the padding is added.
+                // The tone count is the length of the string as the user entered it, up to 16. It
+                // is taken before the padding is added.
                 int toneCount = bitPattern.Length;
+                if (toneCount > 16)
+                {
+                    // Only 16 tones can be held, so any characters after the 16th are dropped.
+                    bitPattern = bitPattern.Substring(0, 16);
+                    toneCount = 16;
+                }
                 if (toneCount < 16)
                 {
                     // Padding on the right places the tones in the high bits, which is the reverse
@@ -67,8 +73,7 @@ namespace Tiers.T8200
                     bitPattern = bitPattern.PadRight(16, '0');
                 }
 
-                // This throws on any character other than 0 or 1, and it also throws when more
-                // than 32 characters are entered.
+                // This throws on any character other than 0 or 1.
                 int cadence = Convert.ToInt32(bitPattern, 2);
                 var progData = provider.Items[60];
                 progData.Fields["TonesPerIndicator"].set_ValueLong(progDataRecord + 1, toneCount);
