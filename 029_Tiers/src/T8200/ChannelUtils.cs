@@ -312,29 +312,32 @@ namespace Tiers.T8200
                 return;
             }
 
-            // groupType may be -1 or 0 here, because it is used as a record number without a
-            // check.
-            int inZoneScanKey = tier.CurrentProvider.Items[(int)dsdbm_items_main.dsdbm_16_scan].Fields["GroupIDTracker"].get_ValueLong(groupType);
-            ScanGroupMemberSummary groupSummary = TierSupportHelpers.Support(tier).ScanGroups.GetScanGroupMemberSummary(tier.CurrentProvider, inZoneScanKey);
+            // groupType may be -1 or 0 here, so the group limits are checked only when it is a
+            // valid record number.
+            if (groupType >= 1)
+            {
+                int inZoneScanKey = tier.CurrentProvider.Items[(int)dsdbm_items_main.dsdbm_16_scan].Fields["GroupIDTracker"].get_ValueLong(groupType);
+                ScanGroupMemberSummary groupSummary = TierSupportHelpers.Support(tier).ScanGroups.GetScanGroupMemberSummary(tier.CurrentProvider, inZoneScanKey);
 
-            if (IsTrunkingChannelRecord(tier, newChannelRecord))
-            {
-                // The thresholds differ on purpose. A trunked channel is refused only when the
-                // group has no trunked members and conventional members are already above the
-                // limit. A conventional channel is refused when trunked members exist and
-                // conventional members are at the limit or above.
-                if (groupSummary.TrunkedChannelCount == 0 && groupSummary.ConventionalChannelCount > groupSummary.MaximumConventionalChannels)
+                if (IsTrunkingChannelRecord(tier, newChannelRecord))
                 {
-                    channels.Fields["DSDBM_CHANNEL_IS_INZONE_SCAN_MEMBER"].set_ValueLong(newChannelRecord, 0);
-                    return;
+                    // The thresholds differ on purpose. A trunked channel is refused only when the
+                    // group has no trunked members and conventional members are already above the
+                    // limit. A conventional channel is refused when trunked members exist and
+                    // conventional members are at the limit or above.
+                    if (groupSummary.TrunkedChannelCount == 0 && groupSummary.ConventionalChannelCount > groupSummary.MaximumConventionalChannels)
+                    {
+                        channels.Fields["DSDBM_CHANNEL_IS_INZONE_SCAN_MEMBER"].set_ValueLong(newChannelRecord, 0);
+                        return;
+                    }
                 }
-            }
-            else
-            {
-                if (groupSummary.TrunkedChannelCount > 0 && groupSummary.ConventionalChannelCount >= groupSummary.MaximumConventionalChannels)
+                else
                 {
-                    channels.Fields["DSDBM_CHANNEL_IS_INZONE_SCAN_MEMBER"].set_ValueLong(newChannelRecord, 0);
-                    return;
+                    if (groupSummary.TrunkedChannelCount > 0 && groupSummary.ConventionalChannelCount >= groupSummary.MaximumConventionalChannels)
+                    {
+                        channels.Fields["DSDBM_CHANNEL_IS_INZONE_SCAN_MEMBER"].set_ValueLong(newChannelRecord, 0);
+                        return;
+                    }
                 }
             }
 
