@@ -213,11 +213,13 @@ namespace Tiers.T8200
         public void ResetChannelsOnLocationReportingChangeIfRequired(Types.IProvider provider)
         {
             var anyReset = false;
-            // Every network profile is checked, not just one. Each profile is reset before the
-            // results are combined, so the || short-circuit never skips a reset.
+            // Every network profile is checked, not just one. Each profile that no longer supports
+            // data channels is reset before the results are combined, so the || short-circuit
+            // never skips a reset.
             foreach (var profileRow in provider.Torso().DSDBM_NETWORKS)
             {
-                var resetThisProfile = ResetChannelsForProfile(provider, profileRow.RecordNumber);
+                var resetThisProfile = !IsConfigurationAvailableForProfile(provider, profileRow.RecordNumber) &&
+                    ResetChannelsForProfile(provider, profileRow.RecordNumber);
                 anyReset = anyReset || resetThisProfile;
             }
 
