@@ -1584,9 +1584,8 @@ namespace Tiers.T8200
                         == NotifyResult.Yes)
                     {
                         IDbItem zoneAndChannelsPartition = tier.CurrentProvider.Items[(int)ItemId.AvailableChannels];
-                        // Looks up the channel by number only, not by zone, and takes the first
-                        // match.
-                        int channelProfile = zoneAndChannelsPartition.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].FindLong(channelNumber, SearchDirection.Min);
+                        // Looks up the channel by zone and number.
+                        int channelProfile = zoneAndChannelsPartition.FindMatch(new[] { "ZoneID", "DSDBM_CHANNEL_CHANNEL_NUMBER" }, new object[] { zoneId, channelNumber }, MatchType.Exact);
                         channelProfile = zoneAndChannelsPartition.Fields["ChannelIDTracker"].get_ValueLong(channelProfile);
                         DeleteGPsForChannel(channelProfile, tier);
                     }
@@ -1990,6 +1989,7 @@ namespace Tiers.T8200
                             if (!string.IsNullOrEmpty(statusVirtualValue) && Convert.ToInt32(statusVirtualValue) == value)
                                 globalPresets.DeleteRecord(laterRecord);
                         }
+                        return removeAllGlobalPresets;
                     }
                     else
                     {
