@@ -435,8 +435,8 @@ namespace Tiers.T8200
                     // The return value is ignored here. ValidateFunctionKeys refuses Detail_zone
                     // when no visible channel exists, so a channel is expected by this point.
                     TierSupportHelpers.Support(provider).ZoneChannels.FirstVisibleChannel(provider, ref channelNumber, ref zoneId);
-                    functionKeyAction.Parameter1 = channelNumber.ToString();
-                    functionKeyAction.Parameter2 = zoneId;
+                    functionKeyAction.Parameter1 = zoneId.ToString();
+                    functionKeyAction.Parameter2 = channelNumber;
                     break;
                 case pcapps_functionKey_t.Group_scanning_activity:
                     // InZone is allowed here, so a key can default to in-zone scanning when no
@@ -866,7 +866,7 @@ namespace Tiers.T8200
 
                         if (talkGroup)
                         {
-                            errorFound = !IsUniqueScanGroupAndZone(tier, currentKeyZoneId, currentKeyGroupNumber, true);
+                            errorFound = !IsUniqueScanGroupAndZone(tier, Convert.ToInt32(action.Parameter1), action.Parameter2, true);
                             tier.CurrentProvider.Items[(int)IDs.I1016_DSDBM_GROUP_UI].FindMatchesLong("ScanType", (int)pscvcs_scanType_t.TALK_GROUP, ref recordNumbers);
                         }
 
