@@ -1512,8 +1512,8 @@ namespace Tiers.T8200
             Int32 sendEntry = menuEntryPoints.Fields["DSDBM_MENU_ENTRY_POINT_ID"].FindLong((Int32)uichwm_menuActionId_t.advancedSend_k,SearchDirection.Backwards);
             if (sendEntry > 0)
             {
-                // The stored entry link is used as a record number with no +1 here.
-                sendEntry = menuEntryPoints.Fields["DSDBM_MENU_ENTRY_POINT"].get_ValueLong(sendEntry);
+                // The stored entry link is a raw link, so +1 gives the record number.
+                sendEntry = menuEntryPoints.Fields["DSDBM_MENU_ENTRY_POINT"].get_ValueLong(sendEntry) + 1;
                 if (mainMenu.Fields["DSDBM_MENU_WINDOW_ID"].get_ValueLong(sendEntry) != (Int32)uichwm_menuActionId_t.advancedSend_k)
                 {
                     AddSendToMenu(menuEntryPoints, mainMenu);
