@@ -362,9 +362,9 @@ namespace Tiers.T8200
         public Garteno.Utilities.ValidationResult FinalValidateMessageListMessageIds(IProvider provider)
         {
             DSDBM_MESSAGEID messageIDs = provider.Torso().DSDBM_MESSAGEID;
-            // Fails when any message ID occurs more than once across all member rows, not just
-            // within one list.
-            if (messageIDs.Select(i => i.DSDBM_MESSAGE_ID).Distinct().Count() != messageIDs.Count())
+            // Fails when any message ID occurs more than once within one list; the same ID may
+            // appear in different lists.
+            if (messageIDs.Select(i => new { i.DSDBM_MESSAGEID_MEMBER_SET_ID, i.DSDBM_MESSAGE_ID }).Distinct().Count() != messageIDs.Count())
             {
                 return Result.Failure(MessageListContainsDuplicateMessageListMembers);
             }
@@ -458,10 +458,9 @@ namespace Tiers.T8200
 
         internal override bool ShouldSortMembersByLabel(IProvider provider)
         {
-            // Sorting by label happens unless the global option selects sort by label; the
-            // comparison is negated as written.
+            // Sorting by label happens only when the global option selects sort by label.
             int listDisplay = ((IPartitionReader)provider).Items[(int)dsdbm_items_main.dsdbm_Global]["DSDBM_GLOBAL_MESSAGE_LIST_SORT_BY_ID"].get_ValueLong(1);
-            return !(listDisplay == (int)dsdbm_listSortOptions_t.dsdbm_SortByLabel);
+            return listDisplay == (int)dsdbm_listSortOptions_t.dsdbm_SortByLabel;
         }
 
         public bool OnChangeMessageID(ITier tier, int value, int recordNumber)
