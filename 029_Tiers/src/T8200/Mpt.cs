@@ -168,9 +168,8 @@ namespace Tiers.T8200
 
             var fleetNumber = provider.get_Field(derivedFieldId).get_ValueLong(recordNumber);
 
-            // Here the dialling scheme is read at recordNumber, whereas the digits flag and the
-            // conversion use convertRecord.
-            var diallingScheme = (dsdbm_diallingScheme_t)provider.get_Field("115.DSDBM_MPT_DIALLING_SCHEME").get_ValueLong(recordNumber);
+            // The dialling scheme, the digits flag and the conversion all use convertRecord.
+            var diallingScheme = (dsdbm_diallingScheme_t)provider.get_Field("115.DSDBM_MPT_DIALLING_SCHEME").get_ValueLong(convertRecord);
 
             if ((diallingScheme != dsdbm_diallingScheme_t.DSDBM_FLEET_NO_DIALLING_SCHEME)
              && (diallingScheme != dsdbm_diallingScheme_t.DSDBM_FLEET_MAPPING_POWERTEL_2)
