@@ -56,9 +56,8 @@ namespace Tiers.T8200
             // Check if any Trunked Networks exist
             if (false == TierSupportHelpers.Support(tier).Mpt.TrunkedNetworkExists(tier.CurrentProvider))
             {
-                // With no trunked network the records are left unconverted. OnPreWrite still
-                // subtracts one from the network ID, so an early return here and a write with no
-                // change in between would shift it.
+                // With no trunked network the records are left unconverted. OnPreWrite makes the
+                // same check and leaves them unconverted too.
                 return;
             }
 
@@ -126,7 +125,8 @@ namespace Tiers.T8200
             int convChanId = 0;
             IProvider provider = tier.CurrentProvider;
             if (provider.Items.Exists(135) &&
-                provider.Items.Exists(1135))
+                provider.Items.Exists(1135) &&
+                TierSupportHelpers.Support(tier).Mpt.TrunkedNetworkExists(provider))
             {
                 IDbItem convChannelsEpro = provider.Items[135];
                 IDbField mptConvNetworkId = convChannelsEpro.Fields["DSDBM_MPT_CONV_CHANNELS_NETWORK_ID"];
