@@ -251,7 +251,7 @@ namespace Tiers.T8200
 					//
 					// Check if the next record is for a different MPT network - need to tell
 					// the label store as such
-					if (labelsUImptNetwork.get_ValueLong(UIRecordId + 1) != hash + 1)
+					if (labelsUImptNetwork.get_ValueLong(UIRecordId + 1) != hash)
 					{
 						// Closes the current ring and resets the trackers so the next row starts a
 						// new list.
