@@ -417,6 +417,7 @@ namespace Tiers.T8200
                 }
                 referenceItem.set_ValueLong(referenceRecordNumber, j - 1);
 
+                callCodeString = presetCalls127.Fields["DSDBM_MPT_PRESET_CALL_STRING"].get_ValueString(j);
                 isNumeric = false;
                 if (CommonGlobals.IsNumeric(callCodeString))
                 {
