@@ -194,7 +194,7 @@ namespace Tiers.T8200
                string warningMessage = Resources.ThisNatListIsInUseByAtLeastOneChannelProfileDoYouWishToContinueAndResetTheseReferencesToNone;
                // The user is asked at most once; answering anything but Yes aborts the delete and
                // leaves references already cleared in earlier records as they are.
-               for (int record = 0; record <= chanProItem.RecordCount; record++)
+               for (int record = 1; record <= chanProItem.RecordCount; record++)
                {
                    if (chanProItem.Fields["DSDBM_NETWORK_APCO_NAT_LIST_SET_ID"].ValueLong(record) == natListSetId)
                    {
