@@ -266,7 +266,7 @@ namespace Tiers.T8200
 
             TierSupportHelpers.Support(provider)
                               .IPAddressUtil.MapToRaw(profile, i => i.DSDBM_TRU_SERVER_MULTICAST_IP_ADDRESS,
-                                                      i => i.DSDBM_VIRTUAL_TRU_SERVER_IP_ADDRESS_NUM1);
+                                                      i => i.DSDBM_VIRTUAL_TRU_SERVER_MULTICAST_IP_ADDRESS_NUM1);
 
             // The multicast port is not edited separately; it always follows the server port when
             // written.
