@@ -46,14 +46,16 @@ namespace Tiers.T8200
             _hhchImageFileName = "QRC_HHCH.png";
             _bannerImageFileName = "banner.png";
 
-            // Entry-level configurations set only the PRINEFEN, TPD and mobile images. The TPG, TP99,
-            // TCH and TCHR names stay null, so those layouts depend on them being reached only
+            // Entry-level configurations set only the PRINEFEN, TPD, mobile, TCH and TCHR images.
+            // The TPG and TP99 names stay null, so those layouts depend on them being reached only
             // outside entry level.
             if (_isEntryLevel)
             {
                 _prinefenPortableImageFileName = "QRC_PRINEFEN_0-key.png";
                 _tpdPortableImageFileName = "QRC_TSM4_TPD_0-key.png";
                 _mobileImageFileName = "QRC_TM_Small.png";
+                _tchMobileImageFileName = "QRC_TCH.png";
+                _tchrMobileImageFileName = "QRC_TCHR.png";
             }
             else
             {
@@ -233,12 +235,11 @@ namespace Tiers.T8200
                 || assignmentType == iohp_portable3WayAssignment_t.Workgroup
                 || assignmentType == iohp_portable3WayAssignment_t.Preset)
             {
-                // Resources.Position_Tk0_ is expected to contain {0}; the concatenated display
-                // name is also parsed as a format string, so braces inside it would break
-                // string.Format.
-                table.AddBodyRow(CreateTextTableRow(string.Format(Resources.Position_Tk0_ + ": " + Resolve3wsPositionDisplayName(1), "A"), true));
-                table.AddBodyRow(CreateTextTableRow(string.Format(Resources.Position_Tk0_ + ": " + Resolve3wsPositionDisplayName(2), "B"), true));
-                table.AddBodyRow(CreateTextTableRow(string.Format(Resources.Position_Tk0_ + ": " + Resolve3wsPositionDisplayName(3), "C"), true));
+                // Resources.Position_Tk0_ is expected to contain {0}; the display name is
+                // appended outside string.Format, so braces inside it are kept as text.
+                table.AddBodyRow(CreateTextTableRow(string.Format(Resources.Position_Tk0_ + ": ", "A") + Resolve3wsPositionDisplayName(1), true));
+                table.AddBodyRow(CreateTextTableRow(string.Format(Resources.Position_Tk0_ + ": ", "B") + Resolve3wsPositionDisplayName(2), true));
+                table.AddBodyRow(CreateTextTableRow(string.Format(Resources.Position_Tk0_ + ": ", "C") + Resolve3wsPositionDisplayName(3), true));
             }
             else
             {
