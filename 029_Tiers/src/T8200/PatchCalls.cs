@@ -153,7 +153,7 @@ namespace Tiers.T8200
             hsslDtmfPatchSeq.Fields["DTMFPatchSeqSequenceType"].ValueLong(i, 0);
 
             // If PatchCall has records we need to update the HSSL, if not,
-            // it means that we are just in the beginning where we don't have any.
+            // the shown network has no patch calls left in the master item.
             if (dsdbmPatchCall.RecordCount != 0)
             {
                 // Every record in the grid belongs to one network, so record 1 gives its ID. That
@@ -164,6 +164,11 @@ namespace Tiers.T8200
                 dsdbmDtmfPatchSeq.EmptyItemByFilterLong("DSDBM_DTMF_PATCH_SEQ_NETWORK_ID", dsdbmNetworkId);
 
                 dsdbmPatchCall.CopyToItem(dsdbmDtmfPatchSeq);
+            }
+            else
+            {
+                int netRec = provider.Field("CurrentNetworkNr").ValueLong(1);
+                dsdbmDtmfPatchSeq.EmptyItemByFilterLong("DSDBM_DTMF_PATCH_SEQ_NETWORK_ID", dsdbmNetwork.Fields["DSDBM_NETWORK_ID"].ValueLong(netRec));
             }
 
             if (dsdbmDtmfPatchSeq.RecordCount != 0)
