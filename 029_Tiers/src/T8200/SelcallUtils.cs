@@ -29,10 +29,12 @@ namespace Tiers.T8200
             
             if (rec >= 1)
             {
-                // The scan runs to RecordCount and does not stop when the key fields change, so it
-                // relies on the records sorted by these keys.
+                // The scan runs on through the later sequence IDs of the view that starts at enumVal
+                // and stops when the signalling system changes, so it relies on the records sorted
+                // by these keys.
                 for (int ix = rec; ix <= free.RecordCount; ix++)
                 {
+                    if (free.Fields["FreeFormSigSysID"].get_ValueLong(ix) != sigSysId) break;
                     string seq = free.Fields["FreeFormSequence"].get_ValueString(ix);
                     if (sequence == seq)
                     {
