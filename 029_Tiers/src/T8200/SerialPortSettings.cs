@@ -118,7 +118,7 @@ namespace Tiers.T8200
 
         public virtual ValidationResult PreProgramValidateSyncRtc(IProvider provider, IRadioInfo radioInfo)
         {
-            if (!radioInfo.ProductCode.StartsWith("TPDB2"))
+            if (radioInfo.ProductCode == null || !radioInfo.ProductCode.StartsWith("TPDB2"))
             {
                 return ValidationResult.Success();
             }
@@ -1104,7 +1104,7 @@ namespace Tiers.T8200
         {
             DSDBM_GPSRow gpsData = provider.Torso().DSDBM_GPS[1];
             var portValue = gpsData.DSDBM_GPS_SERIAL_PORT;
-            if (provider.IsPortable() && portValue == dsdbm_portId_t.DSDBM_PORT_REAR)
+            if (provider.IsPortable() && portValue == dsdbm_portId_t.DSDBM_PORT_ACC)
             {
                 // Needed as GPS can get put on Accessory port, which is not capable of such baud rates
                 gpsData.DSDBM_GPS_SERIAL_PORT_BAUD_RATE = (hwscom_baudRate_t)3;
