@@ -27,11 +27,16 @@ namespace Tiers.T8200
                 return true;
             }
 
-            // First throws if no portable row uses 4-way selector mode, so only this configuration
-            // is checked.
-            var portableRow = tier.CurrentProvider.Torso().DSDBM_PORTABLE.First(r =>
+            // Only a portable row in 4-way selector mode is checked; without one, every option is
+            // accepted.
+            var portableRow = tier.CurrentProvider.Torso().DSDBM_PORTABLE.FirstOrDefault(r =>
                 r.DSDBM_SELECTOR_SETTINGS_TYPE ==
                 iohp_portableSelectorSettings_t.iohp_portableSelectorSettings_4wayMode);
+
+            if (portableRow == null)
+            {
+                return true;
+            }
 
             switch (newValue)
             {
