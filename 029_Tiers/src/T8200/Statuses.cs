@@ -488,7 +488,7 @@ namespace Tiers.T8200
                 txEnabled = (dsdbm_enable_t)((IPartitionReader)provider).Items[CurrentControlStatusEntriesItem].Fields["Tx"].get_ValueLong(rec);
             }
 
-            this.FilterAvailableControlStatuses(tier, statuses, uiid, txEnabled);
+            this.FilterAvailableControlStatuses(tier, statuses, uiid, txEnabled, uiid == "ControlStatusValue" ? rec : -1);
 
             comboItems.Clear();
             if (statuses.Count != 0)
@@ -623,7 +623,7 @@ namespace Tiers.T8200
             var torso = provider.Torso();
             var currCtrlStatusRow = torso.DSDBM_CURRENT_CONTROL_STATUS_ENTRIES[recordNumber];
             var statusValue = currCtrlStatusRow.DSDBM_1115_VALUE_TRACKER;
-            if (!IsDigitalOutputControlStatus((rdclcm_controlType_t)statusValue))
+            if (!IsDigitalOutputControlStatus(currCtrlStatusRow.DSDBM_1115_TYPE))
             {
                 return;
             }
