@@ -328,14 +328,14 @@ namespace Tiers.T8200
         }
         
         /// <summary>
-        /// Applies only when the first zone has just been added, so the idle display flags are set
+        /// Applies only when the first zone is about to be added, so the idle display flags are set
         /// once and never overwrite later changes. The label flag is set only for the 8200, and the
         /// icon flag only when the configuration is not entry level.
         /// </summary>
         internal static void SetConvZoneDisplay(ITier tier)
         {
             IProvider provider = tier.CurrentProvider;
-            if (provider.Items[(int)dsdbm_items_main.DSDBM_ZONE_CHANNELS].RecordCount != 1)
+            if (provider.Items[(int)dsdbm_items_main.DSDBM_ZONE_CHANNELS].RecordCount != 0)
             {
                 return;
             }
