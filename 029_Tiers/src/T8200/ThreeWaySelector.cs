@@ -121,7 +121,7 @@ namespace Tiers.T8200
                 // Copies by index, so assignments[0] goes to position A.
                 for (var i = 0; i <= _3WayFields.Length - 1; i++)
                 {
-                    portableRecords.Fields[_3WayFields[i]].set_ValueLong(recordNumber, assignments[i]);
+                    portableRecords.Fields[_3WayFields[i]].set_ValueLong(recordNumber, items[(int)dbIndex.DSDBM_ZONES].Fields["DSDBM_ZONE_ID"].get_ValueLong(assignments[i]));
                 }
             }
         }
