@@ -167,7 +167,11 @@ namespace Tiers.Tx9100
                     MapEditableScanGroupsToMrBlue(sourceProvider, destProvider);
                     MapStandardsComplianceToMrBlue(sourceProvider, destProvider);
                     UpdateTrunkingItems(destProvider);
-                    MapBandsToMrBlue(tier, sourceProvider, destProvider);
+                    result = MapBandsToMrBlue(tier, sourceProvider, destProvider);
+                    if (!result)
+                    {
+                        return result;
+                    }
 
                     if (tier.CurrentTierInfo.TierType == TierType.XPA)
                     {
@@ -4731,7 +4735,7 @@ namespace Tiers.Tx9100
                         }
                     }
 
-                    // The matched records are copied in order into the four fixed ID fields.
+                    // The matched records are copied in order into the fixed ID fields, up to four.
                     destProvider.Items[200]
                         .Fields["DSDBM_NETWORK_APCO_INHIBIT_SRC_ID_1"].set_ValueLong(
                             sourceRecord,
@@ -4739,27 +4743,36 @@ namespace Tiers.Tx9100
                                         .Fields[
                                             "DSDBM_NETWORK_APCO_INHIBIT_SRC_ID"].get_ValueLong(
                                     matchingRecords[0]));
-                    destProvider.Items[200]
-                        .Fields["DSDBM_NETWORK_APCO_INHIBIT_SRC_ID_2"].set_ValueLong(
-                            sourceRecord,
-                            sourceProvider.Items[209]
-                                        .Fields[
-                                            "DSDBM_NETWORK_APCO_INHIBIT_SRC_ID"].get_ValueLong(
-                                    matchingRecords[1]));
-                    destProvider.Items[200]
-                        .Fields["DSDBM_NETWORK_APCO_INHIBIT_SRC_ID_3"].set_ValueLong(
-                            sourceRecord,
-                            sourceProvider.Items[209]
-                                        .Fields[
-                                            "DSDBM_NETWORK_APCO_INHIBIT_SRC_ID"].get_ValueLong(
-                                    matchingRecords[2]));
-                    destProvider.Items[200]
-                        .Fields["DSDBM_NETWORK_APCO_INHIBIT_SRC_ID_4"].set_ValueLong(
-                            sourceRecord,
-                            sourceProvider.Items[209]
-                                        .Fields[
-                                            "DSDBM_NETWORK_APCO_INHIBIT_SRC_ID"].get_ValueLong(
-                                    matchingRecords[3]));
+                    if (matchingRecords.Length > 1)
+                    {
+                        destProvider.Items[200]
+                            .Fields["DSDBM_NETWORK_APCO_INHIBIT_SRC_ID_2"].set_ValueLong(
+                                sourceRecord,
+                                sourceProvider.Items[209]
+                                            .Fields[
+                                                "DSDBM_NETWORK_APCO_INHIBIT_SRC_ID"].get_ValueLong(
+                                        matchingRecords[1]));
+                    }
+                    if (matchingRecords.Length > 2)
+                    {
+                        destProvider.Items[200]
+                            .Fields["DSDBM_NETWORK_APCO_INHIBIT_SRC_ID_3"].set_ValueLong(
+                                sourceRecord,
+                                sourceProvider.Items[209]
+                                            .Fields[
+                                                "DSDBM_NETWORK_APCO_INHIBIT_SRC_ID"].get_ValueLong(
+                                        matchingRecords[2]));
+                    }
+                    if (matchingRecords.Length > 3)
+                    {
+                        destProvider.Items[200]
+                            .Fields["DSDBM_NETWORK_APCO_INHIBIT_SRC_ID_4"].set_ValueLong(
+                                sourceRecord,
+                                sourceProvider.Items[209]
+                                            .Fields[
+                                                "DSDBM_NETWORK_APCO_INHIBIT_SRC_ID"].get_ValueLong(
+                                        matchingRecords[3]));
+                    }
                 }
             }
 
