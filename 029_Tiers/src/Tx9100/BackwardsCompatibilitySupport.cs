@@ -54,11 +54,11 @@ namespace Tiers.Tx9100
             if (TrunkedPreambleLengths.Count > 0)
             {
                 var field = provider.Items[(int)ResourcesDb2.DSDBM_DAC_8_PSK].Fields["DSDBM_APCO_TRUNKED_PREAMBLE_LENGTH"];
-                for (int i = 1; i <= field.RecordCount; i++)
+                for (int i = 1; i <= field.RecordCount && TrunkedPreambleLengths.Count > 0; i++)
                 {
                     // Values are consumed in record order, so record i of the new device gets
-                    // record i of the old one; Dequeue throws if the new device has more records
-                    // than were stored.
+                    // record i of the old one; records beyond those stored keep the new device's
+                    // own values.
                     field.ValueLong(i, TrunkedPreambleLengths.Dequeue());
                 }
             }
