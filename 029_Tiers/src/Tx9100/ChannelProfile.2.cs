@@ -637,12 +637,11 @@ namespace Tiers.Tx9100
 
             IDbItem apcoInhibit = provider.Items[(int)dsdbm_items_main.DSDBM_APCO_INHIBIT];
             IDbItem apcoVirtualInhibit = provider.Items[(int)dsdbm_items_main.DSDBM_APCO_VIRTUAL_INHIBIT];
+            // The editable list is always cleared, so no rows from the previously loaded profile
+            // stay in place.
+            apcoVirtualInhibit.EmptyItem();
             if (apcoInhibit.Fields["DSDBM_APCO_INHIBIT_PROFILE_ID"].FindMatchesLong(networkId, ref matches))
             {
-                // The editable list is cleared only when the stored list has at least one entry
-                // for this profile. If there are no matches, the rows from the previously loaded
-                // profile stay in place.
-                apcoVirtualInhibit.EmptyItem();
                 foreach (int match in matches)
                 {
                     // Rows are added without defaults because both fields that matter are set
@@ -672,11 +671,13 @@ namespace Tiers.Tx9100
 
             IDbItem apcoVirtualInhibit = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_APCO_VIRTUAL_INHIBIT];
             IDbItem apcoInhibit = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_APCO_INHIBIT];
-            int networkId = apcoVirtualInhibit.Fields["DSDBM_APCO_VIRTUAL_INHIBIT_PROFILE_ID"].get_ValueLong(1);
+            int networkId = apcoVirtualInhibit.RecordCount > 0
+                ? apcoVirtualInhibit.Fields["DSDBM_APCO_VIRTUAL_INHIBIT_PROFILE_ID"].get_ValueLong(1)
+                : tier.CurrentProvider.get_Field("DSDBM_NETWORK_ID").get_ValueLong(tier.CurrentProvider.get_Field("CURRENTNETWORKNR").get_ValueLong(1));
             // Every stored inhibit row for this profile is removed before the editable rows are
             // copied back, so an entry deleted in the editor never survives. The profile ID is
-            // read from the first editable row, which means that row must exist and carry the
-            // profile's ID.
+            // read from the first editable row, or from the current network when the editable
+            // list is empty.
             apcoInhibit.EmptyItemByFilterLong("DSDBM_APCO_INHIBIT_PROFILE_ID", networkId);
             // Editable records are numbered from 1 up to RecordCount inclusive. If the editable
             // list is empty, the loop never runs and the profile ends up with no stored inhibit
