@@ -78,6 +78,7 @@ namespace Tiers.Tx9100
 
                     if (CommonGlobals.NotifyAndReturn(TierSupportHelpers.Support(tier).Emergency.ValidateEmergencyCalloutType(tier, "Undefined", newEmergencyCalloutValue, currentNetworkNr), tier))
                     {
+                        returnStatus = true;
                         if (!TierSupportHelpers.Support(tier).Emergency.IsNetworkP25ConvOrRepeaterOrDualWithDigitalTx(tier, currentNetworkNr))
                         {
                             // This returns early, so the virtual inhibit list is not moved to the
@@ -88,8 +89,7 @@ namespace Tiers.Tx9100
                 }
                 else
                 {
-                    // Only channels that are not audio Tx report success. On the audio path the
-                    // result stays false.
+                    // Channels that are not audio Tx need no emergency check and report success.
                     returnStatus = true;
                 }
 
@@ -550,9 +550,8 @@ namespace Tiers.Tx9100
             // below.
             networkProfileRecord = emergencyCalloutItem.FindRecNumOfId("NetworkId", networkId, (VectorBase)1);  //using networkID as id to fetch corresponding record number from the emergency table (53)
 
-            // The ANI fields are read at the network ID, so the network ID is used directly as a
-            // record number here.
-            if (((IPartitionReader)tier.CurrentProvider).get_Field("EmCyclingANI").get_ValueLong(networkId) == 1 && string.IsNullOrEmpty(((IPartitionReader)tier.CurrentProvider).get_Field("DTMFAniSequence8200").get_ValueString(networkId)))
+            // The ANI fields are read at the emergency table record found above.
+            if (((IPartitionReader)tier.CurrentProvider).get_Field("EmCyclingANI").get_ValueLong(networkProfileRecord) == 1 && string.IsNullOrEmpty(((IPartitionReader)tier.CurrentProvider).get_Field("DTMFAniSequence8200").get_ValueString(networkProfileRecord)))
             {
                 string message = Resources.Channel_InZone_DoesNotHaveAnAniSequenceDefinedToSelectThisChannelForTheDedicatedEmergencyCha;
                 // Choosing OK keeps the channel valid but turns cycling ANI off. Choosing Cancel
@@ -750,10 +749,10 @@ namespace Tiers.Tx9100
                         }
                         break;
                     case (int)cpcvnw_networkType_t.DTMFSignalling:
-                        // This breaks when no presets of types 106–110 exist, or when the filter
+                        // This breaks only when presets of types 106–110 exist and the filter
                         // succeeds for this signalling system. Otherwise the user is warned and
                         // the change is refused.
-                        if ((!((IPartitionReader)provider).Items[66].GetMatchingRecordsRangeLong("DTMFNetworkPresetSeqType", 106, 110, ref recNumsArray)) || (((IPartitionReader)provider).Items[66].GetValuesAtRecNumsByFilterLong("DTMFNetworkPresetSeqSigSysID", networkSigId, false, recNumsArray, ref recNums, "DSDBM_DTMF_NETWORK_PRESET_SEQ_SEQUENCE_UI"))) { break; }
+                        if ((((IPartitionReader)provider).Items[66].GetMatchingRecordsRangeLong("DTMFNetworkPresetSeqType", 106, 110, ref recNumsArray)) && (((IPartitionReader)provider).Items[66].GetValuesAtRecNumsByFilterLong("DTMFNetworkPresetSeqSigSysID", networkSigId, false, recNumsArray, ref recNums, "DSDBM_DTMF_NETWORK_PRESET_SEQ_SEQUENCE_UI"))) { break; }
                         message = Resources.EmergencyCalloutIsCurrentlyEnabledButTheSignallingSystemAssociatedWithThisNetworkDoesNotHaveAnyEmerg;
                         tier.Messenger.Notify(message, NotifyStyle.OK);
                         return false;
@@ -801,9 +800,16 @@ namespace Tiers.Tx9100
                                 DTMFInd = ((IPartitionReader)provider).get_Field("DTMFEmergencySequence").get_ValueString(networkProfileRecord);
                                 break;
                             case (int)cpcvnw_networkType_t.MDC1200Signalling:
-                                // The MDC1200 table is read at the profile record number, not at a
-                                // signalling system match.
-                                DTMFInd = ((IPartitionReader)provider).Items[146].Fields["DSDBM_MDC1200_EMERGENCY_SEQUENCE_HEX"].get_ValueString(networkProfileRecord);
+                                // The MDC1200 table is read at the records of the profile's
+                                // signalling system.
+                                if (((IPartitionReader)provider).Items[146].FindMatchesLong("DSDBM_MDC1200_NETWORK_SIG_SYSTEM_ID", ((IPartitionReader)provider).Items[21].Fields["NetworkSignallingID"].get_ValueLong(networkProfileRecord), ref recNumsArray2))
+                                {
+                                    foreach (int recordNumber2 in recNumsArray2)
+                                    {
+                                        DTMFInd = ((IPartitionReader)provider).Items[146].Fields["DSDBM_MDC1200_EMERGENCY_SEQUENCE_HEX"].get_ValueString(recordNumber2);
+                                        if (!String.IsNullOrEmpty(DTMFInd)) { break; }
+                                    }
+                                }
                                 break;
                         }
                         // Any other signalling type leaves the sequence empty here, so it is
