@@ -267,11 +267,11 @@ namespace Tiers.Tx9100
         {
             var isApcoNetworkAvailable = provider.Torso().DSDBM_APCO_NETWORK.Exists();
 
-            // With no APCO network the list may yield UICHWM_DIALING_LIST twice, once here and
-            // once from the switch below.
+            // With no APCO network only UICHWM_DIALING_LIST is offered.
             if (!isApcoNetworkAvailable)
             {
                 yield return uichwm_convDefaultDialling_t.UICHWM_DIALING_LIST;
+                yield break;
             }
 
             // Listed network types offer list, group and stored-number dialling; all others also
