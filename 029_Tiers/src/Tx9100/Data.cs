@@ -47,10 +47,11 @@ namespace Tiers.Tx9100
         {
             if (string.IsNullOrEmpty(destAddress)) return true;
             // Blank is accepted as "no address", but a literal "0" is rejected even though it is
-            // stored the same way. Non-numeric text throws rather than returning false.
+            // stored the same way. Non-numeric or out-of-range text returns false.
             if (destAddress != "0")
             {
-                int dest = Convert.ToInt32(destAddress);
+                int dest;
+                if (!int.TryParse(destAddress, out dest)) return false;
                 return tier.Validator.Validator.ValidatingByUIID(Torso.DSDBM_DATA_APCO.DSDBM_DATA_APCO_CAI_CCDI_DESTINATION_ADDR, dest, 1, false);
             }
             else
