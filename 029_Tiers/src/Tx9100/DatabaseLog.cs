@@ -214,6 +214,8 @@ namespace Tiers.Tx9100
                         {
                             lastLogEntry--;
                         }
+                        // The next record has moved into index i, so check i again.
+                        i--;
                     }
                     // Blank records are inserted just after the newest entry to bring the item
                     // back to MaxRecords. This keeps the ring full and keeps the wrap point after
