@@ -1119,6 +1119,14 @@ namespace Tiers.Tx9100
                     destProgActions.Fields["Parameter2"].set_ValueLong(destPointerRecordNum, actions[2].param2);
                     break;
 
+                case uicmpa_radioProgrammableActionType_t.uicmpa_SEND_UNSOLICTED_GPS_POSITION:
+                    destPointerRecordNum = destProgActions.AddRecord();
+                    destFnKey.Fields["FnKeyShortPressActionID"].set_ValueLong(recordNumber, destPointerRecordNum);
+                    destProgActions.Fields["ProgrammableActionType"].set_ValueLong(destPointerRecordNum, (ushort)uicmpa_programmableActionType_t.pre_blue_SEND_UNSOLICITED_GPS_POSITION);
+                    destProgActions.Fields["Parameter1"].set_ValueLong(destPointerRecordNum, actions[2].param1);
+                    destProgActions.Fields["Parameter2"].set_ValueLong(destPointerRecordNum, actions[2].param2);
+                    break;
+
                 case uicmpa_radioProgrammableActionType_t.uicmpa_ZONE_DECREMENT:
                     destPointerRecordNum = destProgActions.AddRecord();
                     destFnKey.Fields["FnKeyShortPressActionID"].set_ValueLong(recordNumber, destPointerRecordNum);
