@@ -173,11 +173,11 @@ namespace Tiers.Tx9100
             // the two agree before sorting.
             systemIdField.set_ValueLong(newRecord, minValueThatCan);
             profileIdField.set_ValueLong(newRecord, minValueThatCan);
-            // The new record becomes the current profile. This is set before sorting, so it holds
-            // the record's position before the sort.
-            tier.CurrentProvider.get_Field("CurrentKMFProfileNr").set_ValueLong(1, newRecord);
             // Sort Values
             tier.CurrentProvider.Items[(int) KmfprofileItem.Kmfprofile].SortValuesByField(new[] { profileIdField });
+            // The new record becomes the current profile. This is set after sorting, so it holds
+            // the record's position after the sort.
+            tier.CurrentProvider.get_Field("CurrentKMFProfileNr").set_ValueLong(1, systemIdField.FindLong(minValueThatCan));
 
             provider.UpdateUIOnFieldChange = updateUIOnFieldChange;
             return true;
