@@ -259,7 +259,7 @@ namespace Tiers.Tx9100
         {
             // Minimal is offered only in alpha builds or when the record already holds it, so an
             // existing value can still be shown.
-            if (!isAlphaBuild || GetRoamingType(provider, recordNumber) != cpapcv_apcoTrunkingRoaming_t.Minimal)
+            if (!isAlphaBuild && GetRoamingType(provider, recordNumber) != cpapcv_apcoTrunkingRoaming_t.Minimal)
             {
                 comboItems.Remove((int)cpapcv_apcoTrunkingRoaming_t.Minimal);
             }
