@@ -478,14 +478,14 @@ namespace Tiers.Tx9100
 			// Confirm that none of the member choices in this new zone are already being used in this group.
 			foreach (string channelNumber in zoneChannelsToAdd)
 			{
-				// If every channel is already used, the loop ends with the last channel tried, not
-				// -1. Only an empty channel list leaves the value at -1.
-				newChannelNumber = Convert.ToInt32(channelNumber);
+				// The value stays -1 unless a channel not used by another member is found.
+				int candidateChannelNumber = Convert.ToInt32(channelNumber);
 				// Try and find a channel that none of the other members are used.
-				int position = zoneChannelIdExisting.Find(newChannelNumber, SearchDirection.Rightwards);
+				int position = zoneChannelIdExisting.Find(candidateChannelNumber, SearchDirection.Rightwards);
 
 				if (position == -1)
 				{
+					newChannelNumber = candidateChannelNumber;
 					break;
 				}
 			}
