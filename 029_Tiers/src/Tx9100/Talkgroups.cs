@@ -262,10 +262,14 @@ namespace Tiers.Tx9100
                     }
                 }
 
+                int previousTalkgroupSetId = talkgroupItem.Fields[dsdbm_fields.DSDBM_NETWORK_TALKGROUP_SET_ID].ValueLong(recordNumber);
+
                 if (!base.OnChangeNetworkTalkgroupSet(tier, newValue, recordNumber))
                 {
                     return false;
                 }
+
+                protectTgRecordNumber = (int)provider.Items[(int)dsdbm_items_main.DSDBM_APCO_PROTECTED_TALKGROUP_LIST_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_VIRTUAL_PROTECTED_TALKGROUP_LIST_ID].FindLong(previousTalkgroupSetId);
 
                 // The protected record is moved to the new list only after the base change has
                 // succeeded.
