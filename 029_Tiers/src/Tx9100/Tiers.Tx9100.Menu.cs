@@ -156,9 +156,9 @@ namespace Tiers.Tx9100
             if (windowTop != 0)
             {
                 int encryptId = this.FindDescendantMenuId(extMenu, uichwm_menuActionId_t.uichwm_subscriberEncryptionMenu, windowTop);
-                // This stays zero when no encryption menu exists, which still passes the -1 check
-                // below, so the child entries are then added against id zero.
-                int otarMenuId = 0;
+                // This stays minus one when no encryption menu exists, so the -1 check below
+                // skips the child entries.
+                int otarMenuId = -1;
 
                 if (encryptId != 0)
                 {
