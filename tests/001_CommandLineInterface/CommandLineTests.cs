@@ -457,5 +457,21 @@ namespace Tests
             Assert.True(set.ExitCode == (int)CommandLineInterface.ExitCode.ApplicationError, set.ToString());
             Assert.Contains("Set tag for UIID '" + ChoiceUiid + "' failed, please check input.", set.Error);
         }
+
+        /// <summary>
+        /// An option after -S is not taken as the save's third value (an RPI export): the file
+        /// saved is the configuration, which loads back.
+        /// </summary>
+        [Fact]
+        public void ASaveFollowedByAnotherOptionSavesTheConfiguration()
+        {
+            var file = PathOf("followed.cfg");
+            var save = CliRun.Of("-SETTAG", ChoiceUiid, "1", "1", "-S", file, "-GETTAG", ChoiceUiid, "1");
+            Assert.True(save.ExitCode == 0, save.ToString());
+
+            var get = CliRun.Of("-L", file, "-GETTAG", ChoiceUiid, "1");
+            Assert.True(get.ExitCode == 0, get.ToString());
+            Assert.Contains("UIID:" + ChoiceUiid + " Record Number:1 Value:1", get.Output);
+        }
     }
 }
