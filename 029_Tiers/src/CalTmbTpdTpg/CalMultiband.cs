@@ -768,7 +768,7 @@ namespace Tiers.CalTmbTpdTpg
 
         private double TryGetSubandValueDouble(Dictionary<string, string> colFields, string field, int subbandIndex)
         {
-            return Convert.ToDouble(TryGetSubandValueString(colFields, field, subbandIndex));
+            return Convert.ToDouble(TryGetSubandValueString(colFields, field, subbandIndex), System.Globalization.CultureInfo.InvariantCulture);
         }
 
         private int TryGetSubandValueInt(Dictionary<string, string> colFields, string field, int subbandIndex)
