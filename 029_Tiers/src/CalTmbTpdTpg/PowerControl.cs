@@ -561,19 +561,20 @@ namespace Tiers.CalTmbTpdTpg
             int index = 0;
 
             string[] resultArray = null;
-            // Only the VL, H and VH sliders yield forward power cal points. L and M just mark the
-            // points as set, which leaves the radio state and the current slider untouched.
+            // Only the VL, H and VH sliders yield forward power cal points. L and M just return
+            // the radio to receive and mark the slider as released.
             switch (uiid.ToUpperInvariant())
             {
                 case ("TXPWRDACSLIDERL"):
-                    {
-                        _forwardPowerControlPointsSet = true;
-                        return; // no power control points are set for this power level                            
-                    }
-
                 case ("TXPWRDACSLIDERM"):
                     {
+                        if (tier.Messenger.CctmCommand(CctmEnableReceive, "", "") == null)
+                        {
+                            return;
+                        }
+                        _receiveMode = true;
                         _forwardPowerControlPointsSet = true;
+                        _currentSlider = 0;
                         return; // no power control points are set for this power level  
                     }
 
