@@ -459,19 +459,20 @@ namespace Tests
         }
 
         /// <summary>
-        /// An option after -S is not taken as the save's third value (an RPI export): the file
-        /// saved is the configuration, which loads back.
+        /// An option after -S is not taken as the save's third value (an RPI export, which checks
+        /// the licences programming needs): call queuing turned on, which needs a licence, is
+        /// saved as a configuration and loads back.
         /// </summary>
         [Fact]
         public void ASaveFollowedByAnotherOptionSavesTheConfiguration()
         {
             var file = PathOf("followed.cfg");
-            var save = CliRun.Of("-SETTAG", ChoiceUiid, "1", "1", "-S", file, "-GETTAG", ChoiceUiid, "1");
+            var save = CliRun.Of("-SETTAG", "DSDBM_CALL_QUEUING", "0", "1", "-S", file, "-GETTAG", "DSDBM_CALL_QUEUING", "1");
             Assert.True(save.ExitCode == 0, save.ToString());
 
-            var get = CliRun.Of("-L", file, "-GETTAG", ChoiceUiid, "1");
+            var get = CliRun.Of("-L", file, "-GETTAG", "DSDBM_CALL_QUEUING", "1");
             Assert.True(get.ExitCode == 0, get.ToString());
-            Assert.Contains("UIID:" + ChoiceUiid + " Record Number:1 Value:1", get.Output);
+            Assert.Contains("UIID:DSDBM_CALL_QUEUING Record Number:1 Value:0", get.Output);
         }
     }
 }
