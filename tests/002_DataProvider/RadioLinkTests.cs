@@ -132,5 +132,21 @@ namespace Tests
                 Assert.Equal(0, provider.SerialNumber);
             }
         }
+
+        /// <summary>
+        /// A TMA board that reports its hardware id in the older TMA1x form is read as the TMAB1x
+        /// it stands for, and interrogation finds its calibration tier.
+        /// </summary>
+        [Fact]
+        public void RadioWithAnOlderTmaHardwareId_IsIdentified()
+        {
+            using (var radio = DefaultRadio("--hardware-id", "TMA12-H601_0000"))
+            using (var link = Link(radio))
+            {
+                var devices = link.RequestInterrogateRadio(RadioOperation.Interrogate);
+                Assert.True(devices != null, string.Join("\n", _messenger.Notifications));
+                Assert.Equal(TierType.TMA_STD, devices.Single().CalTierType);
+            }
+        }
     }
 }
