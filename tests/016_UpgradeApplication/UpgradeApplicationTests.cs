@@ -158,6 +158,24 @@ namespace Tests
 
             Assert.Throws<TimeoutException>(() => _commander.ReportConfiguration());
         }
+
+        [Fact]
+        public void WaitOnReset_AfterACancelledPowerCycle_StillWaitsForTheRadio()
+        {
+            using (var wrapper = new Garteno.Utilities.Full.IO.TcpSerialWrapper("127.0.0.1", _server.Port))
+            using (var login = new LoginCommander(new Garteno.Terminals.LoginManager.LoginFactory(), wrapper, null, true))
+            {
+                // The user cancels the power cycle while the wait is running.
+                var powerCycle = new ManualPowerCycleManager();
+                var wait = login.BeginWaitOnReset(Garteno.Protocols.UpgradeApplication.Commander.PacketTimer.NormalResponse, powerCycle);
+                Thread.Sleep(500);
+                powerCycle.Cancel();
+                login.EndWaitOnReset(wait);
+
+                // The radio stays in normal operation and shows no prompt, so the next wait times out.
+                Assert.Throws<TimeoutException>(() => login.WaitOnReset(Garteno.Protocols.UpgradeApplication.Commander.PacketTimer.NormalResponse));
+            }
+        }
     }
 
     /// <summary>
