@@ -164,10 +164,12 @@ namespace Garteno.Utilities.Standard
         {
             lock (_data)
             {
-                var item = _data.Find(match);
-                if (item != null)
+                var item = default(T);
+                var index = _data.FindIndex(match);
+                if (index >= 0)
                 {
-                    _data.Remove(item);
+                    item = _data[index];
+                    _data.RemoveAt(index);
                     UpdateInstrumentation();
                 }
                 return item;
