@@ -46,10 +46,11 @@ namespace Garteno.Utilities
         /// </summary>
         public static IEnumerable<IEnumerable<T>> Split<T>(this IEnumerable<T> list, int length)
         {
-            var x = 0;
-            // The counter x is captured, so numbering restarts only per call; e.g. 10 items,
-            // length 4 gives groups of 4, 4, 2.
-            return list.GroupBy(name => x++ / length).Select(part => part.AsEnumerable());
+            // Each item is grouped by its own index, so every enumeration gives the same groups;
+            // e.g. 10 items, length 4 gives groups of 4, 4, 2.
+            return list.Select((item, index) => new { item, index })
+                .GroupBy(pair => pair.index / length, pair => pair.item)
+                .Select(part => part.AsEnumerable());
         }
 
         public static IEnumerable<uint> ToUint(this IEnumerable<byte> list)
