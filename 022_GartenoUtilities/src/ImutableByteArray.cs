@@ -87,9 +87,9 @@ namespace Garteno.Utilities
         public static ImutableByteArray FromHexString(string hexString)
         {
             var validHexData = new[] { '0', '1', '2', '3', '4', '5', '6', '7', '8', '9', 'A', 'B', 'C', 'D', 'E', 'F' };
-            // Any character outside 0-9 and uppercase A-F is dropped, including lowercase hex
-            // digits and separators, before parsing.
-            var filteredChars = hexString.Where(value => validHexData.Contains(value)).ToArray();
+            // Lowercase hex digits are taken as uppercase; any other character outside 0-9 and
+            // A-F, such as a separator, is dropped before parsing.
+            var filteredChars = hexString.ToUpperInvariant().Where(value => validHexData.Contains(value)).ToArray();
             hexString = new string(filteredChars);
 
             return new ImutableByteArray(new HexFormat().Parse(hexString));
