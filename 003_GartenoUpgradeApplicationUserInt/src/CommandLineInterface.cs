@@ -582,7 +582,7 @@ namespace Garteno.UpgradeApplication.UserInterface
                         }
 
                         // Program and terminal configuration
-                        if (_options.LoadSystemConfigurationTable)
+                        if (_options.LoadSystemConfigurationTable && _exitCode != ExitCode.SpecifiedQCodeNotUnique)
                         {
                             WriteLine(
                                 "Will load a system configuration table into {0} with network ID {1}, priority {2}.",
@@ -603,12 +603,12 @@ namespace Garteno.UpgradeApplication.UserInterface
                                 _options.ReadWriteProtectionGroupId);
                         }
 
-                        if (_options.EnableReadWriteProtection)
+                        if (_options.EnableReadWriteProtection && _exitCode != ExitCode.SpecifiedQCodeNotUnique)
                         {
                             _upgradeApplication.LockTerminal(_options.ReadWriteProtectionGroupId);
                         }
 
-                        if (_options.DisableReadWriteProtection)
+                        if (_options.DisableReadWriteProtection && _exitCode != ExitCode.SpecifiedQCodeNotUnique)
                         {
                             _upgradeApplication.UnlockTerminal();
                         }
