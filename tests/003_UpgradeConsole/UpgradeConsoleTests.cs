@@ -244,5 +244,17 @@ namespace Tests
             Assert.Equal(output.IndexOf("Failed to unlock terminal. (G001)"), output.LastIndexOf("Failed to unlock terminal. (G001)"));
             Assert.Equal(new[] { "G001" }, radio.Radio.KeyIds);
         }
+
+        [Fact]
+        public void AmbiguousEraseQCodeStopsTheTableAndWrongPasswordIsReported()
+        {
+            var radio = StartRadio();
+            Assert.Equal(10, Run("-C", radio.Address, "-E", "QMAB", "-LS", "TMAB", "3", "2"));
+            Assert.NotEqual("SCT:", Encoding.ASCII.GetString(radio.Radio.ReadFlash(0, 1, 0x7000, 4)));
+
+            // The boot code's key refuses the password; locking afterwards does not excuse that.
+            Assert.Equal(12, Run("-C", radio.Address, "-E", "QMABB", "-W", "G001", "-A", "wrong"));
+            Assert.Contains("QMABB01_R1.00", radio.Radio.ComponentIds(0, 1));
+        }
     }
 }
