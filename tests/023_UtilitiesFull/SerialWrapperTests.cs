@@ -105,5 +105,27 @@ namespace Tests
             Assert.Throws<SocketException>(() => wrapper.Open());
             Assert.False(wrapper.IsOpen);
         }
+
+        [Fact]
+        public void TcpSerialWrapper_ReadByteThrowsWhenThePeerHasClosed()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                var wrapper = new TcpSerialWrapper(IPAddress.Loopback.ToString(), ((IPEndPoint)listener.LocalEndpoint).Port);
+                wrapper.Open();
+                listener.AcceptTcpClient().Close();
+                wrapper.ReadTimeout = 2000;
+
+                // No byte can come any more: a read fails as on a silent port, instead of giving data.
+                Assert.Throws<TimeoutException>(() => wrapper.ReadByte());
+                wrapper.Close();
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
     }
 }
