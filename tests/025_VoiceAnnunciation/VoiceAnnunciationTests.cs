@@ -152,5 +152,18 @@ namespace Tests
             Assert.Equal(data, provider.GetAnnunciationsToLoad(new ISlotData[0]).Single().Data);
             Assert.Equal("Channel one", provider.GetAnnunciationFileName(slot));
         }
+
+        [Fact]
+        public void StoredHeaderGivesThePlayLengthOfTheSamples()
+        {
+            var provider = ProviderFiles.LoadProgramming(_messenger);
+            Assert.True(provider.AddAnnunciation(GoodWav()).Successful);
+            var stored = provider.GetAnnunciationsToLoad(new ISlotData[0]).Single();
+            var header = new GartenoHeader(stored.Data.Take(GartenoHeader.HeaderLength).ToArray());
+
+            // 3 s at 8 kHz are 24000 sample words, from the samples' start to the end of the prompt.
+            Assert.Equal(24000, header.PlayLength);
+            Assert.Equal(header.TotalLength, header.SamplesStartIndex + header.PlayLength);
+        }
     }
 }
