@@ -204,5 +204,22 @@ namespace Tests
 
             Assert.Throws<FileNotFoundException>(() => new FirmwareArchive(Path.Combine(_folder, "missing.zip")));
         }
+
+        [Fact]
+        public void V2PackageWithoutBundles_ConvertsToLegacyPackage()
+        {
+            var manifest =
+                "<package version=\"2\" pkgCode=\"QP00\" pkgCrypto=\"Crypto_A\" pkgVersion=\"001.02\">" +
+                "<product id=\"P1\" db_version=\"3\" cal_version=\"4\"><sfes><sfe code=\"1\" description=\"Base\" /></sfes>" +
+                "<legacy><component name=\"V700_F00_R330\" type=\"Radio\"><md hwid=\"UHF0\" dev=\"36\" />" +
+                "<data file=\"D47A0001\" address=\"1000\" /></component></legacy>" +
+                "</product></package>";
+            var path = Zip("v2-legacy.ttfp", Entry("manifest.xml", manifest), Entry("D47A0001", new byte[] { 1, 2, 3 }));
+
+            var product = new FirmwareArchive(path).Products.Single();
+            Assert.True(product.ConvertToLegacyPackage().Successful);
+            Assert.Equal(1, product.FormatVersion);
+            Assert.Equal("V700_F00_R330", product.Components.Single().Id);
+        }
     }
 }
