@@ -668,5 +668,27 @@ namespace Tests
             typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { e });
             return e.KeyChar;
         }
+
+        /// <summary>
+        /// The single-press and call-setup checkboxes on the second and third tabs of the
+        /// multi-PTT page set that PTT's own value; the first PTT's stays as it was.
+        /// </summary>
+        [Fact]
+        public void PttTabCheckboxesSetTheirOwnPtt()
+        {
+            var page = OpenPage("usrctlPttMulti");
+            foreach (var name in new[] { "fldCheckboxField1", "fldCheckboxField3" })
+            {
+                var field = Descendants(page).OfType<fldCheckboxField>().Single(f => f.Name == name);
+                Member<CheckBox>(field, "Check1").Checked = true;
+                typeof(fldBaseField).GetMethod("RaiseClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(field, null);
+                Application.DoEvents();
+            }
+
+            AssertNoFaults();
+            Assert.Equal(0, Convert.ToInt32(_transformer.GetValueByUIID("DSDBM_MPT_SINGLE_PRESS_PTT_CALL1", 1)));
+            Assert.Equal(1, Convert.ToInt32(_transformer.GetValueByUIID("DSDBM_MPT_SINGLE_PRESS_PTT_CALL2", 1)));
+            Assert.Equal(1, Convert.ToInt32(_transformer.GetValueByUIID("DSDBM_MPT_SINGLE_PRESS_PTT_CALL3", 1)));
+        }
     }
 }
