@@ -690,5 +690,24 @@ namespace Tests
             Assert.Equal(1, Convert.ToInt32(_transformer.GetValueByUIID("DSDBM_MPT_SINGLE_PRESS_PTT_CALL2", 1)));
             Assert.Equal(1, Convert.ToInt32(_transformer.GetValueByUIID("DSDBM_MPT_SINGLE_PRESS_PTT_CALL3", 1)));
         }
+
+        /// <summary>
+        /// The menu tree is loaded again when its page's fields are set up again (as a revert
+        /// or a refresh of the page does), and it shows the same entries as before.
+        /// </summary>
+        [Fact]
+        public void MenuTreeIsLoadedAgainWhenThePageIsSetUpAgain()
+        {
+            var tree = Member<TreeView>(Descendants(OpenPage("usrctlMultiMenu")).OfType<fldTreeField>().Single(), "TreeView1");
+            var nodes = tree.GetNodeCount(true);
+            Assert.True(nodes > 0);
+
+            ProjectGlobals.Enablers[ProjectGlobals.CurrentEnabler].InitialiseFields(-1);
+            Application.DoEvents();
+
+            AssertNoFaults();
+            Assert.True(tree.Enabled);
+            Assert.Equal(nodes, tree.GetNodeCount(true));
+        }
     }
 }
