@@ -370,5 +370,20 @@ namespace Tests
                 Assert.Equal(0, action.DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK_ID);
             }
         }
+
+        /// <summary>
+        /// A point typed in degrees, minutes and seconds with a comma before the fractional
+        /// seconds keeps those seconds: 15,5 is 15.5 seconds, not 155.
+        /// </summary>
+        [Fact]
+        public void FractionalSecondsAfterACommaAreKept()
+        {
+            using (var facade = Start())
+            {
+                facade.SetValue("DSDBM_DEFAULT_GPS_USE_DEFAULT_LOCATION", 1, "1");
+                Assert.True(facade.SetValue("DSDBM_DEFAULT_GPS_LATITUDE_VIRTUAL", 1, "S12°30'15,5\""));
+                Assert.Equal("S12°30'15.5\"", facade.GetValue("DSDBM_DEFAULT_GPS_LATITUDE_VIRTUAL", 1));
+            }
+        }
     }
 }
