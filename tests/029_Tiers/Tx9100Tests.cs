@@ -75,5 +75,32 @@ namespace Tests
                 Assert.Equal(0, facade.GetRecordCount("DSDBM_TASK_PROGRAMMING_SESSION_KEY"));
             }
         }
+
+        [Fact]
+        public void OneMessageInTwoMessageListsPassesTheFinalValidation()
+        {
+            // The member page refuses a message id twice in one list only; a message may be a
+            // member of several lists, and programming must not be refused for it.
+            using (var core = new Transformer.TransformerCore(new Types.DatFilePath { PrimaryDatFilePath = string.Empty, RadioAssemblyPath = "RadioAssemblyData" }, "1.0"))
+            {
+                Assert.True(core.RequestTierChange(Types.TierType.TM9000));
+                var tier = (Types.ITier)typeof(Transformer.TransformerCore).GetMethod("GetTier", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(core, new object[] { null, true });
+                var before = System.Linq.Enumerable.Count(tier.Validator.RunFinalValidation(), r => !r.Successful);
+
+                int record = 0;
+                Assert.True(core.AddRecordByUIID("DSDBM_MESSAGELIST_SET_ID", "Message Lists", ref record));
+                var lists = tier.CurrentProvider.Items[(int)Garteno.DataSchema.dsdbm_items_main.dsdbm_MessageListSet];
+                var members = tier.CurrentProvider.Items[(int)Garteno.DataSchema.dsdbm_items_main.dsdbm_MessageID];
+                foreach (var list in new[] { 1, 2 })
+                {
+                    var member = members.AddRecord();
+                    members.Fields["DSDBM_MESSAGEID_MEMBER_SET_ID"].set_ValueLong(member, lists.Fields["DSDBM_MESSAGELIST_SET_ID"].get_ValueLong(list));
+                    members.Fields["DSDBM_MESSAGE_ID"].set_ValueLong(member, 1);
+                }
+
+                Assert.Equal(before, System.Linq.Enumerable.Count(tier.Validator.RunFinalValidation(), r => !r.Successful));
+            }
+        }
     }
 }
