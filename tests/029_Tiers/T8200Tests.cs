@@ -159,5 +159,23 @@ namespace Tests
             radio.EnabledFeatureCodes = new[] { int.MaxValue };
             Assert.All(_tier.Validator.RunPreProgramValidation(target, radio), r => Assert.True(r.Successful, r.ErrorMessage));
         }
+
+        [Fact]
+        public void APatchCallDeletedFromTheShownNetworkIsNotProgrammedAgain()
+        {
+            // The shown network (record 1) had one patch call; the user deleted it from the grid,
+            // which is now empty, and writes without closing the page.
+            var provider = _tier.CurrentProvider;
+            var all = provider.Items[(int)Garteno.DataSchema.dsdbm_items_main.DSDBM_UNFILTERED_PATCH_CALLS];
+            int call = all.AddRecord();
+            all.Fields["DSDBM_DTMF_PATCH_SEQ_NETWORK_ID"].set_ValueLong(call, provider.Items[(int)Garteno.DataSchema.dsdbm_items_main.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_ID"].get_ValueLong(1));
+            Assert.Equal(0, provider.Items[(int)Garteno.DataSchema.dsdbm_items_main.DSDBM_FILTERED_PATCH_CALLS].RecordCount);
+
+            _tier.ProviderOwner.PreWriteProcessing(provider, new Types.Handlers.OrderDependentHandlers());
+
+            // Only the placeholder record that keeps the radio's numbering is sent.
+            Assert.Equal(0, all.RecordCount);
+            Assert.Equal(1, provider.Items[(int)Garteno.DataSchema.dsdbm_items_main.DSDBM_DTMF_PATCH_SEQUENCES].RecordCount);
+        }
     }
 }
