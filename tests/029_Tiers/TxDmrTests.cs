@@ -385,5 +385,16 @@ namespace Tests
                 Assert.Equal("S12°30'15.5\"", facade.GetValue("DSDBM_DEFAULT_GPS_LATITUDE_VIRTUAL", 1));
             }
         }
+
+        [Fact]
+        public void APortableWithoutFourWaySelectorsTakesAFixedStartupChannel()
+        {
+            // The portable's selectors are not in 4-way mode, so nothing clashes with the option.
+            using (var facade = new CommandLineInterface.TransformerFacade(new DatFilePath { PrimaryDatFilePath = string.Empty, RadioAssemblyPath = "RadioAssemblyData" }, "TP9300"))
+            {
+                Assert.True(facade.SetValue("DSDBM_STARTUP_ON_CHANNEL_OR_GROUP", 1, ((int)pscvcs_startupOnChannelOrGroup_t.PSCVCS_STARTUP_ON_FIXED_CHANNEL).ToString()));
+                Assert.Equal("1", facade.GetValue("DSDBM_STARTUP_ON_CHANNEL_OR_GROUP", 1));
+            }
+        }
     }
 }
