@@ -1013,8 +1013,8 @@ namespace Garteno.DataSchema {
         IOTYPN_ENCODE_SINGLE = 0,
         IOTYPN_ENCODE_TWO_TONE,
         // Other spellings the callers use share the value of the member they name; names new here take the values after the last one.
-        NONE = 2,
-        _1TONE_T99STYLE = 3,
+        NONE = IOTYPN_ENCODE_SINGLE,
+        _1TONE_T99STYLE = IOTYPN_ENCODE_TWO_TONE,
     }
 
     public enum locrep_embeddedLocation_t {
