@@ -297,7 +297,7 @@ namespace Tiers.T8200
             ClearPresetsOfSystem(provider, sigSysId);
 
             bool answered = false;
-            for (int i = presetSequences.RecordCount; i >= 1; i--)
+            for (int i = 1; i <= presetSequences.RecordCount; i++)
             {
                 string sequence = presetSequences.Fields["DTMFPresetSequence"].get_ValueString(i);
                 if (!CommonGlobals.IsNullOrEmptyOrUndefined(sequence))
@@ -319,6 +319,7 @@ namespace Tiers.T8200
                 }
 
                 presetSequences.DeleteRecord(i);
+                i--;
             }
 
             return true;
