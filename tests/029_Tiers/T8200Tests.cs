@@ -177,5 +177,34 @@ namespace Tests
             Assert.Equal(0, all.RecordCount);
             Assert.Equal(1, provider.Items[(int)Garteno.DataSchema.dsdbm_items_main.DSDBM_DTMF_PATCH_SEQUENCES].RecordCount);
         }
+
+        [Fact]
+        public void DtmfPresetSequencesKeepTheirOrderWhenTheFormIsLeft()
+        {
+            // Leaving the DTMF page writes the preset grid (1098) back into the channel presets
+            // (65) of the system shown; the grid is rebuilt from them first to last.
+            var provider = _tier.CurrentProvider;
+            var systems = provider.Items[64];
+            if (systems.RecordCount == 0)
+            {
+                systems.AddRecord();
+            }
+            int sigSysId = systems.Fields["DTMFNetworkSigSystemID"].get_ValueLong(1);
+            provider.get_Field("CURRENTDTMFNR").set_ValueLong(1, 1);
+            var grid = provider.Items[1098];
+            grid.EmptyItem(true);
+            foreach (var sequence in new[] { "11", "22", "33" })
+            {
+                grid.Fields["DTMFPresetSequence"].set_ValueString(grid.AddRecord(), sequence);
+            }
+
+            Assert.True(_core.FormValidationByFormName("USRCTLDTMF", FormValidationType.FormClosing));
+
+            var presets = provider.Items[65];
+            var stored = Enumerable.Range(2, presets.RecordCount - 1)
+                .Where(r => presets.Fields["DTMFChannelPresetSeqSigSysID"].get_ValueLong(r) == sigSysId)
+                .Select(r => presets.Fields["DTMFChannelPresetSequenceUI"].get_ValueString(r));
+            Assert.Equal(new[] { "11", "22", "33" }, stored);
+        }
     }
 }
