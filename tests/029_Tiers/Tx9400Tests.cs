@@ -240,5 +240,24 @@ namespace Tests
             }
         }
 
+
+        /// <summary>
+        /// P25 Paging: an encode sequence of the single-tone type (the stored default) without a
+        /// first tone is refused when the page is left.
+        /// </summary>
+        [Fact]
+        public void AnEncodeSequenceWithoutItsFirstToneIsRefused()
+        {
+            using (var facade = Start())
+            {
+                facade.AddGridRecord("DSDBM_T99_ENCODE_LABEL", "T99EncodeSequences", 0);
+                Assert.Equal(1, facade.GetRecordCount("DSDBM_T99_ENCODE_LABEL"));
+                Assert.Equal("0", facade.GetValue("DSDBM_T99_ENCODE_FIRST_TONE", 1));
+                Assert.Throws<ApplicationException>(() => facade.FormValidation("usrctlP25Paging"));
+
+                Assert.True(facade.SetValue("DSDBM_T99_ENCODE_FIRST_TONE", 1, "9"));
+                facade.FormValidation("usrctlP25Paging");
+            }
+        }
     }
 }
