@@ -307,11 +307,6 @@ namespace DataProvider
         {
             const int RadioPartitionInfoItem = 34;
             var response = ReadItem(interrogator, RadioPartitionInfoItem, worker);
-            if (response == null)
-            {
-                return null;
-            }
-
             if (response.ReadWriteProtectionEnabled.HasValue)
             {
                 readWriteProtectionEnabled = response.ReadWriteProtectionEnabled.Value;
@@ -334,28 +329,6 @@ namespace DataProvider
             }
 
             return propertyValue;
-        }
-
-        /// <summary>
-        /// Reads an item from the radio raising radio errors as needed.
-        /// </summary>
-        /// <param name="interrogator">The current comms interrogation mechanism.</param>
-        /// <param name="worker">The current serial worker.</param>
-        /// <param name="itemId">The id of the item to read. 
-        /// See <see cref="ProviderDataTypes" /> for valid item numbers.
-        /// </param>
-        /// <returns>The response from the radio, or null in the event of an error.</returns>
-        private RadioResponse ReadItem(IInterrogation interrogator, Worker worker, int itemId)
-        {
-            var response = ReadItem(interrogator, itemId, worker);
-            switch (response.Code)
-            {
-                case RadioResult.SUCCESS:
-                    return response;
-                default:
-                    RadioReturnedError(response);
-                    return null;
-            }
         }
 
         private string ReadRadioName(IInterrogation interrogator, Worker worker, int deviceId, PartitionNumber partitionNumber, int? partitionSet)
