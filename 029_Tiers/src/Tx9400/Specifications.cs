@@ -75,11 +75,12 @@ namespace Tiers.Tx9400
 
         /// <summary>
         /// On a standard terminal a listed item returns its fixed cap. The USE_DATABASE_LIMIT
-        /// sentinel can come back as -1 here if ValidateStandardLimit has not resolved it yet.
+        /// sentinel falls back to the database MaxRecords here.
         /// </summary>
         public int GetLimit(ITier tier, int itemNumber)
         {
-            if (this._limitLookup.ContainsKey(itemNumber) && !this.IsEnhanced(tier))
+            if (this._limitLookup.ContainsKey(itemNumber) && !this.IsEnhanced(tier)
+                && this._limitLookup[itemNumber].RecordLimit != USE_DATABASE_LIMIT)
             {
                 return this._limitLookup[itemNumber].RecordLimit;
             }
