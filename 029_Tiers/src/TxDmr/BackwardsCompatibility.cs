@@ -173,15 +173,14 @@ namespace Tiers.TxDmr
         }
         /// <summary>
         /// Pads or trims a vector to exactly expectedVectorCount entries. Padding copies the
-        /// default entry that sits one position before the current end, so when growing from 10 to
-        /// 16 the values come from default indices 9 to 14. A vector starting empty would read
-        /// index -1.
+        /// default entry at the same position as the slot being added, so when growing from 10 to
+        /// 16 the values come from default indices 10 to 15.
         /// </summary>
         private static void CorrectFieldCount(VLong fieldToCorrect, int expectedVectorCount, VLong defaultValue)
         {
             while (fieldToCorrect.Count < expectedVectorCount)
             {
-                fieldToCorrect.Add(defaultValue[fieldToCorrect.Count - 1]);
+                fieldToCorrect.Add(defaultValue[fieldToCorrect.Count]);
             }
             while (fieldToCorrect.Count > expectedVectorCount)
             {
