@@ -86,9 +86,8 @@ namespace Tiers.TxDmr
                 return false;
             }
 
-            // The current assignment is always read from record 1, whatever recordNumber the
-            // caller passes.
-            var currentAssignment = (iohp_portable3WayAssignment_t)portableSelectorSettings.Fields["DSDBM_3WAY_SELECTOR_ASSIGNMENT"].get_ValueLong(1);
+            // The current assignment is read from the record the caller passes.
+            var currentAssignment = (iohp_portable3WayAssignment_t)portableSelectorSettings.Fields["DSDBM_3WAY_SELECTOR_ASSIGNMENT"].get_ValueLong(recordNumber);
             var selectedAssignment = (iohp_portable3WayAssignment_t)newValue;
 
             // Moving to or away from keypad lock also changes the trunked 3-way selector. The user
