@@ -529,13 +529,13 @@ namespace Tiers.TxDmr
 
             IDbField radioUnitIdNetworkIdField = radioUnitIds.Fields["DSDBM_MPT_UNIT_ID_NETWORK_ID"];
 
-            // First get all the rows that have a workgroup subscribed on the wrong network
+            // First get all the rows that have a workgroup or zone subscribed on the wrong network
             var networksToReset = groupAddresses.RecordNumbers
                 .Where(subscriptionRecord => groupAddressWorkgroupRefField.get_ValueLong(subscriptionRecord) > 0)
                 .Join(workgroups.RecordNumbers, subscriptionRecord => groupAddressWorkgroupRefField.get_ValueLong(subscriptionRecord), workgroupRecord => workgroupRecord - 1, (subscriptionRecord, workgroupRecord) => new { subscriptionRecord, workgroupRecord })
-                .Where(a => groupAddressNetworkIdField.get_ValueLong(a.subscriptionRecord) != workgroupNetworkIdField.get_ValueLong(a.workgroupRecord))
                 .Join(zones.RecordNumbers, a => groupAddressZoneRefField.get_ValueLong(a.subscriptionRecord), zoneRecord => zoneRecord - 1, (a, zoneRecord) => new { a, zoneRecord })
-                .Where(a => groupAddressNetworkIdField.get_ValueLong(a.a.subscriptionRecord) != zoneNetworkIdField.get_ValueLong(a.zoneRecord))
+                .Where(a => groupAddressNetworkIdField.get_ValueLong(a.a.subscriptionRecord) != workgroupNetworkIdField.get_ValueLong(a.a.workgroupRecord) ||
+                    (zoneNetworkIdField.get_ValueLong(a.zoneRecord) != 0 && groupAddressNetworkIdField.get_ValueLong(a.a.subscriptionRecord) != zoneNetworkIdField.get_ValueLong(a.zoneRecord)))
                 .Select(a => groupAddressNetworkIdField.get_ValueLong(a.a.subscriptionRecord))
                 .Distinct()
                 .ToList();
