@@ -660,6 +660,8 @@ namespace Tiers.TxDmr
         private int GetCrossNetworkMappingRecordNumber(IProvider provider, int indexInVirtual)
         {
             IDbItem assignmentItem = provider.Items[(int)dsdbm_items_main.DSDBM_MATRIX_ZONE_WORKGROUP];
+            // The cross mapping network stays one-based, while TrunkedNetworks.OnPreWrite has
+            // already made the stored network IDs zero-based.
             int networkId = assignmentItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_CROSS_MAPPING_NETWORK)].get_ValueLong(indexInVirtual) - 1;
             string workgroupName = assignmentItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_CROSS_MAPPING_WORKGROUP)].get_ValueString(indexInVirtual);
             string zoneName = assignmentItem.Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_CROSS_MAPPING_ZONE)].get_ValueString(indexInVirtual);
@@ -1021,9 +1023,9 @@ namespace Tiers.TxDmr
             IDbField virtualIdentField = provider.Items[(int)ASSIGNMENT_ITEM]
                     .Fields[nameof(dsdbm_fields.DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_TALKGROUP_INDIVIDUAL_IDENT)];
 
-            // The existing-ident shortcut is tried only when the ident in the given talkgroup row
+            // The existing-ident shortcut is tried only when the ident in the given assignment row
             // is non-zero. Otherwise a new prefix row is always added.
-            if (talkgroupIndividualIdent.get_ValueLong(recordNumber) != 0)
+            if (virtualIdentField.get_ValueLong(recordNumber) != 0)
             {
                 // Check existing Ident values for same prefix value to see if any are valid (not null)
                 IEnumerable<int> validPrefixIdents = talkgroupIndividualItem
@@ -1042,7 +1044,7 @@ namespace Tiers.TxDmr
             }
             int recordNumberForNew = talkgroupIndividualItem.AddRecord();
             talkgroupIndividualPrefix.set_ValueLong(recordNumberForNew, prefix);
-            talkgroupIndividualIdent.set_ValueLong(recordNumberForNew, talkgroupIndividualIdent.get_ValueLong(recordNumber));
+            talkgroupIndividualIdent.set_ValueLong(recordNumberForNew, virtualIdentField.get_ValueLong(recordNumber));
         }
 
         /// <summary>
