@@ -235,9 +235,12 @@ namespace Tiers.TxDmr
                 for (int i = 1; i <= tier.CurrentProvider.Items[(int)IDs.DB_2002_DMR_Acquisition_AuthCode].RecordCount; i++)
                 {
                     int acqAuthCode = tier.CurrentProvider.Items[(int)IDs.DB_2002_DMR_Acquisition_AuthCode].Fields["DSDBM_DMR_ACQ_AUTH_CODE"].get_ValueLong(i);
-                    // Only the last auth code record's result is kept in success; earlier failures
-                    // are overwritten.
+                    // The first auth code record that fails stops the method.
                     success = TierSupportHelpers.Support(tier).Acquisition.ValidateAcquisitionAuthCode(tier, "DSDBM_DMR_ACQ_AUTH_CODE", acqAuthCode, i, -1, newValue, "DMR LA");
+                    if (!success)
+                    {
+                        return success;
+                    }
                 }
             }
             
