@@ -251,10 +251,10 @@ namespace Tiers.TxDmr
             if (diallingScheme == dsdbm_diallingScheme_t.MPT1327)
             {
                 // Under MPT1327, getRange returns null when no range matches the prefix, and
-                // Includes is then called on null.
+                // then there is no range to check against.
                 var range = getRange();
                 // Zero means no limit and is never range-checked.
-                if (value != 0 && !range.Includes(value))
+                if (value != 0 && range != null && !range.Includes(value))
                 {
                     var prefix = tier.CurrentProvider.Items[(int)dsdbm_fleetIdentity].Fields["DSDBM_MPT_FLEET_NUMBER_PREFIX"].get_ValueLong(recordNumber);
 
