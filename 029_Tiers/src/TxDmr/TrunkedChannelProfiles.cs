@@ -95,9 +95,9 @@ namespace Tiers.TxDmr
                 // setting cannot be kept.
                 if (profile.DSDBM_MPT_TRK_TX_SUBAUDIBLE_TYPE != cpcmsa_subAudibleType_t.NO_SUBAUDIBLE_ENCODE && profile.DSDBM_MPT_TRK_TX_SUBAUD_SUPPRESSED_WITH_PRESSEL == dsdbm_enable_t.DISABLED)
                 {
-                    trunkedNetworks.GetNetworkRecordNumberFromRawId(provider, profile.DSDBM_MPT_TRK_PROFILES_NETWORK_ID);
+                    var networkRecordNumber = trunkedNetworks.GetNetworkRecordNumberFromRawId(provider, profile.DSDBM_MPT_TRK_PROFILES_NETWORK_ID);
 
-                    if (trunkedNetworks.IsNetworkMptOrDualMode(provider, profile.RecordNumber))
+                    if (trunkedNetworks.IsNetworkMptOrDualMode(provider, networkRecordNumber))
                     {
                         var fieldLabel = provider.Messenger.GetFieldLabel("DSDBM_MPT_TRK_TX_SUBAUD_SUPPRESSED_WITH_PRESSEL");
                         var item = Resources.FormName_usrctlTrunkedChannelProfiles.FormJoin(fieldLabel);
@@ -248,10 +248,9 @@ namespace Tiers.TxDmr
             for (var i = 1; i <= vcnItem.RecordCount; i++)
             {
                 var newRecordAdded = true;
-                // The channel block stores its network id one lower than the profile table, so 1
-                // is added before matching. A block with network id 0 is matched against profiles
-                // whose network id is 1.
-                networkId = vcnItem.Fields["DSDBM_MPT_TRK_NETWORK_ID"].get_ValueLong(i) + 1;
+                // The destination is not read yet: its profile table holds the stored network id,
+                // one lower than the block's, and TrunkedNetworks.OnPostRead adds the 1 on loading.
+                networkId = vcnItem.Fields["DSDBM_MPT_TRK_NETWORK_ID"].get_ValueLong(i) - 1;
 
                 var fieldNames = new[] { "DSDBM_MPT_TRK_PROFILES_NETWORK_ID", "DSDBM_MPT_TRK_BANDWIDTH", "DSDBM_MPT_TRK_TX_SUBAUDIBLE_TYPE", "DSDBM_MPT_TRK_RX_SUBAUDIBLE_TYPE", "DSDBM_MPT_TRK_TX_SUBAUDIBLE_INDEX", "DSDBM_MPT_TRK_RX_SUBAUDIBLE_INDEX" };
                 var matchValues = new object[] { networkId, vcnItem.Fields["DSDBM_MPT_TRK_BANDWIDTH"].get_ValueLong(i), vcnItem.Fields["DSDBM_MPT_TRK_TX_SUBAUDIBLE_TYPE"].get_ValueLong(i),
