@@ -1673,12 +1673,12 @@ namespace Tiers.TxDmr
             {
                 return;
             }
-            // More than one Disabled raw record means duplicates. Every record after the first
-            // becomes Trunked with its 16-way disabled.
+            // More than one Disabled raw record means duplicates. Every Disabled record after the
+            // first becomes Trunked with its 16-way disabled.
             if (portableRaw.Count(row => row.DSDBM_SELECTOR_SETTINGS_TYPE == iohp_portableSelectorSettings_t.Disabled) > 1)
             {
                 //One disabled record was expected
-                foreach (var duplicateRecord in portableRaw.Skip(1))
+                foreach (var duplicateRecord in portableRaw.Where(row => row.DSDBM_SELECTOR_SETTINGS_TYPE == iohp_portableSelectorSettings_t.Disabled).ToArray().Skip(1))
                 {
                     duplicateRecord.DSDBM_SELECTOR_SETTINGS_TYPE = iohp_portableSelectorSettings_t.Trunked;
                     duplicateRecord.DSDBM_16WAY_SELECTOR_ASSIGNMENT = iohp_portable16WayAssignment_t.Disabled;
