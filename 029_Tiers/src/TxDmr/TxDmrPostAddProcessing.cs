@@ -16,9 +16,9 @@ namespace Tiers.TxDmr
     /// </summary>
     public static bool CheckAddedRecord(ITier tier, ITier delegateTier, IProvider provider, string gridId)
     {
-      // The preference is read from the provider argument but cleared on tier.CurrentProvider. The
-      // finally block restores it onto the provider argument.
-      bool updateUiPreference = provider.UpdateUIOnFieldChange;
+      // The preference is read from and cleared on tier.CurrentProvider. The
+      // finally block restores it onto tier.CurrentProvider.
+      bool updateUiPreference = tier.CurrentProvider.UpdateUIOnFieldChange;
       try
       {
         // UI refresh on field change is suppressed so that each field written by the handlers
@@ -130,7 +130,7 @@ namespace Tiers.TxDmr
       }
       finally
       {
-        provider.UpdateUIOnFieldChange = updateUiPreference;
+        tier.CurrentProvider.UpdateUIOnFieldChange = updateUiPreference;
       }
     }
 
@@ -140,7 +140,6 @@ namespace Tiers.TxDmr
     /// </summary>
     public static bool CheckInsertedRecord(ITier tier, IProvider provider, string gridId, int recordNr)
     {
-      // Unlike CheckAddedRecord, this reads and restores the preference on tier.CurrentProvider.
       bool updateUiPreference = tier.CurrentProvider.UpdateUIOnFieldChange;
       try
       {
