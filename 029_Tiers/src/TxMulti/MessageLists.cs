@@ -155,8 +155,13 @@ namespace Tiers.TxMulti
         {
             if (this.ValidateLastP25CommonList(provider, p => p.Torso().DSDBM_MESSAGELIST_SET, list => list.DSDBM_MESSAGELIST_SET_PROTOCOL_SELECTOR, recordNumber, MessageList))
             {
-                // Deletion is checked only against the text-message reference, not MESSAGEID.
-                return this.ValidateCommonListUsedByNetwork(provider, p => p.Torso().DSDBM_MESSAGELIST_SET, list => list.DSDBM_MESSAGELIST_SET_ID, "DSDBM_NETWORK_TEXT_MESSAGEID_SET_ID", recordNumber, ThisMessageListIsBeingUsedByOneOrMoreChannelsYouMustRemoveAllReferencesToThisMessageListBeforeItCanBe);
+                // Deletion is checked against both the MESSAGEID and the text-message reference.
+                if (this.ValidateCommonListUsedByNetwork(provider, p => p.Torso().DSDBM_MESSAGELIST_SET, list => list.DSDBM_MESSAGELIST_SET_ID, "DSDBM_NETWORK_MESSAGEID_SET_ID", recordNumber, ThisMessageListIsBeingUsedByOneOrMoreChannelsYouMustRemoveAllReferencesToThisMessageListBeforeItCanBe))
+                {
+                    return this.ValidateCommonListUsedByNetwork(provider, p => p.Torso().DSDBM_MESSAGELIST_SET, list => list.DSDBM_MESSAGELIST_SET_ID, "DSDBM_NETWORK_TEXT_MESSAGEID_SET_ID", recordNumber, ThisMessageListIsBeingUsedByOneOrMoreChannelsYouMustRemoveAllReferencesToThisMessageListBeforeItCanBe);
+                }
+
+                return false;
             }
 
             return false;
