@@ -55,13 +55,21 @@ namespace Tiers.TxMulti
 
         private IEnumerable<cpapcv_networkModulationType_t> GetModulationTypesByGroup(IProvider provider, int groupId)
         {
+            foreach (var modType in GetModulationTypesByGroup(provider, groupId, new HashSet<int>()))
+                yield return modType;
+        }
+
+        private IEnumerable<cpapcv_networkModulationType_t> GetModulationTypesByGroup(IProvider provider, int groupId, HashSet<int> visited)
+        {
+            if (!visited.Add(groupId))
+                yield break;
             foreach (var member in GetDistinctGroupMembers(provider, groupId))
             {
                 // A tracked group member stands for another scan group, so that group's
                 // modulations are collected recursively. The target is matched by zone and
                 // displayed group number, excluding the current group. When nothing matches,
-                // FirstOrDefault gives 0 and the recursion runs on tracker 0. Two groups that
-                // track each other would recurse without end.
+                // FirstOrDefault gives 0 and the recursion runs on tracker 0. A group already
+                // visited in this walk adds nothing again.
                 if (member.DSDBM_GROUP_MEMBER_TYPE == dsdbm_scanGroupMember_t.scanMemberTrackedGroup)
                 {
                     var allScanGroups = provider.Torso().DSDBM_SCAN_GROUPS_ALL;
@@ -70,7 +78,7 @@ namespace Tiers.TxMulti
                         .Where(a => allScanGroups[a.record].DSDBM_ZONE_ID == member.DSDBM_GROUP_CHANNEL_ZONE_ID && allScanGroups[a.record].DSDBM_GROUP_GROUP_NUMBER_UI == member.DSDBM_GROUP_CHANNEL_NR && a.tracker != groupId)
                         .Select(a => a.tracker)
                         .FirstOrDefault();
-                    foreach (var modType in GetModulationTypesByGroup(provider, scanGroupId))
+                    foreach (var modType in GetModulationTypesByGroup(provider, scanGroupId, visited))
                         yield return modType;
                 }
                 // Members that resolve to a channel add the modulation of that channel's network
