@@ -67,6 +67,7 @@ namespace Tiers.TxMulti
                 {
                     // These geofencing MPT/DMR and DMR crypto key lists come from the T8200
                     // secondary delegate; every other UIID goes to TX9400.
+                    case "DSDBM_GEO_FENCING_DEFAULT_ACTION_MPT_DMR_TRUNKED_NETWORK_ID":
                     case "DSDBM_GEO_FENCING_ACTION_MPT_DMR_TRUNKED_NETWORK_ID":
                     case "DSDBM_GEO_FENCING_DEFAULT_ACTION_MPT_DMR_TRUNKED_ZONE_NAME":
                     case "DSDBM_GEO_FENCING_ACTION_MPT_DMR_TRUNKED_ZONE_NAME":
