@@ -282,15 +282,15 @@ namespace Transformer
 
             // Create a lookup of the paste key match values.
 
-            Dictionary<string, DataImportLookup> recordKeyLookup = 
-                pasteKeyLookup.SelectMany(x => x).ToDictionary(z => z.KeyValue, z => z);
+            ILookup<string, DataImportLookup> recordKeyLookup = 
+                pasteKeyLookup.SelectMany(x => x).ToLookup(z => z.KeyValue);
             
             // Look the matching keys and set the new target record.
 
             foreach (int record in Enumerable.Range(startRecord, pasteKeyLookup.Count))
             {
                 var keyValue = BuildMatchKeyValue(pasteKeyFields, record);
-                if (recordKeyLookup.TryGetValue(keyValue, out DataImportLookup data))
+                foreach (DataImportLookup data in recordKeyLookup[keyValue])
                 {
                     data.TargetRecord = record;
                 }
