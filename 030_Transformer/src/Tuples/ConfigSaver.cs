@@ -16,6 +16,7 @@ namespace Tuples
             string displayName = string.Empty;
             bool savedUpdateUI = false;
             bool success = false;
+            bool completed = false;
             Types.ITierInfo tierInfo = null;
             Types.IVersionInfo targetVersion = null;
             Types.DbState savedDbState = Types.DbState.LiveData;
@@ -65,6 +66,7 @@ namespace Tuples
                     success = targetVersion.Provider.SaveFile(fileName, targetVersion.Version, schemaHash, radioInfo.HardwareRevision, fleetData, bandDescription, comment, extraInfo, saveOption, false);
                     targetVersion = null;
                 }
+                completed = true;
             }
             finally
             {
@@ -79,7 +81,7 @@ namespace Tuples
                     // directory, so a spreadsheet-backed fleet ends up as it was before the save.
                     core.FleetPro.FromObfuscatedString(Path.GetDirectoryName(fileName), fleetBackup.Split(new string[] { Environment.NewLine }, StringSplitOptions.None));
                 }
-                if (success & !skipStatus)
+                if (success & completed & !skipStatus)
                 {
                     // With keepChangeHistory set, the tier stays marked as changed and remains
                     // tied to its previous data file.
