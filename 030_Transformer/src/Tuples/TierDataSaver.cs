@@ -136,10 +136,9 @@ namespace Tuples
             switch (dbField.VectorType)
             {
                 case VType.Long:
-                    // The step is rounded to an int before dividing, and the division is integer
-                    // division. A step below 0.5 rounds to 0 and throws DivideByZeroException, and
-                    // a fractional step does not exactly undo the load scaling.
-                    dbField.set_ValueLong(recordIndex, dbField.get_ValueLong(recordIndex) / Convert.ToInt32(radioChannelFactor));
+                    // The division uses the full step value and the result is rounded to the
+                    // nearest whole number.
+                    dbField.set_ValueLong(recordIndex, Convert.ToInt32(dbField.get_ValueLong(recordIndex) / radioChannelFactor));
                     break;
                 case VType.Double:
                     dbField.set_ValueDouble(recordIndex, (dbField.get_ValueDouble(recordIndex) / radioChannelFactor));
