@@ -68,7 +68,7 @@ namespace Types.Vector
                     ? FindIndex(x => x.Equals(value))
                     : FindLastIndex(x => x.Equals(value));
 
-            return BinarySearch(value);
+            return Comparer != null ? BinarySearch(value, Comparer) : BinarySearch(value);
         }
 
         public bool Unique
@@ -89,7 +89,7 @@ namespace Types.Vector
             // OptionBase.
             matches = Enumerable.Range(0, Count)
                 .Select(index => new { adjustedIndex = index, index = index + (int)OptionBase })
-                .Where(a => find.Equals(this[a.adjustedIndex]))
+                .Where(a => find.Equals(this[a.index]))
                 .Select(a => a.adjustedIndex)
                 .ToArray();
 
@@ -127,11 +127,20 @@ namespace Types.Vector
 
         public void Replace(T find, T newValue)
         {
-            // The list is rebuilt rather than edited in place. Add's sort and unique checks do not
-            // run here, because AddRange bypasses them.
+            // The list is rebuilt rather than edited in place. AddRange bypasses Add, so the sort
+            // and unique rules are applied here.
             var newItems = new List<T>(this.Select(x => x.Equals(find) ? newValue : x));
+            if (_unique && newItems.Distinct().Count() != newItems.Count)
+                throw new InvalidOperationException("Item already added.");
             Clear();
             AddRange(newItems);
+
+            if (!_sorted) return;
+
+            if (Comparer != null)
+                Sort(Comparer);
+            else
+                Sort();
         }
 
         public void SwapValues(T a, T b)
