@@ -97,7 +97,7 @@ namespace Types.Vector
 
         public new int BinarySearch(int index, int count, T item, IComparer<T> comparer)
         {
-            return FindReturnValue(base.BinarySearch(index, count, item, comparer));
+            return FindReturnValue(base.BinarySearch(index - (int)OptionBase, count, item, comparer));
         }
 
         public new int BinarySearch(T item, IComparer<T> comparer)
