@@ -1069,8 +1069,8 @@ namespace XpaCore
 
 		/// <summary>
 		/// Lists the tiers whose data can be moved from originTier. The explicit cases win over the
-		/// group lookups below, so TM9100/TP9100 and TM9400/TP9400 never get the DMR group even
-		/// though they are in it. Any other tier gets an empty sequence.
+		/// group lookups below, so TM9100/TP9100 never get the DMR group even though they are in
+		/// it. Any other tier gets an empty sequence.
 		/// </summary>
 		public static IEnumerable<TierType> GetTransferrableFrom(TierType originTier)
 		{
@@ -1083,10 +1083,9 @@ namespace XpaCore
 					return _transfersFromTX9000;
 				case TierType.TM9400:
 				case TierType.TP9400:
-					// Returns a new array on each call: the three P25 tiers followed by TX9410,
-					// TX9440 and TX9450, so callers get five entries and not the TM9400/TP9400 DMR
-					// group.
-					return _mutuallyTransferrableP25.Concat(_extraTransfersFromTX9400).ToArray();
+					// Returns a new array on each call: the eleven DMR tiers followed by TX9410,
+					// TX9440 and TX9450, so callers get fourteen entries.
+					return _mutuallyTransferrableDmr.Concat(_extraTransfersFromTX9400).ToArray();
 				default:
 					// Only DMR tiers not caught above reach this, for example TM9300 or TP9480.
 					if (_mutuallyTransferrableDmr.Contains(originTier))
