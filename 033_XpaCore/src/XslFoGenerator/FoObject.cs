@@ -53,9 +53,8 @@ namespace XpaCore.XslFoGenerator
             sb.Append(string.Format("<fo:{0}", _objectName));
             foreach(var key in _attrubutes.Keys)
             {
-                // Values are written unescaped, so quotes or ampersands in them produce invalid
-                // XML.
-                sb.Append(string.Format(" {0}=\"{1}\" ", key, _attrubutes[key]));
+                // Values are XML-escaped so quotes or ampersands in them keep the output valid.
+                sb.Append(string.Format(" {0}=\"{1}\" ", key, System.Security.SecurityElement.Escape(_attrubutes[key])));
             }
 
             sb.Append(">" + Environment.NewLine);
