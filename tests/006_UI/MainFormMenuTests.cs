@@ -153,7 +153,9 @@ namespace Tests
                         {
                             var ok = (Button)typeof(ProgressInfo).GetField("cmdOK", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(progress);
                             var active = (bool)typeof(ProgressInfo).GetField("_active", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(progress);
-                            if ((active || !ok.Visible) && stopwatch.Elapsed < TimeSpan.FromSeconds(90))
+                            // Until its worker has started, the dialog shows the designer's OK button.
+                            var worker = (System.Threading.Thread)typeof(ProgressInfo).GetField("_workerThread", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(progress);
+                            if ((active || !ok.Visible || worker == null || worker.IsAlive) && stopwatch.Elapsed < TimeSpan.FromSeconds(90))
                             {
                                 continue;
                             }
