@@ -386,6 +386,22 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// A TM8200 trunked network with a channel block, transferred to TM9300 (-T): the profile
+        /// made for the block is shown on that network's Trunked Channel Profiles page.
+        /// </summary>
+        [Fact]
+        public void ATransferredChannelBlockHasItsProfileOnItsNetwork()
+        {
+            using (var facade = new CommandLineInterface.TransformerFacade(new DatFilePath { PrimaryDatFilePath = string.Empty, RadioAssemblyPath = "RadioAssemblyData" }, "TM8200"))
+            {
+                facade.AddGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 0);
+                facade.AddGridRecord("DSDBM_MPT_TRK_START_CHANNEL_UI", "TrunkChannelBlocks", 0);
+                facade.TransferToTier("TM9300");
+                Assert.Equal(1, facade.GetRecordCount("1155.DSDBM_MPT_TRK_PROFILE_ID"));
+            }
+        }
+
         [Fact]
         public void APortableWithoutFourWaySelectorsTakesAFixedStartupChannel()
         {
