@@ -49,5 +49,25 @@ namespace Tests
                 Assert.Equal("1", facade.GetValue("DSDBM_CALLLIST_SET_PROTOCOL_SELECTOR", 2));
             }
         }
+
+        [Fact]
+        public void AMessageListAProfileUsesIsNotDeleted()
+        {
+            using (var facade = Start())
+            {
+                // Two P25 message lists; the P25 profile is given the first (MESSAGEID).
+                facade.AddGridRecord("DSDBM_MESSAGELIST_SET_PROTOCOL_SELECTOR", "MessageLists", 0);
+                facade.AddGridRecord("DSDBM_MESSAGELIST_SET_PROTOCOL_SELECTOR", "MessageLists", 0);
+                Assert.True(facade.SetValue("DSDBM_MESSAGELIST_SET_PROTOCOL_SELECTOR", 2, "1"));
+                Assert.True(facade.SetValue("DSDBM_MESSAGELIST_SET_PROTOCOL_SELECTOR", 1, "1"));
+                Assert.Equal("1", facade.GetValue("DSDBM_NETWORK_MESSAGEID_SET_ID", 1));
+
+                // TxMulti.MessageLists: the list in use stays; the unused one goes.
+                facade.DeleteGridRecord("DSDBM_MESSAGELIST_SET_PROTOCOL_SELECTOR", "MessageLists", 1);
+                Assert.Equal(2, facade.GetRecordCount("DSDBM_MESSAGELIST_SET_PROTOCOL_SELECTOR"));
+                facade.DeleteGridRecord("DSDBM_MESSAGELIST_SET_PROTOCOL_SELECTOR", "MessageLists", 2);
+                Assert.Equal("1", facade.GetValue("DSDBM_MESSAGELIST_SET_ID", 1));
+            }
+        }
     }
 }
