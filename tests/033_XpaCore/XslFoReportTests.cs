@@ -73,6 +73,16 @@ namespace Tests
         }
 
         [Fact]
+        public void GetDocument_KeepsAnImagePathWithAnAmpersandWhole()
+        {
+            var page = new A4Page();
+            page.AddChild(new FoBlock().AddChild(new FoExternalGraphic(@"C:\R&D Radios\logo.png")));
+
+            var fo = XDocument.Parse(page.GetDocument());
+            Assert.Equal(@"C:\R&D Radios\logo.png", (string)fo.Descendants(Fo + "external-graphic").Single().Attribute("src"));
+        }
+
+        [Fact]
         public void AddText_TrimsOnlyWordsWiderThanTheColumn()
         {
             var block = new FoBlock();
