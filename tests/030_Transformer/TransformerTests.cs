@@ -144,6 +144,29 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// A paste keyed on the name: two rows with the name of the selected record both go to
+        /// that record, the last row's value staying.
+        /// </summary>
+        [Fact]
+        public void PastedRowsWithTheSameKeyGoToTheirOneRecord()
+        {
+            using (var core = StartCore())
+            {
+                Assert.True(core.SetValueByUIID("DSDBM_SPECS_TORSO_NAME", "ALPHA", 1));
+                var columns = new[]
+                {
+                    new UI.GridField { Uiid = "DSDBM_SPECS_TORSO_NAME", IsPasteKey = true },
+                    new UI.GridField { Uiid = "DSDBM_SPECS_AUTO_POWER_DOWN_TIMER" },
+                };
+                var heading = core.GetFieldLabel("DSDBM_SPECS_TORSO_NAME") + "\t" + core.GetFieldLabel("DSDBM_SPECS_AUTO_POWER_DOWN_TIMER");
+                var data = string.Join(Environment.NewLine, heading, "ALPHA\t30", "ALPHA\t40");
+
+                core.ImportRecordByPaste("Specs", columns, data, new[] { 1 });
+                Assert.Equal(40, core.GetValueByUIID("DSDBM_SPECS_AUTO_POWER_DOWN_TIMER", 1));
+            }
+        }
+
         [Fact]
         public void AnUnknownUiidOrVersionIsRefused()
         {
