@@ -57,6 +57,22 @@ namespace Tests
         }
 
         [Fact]
+        public void SearchableVector_FindsByItsOwnOrderAndBase()
+        {
+            var names = new VString { SortedNaturally = true };
+            names.Add("Channel 10");
+            names.Add("Channel 9");
+            names.Add("channel 2");
+            Assert.Equal(2, names.Find("Channel 10", SearchDirection.Forward));
+
+            // FindMatches gives zero-based positions whatever the base.
+            int[] matches;
+            var values = new VLong(new[] { 7, 3, 7 }) { OptionBase = VectorBase.One };
+            Assert.True(values.FindMatches(7, out matches));
+            Assert.Equal(new[] { 0, 2 }, matches);
+        }
+
+        [Fact]
         public void Fill_IsInclusiveAndRejectsAReversedRange()
         {
             var values = new VLong();
