@@ -470,8 +470,6 @@ namespace Tiers.Tx9100
 			zoneChannelIdExisting.AddRange(
 				scanGroupMembers.RecordNumbers.Where(recordNumber => scanGroupMembers.Fields["DSDBM_GROUP_CHANNEL_ZONE_ID"].ValueLong(recordNumber) == zoneId)
 				.Select(recordNumber => scanGroupMembers.Fields["DSDBM_GROUP_CHANNEL_NR"].ValueLong(recordNumber)));
-			// AddRange appends past the sort, so the list is sorted here for Find.
-			zoneChannelIdExisting.Sort();
 
 			// The cast works because zoneChannelsToAdd was created as a List. The call fills that
 			// same instance.

@@ -201,8 +201,6 @@ namespace Tiers.TxDmr
             tempSortedList.Sorted = true;
 
             t99TableFreq.CopyTo(tempSortedList);
-            // CopyTo appends past the sort, so the copy is sorted here.
-            tempSortedList.Sort();
 
             // Any previous remap is discarded, so the table is always regenerated from scratch.
             t99ToneSetRemapTable.Empty();

@@ -25,14 +25,14 @@ namespace Types.Vector
             base.Add(item);
 
             // Sort if required
-            if (!_sorted) return;
+            SortIfSorted();
+        }
 
-            // The whole list is re-sorted after each add. This keeps BinarySearch in Find valid,
-            // at O(n log n) per add.
-            if (Comparer != null)
-                Sort(Comparer);
-            else
-                Sort();
+        public override void AddRange(IEnumerable<T> collection)
+        {
+            // Items added together keep the sort that Add keeps; the unique rule is not checked.
+            base.AddRange(collection);
+            SortIfSorted();
         }
 
         public bool Sorted
@@ -127,20 +127,13 @@ namespace Types.Vector
 
         public void Replace(T find, T newValue)
         {
-            // The list is rebuilt rather than edited in place. AddRange bypasses Add, so the sort
-            // and unique rules are applied here.
+            // The list is rebuilt rather than edited in place. AddRange keeps the sort, and the
+            // unique rule, which it does not check, is applied here.
             var newItems = new List<T>(this.Select(x => x.Equals(find) ? newValue : x));
             if (_unique && newItems.Distinct().Count() != newItems.Count)
                 throw new InvalidOperationException("Item already added.");
             Clear();
             AddRange(newItems);
-
-            if (!_sorted) return;
-
-            if (Comparer != null)
-                Sort(Comparer);
-            else
-                Sort();
         }
 
         public void SwapValues(T a, T b)
@@ -161,6 +154,18 @@ namespace Types.Vector
         #endregion
 
         #region Helper
+
+        private void SortIfSorted()
+        {
+            if (!_sorted) return;
+
+            // The whole list is re-sorted after each add. This keeps BinarySearch in Find valid,
+            // at O(n log n) per add.
+            if (Comparer != null)
+                Sort(Comparer);
+            else
+                Sort();
+        }
 
         private bool _sorted;
         private bool _unique;

@@ -89,6 +89,13 @@ namespace Types.Vector
 
         #region IList Override
 
+        public new virtual void AddRange(IEnumerable<T> collection)
+        {
+            // Virtual, so that a sorted list keeps its order when items are added together, also
+            // through CopyTo.
+            base.AddRange(collection);
+        }
+
         public new int BinarySearch(T item)
         {
             // The hidden BinarySearch and Find methods return positions offset by OptionBase.
