@@ -28,7 +28,7 @@ namespace DataProvider
                         /// </summary>
                         if( itemList["ItemID"].get_ValueLong( record ) == item.ItemId )
                         {
-                            currentCount = (int)itemList["CurrentRecordCount"].get_ValueLong( record );
+                            currentCount = itemList["CurrentRecordCount"].get_ValueLong( record );
                             break;
                         }
                     }

@@ -3821,7 +3821,7 @@ namespace DataProvider
                 }
 
                 // The last byte is set to the parameter and then overwritten by the length below.
-                packet[packet.Length - 1] = (byte)parameter;
+                packet[packet.Length - 1] = parameter;
                 var remainingDataLength = slotDataLength - bytesWritten;
 
                 if (remainingDataLength > 0)
