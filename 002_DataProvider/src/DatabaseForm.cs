@@ -79,18 +79,18 @@ namespace DataProvider
                 case 0:
                     switch (partition.PartitionNumber)
                     {
-                        case (PartitionNumber) 0:
+                        case PartitionNumber.Calibration:
                             return Resources.DatabaseForm_Calibration;
-                        case (PartitionNumber) 1:
+                        case PartitionNumber.TorsoMainDb:
                             return Resources.DatabaseForm_MainTorsoDB;
-                        case (PartitionNumber) 2:
+                        case PartitionNumber.TorsoHeadDb:
                             return Resources.DatabaseForm_ControlHeadDB;
-                        case (PartitionNumber) 3:
+                        case PartitionNumber.TorsoAssemblyDb:
                             return Resources.DatabaseForm_RadioAssemblyDB;
                     };
                     break;
                 case 1:
-                    if (partition.PartitionNumber == (PartitionNumber) 0)
+                    if (partition.PartitionNumber == PartitionNumber.ControlHeadDb)
                         return Resources.DatabaseForm_ControlHeadDB;
                     break;
             }
