@@ -11,7 +11,7 @@ namespace Garteno.DataSchema.Calibration
 		public static Calibration Calibration(this IProvider provider)
 		{
 			if (provider.CalibrationSchema == null)
-				provider.CalibrationSchema = new Calibration(((IProviderReader<IDbPartition>)provider).CalibrationPartition);
+				provider.CalibrationSchema = new Calibration(provider.CalibrationPartition);
 
 			return (Calibration)provider.CalibrationSchema;
 		}

@@ -38,7 +38,7 @@ namespace Garteno.DataSchema.Head {
             // Plain int setting with no range check here. Any int passes straight to the column,
             // including zero and negative values, and the getter casts the stored value back to
             // int.
-            get { return (int)Parent.DSDBM_BACKLIGHT_DURATION.get_ValueLongUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_BACKLIGHT_DURATION.get_ValueLongUnsafe(RecordNumber); }
             set { Parent.DSDBM_BACKLIGHT_DURATION.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
@@ -55,7 +55,7 @@ namespace Garteno.DataSchema.Head {
         {
             // Contrast is an unchecked int. Range limits, if any, are not enforced by this
             // property.
-            get { return (int)Parent.DSDBM_CONTRAST_LEVEL.get_ValueLongUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CONTRAST_LEVEL.get_ValueLongUnsafe(RecordNumber); }
             set { Parent.DSDBM_CONTRAST_LEVEL.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
@@ -133,7 +133,7 @@ namespace Garteno.DataSchema.Head {
             // String columns use the string accessors, not the numeric ones. The getter only casts
             // the result, so whatever the column returns, null included, is handed back unchanged.
             // The setter passes the value through with no length or null check here.
-            get { return (string)Parent.DSDBM_POWERUP_MESSAGE_LINE1.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_POWERUP_MESSAGE_LINE1.get_ValueStringUnsafe(RecordNumber); }
             // No trimming or length limit is applied before the write, so a null or over-long
             // value reaches the column as given.
             set { Parent.DSDBM_POWERUP_MESSAGE_LINE1.set_ValueStringUnsafe(RecordNumber, value); }
@@ -141,7 +141,7 @@ namespace Garteno.DataSchema.Head {
 
         public string DSDBM_POWERUP_MESSAGE_LINE2
         {
-            get { return (string)Parent.DSDBM_POWERUP_MESSAGE_LINE2.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_POWERUP_MESSAGE_LINE2.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_POWERUP_MESSAGE_LINE2.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
@@ -206,7 +206,7 @@ namespace Garteno.DataSchema.Head {
         public int DSDBM_MANUAL_RESPONSE_ALERT_TIMER
         {
             // Unchecked int. Zero and negative values are written as given.
-            get { return (int)Parent.DSDBM_MANUAL_RESPONSE_ALERT_TIMER.get_ValueLongUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_MANUAL_RESPONSE_ALERT_TIMER.get_ValueLongUnsafe(RecordNumber); }
             set { Parent.DSDBM_MANUAL_RESPONSE_ALERT_TIMER.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
@@ -363,7 +363,7 @@ namespace Garteno.DataSchema.Head {
         {
             // Line 3 is stored in its own column, apart from lines 1 and 2. Setting one line never
             // changes the others.
-            get { return (string)Parent.DSDBM_POWERUP_MESSAGE_LINE3.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_POWERUP_MESSAGE_LINE3.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_POWERUP_MESSAGE_LINE3.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
@@ -446,7 +446,7 @@ namespace Garteno.DataSchema.Head {
         public int DSDBM_CALL_QUEUED_ALERT_TIME
         {
             // Unchecked int. Zero and negative values are written as given.
-            get { return (int)Parent.DSDBM_CALL_QUEUED_ALERT_TIME.get_ValueLongUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CALL_QUEUED_ALERT_TIME.get_ValueLongUnsafe(RecordNumber); }
             set { Parent.DSDBM_CALL_QUEUED_ALERT_TIME.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
@@ -533,7 +533,7 @@ namespace Garteno.DataSchema.Head {
         public int DSDBM_CYCLING_KEYPRESS_TIMEOUT
         {
             // Unchecked int. Zero and negative values are written as given.
-            get { return (int)Parent.DSDBM_CYCLING_KEYPRESS_TIMEOUT.get_ValueLongUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CYCLING_KEYPRESS_TIMEOUT.get_ValueLongUnsafe(RecordNumber); }
             set { Parent.DSDBM_CYCLING_KEYPRESS_TIMEOUT.set_ValueLongUnsafe(RecordNumber, value); }
         }
 
@@ -583,25 +583,25 @@ namespace Garteno.DataSchema.Head {
         /// </summary>
         public string DSDBM_CUSTOM_ZONES_MENU_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_ZONES_MENU_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_ZONES_MENU_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_ZONES_MENU_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_NOW_IN_ZONE_INFO_STRING_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_NOW_IN_ZONE_INFO_STRING_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_NOW_IN_ZONE_INFO_STRING_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_NOW_IN_ZONE_INFO_STRING_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_ZONES_LSK_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_ZONES_LSK_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_ZONES_LSK_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_ZONES_LSK_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_CHANGE_ZONE_MENU_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_CHANGE_ZONE_MENU_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_CHANGE_ZONE_MENU_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_CHANGE_ZONE_MENU_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
@@ -611,133 +611,133 @@ namespace Garteno.DataSchema.Head {
         /// </summary>
         public string DSDBM_CUSTOM_NEW_ZONE_WORKGROUP_SELECTED_INFO_STRING
         {
-            get { return (string)Parent.DSDBM_CUSTOM_NEW_ZONE_WORKGROUP_SELECTED_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_NEW_ZONE_WORKGROUP_SELECTED_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_NEW_ZONE_WORKGROUP_SELECTED_INFO_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_IN_CURRENT_ZONE_INFO_STRING
         {
-            get { return (string)Parent.DSDBM_CUSTOM_IN_CURRENT_ZONE_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_IN_CURRENT_ZONE_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_IN_CURRENT_ZONE_INFO_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_NOT_IN_CURRENT_ZONE_INFO_STRING
         {
-            get { return (string)Parent.DSDBM_CUSTOM_NOT_IN_CURRENT_ZONE_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_NOT_IN_CURRENT_ZONE_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_NOT_IN_CURRENT_ZONE_INFO_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_WORKGROUP_RECEIVE_ONLY_INFO_STRING
         {
-            get { return (string)Parent.DSDBM_CUSTOM_WORKGROUP_RECEIVE_ONLY_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_WORKGROUP_RECEIVE_ONLY_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_WORKGROUP_RECEIVE_ONLY_INFO_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_WORKGROUP_SELECTED_INFO_STRING
         {
-            get { return (string)Parent.DSDBM_CUSTOM_WORKGROUP_SELECTED_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_WORKGROUP_SELECTED_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_WORKGROUP_SELECTED_INFO_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_ZONES_MENU_TITLE
         {
-            get { return (string)Parent.DSDBM_CUSTOM_ZONES_MENU_TITLE.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_ZONES_MENU_TITLE.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_ZONES_MENU_TITLE.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_WORKGROUPS_MENU_TITLE
         {
-            get { return (string)Parent.DSDBM_CUSTOM_WORKGROUPS_MENU_TITLE.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_WORKGROUPS_MENU_TITLE.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_WORKGROUPS_MENU_TITLE.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_ZONE_TYPE_MENU_TITLE
         {
-            get { return (string)Parent.DSDBM_CUSTOM_ZONE_TYPE_MENU_TITLE.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_ZONE_TYPE_MENU_TITLE.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_ZONE_TYPE_MENU_TITLE.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_HOME_ZONE_TYPE_MENU_TITLE
         {
-            get { return (string)Parent.DSDBM_CUSTOM_HOME_ZONE_TYPE_MENU_TITLE.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_HOME_ZONE_TYPE_MENU_TITLE.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_HOME_ZONE_TYPE_MENU_TITLE.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_SET_ZONE_MENU_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_SET_ZONE_MENU_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_SET_ZONE_MENU_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_SET_ZONE_MENU_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_SET_WORKGROUP_MENU_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_SET_WORKGROUP_MENU_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_SET_WORKGROUP_MENU_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_SET_WORKGROUP_MENU_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_SEND_TO_WORKGROUP_MENU_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_SEND_TO_WORKGROUP_MENU_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_SEND_TO_WORKGROUP_MENU_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_SEND_TO_WORKGROUP_MENU_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_DECREMENT_ZONE_FUNCTION_KEY_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_DECREMENT_ZONE_FUNCTION_KEY_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_DECREMENT_ZONE_FUNCTION_KEY_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_DECREMENT_ZONE_FUNCTION_KEY_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_INCREMENT_ZONE_FUNCTION_KEY_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_INCREMENT_ZONE_FUNCTION_KEY_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_INCREMENT_ZONE_FUNCTION_KEY_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_INCREMENT_ZONE_FUNCTION_KEY_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_DECREMENT_ZONE_KEY_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_DECREMENT_ZONE_KEY_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_DECREMENT_ZONE_KEY_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_DECREMENT_ZONE_KEY_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_INCREMENT_ZONE_KEY_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_INCREMENT_ZONE_KEY_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_INCREMENT_ZONE_KEY_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_INCREMENT_ZONE_KEY_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_TRUNKED_ZONES_SOFT_KEY_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_TRUNKED_ZONES_SOFT_KEY_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_TRUNKED_ZONES_SOFT_KEY_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_TRUNKED_ZONES_SOFT_KEY_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_WORKGROUP_SOFT_KEY_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_WORKGROUP_SOFT_KEY_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_WORKGROUP_SOFT_KEY_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_WORKGROUP_SOFT_KEY_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_SCROLL_WORKGROUP_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_SCROLL_WORKGROUP_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_SCROLL_WORKGROUP_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_SCROLL_WORKGROUP_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_SCROLL_ZONE_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_SCROLL_ZONE_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_SCROLL_ZONE_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_SCROLL_ZONE_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_SCROLL_WORKGROUP_MENU_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_SCROLL_WORKGROUP_MENU_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_SCROLL_WORKGROUP_MENU_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_SCROLL_WORKGROUP_MENU_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_SCROLL_ZONE_MENU_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_SCROLL_ZONE_MENU_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_SCROLL_ZONE_MENU_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_SCROLL_ZONE_MENU_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
@@ -747,49 +747,49 @@ namespace Garteno.DataSchema.Head {
         /// </summary>
         public string DSDBM_CUSTOM_REPEATER_ACTIVATED_INFO_STRING
         {
-            get { return (string)Parent.DSDBM_CUSTOM_REPEATER_ACTIVATED_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_REPEATER_ACTIVATED_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_REPEATER_ACTIVATED_INFO_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_REPEATER_DEACTIVATED_INFO_STRING
         {
-            get { return (string)Parent.DSDBM_CUSTOM_REPEATER_DEACTIVATED_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_REPEATER_DEACTIVATED_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_REPEATER_DEACTIVATED_INFO_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_REPEATER_ONLY_INFO_STRING
         {
-            get { return (string)Parent.DSDBM_CUSTOM_REPEATER_ONLY_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_REPEATER_ONLY_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_REPEATER_ONLY_INFO_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_REPEATER_DENIED_INFO_STRING
         {
-            get { return (string)Parent.DSDBM_CUSTOM_REPEATER_DENIED_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_REPEATER_DENIED_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_REPEATER_DENIED_INFO_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_NETWORK_ONLY_INFO_STRING
         {
-            get { return (string)Parent.DSDBM_CUSTOM_NETWORK_ONLY_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_NETWORK_ONLY_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_NETWORK_ONLY_INFO_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_REPEATER_TOGGLE_MENU_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_REPEATER_TOGGLE_MENU_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_REPEATER_TOGGLE_MENU_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_REPEATER_TOGGLE_MENU_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_REPEATER_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_REPEATER_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_REPEATER_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_REPEATER_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_REPEATER_SOFT_KEY_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_REPEATER_SOFT_KEY_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_REPEATER_SOFT_KEY_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_REPEATER_SOFT_KEY_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
@@ -798,97 +798,97 @@ namespace Garteno.DataSchema.Head {
         /// </summary>
         public string DSDBM_CUSTOM_WORKGROUPS_MENU_LABEL_WORKGROUP_SETUP
         {
-            get { return (string)Parent.DSDBM_CUSTOM_WORKGROUPS_MENU_LABEL_WORKGROUP_SETUP.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_WORKGROUPS_MENU_LABEL_WORKGROUP_SETUP.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_WORKGROUPS_MENU_LABEL_WORKGROUP_SETUP.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_WORKGROUPS_MENU_LABEL_MY_WORKGROUPS
         {
-            get { return (string)Parent.DSDBM_CUSTOM_WORKGROUPS_MENU_LABEL_MY_WORKGROUPS.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_WORKGROUPS_MENU_LABEL_MY_WORKGROUPS.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_WORKGROUPS_MENU_LABEL_MY_WORKGROUPS.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_REPEATER_DETECTED_INFO_STRING
         {
-            get { return (string)Parent.DSDBM_CUSTOM_REPEATER_DETECTED_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_REPEATER_DETECTED_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_REPEATER_DETECTED_INFO_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_REPEATER_STANDBY_INFO_STRING
         {
-            get { return (string)Parent.DSDBM_CUSTOM_REPEATER_STANDBY_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_REPEATER_STANDBY_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_REPEATER_STANDBY_INFO_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_BAND_SELECTED_INFO_STRING
         {
-            get { return (string)Parent.DSDBM_CUSTOM_BAND_SELECTED_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_BAND_SELECTED_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_BAND_SELECTED_INFO_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_LOCATION_TITLE_INFO_STRING
         {
-            get { return (string)Parent.DSDBM_CUSTOM_LOCATION_TITLE_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_LOCATION_TITLE_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_LOCATION_TITLE_INFO_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_OWN_LOCATION_MENU_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_OWN_LOCATION_MENU_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_OWN_LOCATION_MENU_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_OWN_LOCATION_MENU_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_TEAM_LOCATIONS_MENU_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_TEAM_LOCATIONS_MENU_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_TEAM_LOCATIONS_MENU_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_TEAM_LOCATIONS_MENU_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_OWN_LOCATION_FUNCTION_KEY_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_OWN_LOCATION_FUNCTION_KEY_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_OWN_LOCATION_FUNCTION_KEY_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_OWN_LOCATION_FUNCTION_KEY_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_SEND_LOCATION_LOGS_FUNCTION_KEY_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_SEND_LOCATION_LOGS_FUNCTION_KEY_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_SEND_LOCATION_LOGS_FUNCTION_KEY_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_SEND_LOCATION_LOGS_FUNCTION_KEY_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_VIEW_LOCATION_LOGS_FUNCTION_KEY_LABEL
         {
-            get { return (string)Parent.DSDBM_CUSTOM_VIEW_LOCATION_LOGS_FUNCTION_KEY_LABEL.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_VIEW_LOCATION_LOGS_FUNCTION_KEY_LABEL.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_VIEW_LOCATION_LOGS_FUNCTION_KEY_LABEL.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_BROADCAST_TO_ACTIVE_INFO_STRING
         {
-            get { return (string)Parent.DSDBM_CUSTOM_BROADCAST_TO_ACTIVE_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_BROADCAST_TO_ACTIVE_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_BROADCAST_TO_ACTIVE_INFO_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_BROADCAST_TO_LAST_ACTIVE_INFO_STRING
         {
-            get { return (string)Parent.DSDBM_CUSTOM_BROADCAST_TO_LAST_ACTIVE_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_BROADCAST_TO_LAST_ACTIVE_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_BROADCAST_TO_LAST_ACTIVE_INFO_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_CONFERENCE_TO_ACTIVE_INFO_STRING
         {
-            get { return (string)Parent.DSDBM_CUSTOM_CONFERENCE_TO_ACTIVE_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_CONFERENCE_TO_ACTIVE_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_CONFERENCE_TO_ACTIVE_INFO_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_CONFERENCE_TO_LAST_ACTIVE_INFO_STRING
         {
-            get { return (string)Parent.DSDBM_CUSTOM_CONFERENCE_TO_LAST_ACTIVE_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_CONFERENCE_TO_LAST_ACTIVE_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_CONFERENCE_TO_LAST_ACTIVE_INFO_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 
         public string DSDBM_CUSTOM_LIMITED_SERVICE_INFO_STRING
         {
-            get { return (string)Parent.DSDBM_CUSTOM_LIMITED_SERVICE_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
+            get { return Parent.DSDBM_CUSTOM_LIMITED_SERVICE_INFO_STRING.get_ValueStringUnsafe(RecordNumber); }
             set { Parent.DSDBM_CUSTOM_LIMITED_SERVICE_INFO_STRING.set_ValueStringUnsafe(RecordNumber, value); }
         }
 

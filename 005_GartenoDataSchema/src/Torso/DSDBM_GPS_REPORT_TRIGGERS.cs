@@ -74,12 +74,12 @@ namespace Garteno.DataSchema.Torso {
         /// </summary>
         public Int32 DSDBM_GPS_REPORT_TRIGGERS_PROFILE_ID {
             get => Parent.DSDBM_GPS_REPORT_TRIGGERS_PROFILE_ID.get_ValueLongUnsafe(RecordNumber);
-            set => Parent.DSDBM_GPS_REPORT_TRIGGERS_PROFILE_ID.set_ValueLongUnsafe(RecordNumber, (Int32)value);
+            set => Parent.DSDBM_GPS_REPORT_TRIGGERS_PROFILE_ID.set_ValueLongUnsafe(RecordNumber, value);
         }
 
         public Int32 DSDBM_GPS_REPORT_TRIGGERS_PROFILE_LABEL_POINTER {
             get => Parent.DSDBM_GPS_REPORT_TRIGGERS_PROFILE_LABEL_POINTER.get_ValueLongUnsafe(RecordNumber);
-            set => Parent.DSDBM_GPS_REPORT_TRIGGERS_PROFILE_LABEL_POINTER.set_ValueLongUnsafe(RecordNumber, (Int32)value);
+            set => Parent.DSDBM_GPS_REPORT_TRIGGERS_PROFILE_LABEL_POINTER.set_ValueLongUnsafe(RecordNumber, value);
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace Garteno.DataSchema.Torso {
         /// </summary>
         public Int32 DSDBM_GPS_AUTO_REPORT_SUPPRESSION_TIME {
             get => Parent.DSDBM_GPS_AUTO_REPORT_SUPPRESSION_TIME.get_ValueLongUnsafe(RecordNumber);
-            set => Parent.DSDBM_GPS_AUTO_REPORT_SUPPRESSION_TIME.set_ValueLongUnsafe(RecordNumber, (Int32)value);
+            set => Parent.DSDBM_GPS_AUTO_REPORT_SUPPRESSION_TIME.set_ValueLongUnsafe(RecordNumber, value);
         }
 
         public dsdbm_enable_t DSDBM_GPS_ALLOW_AUTO_REPORT_WITHOUT_FIX {
@@ -124,7 +124,7 @@ namespace Garteno.DataSchema.Torso {
         /// </summary>
         public Int32 DSDBM_GPS_AUTO_PERIODIC_REPORT_INTERVAL {
             get => Parent.DSDBM_GPS_AUTO_PERIODIC_REPORT_INTERVAL.get_ValueLongUnsafe(RecordNumber);
-            set => Parent.DSDBM_GPS_AUTO_PERIODIC_REPORT_INTERVAL.set_ValueLongUnsafe(RecordNumber, (Int32)value);
+            set => Parent.DSDBM_GPS_AUTO_PERIODIC_REPORT_INTERVAL.set_ValueLongUnsafe(RecordNumber, value);
         }
 
         public dsdbm_enable_t DSDBM_GPS_AUTO_REPORT_PERIODIC_INTERVAL_RANDOMISATION {
@@ -149,17 +149,17 @@ namespace Garteno.DataSchema.Torso {
 
         public Int32 DSDBM_GPS_AUTO_REPORT_STATIONARY_CONDITION_TIME_THRESHOLD {
             get => Parent.DSDBM_GPS_AUTO_REPORT_STATIONARY_CONDITION_TIME_THRESHOLD.get_ValueLongUnsafe(RecordNumber);
-            set => Parent.DSDBM_GPS_AUTO_REPORT_STATIONARY_CONDITION_TIME_THRESHOLD.set_ValueLongUnsafe(RecordNumber, (Int32)value);
+            set => Parent.DSDBM_GPS_AUTO_REPORT_STATIONARY_CONDITION_TIME_THRESHOLD.set_ValueLongUnsafe(RecordNumber, value);
         }
 
         public Int32 DSDBM_GPS_AUTO_REPORT_DELTA_ALTITUDE_THRESHOLD {
             get => Parent.DSDBM_GPS_AUTO_REPORT_DELTA_ALTITUDE_THRESHOLD.get_ValueLongUnsafe(RecordNumber);
-            set => Parent.DSDBM_GPS_AUTO_REPORT_DELTA_ALTITUDE_THRESHOLD.set_ValueLongUnsafe(RecordNumber, (Int32)value);
+            set => Parent.DSDBM_GPS_AUTO_REPORT_DELTA_ALTITUDE_THRESHOLD.set_ValueLongUnsafe(RecordNumber, value);
         }
 
         public Int32 DSDBM_GPS_AUTO_REPORT_DELTA_BEARING_THRESHOLD {
             get => Parent.DSDBM_GPS_AUTO_REPORT_DELTA_BEARING_THRESHOLD.get_ValueLongUnsafe(RecordNumber);
-            set => Parent.DSDBM_GPS_AUTO_REPORT_DELTA_BEARING_THRESHOLD.set_ValueLongUnsafe(RecordNumber, (Int32)value);
+            set => Parent.DSDBM_GPS_AUTO_REPORT_DELTA_BEARING_THRESHOLD.set_ValueLongUnsafe(RecordNumber, value);
         }
 
         public dsdbm_enable_t DSDBM_GPS_AUTO_REPORT_SEND_ON_RADIO_CHECK {
@@ -192,7 +192,7 @@ namespace Garteno.DataSchema.Torso {
 
         public Int32 DSDBM_LOCATION_AUTO_LONE_WORKER_PERIODIC_REPORT_INTERVAL {
             get => Parent.DSDBM_LOCATION_AUTO_LONE_WORKER_PERIODIC_REPORT_INTERVAL.get_ValueLongUnsafe(RecordNumber);
-            set => Parent.DSDBM_LOCATION_AUTO_LONE_WORKER_PERIODIC_REPORT_INTERVAL.set_ValueLongUnsafe(RecordNumber, (Int32)value);
+            set => Parent.DSDBM_LOCATION_AUTO_LONE_WORKER_PERIODIC_REPORT_INTERVAL.set_ValueLongUnsafe(RecordNumber, value);
         }
 
         /// <summary>

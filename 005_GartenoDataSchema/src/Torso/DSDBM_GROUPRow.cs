@@ -26,7 +26,7 @@ namespace Garteno.DataSchema.Torso
 		public int DSDBM_GROUP_ID {
 			// The stored value comes back as a long and is narrowed to int with an unchecked cast,
 			// so a stored value outside the int range wraps instead of raising an error.
-			get => (int)Parent.DSDBM_GROUP_ID.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_ID.ValueLongUnsafe(RecordNumber);
 			// The int is widened to long on write, so any int can be stored; the range the field
 			// actually accepts is left to ValueLongUnsafe.
 			set => Parent.DSDBM_GROUP_ID.ValueLongUnsafe(RecordNumber,value);
@@ -60,7 +60,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_GROUP_POST_TX_HOLD_TIME
 		/// </summary>
 		public int DSDBM_GROUP_POST_TX_HOLD_TIME {
-			get => (int)Parent.DSDBM_GROUP_POST_TX_HOLD_TIME.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_POST_TX_HOLD_TIME.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_POST_TX_HOLD_TIME.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -68,7 +68,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_GROUP_PRE_TX_HOLD_TIME
 		/// </summary>
 		public int DSDBM_GROUP_PRE_TX_HOLD_TIME {
-			get => (int)Parent.DSDBM_GROUP_PRE_TX_HOLD_TIME.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_PRE_TX_HOLD_TIME.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_PRE_TX_HOLD_TIME.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -156,7 +156,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_GROUP_BUSY_PRIORITY_TIME
 		/// </summary>
 		public int DSDBM_GROUP_BUSY_PRIORITY_TIME {
-			get => (int)Parent.DSDBM_GROUP_BUSY_PRIORITY_TIME.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_BUSY_PRIORITY_TIME.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_BUSY_PRIORITY_TIME.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -164,7 +164,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_GROUP_CAPTURED_CHANNEL_PRIORITY_TIME
 		/// </summary>
 		public int DSDBM_GROUP_CAPTURED_CHANNEL_PRIORITY_TIME {
-			get => (int)Parent.DSDBM_GROUP_CAPTURED_CHANNEL_PRIORITY_TIME.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_CAPTURED_CHANNEL_PRIORITY_TIME.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_CAPTURED_CHANNEL_PRIORITY_TIME.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -172,7 +172,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_GROUP_NONCAPTURED_PRIORITY_SAMPLE_TIME
 		/// </summary>
 		public int DSDBM_GROUP_NONCAPTURED_PRIORITY_SAMPLE_TIME {
-			get => (int)Parent.DSDBM_GROUP_NONCAPTURED_PRIORITY_SAMPLE_TIME.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_NONCAPTURED_PRIORITY_SAMPLE_TIME.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_NONCAPTURED_PRIORITY_SAMPLE_TIME.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -188,7 +188,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_GROUP_VOTING_LEAD_IN_DELAY
 		/// </summary>
 		public int DSDBM_GROUP_VOTING_LEAD_IN_DELAY {
-			get => (int)Parent.DSDBM_GROUP_VOTING_LEAD_IN_DELAY.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_VOTING_LEAD_IN_DELAY.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_VOTING_LEAD_IN_DELAY.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -196,7 +196,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_GROUP_VOTING_REVOTE_TIME
 		/// </summary>
 		public int DSDBM_GROUP_VOTING_REVOTE_TIME {
-			get => (int)Parent.DSDBM_GROUP_VOTING_REVOTE_TIME.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_VOTING_REVOTE_TIME.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_VOTING_REVOTE_TIME.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -206,7 +206,7 @@ namespace Garteno.DataSchema.Torso
 		public int DSDBM_GROUP_PRIORITY_ONE_CHANNEL {
 			// Channel references are stored as bare ints; nothing in this accessor checks that the
 			// number points at an existing channel record.
-			get => (int)Parent.DSDBM_GROUP_PRIORITY_ONE_CHANNEL.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_PRIORITY_ONE_CHANNEL.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_PRIORITY_ONE_CHANNEL.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -214,7 +214,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_GROUP_PRIORITY_TWO_CHANNEL
 		/// </summary>
 		public int DSDBM_GROUP_PRIORITY_TWO_CHANNEL {
-			get => (int)Parent.DSDBM_GROUP_PRIORITY_TWO_CHANNEL.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_PRIORITY_TWO_CHANNEL.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_PRIORITY_TWO_CHANNEL.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -222,7 +222,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_GROUP_SCAN_PRESET_TX_CHANNEL
 		/// </summary>
 		public int DSDBM_GROUP_SCAN_PRESET_TX_CHANNEL {
-			get => (int)Parent.DSDBM_GROUP_SCAN_PRESET_TX_CHANNEL.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_SCAN_PRESET_TX_CHANNEL.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_SCAN_PRESET_TX_CHANNEL.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -232,7 +232,7 @@ namespace Garteno.DataSchema.Torso
 		public int DSDBM_GROUP_FIRST_GROUP_MEMBER {
 			// Stored as an int like the channel references, with no check here that it matches any
 			// record count or member block.
-			get => (int)Parent.DSDBM_GROUP_FIRST_GROUP_MEMBER.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_FIRST_GROUP_MEMBER.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_FIRST_GROUP_MEMBER.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -272,7 +272,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_GROUP_HOME_SIGNALLING_SYSTEM_REF
 		/// </summary>
 		public int DSDBM_GROUP_HOME_SIGNALLING_SYSTEM_REF {
-			get => (int)Parent.DSDBM_GROUP_HOME_SIGNALLING_SYSTEM_REF.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_HOME_SIGNALLING_SYSTEM_REF.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_HOME_SIGNALLING_SYSTEM_REF.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -282,7 +282,7 @@ namespace Garteno.DataSchema.Torso
 		public int DSDBM_GROUP_LABEL_REF {
 			// Label reference kept as an int into another table rather than as text; the group's
 			// own text lives in the string fields.
-			get => (int)Parent.DSDBM_GROUP_LABEL_REF.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_LABEL_REF.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_LABEL_REF.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -290,7 +290,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_GROUP_GROUP_NUMBER
 		/// </summary>
 		public int DSDBM_GROUP_GROUP_NUMBER {
-			get => (int)Parent.DSDBM_GROUP_GROUP_NUMBER.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_GROUP_NUMBER.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_GROUP_NUMBER.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -298,7 +298,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_GROUP_ZONE_LABEL_REF
 		/// </summary>
 		public int DSDBM_GROUP_ZONE_LABEL_REF {
-			get => (int)Parent.DSDBM_GROUP_ZONE_LABEL_REF.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_ZONE_LABEL_REF.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_ZONE_LABEL_REF.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -314,7 +314,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_GROUP_VOTING_FAST_VOTE_THRESHOLD
 		/// </summary>
 		public int DSDBM_GROUP_VOTING_FAST_VOTE_THRESHOLD {
-			get => (int)Parent.DSDBM_GROUP_VOTING_FAST_VOTE_THRESHOLD.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_VOTING_FAST_VOTE_THRESHOLD.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_VOTING_FAST_VOTE_THRESHOLD.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -330,7 +330,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_GROUP_STARTING_MEMBER_BLOCK
 		/// </summary>
 		public int DSDBM_GROUP_STARTING_MEMBER_BLOCK {
-			get => (int)Parent.DSDBM_GROUP_STARTING_MEMBER_BLOCK.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_STARTING_MEMBER_BLOCK.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_STARTING_MEMBER_BLOCK.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -346,7 +346,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM_LENGTH
 		/// </summary>
 		public int DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM_LENGTH {
-			get => (int)Parent.DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM_LENGTH.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM_LENGTH.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM_LENGTH.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -388,7 +388,7 @@ namespace Garteno.DataSchema.Torso
 		public int DSDBM_MAX_GROUP_MEMBERS_ALLOWED {
 			// Per-group member limit stored as an int; nothing here ties it to
 			// DSDBM_GROUP_MAX_MEMBERS_PER_GROUP in the globals table.
-			get => (int)Parent.DSDBM_MAX_GROUP_MEMBERS_ALLOWED.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_MAX_GROUP_MEMBERS_ALLOWED.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_MAX_GROUP_MEMBERS_ALLOWED.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -406,7 +406,7 @@ namespace Garteno.DataSchema.Torso
 		public int DSDBM_SCANNING_THRESHOLD {
 			// Per-group threshold; DSDBM_SCANNING_THRESHOLD_USE_GLOBAL sits beside it in the same
 			// record, but this accessor returns the stored number whatever that flag holds.
-			get => (int)Parent.DSDBM_SCANNING_THRESHOLD.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_SCANNING_THRESHOLD.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_SCANNING_THRESHOLD.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -422,7 +422,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_GROUP_OFF_HOOK_SUSPEND_DURATION
 		/// </summary>
 		public int DSDBM_GROUP_OFF_HOOK_SUSPEND_DURATION {
-			get => (int)Parent.DSDBM_GROUP_OFF_HOOK_SUSPEND_DURATION.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_OFF_HOOK_SUSPEND_DURATION.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_OFF_HOOK_SUSPEND_DURATION.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -438,7 +438,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_GROUP_VOICE_ANNUNCIATION_SLOT_NUMBER
 		/// </summary>
 		public int DSDBM_GROUP_VOICE_ANNUNCIATION_SLOT_NUMBER {
-			get => (int)Parent.DSDBM_GROUP_VOICE_ANNUNCIATION_SLOT_NUMBER.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_VOICE_ANNUNCIATION_SLOT_NUMBER.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_VOICE_ANNUNCIATION_SLOT_NUMBER.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -462,7 +462,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_ACTIVE_VOTE_BEACON_INTERVAL
 		/// </summary>
 		public int DSDBM_ACTIVE_VOTE_BEACON_INTERVAL {
-			get => (int)Parent.DSDBM_ACTIVE_VOTE_BEACON_INTERVAL.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_ACTIVE_VOTE_BEACON_INTERVAL.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_ACTIVE_VOTE_BEACON_INTERVAL.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -480,7 +480,7 @@ namespace Garteno.DataSchema.Torso
 		public int DSDBM_GROUP_GROUP_NUMBER_UI {
 			// Kept as a separate field from DSDBM_GROUP_GROUP_NUMBER, so writing one never updates
 			// the other.
-			get => (int)Parent.DSDBM_GROUP_GROUP_NUMBER_UI.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_GROUP_GROUP_NUMBER_UI.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_GROUP_GROUP_NUMBER_UI.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -488,7 +488,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_16_ZONE_ID
 		/// </summary>
 		public int DSDBM_16_ZONE_ID {
-			get => (int)Parent.DSDBM_16_ZONE_ID.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_16_ZONE_ID.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_16_ZONE_ID.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -496,7 +496,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_16_GROUP_IDTRACKER
 		/// </summary>
 		public int DSDBM_16_GROUP_IDTRACKER {
-			get => (int)Parent.DSDBM_16_GROUP_IDTRACKER.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_16_GROUP_IDTRACKER.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_16_GROUP_IDTRACKER.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -515,7 +515,7 @@ namespace Garteno.DataSchema.Torso
 			// Each priority or preset channel has a zone id and a UI number stored as independent
 			// fields; writing one never changes the other, so the caller has to keep each pair
 			// consistent.
-			get => (int)Parent.DSDBM_PRIORITY_1CHANNEL_ZONE_ID.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_PRIORITY_1CHANNEL_ZONE_ID.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_PRIORITY_1CHANNEL_ZONE_ID.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -523,7 +523,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_16_PRIORITY_1CHANNEL_UI
 		/// </summary>
 		public int DSDBM_16_PRIORITY_1CHANNEL_UI {
-			get => (int)Parent.DSDBM_16_PRIORITY_1CHANNEL_UI.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_16_PRIORITY_1CHANNEL_UI.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_16_PRIORITY_1CHANNEL_UI.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -531,7 +531,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_PRIORITY_2CHANNEL_ZONE_ID
 		/// </summary>
 		public int DSDBM_PRIORITY_2CHANNEL_ZONE_ID {
-			get => (int)Parent.DSDBM_PRIORITY_2CHANNEL_ZONE_ID.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_PRIORITY_2CHANNEL_ZONE_ID.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_PRIORITY_2CHANNEL_ZONE_ID.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -539,7 +539,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_16_PRIORITY_2CHANNEL_UI
 		/// </summary>
 		public int DSDBM_16_PRIORITY_2CHANNEL_UI {
-			get => (int)Parent.DSDBM_16_PRIORITY_2CHANNEL_UI.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_16_PRIORITY_2CHANNEL_UI.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_16_PRIORITY_2CHANNEL_UI.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -547,7 +547,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_SCAN_PRESET_TX_CHANNEL_ZONE_ID
 		/// </summary>
 		public int DSDBM_SCAN_PRESET_TX_CHANNEL_ZONE_ID {
-			get => (int)Parent.DSDBM_SCAN_PRESET_TX_CHANNEL_ZONE_ID.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_SCAN_PRESET_TX_CHANNEL_ZONE_ID.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_SCAN_PRESET_TX_CHANNEL_ZONE_ID.ValueLongUnsafe(RecordNumber,value);
 		}
 
@@ -555,7 +555,7 @@ namespace Garteno.DataSchema.Torso
 		/// DSDBM_16_SCAN_PRESET_TX_CHANNEL_UI
 		/// </summary>
 		public int DSDBM_16_SCAN_PRESET_TX_CHANNEL_UI {
-			get => (int)Parent.DSDBM_16_SCAN_PRESET_TX_CHANNEL_UI.ValueLongUnsafe(RecordNumber);
+			get => Parent.DSDBM_16_SCAN_PRESET_TX_CHANNEL_UI.ValueLongUnsafe(RecordNumber);
 			set => Parent.DSDBM_16_SCAN_PRESET_TX_CHANNEL_UI.ValueLongUnsafe(RecordNumber,value);
 		}
 

@@ -28,7 +28,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (int)this.Parent.DSDBM_MDC_ANI_LIST_SET_ID.get_ValueLongUnsafe(this.RecordNumber);
+                return this.Parent.DSDBM_MDC_ANI_LIST_SET_ID.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -43,7 +43,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (int)this.Parent.DSDBM_MDC_ANI_LIST_SET_LABEL_POINTER.get_ValueLongUnsafe(this.RecordNumber);
+                return this.Parent.DSDBM_MDC_ANI_LIST_SET_LABEL_POINTER.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {

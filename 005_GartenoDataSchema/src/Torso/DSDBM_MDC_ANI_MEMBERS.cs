@@ -34,7 +34,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (int)this.Parent.DSDBM_MDC_ANI_MEMBER_LIST_SET_ID.get_ValueLongUnsafe(this.RecordNumber);
+                return this.Parent.DSDBM_MDC_ANI_MEMBER_LIST_SET_ID.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -46,7 +46,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (int)this.Parent.DSDBM_MDC_ANI_DECODE_UNIT_ID.get_ValueLongUnsafe(this.RecordNumber);
+                return this.Parent.DSDBM_MDC_ANI_DECODE_UNIT_ID.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -61,7 +61,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (int)this.Parent.DSDBM_MDC_ANI_DECODE_ALPHA_LABEL_REF.get_ValueLongUnsafe(this.RecordNumber);
+                return this.Parent.DSDBM_MDC_ANI_DECODE_ALPHA_LABEL_REF.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {

@@ -41,7 +41,7 @@ namespace Garteno.DataSchema.Torso
                 // The stored long is narrowed to int before the enum cast. A stored value outside
                 // the int range is truncated, and a value the enum does not define still casts
                 // without error.
-                return (uicmpa_uiProgrammableActionType_t)((int)this.Parent.DSDBM_ACTION_TYPE.get_ValueLongUnsafe(this.RecordNumber));
+                return (uicmpa_uiProgrammableActionType_t)this.Parent.DSDBM_ACTION_TYPE.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -57,7 +57,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (int)this.Parent.DSDBM_ACTION_P1.get_ValueLongUnsafe(this.RecordNumber);
+                return this.Parent.DSDBM_ACTION_P1.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -70,7 +70,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (int)this.Parent.DSDBM_ACTION_P2.get_ValueLongUnsafe(this.RecordNumber);
+                return this.Parent.DSDBM_ACTION_P2.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -98,7 +98,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (rdclcm_uiOpMode_t)((int)this.Parent.DSDBM_UI_PROG_ACTION_OP_MODE.get_ValueLongUnsafe(this.RecordNumber));
+                return (rdclcm_uiOpMode_t)this.Parent.DSDBM_UI_PROG_ACTION_OP_MODE.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -110,7 +110,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (int)this.Parent.DSDBM_UI_PROG_ACTION_PROXY_ID.get_ValueLongUnsafe(this.RecordNumber);
+                return this.Parent.DSDBM_UI_PROG_ACTION_PROXY_ID.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {

@@ -54,7 +54,7 @@ namespace Garteno.DataSchema.Torso
             {
                 // An undefined stored number still converts to the enum without an exception, so
                 // callers that switch on this value should expect unnamed values.
-                return (pscvtr_pttMonitorActivationMode_t)((int)this.Parent.DSDBM_PTT_MONITOR_ACTIVATION_MODE.get_ValueLongUnsafe(this.RecordNumber));
+                return (pscvtr_pttMonitorActivationMode_t)this.Parent.DSDBM_PTT_MONITOR_ACTIVATION_MODE.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -66,7 +66,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (dsdbm_enable_t)((int)this.Parent.DSDBM_PTT_DE_KEY_AFTER_MONITOR_ACTIVATION.get_ValueLongUnsafe(this.RecordNumber));
+                return (dsdbm_enable_t)this.Parent.DSDBM_PTT_DE_KEY_AFTER_MONITOR_ACTIVATION.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -78,7 +78,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (dsdbm_enable_t)((int)this.Parent.DSDBM_PTT_PRESS_CALL_SETUP.get_ValueLongUnsafe(this.RecordNumber));
+                return (dsdbm_enable_t)this.Parent.DSDBM_PTT_PRESS_CALL_SETUP.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -94,7 +94,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (pscvtr_pttCallSetupDeKeyOption_t)((int)this.Parent.DSDBM_PTT_DE_KEY_AFTER_PTT_CALL_SETUP.get_ValueLongUnsafe(this.RecordNumber));
+                return (pscvtr_pttCallSetupDeKeyOption_t)this.Parent.DSDBM_PTT_DE_KEY_AFTER_PTT_CALL_SETUP.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -106,7 +106,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (dsdbm_enable_t)((int)this.Parent.DSDBM_PTT_INHIBITED_BY_EMERGENCY_MODE.get_ValueLongUnsafe(this.RecordNumber));
+                return (dsdbm_enable_t)this.Parent.DSDBM_PTT_INHIBITED_BY_EMERGENCY_MODE.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -118,7 +118,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (dsdbm_enable_t)((int)this.Parent.DSDBM_PTT_INHIBITED_BY_MIC_ON_HOOK.get_ValueLongUnsafe(this.RecordNumber));
+                return (dsdbm_enable_t)this.Parent.DSDBM_PTT_INHIBITED_BY_MIC_ON_HOOK.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -130,7 +130,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (dsdbm_enable_t)((int)this.Parent.DSDBM_PTT_INHIBITED_BY_EXTERNAL_CONTROL.get_ValueLongUnsafe(this.RecordNumber));
+                return (dsdbm_enable_t)this.Parent.DSDBM_PTT_INHIBITED_BY_EXTERNAL_CONTROL.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -142,7 +142,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (dsdbm_enable_t)((int)this.Parent.DSDBM_PTT_STATE_IS_REFLECTED.get_ValueLongUnsafe(this.RecordNumber));
+                return (dsdbm_enable_t)this.Parent.DSDBM_PTT_STATE_IS_REFLECTED.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -154,7 +154,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (dsdbm_enable_t)((int)this.Parent.DSDBM_PTT_INHIBIT_IS_INDICATED_TO_USER.get_ValueLongUnsafe(this.RecordNumber));
+                return (dsdbm_enable_t)this.Parent.DSDBM_PTT_INHIBIT_IS_INDICATED_TO_USER.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -166,7 +166,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (pscvtr_pttTxType_t)((int)this.Parent.DSDBM_PTT_TRANSMISSION_TYPE.get_ValueLongUnsafe(this.RecordNumber));
+                return (pscvtr_pttTxType_t)this.Parent.DSDBM_PTT_TRANSMISSION_TYPE.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -178,7 +178,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (pscvtr_pttPriority_t)((int)this.Parent.DSDBM_PTT_PRIORITY.get_ValueLongUnsafe(this.RecordNumber));
+                return (pscvtr_pttPriority_t)this.Parent.DSDBM_PTT_PRIORITY.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -194,7 +194,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (int)this.Parent.DSDBM_PTT_AUDIO_SRC_TAP_CONFIG.get_ValueLongUnsafe(this.RecordNumber);
+                return this.Parent.DSDBM_PTT_AUDIO_SRC_TAP_CONFIG.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -210,7 +210,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                return (dsdbm_enable_t)((int)this.Parent.DSDBM_MPT_SINGLE_PRESS_PTT_CALL.get_ValueLongUnsafe(this.RecordNumber));
+                return (dsdbm_enable_t)this.Parent.DSDBM_MPT_SINGLE_PRESS_PTT_CALL.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {

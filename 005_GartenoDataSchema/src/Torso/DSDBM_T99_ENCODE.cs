@@ -34,12 +34,12 @@ namespace Garteno.DataSchema.Torso {
     public class DSDBM_T99_ENCODERow : Row<DSDBM_T99_ENCODE> {
         public Int32 DSDBM_T99_ENCODE_PROFILE_ID {
             get => Parent.DSDBM_T99_ENCODE_PROFILE_ID.get_ValueLongUnsafe(RecordNumber);
-            set => Parent.DSDBM_T99_ENCODE_PROFILE_ID.set_ValueLongUnsafe(RecordNumber, (Int32)value);
+            set => Parent.DSDBM_T99_ENCODE_PROFILE_ID.set_ValueLongUnsafe(RecordNumber, value);
         }
 
         public Int32 DSDBM_T99_ENCODE_LABEL_POINTER {
             get => Parent.DSDBM_T99_ENCODE_LABEL_POINTER.get_ValueLongUnsafe(RecordNumber);
-            set => Parent.DSDBM_T99_ENCODE_LABEL_POINTER.set_ValueLongUnsafe(RecordNumber, (Int32)value);
+            set => Parent.DSDBM_T99_ENCODE_LABEL_POINTER.set_ValueLongUnsafe(RecordNumber, value);
         }
 
         /// <summary>

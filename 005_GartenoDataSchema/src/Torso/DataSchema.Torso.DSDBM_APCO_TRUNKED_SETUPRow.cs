@@ -13,17 +13,17 @@ namespace Garteno.DataSchema.Torso
       {
          // Fields are stored as long values and narrowed to int here; a stored value outside the
          // int range would wrap on this cast rather than raise an error.
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_HOME_SYS_ID.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_HOME_SYS_ID.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_HOME_SYS_ID.ValueLongUnsafe(RecordNumber, value); }
       }
       public int DSDBM_APCO_TRUNKED_HOME_WACN_ID
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_HOME_WACN_ID.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_HOME_WACN_ID.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_HOME_WACN_ID.ValueLongUnsafe(RecordNumber, value); }
       }
       public int DSDBM_APCO_TRUNKED_SITE_LIST_ID
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_SITE_LIST_ID.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_SITE_LIST_ID.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_SITE_LIST_ID.ValueLongUnsafe(RecordNumber, value); }
       }
       /// <summary>
@@ -32,12 +32,12 @@ namespace Garteno.DataSchema.Torso
       /// </summary>
       public int DSDBM_APCO_TRUNKED_SITE_LIST_ID_POINTER
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_SITE_LIST_ID_POINTER.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_SITE_LIST_ID_POINTER.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_SITE_LIST_ID_POINTER.ValueLongUnsafe(RecordNumber, value); }
       }
       public int DSDBM_APCO_TRUNKED_ANNOUNCEMENT_GROUP_ID
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_ANNOUNCEMENT_GROUP_ID.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_ANNOUNCEMENT_GROUP_ID.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_ANNOUNCEMENT_GROUP_ID.ValueLongUnsafe(RecordNumber, value); }
       }
       public cpcmch_powerLevel_t DSDBM_APCO_TRUNKED_POWER_LEVEL
@@ -56,37 +56,37 @@ namespace Garteno.DataSchema.Torso
       }
       public int DSDBM_APCO_TRUNKED_GO_INTO_FALLBACK
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_GO_INTO_FALLBACK.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_GO_INTO_FALLBACK.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_GO_INTO_FALLBACK.ValueLongUnsafe(RecordNumber, value); }
       }
       public int DSDBM_APCO_TRUNKED_ISP_SEQUENCE_LENGTH
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_ISP_SEQUENCE_LENGTH.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_ISP_SEQUENCE_LENGTH.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_ISP_SEQUENCE_LENGTH.ValueLongUnsafe(RecordNumber, value); }
       }
       public int DSDBM_APCO_TRUNKED_FORCE_UNMUTE_TIME
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_FORCE_UNMUTE_TIME.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_FORCE_UNMUTE_TIME.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_FORCE_UNMUTE_TIME.ValueLongUnsafe(RecordNumber, value); }
       }
       public int DSDBM_APCO_TRUNKED_QUICK_FADE_PROTECT
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_QUICK_FADE_PROTECT.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_QUICK_FADE_PROTECT.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_QUICK_FADE_PROTECT.ValueLongUnsafe(RecordNumber, value); }
       }
       public int DSDBM_APCO_TRUNKED_BUSY_UPDATE_TIME
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_BUSY_UPDATE_TIME.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_BUSY_UPDATE_TIME.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_BUSY_UPDATE_TIME.ValueLongUnsafe(RecordNumber, value); }
       }
       public int DSDBM_APCO_TRUNKED_RESP_PENDING_TIME
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_RESP_PENDING_TIME.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_RESP_PENDING_TIME.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_RESP_PENDING_TIME.ValueLongUnsafe(RecordNumber, value); }
       }
       public int DSDBM_APCO_TRUNKED_PTT_WARNING_TIME
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_PTT_WARNING_TIME.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_PTT_WARNING_TIME.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_PTT_WARNING_TIME.ValueLongUnsafe(RecordNumber, value); }
       }
       public dsdbm_enable_t DSDBM_APCO_TRUNKED_SITE_ALIAS
@@ -101,7 +101,7 @@ namespace Garteno.DataSchema.Torso
       }
       public int DSDBM_APCO_TRUNKED_DYN_REGROUPING_CHANNEL
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_DYN_REGROUPING_CHANNEL.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_DYN_REGROUPING_CHANNEL.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_DYN_REGROUPING_CHANNEL.ValueLongUnsafe(RecordNumber, value); }
       }
       public cpcmbd_busyDetectLevel_t DSDBM_APCO_TRUNKED_HUNT_DETECT_LEVEL
@@ -111,7 +111,7 @@ namespace Garteno.DataSchema.Torso
       }
       public int DSDBM_APCO_TRUNKED_HUNT_MIN_RSSI_THRESHOLD
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_HUNT_MIN_RSSI_THRESHOLD.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_HUNT_MIN_RSSI_THRESHOLD.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_HUNT_MIN_RSSI_THRESHOLD.ValueLongUnsafe(RecordNumber, value); }
       }
       public dsdbm_enable_t DSDBM_APCO_TRUNKED_HUNT_EXTENDED
@@ -126,7 +126,7 @@ namespace Garteno.DataSchema.Torso
       }
       public int DSDBM_APCO_TRUNKED_HUNT_DESENSE_TIMER
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_HUNT_DESENSE_TIMER.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_HUNT_DESENSE_TIMER.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_HUNT_DESENSE_TIMER.ValueLongUnsafe(RecordNumber, value); }
       }
       /// <summary>
@@ -144,7 +144,7 @@ namespace Garteno.DataSchema.Torso
       }
       public int DSDBM_APCO_TRUNKED_PATCH_DYNAMIC_ENCRYPT_KEY_REFERENCE
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_PATCH_DYNAMIC_ENCRYPT_KEY_REFERENCE.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_PATCH_DYNAMIC_ENCRYPT_KEY_REFERENCE.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_PATCH_DYNAMIC_ENCRYPT_KEY_REFERENCE.ValueLongUnsafe(RecordNumber, value); }
       }
       public psapcv_apcoEncryptMode_t DSDBM_APCO_TRUNKED_PATCH_SUPERGROUP_ENCRYPT_MODE
@@ -154,7 +154,7 @@ namespace Garteno.DataSchema.Torso
       }
       public int DSDBM_APCO_TRUNKED_PATCH_SUPERGROUP_ENCRYPT_KEY_REFERENCE
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_PATCH_SUPERGROUP_ENCRYPT_KEY_REFERENCE.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_PATCH_SUPERGROUP_ENCRYPT_KEY_REFERENCE.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_PATCH_SUPERGROUP_ENCRYPT_KEY_REFERENCE.ValueLongUnsafe(RecordNumber, value); }
       }
       public dsdbm_enable_t DSDBM_APCO_TRUNKED_INDICATE_SITE_TRUNKING
@@ -169,32 +169,32 @@ namespace Garteno.DataSchema.Torso
       }
       public int DSDBM_APCO_TRUNKED_PREAMBLE_LENGTH
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_PREAMBLE_LENGTH.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_PREAMBLE_LENGTH.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_PREAMBLE_LENGTH.ValueLongUnsafe(RecordNumber, value); }
       }
       public int DSDBM_APCO_TRUNKED_HUNT_PERIOD
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_HUNT_PERIOD.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_HUNT_PERIOD.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_HUNT_PERIOD.ValueLongUnsafe(RecordNumber, value); }
       }
       public int DSDBM_APCO_TRUNKED_HUNT_THRESHOLD
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_HUNT_THRESHOLD.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_HUNT_THRESHOLD.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_HUNT_THRESHOLD.ValueLongUnsafe(RecordNumber, value); }
       }
       public int DSDBM_APCO_TRUNKED_HUNT_TRAFFIC_HOLDOFF_TIME
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_HUNT_TRAFFIC_HOLDOFF_TIME.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_HUNT_TRAFFIC_HOLDOFF_TIME.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_HUNT_TRAFFIC_HOLDOFF_TIME.ValueLongUnsafe(RecordNumber, value); }
       }
       public int DSDBM_APCO_TRUNKED_HUNT_SUSPENSION_THRESHOLD
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_HUNT_SUSPENSION_THRESHOLD.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_HUNT_SUSPENSION_THRESHOLD.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_HUNT_SUSPENSION_THRESHOLD.ValueLongUnsafe(RecordNumber, value); }
       }
       public int DSDBM_APCO_TRUNKED_FIRST_CC_LABEL_POINTER
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_FIRST_CC_LABEL_POINTER.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_FIRST_CC_LABEL_POINTER.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_FIRST_CC_LABEL_POINTER.ValueLongUnsafe(RecordNumber, value); }
       }
       public dsdbm_enable_t DSDBM_APCO_TRUNKED_RESTRICT_NAC
@@ -204,12 +204,12 @@ namespace Garteno.DataSchema.Torso
       }
       public int DSDBM_APCO_TRUNKED_ADAPTIVE_HUNT_THRESHOLD
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_ADAPTIVE_HUNT_THRESHOLD.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_ADAPTIVE_HUNT_THRESHOLD.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_ADAPTIVE_HUNT_THRESHOLD.ValueLongUnsafe(RecordNumber, value); }
       }
       public int DSDBM_APCO_TRUNKED_CONTROL_CHANNEL_LIST_ID
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_CONTROL_CHANNEL_LIST_ID.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_CONTROL_CHANNEL_LIST_ID.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_CONTROL_CHANNEL_LIST_ID.ValueLongUnsafe(RecordNumber, value); }
       }
       /// <summary>
@@ -218,12 +218,12 @@ namespace Garteno.DataSchema.Torso
       /// </summary>
       public int DSDBM_APCO_TRUNKED_FIRST_CONTROL_CHANNEL
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_FIRST_CONTROL_CHANNEL.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_FIRST_CONTROL_CHANNEL.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_FIRST_CONTROL_CHANNEL.ValueLongUnsafe(RecordNumber, value); }
       }
       public int DSDBM_APCO_TRUNKED_LAST_CONTROL_CHANNEL
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_LAST_CONTROL_CHANNEL.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_LAST_CONTROL_CHANNEL.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_LAST_CONTROL_CHANNEL.ValueLongUnsafe(RecordNumber, value); }
       }
       public cpapcv_callContinuation_t DSDBM_APCO_TRUNKED_FDMA_INDIVIDUAL_CALL_CONTINUATION
@@ -273,7 +273,7 @@ namespace Garteno.DataSchema.Torso
       }
       public int DSDBM_APCO_TRUNKED_CHANNELID_LIST_ID
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_CHANNELID_LIST_ID.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_CHANNELID_LIST_ID.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_CHANNELID_LIST_ID.ValueLongUnsafe(RecordNumber, value); }
       }
       public cpapcv_lraRegistration_t DSDBM_APCO_TRUNKED_LRA_REGISTRATION_TYPE
@@ -288,7 +288,7 @@ namespace Garteno.DataSchema.Torso
       }
       public int DSDBM_APCO_TRUNKED_MIN_TX_TIME
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_MIN_TX_TIME.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_MIN_TX_TIME.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_MIN_TX_TIME.ValueLongUnsafe(RecordNumber, value); }
       }
       public dsdbm_enable_t DSDBM_APCO_TRUNKED_SDS_IMMEDIATE_ACK
@@ -321,7 +321,7 @@ namespace Garteno.DataSchema.Torso
       }
       public int DSDBM_APCO_TRUNKED_PROFILE_ID
       {
-         get { return (int)Parent.DSDBM_APCO_TRUNKED_PROFILE_ID.ValueLongUnsafe(RecordNumber); }
+         get { return Parent.DSDBM_APCO_TRUNKED_PROFILE_ID.ValueLongUnsafe(RecordNumber); }
          set { Parent.DSDBM_APCO_TRUNKED_PROFILE_ID.ValueLongUnsafe(RecordNumber, value); }
       }
       public string DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE

@@ -102,37 +102,37 @@ namespace Garteno.DataSchema.Torso
 		public Int32 DSDBM_GEO_FENCING_ACTION_REF
 		{
 			get { return Parent.DSDBM_GEO_FENCING_ACTION_REF.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_ACTION_REF.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_ACTION_REF.ValueLongUnsafe(RecordNumber, value); }
 		}
 
 		public Int32 DSDBM_GEO_FENCING_ACTION_REGION_ID
 		{
 			get { return Parent.DSDBM_GEO_FENCING_ACTION_REGION_ID.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_ACTION_REGION_ID.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_ACTION_REGION_ID.ValueLongUnsafe(RecordNumber, value); }
 		}
 
 		public Int32 DSDBM_GEO_FENCING_ACTION_CONVENTIONAL_ZONE_ID
 		{
 			get { return Parent.DSDBM_GEO_FENCING_ACTION_CONVENTIONAL_ZONE_ID.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_ACTION_CONVENTIONAL_ZONE_ID.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_ACTION_CONVENTIONAL_ZONE_ID.ValueLongUnsafe(RecordNumber, value); }
 		}
 
 		public Int32 DSDBM_GEO_FENCING_ACTION_CONVENTIONAL_CHANNEL_GROUP
 		{
 			get { return Parent.DSDBM_GEO_FENCING_ACTION_CONVENTIONAL_CHANNEL_GROUP.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_ACTION_CONVENTIONAL_CHANNEL_GROUP.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_ACTION_CONVENTIONAL_CHANNEL_GROUP.ValueLongUnsafe(RecordNumber, value); }
 		}
 
 		public Int32 DSDBM_GEO_FENCING_ACTION_AUDIBLE_NOTIFICATION
 		{
 			get { return Parent.DSDBM_GEO_FENCING_ACTION_AUDIBLE_NOTIFICATION.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_ACTION_AUDIBLE_NOTIFICATION.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_ACTION_AUDIBLE_NOTIFICATION.ValueLongUnsafe(RecordNumber, value); }
 		}
 
 		public Int32 DSDBM_GEO_FENCING_ACTION_MPT_DMR_TRUNKED_NETWORK_ID
 		{
 			get { return Parent.DSDBM_GEO_FENCING_ACTION_MPT_DMR_TRUNKED_NETWORK_ID.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_ACTION_MPT_DMR_TRUNKED_NETWORK_ID.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_ACTION_MPT_DMR_TRUNKED_NETWORK_ID.ValueLongUnsafe(RecordNumber, value); }
 		}
 
 		/// <summary>
@@ -148,7 +148,7 @@ namespace Garteno.DataSchema.Torso
 		public Int32 DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK_ID
 		{
 			get { return Parent.DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK_ID.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK_ID.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_ACTION_ADDRESS_BOOK_ID.ValueLongUnsafe(RecordNumber, value); }
 		}
 
 		/// <summary>
@@ -180,25 +180,25 @@ namespace Garteno.DataSchema.Torso
 		public Int32 DSDBM_GEO_FENCING_ACTION_STATUSLIST_SET_ID
 		{
 			get { return Parent.DSDBM_GEO_FENCING_ACTION_STATUSLIST_SET_ID.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_ACTION_STATUSLIST_SET_ID.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_ACTION_STATUSLIST_SET_ID.ValueLongUnsafe(RecordNumber, value); }
 		}
 
 		public Int32 DSDBM_GEO_FENCING_ACTION_STATUS_ID
 		{
 			get { return Parent.DSDBM_GEO_FENCING_ACTION_STATUS_ID.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_ACTION_STATUS_ID.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_ACTION_STATUS_ID.ValueLongUnsafe(RecordNumber, value); }
 		}
 
 		public Int32 DSDBM_GEO_FENCING_ACTION_MESSAGELIST_SET_ID
 		{
 			get { return Parent.DSDBM_GEO_FENCING_ACTION_MESSAGELIST_SET_ID.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_ACTION_MESSAGELIST_SET_ID.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_ACTION_MESSAGELIST_SET_ID.ValueLongUnsafe(RecordNumber, value); }
 		}
 
 		public Int32 DSDBM_GEO_FENCING_ACTION_MESSAGE_ID
 		{
 			get { return Parent.DSDBM_GEO_FENCING_ACTION_MESSAGE_ID.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_ACTION_MESSAGE_ID.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_ACTION_MESSAGE_ID.ValueLongUnsafe(RecordNumber, value); }
 		}
 
 		/// <summary>
@@ -214,25 +214,25 @@ namespace Garteno.DataSchema.Torso
 		public Int32 DSDBM_GEO_FENCING_ACTION_TALKGROUP_SET_ID
 		{
 			get { return Parent.DSDBM_GEO_FENCING_ACTION_TALKGROUP_SET_ID.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_ACTION_TALKGROUP_SET_ID.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_ACTION_TALKGROUP_SET_ID.ValueLongUnsafe(RecordNumber, value); }
 		}
 
 		public Int32 DSDBM_GEO_FENCING_ACTION_TALKGROUP
 		{
 			get { return Parent.DSDBM_GEO_FENCING_ACTION_TALKGROUP.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_ACTION_TALKGROUP.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_ACTION_TALKGROUP.ValueLongUnsafe(RecordNumber, value); }
 		}
 
 		public Int32 DSDBM_GEO_FENCING_ACTION_CALLID_SET_ID
 		{
 			get { return Parent.DSDBM_GEO_FENCING_ACTION_CALLID_SET_ID.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_ACTION_CALLID_SET_ID.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_ACTION_CALLID_SET_ID.ValueLongUnsafe(RecordNumber, value); }
 		}
 
 		public Int32 DSDBM_GEO_FENCING_ACTION_UNIT_ID
 		{
 			get { return Parent.DSDBM_GEO_FENCING_ACTION_UNIT_ID.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_ACTION_UNIT_ID.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_ACTION_UNIT_ID.ValueLongUnsafe(RecordNumber, value); }
 		}
 	}
 
@@ -272,7 +272,7 @@ namespace Garteno.DataSchema.Torso
 		public Int32 DSDBM_GEO_FENCING_ACTION_ITEM_POINTER
 		{
 			get { return Parent.DSDBM_GEO_FENCING_ACTION_ITEM_POINTER.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_ACTION_ITEM_POINTER.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_ACTION_ITEM_POINTER.ValueLongUnsafe(RecordNumber, value); }
 		}
 
 		public dsdbm_updateDestination_t DSDBM_GEO_FENCING_ACTION_UPDATE_DESTINATION
@@ -287,7 +287,7 @@ namespace Garteno.DataSchema.Torso
 		public Int32 DSDBM_GEO_FENCING_ACTION_DESTINATION_POINTER
 		{
 			get { return Parent.DSDBM_GEO_FENCING_ACTION_DESTINATION_POINTER.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_ACTION_DESTINATION_POINTER.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_ACTION_DESTINATION_POINTER.ValueLongUnsafe(RecordNumber, value); }
 		}
 	}
 
@@ -342,25 +342,25 @@ namespace Garteno.DataSchema.Torso
 		public Int32 DSDBM_GEO_FENCING_DEFAULT_ACTION_REF
 		{
 			get { return Parent.DSDBM_GEO_FENCING_DEFAULT_ACTION_REF.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_DEFAULT_ACTION_REF.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_DEFAULT_ACTION_REF.ValueLongUnsafe(RecordNumber, value); }
 		}
 
 		public Int32 DSDBM_GEO_FENCING_DEFAULT_ACTION_CONVENTIONAL_ZONE_ID
 		{
 			get { return Parent.DSDBM_GEO_FENCING_DEFAULT_ACTION_CONVENTIONAL_ZONE_ID.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_DEFAULT_ACTION_CONVENTIONAL_ZONE_ID.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_DEFAULT_ACTION_CONVENTIONAL_ZONE_ID.ValueLongUnsafe(RecordNumber, value); }
 		}
 
 		public Int32 DSDBM_GEO_FENCING_DEFAULT_ACTION_CONVENTIONAL_CHANNEL_GROUP
 		{
 			get { return Parent.DSDBM_GEO_FENCING_DEFAULT_ACTION_CONVENTIONAL_CHANNEL_GROUP.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_DEFAULT_ACTION_CONVENTIONAL_CHANNEL_GROUP.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_DEFAULT_ACTION_CONVENTIONAL_CHANNEL_GROUP.ValueLongUnsafe(RecordNumber, value); }
 		}
 
 		public Int32 DSDBM_GEO_FENCING_DEFAULT_ACTION_MPT_DMR_TRUNKED_NETWORK_ID
 		{
 			get { return Parent.DSDBM_GEO_FENCING_DEFAULT_ACTION_MPT_DMR_TRUNKED_NETWORK_ID.ValueLongUnsafe(RecordNumber); }
-			set { Parent.DSDBM_GEO_FENCING_DEFAULT_ACTION_MPT_DMR_TRUNKED_NETWORK_ID.ValueLongUnsafe(RecordNumber, (Int32)value); }
+			set { Parent.DSDBM_GEO_FENCING_DEFAULT_ACTION_MPT_DMR_TRUNKED_NETWORK_ID.ValueLongUnsafe(RecordNumber, value); }
 		}
 
 		/// <summary>
