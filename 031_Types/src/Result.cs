@@ -40,8 +40,7 @@ namespace Types
             }
 
             // Allow '{x}' sequences that need to be output.
-            var result = ValidationResult.Failure(errorMessage);
-            return result;
+            return ValidationResult.Failure(errorMessage);
         }
     }
 }

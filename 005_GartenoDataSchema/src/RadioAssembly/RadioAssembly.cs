@@ -78,8 +78,7 @@ namespace Garteno.DataSchema.RadioAssembly
             {
                 // The raw stored number is cast to the enum unchecked, so a value with no matching
                 // name comes through as-is.
-                var v = Parent.DSDBM_PORTABLE_NUMBER_OF_KEYS.get_ValueLongUnsafe(this.RecordNumber);
-                return (dsdbm_portableNumberOfKeys_t)v;
+                return (dsdbm_portableNumberOfKeys_t)Parent.DSDBM_PORTABLE_NUMBER_OF_KEYS.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -92,8 +91,7 @@ namespace Garteno.DataSchema.RadioAssembly
         {
             get
             {
-                var v = Parent.DSDBM_PORTABLE_SELECTOR_TYPE.get_ValueLongUnsafe(this.RecordNumber);
-                return (dsdbm_portableSelectorHardwareType_t)v;
+                return (dsdbm_portableSelectorHardwareType_t)Parent.DSDBM_PORTABLE_SELECTOR_TYPE.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -106,8 +104,7 @@ namespace Garteno.DataSchema.RadioAssembly
         {
             get
             {
-                var v = Parent.DSDBM_THREE_WAY_SELECTOR.get_ValueLongUnsafe(this.RecordNumber);
-                return (dsdbm_threeWaySelectorHardwareType_t)v;
+                return (dsdbm_threeWaySelectorHardwareType_t)Parent.DSDBM_THREE_WAY_SELECTOR.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -119,8 +116,7 @@ namespace Garteno.DataSchema.RadioAssembly
         {
             get
             {
-                var v = Parent.DSDBM_SPEAKER_TYPE.get_ValueLongUnsafe(this.RecordNumber);
-                return (dsdbm_speakerType_t)v;
+                return (dsdbm_speakerType_t)Parent.DSDBM_SPEAKER_TYPE.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {

@@ -23,8 +23,7 @@ namespace Garteno.DataSchema.Torso
             get
             {
                 // Read as stored, with no range check.
-                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_SLOT_NUMBER.get_ValueLongUnsafe(this.RecordNumber);
-                return v;
+                return Parent.DSDBM_AUDIBLE_NOTIFICATION_SLOT_NUMBER.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -36,8 +35,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_CONTINUOUS.get_ValueLongUnsafe(this.RecordNumber);
-                return (dsdbm_enable_t)v;
+                return (dsdbm_enable_t)Parent.DSDBM_AUDIBLE_NOTIFICATION_CONTINUOUS.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -49,8 +47,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_PLAY_COUNT.get_ValueLongUnsafe(this.RecordNumber);
-                return v;
+                return Parent.DSDBM_AUDIBLE_NOTIFICATION_PLAY_COUNT.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -62,8 +59,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_DURATION.get_ValueLongUnsafe(this.RecordNumber);
-                return v;
+                return Parent.DSDBM_AUDIBLE_NOTIFICATION_DURATION.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -75,8 +71,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_UNINTERRUPTIBLE.get_ValueLongUnsafe(this.RecordNumber);
-                return (dsdbm_enable_t)v;
+                return (dsdbm_enable_t)Parent.DSDBM_AUDIBLE_NOTIFICATION_UNINTERRUPTIBLE.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
@@ -88,8 +83,7 @@ namespace Garteno.DataSchema.Torso
         {
             get
             {
-                var v = Parent.DSDBM_AUDIBLE_NOTIFICATION_RXD_AUDIO_OVERRIDE.get_ValueLongUnsafe(this.RecordNumber);
-                return (dsdbm_rxAudioOverrideOption_t)v;
+                return (dsdbm_rxAudioOverrideOption_t)Parent.DSDBM_AUDIBLE_NOTIFICATION_RXD_AUDIO_OVERRIDE.get_ValueLongUnsafe(this.RecordNumber);
             }
             set
             {
