@@ -12,7 +12,6 @@ namespace Tiers.T8200
 {
     public class ControlHead : ControlHeadBase
     {
-        // Members still to write from the tier files that call them (see the issue 5 report).
         /// <summary>
         /// Copies one field ("item.field") of the main partition to a field of the head, for one
         /// record.
