@@ -430,14 +430,14 @@ namespace Tiers.Common
             // profile gets the first label and the custom profile gets the second.
             var slots = LabelUtil.CreateNewAlphaLabelListWithoutVirtualUnchecked(dest, dsdbm_alphaLabelType_t.dsdbm_alphaLabel_AUDIO_PROFILES, defaultCompatibilityProfileName, customGainCompatibilityProfileName);
 
-            PopulateDataForAudioProfile(dest.Torso().DSDBM_AUDIO_PROFILES[(int)DefaultCompatibilityProfileId],
+            PopulateDataForAudioProfile(dest.Torso().DSDBM_AUDIO_PROFILES[DefaultCompatibilityProfileId],
                                                                                           DefaultCompatibilityProfileId,
                                                                                           slots[0],
                                                                                           auprof_alcType_t.AUPROF_ALC_TYPE_LEGACY,
                                                                                           auprof_quantizedGainOffsetDb_t.AUPROF_QUANTIZED_GAIN_OFFSET_DB_0dB,
                                                                                           auprof_quantizedGainOffsetDb_t.AUPROF_QUANTIZED_GAIN_OFFSET_DB_0dB);
 
-            PopulateDataForAudioProfile(dest.Torso().DSDBM_AUDIO_PROFILES[(int)CustomGainCompatibilityProfileId],
+            PopulateDataForAudioProfile(dest.Torso().DSDBM_AUDIO_PROFILES[CustomGainCompatibilityProfileId],
                                                                                           CustomGainCompatibilityProfileId,
                                                                                           slots[1],
                                                                                           auprof_alcType_t.AUPROF_ALC_TYPE_LEGACY,
@@ -547,7 +547,7 @@ namespace Tiers.Common
         internal bool BackwardsCompatibilityProfilesToGlobalTxAndRx(IProvider source, IProvider dest)
         {
             var destAudioProfiles = source.Torso().DSDBM_AUDIO_PROFILES;
-            var defaultConfig = destAudioProfiles[(int)DefaultCompatibilityProfileId];
+            var defaultConfig = destAudioProfiles[DefaultCompatibilityProfileId];
             // Skip(1) leaves out the first enumerated row, which is the row the others are
             // compared against.
             if (!destAudioProfiles.Skip(1).All(profile =>

@@ -981,7 +981,7 @@ namespace Tiers.T8200
                         // unchanged.
                         for (int i = (int)Item.DSDBM_SELCALL_FF_ANI; i <= (int)Item.DSDBM_SELCALL_FF_EM; i += 2)
                         {
-                            if (provider.Items[(int)i].FindMatchesLong("DSDBM_SELCALL_FREE_FORM_SIG_SYSTEM_ID", newSigId, ref foundRecs))
+                            if (provider.Items[i].FindMatchesLong("DSDBM_SELCALL_FREE_FORM_SIG_SYSTEM_ID", newSigId, ref foundRecs))
                             {
                                 switch (i)
                                 {
@@ -997,7 +997,7 @@ namespace Tiers.T8200
                                 }
                                 // When a system has several sequences of one kind, the first match
                                 // is used.
-                                newSequence = provider.Items[(int)i].Fields["DSDBM_SELCALL_FREE_SEQUENCE"].get_ValueString(foundRecs[0]);
+                                newSequence = provider.Items[i].Fields["DSDBM_SELCALL_FREE_SEQUENCE"].get_ValueString(foundRecs[0]);
                                 if (chan53)
                                 {
                                     provider.Items[(int)Item.CHANNELS].UpdateRecordsString(fieldName, recs, newSequence);
@@ -1192,9 +1192,9 @@ namespace Tiers.T8200
                             }
                             // foundRecs is reused here, which overwrites the network match; the
                             // network record has already been read.
-                            if (provider.Items[(int)ij].FindMatchesLong("DSDBM_SELCALL_FREE_FORM_SIG_SYSTEM_ID", networkSigId, ref foundRecs))
+                            if (provider.Items[ij].FindMatchesLong("DSDBM_SELCALL_FREE_FORM_SIG_SYSTEM_ID", networkSigId, ref foundRecs))
                             {
-                                newSequence = provider.Items[(int)ij].Fields["DSDBM_SELCALL_FREE_SEQUENCE"].get_ValueString(foundRecs[0]);
+                                newSequence = provider.Items[ij].Fields["DSDBM_SELCALL_FREE_SEQUENCE"].get_ValueString(foundRecs[0]);
                                 provider.Items[(int)Item.CHANNELS].Fields[fieldName].set_ValueString(rec, newSequence);
                             }
                         }
@@ -1959,12 +1959,12 @@ namespace Tiers.T8200
                 // in the channel profiles.
                 int UIChanNetId = provider.Items[(int)Item.DSDBM_53_CHANNELS].Fields["ChannelIDTracker"].get_ValueLong(rec);
                 int itemToSearch = (int)Item.CHANNELS;
-                int chanRec = provider.Items[(int)itemToSearch].FindRecNumOfId("ChannelIDTracker", UIChanNetId, VectorBase.One);
+                int chanRec = provider.Items[itemToSearch].FindRecNumOfId("ChannelIDTracker", UIChanNetId, VectorBase.One);
                 
                 if (chanRec == -1)
                 {
                     itemToSearch = (int)Item.DSDBM_CHANNELS;
-                    chanRec = provider.Items[(int)itemToSearch].FindRecNumOfId("ChannelIDTracker", UIChanNetId, VectorBase.One);
+                    chanRec = provider.Items[itemToSearch].FindRecNumOfId("ChannelIDTracker", UIChanNetId, VectorBase.One);
                 }
 
                 if (chanRec != -1)

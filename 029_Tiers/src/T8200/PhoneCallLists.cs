@@ -85,7 +85,7 @@ namespace Tiers.T8200
         public void OnNavigatePhoneCallLists(ITier tier, int newValue)
         {
             // get the phone call list ID for the new record
-            int phoneCallListId = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_PHONE_CALLLIST_SET].Fields["DSDBM_PHONE_CALLLIST_SET_ID"].get_ValueLong((int)newValue);
+            int phoneCallListId = tier.CurrentProvider.Items[(int)dsdbm_items_main.DSDBM_PHONE_CALLLIST_SET].Fields["DSDBM_PHONE_CALLLIST_SET_ID"].get_ValueLong(newValue);
 
             // set the display
             GetVirtualPhoneCallIDView(tier, phoneCallListId);
@@ -161,14 +161,14 @@ namespace Tiers.T8200
 
                 // The list ID is read before anything is emptied, because member rows and network
                 // references are matched by ID, not by record number.
-                int phoneCallListId = provider.Items[(int)dsdbm_items_main.DSDBM_PHONE_CALLLIST_SET].Fields["DSDBM_PHONE_CALLLIST_SET_ID"].get_ValueLong((int)recordNumber);
+                int phoneCallListId = provider.Items[(int)dsdbm_items_main.DSDBM_PHONE_CALLLIST_SET].Fields["DSDBM_PHONE_CALLLIST_SET_ID"].get_ValueLong(recordNumber);
 
                 // don't allow them to delete the list if it is being used by a network
                 for (int index = 1; index <= provider.Items[(int)dsdbm_items_main.DSDBM_NETWORKS].RecordCount; index++)
                 {
                     // Records are 1-based; any single network that points at this list blocks the
                     // delete.
-                    if (phoneCallListId == provider.Items[(int)dsdbm_items_main.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_PHONE_CALLID_SET_ID"].get_ValueLong((int)index))
+                    if (phoneCallListId == provider.Items[(int)dsdbm_items_main.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_PHONE_CALLID_SET_ID"].get_ValueLong(index))
                     {
                         tier.Messenger.Notify(TerminalSupportSoftwareResources.Properties.Resources.ThisPhoneCallListIsBeingUsedByOneOrMoreNetworksYouMustRemoveAllReferencesToThisPhoneCallListBeforeItC, NotifyStyle.Warning);
                         return false;
@@ -225,8 +225,8 @@ namespace Tiers.T8200
             // The list ID comes from the current navigator record, since the virtual member view
             // holds only the current list's strings.
             int phoneCallListRecordNumber = provider.get_Field($"{(int)dsdbm_items_main.DSDBM_CURRENT_PHONE_CALLLIST_SET}.DSDBM_CURRENT_PHONE_CALLLIST_SET_RECORD").get_ValueLong(1);
-            int phoneCallListSetId = provider.Items[(int)dsdbm_items_main.DSDBM_PHONE_CALLLIST_SET].Fields["DSDBM_PHONE_CALLLIST_SET_ID"].get_ValueLong((int)phoneCallListRecordNumber);
-            int phoneCallId = provider.Items[(int)dsdbm_items_main.DSDBM_PHONE_CALL_STRING].Fields["DSDBM_PHONE_CALL_STRING_ID"].get_ValueLong((int)recordNumber);
+            int phoneCallListSetId = provider.Items[(int)dsdbm_items_main.DSDBM_PHONE_CALLLIST_SET].Fields["DSDBM_PHONE_CALLLIST_SET_ID"].get_ValueLong(phoneCallListRecordNumber);
+            int phoneCallId = provider.Items[(int)dsdbm_items_main.DSDBM_PHONE_CALL_STRING].Fields["DSDBM_PHONE_CALL_STRING_ID"].get_ValueLong(recordNumber);
 
             // The address-book check is keyed on the string ID together with the list ID, because
             // the same string ID may be in use in other lists.
@@ -239,8 +239,8 @@ namespace Tiers.T8200
             // deleted; the break stops the scan at that row.
             for (int memberIndex = 1; memberIndex <= provider.Items[(int)dsdbm_items_main.DSDBM_PHONE_CALL_STRING_MEMBER_SET].RecordCount; memberIndex++)
             {
-                if (phoneCallListSetId == provider.Items[(int)dsdbm_items_main.DSDBM_PHONE_CALL_STRING_MEMBER_SET].Fields["DSDBM_PHONE_CALL_STRING_MEMBER_SET_ID"].get_ValueLong((int)memberIndex)
-                    && phoneCallId == provider.Items[(int)dsdbm_items_main.DSDBM_PHONE_CALL_STRING_MEMBER_SET].Fields["DSDBM_PHONE_CALL_STRING_ID"].get_ValueLong((int)memberIndex))
+                if (phoneCallListSetId == provider.Items[(int)dsdbm_items_main.DSDBM_PHONE_CALL_STRING_MEMBER_SET].Fields["DSDBM_PHONE_CALL_STRING_MEMBER_SET_ID"].get_ValueLong(memberIndex)
+                    && phoneCallId == provider.Items[(int)dsdbm_items_main.DSDBM_PHONE_CALL_STRING_MEMBER_SET].Fields["DSDBM_PHONE_CALL_STRING_ID"].get_ValueLong(memberIndex))
                 {
                     // Deleting shifts later record numbers down, so the loop must not continue
                     // with the same index after this.
@@ -316,9 +316,9 @@ namespace Tiers.T8200
 
             IProvider provider = tier.CurrentProvider;
             int phoneCallListRecordNumber = provider.get_Field($"{(int)dsdbm_items_main.DSDBM_CURRENT_PHONE_CALLLIST_SET}.DSDBM_CURRENT_PHONE_CALLLIST_SET_RECORD")
-                                                    .get_ValueLong((int)1);
+                                                    .get_ValueLong(1);
             int phoneCallListSetId = provider.get_Field($"{(int)dsdbm_items_main.DSDBM_PHONE_CALLLIST_SET}.DSDBM_PHONE_CALLLIST_SET_ID")
-                                             .get_ValueLong((int)phoneCallListRecordNumber);
+                                             .get_ValueLong(phoneCallListRecordNumber);
 
             IDbItem membersItem = tier.CurrentProvider.Items[(int)MembersItem];
             IDbItem membersItemVirtual = tier.CurrentProvider.Items[(int)MembersItemVirtual];
@@ -458,7 +458,7 @@ namespace Tiers.T8200
         /// <param name="recordNumber">The record number.</param>
         public void OnPhoneCallStringChanged(ITier tier, int recordNumber)
         {
-            DSDBM_VIRTUAL_PHONE_CALLRow phoneNumberItem = tier.CurrentProvider.Torso().DSDBM_VIRTUAL_PHONE_CALL[(int)recordNumber];
+            DSDBM_VIRTUAL_PHONE_CALLRow phoneNumberItem = tier.CurrentProvider.Torso().DSDBM_VIRTUAL_PHONE_CALL[recordNumber];
 
             // TrimEnd removes every trailing '#', so "123##" becomes "123".
             if (phoneNumberItem.DSDBM_PHONE_CALL_STRING.EndsWith("#"))
@@ -478,7 +478,7 @@ namespace Tiers.T8200
 
             for(int i = 1; i <= phoneCallLists.RecordCount; i++)
             {
-                if(phoneCallListSetId == phoneCallLists.Fields["DSDBM_PHONE_CALLLIST_SET_ID"].get_ValueLong((int)i))
+                if(phoneCallListSetId == phoneCallLists.Fields["DSDBM_PHONE_CALLLIST_SET_ID"].get_ValueLong(i))
                 {
                     return i;
                 }
@@ -503,7 +503,7 @@ namespace Tiers.T8200
             // The view starts on the first list's members; the navigator position is set after the
             // view is built.
             GetVirtualPhoneCallIDView(tier, tier.CurrentProvider.get_Field($"{(int)dsdbm_items_main.DSDBM_PHONE_CALLLIST_SET}.DSDBM_PHONE_CALLLIST_SET_ID")
-                                                                .get_ValueLong((int)1));
+                                                                .get_ValueLong(1));
 
             SetInitialNavigatorPosition(tier.CurrentProvider);
         }
