@@ -15,8 +15,7 @@ namespace Tiers.CalTmaPrinefen
         public static string WildcardToRegex(string pattern)
         {
             // Treat * as match any and ? as match one character
-            var wildcardPattern = $"^{pattern.Replace("*", "[A-Za-z0-9\\- ]*").Replace("?", "[A-Za-z0-9\\- ]")}$";
-            return wildcardPattern;
+            return $"^{pattern.Replace("*", "[A-Za-z0-9\\- ]*").Replace("?", "[A-Za-z0-9\\- ]")}$";
         }
     }
 }

@@ -440,8 +440,7 @@ namespace Tiers.Common
 		/// </summary>
 		public string GetMenuWindowFieldId(IDbItem menuStructure)
 		{
-			var fieldId = MapFieldName("DSDBM_MENU_WINDOW_ID", menuStructure.ItemId);
-			return fieldId;
+			return MapFieldName("DSDBM_MENU_WINDOW_ID", menuStructure.ItemId);
 		}
 		
 		/// <summary>
@@ -456,8 +455,7 @@ namespace Tiers.Common
 			var field = menuStructure.Fields[fieldId];
 			
 			// The window id column holds the action id.
-			var actionId = (uichwm_menuActionId_t)field.get_ValueLong(recordNumber);
-			return actionId;
+			return (uichwm_menuActionId_t)field.get_ValueLong(recordNumber);
 		}
 
 		/// <summary>

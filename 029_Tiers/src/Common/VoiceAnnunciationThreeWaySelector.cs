@@ -32,8 +32,7 @@ namespace Tiers.Common
         public iohp_portable3WayAssignment_t GetCurrentAssignmentType(IProvider provider, int recordNumber)
         {
             var record = this.ItemGetter(provider) [recordNumber];
-            var threeWayType = this.ThreeWayAssignmentTypeGetter(record);
-            return threeWayType;
+            return this.ThreeWayAssignmentTypeGetter(record);
         }
 
         /// <summary>

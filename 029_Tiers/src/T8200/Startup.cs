@@ -46,8 +46,7 @@ namespace Tiers.T8200
                 case pscvcs_startupOnChannelOrGroup_t.pscvcs_startup_channelScanning:
                 case pscvcs_startupOnChannelOrGroup_t.pscvcs_startup_groupSan:
                 {
-                    var isValid = ValidateNonSelectorStartupOption(tier, portableRow);
-                    return isValid;
+                    return ValidateNonSelectorStartupOption(tier, portableRow);
                 }
 
                 case pscvcs_startupOnChannelOrGroup_t.pscvcs_startup_onCurrentSelector:

@@ -634,8 +634,7 @@ namespace Tiers.Tx9100
                 int value = rxMasterItems["CalloutType"].ValueLong(currentNetworkRecordNumber);
                 // Only the first failing check is reported; a callout type error is returned
                 // directly.
-                var calloutTypeResult = this.ValidateEmergencyCalloutType(tier, "EmCalloutType", value, currentNetworkRecordNumber);
-                return calloutTypeResult;
+                return this.ValidateEmergencyCalloutType(tier, "EmCalloutType", value, currentNetworkRecordNumber);
             }
 
             return Result.Success();

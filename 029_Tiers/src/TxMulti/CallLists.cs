@@ -126,8 +126,7 @@ namespace Tiers.TxMulti
             // either failure rejects the change.
             if (this.ValidateLastP25CommonList(provider, p => p.Torso().DSDBM_CALLLIST_SET, list => list.DSDBM_CALLLIST_SET_PROTOCOL_SELECTOR, recordNumber, CallList))
             {
-                var commonListUsedByNetwork = this.ValidateCommonListUsedByNetwork(provider, p => p.Torso().DSDBM_CALLLIST_SET, list => list.DSDBM_CALLLIST_SET_ID, "DSDBM_NETWORK_CALLID_SET_ID", recordNumber, string.Format(This_Tk0_IsBeingUsedByOneOrMoreProfilesYouMustRemoveAllReferencesToThis_Tk0_BeforeChangeProtocol, CallList));
-                return commonListUsedByNetwork;
+                return this.ValidateCommonListUsedByNetwork(provider, p => p.Torso().DSDBM_CALLLIST_SET, list => list.DSDBM_CALLLIST_SET_ID, "DSDBM_NETWORK_CALLID_SET_ID", recordNumber, string.Format(This_Tk0_IsBeingUsedByOneOrMoreProfilesYouMustRemoveAllReferencesToThis_Tk0_BeforeChangeProtocol, CallList));
             }
 
             return false;
