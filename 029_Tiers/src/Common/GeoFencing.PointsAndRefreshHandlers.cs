@@ -29,8 +29,8 @@ namespace Tiers.Common
             // Seconds are scaled to ten-thousandths of a minute, matching the minute step if
             // MultiplicationFactor is 10000; for example 30 seconds gives (30 / 60) * 10000 =
             // 5000.
-            double seconds = (geoFencingPoint.Seconds / 60) * 10000;
-            var d = (double)(geoFencingPoint.Degrees * 60 * MultiplicationFactor) + (double)(geoFencingPoint.Minutes * MultiplicationFactor) + seconds;
+            double seconds = (geoFencingPoint.Seconds / SecondsInMinute) * MultiplicationFactor;
+            var d = (double)(geoFencingPoint.Degrees * MinutesInDegree * MultiplicationFactor) + (double)(geoFencingPoint.Minutes * MultiplicationFactor) + seconds;
             // The cast to int truncates before the sign is applied, so south and west values are
             // negated magnitudes rather than rounded toward negative infinity.
             return (int)d * geoFencingPoint.Factor;
@@ -54,11 +54,11 @@ namespace Tiers.Common
         {
             switch (maxDegrees)
             {
-                case 90:
+                case MaxLatitudeDegrees:
                     return parsed >= 0
                                ? "N"
                                : "S";
-                case 180:
+                case MaxLongitudeDegrees:
                     return parsed >= 0
                                ? "E"
                                : "W";
@@ -115,9 +115,9 @@ namespace Tiers.Common
                         parsed = Math.Abs(parsed);
 
                         Degrees = (int)decimal.Floor(parsed);
-                        decimal minutes = (parsed - Degrees) * 60;
+                        decimal minutes = (parsed - Degrees) * MinutesInDegree;
                         Minutes = (int)decimal.Floor(minutes);
-                        decimal seconds = (minutes - Minutes) * 60;
+                        decimal seconds = (minutes - Minutes) * SecondsInMinute;
                         Seconds = (double)seconds;
                         CouldParse = true;
                     }
@@ -140,7 +140,7 @@ namespace Tiers.Common
                     // Rounding to two places could turn 59.999 into 60, which would be an invalid
                     // seconds field; in that case the value is truncated to 59.99 instead.
                     var rounded = Math.Round(value, 2);
-                    if (rounded == 60)
+                    if (rounded == SecondsInMinute)
                         _seconds = Truncate(value, 2);
                     else
                         _seconds = rounded;
@@ -170,8 +170,8 @@ namespace Tiers.Common
             /// </summary>
             internal decimal ToDecimal()
             {
-                var result = (decimal)(Seconds / 60) + Minutes;
-                result = result / 60;
+                var result = (decimal)(Seconds / SecondsInMinute) + Minutes;
+                result = result / MinutesInDegree;
                 result += Degrees;
                 result *= Factor;
                 return result;

@@ -397,14 +397,14 @@ namespace Tiers.Common
 			int degrees = value / MultiplicationFactor;
 
 			// Turn it into the whole number of degrees.
-			int wholeDegrees = degrees / 60;
+			int wholeDegrees = degrees / MinutesInDegree;
 
 			// Turn it into the rest from the whole degrees.
-			int wholeMinutes = degrees % 60;
+			int wholeMinutes = degrees % MinutesInDegree;
 
 			// The remainder below the whole minutes is converted to seconds, so that the user is
 			// presented with Seconds in the given precision.
-			double seconds = (double)(value % MultiplicationFactor) / MultiplicationFactor * 60;
+			double seconds = (double)(value % MultiplicationFactor) / MultiplicationFactor * SecondsInMinute;
 			// Here is an example with F as MultiplicationFactor. A value of -(125 * F + F / 2) as
 			// latitude gives 125 minutes, which is 2 degrees and 5 minutes. The remainder of F/2
 			// is half a minute, which is 30 seconds. The result is "S", 2, 5, 30.0 before

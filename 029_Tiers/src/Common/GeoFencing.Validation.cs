@@ -119,7 +119,7 @@ namespace Tiers.Common {
             var point = new GeoFencingPoint(value, maxDegrees, useInvariant);
 
             if (!point.CouldParse || point.Degrees > maxDegrees ||
-                (point.Degrees == maxDegrees && (point.Minutes > 0 || point.Seconds > 0)) || point.Minutes >= 60 || point.Seconds >= 60) {
+                (point.Degrees == maxDegrees && (point.Minutes > 0 || point.Seconds > 0)) || point.Minutes >= MinutesInDegree || point.Seconds >= SecondsInMinute) {
 
                 return null;
             }
