@@ -394,13 +394,13 @@ namespace Tiers.Common
 
 			// Dividing by MultiplicationFactor gives whole minutes of arc. These minutes are then
 			// split into degrees and minutes.
-			int degrees = value / MultiplicationFactor;
+			int totalMinutes = value / MultiplicationFactor;
 
 			// Turn it into the whole number of degrees.
-			int wholeDegrees = degrees / MinutesInDegree;
+			int wholeDegrees = totalMinutes / MinutesInDegree;
 
 			// Turn it into the rest from the whole degrees.
-			int wholeMinutes = degrees % MinutesInDegree;
+			int wholeMinutes = totalMinutes % MinutesInDegree;
 
 			// The remainder below the whole minutes is converted to seconds, so that the user is
 			// presented with Seconds in the given precision.
