@@ -43,7 +43,7 @@ namespace Tiers.Common
     private const int SecondsInMinute = 60;
 
     /// <summary>
-    /// Scale factor between the stored coordinate value and degrees, 10000 units per degree.
+    /// Scale factor between the stored coordinate value and minutes of arc, 10000 units per minute.
     /// </summary>
     private const int MultiplicationFactor = 10000;
 
