@@ -79,7 +79,7 @@ namespace Tiers.CalTmbTpdTpg
 			// Record numbers run from 1 to RecordCount inclusive, not from 0.
 			for (int i = 1; i < dbItem.RecordCount + 1; i++)
 			{
-				list.Add((int)dbItem.Fields["DSDBM_BAND_ID"].get_ValueLong(i));
+				list.Add(dbItem.Fields["DSDBM_BAND_ID"].get_ValueLong(i));
 			}
 			// The band records must match the expanded sub-band list exactly, same order and
 			// count; any extra, missing or reordered band falls through to BAND_NONE.

@@ -1498,7 +1498,7 @@ namespace Tiers.Common
                         enablePressDuration.ValueLong(recordNumber, (int)Garteno.DataSchema.dsdbm_enable_t.DSDBM_DISABLE);
 
                         // If the long press action exists, it will still be in the long press place, need to move it to the short press place
-                        int longPressKeyFunctionRecord = (int)longPressProxy.ValueLong(recordNumber);
+                        int longPressKeyFunctionRecord = longPressProxy.ValueLong(recordNumber);
                         // A proxy reference of 0 means no long press function, so nothing moves.
                         // The long press slot is then cleared by writing the "no action" value.
                         if (longPressKeyFunctionRecord != 0)

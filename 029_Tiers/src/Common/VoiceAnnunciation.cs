@@ -217,7 +217,7 @@ namespace Tiers.Common
             var item = ItemGetter(provider);
             var slotNumberField = SlotNumberFieldGetter(item);
             // ToList takes a snapshot, so later record edits do not change the returned sequence.
-            return slotNumberField.RecordNumbers.Select(r => (int)slotNumberField.get_ValueLong(r)).ToList();
+            return slotNumberField.RecordNumbers.Select(r => slotNumberField.get_ValueLong(r)).ToList();
         }
 
         /// <summary>

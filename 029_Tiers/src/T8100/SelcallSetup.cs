@@ -314,7 +314,7 @@ namespace Tiers.T8100
             display = burst;
             if (groupItem.RecordCount != 0)
             {
-                GroupToneHex = CommonGlobals.ToHex((int)groupItem.Fields["GroupTone"].ValueLong(selcallNr), -1);
+                GroupToneHex = CommonGlobals.ToHex(groupItem.Fields["GroupTone"].ValueLong(selcallNr), -1);
                 // Every occurrence of the group tone's hex digit is replaced, e.g. group tone 10
                 // turns "1A2A" into "1G2G".
                 display = burst.Replace(GroupToneHex, "G");

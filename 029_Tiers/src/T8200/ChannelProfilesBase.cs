@@ -83,7 +83,7 @@ namespace Tiers.T8200
                 IDbField networkLabel = networks.Fields["DSDBM_NETWORK_NAME_FOR_SERVICE_KIT"];
                 if (networkLabel.get_ValueString(networkRecord).Length == 0)
                 {
-                    int networkPointer = (int)networks.Fields["NetworkPointer"].get_ValueLong(networkRecord);
+                    int networkPointer = networks.Fields["NetworkPointer"].get_ValueLong(networkRecord);
                     networkLabel.set_ValueString(networkRecord, string.Format(TerminalSupportSoftwareResources.Properties.Resources.Profile_Tk0_, networkPointer));
                     // The first duplicate gets suffix 3, because the counter is incremented before
                     // its first use. For example, "Profile 4" clashes and becomes "Profile 4 3".
@@ -129,7 +129,7 @@ namespace Tiers.T8200
         public void UpdateEmergencyChannel(IProvider provider, int channelNumber, int recordNumber)
         {
             IDbItem dsdbm53 = provider.Items[(int)dsdbm_items_main.dsdbm_53_emergency_system];
-            int zoneId = (int)dsdbm53["DSDBM_53_ZONE_ID"].get_ValueLong(recordNumber);
+            int zoneId = dsdbm53["DSDBM_53_ZONE_ID"].get_ValueLong(recordNumber);
 
             dsdbm53["DSDBM_53_CHANNEL_NUMBER"].set_ValueLong(recordNumber, channelNumber);
             //Also update the channel id

@@ -138,10 +138,10 @@ namespace Tiers.T8200
 
             if (SelcallPtr >= 1 && SelcallPtr <= SignallingType.RecordCount)
             {
-                sigType = (int)SignallingType.get_ValueLong(SelcallPtr);
+                sigType = SignallingType.get_ValueLong(SelcallPtr);
                 if (sigType != 0)
                 {
-                    return (int)NetworkSignallingId.get_ValueLong(SelcallPtr);
+                    return NetworkSignallingId.get_ValueLong(SelcallPtr);
                 }
             }
 
@@ -277,9 +277,9 @@ namespace Tiers.T8200
             }
            
 
-            int newChannelZoneId = (int)channels.Fields["ZoneID"].get_ValueLong(newChannelRecord);
-            int newChannelId = (int)channels.Fields["ChannelIDTracker"].get_ValueLong(newChannelRecord);
-            int newChannelNumber = (int)channels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].get_ValueLong(newChannelRecord);
+            int newChannelZoneId = channels.Fields["ZoneID"].get_ValueLong(newChannelRecord);
+            int newChannelId = channels.Fields["ChannelIDTracker"].get_ValueLong(newChannelRecord);
+            int newChannelNumber = channels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].get_ValueLong(newChannelRecord);
 
             int channelProfileRecord = GetChannelProfileRecord(tier, newChannelRecord);
             if (TierSupportHelpers.Support(tier).Networks.IsProfileRepeater(tier.CurrentProvider, channelProfileRecord))
@@ -300,7 +300,7 @@ namespace Tiers.T8200
                 maxChannels = 50;
                 if (groupType != -1)
                 {
-                    maxChannels = (int)scanProfiles.Fields["MaxGroupMembers"].get_ValueLong(groupType);
+                    maxChannels = scanProfiles.Fields["MaxGroupMembers"].get_ValueLong(groupType);
                 }
             }
 
@@ -381,7 +381,7 @@ namespace Tiers.T8200
             {
                 if (fldZoneId.get_ValueLong(i) == zoneId)
                 {
-                    tempintChannelNumber = (int)fldChannelNumber.get_ValueLong(i);
+                    tempintChannelNumber = fldChannelNumber.get_ValueLong(i);
                     if (tempintChannelNumber < intLowestChannelNumber)
                     {
                         intLowestChannelNumber = tempintChannelNumber;
@@ -483,16 +483,16 @@ namespace Tiers.T8200
                 // record, and the CIB fallback replaces their results.
                 channelRecord = channels.Fields["ChannelIDTracker"].FindLong(channelId);
 
-                zoneId = (int)channels.Fields["ZoneID"].get_ValueLong(channelRecord);
-                channelNumber = (int)channels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].get_ValueLong(channelRecord);
+                zoneId = channels.Fields["ZoneID"].get_ValueLong(channelRecord);
+                channelNumber = channels.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].get_ValueLong(channelRecord);
             }
 
             if (channelId < 1 || channelRecord < 0) // No Channel is configured, use the CIB channel
             {
                 IDbItem cib = provider.Items[(int)dsdbm_items_main.dsdbm_7_cib];
-                zoneId = (int)cib.Fields["DSDBM_CIB_ZONE_ID"].get_ValueLong(1);
-                channelNumber = (int)cib.Fields["DSDBM_CIB_CHANNEL_NUMBER"].get_ValueLong(1);
-                channelId = (int)cib.Fields["CibChannelID"].get_ValueLong(1);
+                zoneId = cib.Fields["DSDBM_CIB_ZONE_ID"].get_ValueLong(1);
+                channelNumber = cib.Fields["DSDBM_CIB_CHANNEL_NUMBER"].get_ValueLong(1);
+                channelId = cib.Fields["CibChannelID"].get_ValueLong(1);
             }
 
             // Update Actual Channel reference

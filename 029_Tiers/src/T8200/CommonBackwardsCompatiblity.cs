@@ -46,7 +46,7 @@ namespace Tiers.T8200
             // Records are one-based, so the loop runs from 1 through RecordCount inclusive.
             for (int i = 1; i <= destination.RecordCount; i++)
             {
-                int toneId = (int)destination.Fields["DSDBM_AUDIBLE_INDICATORS_ID"].get_ValueLong(i);
+                int toneId = destination.Fields["DSDBM_AUDIBLE_INDICATORS_ID"].get_ValueLong(i);
                 object[] matchValues = new object[]
                 {
                     destination.Fields["DSDBM_AUDIBLE_INDICATORS_TONESET"].get_ValueLong(i),

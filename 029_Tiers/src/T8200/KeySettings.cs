@@ -1116,7 +1116,7 @@ namespace Tiers.T8200
             // enum value; for example, stored 8 becomes 9 (Monitor).
             if (pressId != 0)
             {
-                convPressActionType = (int)programmableActionType.get_ValueLong(pressId) + 1;
+                convPressActionType = programmableActionType.get_ValueLong(pressId) + 1;
             }
 
             switch (convPressActionType)
@@ -1140,7 +1140,7 @@ namespace Tiers.T8200
                     // BacklightTimer with BacklightOnOff, GroupActivity with NuisanceDelete,
                     // Monitor with SquelchOverride, and ResetMonitor with CallCleardown. Any other
                     // long-press type is dropped.
-                    if (longPressId != 0 && ((int)programmableActionType.get_ValueLong(longPressId) + 1) == (int)Db25FunctionKeyMapping.BacklightOnOff)
+                    if (longPressId != 0 && (programmableActionType.get_ValueLong(longPressId) + 1) == (int)Db25FunctionKeyMapping.BacklightOnOff)
                     {
                         convertedActions[2].actionType = Garteno.DataSchema.rdclcm_proxyActionType_t.HEAD;
                         convertedActions[2].headAction = Garteno.DataSchema.uicmpa_uiProgrammableActionType_t.TOGGLE_BACKLIGHT_TIMER;
@@ -1217,7 +1217,7 @@ namespace Tiers.T8200
                     convertedActions[2].param1 = parameter1.get_ValueLong(pressId);
                     convertedActions[2].param2 = parameter2.get_ValueLong(pressId);
 
-                    if (longPressId != 0 && ((int)programmableActionType.get_ValueLong(longPressId) + 1) == (int)Db25FunctionKeyMapping.NuisanceDelete)
+                    if (longPressId != 0 && (programmableActionType.get_ValueLong(longPressId) + 1) == (int)Db25FunctionKeyMapping.NuisanceDelete)
                     {
                         convertedActions[2].Label = "Scanning / Nuisance Delete";
 
@@ -1245,7 +1245,7 @@ namespace Tiers.T8200
                     convertedActions[2].actionType = Garteno.DataSchema.rdclcm_proxyActionType_t.TORSO;
                     convertedActions[2].torsoAction = Garteno.DataSchema.uicmpa_radioProgrammableActionType_t.MONITOR;
 
-                    if (longPressId != 0 && ((int)programmableActionType.get_ValueLong(longPressId) + 1) == (int)Db25FunctionKeyMapping.SquelchOverride)
+                    if (longPressId != 0 && (programmableActionType.get_ValueLong(longPressId) + 1) == (int)Db25FunctionKeyMapping.SquelchOverride)
                     {
                         convertedActions[2].Label = "Monitor / Squelch Override";
 
@@ -1271,7 +1271,7 @@ namespace Tiers.T8200
                     // A key with no press action but an up action of ActionDigitalOutputLine is
                     // stored in DB26 as the same action on slots 0 and 1. SetTorsoActionToDB25
                     // reverses this pairing through the Down and Up slots.
-                    if (shortPressId != 0 && ((int)programmableActionType.get_ValueLong(shortPressId) + 1) == (int)Db25FunctionKeyMapping.ActionDigitalOutputLine)
+                    if (shortPressId != 0 && (programmableActionType.get_ValueLong(shortPressId) + 1) == (int)Db25FunctionKeyMapping.ActionDigitalOutputLine)
                     {
                         convertedActions[0].actionType = Garteno.DataSchema.rdclcm_proxyActionType_t.TORSO;
                         convertedActions[0].torsoAction = Garteno.DataSchema.uicmpa_radioProgrammableActionType_t.ACTION_DIGITAL_OUTPUT_LINE;
@@ -1325,7 +1325,7 @@ namespace Tiers.T8200
                     convertedActions[2].torsoAction = Garteno.DataSchema.uicmpa_radioProgrammableActionType_t.RESET_MONITOR;
                     convertedActions[2].Label = "Reset Monitor";
 
-                    if (longPressId != 0 && ((int)programmableActionType.get_ValueLong(longPressId) + 1) == (int)Db25FunctionKeyMapping.CallCleardown)
+                    if (longPressId != 0 && (programmableActionType.get_ValueLong(longPressId) + 1) == (int)Db25FunctionKeyMapping.CallCleardown)
                     {
                         convertedActions[2].Label = "Reset Monitor/Call Cleardown";
 

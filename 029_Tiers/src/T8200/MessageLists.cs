@@ -489,8 +489,8 @@ namespace Tiers.T8200
                 // appear in different lists.
                 for (int i = 1; i <= messageIDs.RecordCount; i++)
                 {
-                    if (currentListLabelId == (int)messageIDs.Fields[MemberListIdField].get_ValueLong(i) && 
-                        newValue == (int)messageIDs.Fields[MemberIdField].get_ValueLong(i))
+                    if (currentListLabelId == messageIDs.Fields[MemberListIdField].get_ValueLong(i) && 
+                        newValue == messageIDs.Fields[MemberIdField].get_ValueLong(i))
                     {
                         //Duplicate ID was found
                         isDuplicate = true;
@@ -549,7 +549,7 @@ namespace Tiers.T8200
             IDbItem messageListSet = ((IPartitionReader)provider).Items[(int)ListItem];
             for (int i = 1; i <= messageListSet.RecordCount; i++)
             {
-                if (messageListId == (int)messageListSet.Fields[ListIdField].get_ValueLong(i))
+                if (messageListId == messageListSet.Fields[ListIdField].get_ValueLong(i))
                     return i;
             }
             return -1;
@@ -560,8 +560,8 @@ namespace Tiers.T8200
             IDbItem messageIDs = ((IPartitionReader)provider).Items[(int)MembersItem];
             for (int i = 1; i <= messageIDs.RecordCount; i++)
             {
-                if (messageListId == (int)messageIDs.Fields[MemberListIdField].get_ValueLong(i) &&
-                    messageId == (int)messageIDs.Fields[MemberIdField].get_ValueLong(i))
+                if (messageListId == messageIDs.Fields[MemberListIdField].get_ValueLong(i) &&
+                    messageId == messageIDs.Fields[MemberIdField].get_ValueLong(i))
                     return i;
             }
             return -1;

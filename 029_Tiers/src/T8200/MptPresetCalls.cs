@@ -405,10 +405,10 @@ namespace Tiers.T8200
             //New DB 3.8 database may not contain any records at this point.
             for (int j = 1; j <= presetCalls127.RecordCount; j++)
             {
-                var presetCallNetworkRecordNumber = (int)networkId.get_ValueLong(j);
+                var presetCallNetworkRecordNumber = networkId.get_ValueLong(j);
                 // The label reference is 0-based, so 0 reads alpha label record 1. The alpha
                 // label's back reference is set to j - 1, the 0-based preset call record.
-                var referenceRecordNumber = (int) labelReference.get_ValueLong(j) + 1;
+                var referenceRecordNumber = labelReference.get_ValueLong(j) + 1;
 
                 //Could raise Data Corruption Here if not a 18 (PresetCall) type.
                 if (alphaType.get_ValueLong(referenceRecordNumber) != (int)dsdbm_alphaLabelType_t.DSDBM_ALT_MPT_PRESET)

@@ -294,8 +294,8 @@ namespace Tiers.T8200
                 // the first such row stops the check with a message naming that row.
                 for (int recordNumber = 1; recordNumber <= groupRadioUnitIdentity.RecordCount; ++recordNumber)
                 {
-                    int prefixUi = (int)groupRadioUnitIdentity.Fields[Fields.DSDBM_MPT_GROUP_PREFIX_UI].ValueLong(recordNumber);
-                    int identUi = (int)groupRadioUnitIdentity.Fields[Fields.DSDBM_MPT_GROUP_IDENT_UI].ValueLong(recordNumber);
+                    int prefixUi = groupRadioUnitIdentity.Fields[Fields.DSDBM_MPT_GROUP_PREFIX_UI].ValueLong(recordNumber);
+                    int identUi = groupRadioUnitIdentity.Fields[Fields.DSDBM_MPT_GROUP_IDENT_UI].ValueLong(recordNumber);
 
                     string prefixUiLabel = tier.Messenger.GetFieldLabel(Fields.DSDBM_MPT_GROUP_PREFIX_UI);
                     string identUiLabel = tier.Messenger.GetFieldLabel(Fields.DSDBM_MPT_GROUP_IDENT_UI);

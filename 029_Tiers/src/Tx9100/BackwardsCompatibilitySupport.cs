@@ -44,7 +44,7 @@ namespace Tiers.Tx9100
             for (int i = 1; i <= field.RecordCount; i++)
             {
                 // The stored value is narrowed from long to int.
-                TrunkedPreambleLengths.Enqueue((int)field.ValueLong(i));
+                TrunkedPreambleLengths.Enqueue(field.ValueLong(i));
             }
         }
 

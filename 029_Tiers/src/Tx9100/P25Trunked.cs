@@ -118,7 +118,7 @@ namespace Tiers.Tx9100
                     int keyType = 0;
                     // The stored tag "A" skips the key type test. Any other tag must end in a
                     // digit equal to the profile's key type, or the profile fails the check.
-                    if (DSDBM_DATA_TAMPER_CHECK != "A" && (!int.TryParse(scanTag.Substring(scanTag.Length - 1, 1), out keyType) || keyType != (int)apcoTrunkedItem.Fields["DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE"].ValueLong(n)))
+                    if (DSDBM_DATA_TAMPER_CHECK != "A" && (!int.TryParse(scanTag.Substring(scanTag.Length - 1, 1), out keyType) || keyType != apcoTrunkedItem.Fields["DSDBM_APCO_TRUNKED_PROFILE_KEY_TYPE"].ValueLong(n)))
                     {
                         isRadioCloned = false;
                     }

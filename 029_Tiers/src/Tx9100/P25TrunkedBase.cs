@@ -113,7 +113,7 @@ namespace Tiers.Tx9100
                             trunkedSetup.Fields["DSDBM_APCO_TRUNKED_HOME_SYS_ID"].get_ValueLong(r),
                             trunkedSetup.Fields["DSDBM_APCO_TRUNKED_HOME_WACN_ID"].get_ValueLong(r),
                             trunkedSetup.Fields["DSDBM_APCO_TRUNKED_DYNAMIC_REGROUPING_ENABLE"].get_ValueLong(r) == (long)dsdbm_apcoDynamicRegrouping.dsdbm_apcoDynamicRegrouping_enabled,
-                            (int)trunkedSetup.Fields["DSDBM_APCO_TRUNKED_DYN_REGROUPING_CHANNEL"].get_ValueLong(r))
+                            trunkedSetup.Fields["DSDBM_APCO_TRUNKED_DYN_REGROUPING_CHANNEL"].get_ValueLong(r))
                         into d
                         group d by string.Format("{0}|{1}", d.SystemId, d.Wacn);       // group by system list, one different destination channel per list
 

@@ -440,7 +440,7 @@ namespace Tiers.Tx9100
 			{
 				// The preset zone is copied from the priority zone column that just changed, which
 				// keeps the preset on the same zone and channel as the priority.
-				scanGroupMembers.Fields["DSDBM_SCAN_PRESET_TX_CHANNEL_ZONE_ID"].ValueLong(groupRecordNumber, (int)scanGroupMembers.Fields[uiid].ValueLong(groupRecordNumber));
+				scanGroupMembers.Fields["DSDBM_SCAN_PRESET_TX_CHANNEL_ZONE_ID"].ValueLong(groupRecordNumber, scanGroupMembers.Fields[uiid].ValueLong(groupRecordNumber));
 				scanGroupMembers.Fields["ScanPresetTxChannelUI"].ValueLong(groupRecordNumber, firstChannelNumber);
 			}
 		}

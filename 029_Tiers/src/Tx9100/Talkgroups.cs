@@ -377,11 +377,11 @@ namespace Tiers.Tx9100
             IDbItem protocolTalkgroupItem = provider.Items[(int)dsdbm_items_main.DSDBM_PROTOCOL_TALKGROUP];
             for (int i = 1; i <= protocolTalkgroupItem.RecordCount; i++)
             {
-                if ((int)protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FALLBACK_ENABLE].ValueLong(i) != 0 && !globalFailsoftEnable)
+                if (protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FALLBACK_ENABLE].ValueLong(i) != 0 && !globalFailsoftEnable)
                 {
                     // The stored channel index is 0-based and channel records are 1-based: stored
                     // 4 reads channel record 5.
-                    int chanIndex = (int)protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FALLBACK_CHANNEL].ValueLong(i) + 1;
+                    int chanIndex = protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_TALKGROUP_FALLBACK_CHANNEL].ValueLong(i) + 1;
                     string failsoftChannel = Convert.ToString(provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL].Fields[dsdbm_fields.DSDBM_CHANNEL_CHANNEL_NUMBER].ValueLong(chanIndex));
                     string failsoftZone = Convert.ToString(provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL].Fields[dsdbm_fields.ZoneID].ValueLong(chanIndex));
                     protocolTalkgroupItem.Fields[dsdbm_fields.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString(i, failsoftChannel);

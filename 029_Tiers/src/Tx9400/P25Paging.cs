@@ -214,7 +214,7 @@ namespace Tiers.Tx9400
             var torso = provider.Torso();
             var field = torso.DSDBM_T99_DECODE_DEFINITIONS_NETWORK.DbItem[uiid];
 
-            var itemsInUse = field.RecordNumbers.Where(r => r != recordNumber).Select(r => (int)field.ValueLong(r));
+            var itemsInUse = field.RecordNumbers.Where(r => r != recordNumber).Select(r => field.ValueLong(r));
             foreach (var item in itemsInUse.Except(new[] { 0 }))
             {
                 comboItems.Remove(item);

@@ -721,7 +721,7 @@ namespace Tiers.TxDmr
         {
             var mptNetworks = provider.Items[(int)dsdbm_items_main.DSDBM_MPT_NETWORKS];
             return mptNetworks.RecordNumbers
-                .Select(r => (int)mptNetworks["DSDBM_MPT_NETWORKS_ID"].get_ValueLong(r))
+                .Select(r => mptNetworks["DSDBM_MPT_NETWORKS_ID"].get_ValueLong(r))
                 .ToDictionary(r => r, r => provider.Support().TrunkedNetworks.GetNetworkType(provider, r) != dsdbm_dmrNetworkType_t.DSDBM_REPEAT_DIRECT);
         }
 

@@ -23,7 +23,7 @@ namespace Tiers.Common.UserInterface
             foreach (string field in new[] { "DSDBM_MPT_LAST_DIALLED_CALL_DISPLAY_TIME" , "DSDBM_MPT_LAST_INCOMING_CALL_DISPLAY_TIME" })
             {
                 var dbField = displayFeatures.Fields[field];
-                var actualValue = (int)dbField.get_ValueLong(1);
+                var actualValue = dbField.get_ValueLong(1);
                 // Min throws when no allowed value is at least the actual value, so the field must
                 // not exceed ONE_MINUTE.
                 var closestToDefault = legacyAllowedValues.Where(allowedValue => allowedValue >= actualValue).Min();

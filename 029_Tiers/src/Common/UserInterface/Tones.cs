@@ -261,7 +261,7 @@ namespace Tiers.Common.UserInterface
             var intIds = ids.Select(i => (int)i).ToArray();
             var nonDefaultTonesUsed = audibleIndicator.RecordNumbers.Cast<int>().Where(recordNumber =>
                 audibleIndicator.Fields["DSDBM_AUDIBLE_INDICATORS_OPTION"].ValueLong(recordNumber) > 0 &&
-                intIds.Contains((int)audibleIndicator.Fields["DSDBM_AUDIBLE_INDICATORS_PROG_DATA_ID"].ValueLong(recordNumber))
+                intIds.Contains(audibleIndicator.Fields["DSDBM_AUDIBLE_INDICATORS_PROG_DATA_ID"].ValueLong(recordNumber))
                 ).Select(recordNumber => audibleIndicator.Fields["AudibleIndicators_t9k"].ValueString(recordNumber));
 
             // Any non-default tone blocks the backwards conversion, since the target version
@@ -291,7 +291,7 @@ namespace Tiers.Common.UserInterface
             var headDestinationMisc = destinationProvider.Head().GetItems()[dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
 
             // Old enum steps map to a 0–255 level: step 4 gives 4 × 12.75 = 51, step 20 gives 255.
-            var setValue = (int)CommonGlobals.Round((int)sourceMisc.ValueLong(1) * 12.75, 0);
+            var setValue = (int)CommonGlobals.Round(sourceMisc.ValueLong(1) * 12.75, 0);
             destinationMisc.ValueLong(1, setValue);
             // The head copy is written too, so both partitions agree after conversion.
             headDestinationMisc.ValueLong(1, setValue);
@@ -306,7 +306,7 @@ namespace Tiers.Common.UserInterface
 
             // Inverse of the enum-to-level scaling: level 51 gives 4, level 100 gives 7.84,
             // rounded to 8.
-            var setValue = (int)CommonGlobals.Round((int)sourceMisc.ValueLong(1) / 12.75, 0);
+            var setValue = (int)CommonGlobals.Round(sourceMisc.ValueLong(1) / 12.75, 0);
             destinationMisc.ValueLong(1, setValue);
             headDestinationMisc.ValueLong(1, setValue);
         }

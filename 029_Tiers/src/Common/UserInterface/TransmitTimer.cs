@@ -25,7 +25,7 @@ namespace Tiers.Common.UserInterface
         {
             foreach (int i in field.RecordNumbers)
             {
-                var value = (int)field.ValueLong(i);
+                var value = field.ValueLong(i);
                 if (value > 0 && value < 10)
                 {
                     field.ValueLong(i, 10);
