@@ -171,7 +171,7 @@ namespace Tiers.Common
                 comboItems.InsertZero();
             }
 
-            var currentValue = (int)provider.Field(uiid).ValueLong(recordNumber);
+            var currentValue = provider.Field(uiid).ValueLong(recordNumber);
             // If the stored value is not among the offered items it is still added, so the combo
             // box can show it rather than display an empty or wrong selection. A stored zero
             // becomes the zero entry, anything else is labelled as unsupported with its number.

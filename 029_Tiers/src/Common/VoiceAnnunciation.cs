@@ -273,7 +273,7 @@ namespace Tiers.Common
         public override bool IsSlotIdUsed(IProvider provider, int slotId)
         {
             // The parent id of the item being validated is always read from record 1.
-            int currentParentId = (int)FilteredItemParentFieldGetter(provider).get_ValueLong(1);
+            int currentParentId = FilteredItemParentFieldGetter(provider).get_ValueLong(1);
             var parentField = ParentFieldGetter(ItemGetter(provider));
             var slotNumberField = SlotNumberFieldGetter(ItemGetter(provider));
             // A slot counts as used only when another parent's item holds it; items with the

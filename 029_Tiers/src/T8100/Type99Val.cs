@@ -266,7 +266,7 @@ namespace Tiers.T8100
             Tones.Sorted = true;
             Tones.OptionBase = VectorBase.Zero;
             
-            CurrentType99Nr =((int) provider.get_Field("CurrentType99Nr").get_ValueLong(1));
+            CurrentType99Nr = provider.get_Field("CurrentType99Nr").get_ValueLong(1);
 
             IDbItem twoToneItem = provider.Items[(int)Type99.Items.TwoTone];  // itemType99
             if (twoToneItem.RecordCount < 1)

@@ -26,7 +26,7 @@ namespace Tiers.T8200
             }
 
             TierSupport tierSupport = TierSupportHelpers.Support(tier);
-            int newSigId = (int)tier.CurrentProvider.get_Field("NetworkSignallingID").get_ValueLong(recordNr);
+            int newSigId = tier.CurrentProvider.get_Field("NetworkSignallingID").get_ValueLong(recordNr);
             cpcvnw_networkType_t newSigType = (cpcvnw_networkType_t)tier.CurrentProvider.get_Field("SignallingType").get_ValueLong(recordNr);
 
             // Cleanup is keyed on the old type, because the new values are already stored in the

@@ -473,7 +473,7 @@ namespace Tiers.T8200
             int zoneId = 0;
             int channelNumber = 0;
             int channelRecord = 0;
-            int channelId = (int)provider.get_Field(channelIdUiid).get_ValueLong(recordNumber);
+            int channelId = provider.get_Field(channelIdUiid).get_ValueLong(recordNumber);
 
             if (channelId > 0)
             {
@@ -517,7 +517,7 @@ namespace Tiers.T8200
         public bool CanAddLocalPresetForChannelSignallingType(ITier tier, cpcvnw_networkType_t channelSignallingType)
         {
             // CurrentChannelNr is used as the channel record number for the signalling lookup.
-            int channelNumber = (int)tier.CurrentProvider.get_Field("CurrentChannelNr").get_ValueLong(1);
+            int channelNumber = tier.CurrentProvider.get_Field("CurrentChannelNr").get_ValueLong(1);
             cpcvnw_networkType_t signallingType = TierSupportHelpers.Support(tier).ChannelUtils.GetChannelSignallingType(tier, channelNumber);
 
             if (signallingType == channelSignallingType)

@@ -129,7 +129,7 @@ namespace Tiers.T8200
         {
             var radio = provider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY];
             bool numeric = radio.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(radio.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr))) == ((long)dsdbm_diallingScheme_t.DSDBM_ANN1327);
-            int value = (int)provider.Field(derivedFieldId).ValueLong(recordNr);
+            int value = provider.Field(derivedFieldId).ValueLong(recordNr);
             // A non-zero ident switches the group to prefix/ident form; zero leaves the stored
             // form unchanged.
             if (!numeric && value != 0)
@@ -363,27 +363,27 @@ namespace Tiers.T8200
 
         public bool ValidateGroupNum(ITier tier, int value, int recordNumber)
         {
-            int groupPrefix = (int)tier.CurrentProvider.Field(Fields.DSDBM_MPT_GROUP_PREFIX_UI).ValueLong(recordNumber);
-            int groupIdent = (int)tier.CurrentProvider.Field(Fields.DSDBM_MPT_GROUP_IDENT_UI).ValueLong(recordNumber);
+            int groupPrefix = tier.CurrentProvider.Field(Fields.DSDBM_MPT_GROUP_PREFIX_UI).ValueLong(recordNumber);
+            int groupIdent = tier.CurrentProvider.Field(Fields.DSDBM_MPT_GROUP_IDENT_UI).ValueLong(recordNumber);
             return TierSupportHelpers.Support(tier).FleetIdentity.ValidateNumAndPrefixOrIdentAreNotBothSet(tier.Messenger, value, groupPrefix, groupIdent);
         }
 
         public bool ValidateGroupPrefix(ITier tier, int value, int recordNumber)
         {
-            int groupNumber = (int)tier.CurrentProvider.Field(Fields.DSDBM_MPT_GROUP_NUMBER).ValueLong(recordNumber);
+            int groupNumber = tier.CurrentProvider.Field(Fields.DSDBM_MPT_GROUP_NUMBER).ValueLong(recordNumber);
             return TierSupportHelpers.Support(tier).FleetIdentity.ValidateNumAndPrefixOrIdentAreNotBothSet(tier.Messenger, groupNumber, value, 0);
         }
 
         public bool ValidateGroupIdent(ITier tier, int value, int recordNumber)
         {
-            int groupNumber = (int)tier.CurrentProvider.Field(Fields.DSDBM_MPT_GROUP_NUMBER).ValueLong(recordNumber);
+            int groupNumber = tier.CurrentProvider.Field(Fields.DSDBM_MPT_GROUP_NUMBER).ValueLong(recordNumber);
             return TierSupportHelpers.Support(tier).FleetIdentity.ValidateNumAndPrefixOrIdentAreNotBothSet(tier.Messenger, groupNumber, 0, value);
         }
 
         public bool ValidateGroupAttributes(ITier tier, int value)
         {
             int currentMptNetworkId = (int)tier.CurrentProvider.Items[(int)DbItemId.DSDBM_CURRENT_MPT_INDEX].Fields[Fields.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong(1);
-            int groupSelect = (int)tier.CurrentProvider.Field(Fields.DSDBM_MPT_USER_GROUP_SELECT).ValueLong(currentMptNetworkId);
+            int groupSelect = tier.CurrentProvider.Field(Fields.DSDBM_MPT_USER_GROUP_SELECT).ValueLong(currentMptNetworkId);
             // Group attributes other than zero, the permanent value, are allowed only when user
             // group select is enabled for the current network.
             if (groupSelect == 0 && value != 0)
@@ -456,7 +456,7 @@ namespace Tiers.T8200
             {
                 // set the MPT-1327 fields
                 bool isRadio = false;
-                int radioAnnLead = (int) provider.Field(derivedFieldId).ValueLong(recordNr);
+                int radioAnnLead = provider.Field(derivedFieldId).ValueLong(recordNr);
                 // A prefix that is not numeric, such as the empty prefix used when NMSE is
                 // disabled, is stored as prefix 0.
                 int fleetAnnLead = XpaCore.CommonGlobals.IsNumeric(groupAddresses.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString(recordNr)) ? Convert.ToInt32(groupAddresses.Fields[Fields.DSDBM_ANN_GRP_PREFIX].ValueString(recordNr)) : 0;
@@ -501,8 +501,8 @@ namespace Tiers.T8200
                 if (derivedFieldId == Fields.DSDBM_ANN_LEAD)
                 {
                     bool isRadio = true;
-                    int mpt1327Prefix = (int) provider.Field(Fields.DSDBM_MPT_FLEET_PREFIX).ValueLong(masterIndex);
-                    int identity = (int) provider.Field(Fields.DSDBM_MPT_RADIO_UNIT_ID).ValueLong(masterIndex);
+                    int mpt1327Prefix = provider.Field(Fields.DSDBM_MPT_FLEET_PREFIX).ValueLong(masterIndex);
+                    int identity = provider.Field(Fields.DSDBM_MPT_RADIO_UNIT_ID).ValueLong(masterIndex);
 
                     TierSupportHelpers.Support(tier).Ann.ConvertMPT1327ToANN(tier, mpt1327Prefix, identity, nmseModel, ref leadDigits, ref prefix, ref fleet, ref uIID, masterIndex, isRadio);
                     // The conversion returns text, so lead digits and UIID are parsed back into

@@ -169,8 +169,8 @@ namespace Tiers.Tx9100
         public cpcvnw_networkType_t ActiveSignallingType(ITier tier, string uiid, object value, int recordNumber)
         {
             int dbModulationType = tier.CurrentProvider.get_Field("DSDBM_NETWORK_MODULATION_TYPE").get_ValueLong(recordNumber);
-            int dbSignallingType = (int)tier.CurrentProvider.get_Field("SignallingType").get_ValueLong(recordNumber);
-            int apcoDualTxMode = (int)tier.CurrentProvider.get_Field("DSDBM_APCO_DUAL_TX_MODE").get_ValueLong(recordNumber);
+            int dbSignallingType = tier.CurrentProvider.get_Field("SignallingType").get_ValueLong(recordNumber);
+            int apcoDualTxMode = tier.CurrentProvider.get_Field("DSDBM_APCO_DUAL_TX_MODE").get_ValueLong(recordNumber);
 
             // The UIID is matched case-insensitively. Any other UIID leaves all three stored
             // values in use.

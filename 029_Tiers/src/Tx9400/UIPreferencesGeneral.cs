@@ -61,7 +61,7 @@ namespace Tiers.Tx9400
             // zero records no profile is collected.
             for (var recordIndex = 1; recordIndex <= tier.CurrentProvider.Torso().DSDBM_APCO_NETWORK.DbItem.RecordCount; recordIndex++)
             {
-                var networkType = (int)tier.CurrentProvider.Torso().DSDBM_APCO_NETWORK.DSDBM_NETWORK_MODULATION_TYPE.get_ValueLong(recordIndex);
+                var networkType = tier.CurrentProvider.Torso().DSDBM_APCO_NETWORK.DSDBM_NETWORK_MODULATION_TYPE.get_ValueLong(recordIndex);
                 var convDialingTypes = TierSupportHelpers.Support(tier.CurrentProvider).ChannelProfiles.GetConvDialingTypeByNetworkType(tier.CurrentProvider, (cpcvnw_networkType_t)networkType);
                 // A network whose modulation type supports the selected dialing type is skipped;
                 // only unsupported networks have their profile labels listed.
@@ -70,7 +70,7 @@ namespace Tiers.Tx9400
                     continue;
                 }
 
-                var networkProfileIdKey = (int)tier.CurrentProvider.Torso().DSDBM_APCO_NETWORK.DSDBM_NETWORK_APCO_PROFILE_ID.get_ValueLong(recordIndex);
+                var networkProfileIdKey = tier.CurrentProvider.Torso().DSDBM_APCO_NETWORK.DSDBM_NETWORK_APCO_PROFILE_ID.get_ValueLong(recordIndex);
                 var profileLabel = TierSupportHelpers.Support(tier.CurrentProvider).ChannelProfiles.GetProfileLabelById(tier.CurrentProvider, networkProfileIdKey);
 
                 profiles.Add(profileLabel);

@@ -191,8 +191,8 @@ namespace Tiers.TxDmr
             // The prefix and ident are read from the record and checked against the new number, so
             // a number cannot be given when a prefix/ident is already set, and the other way
             // round.
-            var prefix = (int)tier.CurrentProvider.get_Field("DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_TALKGROUP_INDIVIDUAL_PREFIX").get_ValueLong(recordNumber);
-            var ident = (int)tier.CurrentProvider.get_Field("DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_TALKGROUP_INDIVIDUAL_IDENT").get_ValueLong(recordNumber);
+            var prefix = tier.CurrentProvider.get_Field("DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_TALKGROUP_INDIVIDUAL_PREFIX").get_ValueLong(recordNumber);
+            var ident = tier.CurrentProvider.get_Field("DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_TALKGROUP_INDIVIDUAL_IDENT").get_ValueLong(recordNumber);
 
             ValidationResult validationResult = TierSupportHelpers.Support(tier).FleetIdentity.ValidateMpt1343OrDmrNumber(prefix, ident, value);
 
@@ -211,7 +211,7 @@ namespace Tiers.TxDmr
         /// </summary>
         public bool ValidationPrefix(Types.ITier tier, int prefix, int recordNumber)
         {
-            var numOrIdent = (int)tier.CurrentProvider.get_Field("DSDBM_VIRTUAL_MATRIX_MPT_DMR_NUMBER").get_ValueLong(recordNumber);
+            var numOrIdent = tier.CurrentProvider.get_Field("DSDBM_VIRTUAL_MATRIX_MPT_DMR_NUMBER").get_ValueLong(recordNumber);
 
             return TierSupportHelpers.Support(tier).FleetIdentity.ValidateNumAndPrefixOrIdentAreNotBothSet(tier.Messenger, numOrIdent, prefix, 0);
         }
@@ -221,7 +221,7 @@ namespace Tiers.TxDmr
         /// </summary>
         public bool ValidationIdent(Types.ITier tier, int ident, int recordNumber)
         {
-            int numOrIdent = (int)tier.CurrentProvider.get_Field("DSDBM_VIRTUAL_MATRIX_MPT_DMR_NUMBER").get_ValueLong(recordNumber);
+            int numOrIdent = tier.CurrentProvider.get_Field("DSDBM_VIRTUAL_MATRIX_MPT_DMR_NUMBER").get_ValueLong(recordNumber);
 
             return TierSupportHelpers.Support(tier).FleetIdentity.ValidateNumAndPrefixOrIdentAreNotBothSet(tier.Messenger, numOrIdent, 0, ident);
         }
