@@ -1442,7 +1442,7 @@ namespace Tiers.Common
 
         public virtual void ProcessInvalidRawFunctionKeyRecordCount(IProvider sourceProvider, IDbItem destinationItem)
         {
-            IDbItem sourceItem = sourceProvider.Items[(int)destinationItem.ItemId];
+            IDbItem sourceItem = sourceProvider.Items[destinationItem.ItemId];
 
             if (!sourceItem.Fields.Exists("DSDBM_FN_KEY_ID") || !destinationItem.Fields.Exists("DSDBM_FN_KEY_ID"))
             {
