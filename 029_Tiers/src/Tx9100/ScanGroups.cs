@@ -920,7 +920,7 @@ namespace Tiers.Tx9100
 					if (provider.Items[itemsToCompare[nextItem]].Fields["DSDBM_GROUP_CHANNEL_ZONE_ID"].ValueLong(recordNumber) == zoneId &&
 						provider.Items[itemsToCompare[nextItem]].Fields["DSDBM_GROUP_CHANNEL_NR"].ValueLong(recordNumber) == currentChannelGroupNumber)
 					{
-						provider.Items[itemsToCompare[nextItem]].Fields["DSDBM_GROUP_CHANNEL_NR"].ValueLong(recordNumber, (int)newChannelGroupNumber);
+						provider.Items[itemsToCompare[nextItem]].Fields["DSDBM_GROUP_CHANNEL_NR"].ValueLong(recordNumber, newChannelGroupNumber);
 					}
 				}
 			}
