@@ -1,5 +1,5 @@
 namespace TerminalSupportSoftwareResources.Properties {
-    // Strings the main program (006) reads that the first commit lacked; texts from the names.
+    // Strings the main program (006) reads; their texts are spelled out from the key names.
     public partial class Resources {
         
         /// <summary>
