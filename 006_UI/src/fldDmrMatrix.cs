@@ -480,8 +480,7 @@ namespace UI
             var selectedCells = _dataGridView.SelectedCells.Cast<object>()
                 .Select(obj => new { obj, cell = (DataGridViewCell)obj });
 
-            var columnPositions = selectedCells.Select(a => a.cell.ColumnIndex).Distinct();
-            return columnPositions;
+            return selectedCells.Select(a => a.cell.ColumnIndex).Distinct();
         }
         
         /// <summary>
@@ -519,8 +518,7 @@ namespace UI
             var selectedCells = _dataGridView.SelectedCells.Cast<object>()
                 .Select(obj => new { obj, cell = (DataGridViewCell)obj });
 
-            var columnPositions = selectedCells.Select(a => a.cell.RowIndex).Distinct();
-            return columnPositions;
+            return selectedCells.Select(a => a.cell.RowIndex).Distinct();
         }
 
         /// <summary>

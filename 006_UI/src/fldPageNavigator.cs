@@ -288,8 +288,7 @@ namespace UI
         /// </summary>
         bool ChildGridPerformingKeyOperation()
         {
-            var result = _grid.ChildGrid?.PerformingKeyOperation ?? false;
-            return result;
+            return _grid.ChildGrid?.PerformingKeyOperation ?? false;
         }
 
         /// <summary>

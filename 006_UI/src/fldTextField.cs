@@ -313,8 +313,7 @@ namespace UI
         {
             // The formatted width of zero is used as the maximum length, which assumes FormatAsHex
             // pads every value to a fixed width for this ID and record.
-            string myHex = fldBaseField.FormatAsHex(ID, RecordNumber, (int)0);
-            return myHex.Length;
+            return fldBaseField.FormatAsHex(ID, RecordNumber, 0).Length;
         }
 
         private ComboItems GetComboItems()
