@@ -532,7 +532,7 @@ namespace UI
         internal void Notify_AddRecordNavigator(NavigatorEventArgs e)
         {
             int recordNumber = 0;
-            INavigator navigator = (INavigator)e.Data;
+            INavigator navigator = e.Data;
             // Asks for a record after the current last one; the data set may return a different
             // number through ref, and the navigator moves there.
             recordNumber = navigator.NumberRecords + 1;
@@ -655,7 +655,7 @@ namespace UI
         internal void Notify_DeleteRecordNavigator(NavigatorEventArgs e)
         {
             int recordNumber = 0;
-            INavigator navigator = (INavigator)e.Data;
+            INavigator navigator = e.Data;
             // The navigator's delete is always reported as handled, even if the data set refuses.
             e.Result = true;
             recordNumber = navigator.Position;
@@ -787,7 +787,7 @@ namespace UI
         internal void Notify_RepeatRecordNavigator(NavigatorEventArgs e)
         {
             int recordNumber = 0;
-            INavigator navigator = (INavigator)e.Data;
+            INavigator navigator = e.Data;
             recordNumber = navigator.Position;
             XpaCore.UserLog.LogInfo("Repeating record '{0}' of '{1}'.", recordNumber, navigator.ComboLabel);
             if (ProjectGlobals.TransformerInterface.RepeatRecordByUIID(navigator.GuideUIID, navigator.GridID, ref recordNumber))
@@ -1153,7 +1153,7 @@ namespace UI
 
         internal void Notify_ChangePositionStorage(ControlItem item, NavigatorEventArgs e)
         {
-            INavigator navigator = (INavigator)e.Data;
+            INavigator navigator = e.Data;
             e.Result = true;
 
             int oldValue = navigator.Position;

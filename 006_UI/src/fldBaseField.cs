@@ -573,7 +573,7 @@ namespace UI
         /// </summary>
         protected static string FormatAsHex(int value, long maxValue)
         {
-            return CommonGlobals.ToHexPaddedForMax((int)value, maxValue);
+            return CommonGlobals.ToHexPaddedForMax(value, maxValue);
         }
 
         #endregion

@@ -455,7 +455,7 @@ namespace UI
                 cboSelector.Items.Count >= Position)
             {
                 // update label at current item in selector (i.e.. current active GuideUIID record)
-                cboSelector.Items[Position - 1] = (object)MakeDropDownLabel(Position);
+                cboSelector.Items[Position - 1] = MakeDropDownLabel(Position);
             }
         }
 
