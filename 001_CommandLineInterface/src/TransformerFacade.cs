@@ -1095,8 +1095,7 @@ namespace CommandLineInterface
         public bool ReadRadioAndSaveAtRadioVersion(string filePath)
         {
             this.DoStatusUpdate($@"Reading radio on port '{this.ComPort}' and saving raw data to '{filePath}'");
-            bool result = this.TransformerInterface.ReadRadioAndSaveAtRadioVersion(this.ResetAfterReadingOrProgramming, filePath);
-            return result;
+            return this.TransformerInterface.ReadRadioAndSaveAtRadioVersion(this.ResetAfterReadingOrProgramming, filePath);
         }
 
         public IEnumerable<byte> GetBinaryFeatureLicenseCode(string[] featureLicenseKey)
@@ -1162,8 +1161,7 @@ namespace CommandLineInterface
                 var radio = deserializedRadioInfo.First(r => r.IsControlHead == false && r.TierType == this.TransformerInterface.TierType);
                 radio.EnabledFeatureCodes = enabledFeatureCodes;
 
-                var preProgramResult = this.TransformerInterface.PreProgramValidation(radioDataFilePath, radio);
-                return preProgramResult;
+                return this.TransformerInterface.PreProgramValidation(radioDataFilePath, radio);
             }
             catch (Exception e)
             {
