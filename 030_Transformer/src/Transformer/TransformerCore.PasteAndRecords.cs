@@ -699,8 +699,7 @@ namespace Transformer
 		/// <returns></returns>
 		public string GetItemDescription(dsdbm_items_main itemNumber)
 		{
-			IProvider t = tierInfo.CurrentVersion.Provider as IProvider;
-			return ((IPartitionReader)t).Items[(int)itemNumber].Description;
+			return tierInfo.CurrentVersion.Provider.Items[(int)itemNumber].Description;
 		}
 
 		/// <summary>

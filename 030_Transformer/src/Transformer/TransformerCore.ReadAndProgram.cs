@@ -696,8 +696,8 @@ namespace Transformer
 				// range, including the minus sign. For example, Min -100 and Max 50 give lengths 4
 				// and 2, so the width is 4. A 0..0 range leaves the width at 0.
 				FieldRange fieldRange = GetRangeByUiid(uiid, recordNumber);
-				long min = (long)fieldRange.Min;
-				long max = (long)fieldRange.Max;
+				long min = fieldRange.Min;
+				long max = fieldRange.Max;
 				int maxlength = Convert.ToString(max).Length;
 				int minlength = Convert.ToString(min).Length;
 
@@ -727,7 +727,7 @@ namespace Transformer
 
 			IProvider provider = tierInfo.CurrentVersion.Provider;
 			// ToDictionary throws if two columns share a name.
-			var helperDictionary = exportColumns.ToDictionary(x => (string)x, x => new ComboImportHelper(x, this, provider));
+			var helperDictionary = exportColumns.ToDictionary(x => x, x => new ComboImportHelper(x, this, provider));
 
 			foreach (int selectedRecord in selectedRecords)
 			{
