@@ -579,10 +579,10 @@ namespace Transformer
 
 				// The decode works on a clone so that the live tierInfo is not changed by the
 				// temporary read.
-				ITierInfo tempId = tierInfo.Clone();
+				ITierInfo tempInfo = tierInfo.Clone();
 				IProvider tempProvider = null;
 				var performedDecoding = true;
-				DecodeRadioDataHelper(radioInfo, ref radioVersion, radioVersion, ref tempProvider, ref performedDecoding, tempId);
+				DecodeRadioDataHelper(radioInfo, ref radioVersion, radioVersion, ref tempProvider, ref performedDecoding, tempInfo);
 				if (!performedDecoding)
 				{
 					return null;
@@ -596,13 +596,13 @@ namespace Transformer
 					return null;
 				}
 
-				if (!RunBackwardsCompatibilityOnProvider(tempId, radioVersion, providerVersion))
+				if (!RunBackwardsCompatibilityOnProvider(tempInfo, radioVersion, providerVersion))
 				{
 					tempProvider.UpdateUIOnFieldChange = uiUpdateState;
 					return null;
 				}
 				tempProvider.UpdateUIOnFieldChange = uiUpdateState;
-				IProvider prov = tempId.GetVersion(providerVersion).Provider;
+				IProvider prov = tempInfo.GetVersion(providerVersion).Provider;
 				foreach (int itemId in itemIds)
 				{
 					if (prov.Items.Exists(itemId))
