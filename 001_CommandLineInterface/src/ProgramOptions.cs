@@ -62,7 +62,7 @@ namespace CommandLineInterface
             RapDatSourcePath = "RadioAssemblyData";
             CommPort = string.Empty;
             // Used only when -SAFE is given without a baud rate.
-            SafeModeBaudRate = 19200; // Default to 19200 baud (most common).
+            SafeModeBaudRate = CommonConstants.SerialBaudRate19200; // Default to 19200 baud (most common).
             ActiveTier = string.Empty;
             SystemKeyFileDirectory = string.Empty;
 
