@@ -143,7 +143,7 @@ namespace Transformer
             tierRepository = repository;
 
             interrogator = new Interrogation(GetFeatureDescription, this);
-            interrogator.BaudRateChanged += RaiseProgressBarMaximum;
+            interrogator.BaudRateChanged += RaiseBaudRateChanged;
             systemKeyReader = new SystemKeyReader();
             validator = new Validator(this);
             formTreeEnabler = new FormTreeEnabler(this);
@@ -181,7 +181,7 @@ namespace Transformer
             disposed = true;
             if (disposing)
             {
-                interrogator.BaudRateChanged -= RaiseProgressBarMaximum;
+                interrogator.BaudRateChanged -= RaiseBaudRateChanged;
                 interrogator.Dispose();
                 if (fleetPro != null)
                 {

@@ -199,7 +199,7 @@ namespace Transformer
 			return interrogator.RecordsExist(partitionSet, partition, item);
 		}
 
-		private void RaiseProgressBarMaximum(object sender, EventArgs<int> e)
+		private void RaiseBaudRateChanged(object sender, EventArgs<int> e)
 		{
 			EventFiringProxy.Fire(baudRateHandler, sender, e);
 		}
