@@ -137,20 +137,20 @@ namespace Transformer
 			return preProgramResults.All(x => x.Successful) && finalValidationFailures.All(x => x.Successful);
 		}
 
-		private string FilenameOfFileHeader([JetBrains.Annotations.NotNull] string filename)
+		private string DbVersionOfFileHeader([JetBrains.Annotations.NotNull] string filename)
 		{
 			TierType tierType = default(TierType);
-			string radioSerialNumber = null;
-			string extraInfo = null;
-			var errorOccurred = false;
-			// On failure, extraInfo holds the text shown to the user and the result is null. On
-			// success the header's serial number is returned, not a file name.
-			if (!GetFileHeader(filename, ref tierType, ref radioSerialNumber, ref extraInfo, ref errorOccurred, false))
+			string dbVersion = null;
+			string errorMessage = null;
+			var passwordProtected = false;
+			// On failure, errorMessage holds the text shown to the user and the result is null. On
+			// success the header's database version is returned.
+			if (!GetFileHeader(filename, ref tierType, ref dbVersion, ref errorMessage, ref passwordProtected, false))
 			{
-				RaiseNotifyUser(extraInfo, NotifyStyle.Error);
+				RaiseNotifyUser(errorMessage, NotifyStyle.Error);
 				return null;
 			}
-			return radioSerialNumber;
+			return dbVersion;
 		}
 
 		public IDbItem ReadItem(int itemId, int? partitionSet, IDbPartition partition)
