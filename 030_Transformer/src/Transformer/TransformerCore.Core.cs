@@ -2301,7 +2301,7 @@ namespace Transformer
             {
                 return false;
             }
-            var item = ((IPartitionReader)lookup.Partition).Items[lookup.Field.ItemId];
+            var item = lookup.Partition.Items[lookup.Field.ItemId];
             // The rows no paste key matched go first to the selected records no key matched.
             var newRows = Math.Max(0, importExport.RowCount - pasteKeyIndices.Length - connectedRecords.Length);
             if (item.RecordCount + newRows > item.MaxRecords)

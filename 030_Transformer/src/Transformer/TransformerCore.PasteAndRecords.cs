@@ -116,7 +116,7 @@ namespace Transformer
 			// description appears in progress messages.
 			provider.TryGetFieldLookup(columnImportHelpers.First().Uiid, out fl);
 			int item = fl.Field.ItemId;
-			IDbItem dbItem = ((IPartitionReader)fl.Partition).Items[item];
+			IDbItem dbItem = fl.Partition.Items[item];
 
 			string description = dbItem.Description;
 			string progressMessage = String.Format(Resources.Loading_Tk0_, description);
@@ -521,7 +521,7 @@ namespace Transformer
 			if (CommonGlobals.IsNullOrEmptyOrUndefined(uiid) || !loDefaultProvider.TryGetFieldLookup(uiid, out loFieldLookup)) return false;
 
 			int item = loFieldLookup.Field.ItemId;
-			IDbItem dbItem = ((IPartitionReader)loFieldLookup.Partition).Items[item];
+			IDbItem dbItem = loFieldLookup.Partition.Items[item];
 
 			// Clears side effects left from earlier operations, so only those queued for this
 			// delete run.
@@ -574,7 +574,7 @@ namespace Transformer
 				bool originalUpdateUIOnFieldChangeValue = activeProvider.UpdateUIOnFieldChange;
 				activeProvider.UpdateUIOnFieldChange = false;
 
-				IDbItem dbItem = ((IPartitionReader)loFieldLookup.Partition).Items[item];
+				IDbItem dbItem = loFieldLookup.Partition.Items[item];
 
 				// Clear the number in the way of our new record (if any)
 				dbItem.PrepareGetNewRecordNumber();
@@ -689,7 +689,7 @@ namespace Transformer
 			FieldLookup loFieldLookup;
 			this.tierInfo.CurrentVersion.Provider.TryGetFieldLookup(uiid, out loFieldLookup);
 			int lnItemId = loFieldLookup.Field.ItemId;
-			return ((IPartitionReader)loFieldLookup.Partition).Items[lnItemId].Description;
+			return loFieldLookup.Partition.Items[lnItemId].Description;
 		}
 
 		/// <summary>
@@ -794,7 +794,7 @@ namespace Transformer
 				if (!activeProvider.TryGetFieldLookup(uiid, out loFieldLookup)) return false;
 
 				int item = loFieldLookup.Field.ItemId;
-				IDbItem dbItem = ((IPartitionReader)loFieldLookup.Partition).Items[item];
+				IDbItem dbItem = loFieldLookup.Partition.Items[item];
 
 				// We need to suppress updating of user interface controls from the Fields and OnFieldValueChange because
 				// we are doing this now, after the InsertRecord above, and we want the UI's to have knowledge that we have
@@ -901,7 +901,7 @@ namespace Transformer
 				if (!activeProvider.TryGetFieldLookup(uiid, out loFieldLookup)) return false;
 
 				int item = loFieldLookup.Field.ItemId;
-				IDbItem dbItem = ((IPartitionReader)loFieldLookup.Partition).Items[item];
+				IDbItem dbItem = loFieldLookup.Partition.Items[item];
 
 				// We need to suppress updating of user interface controls from the Fields and OnFieldValueChange because
 				// we are doing this now, after the InsertRecord above, and we want the UI's to have knowledge that we have
