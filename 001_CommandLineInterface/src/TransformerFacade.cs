@@ -437,7 +437,7 @@ namespace CommandLineInterface
                     value = this.SysKeyFileDirectory;
                     break;
                 case "FactoryLevel":
-                    value = 80;
+                    value = (int)FactoryLevelType.Factory;
                     break;
                 case "WarnIfKeyIsNearExpiryOrLowOnRemaining":
                     value = true;
