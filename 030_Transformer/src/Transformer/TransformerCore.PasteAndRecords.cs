@@ -675,8 +675,8 @@ namespace Transformer
 			// Returns empty until decoded radio config data carries a band description.
 			if (string.IsNullOrEmpty(GetLastDecodedConfigData().BandDescription)) return string.Empty;
 
-			var o = (ICalTier)GetTier(null, true);
-			return o.GetParameterForConnectedRadio(table, parameter);
+			var calTier = (ICalTier)GetTier(null, true);
+			return calTier.GetParameterForConnectedRadio(table, parameter);
 		}
 
 		/// <summary>
@@ -723,20 +723,20 @@ namespace Transformer
 			// Lookup order is the provider owner's label for the record, then FieldLabelManager
 			// for the tier type, then the UI label. If none is found it throws
 			// ArgumentOutOfRangeException naming the uiid.
-			ITier o = GetTier(null, true);
-			string lsLabel = o.ProviderOwner.GetFieldLabelByUiid(uiid, recordNumber);
+			ITier tier = GetTier(null, true);
+			string lsLabel = tier.ProviderOwner.GetFieldLabelByUiid(uiid, recordNumber);
 			if (!string.IsNullOrEmpty(lsLabel))
 			{
 				return lsLabel;
 			}
-            lsLabel = FieldLabelManager.Instance.GetLabelById(uiid, o.CurrentTierInfo.TierType);
+            lsLabel = FieldLabelManager.Instance.GetLabelById(uiid, tier.CurrentTierInfo.TierType);
 			if (!string.IsNullOrEmpty(lsLabel))
 			{
 				return lsLabel;
 			}
 			if (!CommonGlobals.IsNullOrEmptyOrUndefined(uiid))
 			{
-				lsLabel = o.UserInterface.GetLabelByUIID(uiid);
+				lsLabel = tier.UserInterface.GetLabelByUIID(uiid);
 				if (!string.IsNullOrEmpty(lsLabel))
 				{
 					return lsLabel;
@@ -757,11 +757,11 @@ namespace Transformer
 			// Returns null for a null, empty or undefined uiid.
 			if (!CommonGlobals.IsNullOrEmptyOrUndefined(uiid))
 			{
-				ITier o = this.GetTier(null, true);
-				lsValidation = o.GetUIValidationByUiid(uiid);
+				ITier tier = this.GetTier(null, true);
+				lsValidation = tier.GetUIValidationByUiid(uiid);
 				// The pattern is localised only when the decimal-symbol lookup succeeds and flags
 				// it as localisable.
-				if (o.UserInterface.GetDecimalSymbolByUIID(uiid, ref lbLocalizable))
+				if (tier.UserInterface.GetDecimalSymbolByUIID(uiid, ref lbLocalizable))
 				{
 					if (lbLocalizable)
 					{
