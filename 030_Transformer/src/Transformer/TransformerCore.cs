@@ -175,9 +175,9 @@ namespace Transformer
             private set { fleetPro = value; }
         }
 
-        void FireAutoAddTerminalRequest(object o, FleetProAutoAddTerminalEventArgs p)
+        void FireAutoAddTerminalRequest(object sender, FleetProAutoAddTerminalEventArgs e)
         {
-            autoAddTerminalHandler.Fire(o, p);
+            autoAddTerminalHandler.Fire(sender, e);
         }
 
         public void RaiseChangeToSpecificationsForm()
