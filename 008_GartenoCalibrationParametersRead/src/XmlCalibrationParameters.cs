@@ -305,8 +305,8 @@ namespace Garteno.CalibrationParametersReader
             foreach (var supported in SupportedHardwares)
             {
                 var supportedId = new HardwareId(supported.RawId);
-                var covering = parameter.Values.Where(v => supportedId.IsContainedBy((HardwareId)v)).OrderBy(v => v.VersionStart).ToList();
-                if (covering.Count == 0 && parameter.Values.Any(v => new HardwareId(v.RawId).IsContainedBy((HardwareId)supported)))
+                var covering = parameter.Values.Where(v => supportedId.IsContainedBy(v)).OrderBy(v => v.VersionStart).ToList();
+                if (covering.Count == 0 && parameter.Values.Any(v => new HardwareId(v.RawId).IsContainedBy(supported)))
                 {
                     continue;
                 }

@@ -118,7 +118,7 @@ namespace Garteno.DirectSerialBearer
 					return;
 				}
 
-				if (((ILayer<DsbMessage>)_layer).Closed)
+				if (_layer.Closed)
 				{
 					_layer.Open();
 				}

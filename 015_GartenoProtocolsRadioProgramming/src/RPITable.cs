@@ -71,7 +71,7 @@ namespace Garteno.Protocols.RadioProgrammingInterface.Reader
 
             // The buffer is sized for all selected rows and rounded up to whole bytes, e.g. 20
             // bits by 3 rows is 60 bits, so 8 bytes.
-            LittleEndianBitWriter b = new LittleEndianBitWriter((int) Math.Ceiling((double) (recordSize*(1 + endRow - startRow)/8d)));
+            LittleEndianBitWriter b = new LittleEndianBitWriter((int) Math.Ceiling(recordSize*(1 + endRow - startRow)/8d));
 
             foreach (var row in this.Skip(startRow).Take(1 + endRow - startRow))
             {

@@ -108,7 +108,7 @@ namespace Garteno.Protocols.UpgradeApplication.Packets
 			{
 				// An illegal count still reserves 2×wordCount bytes, so the packet length matches
 				// the decoded count and the checksum remains aligned.
-				fields.Add(new DataField {Length = (int) (2*wordCount), Name = "Illegal word count"});
+				fields.Add(new DataField {Length = 2*wordCount, Name = "Illegal word count"});
 			}
 
 			return fields;

@@ -76,25 +76,25 @@ namespace Garteno.Terminals.RemoteUpdate.StateManagement
 
         protected virtual void RegisterPacketHandlers()
         {
-            _iAmHereNotifier = _notifications.Register<IAmHere>((MessageCode)Protocol.Messaging.MessageCode.IAmHere);
+            _iAmHereNotifier = _notifications.Register<IAmHere>(Protocol.Messaging.MessageCode.IAmHere);
             _iAmHereNotifier.NotifyMessageReceived += HandleIAmHere;
 
-            _iAmGoneNotifier = _notifications.Register<IAmGone>((MessageCode)Protocol.Messaging.MessageCode.IAmGone);
+            _iAmGoneNotifier = _notifications.Register<IAmGone>(Protocol.Messaging.MessageCode.IAmGone);
             _iAmGoneNotifier.NotifyMessageReceived += HandleIAmGone;
 
-            _transactionCommandErrorNotifier = _notifications.Register<TransactionCommandError>((MessageCode)Protocol.Messaging.MessageCode.TransactionCommandError);
+            _transactionCommandErrorNotifier = _notifications.Register<TransactionCommandError>(Protocol.Messaging.MessageCode.TransactionCommandError);
             _transactionCommandErrorNotifier.NotifyMessageReceived += HandleTransactionCommandError;
 
-            _transactionStatusNotifier = _notifications.Register<TransactionStatus>((MessageCode)Protocol.Messaging.MessageCode.TransactionStatus);
+            _transactionStatusNotifier = _notifications.Register<TransactionStatus>(Protocol.Messaging.MessageCode.TransactionStatus);
             _transactionStatusNotifier.NotifyMessageReceived += HandleTransactionStatus;
 
-            _fileStatusNotifier = _notifications.Register<FileStatus>((MessageCode)Protocol.Messaging.MessageCode.FileStatus);
+            _fileStatusNotifier = _notifications.Register<FileStatus>(Protocol.Messaging.MessageCode.FileStatus);
             _fileStatusNotifier.NotifyMessageReceived += HandleFileStatus;
 
-            _fileDataResponseNotifier = _notifications.Register<FileDataResponse>((MessageCode)Protocol.Messaging.MessageCode.FileDataResponse);
+            _fileDataResponseNotifier = _notifications.Register<FileDataResponse>(Protocol.Messaging.MessageCode.FileDataResponse);
             _fileDataResponseNotifier.NotifyMessageReceived += HandleFileResponse;
 
-            _fileErrorResponseNotifier = _notifications.Register<FileErrorResponse>((MessageCode)Protocol.Messaging.MessageCode.FileErrorResponse);
+            _fileErrorResponseNotifier = _notifications.Register<FileErrorResponse>(Protocol.Messaging.MessageCode.FileErrorResponse);
             _fileErrorResponseNotifier.NotifyMessageReceived += HandleFileResponse;
         }
 

@@ -19,7 +19,7 @@ namespace Garteno.Terminals.RemoteUpdate.Protocol.BroadcastFileTransferService
 			get
 			{
 				// For example, high 0x0123 and nibble 0x4 give 0x1234.
-				return (uint)(MSFirstBlockNumberField.Value & 0xFFFF) << 4 | (uint)(LSFirstBlockNumberField.Value & 0x0F);
+				return (MSFirstBlockNumberField.Value & 0xFFFF) << 4 | (uint)(LSFirstBlockNumberField.Value & 0x0F);
 			}
 
 			set

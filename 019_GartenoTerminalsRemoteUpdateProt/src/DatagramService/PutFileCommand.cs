@@ -68,7 +68,7 @@ namespace Garteno.Terminals.RemoteUpdate.Protocol.DatagramService
 			set
 			{
 				var lowWord = (UInt16)(value & 0xFFFF);
-				NumberOfBlocksHighNibbleField.Value = (byte)((UInt32)value >> 16 & 0x0F);
+				NumberOfBlocksHighNibbleField.Value = (byte)(value >> 16 & 0x0F);
 				NumberOfBlocksLowWordField.Value = lowWord;
 			}
 		}
