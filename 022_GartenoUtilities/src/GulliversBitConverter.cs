@@ -55,8 +55,7 @@ namespace Garteno.Utilities
             var bytes = new byte[size];
             for (int i = 0; i < size; i++)
             {
-                var b = (byte)(value >> (8 * i));
-                bytes[_isBigEndian ? size - 1 - i : i] = b;
+                bytes[_isBigEndian ? size - 1 - i : i] = (byte)(value >> (8 * i));
             }
             return bytes;
         }

@@ -65,9 +65,7 @@ namespace Garteno.Utilities
 
         public bool IsContentsEqual(IEnumerable<byte> bytes)
         {
-            var ret = bytes.SequenceEqual(_array);
-
-            return ret;
+            return bytes.SequenceEqual(_array);
         }
 
         /// <summary>

@@ -29,10 +29,9 @@ namespace Garteno.Utilities.Standard
 
         public static IEnumerable<IEnumerable<T>> Split<T>(this IEnumerable<T> list, int length)
         {
-            var split = list.Select((item, index) => new { item, index })
+            return list.Select((item, index) => new { item, index })
                 .GroupBy(pair => pair.index / length, pair => pair.item)
                 .Select(part => part.AsEnumerable<T>());
-            return split;
         }
 
         public static IEnumerable<uint> ToUint(this IEnumerable<byte> list)

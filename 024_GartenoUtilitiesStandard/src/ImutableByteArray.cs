@@ -52,8 +52,7 @@ namespace Garteno.Utilities.Standard
         /// <param name="bytes">Array to compare.</param>
         public bool IsContentsEqual(IEnumerable<byte> bytes)
         {
-            var result = bytes.SequenceEqual(_array);
-            return result;
+            return bytes.SequenceEqual(_array);
         }
 
         public static ImutableByteArray Random(int length)

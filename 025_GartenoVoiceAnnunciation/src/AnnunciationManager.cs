@@ -106,8 +106,7 @@ namespace Garteno.VoiceAnnunciation
                 {
                     return false;
                 }
-                IGartenoHeader gartenoHeader = CreateGartenoHeader(slotData.Data);
-                header = gartenoHeader;
+                header = CreateGartenoHeader(slotData.Data);
                 return header != null;
             }
             catch { return false; }

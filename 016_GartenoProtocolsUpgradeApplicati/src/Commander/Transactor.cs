@@ -155,8 +155,7 @@ namespace Garteno.Protocols.UpgradeApplication.Commander
             // WaitOnReply.
             StartReceive(timer.TimeoutPeriod);
 
-            var replyPacket = EndWaitOnReply(result);
-            return replyPacket;
+            return EndWaitOnReply(result);
         }
 
         public void StopWaiting()

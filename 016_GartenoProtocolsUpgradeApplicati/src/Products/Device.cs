@@ -189,9 +189,7 @@ namespace Garteno.Protocols.UpgradeApplication.Products
 		{
 			// Built only from Id and NetworkId, both of which take part in Equals. For example, Id
 			// 2 and NetworkId 5 give 0x20005.
-			var r = ((Id << 16) | NetworkId);
-
-			return r;
+			return ((Id << 16) | NetworkId);
 		} // GetHashcode
 
 		public bool SkipSelectCommand

@@ -150,9 +150,7 @@ namespace Garteno.Terminals.RemoteUpdate.FlowControl
             var bitsToSend = (packetLength + agentNetworkConfiguration.HeaderSize) * 8;
             var effectiveReceiverBandwidth = Math.Min(agentNetworkConfiguration.MaxBearerBandwidth * agentNetworkConfiguration.NetworkUtilization, agentNetworkConfiguration.MaxReceiverBandwidth);
             // A zero bandwidth or zero utilization here divides the decimal by zero and throws.
-            var millisecondsToSleep = (int)((bitsToSend / effectiveReceiverBandwidth) * 1000);
-
-            return millisecondsToSleep;
+            return (int)((bitsToSend / effectiveReceiverBandwidth) * 1000);
         }
     }
 }

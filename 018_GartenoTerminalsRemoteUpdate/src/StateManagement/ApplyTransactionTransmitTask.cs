@@ -40,7 +40,7 @@ namespace Garteno.Terminals.RemoteUpdate.StateManagement
 
         protected override RemoteUpdateProtocolPacket CreatePacket(IPEndPoint endPoint, byte[] authentication)
         {
-            var result = new ApplyTransaction(endPoint) {
+            return new ApplyTransaction(endPoint) {
                 EntityId = EntityId,
                 SequenceNumber = RetrieveCurrentSequenceNumber(),
                 ManifestSufi = ManifestSufi,
@@ -49,7 +49,6 @@ namespace Garteno.Terminals.RemoteUpdate.StateManagement
                 Conditional = Conditional,
                 Authentication = authentication
             };
-            return result;
         }
 
         /// <summary>

@@ -35,7 +35,7 @@ namespace Garteno.Terminals.RemoteUpdate.StateManagement
 
         protected override RemoteUpdateProtocolPacket CreatePacket(IPEndPoint endPoint, byte[] authentication)
         {
-            var result = new BeginTransaction(endPoint) {
+            return new BeginTransaction(endPoint) {
                 EntityId = EntityId,
                 SequenceNumber = RetrieveCurrentSequenceNumber(),
                 MaximumTransmissionUnit = _mtu,
@@ -44,7 +44,6 @@ namespace Garteno.Terminals.RemoteUpdate.StateManagement
                 ManifestHash = ManifestHash,
                 Authentication = authentication
             };
-            return result;
         }
 
         /// <summary>

@@ -127,8 +127,7 @@ namespace Garteno.Terminals.RemoteUpdate.StateManagement
 
         public override string ToString() {
             var childStrings = ChildTasks().Select(t => t.ToString());
-            var result = $"{{{GetType().Name} EntityId {EntityId} - Children [{string.Join(", ", childStrings)}]}}";
-            return result;
+            return $"{{{GetType().Name} EntityId {EntityId} - Children [{string.Join(", ", childStrings)}]}}";
         }
 
         public void Dispose() {

@@ -18,10 +18,9 @@ namespace Garteno.Terminals.RemoteUpdate.StateManagement
 
         protected override RemoteUpdateProtocolPacket CreatePacket(IPEndPoint endPoint)
         {
-            var result = new IdleIndication(endPoint) {
+            return new IdleIndication(endPoint) {
                 EntityId = EntityId,
             };
-            return result;
         }
 
         protected override bool TaskEquals(IdleIndicationTransmitTask other)

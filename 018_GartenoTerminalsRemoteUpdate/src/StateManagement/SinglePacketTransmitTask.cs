@@ -35,8 +35,7 @@ namespace Garteno.Terminals.RemoteUpdate.StateManagement
             if (endpoint == null) {
                 return null;
             }
-            var result = CreatePacket(endpoint);
-            return result;
+            return CreatePacket(endpoint);
         }
     }
 }

@@ -70,9 +70,7 @@ namespace Garteno.Terminals.RemoteUpdate.Protocol.RemoteUpdateFile
         {
             var calculator = new Crc32();
 
-            uint value32 = calculator.GetCrc32(bodyData);
-
-            return value32;
+            return calculator.GetCrc32(bodyData);
         }
 
         private ushort CalculateHeaderCrc()
@@ -97,9 +95,7 @@ namespace Garteno.Terminals.RemoteUpdate.Protocol.RemoteUpdateFile
             var values = fields.ToByteArray();
 
             // Use shared CRC16 implementation
-            var crc = Crc16.Generate(values);
-
-            return crc;
+            return Crc16.Generate(values);
         }
 
         private void AddFields()
@@ -130,8 +126,7 @@ namespace Garteno.Terminals.RemoteUpdate.Protocol.RemoteUpdateFile
             {
                 var headerListLength = (uint)HeaderListField.Length;
                 var headerTerminationBytesLength = (uint)(1 * (HeaderListField.Length > 0 ? 1 : 0));
-                var headerLength = headerListLength + headerTerminationBytesLength;
-                return headerLength;
+                return headerListLength + headerTerminationBytesLength;
             }) {Length = 2, Name = "Header Length"};
             HeaderCrcField = new NumberField(() => CalculateHeaderCrc()) { Length = 2, Name = "Header CRC" };
             EndOfHeaderField = new NumberField(() => (byte) (HeaderListField.Length > 0 ? 1 : 0))
