@@ -520,7 +520,7 @@ namespace Garteno.Terminals.RemoteUpdate.StateManagement
         {
             var getStatusDelay = CalculateGetStatusDelay(entityId);
 
-            AddTask(new GetStatusTransmitTask(7, entityId,
+            AddTask(new GetStatusTransmitTask((int)TransmitTypePriorities.QueryStatus, entityId,
                 (task) => RemoveTask(task),
                 TransmissionAbort,
                 _registrationStateManager,
@@ -546,7 +546,7 @@ namespace Garteno.Terminals.RemoteUpdate.StateManagement
 
             var getStatusDelay = CalculateGetStatusDelay(entityId);
 
-            AddTask(new BeginTransactionTransmitTask(6, entityId,
+            AddTask(new BeginTransactionTransmitTask((int)TransmitTypePriorities.ManifestTransmission, entityId,
                 t => AddTransactionTasks(t, entityId, getStatusDelay, manifestSufi, manifestContent, patches, delayed, conditional),
                 TransmissionAbort,
                 _registrationStateManager,
@@ -662,7 +662,7 @@ namespace Garteno.Terminals.RemoteUpdate.StateManagement
 
         private void AddApplyTransactionTask(EntityId entityId, int getStatusDelay, uint manifestSufi, bool delayed, bool conditional)
         {
-            AddTask(new ApplyTransactionTransmitTask(3, entityId,
+            AddTask(new ApplyTransactionTransmitTask((int)TransmitTypePriorities.QueuedIndividualActivate, entityId,
                     t => ApplyTaskComplete(t, entityId, manifestSufi),
                     TransmissionAbort,
                     _registrationStateManager,
@@ -679,7 +679,7 @@ namespace Garteno.Terminals.RemoteUpdate.StateManagement
         {
             var remoteEndpoint = _registrationStateManager.Resolve(entityId);
 
-            AddTask(new DataTransmissionTask(5, entityId,
+            AddTask(new DataTransmissionTask((int)TransmitTypePriorities.FileTransmission, entityId,
                 RemoveTask,
                 TransmissionAbort,
                 _registrationStateManager,
