@@ -155,7 +155,7 @@ namespace Garteno.Protocols.UpgradeApplication
                         }
 
                         // An empty response yields the default 0, so IsDsb becomes false.
-                        IsDsb = response.LastOrDefault() == 0x7E;
+                        IsDsb = response.LastOrDefault() == DsbFraming.EndOfFrame;
 
                         // Stops after the first speed that answered, even if that answer was only
                         // a partial match.
