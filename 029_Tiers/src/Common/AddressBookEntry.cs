@@ -166,7 +166,7 @@ namespace Tiers.Common
 				var addRecord = mptEntries.AddRecord();
 				var dependentItemRecordId = dependentItem.Fields[idFieldOfDependentItem].get_ValueLong(dependentItemRecordNumber);
 				mptEntries.Fields[dependentItemForeignKey].set_ValueLong(addRecord, dependentItemRecordId);
-				mptEntries.Fields[itemBeingAddedToForeignKey].set_ValueLong(addRecord, (int)itemBeingAddedToRecordId);
+				mptEntries.Fields[itemBeingAddedToForeignKey].set_ValueLong(addRecord, itemBeingAddedToRecordId);
 			}
 		}
 

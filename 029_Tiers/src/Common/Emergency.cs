@@ -381,7 +381,7 @@ namespace Tiers.Common {
 
 		private bool IsEmergencyEnabledForChannel(IProvider providerParam, int recordNumber) {
 			var trunkedProfileId = providerParam.Items[(int)DatabaseConstants.IDM_CHANNELS].Fields["ChannelNetworkIdUI"].ValueLong(recordNumber);
-			var profileRecordNr = _channelProfile.GetProfileRecordNrByID(providerParam, (int)trunkedProfileId);
+			var profileRecordNr = _channelProfile.GetProfileRecordNrByID(providerParam, trunkedProfileId);
 			// Profile record numbers are one-based; a smaller result means the channel's profile
 			// was not found, so the channel is treated as not emergency-enabled.
 			if (profileRecordNr < DefaultValues.OneBasedIndex) {

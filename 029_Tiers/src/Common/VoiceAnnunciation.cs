@@ -228,7 +228,7 @@ namespace Tiers.Common
             if (IdValueFieldGetter != null)
             {
                 // An override of -1 means none, so the id is read from the record instead.
-                int idMaybe = overrideEntityNumber != -1 ? overrideEntityNumber : (int)IdValueFieldGetter(ItemGetter(provider)).get_ValueLong(recordNumber);
+                int idMaybe = overrideEntityNumber != -1 ? overrideEntityNumber : IdValueFieldGetter(ItemGetter(provider)).get_ValueLong(recordNumber);
                 return new[] { new[] { EntityType, Convert.ToString(idMaybe) }, new[] { EntityTypeNative, Convert.ToString(idMaybe) } };
             }
             else if (LabelFieldGetter != null)

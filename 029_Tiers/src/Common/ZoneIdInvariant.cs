@@ -42,7 +42,7 @@ namespace Tiers.Common
 			{
 				foreach (var record in records)
 				{
-					var currentZoneId = (int)provider.Items[(int)dsdbm_items_main.DSDBM_ZONES]
+					var currentZoneId = provider.Items[(int)dsdbm_items_main.DSDBM_ZONES]
 						.Fields["DSDBM_ZONE_ID"].get_ValueLong(record.RecordNumber);
 					if (currentZoneId != record.RecordNumber)
 					{

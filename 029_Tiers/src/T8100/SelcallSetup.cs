@@ -100,7 +100,7 @@ namespace Tiers.T8100
                     // text.
                     if (provider.Items[29].RecordCount >= stsRecNr) // only map if it exists
                     {
-                        stateUsed = (int)provider.Items[30].Fields["FixedFormatBurstType"].ValueLong(recordNr);        
+                        stateUsed = provider.Items[30].Fields["FixedFormatBurstType"].ValueLong(recordNr);        
                         // The status mapping runs before the group-tone replacement, so the hex
                         // group tone is looked for in text that may already have been converted to
                         // decimal.
@@ -217,7 +217,7 @@ namespace Tiers.T8100
                     stsRecNr = FixedFormatBursts.GetSigSysRecNrForFixedFormBurst(provider, recordNr);
                     // Unlike the display path, this writes without first checking that the
                     // matching record exists.
-                    stateUsed = (int)provider.Items[30].Fields["FixedFormatBurstType"].ValueLong(recordNr);     
+                    stateUsed = provider.Items[30].Fields["FixedFormatBurstType"].ValueLong(recordNr);     
                     TxtString = MapStatusBurstFromUI(TxtString, provider.Field("TxFormat_t9k").ValueString(stsRecNr), (FixedFormatBurstType)stateUsed);
                     toneSequenceNumbers = sUtils.StringToNumarray(TxtString);
                     provider.Field("30.FixedFormatBurstSeq").ValueNumList(recordNr, toneSequenceNumbers);

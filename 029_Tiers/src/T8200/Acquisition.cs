@@ -43,8 +43,8 @@ namespace Tiers.T8200
             // LA and LZ are read for the network currently selected, not for the network a record
             // belongs to; every record in the applicable table shares that network.
             int mptNetworkId = prov.Items[(int)dsdbm_items_main.DSDBM_ITEM_CURRENT_MPT_NETWORK].Fields["DSDBM_CURRENT_MPT_NETWORK_ID"].get_ValueLong();
-            int lA = prov.Items[(int)dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_DATA].Fields["DSDBM_MPT_LA"].get_ValueLong((int)(mptNetworkId));
-            int lZ = prov.Items[(int)dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_DATA].Fields["DSDBM_MPT_LZ"].get_ValueLong((int)(mptNetworkId));
+            int lA = prov.Items[(int)dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_DATA].Fields["DSDBM_MPT_LA"].get_ValueLong(mptNetworkId);
+            int lZ = prov.Items[(int)dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_DATA].Fields["DSDBM_MPT_LZ"].get_ValueLong(mptNetworkId);
 
             switch (value)
             {
@@ -237,7 +237,7 @@ namespace Tiers.T8200
             }
 
             int mptNetworkId = prov.Items[(int)dsdbm_items_main.DSDBM_ITEM_CURRENT_MPT_NETWORK].Fields["DSDBM_CURRENT_MPT_NETWORK_ID"].get_ValueLong();
-            int currentHomeZone = prov.Items[(int)dsdbm_items_main.DSDBM_ITEM_MPT_HOME_ZONE].Fields["DSDBM_MPT_HOME_ZONE"].get_ValueLong((int)(mptNetworkId));
+            int currentHomeZone = prov.Items[(int)dsdbm_items_main.DSDBM_ITEM_MPT_HOME_ZONE].Fields["DSDBM_MPT_HOME_ZONE"].get_ValueLong(mptNetworkId);
             maximum = GetMaxValue(prov, "DSDBM_MPT_HOME_ZONE", 1, uiid, value);
 
             if (currentHomeZone > maximum)
@@ -297,7 +297,7 @@ namespace Tiers.T8200
             }
             else
             {
-                lA = (int)(provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_DATA].Fields["DSDBM_MPT_LA"].get_ValueLong(mptNetworkId)); 
+                lA = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_DATA].Fields["DSDBM_MPT_LA"].get_ValueLong(mptNetworkId); 
             }
 
             int lZ;
@@ -307,7 +307,7 @@ namespace Tiers.T8200
             }
             else
             {
-                lZ = (int)(provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_DATA].Fields["DSDBM_MPT_LZ"].get_ValueLong(mptNetworkId)); 
+                lZ = provider.Items[(int)dsdbm_items_main.DSDBM_ITEM_MPT_NETWORK_DATA].Fields["DSDBM_MPT_LZ"].get_ValueLong(mptNetworkId); 
             }
 
             dsdbm_acquisitionAuthorisationType_t type;

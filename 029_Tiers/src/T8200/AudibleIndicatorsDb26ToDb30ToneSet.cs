@@ -20,8 +20,8 @@ namespace Tiers.T8200
             {
                 // Records in these fields are 1-based, so +1 is added to both the record of the
                 // GTC indicator and the cell that ProgIndex points to.
-                int cell = (int)sourceProvider.Items[4].Fields["ProgIndex"].get_ValueLong(_uimchMptGtcTone + 1);
-                int toneCount = (int)sourceProvider.Items[60].Fields["TonesPerIndicator"].get_ValueLong(cell + 1);
+                int cell = sourceProvider.Items[4].Fields["ProgIndex"].get_ValueLong(_uimchMptGtcTone + 1);
+                int toneCount = sourceProvider.Items[60].Fields["TonesPerIndicator"].get_ValueLong(cell + 1);
 
                 // Exactly three tones selects the 1-tone or Go-tone mode. Any other count selects
                 // 2-tone.

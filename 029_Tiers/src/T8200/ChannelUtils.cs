@@ -222,9 +222,9 @@ namespace Tiers.T8200
                         // Each selcall preset table pairs by index with channelFields. The first
                         // preset with a matching signalling system ID supplies that field's
                         // sequence.
-                        if (provider.Items[(int)presetItemNumber[i]].FindMatchesLong("DSDBM_SELCALL_FREE_FORM_SIG_SYSTEM_ID", channelSignallingId, ref thisRecord))
+                        if (provider.Items[presetItemNumber[i]].FindMatchesLong("DSDBM_SELCALL_FREE_FORM_SIG_SYSTEM_ID", channelSignallingId, ref thisRecord))
                         {
-                            provider.Items[itemNumber].Fields[channelFields[i]].set_ValueString(channelRecord, provider.Items[(int)presetItemNumber[i]].Fields["DSDBM_SELCALL_FREE_SEQUENCE"].get_ValueString(thisRecord[0]));
+                            provider.Items[itemNumber].Fields[channelFields[i]].set_ValueString(channelRecord, provider.Items[presetItemNumber[i]].Fields["DSDBM_SELCALL_FREE_SEQUENCE"].get_ValueString(thisRecord[0]));
                         }
                     }
                     break;
@@ -449,7 +449,7 @@ namespace Tiers.T8200
                 if (!isTdma && TierSupportHelpers.Support(tier).Compliance.IsChannelFccRestricted(txFreq))
                 {
                     // Check whether channel is used for Dedicated Emergency
-                    int channelId = (int)tier.CurrentProvider.Items[(int)dsdbm_items_main.dsdbm_1123_trunkchannels].Fields["ChannelIdTracker"].get_ValueLong(channelRecord);
+                    int channelId = tier.CurrentProvider.Items[(int)dsdbm_items_main.dsdbm_1123_trunkchannels].Fields["ChannelIdTracker"].get_ValueLong(channelRecord);
                     if (TierSupportHelpers.Support(tier).Networks.IsChanDedicatedEmHiPwr(tier, channelId))
                     {
                         string programming = TerminalSupportSoftwareResources.Properties.Resources.ThisChannelIsBeingUsedAsADedicatedEmergencyChannelDisableEmergencyTxOnHighPowerBeforeSettingToItiner;

@@ -1491,7 +1491,7 @@ namespace Tiers.T8200
                     var address = globalPresets.Fields["DSDBM_GLOBAL_PRESET_ADDRESS_BOOK_ENTRY_ID"].get_ValueLong(recordNumber);
                     // Checked before the network type, so a full caller-id table is rejected even
                     // on a suitable network.
-                    if (!ValidateCallerIdLookupTable(tier, (int)address))
+                    if (!ValidateCallerIdLookupTable(tier, address))
                         return false;
 
                     if (networkType == cpcvnw_networkType_t.DtmfUtility)

@@ -176,7 +176,7 @@ namespace Tiers.T8200
             int strindex;
 
             strindex = 0;
-            IDbPartition p = (IDbPartition)provider.HeadPartition;
+            IDbPartition p = provider.HeadPartition;
             IDbItemCollection items = p.Items;
             IDbItem optionsdbm_menu1 = items[OptionsdbId.optionsdbm_menu1];
             IDbItem optionsdbm_mode_menu = items[OptionsdbId.optionsdbm_mode_menu];
@@ -232,7 +232,7 @@ namespace Tiers.T8200
             int strindex = 0;
             int childWindowId;
 
-            IDbPartition p = (IDbPartition)provider.HeadPartition;
+            IDbPartition p = provider.HeadPartition;
             IDbItem optionsdbm_mode_menu = p.Items[(int)OptionsdbId.optionsdbm_mode_menu];
             childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Reverse);
             // Each removal only happens when its item is found under the given entry point. A
@@ -264,7 +264,7 @@ namespace Tiers.T8200
             int strindex = 0;
             int childWindowId;
 
-            IDbPartition p = (IDbPartition)provider.HeadPartition;
+            IDbPartition p = provider.HeadPartition;
             IDbItem optionsdbm_mode_menu = p.Items[(int)OptionsdbId.optionsdbm_mode_menu];
             childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Reverse);
             if (childWindowId != 0)
@@ -295,7 +295,7 @@ namespace Tiers.T8200
             int strIndex;
 
             strIndex = 0;
-            IDbPartition p = (IDbPartition)provider.HeadPartition;
+            IDbPartition p = provider.HeadPartition;
             IDbItemCollection items = p.Items;
             IDbItem optionsdbm_menu1 = items[OptionsdbId.optionsdbm_menu1];
             IDbItem optionsdbm_mode_menu = items[OptionsdbId.optionsdbm_mode_menu];
@@ -355,7 +355,7 @@ namespace Tiers.T8200
             int strindex = 0;
             int childWindowId;
 
-            IDbPartition p = (IDbPartition)provider.HeadPartition;
+            IDbPartition p = provider.HeadPartition;
             IDbItem optionsdbm_mode_menu = p.Items[(int)OptionsdbId.optionsdbm_mode_menu];
             IDbItem optionsdbm_menu1 = p.Items[(int)OptionsdbId.optionsdbm_menu1];
 
@@ -432,7 +432,7 @@ namespace Tiers.T8200
             int childWindowId;
 
             strindex = 0;
-            IDbPartition p = (IDbPartition)provider.HeadPartition;
+            IDbPartition p = provider.HeadPartition;
             IDbItem optionsdbm_mode_menu = p.Items[(int)OptionsdbId.optionsdbm_mode_menu];
             childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Reverse);
             if (childWindowId != 0)
@@ -481,7 +481,7 @@ namespace Tiers.T8200
         {
             int childWindowId;
             int strindex;
-            IDbItemCollection items = ((IDbPartition)((IProviderReader<IDbPartition>)provider).HeadPartition).Items;
+            IDbItemCollection items = ((IProviderReader<IDbPartition>)provider).HeadPartition.Items;
 
             IDbItem optionsdbm_menu1 = items[OptionsdbId.optionsdbm_menu1];
             IDbItem optionsdbm_mode_menu = items[OptionsdbId.optionsdbm_mode_menu];
@@ -543,7 +543,7 @@ namespace Tiers.T8200
             int childWindowId;
             int dtmfMenuItem;
             int dtmfMenuWindowId;
-            IDbItemCollection items = ((IDbPartition)((IProviderReader<IDbPartition>)provider).HeadPartition).Items;
+            IDbItemCollection items = ((IProviderReader<IDbPartition>)provider).HeadPartition.Items;
 
             IDbItem optionsdbm_menu1 = items[OptionsdbId.optionsdbm_menu1];
             IDbItem optionsdbm_mode_menu = items[OptionsdbId.optionsdbm_mode_menu];

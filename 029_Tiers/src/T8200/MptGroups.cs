@@ -331,7 +331,7 @@ namespace Tiers.T8200
 		public bool OnChangeMPTScanLabel(ITier tier, String value, int record)
 		{
 			//first check the name for uniqueness
-			if (!TierSupportHelpers.Support(tier).AlphaLabelUtil.IsLabelUnique((IDbItem)((IPartitionReader)tier.CurrentProvider).Items[(int)TierItem.MPTScanLabelsUI], "DSDBM_SCAN_GROUP_LABEL", value, record))
+			if (!TierSupportHelpers.Support(tier).AlphaLabelUtil.IsLabelUnique(((IPartitionReader)tier.CurrentProvider).Items[(int)TierItem.MPTScanLabelsUI], "DSDBM_SCAN_GROUP_LABEL", value, record))
 			{
 				string msg = TerminalSupportSoftwareResources.Properties.Resources.TheScanGroupLabelMustBeUniqueWithinTheSetOfScanGroupLabelsForThisMptNetworkPleaseEnterADifferentLabe;
 				tier.Messenger.Notify(msg, NotifyStyle.Okay);

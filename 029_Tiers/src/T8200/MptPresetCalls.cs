@@ -233,7 +233,7 @@ namespace Tiers.T8200
 					// ID +1, since those are now 1-based) gives the new pointer, written back
 					// 0-based.
 					var referencedPresetCallId = referencedPresetCallIdField.get_ValueLong(assignment) + 1;
-					var presetId = presetsLookupByRecordNumberDictionary[(int)referencedPresetCallId];
+					var presetId = presetsLookupByRecordNumberDictionary[referencedPresetCallId];
 					var presetCalls = provider.Items[(int)Item.DSDBM_MPT_PRESET_CALLS];
 					var presetCallNetworkIdField = presetCalls.Fields["DSDBM_MPT_PRESET_CALL_NETWORK_ID"];
 					var presetCallIdField = presetCalls.Fields["DSDBM_MPT_PRESET_CALL_ID"];
@@ -242,7 +242,7 @@ namespace Tiers.T8200
 						presetCallNetworkIdField.get_ValueLong(presetRecord) == networkId + 1 &&
 						presetCallIdField.get_ValueLong(presetRecord) == presetId);
 
-					referencedPresetCallIdField.set_ValueLong(assignment, (int)newRecordForPreset.First() - 1);
+					referencedPresetCallIdField.set_ValueLong(assignment, newRecordForPreset.First() - 1);
 				}
 			}
 		}

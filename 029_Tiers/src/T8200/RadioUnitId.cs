@@ -265,10 +265,10 @@ namespace Tiers.T8200
 
             // The current network id is read from record 1, which holds the single current
             // selection, and it indexes the per-network fleet and network records.
-            int currentMptNetworkId = (int)provider.Items[(int)DbItemId.DSDBM_CURRENT_MPT_INDEX].Fields[Fields.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong(1);
+            int currentMptNetworkId = provider.Items[(int)DbItemId.DSDBM_CURRENT_MPT_INDEX].Fields[Fields.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong(1);
             // Saved group and label records are tagged with the network's tracker value, not its
             // index, so filtering and tagging must use this value.
-            int currentMptNetworkIndexTracker = (int)provider.Items[(int)DbItemId.DSDBM_MPT_NETWORKS].Fields[Fields.DSDBM_MPT_NETWORK_IDTRACKER].ValueLong(currentMptNetworkId);
+            int currentMptNetworkIndexTracker = provider.Items[(int)DbItemId.DSDBM_MPT_NETWORKS].Fields[Fields.DSDBM_MPT_NETWORK_IDTRACKER].ValueLong(currentMptNetworkId);
             bool isValid = TierSupportHelpers.Support(tier).Mpt.BothZeroCheck(tier, Fields.DSDBM_MPT_INDIVIDUAL_CALL_MIN_UI, Fields.DSDBM_MPT_INDIVIDUAL_CALL_MAX_UI);
 
             if (isValid)
@@ -382,7 +382,7 @@ namespace Tiers.T8200
 
         public bool ValidateGroupAttributes(ITier tier, int value)
         {
-            int currentMptNetworkId = (int)tier.CurrentProvider.Items[(int)DbItemId.DSDBM_CURRENT_MPT_INDEX].Fields[Fields.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong(1);
+            int currentMptNetworkId = tier.CurrentProvider.Items[(int)DbItemId.DSDBM_CURRENT_MPT_INDEX].Fields[Fields.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong(1);
             int groupSelect = tier.CurrentProvider.Field(Fields.DSDBM_MPT_USER_GROUP_SELECT).ValueLong(currentMptNetworkId);
             // Group attributes other than zero, the permanent value, are allowed only when user
             // group select is enabled for the current network.
@@ -515,8 +515,8 @@ namespace Tiers.T8200
                 else
                 {
                     bool isRadio = false;
-                    int mpt1327Prefix = (int) provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_PREFIX].ValueLong(recordNr);
-                    int identity = (int) provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_IDENT].ValueLong(recordNr);
+                    int mpt1327Prefix = provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_PREFIX].ValueLong(recordNr);
+                    int identity = provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_IDENT].ValueLong(recordNr);
 
                     TierSupportHelpers.Support(tier).Ann.ConvertMPT1327ToANN(tier, mpt1327Prefix, identity, nmseModel, ref leadDigits, ref prefix, ref fleet, ref uIID, masterIndex, isRadio);
                     provider.Field(derivedFieldId).ValueLong(recordNr, System.Convert.ToInt32(leadDigits));
@@ -581,8 +581,8 @@ namespace Tiers.T8200
 
             bool isValid = true;
 
-            int currentMptNetworkId = (int)provider.Items[(int)DbItemId.DSDBM_CURRENT_MPT_INDEX].Fields[Fields.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong(1);
-            int currentMptNetworkIndexTracker = (int)provider.Items[(int)DbItemId.DSDBM_MPT_NETWORKS].Fields[Fields.DSDBM_MPT_NETWORK_IDTRACKER].ValueLong(currentMptNetworkId);
+            int currentMptNetworkId = provider.Items[(int)DbItemId.DSDBM_CURRENT_MPT_INDEX].Fields[Fields.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong(1);
+            int currentMptNetworkIndexTracker = provider.Items[(int)DbItemId.DSDBM_MPT_NETWORKS].Fields[Fields.DSDBM_MPT_NETWORK_IDTRACKER].ValueLong(currentMptNetworkId);
 
             IDbField singlegroup;
             singlegroup = groupAddresses.Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID];

@@ -183,7 +183,7 @@ namespace Tiers.T8200 {
                         IDbItem item = provider.Items[105];
                         // TL minutes and seconds add up to seconds; 0 minutes and 9 seconds gives
                         // 9 and is refused, while 0 minutes and 10 seconds passes.
-                        int totalSeconds = (int)(item.Fields["DSDBM_MPT_TL_MINS"].ValueLong(networkNumber) * 60 + item.Fields["DSDBM_MPT_TL_SECS"].ValueLong(networkNumber));
+                        int totalSeconds = item.Fields["DSDBM_MPT_TL_MINS"].ValueLong(networkNumber) * 60 + item.Fields["DSDBM_MPT_TL_SECS"].ValueLong(networkNumber);
 
                         if (totalSeconds < 10) {
                             tier.Messenger.Notify(Resources.TheMinimumValueOfTlMustBeGreaterThanOrEqualTo10Seconds);

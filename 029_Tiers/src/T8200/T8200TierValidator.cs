@@ -503,7 +503,7 @@ namespace Tiers.T8200
                 case "DSDBM_GROUP_CHANNEL_ZONE_ID":
                     // The priority and scan preset fields are redrawn for the scan group that
                     // record 1 of item 1107 points to, not for the record number that was edited.
-                    var channelSetRecord = (int)((IPartitionReader)_primaryTier.CurrentProvider).Items[1107].
+                    var channelSetRecord = ((IPartitionReader)_primaryTier.CurrentProvider).Items[1107].
                         Fields["CurrentScanGroup"].get_ValueLong(1);
 
                     ((IPartitionReader)_primaryTier.CurrentProvider).Items[16]

@@ -2937,7 +2937,7 @@ namespace Tiers.Tx9100
             // copied from head item 86 of the source.
             destTorso.Items[22].Fields["DSDBM_SECURITY_LOCK_SETTING"].set_ValueLong(
                 1,
-                (int)(sourceHead.Items[86].Fields["DSDBM_SECURITY_LOCK_SETTING"].get_ValueLong(1)));
+                sourceHead.Items[86].Fields["DSDBM_SECURITY_LOCK_SETTING"].get_ValueLong(1));
             VLong lockPin = sourceHead.Items[86].Fields["DSDBM_SECURITY_LOCK_PIN_CODE"].get_ValueNumList(1);
             destTorso.Items[22].Fields["DSDBM_SECURITY_LOCK_PIN_CODE"].set_ValueNumList(1, lockPin);
             // Function keys 5 and 6 are set to accept either a long or a short press.
@@ -3039,8 +3039,8 @@ namespace Tiers.Tx9100
 
             // Head startup settings  (DieRadio.XpaXtraExtras.CvrPoundKeyAsGroupPointer)
 
-            destProvider.Items[145].Fields["DSDBM_STARTUP_ON_CHANNEL_OR_GROUP"].set_ValueLong(1, ((int)(sourceProvider.Items[17].Fields["GroupActivityOnPowerUp"].get_ValueLong(
-                        1))));
+            destProvider.Items[145].Fields["DSDBM_STARTUP_ON_CHANNEL_OR_GROUP"].set_ValueLong(1, sourceProvider.Items[17].Fields["GroupActivityOnPowerUp"].get_ValueLong(
+                        1));
             // 2979 and 2973 belong together: the copied power-up activity value 1 is renumbered to
             // 2 in the newer startup field.
             RemapFieldEnums(
@@ -3049,8 +3049,8 @@ namespace Tiers.Tx9100
                 "DSDBM_STARTUP_ON_CHANNEL_OR_GROUP",
                 new[] { 1 },
                 new[] { 2 });
-            destProvider.Items[145].Fields["DSDBM_STARTUP_GROUP"].set_ValueLong(1, ((int)(sourceProvider.Items[17].Fields["DSDBM_GROUP_POWER_UP_GROUP_POINTER"].get_ValueLong(
-                        1))));
+            destProvider.Items[145].Fields["DSDBM_STARTUP_GROUP"].set_ValueLong(1, sourceProvider.Items[17].Fields["DSDBM_GROUP_POWER_UP_GROUP_POINTER"].get_ValueLong(
+                        1));
         }
 
         /// <summary>
@@ -3094,8 +3094,8 @@ namespace Tiers.Tx9100
                 new[] { 0, 0, 0, 0, 2, 3, 4, 5, 6, 7, 8 });
 
             // Head startup settings (DieRadio.XpaXtraExtras.CvrPoundKeyAsGroupPointer)
-            destProvider.Items[17].Fields["GroupActivityOnPowerUp"].set_ValueLong(1, ((int)(sourceProvider.Items[145].Fields[
-                        "DSDBM_STARTUP_ON_CHANNEL_OR_GROUP"].get_ValueLong(1))));
+            destProvider.Items[17].Fields["GroupActivityOnPowerUp"].set_ValueLong(1, sourceProvider.Items[145].Fields[
+                        "DSDBM_STARTUP_ON_CHANNEL_OR_GROUP"].get_ValueLong(1));
             // This reverses the startup mapping. 1 becomes 0 and 2 becomes 1, and values outside
             // those two are copied unchanged.
             RemapFieldEnums(
@@ -3108,8 +3108,8 @@ namespace Tiers.Tx9100
             destProvider.Items[17].Fields[
                         "DSDBM_GROUP_POWER_UP_GROUP_POINTER"].set_ValueLong(
                     1,
-                    ((int)(sourceProvider.Items[145].Fields[
-                                "DSDBM_STARTUP_GROUP"].get_ValueLong(1))));
+                    sourceProvider.Items[145].Fields[
+                                "DSDBM_STARTUP_GROUP"].get_ValueLong(1));
         }
 
         /// <summary>
@@ -4191,7 +4191,7 @@ namespace Tiers.Tx9100
             IProvider sourceProvider,
             IProvider destProvider)
         {
-            destProvider.Items[210].Fields["DSDBM_APCO_GLOBAL_STANDARDS_COMPLIANCE"].set_ValueLong(1, (((int)(sourceProvider.Items[34].Fields["DSDBM_GLOBAL_STANDARDS_COMPLIANCE"].get_ValueLong(1)))));
+            destProvider.Items[210].Fields["DSDBM_APCO_GLOBAL_STANDARDS_COMPLIANCE"].set_ValueLong(1, sourceProvider.Items[34].Fields["DSDBM_GLOBAL_STANDARDS_COMPLIANCE"].get_ValueLong(1));
         }
 
         /// <summary>

@@ -70,7 +70,7 @@ namespace Tiers.Tx9100
        internal void StoreEnhancedLSMField(IProvider provider)
         {
             // Only record 1 of this field is saved and restored.
-            DSDBM_APCO_ENHANCED_LSM_ADJACENT_CHANNEL_FILTER = (int)provider.Items[(int)ResourcesDb2.DSDBM_P25PHASE2_MODCONT].Fields["DSDBM_APCO_ENHANCED_LSM_ADJACENT_CHANNEL_FILTER"].ValueLong(1);
+            DSDBM_APCO_ENHANCED_LSM_ADJACENT_CHANNEL_FILTER = provider.Items[(int)ResourcesDb2.DSDBM_P25PHASE2_MODCONT].Fields["DSDBM_APCO_ENHANCED_LSM_ADJACENT_CHANNEL_FILTER"].ValueLong(1);
         }
 
        internal void LoadEnhancedLSMField(IProvider provider)

@@ -117,7 +117,7 @@ namespace Tiers.Tx9100
             IProvider currentProvider = tier.CurrentProvider;
             // The emergency table (53) is indexed by profile record, so the matches found here
             // also serve as profile records in item 21.
-            IDbItem emergencyDbItem = (IDbItem)((IPartitionReader)currentProvider).Items[53];
+            IDbItem emergencyDbItem = ((IPartitionReader)currentProvider).Items[53];
 
             // Channel type 1 marks a dedicated emergency channel. When there are no matches, the
             // result set is empty.

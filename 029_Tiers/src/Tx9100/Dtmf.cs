@@ -37,7 +37,7 @@ namespace Tiers.Tx9100
 
 			foreach (PresetSequence seqInfo in filteredSequenceSettings)
 			{
-				IDbItem sequenceItem = provider.Items[(int)seqInfo.Item];
+				IDbItem sequenceItem = provider.Items[seqInfo.Item];
 				// An empty view has no value to copy; skipping it leaves that stored sequence
 				// unchanged.
 				if (sequenceItem.RecordCount == 0)

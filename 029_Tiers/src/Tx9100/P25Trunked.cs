@@ -262,7 +262,7 @@ namespace Tiers.Tx9100
                 // PreWriteProcessDynamicRegrouping subtracts the 1 again.
                 if (provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_DYNAMIC_REGROUPING_ENABLE"].ValueLong(i) == 1)
                 {
-                    int channelRecord = (int)provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_DYN_REGROUPING_CHANNEL"].ValueLong(i) + 1;
+                    int channelRecord = provider.Items[(int)ItemType.P25Trunked].Fields["DSDBM_APCO_TRUNKED_DYN_REGROUPING_CHANNEL"].ValueLong(i) + 1;
 
                     // Zone and channel number are shown as strings, so the view and the
                     // comparisons elsewhere use text values.

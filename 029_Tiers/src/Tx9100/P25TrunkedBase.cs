@@ -143,7 +143,7 @@ namespace Tiers.Tx9100
                             // stored network ID is one less than the network record number.
                             // Example: candidate 4 reads channel row 5, and a stored ID of 2
                             // matches network record 3.
-                            if (systemListRecords.Contains((int)((int)sourceProvider.Items[(int)IPBM_Conv_Items_Enum.IDDBM_ChannelTable].Fields["ChannelNetworkId"].get_ValueLong(rec + 1) + 1)))
+                            if (systemListRecords.Contains(sourceProvider.Items[(int)IPBM_Conv_Items_Enum.IDDBM_ChannelTable].Fields["ChannelNetworkId"].get_ValueLong(rec + 1) + 1))
                             {
                                 channelRecord = rec;
                                 break;
@@ -158,14 +158,14 @@ namespace Tiers.Tx9100
                             if (channelRecord != -1)
                             {
                                 destProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup].Fields["DSDBM_APCO_TRUNKED_DYN_REGROUPING_CHANNEL"].set_ValueLong(entry.RecordNumber,
-                                    (int)(channelRecord));
+                                    channelRecord);
                                 destProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup].Fields["DSDBM_APCO_TRUNKED_DYNAMIC_REGROUPING_ENABLE"].set_ValueLong(entry.RecordNumber,
                                     (int)dsdbm_apcoDynamicRegrouping.dsdbm_apcoDynamicRegrouping_enabled);
                             }
                             else // else set to not enabled - gets around invalid config coming from RCC
                             {
                                 destProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup].Fields["DSDBM_APCO_TRUNKED_DYN_REGROUPING_CHANNEL"].set_ValueLong(entry.RecordNumber,
-                                    (int)0);
+                                    0);
                                 destProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup].Fields["DSDBM_APCO_TRUNKED_DYNAMIC_REGROUPING_ENABLE"].set_ValueLong(entry.RecordNumber,
                                     (int)dsdbm_apcoDynamicRegrouping.dsdbm_apcoDynamicRegrouping_disabled);
                             }
@@ -213,7 +213,7 @@ namespace Tiers.Tx9100
                                       let record = ht.record
                                       let networkType = ht.networkType
                                       let huntThreshold = apcoTrunkedSetup.Fields["DSDBM_APCO_TRUNKED_HUNT_THRESHOLD"].get_ValueLong(record)
-                                      select new { record, networkType, huntThresholdValue = (int)huntThreshold };
+                                      select new { record, networkType, huntThresholdValue = huntThreshold };
             // The valid values are 5, 10, 15 and 20; for example 12 fails the multiple-of-5 test
             // and 25 is over the limit.
             var invalidHuntThresholdQuery = from a in zippedHuntThreshold

@@ -630,7 +630,7 @@ namespace Tiers.Tx9100
 
 			bool containsTrunked = scanGroups.RecordNumbers.Where(recordNumber => (int)pscvcs_scanType_t.pscvcs_scanType_t_TALKGROUP_SCANNING == scanGroups.Fields["ScanType"].ValueLong(recordNumber))
 								   .Select(recordNumber => scanGroups.Fields["GroupIDTracker"].ValueLong(recordNumber))
-								   .All(id => this.DoesGroupHaveTrunkedMembers(tier.CurrentProvider, (int)id));
+								   .All(id => this.DoesGroupHaveTrunkedMembers(tier.CurrentProvider, id));
 
 			if (backwardsCompatibility && containsTrunked == false)
 			{

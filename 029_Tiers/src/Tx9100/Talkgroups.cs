@@ -219,15 +219,15 @@ namespace Tiers.Tx9100
                 string tagLabel = provider.Field(dsdbm_fields.DSDBM_TALKGROUP_SET_VFIELD_LABEL).ValueString(matches[0]);
 
                 // -1 means the list is not protected by any profile.
-                protectTgRecordNumber = (int)provider.Items[(int)dsdbm_items_main.DSDBM_APCO_PROTECTED_TALKGROUP_LIST_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_VIRTUAL_PROTECTED_TALKGROUP_LIST_ID].FindLong(talkgroupSetId);
+                protectTgRecordNumber = provider.Items[(int)dsdbm_items_main.DSDBM_APCO_PROTECTED_TALKGROUP_LIST_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_VIRTUAL_PROTECTED_TALKGROUP_LIST_ID].FindLong(talkgroupSetId);
 
                 // A profile without anti-cloning may not use a list that a protected profile
                 // holds.
-                if ((int)provider.Items[(int)dsdbm_items_main.DSDBM_TRUNK_PROFILE_VFIELD].Fields[dsdbm_fields.DSDBM_ANTI_CLONING_ENABLED].ValueLong(recordNumber) == 0)
+                if (provider.Items[(int)dsdbm_items_main.DSDBM_TRUNK_PROFILE_VFIELD].Fields[dsdbm_fields.DSDBM_ANTI_CLONING_ENABLED].ValueLong(recordNumber) == 0)
                 {
                     if (protectTgRecordNumber != -1)
                     {
-                        talkgroupProfileId = (int)provider.Items[(int)dsdbm_items_main.DSDBM_APCO_PROTECTED_TALKGROUP_LIST_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_VIRTUAL_PROTECTED_TRUNKED_PROFILE_ID].ValueLong(protectTgRecordNumber);
+                        talkgroupProfileId = provider.Items[(int)dsdbm_items_main.DSDBM_APCO_PROTECTED_TALKGROUP_LIST_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_VIRTUAL_PROTECTED_TRUNKED_PROFILE_ID].ValueLong(protectTgRecordNumber);
                         str = Resources.TalkgroupList_Tk0_IsBeingUsedByAProtectedTrunkingProfile_Tk1_CannotSelectThisTalkgroupList;
                         tier.Messenger.Notify(str, NotifyStyle.ErrorOk, tagLabel.ToString(), talkgroupProfileId.ToString());
                         return false;
@@ -269,11 +269,11 @@ namespace Tiers.Tx9100
                     return false;
                 }
 
-                protectTgRecordNumber = (int)provider.Items[(int)dsdbm_items_main.DSDBM_APCO_PROTECTED_TALKGROUP_LIST_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_VIRTUAL_PROTECTED_TALKGROUP_LIST_ID].FindLong(previousTalkgroupSetId);
+                protectTgRecordNumber = provider.Items[(int)dsdbm_items_main.DSDBM_APCO_PROTECTED_TALKGROUP_LIST_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_VIRTUAL_PROTECTED_TALKGROUP_LIST_ID].FindLong(previousTalkgroupSetId);
 
                 // The protected record is moved to the new list only after the base change has
                 // succeeded.
-                if (((int)provider.Items[(int)dsdbm_items_main.DSDBM_TRUNK_PROFILE_VFIELD].Fields[dsdbm_fields.DSDBM_ANTI_CLONING_ENABLED].ValueLong(recordNumber) == 1) && (protectTgRecordNumber != -1))
+                if ((provider.Items[(int)dsdbm_items_main.DSDBM_TRUNK_PROFILE_VFIELD].Fields[dsdbm_fields.DSDBM_ANTI_CLONING_ENABLED].ValueLong(recordNumber) == 1) && (protectTgRecordNumber != -1))
                 {
                     provider.Items[(int)dsdbm_items_main.DSDBM_APCO_PROTECTED_TALKGROUP_LIST_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_VIRTUAL_PROTECTED_TALKGROUP_LIST_ID].ValueLong(protectTgRecordNumber, talkgroupSetId);
                 }
@@ -373,7 +373,7 @@ namespace Tiers.Tx9100
         /// </summary>
         public void P25TransformToUI(IProvider provider)
         {
-            bool globalFailsoftEnable = (int)provider.Items[(int)dsdbm_items_main.DSDBM_APCO_GLOBALDATA_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_GLOBAL_ENABLE_INFRASTRUCTURE_FAILSOFT].ValueLong(1) == 1;
+            bool globalFailsoftEnable = provider.Items[(int)dsdbm_items_main.DSDBM_APCO_GLOBALDATA_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_GLOBAL_ENABLE_INFRASTRUCTURE_FAILSOFT].ValueLong(1) == 1;
             IDbItem protocolTalkgroupItem = provider.Items[(int)dsdbm_items_main.DSDBM_PROTOCOL_TALKGROUP];
             for (int i = 1; i <= protocolTalkgroupItem.RecordCount; i++)
             {
@@ -433,7 +433,7 @@ namespace Tiers.Tx9100
             int rowCounter;
 
             IProvider provider = tier.CurrentProvider;
-            bool globalFailsoftEnable = (int)provider.Items[(int)dsdbm_items_main.DSDBM_APCO_GLOBALDATA_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_GLOBAL_ENABLE_INFRASTRUCTURE_FAILSOFT].ValueLong(1) == 1;
+            bool globalFailsoftEnable = provider.Items[(int)dsdbm_items_main.DSDBM_APCO_GLOBALDATA_VFIELD].Fields[dsdbm_fields.DSDBM_APCO_GLOBAL_ENABLE_INFRASTRUCTURE_FAILSOFT].ValueLong(1) == 1;
             IDbItem virtualTalkgroupItem = provider.Items[(int)dsdbm_items_main.DSDBM_PROTOCOL_TALKGROUP];
 
             rowCounter = 1;
@@ -464,7 +464,7 @@ namespace Tiers.Tx9100
                 }
 
                 // A result above 0 is the 1-based record of the matching channel.
-                chanIndex = (int)provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL].FindMatch(new[] { dsdbm_fields.ZoneID, dsdbm_fields.DSDBM_CHANNEL_CHANNEL_NUMBER }, new object[] { zoneIndexInt, chanIndexInt }, MatchType.Equal);
+                chanIndex = provider.Items[(int)dsdbm_items_main.DSDBM_CHANNEL].FindMatch(new[] { dsdbm_fields.ZoneID, dsdbm_fields.DSDBM_CHANNEL_CHANNEL_NUMBER }, new object[] { zoneIndexInt, chanIndexInt }, MatchType.Equal);
 
                 if (!globalFailsoftEnable)
                 {

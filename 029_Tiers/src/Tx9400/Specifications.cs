@@ -149,7 +149,7 @@ namespace Tiers.Tx9400
                 // The count is taken from ItemToCheck, not the key. For member keys this is the
                 // item that holds the members. For example, with 50 records and a limit of 50,
                 // adding fails (50 < 50 is false) while un-ticking passes (50 < 51).
-                if (tier.CurrentProvider.Items[(int)standardLimit.ItemToCheck].RecordCount
+                if (tier.CurrentProvider.Items[standardLimit.ItemToCheck].RecordCount
                     < standardLimit.RecordLimit + advancedNotice)
                 {
                     resultOk = true;
@@ -157,7 +157,7 @@ namespace Tiers.Tx9400
                     // dependent cap. Only entries whose DependentItemToCheck is nonzero do this
                     // check, and only when adding.
                     if (standardLimit.DependentItemToCheck != 0
-                        && tier.CurrentProvider.Items[(int)standardLimit.DependentItemToCheck].RecordCount
+                        && tier.CurrentProvider.Items[standardLimit.DependentItemToCheck].RecordCount
                         >= standardLimit.DependentItemRecordLimit + advancedNotice && !onUntick)
                     {
                         tier.Messenger.Notify(
