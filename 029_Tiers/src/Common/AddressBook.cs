@@ -73,7 +73,7 @@ namespace Tiers.Common
             {
                 // Using the address book from a key or menu is only allowed when there is at least
                 // one entry or the personal address book is on.
-                if (provider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_ENTRIES].RecordCount == 0 &&
+                if (provider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_ENTRIES].RecordCount == 0 &&
                     !IsPersonalAddressBookEnabled(provider))
                 {
                     return Result.Failure(Resources.EmptyAddressBookSelectedForFunctionKeys);
@@ -134,13 +134,13 @@ namespace Tiers.Common
             AddressBookEntry addressBookEntry)
         {
             // Build up the analog entry ID records.
-            foreach (int recordNr in destProvider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_ENTRIES].RecordNumbers)
+            foreach (int recordNr in destProvider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_ENTRIES].RecordNumbers)
             {
                 addressBookEntry.CreateAnalogIdEntries(destProvider, recordNr);
             }
 
-            IDbItem bookItem = destProvider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_PERSONAL];
-            IDbItem analogIdsItem = destProvider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_PERSONAL_ALIASES];
+            IDbItem bookItem = destProvider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_PERSONAL];
+            IDbItem analogIdsItem = destProvider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_PERSONAL_ALIASES];
             // Adds personal alias records until there is one for each personal address book
             // record, so the two items line up by record number. Nothing is removed when there are
             // already more aliases.
@@ -193,20 +193,20 @@ namespace Tiers.Common
             }
 
             // Get the file to import
-            string fileToLoad = tier.CurrentProvider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_IMPORT]
+            string fileToLoad = tier.CurrentProvider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_IMPORT]
                 .Fields["DSDBM_ADDRESS_BOOK_IMPORT_FILENAME"].get_ValueString(1);
 
             ValidationResult result2 = ImportAddressBookFromFile(tier, addressBookEntry, fileToLoad);
             if (result2.Successful)
             {
-                tier.CurrentProvider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_NAVIGATOR].Fields["DSDBM_CURRENT_ADDRESS_BOOK_ENTRY_NR"].set_ValueLong(1, 1);
+                tier.CurrentProvider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_NAVIGATOR].Fields["DSDBM_CURRENT_ADDRESS_BOOK_ENTRY_NR"].set_ValueLong(1, 1);
                 ReportUnusedColumns(tier.Messenger);
             }
             else
             {
                 // Navigator position 0 marks that no entry is selected, because the book is empty
                 // after a failure; a successful import selects entry 1.
-                tier.CurrentProvider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_NAVIGATOR].Fields["DSDBM_CURRENT_ADDRESS_BOOK_ENTRY_NR"].set_ValueLong(1, 0);
+                tier.CurrentProvider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_NAVIGATOR].Fields["DSDBM_CURRENT_ADDRESS_BOOK_ENTRY_NR"].set_ValueLong(1, 0);
                 tier.Messenger.Notify(
                     string.Format(Resources.AddressBookImportFailed_, result2.ErrorMessage),
                     NotifyStyle.Error);
@@ -215,7 +215,7 @@ namespace Tiers.Common
                 // role record is then added so the roles item is not left with no records.
                 ClearAddressBookData(tier.CurrentProvider);
 
-                tier.CurrentProvider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_ROLES].AddRecord();
+                tier.CurrentProvider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_ROLES].AddRecord();
             }
 
             // Runs on both outcomes so unused-column results do not carry over into the next
@@ -233,12 +233,12 @@ namespace Tiers.Common
 
         public virtual ValidationResult ImportAddressBookFromFile(ITier tier, AddressBookEntry addressBookEntry, string filename)
         {
-            IDbItem mptEntries = tier.CurrentProvider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_MPT_ENTRIES];
-            IDbItem mptNetwork = tier.CurrentProvider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_MPT_NETWORK];
-            IDbItem convAnalog = tier.CurrentProvider.Items[(int)DSDBM_items.DSDBM_GLOBAL_PRESETS];
-            IDbItem convAnalogIds = tier.CurrentProvider.Items[(int)DSDBM_items.DSDBM_GLOBAL_PRESET_ADDRESS_BOOK_ENTRY_IDS];
-            IDbItem convOrP25 = tier.CurrentProvider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_ENTRIES_P25_CONVENTIONAL];
-            IDbItem convOrP25Ids = tier.CurrentProvider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_IDS_P25_CONVENTIONAL];
+            IDbItem mptEntries = tier.CurrentProvider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_MPT_ENTRIES];
+            IDbItem mptNetwork = tier.CurrentProvider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_MPT_NETWORK];
+            IDbItem convAnalog = tier.CurrentProvider.Items[DSDBM_items.DSDBM_GLOBAL_PRESETS];
+            IDbItem convAnalogIds = tier.CurrentProvider.Items[DSDBM_items.DSDBM_GLOBAL_PRESET_ADDRESS_BOOK_ENTRY_IDS];
+            IDbItem convOrP25 = tier.CurrentProvider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_ENTRIES_P25_CONVENTIONAL];
+            IDbItem convOrP25Ids = tier.CurrentProvider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_IDS_P25_CONVENTIONAL];
 
             if (string.IsNullOrEmpty(filename))
             {
@@ -364,9 +364,9 @@ namespace Tiers.Common
 
         internal virtual Dictionary<string, Dictionary<string, int>> BuildEntryIdLookupByLabelRole(IProvider provider)
         {
-            IDbItem entries = provider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_ENTRIES];
+            IDbItem entries = provider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_ENTRIES];
 
-            IDbItem roles = provider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_ROLES];
+            IDbItem roles = provider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_ROLES];
 
             // set up roles cache
             // 0 = none
@@ -403,7 +403,7 @@ namespace Tiers.Common
         internal virtual Dictionary<int, Dictionary<int, int>> BuildMptRecordNumberLookupByEntryNetwork(IProvider provider)
         {
             Dictionary<int, Dictionary<int, int>> lookup = new Dictionary<int, Dictionary<int, int>>();
-            IDbItem mptEntries = provider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_MPT_NETWORK];
+            IDbItem mptEntries = provider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_MPT_NETWORK];
             foreach (int recordNr in mptEntries.RecordNumbers)
             {
                 int entryId = mptEntries.Fields["DSDBM_ADDRESS_BOOK_MPT_ENTRY_ID"].get_ValueLong(recordNr);
@@ -422,20 +422,20 @@ namespace Tiers.Common
 
         internal virtual void ClearAddressBookData(IProvider provider)
         {
-            provider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_ENTRIES].EmptyItem(true);
-            provider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_ROLES].EmptyItem(true);
+            provider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_ENTRIES].EmptyItem(true);
+            provider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_ROLES].EmptyItem(true);
 
-            provider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_MPT_ENTRIES].EmptyItem(true);
-            provider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_MPT_NETWORK].EmptyItem(true);
+            provider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_MPT_ENTRIES].EmptyItem(true);
+            provider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_MPT_NETWORK].EmptyItem(true);
 
-            provider.Items[(int)DSDBM_items.DSDBM_GLOBAL_PRESETS].EmptyItem(true);
-            provider.Items[(int)DSDBM_items.DSDBM_GLOBAL_PRESET_ADDRESS_BOOK_ENTRY_IDS].EmptyItem(true);
+            provider.Items[DSDBM_items.DSDBM_GLOBAL_PRESETS].EmptyItem(true);
+            provider.Items[DSDBM_items.DSDBM_GLOBAL_PRESET_ADDRESS_BOOK_ENTRY_IDS].EmptyItem(true);
 
-            provider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_NON_NETWORK_P25_CONVENTIONAL].EmptyItem(true);
-            provider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_P25_CONVENTIONAL_NETWORK].EmptyItem(true);
+            provider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_NON_NETWORK_P25_CONVENTIONAL].EmptyItem(true);
+            provider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_P25_CONVENTIONAL_NETWORK].EmptyItem(true);
 
-            provider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_ENTRIES_P25_CONVENTIONAL].EmptyItem(true);
-            provider.Items[(int)DSDBM_items.DSDBM_ADDRESS_BOOK_IDS_P25_CONVENTIONAL].EmptyItem(true);
+            provider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_ENTRIES_P25_CONVENTIONAL].EmptyItem(true);
+            provider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_IDS_P25_CONVENTIONAL].EmptyItem(true);
         }
 
         internal virtual ValidationResult ImportWorksheetDataToExistingRecords(

@@ -340,7 +340,7 @@ namespace Tiers.Common
                 {
                     // Restrict to Normal scan groups?
                     return !validTypes.Any() ||
-                        validTypes.Contains((pscvcs_scanType_t)providerParam.Items[(int)FieldItemId.dsdbm_scan_groups].Fields["ScanType"].ValueLong(recordNumber));
+                        validTypes.Contains((pscvcs_scanType_t)providerParam.Items[FieldItemId.dsdbm_scan_groups].Fields["ScanType"].ValueLong(recordNumber));
                 });
         }
 
@@ -518,7 +518,7 @@ namespace Tiers.Common
         /// </summary>
         public virtual bool IsOffHookScanningEnabled(IProvider provider, int recordNumber)
         {
-            return provider.Items[(int)FieldItemId.dsdbm_scan_groups].Fields[DSDBM_GROUPTorso.OffHookScanAttribute.Name].ValueLong(recordNumber) == 1;
+            return provider.Items[FieldItemId.dsdbm_scan_groups].Fields[DSDBM_GROUPTorso.OffHookScanAttribute.Name].ValueLong(recordNumber) == 1;
         }
 
         /// <summary>
@@ -549,18 +549,18 @@ namespace Tiers.Common
             for (var i = 0; i < _oldFields.Length; i++)
             {
                 // Don't worry, this global record is always present.
-                var squelchOffset = sourceProvider.Items[(int)FieldItemId.dsdbm_scan_group_globals].Fields[_oldFields[i]].ValueLong(1);
+                var squelchOffset = sourceProvider.Items[FieldItemId.dsdbm_scan_group_globals].Fields[_oldFields[i]].ValueLong(1);
 
                 // Simple math. Convert the squelch offset to a knob value. Can be negative, stored as as unassigned!
-                destinationProvider.Items[(int)FieldItemId.dsdbm_scan_group_globals].Fields[_newFields[i]]
-                    .SetValueLong(1, (destinationProvider.Items[(int)FieldItemId.dsdbm_scan_group_globals].Fields[_newFields[i]].DefaultValueLong + squelchOffset));
+                destinationProvider.Items[FieldItemId.dsdbm_scan_group_globals].Fields[_newFields[i]]
+                    .SetValueLong(1, (destinationProvider.Items[FieldItemId.dsdbm_scan_group_globals].Fields[_newFields[i]].DefaultValueLong + squelchOffset));
 
                 // Make sure the override flag is set to true if something got converted.
                 if (squelchOffset != 0)
                 {
                     // Setting the override flag is what lets the backwards conversion pick these
                     // values up again. A zero offset leaves the flag as it was.
-                    destinationProvider.Items[(int)FieldItemId.dsdbm_scan_group_globals].Fields["DSDBM_OVERRIDE_CAL_SCAN_THRESHOLDS"]
+                    destinationProvider.Items[FieldItemId.dsdbm_scan_group_globals].Fields["DSDBM_OVERRIDE_CAL_SCAN_THRESHOLDS"]
                         .SetValueLong(1, 1);
                 }
             }
@@ -569,7 +569,7 @@ namespace Tiers.Common
         public virtual void ConvertScanGroupThresholdsBackwards(IProvider sourceProvider, IProvider destinationProvider)
         {
             // Only convert if the threshold override is active
-            if (sourceProvider.Items[(int)FieldItemId.dsdbm_scan_group_globals].Fields["DSDBM_OVERRIDE_CAL_SCAN_THRESHOLDS"].ValueLong(1) != 1)
+            if (sourceProvider.Items[FieldItemId.dsdbm_scan_group_globals].Fields["DSDBM_OVERRIDE_CAL_SCAN_THRESHOLDS"].ValueLong(1) != 1)
             {
                 // Without the override, the thresholds are left as calibrated and the old offset
                 // fields keep whatever the destination already holds.
@@ -584,16 +584,16 @@ namespace Tiers.Common
                 // checkbox on the VMs means that this level of logic would need to be applied
                 // in VM5.Limit the offset values when converting back to 5.
 
-                int squelchOffset = sourceProvider.Items[(int)FieldItemId.dsdbm_scan_group_globals].Fields[_newFields[i]].ValueLong(1) - 
-                    sourceProvider.Items[(int)FieldItemId.dsdbm_scan_group_globals].Fields[_newFields[i]].DefaultValueLong;
+                int squelchOffset = sourceProvider.Items[FieldItemId.dsdbm_scan_group_globals].Fields[_newFields[i]].ValueLong(1) - 
+                    sourceProvider.Items[FieldItemId.dsdbm_scan_group_globals].Fields[_newFields[i]].DefaultValueLong;
 
                 // Offset = threshold - default, clamped to the destination field's range. For
                 // example, a threshold of 40 with a default of 10 gives 30; if the field's maximum
                 // is 15, 15 is stored.
-                squelchOffset = Math.Min(squelchOffset, (int)destinationProvider.Items[(int)FieldItemId.dsdbm_scan_group_globals].Fields[_oldFields[i]].Max);
-                squelchOffset = Math.Max(squelchOffset, (int)destinationProvider.Items[(int)FieldItemId.dsdbm_scan_group_globals].Fields[_oldFields[i]].Min);
+                squelchOffset = Math.Min(squelchOffset, (int)destinationProvider.Items[FieldItemId.dsdbm_scan_group_globals].Fields[_oldFields[i]].Max);
+                squelchOffset = Math.Max(squelchOffset, (int)destinationProvider.Items[FieldItemId.dsdbm_scan_group_globals].Fields[_oldFields[i]].Min);
 
-                destinationProvider.Items[(int)FieldItemId.dsdbm_scan_group_globals].Fields[_oldFields[i]].SetValueLong(1, squelchOffset);
+                destinationProvider.Items[FieldItemId.dsdbm_scan_group_globals].Fields[_oldFields[i]].SetValueLong(1, squelchOffset);
             }
         }
 
@@ -648,7 +648,7 @@ namespace Tiers.Common
                 return;
             }
 
-            var item = provider.Items[(int)FieldItemId.dsdbm_scan_groups];
+            var item = provider.Items[FieldItemId.dsdbm_scan_groups];
             var groupLabels = labelsForAllGroups.Select(sg => sg.Item2).ToList();
 
             AlphaLabelHelper.EnsureItemLabelField(item, item.Fields["GroupLabel"], groupLabels, dsdbm_alphaLabelType_t.DSDBM_ALPHALABEL_ZONE);

@@ -65,7 +65,7 @@ namespace Tiers.Common
         {
             // The UI current-zone field holds a row index, not a zone ID; the ID is then looked up
             // at that row.
-            var currentZoneNrField = provider.Items[(int)DataSchemaItems.UI]["DSDBM_CURRENT_ZONE_NR"];
+            var currentZoneNrField = provider.Items[DataSchemaItems.UI]["DSDBM_CURRENT_ZONE_NR"];
 
             var currentZoneIndex = currentZoneNrField.ValueLong(1);
 
@@ -74,7 +74,7 @@ namespace Tiers.Common
 
         public void MoveZone(IProvider provider, int currentRow, int newRow)
         {
-            var currentZoneField = provider.Items[(int)DataSchemaItems.UI]["DSDBM_CURRENT_ZONE_NR"];
+            var currentZoneField = provider.Items[DataSchemaItems.UI]["DSDBM_CURRENT_ZONE_NR"];
             var currentZone = currentZoneField.ValueLong(1);
             // Moving is only allowed from the row the UI cursor is on, because the cursor field is
             // set to newRow after a successful move and would otherwise point at the wrong zone.

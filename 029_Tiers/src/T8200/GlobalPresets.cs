@@ -197,7 +197,7 @@ namespace Tiers.T8200
         public ValidationResult FinalValidation(ITier tier)
         {
             string msgText = string.Empty;
-            var gpItem = tier.CurrentProvider.Items[(int)ItemId.GlobalPresets];
+            var gpItem = tier.CurrentProvider.Items[ItemId.GlobalPresets];
 
             bool seenSigError = false;
             for (var record = 1; record <= gpItem.RecordCount; ++record)
@@ -221,7 +221,7 @@ namespace Tiers.T8200
 
             IDbItem channelPresets = null;
             if (tier.CurrentProvider.Items.Exists(ItemId.ChannelPresets))
-                channelPresets = tier.CurrentProvider.Items[(int)ItemId.ChannelPresets];
+                channelPresets = tier.CurrentProvider.Items[ItemId.ChannelPresets];
 
             seenSigError = false;
             // The loop runs backwards because records are deleted inside it, and going upward
@@ -351,11 +351,11 @@ namespace Tiers.T8200
                 return false;
 
             int sigSys = SigSysOfRecord(globalPresets, gpRecordNumber, tier);
-            int sigSysRecord = tier.CurrentProvider.Items[(int)ItemId.NetworkSignalling].FindRecNumOfId("SignalSystemId", sigSys, VectorBase.One);
+            int sigSysRecord = tier.CurrentProvider.Items[ItemId.NetworkSignalling].FindRecNumOfId("SignalSystemId", sigSys, VectorBase.One);
             if (sigSysRecord == -1)
                 return false;
 
-            var txFormat = tier.CurrentProvider.Items[(int)ItemId.NetworkSignalling].Fields["DerivedTxFormat"].get_ValueString(sigSysRecord);
+            var txFormat = tier.CurrentProvider.Items[ItemId.NetworkSignalling].Fields["DerivedTxFormat"].get_ValueString(sigSysRecord);
             if (!string.IsNullOrEmpty(txFormat))
             {
                 rTxFirst = XpaCore.CommonGlobals.Contains(txFormat, 'B');
@@ -424,12 +424,12 @@ namespace Tiers.T8200
 
             // The label's item reference is 0-based, so 1 is added to get the entry record.
             var addressNameRecord = alphaLabels.Fields["DSDBM_ALPHA_LABEL_REF_ITEM_ID"].get_ValueLong(sourceRecordNumber) + 1;
-            provider.Items[(int)ItemId.GlobalPresets].Fields["DSDBM_GLOBAL_PRESET_NAME"].set_ValueString(addressNameRecord, labelText);
+            provider.Items[ItemId.GlobalPresets].Fields["DSDBM_GLOBAL_PRESET_NAME"].set_ValueString(addressNameRecord, labelText);
         }
 
         public void UpdateRecordNumbers(ITier tier)
         {
-            var gpItem = tier.CurrentProvider.Items[(int)ItemId.GlobalPresets];
+            var gpItem = tier.CurrentProvider.Items[ItemId.GlobalPresets];
             int[] ids = { ItemId.PresetCallSequence, ItemId.DTMFPatchSequence, ItemId.DtmfPreset };
 
             foreach (var id in ids)
@@ -498,8 +498,8 @@ namespace Tiers.T8200
         public void PopulateNameAlphaLabels(ITier tier)
         {
             var provider = tier.CurrentProvider;
-            var gpItem = tier.CurrentProvider.Items[(int)ItemId.GlobalPresets];
-            var alphaLabels = provider.Items[(int)ItemId.AlphaLabels];
+            var gpItem = tier.CurrentProvider.Items[ItemId.GlobalPresets];
+            var alphaLabels = provider.Items[ItemId.AlphaLabels];
 
             int startRecord = -1;
             int lastRecord = -1;
@@ -514,7 +514,7 @@ namespace Tiers.T8200
                 if (startRecord == -1)
                 {
                     startRecord = newRecord;
-                    provider.Items[(int)ItemId.GlobalListPointers].Fields["DSDBM_GLOBAL_LIST_POINTER"].set_ValueLong((int)Pointers.AddressBookPresetCalls, newRecord - 1);
+                    provider.Items[ItemId.GlobalListPointers].Fields["DSDBM_GLOBAL_LIST_POINTER"].set_ValueLong((int)Pointers.AddressBookPresetCalls, newRecord - 1);
                 }
 
                 alphaLabels.Fields["DSDBM_ALPHA_LABEL_LABEL"].set_ValueString(newRecord, gpItem.Fields["DSDBM_GLOBAL_PRESET_NAME"].get_ValueString(record));
@@ -548,7 +548,7 @@ namespace Tiers.T8200
         /// <param name="alphaLabelRecord"></param>
         internal virtual void CreateAlphaLabelRefs(IProvider provider, int globalPresetRecord, int alphaLabelRecord)
         {
-            var gpItem = provider.Items[(int)ItemId.GlobalPresets];
+            var gpItem = provider.Items[ItemId.GlobalPresets];
             pscvgp_globalPresetsSignallingType_t signallingType = GetGlobalPresetSignallingType(gpItem, globalPresetRecord);
 
             switch (signallingType)
@@ -612,7 +612,7 @@ namespace Tiers.T8200
                         return;
                     }
                     sigSys = SigSysOfRecord(globalPresets, recordNumber, tier);
-                    selcallSigSysRec = provider.Items[(int)ItemId.NetworkSignalling].FindRecNumOfId("SignalSystemId", sigSys, VectorBase.One);
+                    selcallSigSysRec = provider.Items[ItemId.NetworkSignalling].FindRecNumOfId("SignalSystemId", sigSys, VectorBase.One);
 
                     if (selcallSigSysRec == -1)
                     {
@@ -630,7 +630,7 @@ namespace Tiers.T8200
                     maxSelcals = numSelcallTxFormats[selcallTxFormat.IndexOf('S')];
 
                     var usedStatuses = new List<int>();
-                    for (int statusRecord = 1; statusRecord <= provider.Items[(int)ItemId.SelcallStatuses].RecordCount; statusRecord++)
+                    for (int statusRecord = 1; statusRecord <= provider.Items[ItemId.SelcallStatuses].RecordCount; statusRecord++)
                     {
                         if (provider.Field("32.SignalSystemId").get_ValueLong(statusRecord) == sigSys)
                             usedStatuses.Add(provider.Field("32.Value").get_ValueLong(statusRecord));
@@ -699,7 +699,7 @@ namespace Tiers.T8200
 
         public void LoadVirtualFields(IProvider provider, ITier tier)
         {
-            var gpItem = provider.Items[(int)ItemId.GlobalPresets];
+            var gpItem = provider.Items[ItemId.GlobalPresets];
 
             for (var record = 1; record <= gpItem.RecordCount; ++record)
             {
@@ -721,7 +721,7 @@ namespace Tiers.T8200
                 {
                     case pscmgp_globalPresetsChannelType_t.ctCurrent:
                     case pscmgp_globalPresetsChannelType_t.ctChannel:
-                        var cibChannels = provider.Items[(int)ItemId.CIB];
+                        var cibChannels = provider.Items[ItemId.CIB];
                         var channelNum = cibChannels.Fields["DSDBM_CIB_CHANNEL_NUMBER"].get_ValueLong(veleValue);   // Lookup by row number requires a 1 index.
                         gpItem.Fields["DSDBM_GLOBAL_PRESET_CHAN_GROUP"].set_ValueLong(record, channelNum);
                         zone = cibChannels.Fields["DSDBM_CIB_ZONE_ID"].get_ValueLong(veleValue);
@@ -731,7 +731,7 @@ namespace Tiers.T8200
                         gpItem.Fields["DSDBM_GLOBAL_PRESET_NETWORK_ID"].set_ValueLong(record, id);
                         break;
                     case pscmgp_globalPresetsChannelType_t.ctScanGroup:
-                        IDbItem chosenGroup = provider.Items[(int)ItemId.UnassignedGroups];
+                        IDbItem chosenGroup = provider.Items[ItemId.UnassignedGroups];
 
                         // An out-of-range default is clamped to the last group, so the row read
                         // below always exists when there is at least one group.
@@ -754,7 +754,7 @@ namespace Tiers.T8200
                 }
             }
 
-            var callSequenceRecord = provider.Items[(int)ItemId.PresetCallSequence];
+            var callSequenceRecord = provider.Items[ItemId.PresetCallSequence];
             for (int sequence = 1; sequence <= callSequenceRecord.RecordCount; ++sequence)
             {
                 var sequenceType = (cpcvnw_callSequenceType_t)callSequenceRecord.Fields["DSDBM_SELCALL_FIXED_FORMAT_SEQ_TYPE"].get_ValueLong(sequence);
@@ -791,7 +791,7 @@ namespace Tiers.T8200
                 }
             }
 
-            var patchSequenceRecord = provider.Items[(int)ItemId.DTMFPatchSequence];
+            var patchSequenceRecord = provider.Items[ItemId.DTMFPatchSequence];
             for (int patchSequence = 1; patchSequence <= patchSequenceRecord.RecordCount; ++patchSequence)
             {
                 var sequenceType = (cpcvnw_callSequenceType_t)patchSequenceRecord.Fields["DTMFPatchSeqSequenceType"].get_ValueLong(patchSequence);
@@ -858,8 +858,8 @@ namespace Tiers.T8200
 
         public void WriteVirtualValuesToRaw(ITier tier, IProvider provider)
         {
-            IDbItem globalPresets = provider.Items[(int)ItemId.GlobalPresets];
-            var callSequenceItem = provider.Items[(int)ItemId.PresetCallSequence];
+            IDbItem globalPresets = provider.Items[ItemId.GlobalPresets];
+            var callSequenceItem = provider.Items[ItemId.PresetCallSequence];
 
             // Every address book sequence is deleted first and then rebuilt from the entries
             // below. Running backwards keeps the lower record numbers stable while records are
@@ -892,14 +892,14 @@ namespace Tiers.T8200
                     case pscmgp_globalPresetsChannelType_t.ctCurrent:
                     case pscmgp_globalPresetsChannelType_t.ctChannel:
                         int channelRecord = TierSupportHelpers.Support(tier).CibTable.FindCibRec(tier, zone, chanGroup, VectorBase.Zero);
-                        channelID = tier.CurrentProvider.Items[(int)ItemId.CIB].Fields["CibChannelID"].get_ValueLong(channelRecord + 1);
+                        channelID = tier.CurrentProvider.Items[ItemId.CIB].Fields["CibChannelID"].get_ValueLong(channelRecord + 1);
                         // The default channel is stored 0-based as returned by FindCibRec.
                         // LoadVirtualFields adds 1 when it reads it back.
                         globalPresets.Fields["DSDBM_GLOBAL_PRESET_DEFAULT_CHANNEL"].set_ValueLong(record, channelRecord);
                         break;
                     case pscmgp_globalPresetsChannelType_t.ctScanGroup:
                         channelID = ChannelIDForGroup(tier, chanGroup, zone);
-                        int groupRecord = provider.Items[(int)ItemId.UnassignedGroups].FindMatch(new[] { "ZoneID", "DSDBM_GROUP_GROUP_NUMBER_UI" }, new object[] { zone, chanGroup }, MatchType.Exact);
+                        int groupRecord = provider.Items[ItemId.UnassignedGroups].FindMatch(new[] { "ZoneID", "DSDBM_GROUP_GROUP_NUMBER_UI" }, new object[] { zone, chanGroup }, MatchType.Exact);
                         // The group list is 1-based, so the value is stored as the record minus 1.
                         // A failed match (0) would be stored as -1.
                         globalPresets.Fields["DSDBM_GLOBAL_PRESET_DEFAULT_CHANNEL"].set_ValueLong(record, groupRecord - 1); // unassignedGroups list is 1 relative
@@ -926,7 +926,7 @@ namespace Tiers.T8200
         private void SetPatch(ITier tier, IDbItem globalPresets, int globalPresetRecordNumber)
         {
             IProvider provider = tier.CurrentProvider;
-            var item = provider.Items[(int)ItemId.DTMFPatchSequence];
+            var item = provider.Items[ItemId.DTMFPatchSequence];
             int record = item.AddRecord();
             item.Fields["DTMFPatchSeqNetworkID"].set_ValueLong(record, globalPresets.Fields["DSDBM_GLOBAL_PRESET_NETWORK_ID"].get_ValueLong(globalPresetRecordNumber));
             item.Fields["DTMFPatchSeqSequenceType"].set_ValueLong(record, GetSequenceTypeForRecord(globalPresetRecordNumber));
@@ -948,7 +948,7 @@ namespace Tiers.T8200
 
             string sequence = globalPresets.Fields["DSDBM_GLOBAL_PRESET_DTMF_SEQUENCE"].get_ValueString(globalPresetRecordNumber);
 
-            for (int i = 1; i <= provider.Items[(int)ItemId.DtmfPreset].RecordCount; ++i)
+            for (int i = 1; i <= provider.Items[ItemId.DtmfPreset].RecordCount; ++i)
             {
                 if (provider.Field("65.DTMFChannelPresetSeqSigSysID").get_ValueLong(i) == sigSys
                         && sequence == provider.Field("65.DTMFChannelPresetSequenceUI").get_ValueString(i))
@@ -1003,7 +1003,7 @@ namespace Tiers.T8200
             preset.Capacity = 201;
             preset.Add(""); // we have a blank option
 
-            var fixedFormatSequences = provider.Items[(int)ItemId.FixedFormatAddressBookRawData];
+            var fixedFormatSequences = provider.Items[ItemId.FixedFormatAddressBookRawData];
 
             if (fixedFormatSequences.FindMatchesLong("FixedFormatSigSystemID", sigSys, ref records))
             {
@@ -1042,9 +1042,9 @@ namespace Tiers.T8200
             if (sigSys < 0)
                 return;
 
-            if (provider.Items[(int)ItemId.DtmfPreset].FindMatchesLong("DTMFChannelPresetSeqSigSysID", sigSys, ref presetRecNos))
+            if (provider.Items[ItemId.DtmfPreset].FindMatchesLong("DTMFChannelPresetSeqSigSysID", sigSys, ref presetRecNos))
             {
-                presets = provider.Items[(int)ItemId.DtmfPreset].GetValuesAtRecNums(presetRecNos, "DTMFChannelPresetSequenceUI");
+                presets = provider.Items[ItemId.DtmfPreset].GetValuesAtRecNums(presetRecNos, "DTMFChannelPresetSequenceUI");
 
                 for (presetIndex = 0; presetIndex < presetRecNos.Length; presetIndex++)
                 {
@@ -1118,8 +1118,8 @@ namespace Tiers.T8200
         public void UpdateSequencesUsingSigSys(ITier tier, string newValue, int recordNumber)
         {
             IProvider provider = tier.CurrentProvider;
-            var globalPresetsItem = tier.CurrentProvider.Items[(int)ItemId.GlobalPresets];
-            int sigSys = provider.Items[(int)ItemId.NetworkSignalling].Fields["SignalSystemId"].get_ValueLong(recordNumber);
+            var globalPresetsItem = tier.CurrentProvider.Items[ItemId.GlobalPresets];
+            int sigSys = provider.Items[ItemId.NetworkSignalling].Fields["SignalSystemId"].get_ValueLong(recordNumber);
 
             for (int globalPresetRecordNumber = 1; globalPresetRecordNumber <= globalPresetsItem.RecordCount; globalPresetRecordNumber++)
             {
@@ -1150,11 +1150,11 @@ namespace Tiers.T8200
             if (string.IsNullOrEmpty(txFormat))
             {
                 int sigSys = SigSysOfRecord(globalPresets, gpRecordNumber, tier);
-                int sigSysRecord = tier.CurrentProvider.Items[(int)ItemId.NetworkSignalling].FindRecNumOfId("SignalSystemId", sigSys, VectorBase.One);
+                int sigSysRecord = tier.CurrentProvider.Items[ItemId.NetworkSignalling].FindRecNumOfId("SignalSystemId", sigSys, VectorBase.One);
                 if (sigSysRecord == -1)
                     return null;
 
-                txFormat = tier.CurrentProvider.Items[(int)ItemId.NetworkSignalling].Fields["DerivedTxFormat"].get_ValueString(sigSysRecord);
+                txFormat = tier.CurrentProvider.Items[ItemId.NetworkSignalling].Fields["DerivedTxFormat"].get_ValueString(sigSysRecord);
             }
 
             string repeaterSeq = BurstAndGap(txFormat, "B", "DSDBM_GLOBAL_PRESET_REPEATER_BURST", uiid, newValue, globalPresets.Fields["RepeaterBurstSeq"].get_ValueString(gpRecordNumber), out burstPos);
@@ -1270,7 +1270,7 @@ namespace Tiers.T8200
             int record = 0;
             IProvider provider = tier.CurrentProvider;
             int burstIndex = 0;
-            IDbItem item = provider.Items[(int)ItemId.PresetCallSequence];
+            IDbItem item = provider.Items[ItemId.PresetCallSequence];
 
             record = item.AddRecord();
             string burst = globalPresets.Fields["RepeaterBurstSeq"].get_ValueString(gpRecordNumber);
@@ -1313,7 +1313,7 @@ namespace Tiers.T8200
         {
             var provider = tier.CurrentProvider;
             int sigSys = SigSysOfChannel(channelId, tier);
-            int rec = provider.Items[(int)ItemId.FixedFormatAddressBookRawData].FindMatch(new string[] { "FixedFormatSigSystemID", "FixedFormatBurstType", "UGBurstSeq" }, new object[] { sigSys, burstType, burst }, MatchType.Exact);
+            int rec = provider.Items[ItemId.FixedFormatAddressBookRawData].FindMatch(new string[] { "FixedFormatSigSystemID", "FixedFormatBurstType", "UGBurstSeq" }, new object[] { sigSys, burstType, burst }, MatchType.Exact);
             // FindMatch returns 1-based records with 0 for no match. Converting to 0-based makes
             // row 1 share the value 0 with 'not found'.
             if (rec > 0)
@@ -1341,7 +1341,7 @@ namespace Tiers.T8200
             {
                 // The check uses dedicated groups, because OnPostAdd takes its default group from
                 // there.
-                if (tier.CurrentProvider.Items[(int)ItemId.DedicatedGroups].RecordCount == 0)
+                if (tier.CurrentProvider.Items[ItemId.DedicatedGroups].RecordCount == 0)
                 {
                     tier.Messenger.Notify(Res.ThereAreNoScanGroupsDefinedCreateAScanGroupOnTheScanGroupsFormBeforeSelectingADedicatedGroupInTheAdd, NotifyStyle.Warning);
                     return false;
@@ -1556,7 +1556,7 @@ namespace Tiers.T8200
         public bool ChannelDeletion(ITier tier, int zoneId, int channelNumber)
         {
             bool removeAllGlobalPresets = true;
-            IDbItem globalPresets = tier.CurrentProvider.Items[(int)ItemId.GlobalPresets];
+            IDbItem globalPresets = tier.CurrentProvider.Items[ItemId.GlobalPresets];
             IDbField gpZone = globalPresets.Fields["DSDBM_GLOBAL_PRESET_ZONE"];
             IDbField gpGroupNumber = globalPresets.Fields["DSDBM_GLOBAL_PRESET_CHAN_GROUP"];
             IDbField gpChannelType = globalPresets.Fields["DSDBM_GLOBAL_PRESET_CHANNEL_TYPE"];
@@ -1631,9 +1631,9 @@ namespace Tiers.T8200
 
         public bool CanDeleteGroup(ITier tier, int recordNumber, int zoneId, int groupNumber)
         {
-            IDbItem globalPresets = tier.CurrentProvider.Items[(int)ItemId.GlobalPresets];
+            IDbItem globalPresets = tier.CurrentProvider.Items[ItemId.GlobalPresets];
             bool removeAllGlobalPresets = true;
-            string groupLabel = tier.CurrentProvider.Items[(int)ItemId.UnassignedGroups].Fields["GroupLabel"].get_ValueString(recordNumber);
+            string groupLabel = tier.CurrentProvider.Items[ItemId.UnassignedGroups].Fields["GroupLabel"].get_ValueString(recordNumber);
             string message;
 
             // After the first match is confirmed, the lower records are also swept. Higher records
@@ -1689,13 +1689,13 @@ namespace Tiers.T8200
 
         public bool CanRemoveGroupMember(ITier tier, int recordNumber)
         {
-            IDbItem globalPresets = tier.CurrentProvider.Items[(int)ItemId.GlobalPresets];
+            IDbItem globalPresets = tier.CurrentProvider.Items[ItemId.GlobalPresets];
 
             if (globalPresets.RecordCount == 0)
                 return true;
 
             int groupId = tier.CurrentProvider.Field("18.GroupIDTracker").get_ValueLong(recordNumber);
-            IDbItem unAssignedGroups = tier.CurrentProvider.Items[(int)ItemId.UnassignedGroups];
+            IDbItem unAssignedGroups = tier.CurrentProvider.Items[ItemId.UnassignedGroups];
             int tempRecord = unAssignedGroups.Fields["GroupIDTracker"].FindLong(groupId, SearchDirection.Min);
             int groupNumber = unAssignedGroups.Fields["DSDBM_GROUP_GROUP_NUMBER_UI"].get_ValueLong(tempRecord);
             int zoneId = unAssignedGroups.Fields["ZoneID"].get_ValueLong(tempRecord);
@@ -1846,7 +1846,7 @@ namespace Tiers.T8200
             var question = Res.ThisChannelUsesTheSignallingSystemOfNetwork_Tk0_ForAtLeastOnePresetOrAddressBookEntryChangingThisCha;
             string[] uiids = { "DSDBM_PRESET_CALL_ZONE_REF", "DSDBM_PRESET_CALL_CHANNEL_REF" };
 
-            var gpItem = tier.CurrentProvider.Items[(int)ItemId.GlobalPresets];
+            var gpItem = tier.CurrentProvider.Items[ItemId.GlobalPresets];
             IProvider provider = tier.CurrentProvider;
             IDbItem uniChannels = provider.Items[(int)ItemId.AvailableChannels];
 
@@ -1877,14 +1877,14 @@ namespace Tiers.T8200
             switch (networkType)
             {
                 case cpcvnw_networkType_t.DtmfUtility:
-                    if (provider.Items[(int)ItemId.PresetCallSequence].FindMatches(uiids, searchValues, ref selcallMatches)
-                        || provider.Items[(int)ItemId.ChannelPresetCallSequence].FindMatches(uiids, searchValues, ref selcallMatches)
+                    if (provider.Items[ItemId.PresetCallSequence].FindMatches(uiids, searchValues, ref selcallMatches)
+                        || provider.Items[ItemId.ChannelPresetCallSequence].FindMatches(uiids, searchValues, ref selcallMatches)
                         || TierSupportHelpers.Support(tier).ChannelUtils.CheckChannelHasSignallingPreset(tier, zoneId, channelNum))
                         return tier.Messenger.Notify(question, NotifyStyle.YesNo, networkId.ToString()) == NotifyResult.Yes;
                     break;
                 case cpcvnw_networkType_t.MicronUtility:
-                    if (provider.Items[(int)ItemId.MicronSquelchSequence].FindMatches(uiids, searchValues, ref patchMatches)
-                        || provider.Items[(int)ItemId.MicronPilotToneSequence].FindMatches(uiids, searchValues, ref patchMatches)
+                    if (provider.Items[ItemId.MicronSquelchSequence].FindMatches(uiids, searchValues, ref patchMatches)
+                        || provider.Items[ItemId.MicronPilotToneSequence].FindMatches(uiids, searchValues, ref patchMatches)
                         || TierSupportHelpers.Support(tier).ChannelUtils.CheckChannelHasSignallingPreset(tier, zoneId, channelNum))
                         return tier.Messenger.Notify(question, NotifyStyle.YesNo, networkId.ToString()) == NotifyResult.Yes;
                     break;
@@ -1896,7 +1896,7 @@ namespace Tiers.T8200
         public bool UpdateDTMFSequence(ITier tier, string uiid, int recordNumber, object value)
         {
             var val = Convert.ToString(value);
-            IDbItem globalPresetsItem = tier.CurrentProvider.Items[(int)ItemId.GlobalPresets];
+            IDbItem globalPresetsItem = tier.CurrentProvider.Items[ItemId.GlobalPresets];
 
             // Only edits to a DTMF preset sequence are passed on to entries. A sequence in use
             // cannot be cleared.
@@ -1965,7 +1965,7 @@ namespace Tiers.T8200
         public bool ValidateControlStatus(ITier tier, int value)
         {
             var removeAllGlobalPresets = true;
-            IDbItem globalPresets = tier.CurrentProvider.Items[(int)ItemId.GlobalPresets];
+            IDbItem globalPresets = tier.CurrentProvider.Items[ItemId.GlobalPresets];
             string statusVirtualValue;
 
             for (var record = globalPresets.RecordCount; record >= 1; record--)
@@ -2003,7 +2003,7 @@ namespace Tiers.T8200
         public void DeleteOrClearPresetsForNetwork(ITier tier, int networkRecord)
         {
             IProvider provider = tier.CurrentProvider;
-            IDbItem globalPresets = provider.Items[(int)ItemId.GlobalPresets];
+            IDbItem globalPresets = provider.Items[ItemId.GlobalPresets];
 
             for (var i = globalPresets.RecordCount; i >= 1; i--)
             {
@@ -2035,14 +2035,14 @@ namespace Tiers.T8200
 
         public bool ValidatePresetChannel(ITier tier, int groupId, string message, string messageParam, ref NotifyResult notifyResult)
         {
-            IDbItem gpItem = tier.CurrentProvider.Items[(int)ItemId.GlobalPresets];
+            IDbItem gpItem = tier.CurrentProvider.Items[ItemId.GlobalPresets];
             var provider = tier.CurrentProvider;
 
             if (gpItem.RecordCount == 0)
                 return true;
 
             bool update = true;
-            IDbItem unassignedGroups = provider.Items[(int)ItemId.UnassignedGroups];
+            IDbItem unassignedGroups = provider.Items[ItemId.UnassignedGroups];
             int resultRecord = unassignedGroups.Fields["GroupIDTracker"].FindLong(groupId);
             int groupNumber = unassignedGroups.Fields["DSDBM_GROUP_GROUP_NUMBER_UI"].get_ValueLong(resultRecord);
             int zoneId = unassignedGroups.Fields["ZoneID"].get_ValueLong(resultRecord);
@@ -2120,7 +2120,7 @@ namespace Tiers.T8200
             }
             else if (newValue == 0)
             {
-                var oldValueAsText = tier.CurrentProvider.Items[(int)ItemId.UnassignedGroups].Fields["ScanDefaultTxChannel"].GetEnumString(oldValue);
+                var oldValueAsText = tier.CurrentProvider.Items[ItemId.UnassignedGroups].Fields["ScanDefaultTxChannel"].GetEnumString(oldValue);
                 messageParam = Res.OneOrMoreAddressBookEntriesUseTheFirstChannelInThisGroupWhenTheInitiateCallChannelOptionIs_Tk0_IfYou;
                 validMessageResult = ValidatePresetChannel(tier, groupId, messageParam, oldValueAsText);
             }
@@ -2149,7 +2149,7 @@ namespace Tiers.T8200
             int scanRecord = provider.Field("18.GroupIdTracker").get_ValueLong(recordNumber);
 
             groupRecord = 1;
-            for (; groupRecord <= provider.Items[(int)ItemId.UnassignedGroups].RecordCount; groupRecord++)
+            for (; groupRecord <= provider.Items[ItemId.UnassignedGroups].RecordCount; groupRecord++)
             {
                 if (provider.Field("16.GroupIdTracker").get_ValueLong(groupRecord) == scanRecord)
                     break;
@@ -2160,7 +2160,7 @@ namespace Tiers.T8200
             if (prefChannel == uicm_groupDefaultTxChannel_t.ugdtcString)
                 return true;
 
-            var oldValueAsText = tier.CurrentProvider.Items[(int)ItemId.UnassignedGroups].Fields["ScanDefaultTxChannel"].GetEnumString((int)prefChannel);
+            var oldValueAsText = tier.CurrentProvider.Items[ItemId.UnassignedGroups].Fields["ScanDefaultTxChannel"].GetEnumString((int)prefChannel);
             var messageParam = Res.OneOrMoreAddressBookEntriesUseTheFirstChannelInThisGroupWhenTheInitiateCallChannelOptionIs_Tk0_IfYou;
 
             return ValidatePresetChannel(tier, scanRecord, messageParam, oldValueAsText);
@@ -2198,7 +2198,7 @@ namespace Tiers.T8200
             if (!TierSupportHelpers.Support(tier).ZoneChannels.AllChannelsHidden(tier.CurrentProvider))
                 return true;
 
-            if (tier.CurrentProvider.Items[(int)ItemId.DedicatedGroups].RecordCount > 0)
+            if (tier.CurrentProvider.Items[ItemId.DedicatedGroups].RecordCount > 0)
                 return true;
 
             var question = Res.AllChannelsAreHiddenAndThereAreNoScanGroupsDefinedYouCannotCreateAnAddressBookEntryUnlessThereIsACha;
@@ -2277,7 +2277,7 @@ namespace Tiers.T8200
             int channelID = ChannelIDForGroup(tier, groupNumber, zoneId, ref channelUsed);
             if (channelUsed)
             {
-                IDbItem groupMembers = provider.Items[(int)ItemId.GroupMembers];
+                IDbItem groupMembers = provider.Items[ItemId.GroupMembers];
 
                 for (int member = 1; member <= groupMembers.RecordCount; ++member)
                 {
@@ -2378,8 +2378,8 @@ namespace Tiers.T8200
         /// <returns>true if the entry is using caller-id; otherwise false</returns>
         private bool IsCallerIdLookupUsedByAddressBookEntry(ITier tier, int recordNumber)
         {
-            var networkSignallingItem = tier.CurrentProvider.Items[(int)ItemId.NetworkSignalling];
-            var gpItem = tier.CurrentProvider.Items[(int)ItemId.GlobalPresets];
+            var networkSignallingItem = tier.CurrentProvider.Items[ItemId.NetworkSignalling];
+            var gpItem = tier.CurrentProvider.Items[ItemId.GlobalPresets];
             var gpSignallingType = gpItem.Fields["DSDBM_GLOBAL_PRESET_SIGNALLING_TYPE"].get_ValueLong(recordNumber);
 
             if (gpSignallingType != (int)pscvgp_globalPresetsSignallingType_t.Selcall)
@@ -2402,7 +2402,7 @@ namespace Tiers.T8200
 
         private bool IsCallerIdLookupTableOverLimit(ITier tier, int maxRecord, int ignoreRecord)
         {
-            var gpItem = tier.CurrentProvider.Items[(int)ItemId.GlobalPresets];
+            var gpItem = tier.CurrentProvider.Items[ItemId.GlobalPresets];
             int count = 0;
             for (int i = 1; i <= gpItem.RecordCount; ++i)
             {
@@ -2450,9 +2450,9 @@ namespace Tiers.T8200
         /// <returns>true</returns>
         public bool PopulateCallerIdLookup(ITier tier)
         {
-            var callerIdItem = tier.CurrentProvider.Items[(int)ItemId.CallerIdLookupTable];
-            var callSequenceItem = tier.CurrentProvider.Items[(int)ItemId.PresetCallSequence];
-            var gpItem = tier.CurrentProvider.Items[(int)ItemId.GlobalPresets];
+            var callerIdItem = tier.CurrentProvider.Items[ItemId.CallerIdLookupTable];
+            var callSequenceItem = tier.CurrentProvider.Items[ItemId.PresetCallSequence];
+            var gpItem = tier.CurrentProvider.Items[ItemId.GlobalPresets];
 
             // The table is rebuilt from scratch every time, then sorted by network and sequence
             // because the radio shows it in that order.
@@ -2491,7 +2491,7 @@ namespace Tiers.T8200
             int channelID = 0;
             int channelNumber = 0;
             var provider = tier.CurrentProvider;
-            var groupRecord = provider.Items[(int)ItemId.UnassignedGroups];
+            var groupRecord = provider.Items[ItemId.UnassignedGroups];
 
             //get group record... 
             int scanGroupRec = TierSupportHelpers.Support(tier).ScanGroups.GetScanGroupRecord(tier.CurrentProvider, (dsdbm_items_main)ItemId.UnassignedGroups, zoneId, groupNumber);
@@ -2501,7 +2501,7 @@ namespace Tiers.T8200
             if (scanGroupRec == 0)
             {
                 //dedicated
-                groupRecord = provider.Items[(int)ItemId.DedicatedGroups];
+                groupRecord = provider.Items[ItemId.DedicatedGroups];
                 scanGroupRec = TierSupportHelpers.Support(tier).ScanGroups.GetScanGroupRecord(tier.CurrentProvider, (dsdbm_items_main)ItemId.DedicatedGroups, zoneId, groupNumber);
 
                 if (scanGroupRec == 0)
@@ -2520,7 +2520,7 @@ namespace Tiers.T8200
             else
             {
                 presetTxUsed = false;
-                IDbItem groupMembers = tier.CurrentProvider.Items[(int)ItemId.AllGroupMembers];
+                IDbItem groupMembers = tier.CurrentProvider.Items[ItemId.AllGroupMembers];
                 for (int groupTracker = 1; groupTracker <= groupMembers.RecordCount; ++groupTracker)
                 {
                     if (groupMembers.Fields["GroupIDTracker"].get_ValueLong(groupTracker) == groupID)
@@ -2574,7 +2574,7 @@ namespace Tiers.T8200
             else
             {
                 globalPresets.Fields["DSDBM_GLOBAL_PRESET_CHANNEL_TYPE"].set_ValueLong(numberOfGlobalPresets, (int)pscmgp_globalPresetsChannelType_t.ctScanGroup);
-                IDbItem dedicatedGroups = tier.CurrentProvider.Items[(int)ItemId.DedicatedGroups];
+                IDbItem dedicatedGroups = tier.CurrentProvider.Items[ItemId.DedicatedGroups];
                 zoneId = dedicatedGroups.Fields["ZoneID"].get_ValueLong(1);
                 chanGroupNum = dedicatedGroups.Fields["DSDBM_GROUP_GROUP_NUMBER"].get_ValueLong(1);
             }
@@ -2650,8 +2650,8 @@ namespace Tiers.T8200
             var torso = latestProvider.Torso();
             var addressBookLabels = torso.DSDBM_ADDRESS_BOOK;
 
-            int firstAddressLabelListPointer = oldProvider.Items[(int)ItemId.GlobalListPointers]["DSDBM_GLOBAL_LIST_POINTER"].get_ValueLong((int)Pointers.AddressBookPresetCalls);
-            IDbItem oldLabels = oldProvider.Items[(int)ItemId.AlphaLabels];
+            int firstAddressLabelListPointer = oldProvider.Items[ItemId.GlobalListPointers]["DSDBM_GLOBAL_LIST_POINTER"].get_ValueLong((int)Pointers.AddressBookPresetCalls);
+            IDbItem oldLabels = oldProvider.Items[ItemId.AlphaLabels];
 
             var labelLookup = new Dictionary<int, string>();
             RunActionOnAlphaLabels(firstAddressLabelListPointer, oldLabels, dsdbm_alphaLabelType_t.dsdbm_alpha_label_type_preset_call_list, r =>
@@ -2659,7 +2659,7 @@ namespace Tiers.T8200
                 labelLookup.Add(oldLabels["DSDBM_ALPHA_LABEL_REF_ITEM_ID"].get_ValueLong(r) + 1, oldLabels["DSDBM_ALPHA_LABEL_LABEL"].get_ValueString(r));
             });
 
-            IDbItem oldGlobalPresets = oldProvider.Items[(int)ItemId.GlobalPresets];
+            IDbItem oldGlobalPresets = oldProvider.Items[ItemId.GlobalPresets];
             IDbItem addressBook = torso.DSDBM_GLOBAL_PRESETS.DbItem;
 
             // The new address book is rebuilt from the old entries in order. An entry whose record

@@ -194,7 +194,7 @@ namespace Tiers.T8200
                 case pcapps_functionKey_t.Global_preset:
                     if (TierTypeProperties.Is8200(provider))
                     {
-                        IDbItem globalPresets = provider.Items[(int)IDs.I80_DSDBM_GLOBAL_PRESETS_UI_PRESENTION];
+                        IDbItem globalPresets = provider.Items[IDs.I80_DSDBM_GLOBAL_PRESETS_UI_PRESENTION];
                         int count = globalPresets.RecordCount;
                         comboItems.Clear();
                         // Global preset records are 1-based, so preset names are added in record
@@ -300,7 +300,7 @@ namespace Tiers.T8200
                 case pcapps_functionKey_t.Disable:
                     if (provider.ProgIODefinitions != null)
                     {
-                        IDbItem digitalIO = provider.Items[(int)IDs.I1108_DSDBM_DIGIO_CONFIG];
+                        IDbItem digitalIO = provider.Items[IDs.I1108_DSDBM_DIGIO_CONFIG];
                         // Digital IO actions are matched by instance name, so key number 3 is
                         // matched as "FN3_KEY".
                         string instanceName = "FN" + keyNum + "_KEY";
@@ -347,7 +347,7 @@ namespace Tiers.T8200
 
                     // The option item may be absent, and when it is, the 3-way selector check is
                     // skipped.
-                    if (provider.Items.Exists(IDs.I220_DSDBS_OPTIONS_SET) && provider.Items[(int)IDs.I220_DSDBS_OPTIONS_SET].Fields["DSDBM_3WAY_SELECTOR_ASSIGNMENT"].get_ValueLong(1) == (int)uicsw_3WaySelectorConfig_t.SCANNING)
+                    if (provider.Items.Exists(IDs.I220_DSDBS_OPTIONS_SET) && provider.Items[IDs.I220_DSDBS_OPTIONS_SET].Fields["DSDBM_3WAY_SELECTOR_ASSIGNMENT"].get_ValueLong(1) == (int)uicsw_3WaySelectorConfig_t.SCANNING)
                     {
                         messenger.Notify(Resources.CannotAssignFunctionKeyToScanningAsThe3WaySelectorHasAlreadyBeenAssigned, Types.NotifyStyle.Information);
                         return false;
@@ -355,7 +355,7 @@ namespace Tiers.T8200
 
                     break;
                 case pcapps_functionKey_t.Global_preset:
-                    if (tier.CurrentProvider.Items[(int)IDs.I80_DSDBM_GLOBAL_PRESETS_UI_PRESENTION].RecordCount == 0)
+                    if (tier.CurrentProvider.Items[IDs.I80_DSDBM_GLOBAL_PRESETS_UI_PRESENTION].RecordCount == 0)
                     {
                         messenger.Notify(Resources.ThereAreNoAddressBookEntriesDefinedAddAnEntryInTheAddressBookFormToSelectThisOptionForAFunctionKey, Types.NotifyStyle.Information);
                         return false;
@@ -387,7 +387,7 @@ namespace Tiers.T8200
                 case pcapps_functionKey_t.Toggle_Zone_Change:
                 case pcapps_functionKey_t.Select_Zone_Change:
                     // Zone-change actions need the workgroup UI flag in record 1 to be non-zero.
-                    if (tier.CurrentProvider.Items[(int)IDs.I148_DSDBM_ZONE_WORKGROUP_UI].Fields["DSDBM_MPT_USE_ZONE_WORKGROUP_UI"].get_ValueLong(1) == 0)
+                    if (tier.CurrentProvider.Items[IDs.I148_DSDBM_ZONE_WORKGROUP_UI].Fields["DSDBM_MPT_USE_ZONE_WORKGROUP_UI"].get_ValueLong(1) == 0)
                     {
                         tier.Messenger.Notify(Resources.UseWorkgroupUIRequiredForFunctionKey, Types.NotifyStyle.Information);
                         return false;
@@ -761,8 +761,8 @@ namespace Tiers.T8200
         {
             Func<IProvider, int, bool> show = (providerParam, recordNumber) =>
             {
-                IDbItem zoneItem = providerParam.Items[(int)IDs.I8_DSDBM_ZONE_UI];
-                IDbItem scanGroupItem = providerParam.Items[(int)IDs.I1016_DSDBM_GROUP_UI];
+                IDbItem zoneItem = providerParam.Items[IDs.I8_DSDBM_ZONE_UI];
+                IDbItem scanGroupItem = providerParam.Items[IDs.I1016_DSDBM_GROUP_UI];
                 int zoneId = zoneItem.Fields["DSDBM_ZONE_ID"].get_ValueLong(recordNumber);
 
                 return scanGroupItem.RecordNumbers.Where(groupRecordNumber =>
@@ -786,7 +786,7 @@ namespace Tiers.T8200
 
             Func<IProvider, int, bool> show = (providerParam, recordNumber) =>
             {
-                IDbItem scanGroupItem = providerParam.Items[(int)IDs.I1016_DSDBM_GROUP_UI];
+                IDbItem scanGroupItem = providerParam.Items[IDs.I1016_DSDBM_GROUP_UI];
 
                 // Each call converts zoneId again, so the value must be numeric.
                 return scanGroupItem.Fields["ZoneID"].get_ValueLong(recordNumber) == Convert.ToInt32(zoneId) &&
@@ -823,7 +823,7 @@ namespace Tiers.T8200
             IProvider provider = tier.CurrentProvider;
 
             // Scan Group Validation
-            if (tier.CurrentProvider.Items[(int)IDs.I1016_DSDBM_GROUP_UI].RecordCount > 0)
+            if (tier.CurrentProvider.Items[IDs.I1016_DSDBM_GROUP_UI].RecordCount > 0)
             {
                 // When a restricted group action is already selected, the checks below decide
                 // whether another standard or voting group can be used. Otherwise the first
@@ -861,13 +861,13 @@ namespace Tiers.T8200
                         if (votingGroup)
                         {
                             errorFound = !IsUniqueScanGroupAndZone(tier, Convert.ToInt32(action.Parameter1), action.Parameter2, true);
-                            tier.CurrentProvider.Items[(int)IDs.I1016_DSDBM_GROUP_UI].FindMatchesLong("ScanType", (int)pscvcs_scanType_t.VOTING_GROUP, ref recordNumbers);
+                            tier.CurrentProvider.Items[IDs.I1016_DSDBM_GROUP_UI].FindMatchesLong("ScanType", (int)pscvcs_scanType_t.VOTING_GROUP, ref recordNumbers);
                         }
 
                         if (talkGroup)
                         {
                             errorFound = !IsUniqueScanGroupAndZone(tier, Convert.ToInt32(action.Parameter1), action.Parameter2, true);
-                            tier.CurrentProvider.Items[(int)IDs.I1016_DSDBM_GROUP_UI].FindMatchesLong("ScanType", (int)pscvcs_scanType_t.TALK_GROUP, ref recordNumbers);
+                            tier.CurrentProvider.Items[IDs.I1016_DSDBM_GROUP_UI].FindMatchesLong("ScanType", (int)pscvcs_scanType_t.TALK_GROUP, ref recordNumbers);
                         }
 
                         if (errorFound)
@@ -877,8 +877,8 @@ namespace Tiers.T8200
                             return new ScanGroupResult(false, -1, -1);
                         }
                     }
-                    else if (!tier.CurrentProvider.Items[(int)IDs.I1016_DSDBM_GROUP_UI].FindMatchesLong("ScanType", (int)pscvcs_scanType_t.STANDARD, ref recordNumbers) &&
-                        !tier.CurrentProvider.Items[(int)IDs.I1016_DSDBM_GROUP_UI].FindMatchesLong("ScanType", (int)pscvcs_scanType_t.VOTING_GROUP, ref recordNumbers))
+                    else if (!tier.CurrentProvider.Items[IDs.I1016_DSDBM_GROUP_UI].FindMatchesLong("ScanType", (int)pscvcs_scanType_t.STANDARD, ref recordNumbers) &&
+                        !tier.CurrentProvider.Items[IDs.I1016_DSDBM_GROUP_UI].FindMatchesLong("ScanType", (int)pscvcs_scanType_t.VOTING_GROUP, ref recordNumbers))
                     {
                         message = Resources.OnlyInZoneGroupsAndInzoneAlreadyBeenAssigned;
                         tier.Messenger.Notify(message, Types.NotifyStyle.Information, action.KeyAssignmentToString(tier.Messenger));
@@ -886,8 +886,8 @@ namespace Tiers.T8200
                     }
 
                     // The first matching group record supplies the returned zone and group number.
-                    currentKeyZoneId = provider.Items[(int)IDs.I1016_DSDBM_GROUP_UI].Fields["ZoneID"].get_ValueLong(recordNumbers[0]);
-                    currentKeyGroupNumber = provider.Items[(int)IDs.I1016_DSDBM_GROUP_UI].Fields["DSDBM_GROUP_GROUP_NUMBER_UI"].get_ValueLong(recordNumbers[0]);
+                    currentKeyZoneId = provider.Items[IDs.I1016_DSDBM_GROUP_UI].Fields["ZoneID"].get_ValueLong(recordNumbers[0]);
+                    currentKeyGroupNumber = provider.Items[IDs.I1016_DSDBM_GROUP_UI].Fields["DSDBM_GROUP_GROUP_NUMBER_UI"].get_ValueLong(recordNumbers[0]);
                 }
                 else
                 {
@@ -1055,12 +1055,12 @@ namespace Tiers.T8200
             IDbPartition torsoDb25 = sourceProvider.HeadPartition;
             IDbPartition headDb26 = destProvider.HeadPartition;
             IDbPartition torsoDb26 = destProvider.TorsoPartition;
-            IDbItem db25ProgrammableAction = torsoDb25.Items[(int)IDs.I24_DSDBM_PROG_ACTION];
-            IDbItem db25FnKey = torsoDb25.Items[(int)IDs.I15_DSDBM_FUNCTION_KEY_ACTIONS];
+            IDbItem db25ProgrammableAction = torsoDb25.Items[IDs.I24_DSDBM_PROG_ACTION];
+            IDbItem db25FnKey = torsoDb25.Items[IDs.I15_DSDBM_FUNCTION_KEY_ACTIONS];
             IDbItemCollection db26Items = headDb26.Items;
-            IDbItem headFnKey = db26Items[(int)IDs.I15_DSDBM_FUNCTION_KEY_ACTIONS];
-            IDbItem headDigIo = db26Items[(int)IDs.I14_DSDBM_FUNCTION_KEYS_UI];
-            IDbItem headProgAction = db26Items[(int)IDs.I24_DSDBM_PROG_ACTION];
+            IDbItem headFnKey = db26Items[IDs.I15_DSDBM_FUNCTION_KEY_ACTIONS];
+            IDbItem headDigIo = db26Items[IDs.I14_DSDBM_FUNCTION_KEYS_UI];
+            IDbItem headProgAction = db26Items[IDs.I24_DSDBM_PROG_ACTION];
 
             // Clear existing data
             headDigIo.EmptyItem();
@@ -1068,7 +1068,7 @@ namespace Tiers.T8200
             headProgAction.EmptyItem();
             headProgAction.AddRecord();
 
-            IDbItem statusIndicators = torsoDb26.Items[(int)IDs.I12_DSDBM_UI_STATUS_INDICATOR];
+            IDbItem statusIndicators = torsoDb26.Items[IDs.I12_DSDBM_UI_STATUS_INDICATOR];
             // SetActionsToDb advances this index by ref across all keys, so every new action
             // record gets a distinct position.
             int newRecordIndex = 0;
@@ -1393,14 +1393,14 @@ namespace Tiers.T8200
             IDbPartition torsoDb25 = destProvider.TorsoPartition;
             IDbItemCollection db26Items = headDb26.Items;
 
-            IDbItem headFnKey = db26Items[(int)IDs.I15_DSDBM_FUNCTION_KEY_ACTIONS];
-            IDbItem headProgAction = db26Items[(int)IDs.I24_DSDBM_PROG_ACTION];
-            IDbItem headDigIo = db26Items[(int)IDs.I14_DSDBM_FUNCTION_KEYS_UI];
-            IDbItem statusIndicators = torsoDb26.Items[(int)IDs.I12_DSDBM_UI_STATUS_INDICATOR];
+            IDbItem headFnKey = db26Items[IDs.I15_DSDBM_FUNCTION_KEY_ACTIONS];
+            IDbItem headProgAction = db26Items[IDs.I24_DSDBM_PROG_ACTION];
+            IDbItem headDigIo = db26Items[IDs.I14_DSDBM_FUNCTION_KEYS_UI];
+            IDbItem statusIndicators = torsoDb26.Items[IDs.I12_DSDBM_UI_STATUS_INDICATOR];
 
             IDbItemCollection db25Items = headDb25.Items;
-            IDbItem db25FnKey = db25Items[(int)IDs.I15_DSDBM_FUNCTION_KEY_ACTIONS];
-            IDbItem db25ProgAction = db25Items[(int)IDs.I24_DSDBM_PROG_ACTION];
+            IDbItem db25FnKey = db25Items[IDs.I15_DSDBM_FUNCTION_KEY_ACTIONS];
+            IDbItem db25ProgAction = db25Items[IDs.I24_DSDBM_PROG_ACTION];
 
             // Clear existing data
             db25ProgAction.EmptyItem();
@@ -1448,8 +1448,8 @@ namespace Tiers.T8200
             }
             // The copy runs after the loop, so the torso partition receives all keys at once,
             // after every conversion is done.
-            db25FnKey.CopyToItem(torsoDb25.Items[(int)IDs.I15_DSDBM_FUNCTION_KEY_ACTIONS]);
-            db25ProgAction.CopyToItem(torsoDb25.Items[(int)IDs.I24_DSDBM_PROG_ACTION]);
+            db25FnKey.CopyToItem(torsoDb25.Items[IDs.I15_DSDBM_FUNCTION_KEY_ACTIONS]);
+            db25ProgAction.CopyToItem(torsoDb25.Items[IDs.I24_DSDBM_PROG_ACTION]);
         }
 
         /// <summary>

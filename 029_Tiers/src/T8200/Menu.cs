@@ -43,8 +43,8 @@ namespace Tiers.T8200
             modeMenuMic      = p.Items[ModeMenuMicId];
             statusMenuMic    = p.Items[StatusMenuMicId];
             generalMenuMic   = p.Items[GeneralMenuMicId];
-            rawMenu          = p.Items[(int)OptionsdbId.optionsdbm_mode_menu];
-            menu             = p.Items[(int)OptionsdbId.optionsdbm_menu1];
+            rawMenu          = p.Items[OptionsdbId.optionsdbm_mode_menu];
+            menu             = p.Items[OptionsdbId.optionsdbm_menu1];
             optionalMenuMic1 = null;
             optionalMenuMic2 = null;
 
@@ -233,7 +233,7 @@ namespace Tiers.T8200
             int childWindowId;
 
             IDbPartition p = provider.HeadPartition;
-            IDbItem optionsdbm_mode_menu = p.Items[(int)OptionsdbId.optionsdbm_mode_menu];
+            IDbItem optionsdbm_mode_menu = p.Items[OptionsdbId.optionsdbm_mode_menu];
             childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Reverse);
             // Each removal only happens when its item is found under the given entry point. A
             // result of 0 means there is nothing to remove.
@@ -265,7 +265,7 @@ namespace Tiers.T8200
             int childWindowId;
 
             IDbPartition p = provider.HeadPartition;
-            IDbItem optionsdbm_mode_menu = p.Items[(int)OptionsdbId.optionsdbm_mode_menu];
+            IDbItem optionsdbm_mode_menu = p.Items[OptionsdbId.optionsdbm_mode_menu];
             childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Reverse);
             if (childWindowId != 0)
             {
@@ -356,8 +356,8 @@ namespace Tiers.T8200
             int childWindowId;
 
             IDbPartition p = provider.HeadPartition;
-            IDbItem optionsdbm_mode_menu = p.Items[(int)OptionsdbId.optionsdbm_mode_menu];
-            IDbItem optionsdbm_menu1 = p.Items[(int)OptionsdbId.optionsdbm_menu1];
+            IDbItem optionsdbm_mode_menu = p.Items[OptionsdbId.optionsdbm_mode_menu];
+            IDbItem optionsdbm_menu1 = p.Items[OptionsdbId.optionsdbm_menu1];
 
             childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Reverse);
             if (childWindowId != 0)
@@ -433,7 +433,7 @@ namespace Tiers.T8200
 
             strindex = 0;
             IDbPartition p = provider.HeadPartition;
-            IDbItem optionsdbm_mode_menu = p.Items[(int)OptionsdbId.optionsdbm_mode_menu];
+            IDbItem optionsdbm_mode_menu = p.Items[OptionsdbId.optionsdbm_mode_menu];
             childWindowId = optionsdbm_mode_menu.Fields["DSDBM_MENU_WINDOW_ID"].FindLong((int)tMenuEntryPointId.UIDCHWM_MODE_MENU, Types.Vector.SearchDirection.Reverse);
             if (childWindowId != 0)
             {

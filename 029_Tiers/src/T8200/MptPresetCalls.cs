@@ -42,7 +42,7 @@ namespace Tiers.T8200
 
         public void GetPresetIDs(IProvider provider, ComboItems comboItems)
         {
-            VLong unusedVals = provider.Items[(int)Item.DSDBM_MPT_PRESET_CALLS_CURRENT_MPT_NETWORK].Fields["DSDBM_MPT_PRESET_CALL_ID"].UnusedIds;
+            VLong unusedVals = provider.Items[Item.DSDBM_MPT_PRESET_CALLS_CURRENT_MPT_NETWORK].Fields["DSDBM_MPT_PRESET_CALL_ID"].UnusedIds;
             // When no IDs are free, a single empty entry is shown so the list is never left
             // without items.
             if (unusedVals.Count > 0)
@@ -67,7 +67,7 @@ namespace Tiers.T8200
 
 			// The label must be unique only within the working list for the current network. A
 			// duplicate label is refused with a message.
-			if (!support.AlphaLabelUtil.IsLabelUnique(tier.CurrentProvider.Items[(int)Item.DSDBM_MPT_PRESET_CALLS_CURRENT_MPT_NETWORK],
+			if (!support.AlphaLabelUtil.IsLabelUnique(tier.CurrentProvider.Items[Item.DSDBM_MPT_PRESET_CALLS_CURRENT_MPT_NETWORK],
 				"DSDBM_MPT_PRESET_CALL_LABEL", value, recordNumber))
 			{
 				tier.Messenger.Notify(Resource.ThePresetCallLabelMustBeUniqueWithinTheSetOfPresetCallLabelsForThisMptNetworkPleaseEnterADifferentLa);
@@ -145,10 +145,10 @@ namespace Tiers.T8200
 
 	    public void OnPostAddPresetCall(ITier tier)
 	    {
-		    var presetCalls = tier.CurrentProvider.Items[(int)Item.DSDBM_MPT_PRESET_CALLS_CURRENT_MPT_NETWORK];
+		    var presetCalls = tier.CurrentProvider.Items[Item.DSDBM_MPT_PRESET_CALLS_CURRENT_MPT_NETWORK];
 		    var provider = tier.CurrentProvider;
-		    var currentMptNetworkIndex = provider.Items[(int)Item.DSDBM_CURRENT_MOTOROLA_NETWORKS].Fields["DSDBM_CURRENT_MPT_NETWORK_ID"].get_ValueLong(1);
-		    var mptNetworkId = provider.Items[(int)Item.DSDBM_MPT_NETWORK].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].get_ValueLong(currentMptNetworkIndex);
+		    var currentMptNetworkIndex = provider.Items[Item.DSDBM_CURRENT_MOTOROLA_NETWORKS].Fields["DSDBM_CURRENT_MPT_NETWORK_ID"].get_ValueLong(1);
+		    var mptNetworkId = provider.Items[Item.DSDBM_MPT_NETWORK].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].get_ValueLong(currentMptNetworkIndex);
 		    // The new record is the last one, so RecordCount is its record number. It is tagged
 		    // with the current network's tracker ID so it can be found again when filtering by
 		    // network.
@@ -166,12 +166,12 @@ namespace Tiers.T8200
 			var provider = tier.CurrentProvider;
 			// Only the tracker ID of network record 1 is loaded into the working list after
 			// reading.
-			var mptNetworkId = provider.Items[(int)Item.DSDBM_MPT_NETWORK].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].get_ValueLong(1);
-			var presetCalls127 = provider.Items[(int)Item.DSDBM_MPT_PRESET_CALLS];
-			var presetCalls1227 = provider.Items[(int)Item.DSDBM_MPT_PRESET_CALLS_CURRENT_MPT_NETWORK];
+			var mptNetworkId = provider.Items[Item.DSDBM_MPT_NETWORK].Fields["DSDBM_MPT_NETWORK_IDTRACKER"].get_ValueLong(1);
+			var presetCalls127 = provider.Items[Item.DSDBM_MPT_PRESET_CALLS];
+			var presetCalls1227 = provider.Items[Item.DSDBM_MPT_PRESET_CALLS_CURRENT_MPT_NETWORK];
 
-			var alphaLabelField = provider.Items[(int)Item.DSDBM_ALPHA_LABEL].Fields["DSDBM_ALPHA_LABEL_LABEL"];
-			var presetCalls = provider.Items[(int)Item.DSDBM_MPT_PRESET_CALLS];
+			var alphaLabelField = provider.Items[Item.DSDBM_ALPHA_LABEL].Fields["DSDBM_ALPHA_LABEL_LABEL"];
+			var presetCalls = provider.Items[Item.DSDBM_MPT_PRESET_CALLS];
 			var labelRef = presetCalls.Fields["DSDBM_MPT_PRESET_CALL_LABEL_REF"];
 			var labelValue = presetCalls.Fields["DSDBM_MPT_PRESET_CALL_LABEL"];
 			var networkId = presetCalls.Fields["DSDBM_MPT_PRESET_CALL_NETWORK_ID"];
@@ -210,14 +210,14 @@ namespace Tiers.T8200
 		private void Update16WayReferences(IProvider provider,
 			Dictionary<int, int> presetsLookupByRecordNumberDictionary)
 		{
-			var dmrNetworks = provider.Items[(int)Item.DSDBM_16WAY_DMR];
+			var dmrNetworks = provider.Items[Item.DSDBM_16WAY_DMR];
 			var assignmentTypeField = dmrNetworks.Fields["DSDBM_16WAY_SELECTOR_ASSIGNMENT"];
 			// Remapping is needed only when some 16-way network has selector assignment 2.
 			// Otherwise the pointers are left untouched.
 			if(!dmrNetworks.RecordNumbers.Where(@record => assignmentTypeField.get_ValueLong(@record) == 2).Any())
 				return;
 
-			var assignments = provider.Items[(int)Item.DSDBM_16WAY_DMR_ASSIGNMENTS];
+			var assignments = provider.Items[Item.DSDBM_16WAY_DMR_ASSIGNMENTS];
 			var networkIdField = assignments.Fields["DSDBM_MPT_DMR_16_WAY_NETWORK_ID"];
 			var referencedPresetCallIdField = assignments.Fields["DSDBM_16_WAY_POINTER_1"];
 			var assignmentRecordTypeField = assignments.Fields["DSDBM_16_WAY_RECORD_TYPE"];
@@ -234,7 +234,7 @@ namespace Tiers.T8200
 					// 0-based.
 					var referencedPresetCallId = referencedPresetCallIdField.get_ValueLong(assignment) + 1;
 					var presetId = presetsLookupByRecordNumberDictionary[referencedPresetCallId];
-					var presetCalls = provider.Items[(int)Item.DSDBM_MPT_PRESET_CALLS];
+					var presetCalls = provider.Items[Item.DSDBM_MPT_PRESET_CALLS];
 					var presetCallNetworkIdField = presetCalls.Fields["DSDBM_MPT_PRESET_CALL_NETWORK_ID"];
 					var presetCallIdField = presetCalls.Fields["DSDBM_MPT_PRESET_CALL_ID"];
 
@@ -250,7 +250,7 @@ namespace Tiers.T8200
 	    public void OnPreWrite(ITier tier)
         {
             var provider = tier.CurrentProvider;
-            var presetCallsItem = provider.Items[(int)Item.DSDBM_MPT_PRESET_CALLS];
+            var presetCallsItem = provider.Items[Item.DSDBM_MPT_PRESET_CALLS];
             var labelField = presetCallsItem.Fields["DSDBM_MPT_PRESET_CALL_LABEL"];
             var labelReferenceField = presetCallsItem.Fields["DSDBM_MPT_PRESET_CALL_LABEL_REF"];
             var presetCallNetworkIdField = presetCallsItem.Fields["DSDBM_MPT_PRESET_CALL_NETWORK_ID"];
@@ -263,13 +263,13 @@ namespace Tiers.T8200
             }).ToArray();
 
             // reindex the networkID to be 0-based
-            var mptNetworks = provider.Items[(int)Item.DSDBM_MPT_NETWORK];
+            var mptNetworks = provider.Items[Item.DSDBM_MPT_NETWORK];
             var networkPresetRef = mptNetworks.Fields["DSDBM_MPT_NETWORKS_PRESET_CALL_LABEL_REF"];
             var networkID = mptNetworks.Fields["DSDBM_MPT_NETWORKS_ID"];
             // The sort groups records by network, so each network's labels are added to the alpha
             // label item as one contiguous run.
             presetCallsItem.SortValuesByField("DSDBM_MPT_PRESET_CALL_NETWORK_ID", "DSDBM_MPT_PRESET_CALL_STRING", "DSDBM_MPT_PRESET_CALL_ID");
-            var alpha = provider.Items[(int)Item.DSDBM_ALPHA_LABEL];
+            var alpha = provider.Items[Item.DSDBM_ALPHA_LABEL];
             var labelValue = alpha.Fields["DSDBM_ALPHA_LABEL_LABEL"];
             var nextItem = alpha.Fields["DSDBM_ALPHA_LABEL_NEXT_ITEM"];
             var prevItem = alpha.Fields["DSDBM_ALPHA_LABEL_PREV_ITEM"];
@@ -359,8 +359,8 @@ namespace Tiers.T8200
 
         public void OnChangeMPTNetwork(ITier tier, int newMptNetworkId)
         {
-            var presetCallsFull = tier.CurrentProvider.Items[(int)Item.DSDBM_MPT_PRESET_CALLS];//[127]
-            var presetCallsNetwork = tier.CurrentProvider.Items[(int)Item.DSDBM_MPT_PRESET_CALLS_CURRENT_MPT_NETWORK];//[1227]
+            var presetCallsFull = tier.CurrentProvider.Items[Item.DSDBM_MPT_PRESET_CALLS];//[127]
+            var presetCallsNetwork = tier.CurrentProvider.Items[Item.DSDBM_MPT_PRESET_CALLS_CURRENT_MPT_NETWORK];//[1227]
 
             // The working list is emptied before refilling, so it only ever holds rows for
             // newMptNetworkId.
@@ -381,8 +381,8 @@ namespace Tiers.T8200
             var callCodeString = string.Empty;
             var isNumeric = false;
 
-            var presetCalls127 = db38Provider.Items[(int)Item.DSDBM_MPT_PRESET_CALLS];
-            var alphaLabels = db38Provider.Items[(int)Item.DSDBM_ALPHA_LABEL];
+            var presetCalls127 = db38Provider.Items[Item.DSDBM_MPT_PRESET_CALLS];
+            var alphaLabels = db38Provider.Items[Item.DSDBM_ALPHA_LABEL];
             var mptPresetLookup107 = db38Provider.Items[(int)DB38Items.MPT_Preset_Call_Lookup];
 
             var labelReference = presetCalls127.Fields["DSDBM_MPT_PRESET_CALL_LABEL_REF"];

@@ -73,13 +73,13 @@ namespace Tiers.T8200
             IProvider provider = tier.CurrentProvider;
 
             // Both items are cleared first so that repeated loads do not append duplicate records.
-            provider.Items[(int)DbItem.DSDBM_PATCH_CALL].EmptyItem();
-            provider.Items[(int)DbItem.DSDBM_DTMF_PATCH_SEQUENCE].EmptyItem();
+            provider.Items[DbItem.DSDBM_PATCH_CALL].EmptyItem();
+            provider.Items[DbItem.DSDBM_DTMF_PATCH_SEQUENCE].EmptyItem();
 
-            IDbItem hsslDtmfPatchSeq = provider.Items[(int)DbItem.HSSL_DTMFPATCHSEQUENCE];
-            IDbItem dsdbmDtmfPatchSeq = provider.Items[(int)DbItem.DSDBM_DTMF_PATCH_SEQUENCE];
-            IDbItem dsdbmPatchCall = provider.Items[(int)DbItem.DSDBM_PATCH_CALL];
-            IDbItem dsdbmExtendedAlphaLabel = provider.Items[(int)DbItem.DSDBM_ALPHA_LABEL_EXTENDED];
+            IDbItem hsslDtmfPatchSeq = provider.Items[DbItem.HSSL_DTMFPATCHSEQUENCE];
+            IDbItem dsdbmDtmfPatchSeq = provider.Items[DbItem.DSDBM_DTMF_PATCH_SEQUENCE];
+            IDbItem dsdbmPatchCall = provider.Items[DbItem.DSDBM_PATCH_CALL];
+            IDbItem dsdbmExtendedAlphaLabel = provider.Items[DbItem.DSDBM_ALPHA_LABEL_EXTENDED];
             int dsdbmNetworkId = provider.Items[NetworkItem].Fields["DSDBM_NETWORK_ID"].ValueLong(1);
 
             // remove the dummy record that keeps record numbers in sync with the hssl
@@ -140,14 +140,14 @@ namespace Tiers.T8200
         public bool SetPatchCalls(ITier tier)
         {
             IProvider provider = tier.CurrentProvider;
-            IDbItem hsslDtmfPatchSeq = provider.Items[(int)DbItem.HSSL_DTMFPATCHSEQUENCE];
-            IDbItem dsdbmDtmfPatchSeq = provider.Items[(int)DbItem.DSDBM_DTMF_PATCH_SEQUENCE];
-            IDbItem dsdbmPatchCall = provider.Items[(int)DbItem.DSDBM_PATCH_CALL];
+            IDbItem hsslDtmfPatchSeq = provider.Items[DbItem.HSSL_DTMFPATCHSEQUENCE];
+            IDbItem dsdbmDtmfPatchSeq = provider.Items[DbItem.DSDBM_DTMF_PATCH_SEQUENCE];
+            IDbItem dsdbmPatchCall = provider.Items[DbItem.DSDBM_PATCH_CALL];
             IDbItem dsdbmNetwork = provider.Items[NetworkItem];
             IDbItem dsdbmNetworks = provider.Items[NetworkPatchSettingsItem];
 
             // The item must be empty before the dummy is added, so the dummy lands at record 1.
-            provider.Items[(int)DbItem.HSSL_DTMFPATCHSEQUENCE].EmptyItem();  // must be empty before adding dummy
+            provider.Items[DbItem.HSSL_DTMFPATCHSEQUENCE].EmptyItem();  // must be empty before adding dummy
             int i = hsslDtmfPatchSeq.AddRecord(); // add dummy record so that record numbers sync with the hssl numbers
             hsslDtmfPatchSeq.Fields["DTMFPatchSeqNetworkID"].ValueLong(i, 0);
             hsslDtmfPatchSeq.Fields["DTMFPatchSeqSequenceType"].ValueLong(i, 0);
@@ -241,8 +241,8 @@ namespace Tiers.T8200
         public bool WritePatchCallLabels(ITier tier)
         {
             IDbItem dsdbmNetwork = tier.CurrentProvider.Items[NetworkItem];
-            IDbItem hsslDtmfPatchSeq = tier.CurrentProvider.Items[(int)DbItem.HSSL_DTMFPATCHSEQUENCE];
-            IDbItem dsdbmExtendedAlphaLabel = tier.CurrentProvider.Items[(int)DbItem.DSDBM_ALPHA_LABEL_EXTENDED];
+            IDbItem hsslDtmfPatchSeq = tier.CurrentProvider.Items[DbItem.HSSL_DTMFPATCHSEQUENCE];
+            IDbItem dsdbmExtendedAlphaLabel = tier.CurrentProvider.Items[DbItem.DSDBM_ALPHA_LABEL_EXTENDED];
 
             // This holds the first label record of the chain being built, or -1 when no chain is
             // open. Each network gets a circular, doubly linked chain of labels. All pointers
@@ -341,8 +341,8 @@ namespace Tiers.T8200
         {
             int netRec = tier.CurrentProvider.Field("CurrentNetworkNr").ValueLong(1);
             int networkId = tier.CurrentProvider.Items[NetworkItem].Fields["DSDBM_NETWORK_ID"].ValueLong(netRec);
-            int patchCallRec = tier.CurrentProvider.Items[(int)DbItem.DSDBM_PATCH_CALL].RecordCount;
-            IDbItem dsdbmPatchCall = tier.CurrentProvider.Items[(int)DbItem.DSDBM_PATCH_CALL];
+            int patchCallRec = tier.CurrentProvider.Items[DbItem.DSDBM_PATCH_CALL].RecordCount;
+            IDbItem dsdbmPatchCall = tier.CurrentProvider.Items[DbItem.DSDBM_PATCH_CALL];
 
             dsdbmPatchCall.Fields["DSDBM_DTMF_PATCH_SEQ_NETWORK_ID"].ValueLong(patchCallRec, networkId);
             dsdbmPatchCall.Fields["DSDBM_DTMF_PATCH_SEQ_SEQ_TYPE"].ValueLong(patchCallRec, patchCallRec);
@@ -356,8 +356,8 @@ namespace Tiers.T8200
             int netRec = tier.CurrentProvider.Field("CurrentNetworkNr").ValueLong(1);
             int networkId = tier.CurrentProvider.Items[NetworkItem].Fields["DSDBM_NETWORK_ID"].ValueLong(netRec);
 
-            IDbItem dsdbmDtmfPatchSeq = tier.CurrentProvider.Items[(int)DbItem.DSDBM_DTMF_PATCH_SEQUENCE];
-            IDbItem dsdbmPatchCall = tier.CurrentProvider.Items[(int)DbItem.DSDBM_PATCH_CALL];
+            IDbItem dsdbmDtmfPatchSeq = tier.CurrentProvider.Items[DbItem.DSDBM_DTMF_PATCH_SEQUENCE];
+            IDbItem dsdbmPatchCall = tier.CurrentProvider.Items[DbItem.DSDBM_PATCH_CALL];
 
             dsdbmDtmfPatchSeq.EmptyItemByFilterLong("DSDBM_DTMF_PATCH_SEQ_NETWORK_ID", networkId);
 
@@ -380,11 +380,11 @@ namespace Tiers.T8200
         {
             int networkId = tier.CurrentProvider.Items[NetworkItem].Fields["DSDBM_NETWORK_ID"].ValueLong(netRec);
 
-            tier.CurrentProvider.Items[(int)DbItem.DSDBM_PATCH_CALL].EmptyItem();
+            tier.CurrentProvider.Items[DbItem.DSDBM_PATCH_CALL].EmptyItem();
 
             // copy the selected network's patch call sequences to the patch call item
-            IDbItem dsdbmPatchCall = tier.CurrentProvider.Items[(int)DbItem.DSDBM_PATCH_CALL];
-            IDbItem dsdbmDtmfPatchSeq = tier.CurrentProvider.Items[(int)DbItem.DSDBM_DTMF_PATCH_SEQUENCE];
+            IDbItem dsdbmPatchCall = tier.CurrentProvider.Items[DbItem.DSDBM_PATCH_CALL];
+            IDbItem dsdbmDtmfPatchSeq = tier.CurrentProvider.Items[DbItem.DSDBM_DTMF_PATCH_SEQUENCE];
             dsdbmDtmfPatchSeq.CopyToItemByFilterLong(dsdbmPatchCall, "DSDBM_DTMF_PATCH_SEQ_NETWORK_ID", networkId);
 
             dsdbmPatchCall.SortValuesByField(new[] { "DSDBM_PATCH_CALL_ID" });
@@ -493,8 +493,8 @@ namespace Tiers.T8200
         public void OnDeleteNetwork(ITier tier, int rec)
         {
             IProvider provider = tier.CurrentProvider;
-            IDbItem dsdbmPatchCall = provider.Items[(int)DbItem.DSDBM_PATCH_CALL];
-            IDbItem dsdbmDtmfPatchSeq = provider.Items[(int)DbItem.DSDBM_DTMF_PATCH_SEQUENCE];
+            IDbItem dsdbmPatchCall = provider.Items[DbItem.DSDBM_PATCH_CALL];
+            IDbItem dsdbmDtmfPatchSeq = provider.Items[DbItem.DSDBM_DTMF_PATCH_SEQUENCE];
             IDbField networkIdField = provider.Items[NetworkItem].Fields["DSDBM_NETWORK_ID"];
 
             int networkId = networkIdField.ValueLong(rec);

@@ -15,18 +15,18 @@ namespace Tiers.T8200
     {
         public void GetOwnGroupNumber(IProvider provider, string derivedFieldId, int recordNr)
         {
-            var radio = provider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY];
+            var radio = provider.Items[DbItemId.DSDBM_MPT_FLEET_IDENTITY];
             // The fleet identity record for this group is found by looking up the group's network
             // id among the fleet network ids; its dialling scheme decides whether the group uses
             // ANN numbering.
-            bool numeric = radio.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(radio.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr))) == ((long)dsdbm_diallingScheme_t.DSDBM_ANN1327);
+            bool numeric = radio.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(radio.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr))) == ((long)dsdbm_diallingScheme_t.DSDBM_ANN1327);
             // The number form is shown only when the group is not stored as prefix plus ident; the
             // prefix and ident display fields are then cleared, so only one form is shown.
-            if (!numeric && provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_USES_PREFIX_IDENT].ValueLong(recordNr) == (long) dsdbm_enable_t.DSDBM_OFF)
+            if (!numeric && provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_USES_PREFIX_IDENT].ValueLong(recordNr) == (long) dsdbm_enable_t.DSDBM_OFF)
             {
                 TierSupportHelpers.Support(provider).Mpt.GetFleetHighGroupNumber(provider, derivedFieldId, recordNr);
-                provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_PREFIX_UI].ValueLong(recordNr, 0);
-                provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_IDENT_UI].ValueLong(recordNr, 0);
+                provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_PREFIX_UI].ValueLong(recordNr, 0);
+                provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_IDENT_UI].ValueLong(recordNr, 0);
             }
             else if (numeric)
             {
@@ -38,28 +38,28 @@ namespace Tiers.T8200
 
         public void SetOwnGroupNumber(IProvider provider, string derivedFieldId, int recordNr)
         {
-            var radio = provider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY];
+            var radio = provider.Items[DbItemId.DSDBM_MPT_FLEET_IDENTITY];
 
-            var dsdbm_dialling_scheme = (dsdbm_diallingScheme_t)radio.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(radio.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr)));
+            var dsdbm_dialling_scheme = (dsdbm_diallingScheme_t)radio.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(radio.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr)));
             // A zero entry leaves the stored form untouched; a non-zero number switches the group
             // to number form before it is converted to the stored value.
             if (dsdbm_dialling_scheme != dsdbm_diallingScheme_t.DSDBM_ANN1327 && provider.Field(derivedFieldId).ValueLong(recordNr) != 0)
             {
-                provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_USES_PREFIX_IDENT].ValueLong(recordNr, (long)dsdbm_enable_t.DSDBM_OFF);
+                provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_USES_PREFIX_IDENT].ValueLong(recordNr, (long)dsdbm_enable_t.DSDBM_OFF);
                 TierSupportHelpers.Support(provider).Mpt.SetFleetHighGroupNumber(provider, derivedFieldId, recordNr);
             }
         }
 
         public void GetOwnGroupPrefix(IProvider provider, string derivedFieldId, int recordNr)
         {
-            var radio = provider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY];
-            bool numeric = radio.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(radio.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr))) == ((long)dsdbm_diallingScheme_t.DSDBM_ANN1327);
-            if (!numeric && provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_USES_PREFIX_IDENT].ValueLong(recordNr) == (long)dsdbm_enable_t.DSDBM_ON)
+            var radio = provider.Items[DbItemId.DSDBM_MPT_FLEET_IDENTITY];
+            bool numeric = radio.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(radio.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr))) == ((long)dsdbm_diallingScheme_t.DSDBM_ANN1327);
+            if (!numeric && provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_USES_PREFIX_IDENT].ValueLong(recordNr) == (long)dsdbm_enable_t.DSDBM_ON)
             {
                 // In prefix/ident form the stored prefix is shown and the number display is
                 // cleared, the reverse of GetOwnGroupNumber.
-                provider.Field(derivedFieldId).ValueLong(recordNr, provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_PREFIX].ValueLong(recordNr));
-                provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_NUMBER].ValueLong(recordNr, 0);
+                provider.Field(derivedFieldId).ValueLong(recordNr, provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_PREFIX].ValueLong(recordNr));
+                provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_NUMBER].ValueLong(recordNr, 0);
             }
             else if (numeric)
             {
@@ -69,8 +69,8 @@ namespace Tiers.T8200
 
         public void SetOwnGroupPrefix(IProvider provider, string derivedFieldId, int recordNr)
         {
-            var fleetIdentity = provider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY];
-            var groupItem = provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES];
+            var fleetIdentity = provider.Items[DbItemId.DSDBM_MPT_FLEET_IDENTITY];
+            var groupItem = provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES];
 
             var groupNetworkId = groupItem.Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr);
             var fleetIndex = fleetIdentity.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(groupNetworkId);
@@ -127,15 +127,15 @@ namespace Tiers.T8200
 
         public void SetOwnGroupIdent(IProvider provider, string derivedFieldId, int recordNr)
         {
-            var radio = provider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY];
-            bool numeric = radio.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(radio.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr))) == ((long)dsdbm_diallingScheme_t.DSDBM_ANN1327);
+            var radio = provider.Items[DbItemId.DSDBM_MPT_FLEET_IDENTITY];
+            bool numeric = radio.Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(radio.Fields[Fields.DSDBM_MPT_FLEET_ID_NETWORK_ID].FindLong(provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr))) == ((long)dsdbm_diallingScheme_t.DSDBM_ANN1327);
             int value = provider.Field(derivedFieldId).ValueLong(recordNr);
             // A non-zero ident switches the group to prefix/ident form; zero leaves the stored
             // form unchanged.
             if (!numeric && value != 0)
             {
-                provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_USES_PREFIX_IDENT].ValueLong(recordNr, (long)dsdbm_enable_t.DSDBM_ON);
-                provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_IDENT].ValueLong(recordNr, value);
+                provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_USES_PREFIX_IDENT].ValueLong(recordNr, (long)dsdbm_enable_t.DSDBM_ON);
+                provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_IDENT].ValueLong(recordNr, value);
             }
             else if (numeric)
             {
@@ -145,11 +145,11 @@ namespace Tiers.T8200
 
         public bool ValidateIndCallMin(ITier tier, int value, int recordNr)
         {
-            var groupAddresses = tier.CurrentProvider.Items[(int)DbItemId.DSDBM_MPT_D_RU_RADIO_UNIT];
+            var groupAddresses = tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_D_RU_RADIO_UNIT];
 
             // The dialling scheme is read at recordNr, so this assumes radio unit record numbers
             // line up with fleet identity record numbers.
-            var fleetIdentity = (dsdbm_diallingScheme_t) tier.CurrentProvider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY].Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(recordNr);
+            var fleetIdentity = (dsdbm_diallingScheme_t) tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_FLEET_IDENTITY].Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(recordNr);
             bool isValid = true;
 
             // Zero clears the range, so only the paired max field's dependency is checked; the ANN
@@ -178,9 +178,9 @@ namespace Tiers.T8200
 
         public bool ValidateIndCallMax(ITier tier, int value, int recordNr)
         {
-            var groupAddresses = tier.CurrentProvider.Items[(int)DbItemId.DSDBM_MPT_D_RU_RADIO_UNIT];
+            var groupAddresses = tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_D_RU_RADIO_UNIT];
 
-            var fleetIdentity = (dsdbm_diallingScheme_t) tier.CurrentProvider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY].Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(recordNr);
+            var fleetIdentity = (dsdbm_diallingScheme_t) tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_FLEET_IDENTITY].Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(recordNr);
             bool isValid = true;
 
             if (value == 0)
@@ -205,9 +205,9 @@ namespace Tiers.T8200
 
         public bool ValidateGroupCallMin(ITier tier, int value, int recordNr)
         {
-            var groupAddresses = tier.CurrentProvider.Items[(int)DbItemId.DSDBM_MPT_D_RU_RADIO_UNIT];
+            var groupAddresses = tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_D_RU_RADIO_UNIT];
 
-            var fleetIdentity = (dsdbm_diallingScheme_t) tier.CurrentProvider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY].Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(recordNr);
+            var fleetIdentity = (dsdbm_diallingScheme_t) tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_FLEET_IDENTITY].Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(recordNr);
             bool isValid = true;
 
             if (value == 0)
@@ -232,9 +232,9 @@ namespace Tiers.T8200
 
         public bool ValidateGroupCallMax(ITier tier, int value, int recordNr)
         {
-            var groupAddresses = tier.CurrentProvider.Items[(int)DbItemId.DSDBM_MPT_D_RU_RADIO_UNIT];
+            var groupAddresses = tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_D_RU_RADIO_UNIT];
 
-            var fleetIdentity = (dsdbm_diallingScheme_t) tier.CurrentProvider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY].Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(recordNr);
+            var fleetIdentity = (dsdbm_diallingScheme_t) tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_FLEET_IDENTITY].Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(recordNr);
             bool isValid = true;
             
             if (value == 0)
@@ -260,15 +260,15 @@ namespace Tiers.T8200
         public bool FormIsValid(ITier tier)
         {
             var provider = tier.CurrentProvider;
-            var groupRadioUnitIdentity = provider.Items[(int)DbItemId.DSDBM_MPT_GROUP_ADDRESSES_GS];
-            var groupAddresses = provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES];
+            var groupRadioUnitIdentity = provider.Items[DbItemId.DSDBM_MPT_GROUP_ADDRESSES_GS];
+            var groupAddresses = provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES];
 
             // The current network id is read from record 1, which holds the single current
             // selection, and it indexes the per-network fleet and network records.
-            int currentMptNetworkId = provider.Items[(int)DbItemId.DSDBM_CURRENT_MPT_INDEX].Fields[Fields.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong(1);
+            int currentMptNetworkId = provider.Items[DbItemId.DSDBM_CURRENT_MPT_INDEX].Fields[Fields.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong(1);
             // Saved group and label records are tagged with the network's tracker value, not its
             // index, so filtering and tagging must use this value.
-            int currentMptNetworkIndexTracker = provider.Items[(int)DbItemId.DSDBM_MPT_NETWORKS].Fields[Fields.DSDBM_MPT_NETWORK_IDTRACKER].ValueLong(currentMptNetworkId);
+            int currentMptNetworkIndexTracker = provider.Items[DbItemId.DSDBM_MPT_NETWORKS].Fields[Fields.DSDBM_MPT_NETWORK_IDTRACKER].ValueLong(currentMptNetworkId);
             bool isValid = TierSupportHelpers.Support(tier).Mpt.BothZeroCheck(tier, Fields.DSDBM_MPT_INDIVIDUAL_CALL_MIN_UI, Fields.DSDBM_MPT_INDIVIDUAL_CALL_MAX_UI);
 
             if (isValid)
@@ -276,7 +276,7 @@ namespace Tiers.T8200
                 isValid = TierSupportHelpers.Support(tier).Mpt.BothZeroCheck(tier, Fields.DSDBM_MPT_GROUP_CALL_MIN_UI, Fields.DSDBM_MPT_GROUP_CALL_MAX_UI);
             }
 
-            if (provider.Items[(int)DbItemId.DSDBM_MPT_FLEET_IDENTITY].Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(currentMptNetworkId) == (long)dsdbm_diallingScheme_t.DSDBM_ANN1327)
+            if (provider.Items[DbItemId.DSDBM_MPT_FLEET_IDENTITY].Fields[Fields.DSDBM_MPT_DIALLING_SCHEME].ValueLong(currentMptNetworkId) == (long)dsdbm_diallingScheme_t.DSDBM_ANN1327)
             {
                 if (isValid)
                 {
@@ -382,7 +382,7 @@ namespace Tiers.T8200
 
         public bool ValidateGroupAttributes(ITier tier, int value)
         {
-            int currentMptNetworkId = tier.CurrentProvider.Items[(int)DbItemId.DSDBM_CURRENT_MPT_INDEX].Fields[Fields.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong(1);
+            int currentMptNetworkId = tier.CurrentProvider.Items[DbItemId.DSDBM_CURRENT_MPT_INDEX].Fields[Fields.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong(1);
             int groupSelect = tier.CurrentProvider.Field(Fields.DSDBM_MPT_USER_GROUP_SELECT).ValueLong(currentMptNetworkId);
             // Group attributes other than zero, the permanent value, are allowed only when user
             // group select is enabled for the current network.
@@ -443,8 +443,8 @@ namespace Tiers.T8200
             // through the group's network id; other fields already use the network record number.
             if (derivedFieldId == Fields.DSDBM_ANN_GRP_LEAD)
             {
-                var networkId = provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr);
-                masterIndex = provider.Items[(int)DbItemId.DSDBM_MPT_NETWORKS].Fields[Fields.DSDBM_MPT_NETWORK_IDTRACKER].FindLong(networkId);
+                var networkId = provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr);
+                masterIndex = provider.Items[DbItemId.DSDBM_MPT_NETWORKS].Fields[Fields.DSDBM_MPT_NETWORK_IDTRACKER].FindLong(networkId);
             }
             else
             {
@@ -484,7 +484,7 @@ namespace Tiers.T8200
 
             if (derivedFieldId == Fields.DSDBM_ANN_GRP_LEAD)
             {
-                var networkId = provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr);
+                var networkId = provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID].ValueLong(recordNr);
                 masterIndex = tier.CurrentProvider.Torso().DSDBM_MPT_NETWORKS.DSDBM_MPT_NETWORKS_ID.FindLong(networkId);
             }
             else
@@ -515,8 +515,8 @@ namespace Tiers.T8200
                 else
                 {
                     bool isRadio = false;
-                    int mpt1327Prefix = provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_PREFIX].ValueLong(recordNr);
-                    int identity = provider.Items[(int)DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_IDENT].ValueLong(recordNr);
+                    int mpt1327Prefix = provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_PREFIX].ValueLong(recordNr);
+                    int identity = provider.Items[DbItemId.DSDBM_MPT_D_RU_GROUP_ADDRESSES].Fields[Fields.DSDBM_MPT_GROUP_IDENT].ValueLong(recordNr);
 
                     TierSupportHelpers.Support(tier).Ann.ConvertMPT1327ToANN(tier, mpt1327Prefix, identity, nmseModel, ref leadDigits, ref prefix, ref fleet, ref uIID, masterIndex, isRadio);
                     provider.Field(derivedFieldId).ValueLong(recordNr, System.Convert.ToInt32(leadDigits));
@@ -576,13 +576,13 @@ namespace Tiers.T8200
             int prefix = 0;
             int ident = 0;
 
-            var groupAddresses = tier.CurrentProvider.Items[(int)DbItemId.DSDBM_MPT_GROUP_ADDRESSES_GS];
-            var radioUnit = tier.CurrentProvider.Items[(int)DbItemId.DSDBM_MPT_D_RU_RADIO_UNIT];
+            var groupAddresses = tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_GROUP_ADDRESSES_GS];
+            var radioUnit = tier.CurrentProvider.Items[DbItemId.DSDBM_MPT_D_RU_RADIO_UNIT];
 
             bool isValid = true;
 
-            int currentMptNetworkId = provider.Items[(int)DbItemId.DSDBM_CURRENT_MPT_INDEX].Fields[Fields.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong(1);
-            int currentMptNetworkIndexTracker = provider.Items[(int)DbItemId.DSDBM_MPT_NETWORKS].Fields[Fields.DSDBM_MPT_NETWORK_IDTRACKER].ValueLong(currentMptNetworkId);
+            int currentMptNetworkId = provider.Items[DbItemId.DSDBM_CURRENT_MPT_INDEX].Fields[Fields.DSDBM_CURRENT_MPT_NETWORK_ID].ValueLong(1);
+            int currentMptNetworkIndexTracker = provider.Items[DbItemId.DSDBM_MPT_NETWORKS].Fields[Fields.DSDBM_MPT_NETWORK_IDTRACKER].ValueLong(currentMptNetworkId);
 
             IDbField singlegroup;
             singlegroup = groupAddresses.Fields[Fields.DSDBM_MPT_GROUPS_NETWORK_ID];

@@ -650,7 +650,7 @@ namespace Tiers.T8200
                     break;
 
                 case SerialPortProtocol.Ppp:
-                    result = provider.Items.Exists(np_GPSIF_sub.n_PPP) ? provider.Items[(int)np_GPSIF_sub.n_PPP].Fields["DSDBM_PPP_SERIAL_PORT_BAUD_RATE"].get_ValueLong() != (int)hwscom_baudRate_t.DS_HWSC_115200_BAUD : true;
+                    result = provider.Items.Exists(np_GPSIF_sub.n_PPP) ? provider.Items[np_GPSIF_sub.n_PPP].Fields["DSDBM_PPP_SERIAL_PORT_BAUD_RATE"].get_ValueLong() != (int)hwscom_baudRate_t.DS_HWSC_115200_BAUD : true;
                     break;
 
                 case SerialPortProtocol.Pai:
@@ -713,7 +713,7 @@ namespace Tiers.T8200
                     case SerialPortProtocol.Ppp:
                         if (provider.Items.Exists(np_GPSIF_sub.n_PPP))
                         {
-                            provider.Items[(int)np_GPSIF_sub.n_PPP].Fields["DSDBM_PPP_SERIAL_PORT_BAUD_RATE"].ValueLong(1, (int) hwscom_baudRate_t.DS_HWSC_9600_BAUD);
+                            provider.Items[np_GPSIF_sub.n_PPP].Fields["DSDBM_PPP_SERIAL_PORT_BAUD_RATE"].ValueLong(1, (int) hwscom_baudRate_t.DS_HWSC_9600_BAUD);
                         }
 
                         break;
@@ -1066,9 +1066,9 @@ namespace Tiers.T8200
             // CM flow control counts only when CCDI is enabled, and TM and HSD count only when
             // their own option is also enabled.
             return (provider.Items[9].Fields["DSDBM_DATA_CCDI_ENABLED"].get_ValueLong() == (int)dsdbm_enable_t.DSDBM_ENABLE) &&
-                   (IsFlowControlInUse(provider.Items[(int)np_GPSIF_sub.n_DATA], "DSDBM_DATA_CCDI_ENABLED", "DataCMFlowControl", flowControl) ||
-                    IsFlowControlInUse(provider.Items[(int)np_GPSIF_sub.n_DATA], "DataOptionsEnabled", "DataTMFlowControl", flowControl) ||
-                    IsFlowControlInUse(provider.Items[(int)np_GPSIF_sub.n_DATA], "DataTHSDModemEnabled", "DataHSDFlowControl", flowControl));
+                   (IsFlowControlInUse(provider.Items[np_GPSIF_sub.n_DATA], "DSDBM_DATA_CCDI_ENABLED", "DataCMFlowControl", flowControl) ||
+                    IsFlowControlInUse(provider.Items[np_GPSIF_sub.n_DATA], "DataOptionsEnabled", "DataTMFlowControl", flowControl) ||
+                    IsFlowControlInUse(provider.Items[np_GPSIF_sub.n_DATA], "DataTHSDModemEnabled", "DataHSDFlowControl", flowControl));
         }
 
         private bool IsFlowControlInUse(IDbItem item, string enableField, string flowField, hwscom_flowControl_t flowControl)
@@ -1177,15 +1177,15 @@ namespace Tiers.T8200
         /// Field existence picks the schema. The RAP names are used when present, and the MAP27
         /// names otherwise.
         /// </summary>
-        public string RapOrMap27EnabledFieldName(IProvider provider) => provider.Items[(int)np_GPSIF_sub.n_DATA].Fields.Exists("DSDBM_DATA_RAP_ENABLED") ? "DSDBM_DATA_RAP_ENABLED" : "DSDBM_DATA_MAP27_ENABLED";
-        public string RapOrMap27SerialPortFieldName(IProvider provider) => provider.Items[(int)np_GPSIF_sub.n_DATA].Fields.Exists("DSDBM_RAP_SERIAL_PORT") ? "DSDBM_RAP_SERIAL_PORT" : "DSDBM_MAP27_SERIAL_PORT";
-        public string RapOrMap27BaudRateFieldName(IProvider provider) => provider.Items[(int)np_GPSIF_sub.n_DATA].Fields.Exists("DSDBM_RAP_SERIAL_PORT_BAUD_RATE") ? "DSDBM_RAP_SERIAL_PORT_BAUD_RATE" : "DSDBM_MAP27_SERIAL_PORT_BAUD_RATE";
-        public string RapOrMap27ProtocolName(IProvider provider) => provider.Items[(int)np_GPSIF_sub.n_DATA].Fields.Exists("DSDBM_RAP_SERIAL_PORT") ? Resources.Rap : "MAP27";
+        public string RapOrMap27EnabledFieldName(IProvider provider) => provider.Items[np_GPSIF_sub.n_DATA].Fields.Exists("DSDBM_DATA_RAP_ENABLED") ? "DSDBM_DATA_RAP_ENABLED" : "DSDBM_DATA_MAP27_ENABLED";
+        public string RapOrMap27SerialPortFieldName(IProvider provider) => provider.Items[np_GPSIF_sub.n_DATA].Fields.Exists("DSDBM_RAP_SERIAL_PORT") ? "DSDBM_RAP_SERIAL_PORT" : "DSDBM_MAP27_SERIAL_PORT";
+        public string RapOrMap27BaudRateFieldName(IProvider provider) => provider.Items[np_GPSIF_sub.n_DATA].Fields.Exists("DSDBM_RAP_SERIAL_PORT_BAUD_RATE") ? "DSDBM_RAP_SERIAL_PORT_BAUD_RATE" : "DSDBM_MAP27_SERIAL_PORT_BAUD_RATE";
+        public string RapOrMap27ProtocolName(IProvider provider) => provider.Items[np_GPSIF_sub.n_DATA].Fields.Exists("DSDBM_RAP_SERIAL_PORT") ? Resources.Rap : "MAP27";
 
         public void BackwardsCompatibilityUpToVersion75RenameField(IProvider sourceProvider, IProvider destinationProvider)
         {
-            IDbItem sourceDataItem = sourceProvider.Items[(int)np_GPSIF_sub.n_DATA];
-            IDbItem destDataItem = destinationProvider.Items[(int)np_GPSIF_sub.n_DATA];
+            IDbItem sourceDataItem = sourceProvider.Items[np_GPSIF_sub.n_DATA];
+            IDbItem destDataItem = destinationProvider.Items[np_GPSIF_sub.n_DATA];
             destDataItem.Fields["DSDBM_DATA_RAP_ENABLED"].ValueLong(1, sourceDataItem.Fields["DSDBM_DATA_MAP27_ENABLED"].get_ValueLong());
             destDataItem.Fields["DSDBM_RAP_SERIAL_PORT"].ValueLong(1, sourceDataItem.Fields["DSDBM_MAP27_SERIAL_PORT"].get_ValueLong());
             destDataItem.Fields["DSDBM_RAP_SERIAL_PORT_BAUD_RATE"].ValueLong(1, sourceDataItem.Fields["DSDBM_MAP27_SERIAL_PORT_BAUD_RATE"].get_ValueLong());
@@ -1194,7 +1194,7 @@ namespace Tiers.T8200
 
         public virtual void BackwardsCompatibilityEnsureRapLinkTypeValid(IProvider newProvider)
         {
-            IDbItem dataItem = newProvider.Items[(int)np_GPSIF_sub.n_DATA];
+            IDbItem dataItem = newProvider.Items[np_GPSIF_sub.n_DATA];
             if (IsTcpIpPort((dsdbm_portId_t)dataItem["DSDBM_RAP_SERIAL_PORT"].get_ValueLong()))
             {
                 dataItem["DSDBM_RAP_LINK_LAYER_TYPE"].ValueLong(1, (int)psmp_linkLayerType_t.DSDBM_RAP_LINK_LAYER_T1);
@@ -1251,7 +1251,7 @@ namespace Tiers.T8200
 
         public virtual void MigrateToTcpIpPorts(IProvider sourceProvider, IProvider destProvider)
         {
-            IDbItem sourceDataItem = sourceProvider.Items[(int)np_GPSIF_sub.n_DATA];
+            IDbItem sourceDataItem = sourceProvider.Items[np_GPSIF_sub.n_DATA];
             // Only CCDI enabled on port value 5 needs migrating. Any other combination leaves the
             // destination untouched.
             if (sourceDataItem["DSDBM_DATA_CCDI_ENABLED"].get_ValueLong() == 0x00 || sourceDataItem["DataCCDIPort"].get_ValueLong() != 5)
@@ -1262,7 +1262,7 @@ namespace Tiers.T8200
             // TCP/IP port + PPP enabled, migrate to new format
             if (sourceProvider.Items[236].Fields["DSDBM_PPP_SERIAL_PORT_ENABLED"].get_ValueLong() == 0x00) // disabled?
             {
-                IDbItem destDataItem = destProvider.Items[(int)np_GPSIF_sub.n_DATA];
+                IDbItem destDataItem = destProvider.Items[np_GPSIF_sub.n_DATA];
                 destDataItem["DSDBM_DATA_CCDI_ENABLED"].ValueLong(1, 0x00);
                 destDataItem["DataCCDIPort"].ResetToDefault();
             }

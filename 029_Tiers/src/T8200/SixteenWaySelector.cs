@@ -169,9 +169,9 @@ namespace Tiers.T8200
             {
                 // Channel numbers are searched before group numbers, so a value that is both a
                 // channel number and a group number is always treated as a channel.
-                if (provider.Items[(int)Season5ItemNumbers.THE_CHANNEL_ITEM].FindMatchesLong("DSDBM_CHANNEL_CHANNEL_NUMBER", value, ref matchingRecords))
+                if (provider.Items[Season5ItemNumbers.THE_CHANNEL_ITEM].FindMatchesLong("DSDBM_CHANNEL_CHANNEL_NUMBER", value, ref matchingRecords))
                 {
-                    int channelId = provider.Items[(int)Season5ItemNumbers.THE_CHANNEL_ITEM].Fields["ChannelIDTracker"].ValueLong(matchingRecords[0]);
+                    int channelId = provider.Items[Season5ItemNumbers.THE_CHANNEL_ITEM].Fields["ChannelIDTracker"].ValueLong(matchingRecords[0]);
                     PublishChannelToSelector(tier, channelId, recordNumber, true, false, provider.Field("DSDBM_CURRENT_ZONE_NR").get_ValueLong());
                 }
                 else if (channelZoneItem.FindMatchesLong("DSDBM_GROUP_GROUP_NUMBER_UI", value, ref matchingRecords))
@@ -215,10 +215,10 @@ namespace Tiers.T8200
             {
                 IProvider provider = tier.CurrentProvider;
 
-                if (provider.Items[(int)Season5ItemNumbers.THE_CHANNEL_ITEM].FindMatchesLong("ChannelIDTracker", channelId, ref matchingRecords))
+                if (provider.Items[Season5ItemNumbers.THE_CHANNEL_ITEM].FindMatchesLong("ChannelIDTracker", channelId, ref matchingRecords))
                 {
                     int channelRecordNumber = matchingRecords[0];
-                    int channelNumber = provider.Items[(int)Season5ItemNumbers.THE_CHANNEL_ITEM].Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(channelRecordNumber);
+                    int channelNumber = provider.Items[Season5ItemNumbers.THE_CHANNEL_ITEM].Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(channelRecordNumber);
 
                     // UI updates are paused during FillEntry so each field write does not redraw
                     // the grid. The finally block puts the saved setting back if an exception
@@ -322,9 +322,9 @@ namespace Tiers.T8200
 
             // All conventional selector records are emptied, and then 16 are rebuilt for each zone
             // record from 1 to RecordCount. This stops positions from the source being duplicated.
-            provider.Items[(int)Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM].EmptyItemByFilterLong("DSDBM_16_WAY_RECORD_TYPE", 0, true);
+            provider.Items[Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM].EmptyItemByFilterLong("DSDBM_16_WAY_RECORD_TYPE", 0, true);
 
-            for (int i = 1; i <= provider.Items[(int)Season5ItemNumbers.THE_ZONE_ITEM].RecordCount; i++)
+            for (int i = 1; i <= provider.Items[Season5ItemNumbers.THE_ZONE_ITEM].RecordCount; i++)
             {
                 ConstructSelectorForZone(provider, i, false);
             }
@@ -442,13 +442,13 @@ namespace Tiers.T8200
         public void OnDeleteZone(ITier tier, int deletedZoneId)
         {
             IProvider provider = tier.CurrentProvider;
-            var selectorItem = provider.Items[(int)Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM];
+            var selectorItem = provider.Items[Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM];
             
             // Delete all matching selectors
             selectorItem.EmptyItemByFilterLong("DSDBM_16_WAY_ZONE_ID", deletedZoneId, true);
 
             // Delete all channel entries from this zone
-            provider.Items[(int)Season5ItemNumbers.THE_16_WAY_ITEM].EmptyItem(true);
+            provider.Items[Season5ItemNumbers.THE_16_WAY_ITEM].EmptyItem(true);
         }
 
         /// <summary>
@@ -472,7 +472,7 @@ namespace Tiers.T8200
         {
             int[] matchingRecords = null;
             var channelZoneItem = provider.Items[ChannelInBlockItemNumber];
-            var selectorItem = provider.Items[(int)Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM];
+            var selectorItem = provider.Items[Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM];
 
             int numberOfChannels = 0;
             int zoneId = provider.Field("DSDBM_ZONE_ID").ValueLong(zoneNumber);
@@ -541,7 +541,7 @@ namespace Tiers.T8200
             if (tier.CurrentProvider.Items.Exists(Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM))
             {
                 IProvider provider = tier.CurrentProvider;
-                var item = provider.Items[(int)Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM];
+                var item = provider.Items[Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM];
 
                 // Sorting on zone and then position makes each zone's 16 positions contiguous and
                 // in order.
@@ -555,7 +555,7 @@ namespace Tiers.T8200
                         // Both POINTER_2 and ZONE_ID are replaced with what FindLong returns for
                         // the stored ID. The sort above runs first, so records keep their
                         // stored-ID order even though the values change afterwards.
-                        int zoneId = provider.Items[(int)Season5ItemNumbers.THE_ZONE_ITEM].Fields["DSDBM_ZONE_ID"].FindLong(storedZoneId);
+                        int zoneId = provider.Items[Season5ItemNumbers.THE_ZONE_ITEM].Fields["DSDBM_ZONE_ID"].FindLong(storedZoneId);
                         item.Fields["DSDBM_16_WAY_POINTER_2"].ValueLong(i, zoneId);
                         item.Fields["DSDBM_16_WAY_ZONE_ID"].ValueLong(i, zoneId);
                     }
@@ -571,16 +571,16 @@ namespace Tiers.T8200
         {
             int[] matchingRecords = null;
             IProvider provider = tier.CurrentProvider;
-            var channelItem = provider.Items[(int)Season5ItemNumbers.THE_CHANNEL_ITEM];
+            var channelItem = provider.Items[Season5ItemNumbers.THE_CHANNEL_ITEM];
             var zoneItem = provider.Items[GroupItemNumber];
-            var publishedFieldsItem = provider.Items[(int)Season5ItemNumbers.THE_16_WAY_ITEM];
+            var publishedFieldsItem = provider.Items[Season5ItemNumbers.THE_16_WAY_ITEM];
 
             int currentZoneNumber = provider.Field("DSDBM_CURRENT_ZONE_NR").get_ValueLong();
 
 
             // A current zone number past the last zone record means there is no zone to publish,
             // so the method does nothing.
-            if (currentZoneNumber > provider.Items[(int)Season5ItemNumbers.THE_ZONE_ITEM].RecordCount)
+            if (currentZoneNumber > provider.Items[Season5ItemNumbers.THE_ZONE_ITEM].RecordCount)
             {
                 return;
             }
@@ -742,8 +742,8 @@ namespace Tiers.T8200
             {
                 // Re-publish the filter changes
                 IProvider provider = tier.CurrentProvider;
-                var selectorItem = provider.Items[(int)Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM];
-                var publishedFieldsItem = provider.Items[(int)Season5ItemNumbers.THE_16_WAY_ITEM];
+                var selectorItem = provider.Items[Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM];
+                var publishedFieldsItem = provider.Items[Season5ItemNumbers.THE_16_WAY_ITEM];
                 int currentZone = provider.Field("DSDBM_CURRENT_ZONE_NR").get_ValueLong();
 
                 oldUpdateUIOnFieldChange = provider.UpdateUIOnFieldChange;
@@ -757,7 +757,7 @@ namespace Tiers.T8200
                     publishedFieldsItem.Fields["DSDBM_16_WAY_POSITION"].ValueLong(recordNumber, recordNumber);
                 }
 
-                int zoneId = provider.Items[(int)Season5ItemNumbers.THE_ZONE_ITEM].Fields["DSDBM_ZONE_ID"].ValueLong(currentZone);
+                int zoneId = provider.Items[Season5ItemNumbers.THE_ZONE_ITEM].Fields["DSDBM_ZONE_ID"].ValueLong(currentZone);
 
                 // empty the data in the raw data item and copy from the publishing area
                 selectorItem.EmptyItemByFilterLong("DSDBM_16_WAY_ZONE_ID", zoneId, true);
@@ -782,9 +782,9 @@ namespace Tiers.T8200
             try
             {
                 IProvider provider = tier.CurrentProvider;
-                var publishItem = provider.Items[(int)Season5ItemNumbers.THE_16_WAY_ITEM];
-                var selectorItem = provider.Items[(int)Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM];
-                var channelItem = provider.Items[(int)Season5ItemNumbers.THE_CHANNEL_ITEM];
+                var publishItem = provider.Items[Season5ItemNumbers.THE_16_WAY_ITEM];
+                var selectorItem = provider.Items[Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM];
+                var channelItem = provider.Items[Season5ItemNumbers.THE_CHANNEL_ITEM];
                 var zoneItem = provider.Items[GroupItemNumber];
                 int zoneId = provider.Field("DSDBM_ZONE_ID").ValueLong(zoneRecordNumber);
 
@@ -853,9 +853,9 @@ namespace Tiers.T8200
         private void FillEntry(ITier tier, int recordNumber,int id,int number,int zoneRecordNumber,dsdbm_channelReference_t referenceType, bool updateRaw = true)
         {
             IProvider provider = tier.CurrentProvider;
-            int zoneId = provider.Items[(int)Season5ItemNumbers.THE_ZONE_ITEM].Fields["DSDBM_ZONE_ID"].ValueLong(zoneRecordNumber);
-            var publishItem = provider.Items[(int)Season5ItemNumbers.THE_16_WAY_ITEM];
-            var selectorItem = provider.Items[(int)Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM];
+            int zoneId = provider.Items[Season5ItemNumbers.THE_ZONE_ITEM].Fields["DSDBM_ZONE_ID"].ValueLong(zoneRecordNumber);
+            var publishItem = provider.Items[Season5ItemNumbers.THE_16_WAY_ITEM];
+            var selectorItem = provider.Items[Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM];
 
             publishItem.Fields["DSDBM_16_WAY_ZONE_ID"].ValueLong(recordNumber, zoneId);
             publishItem.Fields["DSDBM_16_WAY_POSITION"].ValueLong(recordNumber, recordNumber);
@@ -882,7 +882,7 @@ namespace Tiers.T8200
         /// <param name="provider"></param>
         public void GetSelectorZoneID(IProvider provider, string derivedFieldId, int recordNumber)
         {
-            var selectorItem = provider.Items[(int)Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM];
+            var selectorItem = provider.Items[Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM];
             IDbField zoneField = selectorItem.Fields["DSDBM_16_WAY_POINTER_2"];
 
             if (selectorItem.Fields["DSDBM_16_WAY_RECORD_TYPE"].ValueLong(recordNumber) == (int)pscvcs_radioMode_t.Conventional)
@@ -914,8 +914,8 @@ namespace Tiers.T8200
                 // Must refresh the data since PublishChannelsToFilter above doesn't
                 PublishChannelsToFilter(tier, true, false);
 
-                var selectorItem = provider.Items[(int)Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM];
-                int numberOfCibItems = provider.Items[(int)Season5ItemNumbers.THE_ZONE_ITEM].RecordCount;
+                var selectorItem = provider.Items[Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM];
+                int numberOfCibItems = provider.Items[Season5ItemNumbers.THE_ZONE_ITEM].RecordCount;
            
                 int itemCountToCheckFor = numberOfCibItems * SixteenWaySelectorCount;
                 
@@ -943,7 +943,7 @@ namespace Tiers.T8200
         public void OnPostDeleteZoneProcessing(ITier tier)
         {
             IProvider provider = tier.CurrentProvider;
-            int newZoneId = provider.Items[(int)Season5ItemNumbers.THE_ZONE_ITEM].Fields["DSDBM_ZONE_ID"].ValueLong(provider.Field("DSDBM_CURRENT_ZONE_NR").get_ValueLong());
+            int newZoneId = provider.Items[Season5ItemNumbers.THE_ZONE_ITEM].Fields["DSDBM_ZONE_ID"].ValueLong(provider.Field("DSDBM_CURRENT_ZONE_NR").get_ValueLong());
             
             // Only get newzone data if it's valid
             if (newZoneId > 0)
@@ -996,10 +996,10 @@ namespace Tiers.T8200
                         return true;
                     }
 
-                    int channelNumber = provider.Items[(int)Season5ItemNumbers.THE_CHANNEL_ITEM].Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(recordNumber);
+                    int channelNumber = provider.Items[Season5ItemNumbers.THE_CHANNEL_ITEM].Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(recordNumber);
 
                     //index points to selected channel
-                    if (provider.Items[(int)Season5ItemNumbers.THE_16_WAY_ITEM].CountMatchesLong("DSDBM_16_WAY_POINTER_1", channelNumber) != 0)
+                    if (provider.Items[Season5ItemNumbers.THE_16_WAY_ITEM].CountMatchesLong("DSDBM_16_WAY_POINTER_1", channelNumber) != 0)
                     {
                         string errorMessage = Resources.ThisChannelIsBeingUsedIn16WaySelectorToHideTheChannelRemoveItFrom16WaySelector;
                         tier.Messenger.Notify(errorMessage, NotifyStyle.OK);
@@ -1014,7 +1014,7 @@ namespace Tiers.T8200
         {
             var results = new ValidationResultSet();
             int[] matchingRecords = null;
-            var selectorItem = tier.CurrentProvider.Items[(int)Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM];
+            var selectorItem = tier.CurrentProvider.Items[Season5ItemNumbers.THE_16_WAY_SELECTOR_ITEM];
             for (int selectorIndex = 1; selectorIndex <= selectorItem.RecordCount; selectorIndex++)
             {
                 string errorMessage = Resources.s16WaySelectorForZone_HasAHiddenChannelChannelNumber_HiddenChannelsCannotBeSelectedFromSelec;

@@ -39,7 +39,7 @@ namespace Tiers.Tx9100
             // Clearing first keeps a repeated store from appending to values from an earlier
             // device.
             TrunkedPreambleLengths.Clear();
-            var field = provider.Items[(int)ResourcesDb2.DSDBM_DAC_8_PSK].Fields["DSDBM_APCO_TRUNKED_PREAMBLE_LENGTH"];
+            var field = provider.Items[ResourcesDb2.DSDBM_DAC_8_PSK].Fields["DSDBM_APCO_TRUNKED_PREAMBLE_LENGTH"];
             // Records are 1-based, so the loop runs from 1 up to and including RecordCount.
             for (int i = 1; i <= field.RecordCount; i++)
             {
@@ -53,7 +53,7 @@ namespace Tiers.Tx9100
             // An empty queue means nothing was stored, so the new device keeps its own values.
             if (TrunkedPreambleLengths.Count > 0)
             {
-                var field = provider.Items[(int)ResourcesDb2.DSDBM_DAC_8_PSK].Fields["DSDBM_APCO_TRUNKED_PREAMBLE_LENGTH"];
+                var field = provider.Items[ResourcesDb2.DSDBM_DAC_8_PSK].Fields["DSDBM_APCO_TRUNKED_PREAMBLE_LENGTH"];
                 for (int i = 1; i <= field.RecordCount && TrunkedPreambleLengths.Count > 0; i++)
                 {
                     // Values are consumed in record order, so record i of the new device gets
@@ -70,7 +70,7 @@ namespace Tiers.Tx9100
        internal void StoreEnhancedLSMField(IProvider provider)
         {
             // Only record 1 of this field is saved and restored.
-            DSDBM_APCO_ENHANCED_LSM_ADJACENT_CHANNEL_FILTER = provider.Items[(int)ResourcesDb2.DSDBM_P25PHASE2_MODCONT].Fields["DSDBM_APCO_ENHANCED_LSM_ADJACENT_CHANNEL_FILTER"].ValueLong(1);
+            DSDBM_APCO_ENHANCED_LSM_ADJACENT_CHANNEL_FILTER = provider.Items[ResourcesDb2.DSDBM_P25PHASE2_MODCONT].Fields["DSDBM_APCO_ENHANCED_LSM_ADJACENT_CHANNEL_FILTER"].ValueLong(1);
         }
 
        internal void LoadEnhancedLSMField(IProvider provider)
@@ -78,7 +78,7 @@ namespace Tiers.Tx9100
             // Null means no store has happened, so the new device's value is left as it is.
             if (DSDBM_APCO_ENHANCED_LSM_ADJACENT_CHANNEL_FILTER != null)
             {
-                provider.Items[(int)ResourcesDb2.DSDBM_P25PHASE2_MODCONT].Fields["DSDBM_APCO_ENHANCED_LSM_ADJACENT_CHANNEL_FILTER"].ValueLong(1, DSDBM_APCO_ENHANCED_LSM_ADJACENT_CHANNEL_FILTER.Value);
+                provider.Items[ResourcesDb2.DSDBM_P25PHASE2_MODCONT].Fields["DSDBM_APCO_ENHANCED_LSM_ADJACENT_CHANNEL_FILTER"].ValueLong(1, DSDBM_APCO_ENHANCED_LSM_ADJACENT_CHANNEL_FILTER.Value);
             }
         }
         #endregion

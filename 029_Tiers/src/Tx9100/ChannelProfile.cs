@@ -82,7 +82,7 @@ namespace Tiers.Tx9100
 
         private void ForwardsCompatibilityCheckDynamicAlias(ITier tier, IProvider sourceProvider, IProvider destinationProvider)
         {
-            var profileItems = sourceProvider.Items[(int)DSDBM_NETWORK_APCO_DYNAMIC_ALIAS.PROFILE_ID_NR];
+            var profileItems = sourceProvider.Items[DSDBM_NETWORK_APCO_DYNAMIC_ALIAS.PROFILE_ID_NR];
             foreach (var recordNumber in profileItems.RecordNumbers)
             {
                 // Only analog, trunked or repeater profiles have their dynamic alias cleared in
@@ -96,8 +96,8 @@ namespace Tiers.Tx9100
 
                 // Disabling the alias and emptying its label are done together, so the destination
                 // never holds a label for a disabled alias.
-                destinationProvider.Items[(int)DSDBM_NETWORK_APCO_DYNAMIC_ALIAS.PROFILE_ID_NR].Fields["DSDBM_NETWORK_APCO_DYNAMIC_ALIAS_ENABLE"].set_ValueLong(recordNumber, (int)dsdbm_enable_t.disable);
-                destinationProvider.Items[(int)DSDBM_NETWORK_APCO_DYNAMIC_ALIAS.PROFILE_ID_NR].Fields["DSDBM_NETWORK_APCO_DYNAMIC_ALIAS"].set_ValueString(recordNumber, "");
+                destinationProvider.Items[DSDBM_NETWORK_APCO_DYNAMIC_ALIAS.PROFILE_ID_NR].Fields["DSDBM_NETWORK_APCO_DYNAMIC_ALIAS_ENABLE"].set_ValueLong(recordNumber, (int)dsdbm_enable_t.disable);
+                destinationProvider.Items[DSDBM_NETWORK_APCO_DYNAMIC_ALIAS.PROFILE_ID_NR].Fields["DSDBM_NETWORK_APCO_DYNAMIC_ALIAS"].set_ValueString(recordNumber, "");
             }
         }
 
@@ -186,9 +186,9 @@ namespace Tiers.Tx9100
         {
             var provider = tier.CurrentProvider;
 
-            var prof = provider.Items[(int)DSDBM_NETWORK.PROFILE_ID_NR];
-            var networkProfile = provider.Items[(int)DSDBM_NETWORK_APCO_DYNAMIC_ALIAS.PROFILE_ID_NR];
-            var mdcItem = provider.Items[(int)DSDBM_MDC1200.PROFILE_ID_NR];
+            var prof = provider.Items[DSDBM_NETWORK.PROFILE_ID_NR];
+            var networkProfile = provider.Items[DSDBM_NETWORK_APCO_DYNAMIC_ALIAS.PROFILE_ID_NR];
+            var mdcItem = provider.Items[DSDBM_MDC1200.PROFILE_ID_NR];
             // Record numbers are 1-based and run up to the network record count. Each linked item
             // is padded so that it has at least one record per network profile. For example, 5
             // networks and 3 MDC records means MDC records are added at counts 4 and 5.
@@ -208,7 +208,7 @@ namespace Tiers.Tx9100
                     networkProfile.AddRecord();
                 }
 
-                if (count > provider.Items[(int)DSDBM_DTMF_SIGSYSTEM.PROFILE_ID_NR].RecordCount)
+                if (count > provider.Items[DSDBM_DTMF_SIGSYSTEM.PROFILE_ID_NR].RecordCount)
                 {
                     tier.Support().Dtmf.AddDTMFSigSystem(tier, count, 0);
                 }
@@ -218,7 +218,7 @@ namespace Tiers.Tx9100
                     tier.Support().Mdc.AddMDCSigSystem(tier, count);
                 }
 
-                if (count > provider.Items[(int)DSDBM_TWOTONE_SIGSYSTEM.PROFILE_ID_NR].RecordCount)
+                if (count > provider.Items[DSDBM_TWOTONE_SIGSYSTEM.PROFILE_ID_NR].RecordCount)
                 {
                     tier.Support().TwoToneSignalling.AddTwoToneSigSystem(tier, count, 0);
                 }
@@ -227,7 +227,7 @@ namespace Tiers.Tx9100
                 {
                     // On portable radios, the false power-down field is cleared for every profile
                     // read.
-                    provider.Items[(int)DSDBM_MISCELLANEOUS.PROFILE_ID_NR].Fields["StealthFalsePowerdown"].set_ValueLong(count, 0);
+                    provider.Items[DSDBM_MISCELLANEOUS.PROFILE_ID_NR].Fields["StealthFalsePowerdown"].set_ValueLong(count, 0);
                 }
             }
 
@@ -280,8 +280,8 @@ namespace Tiers.Tx9100
             // Adds as many inhibit records as the minimum count of item 1204 requires.
             for (int i = 1; i <= provider.Items[1204].MinRecords; i++)
             {
-                int recordNr = provider.Items[(int)DSDBM_APCO_INHIBIT.PROFILE_ID_NR].AddRecord();
-                provider.Items[(int)DSDBM_APCO_INHIBIT.PROFILE_ID_NR].Fields["DSDBM_APCO_INHIBIT_PROFILE_ID"].set_ValueLong(recordNr, prevProfileId);
+                int recordNr = provider.Items[DSDBM_APCO_INHIBIT.PROFILE_ID_NR].AddRecord();
+                provider.Items[DSDBM_APCO_INHIBIT.PROFILE_ID_NR].Fields["DSDBM_APCO_INHIBIT_PROFILE_ID"].set_ValueLong(recordNr, prevProfileId);
             }
 
             provider.Field("CurrentNetworkNr").set_ValueLong(1, newRecordNr);
@@ -290,20 +290,20 @@ namespace Tiers.Tx9100
 
             // The dynamic alias record is added through the tier's current provider, not the new
             // profile provider, so it lands in the terminal's own item list.
-            var dbItem = tier.CurrentProvider.Items[(int)DSDBM_NETWORK_APCO_DYNAMIC_ALIAS.PROFILE_ID_NR];
+            var dbItem = tier.CurrentProvider.Items[DSDBM_NETWORK_APCO_DYNAMIC_ALIAS.PROFILE_ID_NR];
             recordnum = dbItem.AddRecord();
             dbItem.Fields["DSDBM_NETWORK_APCO_PROFILE_ID"].set_ValueLong(recordnum, prevProfileId);
             dbItem.Fields["DSDBM_VIRTUAL_KMF_PROFILE_ID"].set_ValueString(recordnum, string.Empty);
 
-            recordnum = provider.Items[(int)DSDBM_APCO_TRUNKED_SETUP.PROFILE_ID_NR].AddRecord();
-            provider.Items[(int)DSDBM_APCO_TRUNKED_SETUP.PROFILE_ID_NR].Fields["DSDBM_APCO_TRUNKED_PROFILE_ID"].set_ValueLong(recordnum, prevProfileId);
+            recordnum = provider.Items[DSDBM_APCO_TRUNKED_SETUP.PROFILE_ID_NR].AddRecord();
+            provider.Items[DSDBM_APCO_TRUNKED_SETUP.PROFILE_ID_NR].Fields["DSDBM_APCO_TRUNKED_PROFILE_ID"].set_ValueLong(recordnum, prevProfileId);
 
             // The Phase 2 trunked setup item does not exist on every tier, so its record is added
             // only when the item is present.
             if (provider.Items.Exists(DSDBM_APCO_TRUNKED_SETUP_PHASE2.PROFILE_ID_NR))
             {
-                recordnum = provider.Items[(int)DSDBM_APCO_TRUNKED_SETUP_PHASE2.PROFILE_ID_NR].AddRecord();
-                provider.Items[(int)DSDBM_APCO_TRUNKED_SETUP_PHASE2.PROFILE_ID_NR].Fields["DSDBM_APCO_TRUNKED_PHASE2_PROFILE_ID"]
+                recordnum = provider.Items[DSDBM_APCO_TRUNKED_SETUP_PHASE2.PROFILE_ID_NR].AddRecord();
+                provider.Items[DSDBM_APCO_TRUNKED_SETUP_PHASE2.PROFILE_ID_NR].Fields["DSDBM_APCO_TRUNKED_PHASE2_PROFILE_ID"]
                     .set_ValueLong(recordnum, prevProfileId);
             }
 
@@ -314,8 +314,8 @@ namespace Tiers.Tx9100
             // see the new profile's records.
             TransferRawInhibitListDataToVirtual(tier);
 
-            recordnum = provider.Items[(int)DSDBM_APCO_REPEATER_SETUP.PROFILE_ID_NR].AddRecord();
-            provider.Items[(int)DSDBM_APCO_REPEATER_SETUP.PROFILE_ID_NR].Fields["DSDBM_APCO_REPEATER_PROFILE_ID"].set_ValueLong(recordnum, prevProfileId);
+            recordnum = provider.Items[DSDBM_APCO_REPEATER_SETUP.PROFILE_ID_NR].AddRecord();
+            provider.Items[DSDBM_APCO_REPEATER_SETUP.PROFILE_ID_NR].Fields["DSDBM_APCO_REPEATER_PROFILE_ID"].set_ValueLong(recordnum, prevProfileId);
 
             tier.Support().Dtmf.AddDTMFSigSystem(tier, newRecordNr, prevProfileId);
             tier.Support().Dtmf.AddDTMFSigSystemViewItems(tier, newRecordNr, prevProfileId);
@@ -336,7 +336,7 @@ namespace Tiers.Tx9100
             provider.Field("DSDBM_NETWORK_TALKGROUP_SET_ID").set_ValueLong(newRecordNr, provider.Field("DSDBM_TALKGROUP_SET_ID").get_ValueLong(1));
             provider.Field("DSDBM_NETWORK_CALLID_SET_ID").set_ValueLong(newRecordNr, provider.Field("DSDBM_CALLLIST_SET_ID").get_ValueLong(1));
             provider.Field("DSDBM_APCO_TRUNKED_SITE_LIST_ID").set_ValueLong(newRecordNr, provider.Field("DSDBM_APCO_SITELIST_SET_ID").get_ValueLong(1));
-            provider.Field("DSDBM_NETWORK_MESSAGEID_SET_ID").set_ValueLong(newRecordNr, provider.Items[(int)DSDBM_MESSAGELIST_SET_ID.PROFILE_ID_NR]["DSDBM_MESSAGELIST_SET_ID"].get_ValueLong(1));
+            provider.Field("DSDBM_NETWORK_MESSAGEID_SET_ID").set_ValueLong(newRecordNr, provider.Items[DSDBM_MESSAGELIST_SET_ID.PROFILE_ID_NR]["DSDBM_MESSAGELIST_SET_ID"].get_ValueLong(1));
             provider.Field("DSDBM_NETWORK_STATUSID_SET_ID").set_ValueLong(newRecordNr, provider.Field("DSDBM_STATUSLIST_SET_ID").get_ValueLong(1));
             // Validates the status set ID as if it had just been edited, so any rules that depend
             // on it run for the new record.
@@ -347,7 +347,7 @@ namespace Tiers.Tx9100
             {
                 // When the booster is enabled, the new profile starts with high-power transmit
                 // disabled.
-                provider.Items[(int)DSDBM_MISCELLANEOUS.PROFILE_ID_NR].Fields["TxOnHighPower"].set_ValueLong(newRecordNr, (int)pcmchm_txOnHighPower_t.disable);
+                provider.Items[DSDBM_MISCELLANEOUS.PROFILE_ID_NR].Fields["TxOnHighPower"].set_ValueLong(newRecordNr, (int)pcmchm_txOnHighPower_t.disable);
             }
 
             // XPA1410 Set high power by default for profiles that require Brazil compliance.
@@ -376,7 +376,7 @@ namespace Tiers.Tx9100
         {
             // Any existing record with the same name fails the check, since the count must be
             // zero.
-            if (tier.CurrentProvider.Items[(int)DSDBM_NETWORK.PROFILE_ID_NR].CountMatchesString("DSDBM_NETWORK_NAME_FOR_SERVICE_KIT", Convert.ToString(value)) != 0)
+            if (tier.CurrentProvider.Items[DSDBM_NETWORK.PROFILE_ID_NR].CountMatchesString("DSDBM_NETWORK_NAME_FOR_SERVICE_KIT", Convert.ToString(value)) != 0)
             {
                 tier.Messenger.Notify(Resources.ThisNameIsAlreadyUsedByAnotherChannelProfile, NotifyStyle.Warning);
                 return false;
@@ -426,7 +426,7 @@ namespace Tiers.Tx9100
 
                         case (int)cpcvnw_networkType_t.p25:
                             signallingType = "MDC1200";
-                            aniExists = !string.IsNullOrEmpty(provider.Items[(int)DSDBM_MDC1200.PROFILE_ID_NR].Fields["DSDBM_MDC1200_ANI_SEQUENCE_HEX"].get_ValueString(recordNumber));
+                            aniExists = !string.IsNullOrEmpty(provider.Items[DSDBM_MDC1200.PROFILE_ID_NR].Fields["DSDBM_MDC1200_ANI_SEQUENCE_HEX"].get_ValueString(recordNumber));
                             break;
 
                     }
@@ -487,7 +487,7 @@ namespace Tiers.Tx9100
 
                     case (int)cpcvnw_networkType_t.p25:
                         signallingType = "MDC1200";
-                        aniExists = !string.IsNullOrEmpty(provider.Items[(int)DSDBM_MDC1200.PROFILE_ID_NR].Fields["DSDBM_MDC1200_ANI_SEQUENCE_HEX"].get_ValueString(recordNumber));
+                        aniExists = !string.IsNullOrEmpty(provider.Items[DSDBM_MDC1200.PROFILE_ID_NR].Fields["DSDBM_MDC1200_ANI_SEQUENCE_HEX"].get_ValueString(recordNumber));
                         break;
 
                 }

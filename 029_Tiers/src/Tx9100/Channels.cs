@@ -32,8 +32,8 @@ namespace Tiers.Tx9100
 
             // The number and zone are read before the delete, because the record is gone
             // afterwards and they are still needed to find and clear references.
-            int channelNumber = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields[DsdbmFieldsChannel.DSDBM_CHANNEL_CHANNEL_NUMBER].ValueLong(recordNumber);
-            int zoneId = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields[DsdbmFieldsChannel.ZoneID].ValueLong(recordNumber);
+            int channelNumber = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields[DsdbmFieldsChannel.DSDBM_CHANNEL_CHANNEL_NUMBER].ValueLong(recordNumber);
+            int zoneId = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields[DsdbmFieldsChannel.ZoneID].ValueLong(recordNumber);
 
             // A scan group check that fails stops the delete before any prompt is shown.
             if (!ValidateDeleteChannelForScanGroup(tier, recordNumber, channelNumber))
@@ -41,7 +41,7 @@ namespace Tiers.Tx9100
                 return false;
             }
 
-            bool isUsedAsDynRegroupChannel = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_APCO_VIRTUAL_TALKGROUP].FindMatches(new[] { "DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE", "DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL" }, new object[] { zoneId, channelNumber }, ref zoneMatches);
+            bool isUsedAsDynRegroupChannel = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_APCO_VIRTUAL_TALKGROUP].FindMatches(new[] { "DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE", "DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL" }, new object[] { zoneId, channelNumber }, ref zoneMatches);
 
             if (isUsedAsDynRegroupChannel)
             {
@@ -53,7 +53,7 @@ namespace Tiers.Tx9100
                 }
             }
 
-            bool isUsedAsTgFailSoftChannel = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_TRUNKING_SITE_ALIASES]
+            bool isUsedAsTgFailSoftChannel = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_TRUNKING_SITE_ALIASES]
                                                 .FindMatches(new[]
                                                                  {"DSDBM_VIRTUAL_TG_FAILSOFT_ZONE", "DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL"},
                                                              new object[] {zoneId, channelNumber}, ref channelMatches);
@@ -61,7 +61,7 @@ namespace Tiers.Tx9100
             // The talkgroup failsoft warning is shown only when infrastructure failsoft is off.
             // When it is on, the references are still cleared after the delete, but without a
             // prompt.
-            if (isUsedAsTgFailSoftChannel && tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_APCO_GLOBAL_SYSTEM_PARAMETERS].Fields[
+            if (isUsedAsTgFailSoftChannel && tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_APCO_GLOBAL_SYSTEM_PARAMETERS].Fields[
                                                  DsdbmFieldsApcoGlobalSystemParameters.DSDBM_APCO_GLOBAL_ENABLE_INFRASTRUCTURE_FAILSOFT].ValueLong(1) == 0)
             {
                 string message = Resources.ThisChannelIsUsedAsTalkgroupFailsoftChannelDeletingThisChannelWillResultInTalkgroupFailsoftChannelBe;
@@ -84,8 +84,8 @@ namespace Tiers.Tx9100
                     {
                         // Both zone and channel are blanked together, so no record is left
                         // pointing at a zone with no channel.
-                        tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_APCO_VIRTUAL_TALKGROUP].Fields[DsdbmFieldsApcoVirtualTalkgroup.DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE].ValueString(match, string.Empty);
-                        tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_APCO_VIRTUAL_TALKGROUP].Fields[DsdbmFieldsApcoVirtualTalkgroup.DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL].ValueString(match, string.Empty);
+                        tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_APCO_VIRTUAL_TALKGROUP].Fields[DsdbmFieldsApcoVirtualTalkgroup.DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE].ValueString(match, string.Empty);
+                        tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_APCO_VIRTUAL_TALKGROUP].Fields[DsdbmFieldsApcoVirtualTalkgroup.DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL].ValueString(match, string.Empty);
                     }
                 }
 
@@ -93,20 +93,20 @@ namespace Tiers.Tx9100
                 {
                     foreach (int match in channelMatches)
                     {
-                        tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_TRUNKING_SITE_ALIASES].Fields[DsdbmFieldsTrunkingSiteAliases.DSDBM_VIRTUAL_TG_FAILSOFT_ZONE].ValueString(match, string.Empty);
-                        tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_TRUNKING_SITE_ALIASES].Fields[DsdbmFieldsTrunkingSiteAliases.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString(match, string.Empty);
+                        tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_TRUNKING_SITE_ALIASES].Fields[DsdbmFieldsTrunkingSiteAliases.DSDBM_VIRTUAL_TG_FAILSOFT_ZONE].ValueString(match, string.Empty);
+                        tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_TRUNKING_SITE_ALIASES].Fields[DsdbmFieldsTrunkingSiteAliases.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString(match, string.Empty);
                     }
 
                     // The control channel aliases are checked only when the trunking site aliases
                     // matched. The search reuses the channelMatches array from that earlier
                     // search.
-                    if (tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_IMBE_CONTROL_CHANNEL_ALIASES].FindMatches(
+                    if (tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_IMBE_CONTROL_CHANNEL_ALIASES].FindMatches(
                         new[] { "DSDBM_VIRTUAL_TG_FAILSOFT_ZONE", "DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL" }, new object[] { zoneId, channelNumber }, ref channelMatches))
                     {
                         foreach (int match in channelMatches)
                         {
-                            tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_IMBE_CONTROL_CHANNEL_ALIASES].Fields[DsdbmFieldsImbeControlChannelAliases.DSDBM_VIRTUAL_TG_FAILSOFT_ZONE].ValueString(match, string.Empty);
-                            tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_IMBE_CONTROL_CHANNEL_ALIASES].Fields[DsdbmFieldsImbeControlChannelAliases.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString(match, string.Empty);
+                            tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_IMBE_CONTROL_CHANNEL_ALIASES].Fields[DsdbmFieldsImbeControlChannelAliases.DSDBM_VIRTUAL_TG_FAILSOFT_ZONE].ValueString(match, string.Empty);
+                            tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_IMBE_CONTROL_CHANNEL_ALIASES].Fields[DsdbmFieldsImbeControlChannelAliases.DSDBM_VIRTUAL_TG_FAILSOFT_CHANNEL].ValueString(match, string.Empty);
                         }
                     }
                 }
@@ -121,13 +121,13 @@ namespace Tiers.Tx9100
                 return false;
             }
 
-            var channels = provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL];
+            var channels = provider.Items[DsdbmItemsMain.DSDBM_CHANNEL];
 
             // The new record is assumed to be the last one, at index RecordCount. While the 110W
             // booster is on, that channel is forced to low power.
             if (provider.Field("DSDBM_ENABLE_110W_BOOSTER").ValueLong(1) == 1)
             {
-                provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["TxPower"].ValueLong(channels.RecordCount, (int)cpcmch_powerLevel_t.cpcmch_PowerLevel_Low);
+                provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["TxPower"].ValueLong(channels.RecordCount, (int)cpcmch_powerLevel_t.cpcmch_PowerLevel_Low);
             }
             return true;
         }
@@ -138,7 +138,7 @@ namespace Tiers.Tx9100
             // the current network settings even if the network was changed after the channel was
             // edited.
             for (int recordNumber = 1;
-                 recordNumber <= tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].RecordCount;
+                 recordNumber <= tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CHANNEL].RecordCount;
                  recordNumber++)
             {
                 UpdateCallSequencePointers(tier, recordNumber);
@@ -166,7 +166,7 @@ namespace Tiers.Tx9100
         public int GetChannelId(ITier tier, int zoneId, int channelNumber)
         {
             int recordNumber = GetChannelRecord(tier.CurrentProvider, zoneId, channelNumber, (dsdbm_items_main)DsdbmItemsMain.DSDBM_CHANNEL);
-            return tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields[DsdbmFieldsChannel.ChannelIDTracker].ValueLong(recordNumber);
+            return tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields[DsdbmFieldsChannel.ChannelIDTracker].ValueLong(recordNumber);
         }
 
         private static readonly string[] _reservedTxNac = { "F7E", "F7F" };
@@ -181,7 +181,7 @@ namespace Tiers.Tx9100
             var provider = tier.CurrentProvider;
 
             var networkProfailIndex = provider.Field("5.ChannelNetworkIdUI").ValueLong(recordNumber);
-            var network = provider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields[DsdbmFieldsNetworks.DSDBM_NETWORK_ID];
+            var network = provider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields[DsdbmFieldsNetworks.DSDBM_NETWORK_ID];
             int networkProfileRecordIndex = 1;
             // The loop stops at the network record whose id matches the channel's profile. If none
             // matches, the index ends at RecordCount + 1, and the modulation type lookup below is
@@ -235,7 +235,7 @@ namespace Tiers.Tx9100
             var provider = tier.CurrentProvider;
 
             var networkProfailIndex = provider.Field("5.ChannelNetworkIdUI").ValueLong(recordNumber);
-            var network = provider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields[DsdbmFieldsNetworks.DSDBM_NETWORK_ID];
+            var network = provider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields[DsdbmFieldsNetworks.DSDBM_NETWORK_ID];
             int networkProfileRecordIndex = 1;
             for (; networkProfileRecordIndex <= network.RecordCount; networkProfileRecordIndex++)
             {
@@ -274,10 +274,10 @@ namespace Tiers.Tx9100
             switch (derivedFieldId)
             {
                 case "5.DSDBM_CHANNEL_APCO_RX_NAC_HEX":
-                    stringResult = provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["DSDBM_CHANNEL_APCO_RX_NAC"].ValueAsHexString(recordNumber);
+                    stringResult = provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["DSDBM_CHANNEL_APCO_RX_NAC"].ValueAsHexString(recordNumber);
                     break;
                 case "5.DSDBM_CHANNEL_APCO_TX_NAC_HEX":
-                    stringResult = provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["DSDBM_CHANNEL_APCO_TX_NAC"].ValueAsHexString(recordNumber);
+                    stringResult = provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["DSDBM_CHANNEL_APCO_TX_NAC"].ValueAsHexString(recordNumber);
                     break;
             }
 
@@ -300,10 +300,10 @@ namespace Tiers.Tx9100
             switch (derivedFieldId)
             {
                 case "5.DSDBM_CHANNEL_APCO_RX_NAC_HEX":
-                    provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["DSDBM_CHANNEL_APCO_RX_NAC"].ValueLong(recordNumber, hexValue);
+                    provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["DSDBM_CHANNEL_APCO_RX_NAC"].ValueLong(recordNumber, hexValue);
                     break;
                 case "5.DSDBM_CHANNEL_APCO_TX_NAC_HEX":
-                    provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["DSDBM_CHANNEL_APCO_TX_NAC"].ValueLong(recordNumber, hexValue);
+                    provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["DSDBM_CHANNEL_APCO_TX_NAC"].ValueLong(recordNumber, hexValue);
                     break;
             }
         }
@@ -316,11 +316,11 @@ namespace Tiers.Tx9100
         /// <param name="channelRecordNumber"></param>
         public void OnChangeChannelProfile(ITier tier, int value, int channelRecordNumber)
         {
-            IDbItem channelTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL];
-            IDbItem cibTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CIB_CHANNEL_MAPPINGS];
-            IDbItem scanMemberTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_SCAN_MEMBERS];
-            IDbItem scanGroupTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_PRESET_SCAN_GROUPS];
-            IDbItem channelProfileTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS];
+            IDbItem channelTable = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CHANNEL];
+            IDbItem cibTable = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CIB_CHANNEL_MAPPINGS];
+            IDbItem scanMemberTable = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_SCAN_MEMBERS];
+            IDbItem scanGroupTable = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_PRESET_SCAN_GROUPS];
+            IDbItem channelProfileTable = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_NETWORKS];
 
             int zoneId = channelTable.Fields["ZoneID"].ValueLong(channelRecordNumber);
             int channelId = channelTable.Fields["ChannelIDTracker"].ValueLong(channelRecordNumber);
@@ -363,9 +363,9 @@ namespace Tiers.Tx9100
                                     scanGroupTable.Fields["DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM_LENGTH"].ValueLong(scanGroupRecordNumber, defaultValue);
 
                                     //update other tables also
-                                    int recordMatch = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_SCAN_PRESET_SCAN_GROUPS].Fields["GroupIdTracker"].FindLong(scanGroupId);
-                                    tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_SCAN_PRESET_SCAN_GROUPS].Fields["DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM"].ValueLong(recordMatch, 0);
-                                    tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_SCAN_PRESET_SCAN_GROUPS].Fields["DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM_LENGTH"].ValueLong(recordMatch, defaultValue);
+                                    int recordMatch = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_SCAN_PRESET_SCAN_GROUPS].Fields["GroupIdTracker"].FindLong(scanGroupId);
+                                    tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_SCAN_PRESET_SCAN_GROUPS].Fields["DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM"].ValueLong(recordMatch, 0);
+                                    tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_SCAN_PRESET_SCAN_GROUPS].Fields["DSDBM_GROUP_DIGITAL_PREAMBLE_VOTE_SYSTEM_LENGTH"].ValueLong(recordMatch, defaultValue);
                                     break;
                                 }
                             }
@@ -375,7 +375,7 @@ namespace Tiers.Tx9100
 
                 // The filtered groups are rebuilt for the zone held in record 1 of the current
                 // scan list, not for the zone of the edited channel.
-                var currentZone = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CURRENT_SCAN_LIST].Fields["DSDBM_CURRENT_ZONE_NR"].ValueLong(1);
+                var currentZone = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CURRENT_SCAN_LIST].Fields["DSDBM_CURRENT_ZONE_NR"].ValueLong(1);
 
                 TierSupportHelpers.Support(tier).ScanGroups.UpdateFilteredGroups(tier, currentZone, false);
             }
@@ -420,7 +420,7 @@ namespace Tiers.Tx9100
         public void On110WBoosterEnabled(ITier tier)
         {
             int recordNumber = 0;
-            var ch = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CIB_CHANNEL_MAPPINGS];
+            var ch = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CIB_CHANNEL_MAPPINGS];
 
             // Low power is applied to CIB mappings, channels and, if the table exists, trunked
             // voice channels, so no table keeps a higher level while the booster is on.
@@ -429,7 +429,7 @@ namespace Tiers.Tx9100
                 ch.Fields["TxPower"].ValueLong(recordNumber, (int)cpcmch_powerLevel_t.cpcmch_PowerLevel_Low);
             }
 
-            IDbItem CHANNEL_TABLE = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL];
+            IDbItem CHANNEL_TABLE = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CHANNEL];
 
             for (recordNumber = 1; recordNumber <= CHANNEL_TABLE.RecordCount; recordNumber++)
             {
@@ -438,9 +438,9 @@ namespace Tiers.Tx9100
             IProvider provider = tier.CurrentProvider;
             if (provider.Items.Exists(DsdbmItemsMain.DSDBM_VOICE_CHANNELS))
             {
-                for (recordNumber = 1; recordNumber <= provider.Items[(int)DsdbmItemsMain.DSDBM_VOICE_CHANNELS].RecordCount; recordNumber++)
+                for (recordNumber = 1; recordNumber <= provider.Items[DsdbmItemsMain.DSDBM_VOICE_CHANNELS].RecordCount; recordNumber++)
                 {
-                    provider.Items[(int)DsdbmItemsMain.DSDBM_VOICE_CHANNELS].Fields[DsdbmFieldsVoiceChannels.DSDBM_APCO_TRUNKED_POWER_LEVEL].ValueLong(recordNumber, (int)cpcmch_powerLevel_t.cpcmch_PowerLevel_Low);
+                    provider.Items[DsdbmItemsMain.DSDBM_VOICE_CHANNELS].Fields[DsdbmFieldsVoiceChannels.DSDBM_APCO_TRUNKED_POWER_LEVEL].ValueLong(recordNumber, (int)cpcmch_powerLevel_t.cpcmch_PowerLevel_Low);
                 }
             }
         }
@@ -464,7 +464,7 @@ namespace Tiers.Tx9100
                 int channelProfile = channelProvider.Items[1123].Fields["ChannelNetworkIdUI"].ValueLong(channelCount);
                 // The network profile id is used directly as the record index in the network
                 // table, so it assumes profile ids match record numbers.
-                switch ((cpapcv_networkModulationType_t)channelProvider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfile))
+                switch ((cpapcv_networkModulationType_t)channelProvider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfile))
                 {
                     case cpapcv_networkModulationType_t.NetworkModulationType_P25_C4FM:
                     case cpapcv_networkModulationType_t.NetworkModulationType_P25_QPSK:
@@ -481,8 +481,8 @@ namespace Tiers.Tx9100
 
         private void UpdateCallSequencePointers(ITier tier, int channelRecordNumber)
         {
-            IDbItem channelsTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL];
-            IDbItem networkTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS];
+            IDbItem channelsTable = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CHANNEL];
+            IDbItem networkTable = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_NETWORKS];
 
             int networkId = channelsTable.Fields[DsdbmFieldsChannel.ChannelNetworkIdUI].ValueLong(channelRecordNumber);
             int networkRecordNumber = networkTable.FindMatch(DsdbmFieldsNetworks.DSDBM_NETWORK_ID, networkId, MatchType.Exact);
@@ -508,7 +508,7 @@ namespace Tiers.Tx9100
 
         public void UpdateAllScanGroupChannelNrs(ITier tier, int newChannelNumber, int channelRecordNumber)
         {
-            IDbItem channelTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL];
+            IDbItem channelTable = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CHANNEL];
             int currentChannelNumber = channelTable["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(channelRecordNumber);
             int zoneId = channelTable["ZoneID"].ValueLong(channelRecordNumber);
 
@@ -524,7 +524,7 @@ namespace Tiers.Tx9100
                 return false;
             }
 
-            IDbItem channelTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL];
+            IDbItem channelTable = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CHANNEL];
             // This still holds the old number, because the channel record has not been changed
             // yet. Every update below relies on it to find the references.
             int channelNumber = channelTable.Fields["DSDBM_CHANNEL_CHANNEL_NUMBER"].ValueLong(recordNumber);
@@ -551,7 +551,7 @@ namespace Tiers.Tx9100
 
             TierSupportHelpers.Support(tier).ProgrammableIO.OnChangeChannelNumber(tier, zoneId, channelNumber, newChannelNumber);
 
-            IDbItem tgTable = provider.Items[(int)DsdbmItemsMain.DSDBM_TRUNKING_SITE_ALIASES];
+            IDbItem tgTable = provider.Items[DsdbmItemsMain.DSDBM_TRUNKING_SITE_ALIASES];
             // recordNumber is reused as the loop index from here on, so the channel's own record
             // number is no longer available.
             for (recordNumber = 1; recordNumber <= tgTable.RecordCount; recordNumber++)
@@ -566,7 +566,7 @@ namespace Tiers.Tx9100
                 }
             }
 
-            IDbItem cntlChTable = provider.Items[(int)DsdbmItemsMain.DSDBM_IMBE_CONTROL_CHANNEL_ALIASES];
+            IDbItem cntlChTable = provider.Items[DsdbmItemsMain.DSDBM_IMBE_CONTROL_CHANNEL_ALIASES];
             for (recordNumber = 1; recordNumber <= cntlChTable.RecordCount; recordNumber++)
             {
                 if (cntlChTable.Fields["DSDBM_VIRTUAL_TG_FAILSOFT_ZONE"].ValueString(recordNumber) == Convert.ToString(zoneId) &
@@ -576,7 +576,7 @@ namespace Tiers.Tx9100
                 }
             }
 
-            IDbItem voiceChTable = provider.Items[(int)DsdbmItemsMain.DSDBM_VOICE_CHANNELS];
+            IDbItem voiceChTable = provider.Items[DsdbmItemsMain.DSDBM_VOICE_CHANNELS];
             for (recordNumber = 1; recordNumber <= voiceChTable.RecordCount; recordNumber++)
             {
                 if (voiceChTable.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].ValueString(recordNumber) == Convert.ToString(zoneId) &
@@ -619,7 +619,7 @@ namespace Tiers.Tx9100
             var notifyResult = NotifyResult.Cancel;
 
             var index = 0;
-            var currentZoneNr = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CURRENT_SCAN_LIST].Fields["DSDBM_CURRENT_ZONE_NR"].ValueLong(1);
+            var currentZoneNr = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CURRENT_SCAN_LIST].Fields["DSDBM_CURRENT_ZONE_NR"].ValueLong(1);
 
             var provider = tier.CurrentProvider;
             var currentChannelNumber = provider.Field("5.DSDBM_CHANNEL_CHANNEL_NUMBER").ValueLong(recordNumber);
@@ -733,8 +733,8 @@ namespace Tiers.Tx9100
 
         public void ChangeOffsetToHz(IProvider destProvider)
         {
-            var recordCount = destProvider.Items[(int)DsdbmItemsMain.DSDBM_VOICE_GROUPS].RecordCount;
-            var tx_offset = destProvider.Items[(int)DsdbmItemsMain.DSDBM_VOICE_GROUPS].Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET"];
+            var recordCount = destProvider.Items[DsdbmItemsMain.DSDBM_VOICE_GROUPS].RecordCount;
+            var tx_offset = destProvider.Items[DsdbmItemsMain.DSDBM_VOICE_GROUPS].Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET"];
             for (var recordNumber = 1; recordNumber <= recordCount; recordNumber++)
             {
                 // Multiplying by 1000000 overflows Int32 for offsets above 2147 MHz.
@@ -744,8 +744,8 @@ namespace Tiers.Tx9100
 
         public void ChangeOffsetToMhz(IProvider destProvider)
         {
-            var recordCount = destProvider.Items[(int)DsdbmItemsMain.DSDBM_VOICE_GROUPS].RecordCount;
-            var tx_offset = destProvider.Items[(int)DsdbmItemsMain.DSDBM_VOICE_GROUPS].Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET"];
+            var recordCount = destProvider.Items[DsdbmItemsMain.DSDBM_VOICE_GROUPS].RecordCount;
+            var tx_offset = destProvider.Items[DsdbmItemsMain.DSDBM_VOICE_GROUPS].Fields["DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET"];
             for (var recordNumber = 1; recordNumber <= recordCount; recordNumber++)
             {
                 // Integer division drops any fraction of a MHz, so converting to MHz and then back
@@ -757,8 +757,8 @@ namespace Tiers.Tx9100
         public bool GetEnabledStateForProfileTypeDependendField(string uiid, ITier tier, int recordNumber)
         {
             var channelProfileRecord = GetChannelProfileRecord(tier, recordNumber, DsdbmItemsMain.DSDBM_CHANNEL);
-            var networkModulationType = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfileRecord);
-            var signalingType = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields["SignallingType"].ValueLong(channelProfileRecord);
+            var networkModulationType = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfileRecord);
+            var signalingType = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields["SignallingType"].ValueLong(channelProfileRecord);
 
             switch (uiid.ToUpperInvariant())
             {
@@ -816,9 +816,9 @@ namespace Tiers.Tx9100
             var provider = tier.CurrentProvider;
             int channelProfileRecord = GetChannelProfileRecord(tier, recordNumber, (DsdbmItemsMain.DSDBM_CHANNEL));
 
-            int networkModulationType = provider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfileRecord);
+            int networkModulationType = provider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfileRecord);
 
-            int useANR = provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelANR"].ValueLong(recordNumber);
+            int useANR = provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelANR"].ValueLong(recordNumber);
 
             // Companding is available only on FM or narrow FM channels that are not already using
             // ANR, so the two options exclude each other.
@@ -832,10 +832,10 @@ namespace Tiers.Tx9100
             var provider = tier.CurrentProvider;
             int channelProfileRecord = GetChannelProfileRecord(tier, recordNumber, (DsdbmItemsMain.DSDBM_CHANNEL));
 
-            int networkModulationType = provider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfileRecord);
+            int networkModulationType = provider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfileRecord);
 
             // This reads the companding field, so ANR is disabled while companding is in use.
-            int useANR = provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelCompanding"].ValueLong(recordNumber);
+            int useANR = provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelCompanding"].ValueLong(recordNumber);
 
             return ((networkModulationType == (int)cpapcv_networkModulationType_t.NetworkModulationType_FM)
                             || (networkModulationType == (int)cpapcv_networkModulationType_t.NetworkModulationType_FM_Narrow)) &&
@@ -847,9 +847,9 @@ namespace Tiers.Tx9100
             IProvider provider = tier.CurrentProvider;
             int channelProfileRecord = GetChannelProfileRecord(tier, recordNumber, (DsdbmItemsMain.DSDBM_CHANNEL));
 
-            int networkModulationType = provider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfileRecord);
+            int networkModulationType = provider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfileRecord);
 
-            string txFrequencyUi = provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelTxFreqUI"].ValueString(recordNumber);
+            string txFrequencyUi = provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelTxFreqUI"].ValueString(recordNumber);
 
             // When the TX frequency equals the zero frequency, the channel is treated as
             // receive-only.
@@ -862,10 +862,10 @@ namespace Tiers.Tx9100
             IProvider provider = tier.CurrentProvider;
             int channelProfileRecord = GetChannelProfileRecord(tier, recordNumber, DsdbmItemsMain.DSDBM_CHANNEL);
 
-            int networkModulationType = provider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfileRecord);
+            int networkModulationType = provider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfileRecord);
 
-            string rxFrequencyUi = provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelRxFreqUI"].ValueString(recordNumber);
-            string txFrequencyUi = provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelTxFreqUI"].ValueString(recordNumber);
+            string rxFrequencyUi = provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelRxFreqUI"].ValueString(recordNumber);
+            string txFrequencyUi = provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelTxFreqUI"].ValueString(recordNumber);
 
             return ((networkModulationType != (int)cpapcv_networkModulationType_t.NetworkModulationType_DigitalDMR) &&
                      (rxFrequencyUi != CommonGlobals.ZeroFrequency && txFrequencyUi != CommonGlobals.ZeroFrequency));
@@ -875,7 +875,7 @@ namespace Tiers.Tx9100
         {
             int channelProfileRecord = GetChannelProfileRecord(provider, recordNumber, (dsdbm_items_main)DsdbmItemsMain.DSDBM_CHANNEL);
 
-            if (provider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfileRecord) ==
+            if (provider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelProfileRecord) ==
                 (int)cpapcv_networkModulationType_t.NetworkModulationType_DigitalDMR)
             {
                 return false;
@@ -890,7 +890,7 @@ namespace Tiers.Tx9100
         {
             if (Convert.ToInt32(value) == (int)pcapps_enDisable.pcapps_OptionEnable)
             {
-                IDbItem bootParamsTable = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_BOOT_PARAMS];
+                IDbItem bootParamsTable = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_BOOT_PARAMS];
                 // If any one of the three PTT inhibit indications is off, all three are turned on.
                 if (bootParamsTable.Fields["PTTInhibitIsIndicatedToUser1"].ValueLong(1) == 0 || bootParamsTable.Fields["PTTInhibitIsIndicatedToUser2"].ValueLong(1) == 0 ||
                     bootParamsTable.Fields["PTTInhibitIsIndicatedToUser3"].ValueLong(1) == 0)
@@ -927,7 +927,7 @@ namespace Tiers.Tx9100
         public bool ValidateIndicatePttInhibitToUser(ITier tier, object value)
         {
             if (Convert.ToInt32(value) == (int)pcapps_enableDisable.pcapps_OptionDisable &&
-                tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_BOOT_PARAMS].Fields["DSDBM_CHANNEL_FREED_INDIC"].ValueLong(1) ==
+                tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_BOOT_PARAMS].Fields["DSDBM_CHANNEL_FREED_INDIC"].ValueLong(1) ==
                 (int)pcapps_enDisable.pcapps_OptionEnable)
             {
                 var message =
@@ -942,7 +942,7 @@ namespace Tiers.Tx9100
                 }
                 // Turning off any PTT inhibit indication also turns off the channel freed
                 // indicator, which keeps the two settings consistent.
-                tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_BOOT_PARAMS].Fields["DSDBM_CHANNEL_FREED_INDIC"].ValueLong(1, (int)pcapps_enDisable.pcapps_OptionDisable);
+                tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_BOOT_PARAMS].Fields["DSDBM_CHANNEL_FREED_INDIC"].ValueLong(1, (int)pcapps_enDisable.pcapps_OptionDisable);
             }
             return true;
         }
@@ -963,7 +963,7 @@ namespace Tiers.Tx9100
             var recordNumber = 0;
             var channelNumbers = new HashSet<int>();
 
-            var channelField = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_CIB_CHANNEL_MAPPINGS].Fields["DSDBM_CIB_CHANNEL_NUMBER"];
+            var channelField = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_CIB_CHANNEL_MAPPINGS].Fields["DSDBM_CIB_CHANNEL_NUMBER"];
             for (recordNumber = 1; recordNumber <= channelField.RecordCount; recordNumber++)
             {
                 // Channel numbers and group numbers share one set, so a group number equal to any
@@ -975,7 +975,7 @@ namespace Tiers.Tx9100
                 channelNumbers.Add(channelField.ValueLong(recordNumber));
             }
 
-            var groupField = tier.CurrentProvider.Items[(int)DsdbmItemsMain.DSDBM_GROUPMAPS].Fields["DSDBM_GROUP_GROUP_NUMBER_UI"];
+            var groupField = tier.CurrentProvider.Items[DsdbmItemsMain.DSDBM_GROUPMAPS].Fields["DSDBM_GROUP_GROUP_NUMBER_UI"];
             for (recordNumber = 1; recordNumber <= groupField.RecordCount; recordNumber++)
             {
                 if (channelNumbers.Contains(groupField.ValueLong(recordNumber)))
@@ -992,13 +992,13 @@ namespace Tiers.Tx9100
         public cpapcv_networkModulationType_t GetChannelProfileModulationType(IProvider provider, int cibChannelRecordNumber)
         {
 
-            int completeCibRecordNumber = provider.Items[(int)DsdbmItemsMain.DSDBM_CIB_CHANNEL_MAPPINGS].Fields["CibChannelRec"].ValueLong(cibChannelRecordNumber);
+            int completeCibRecordNumber = provider.Items[DsdbmItemsMain.DSDBM_CIB_CHANNEL_MAPPINGS].Fields["CibChannelRec"].ValueLong(cibChannelRecordNumber);
             // The CIB mapping stores a zero-based channel record, so one is added to reach the
             // one-based channel table; the stored network id is likewise zero-based, so one is
             // added to reach the network record. For example, a mapping value of 4 reads channel
             // record 5, and a network id of 2 reads network record 3.
-            int channelRecord = provider.Items[(int)DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelNetworkId"].ValueLong(completeCibRecordNumber + 1) + 1;
-            return (cpapcv_networkModulationType_t)provider.Items[(int)DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelRecord);
+            int channelRecord = provider.Items[DsdbmItemsMain.DSDBM_CHANNEL].Fields["ChannelNetworkId"].ValueLong(completeCibRecordNumber + 1) + 1;
+            return (cpapcv_networkModulationType_t)provider.Items[DsdbmItemsMain.DSDBM_NETWORKS].Fields["DSDBM_NETWORK_MODULATION_TYPE"].ValueLong(channelRecord);
         }
     }
 }

@@ -21,13 +21,13 @@ namespace Tiers.Tx9100
         {
             IMessenger messenger = provider.Messenger;
             //This operation is setting the field in network mode type P25 connect plus.
-            for (int recordNumber = 1; recordNumber <= provider.Items[(int)IPBM_Conv_Items_Enum.IPBM_Network].RecordCount; recordNumber++)
+            for (int recordNumber = 1; recordNumber <= provider.Items[IPBM_Conv_Items_Enum.IPBM_Network].RecordCount; recordNumber++)
             {
                 // Only networks of this modulation type carry the tamper field; every other
                 // network record is left untouched.
-                if (provider.Items[(int)IPBM_Conv_Items_Enum.IPBM_Network].Fields["DSDBM_NETWORK_MODULATION_TYPE"].get_ValueLong(recordNumber) == (long)cpapcv_networkModulationType_t.cpapcv_networkModulationType_edacsTrunked)
+                if (provider.Items[IPBM_Conv_Items_Enum.IPBM_Network].Fields["DSDBM_NETWORK_MODULATION_TYPE"].get_ValueLong(recordNumber) == (long)cpapcv_networkModulationType_t.cpapcv_networkModulationType_edacsTrunked)
                 {
-                    IDbItem dbItem = provider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
+                    IDbItem dbItem = provider.Items[IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
                     string decryptedField = null;
                     try
                     {
@@ -66,11 +66,11 @@ namespace Tiers.Tx9100
         {
             IMessenger messenger = provider.Messenger;
             //This operation is setting the field in network mode type P25 connect plus.
-            for (int recordNumber = 1; recordNumber <= provider.Items[(int)IPBM_Conv_Items_Enum.IPBM_Network].RecordCount; recordNumber++)
+            for (int recordNumber = 1; recordNumber <= provider.Items[IPBM_Conv_Items_Enum.IPBM_Network].RecordCount; recordNumber++)
             {
-                if (provider.Items[(int)IPBM_Conv_Items_Enum.IPBM_Network].Fields["DSDBM_NETWORK_MODULATION_TYPE"].get_ValueLong(recordNumber) == (long)cpapcv_networkModulationType_t.cpapcv_networkModulationType_edacsTrunked)
+                if (provider.Items[IPBM_Conv_Items_Enum.IPBM_Network].Fields["DSDBM_NETWORK_MODULATION_TYPE"].get_ValueLong(recordNumber) == (long)cpapcv_networkModulationType_t.cpapcv_networkModulationType_edacsTrunked)
                 {
-                    IDbItem dbItem = provider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
+                    IDbItem dbItem = provider.Items[IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
                     string decryptedField = messenger.TEADecryptString(dbItem.Fields["DSDBM_DATA_TAMPER_CHECK"].get_ValueString(recordNumber));
                     // Ten characters means a key type character was appended; any other length is
                     // left as it is.
@@ -100,9 +100,9 @@ namespace Tiers.Tx9100
         {
             int[] networkRecords = null;
 
-            IDbItem trunkedSetup = sourceProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
+            IDbItem trunkedSetup = sourceProvider.Items[IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
 
-            networkRecords = sourceProvider.Items[(int)IPBM_Conv_Items_Enum.IPBM_Network].Fields["DSDBM_NETWORK_MODULATION_TYPE"].FindMatchesLong((int)cpapcv_networkModulationType_t.cpapcv_networkModulationType_edacsTrunked);
+            networkRecords = sourceProvider.Items[IPBM_Conv_Items_Enum.IPBM_Network].Fields["DSDBM_NETWORK_MODULATION_TYPE"].FindMatchesLong((int)cpapcv_networkModulationType_t.cpapcv_networkModulationType_edacsTrunked);
             if (networkRecords.Length > 0)
             {
                 // Networks with the same system ID and WACN form one system list and end up
@@ -143,7 +143,7 @@ namespace Tiers.Tx9100
                             // stored network ID is one less than the network record number.
                             // Example: candidate 4 reads channel row 5, and a stored ID of 2
                             // matches network record 3.
-                            if (systemListRecords.Contains(sourceProvider.Items[(int)IPBM_Conv_Items_Enum.IDDBM_ChannelTable].Fields["ChannelNetworkId"].get_ValueLong(rec + 1) + 1))
+                            if (systemListRecords.Contains(sourceProvider.Items[IPBM_Conv_Items_Enum.IDDBM_ChannelTable].Fields["ChannelNetworkId"].get_ValueLong(rec + 1) + 1))
                             {
                                 channelRecord = rec;
                                 break;
@@ -157,16 +157,16 @@ namespace Tiers.Tx9100
                             // if found then use it
                             if (channelRecord != -1)
                             {
-                                destProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup].Fields["DSDBM_APCO_TRUNKED_DYN_REGROUPING_CHANNEL"].set_ValueLong(entry.RecordNumber,
+                                destProvider.Items[IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup].Fields["DSDBM_APCO_TRUNKED_DYN_REGROUPING_CHANNEL"].set_ValueLong(entry.RecordNumber,
                                     channelRecord);
-                                destProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup].Fields["DSDBM_APCO_TRUNKED_DYNAMIC_REGROUPING_ENABLE"].set_ValueLong(entry.RecordNumber,
+                                destProvider.Items[IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup].Fields["DSDBM_APCO_TRUNKED_DYNAMIC_REGROUPING_ENABLE"].set_ValueLong(entry.RecordNumber,
                                     (int)dsdbm_apcoDynamicRegrouping.dsdbm_apcoDynamicRegrouping_enabled);
                             }
                             else // else set to not enabled - gets around invalid config coming from RCC
                             {
-                                destProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup].Fields["DSDBM_APCO_TRUNKED_DYN_REGROUPING_CHANNEL"].set_ValueLong(entry.RecordNumber,
+                                destProvider.Items[IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup].Fields["DSDBM_APCO_TRUNKED_DYN_REGROUPING_CHANNEL"].set_ValueLong(entry.RecordNumber,
                                     0);
-                                destProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup].Fields["DSDBM_APCO_TRUNKED_DYNAMIC_REGROUPING_ENABLE"].set_ValueLong(entry.RecordNumber,
+                                destProvider.Items[IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup].Fields["DSDBM_APCO_TRUNKED_DYNAMIC_REGROUPING_ENABLE"].set_ValueLong(entry.RecordNumber,
                                     (int)dsdbm_apcoDynamicRegrouping.dsdbm_apcoDynamicRegrouping_disabled);
                             }
 
@@ -174,7 +174,7 @@ namespace Tiers.Tx9100
                             // write, so only records whose channel or enable flag actually moved
                             // are reported.
                             if (FieldsHaveChanged(sourceProvider, destProvider, entry.RecordNumber))
-                                changedRecords.Add(sourceProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup].Fields["DSDBM_NETWORK_NAME_FOR_SERVICE_KIT"].get_ValueString(entry.RecordNumber));
+                                changedRecords.Add(sourceProvider.Items[IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup].Fields["DSDBM_NETWORK_NAME_FOR_SERVICE_KIT"].get_ValueString(entry.RecordNumber));
                         }
                     }
                 }
@@ -191,8 +191,8 @@ namespace Tiers.Tx9100
         /// </summary>
         private bool FieldsHaveChanged(IProvider sourceProvider, IProvider destProvider, int recordNumber)
         {
-            IDbItem sourcePartition = sourceProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
-            IDbItem destPartition = destProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
+            IDbItem sourcePartition = sourceProvider.Items[IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
+            IDbItem destPartition = destProvider.Items[IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
 
             // The network record number is used for both providers, so their trunked-setup tables
             // must line up.
@@ -202,8 +202,8 @@ namespace Tiers.Tx9100
 
         public virtual bool CheckHuntThresholdRangeForDb452(IProvider provider)
         {
-            IDbItem apcoNetwork = provider.Items[(int)IPBM_Conv_Items_Enum.IPBM_Network];
-            IDbItem apcoTrunkedSetup = provider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
+            IDbItem apcoNetwork = provider.Items[IPBM_Conv_Items_Enum.IPBM_Network];
+            IDbItem apcoTrunkedSetup = provider.Items[IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
 
             var huntThresholdValues = from record in apcoNetwork.RecordNumbers
                                       let recordNumber = record

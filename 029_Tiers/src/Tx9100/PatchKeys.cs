@@ -20,8 +20,8 @@ namespace Tiers.Tx9100
                 return false;
             }
 
-            IDbItem apcoTrunkedSetup = tier.CurrentProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
-            IDbItem channelTableItem = tier.CurrentProvider.Items[(int)IPBM_Conv_Items_Enum.IDDBM_ChannelTable];
+            IDbItem apcoTrunkedSetup = tier.CurrentProvider.Items[IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
+            IDbItem channelTableItem = tier.CurrentProvider.Items[IPBM_Conv_Items_Enum.IDDBM_ChannelTable];
 
             string dynamicRegroupZone = apcoTrunkedSetup.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_ZONE"].get_ValueString(recordNumber);
             string dynamicRegroupChannel = apcoTrunkedSetup.Fields["DSDBM_APCO_VIRTUAL_TG_DYN_REGROUP_CHANNEL"].get_ValueString(recordNumber);
@@ -45,7 +45,7 @@ namespace Tiers.Tx9100
 
         internal bool GetSuperGroupPatchKeysEnabledState(ITier tier, int recordNumber, bool ignoreTrunkingKeyRequirement)
         {
-            IDbItem networkTable = tier.CurrentProvider.Items[(int)IPBM_Conv_Items_Enum.IPBM_Network];
+            IDbItem networkTable = tier.CurrentProvider.Items[IPBM_Conv_Items_Enum.IPBM_Network];
             // Setting ignoreTrunkingKeyRequirement skips the trunking key check, so only the
             // encryption flag on the network decides.
             return ( (ignoreTrunkingKeyRequirement || TierSupportHelpers.Support(tier).TrunkedNetwork.ValidateForTrunkingKey(tier, false))
@@ -54,13 +54,13 @@ namespace Tiers.Tx9100
 
         internal bool GetDynamicPatchKeyLabelEnabledState(ITier tier, int recordNumber, bool ignoreTrunkingKeyRequirement)
         {
-            IDbItem apcoTrunkedSetup = tier.CurrentProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
+            IDbItem apcoTrunkedSetup = tier.CurrentProvider.Items[IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
             return (GetDynamicPatchKeysEnabledState(tier, recordNumber, ignoreTrunkingKeyRequirement) && apcoTrunkedSetup.Fields["DSDBM_APCO_TRUNKED_PATCH_DYNAMIC_ENCRYPT_MODE"].get_ValueLong(recordNumber) != (long)dsdbm_apcoTrunkedPatchEncryptMode_t.dsdbm_apcoTrunkedPatchEncryptMode_off);
         }
 
         internal bool GetSuperGroupPatchKeyLabelEnabledState(ITier tier, int recordNumber, bool ignoreTrunkingKeyRequirement)
         {
-            IDbItem apcoTrunkedSetup = tier.CurrentProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
+            IDbItem apcoTrunkedSetup = tier.CurrentProvider.Items[IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
             return (GetSuperGroupPatchKeysEnabledState(tier, recordNumber, ignoreTrunkingKeyRequirement) && apcoTrunkedSetup.Fields["DSDBM_APCO_TRUNKED_PATCH_SUPERGROUP_ENCRYPT_MODE"].get_ValueLong(recordNumber) != (long)dsdbm_apcoTrunkedPatchEncryptMode_t.dsdbm_apcoTrunkedPatchEncryptMode_off);
         }
 
@@ -70,7 +70,7 @@ namespace Tiers.Tx9100
         /// </summary>
         public void ReassessPatchKeySettings(ITier tier)
         {
-            IDbItem apcoTrunkedSetup = tier.CurrentProvider.Items[(int)IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
+            IDbItem apcoTrunkedSetup = tier.CurrentProvider.Items[IPBM_Conv_Items_Enum.ICDBM_ApcoTrunkedSetup];
             foreach (int record in apcoTrunkedSetup.RecordNumbers)
             {
                 // The trunking key check is skipped here, so a missing key alone never clears

@@ -25,7 +25,7 @@ namespace Tiers.TxTriMode
         {
             // The fleet range depends on the prefix already stored in the record, so the prefix
             // must be set before the fleet is checked.
-            IDbField mpt1343PrefixVirtualField = tier.CurrentProvider.Items[(int)DataSchemaItems.DSDBM_MPT1327_CONVERSION_ID].Fields[DataSchemaItems.DSDBM_MPT1327_CONVERSION_MPT_1343_PREFIX_VIRTUAL_ID];
+            IDbField mpt1343PrefixVirtualField = tier.CurrentProvider.Items[DataSchemaItems.DSDBM_MPT1327_CONVERSION_ID].Fields[DataSchemaItems.DSDBM_MPT1327_CONVERSION_MPT_1343_PREFIX_VIRTUAL_ID];
             FieldRange prefixModifiedFleetNumberRange =
                 TierSupportHelpers.Support(tier).FleetIdentity.GetPrefixModifiedFleetNumberRange(tier.CurrentProvider, recordNumber, mpt1343PrefixVirtualField.get_ValueLong(recordNumber));
 
@@ -52,7 +52,7 @@ namespace Tiers.TxTriMode
         /// <returns>True if valid.</returns>
         public virtual bool ValidateMpt1343Number(ITier tier, int number, int recordNumber, FleetIdentity fleetIdentity, MptDmrTrunkedNetworks trunkedNetworks)
         {
-            IDbItem dbItem = tier.CurrentProvider.Items[(int)DataSchemaItems.DSDBM_MPT1327_CONVERSION_ID];
+            IDbItem dbItem = tier.CurrentProvider.Items[DataSchemaItems.DSDBM_MPT1327_CONVERSION_ID];
             // The entry type decides direct-mode numbering, and the prefix and fleet are read from
             // the record, so only the number comes from the caller.
             dsdbm_fleetType_t fleetType = (dsdbm_fleetType_t)dbItem.Fields[DataSchemaItems.DSDBM_MPT1327_CONVERSION_ENTRY_TYPE_ID].get_ValueLong(recordNumber);
@@ -102,14 +102,14 @@ namespace Tiers.TxTriMode
         {
             // The entry type picks the rule: channel-access entries use the Nokia fleet check
             // against the receive channel item; other entries use the general ANN check.
-            dsdbm_fleetType_t fleetType = (dsdbm_fleetType_t)tier.CurrentProvider.Items[(int)DataSchemaItems.DSDBM_MPT1327_CONVERSION_ID].Fields[DataSchemaItems.DSDBM_MPT1327_CONVERSION_ENTRY_TYPE_ID].get_ValueLong(recordNumber);
+            dsdbm_fleetType_t fleetType = (dsdbm_fleetType_t)tier.CurrentProvider.Items[DataSchemaItems.DSDBM_MPT1327_CONVERSION_ID].Fields[DataSchemaItems.DSDBM_MPT1327_CONVERSION_ENTRY_TYPE_ID].get_ValueLong(recordNumber);
             if (fleetType == dsdbm_fleetType_t.DSUSDBM_MPT1327_ENTRY_TYPE_CHANNEL_ACCESS)
             {
                 // Convert.ToInt32 throws on a non-numeric string and returns 0 for null, so the
                 // value must already be numeric text.
                 return TierSupportHelpers.Support(tier).Ann.ValidateNokiaFleet(
                     tier,
-                    tier.CurrentProvider.Items[(int)DataSchemaItems.DSDBM_CHANNEL_RX_ID],
+                    tier.CurrentProvider.Items[DataSchemaItems.DSDBM_CHANNEL_RX_ID],
                     Convert.ToInt32(newValue),
                     DataSchemaItems.DSDBM_MPT1327_CONVERSION_ANN_LEAD_ID,
                     DataSchemaItems.DSDBM_MPT1327_CONVERSION_ANN_PREFIX_ID,
@@ -135,15 +135,15 @@ namespace Tiers.TxTriMode
         {
             // Only the direct-mode flag changes how the unit id is checked; the same record number
             // is passed for both the channel and conversion rows.
-            bool isDirectModeEntry = tier.CurrentProvider.Items[(int)DataSchemaItems.DSDBM_MPT1327_CONVERSION_ID].Fields[DataSchemaItems.DSDBM_MPT1327_CONVERSION_ENTRY_TYPE_ID].get_ValueLong(recordNumber) == (int)dsdbm_fleetType_t.DSUSDBM_MPT1327_ENTRY_TYPE_DIRECT;
+            bool isDirectModeEntry = tier.CurrentProvider.Items[DataSchemaItems.DSDBM_MPT1327_CONVERSION_ID].Fields[DataSchemaItems.DSDBM_MPT1327_CONVERSION_ENTRY_TYPE_ID].get_ValueLong(recordNumber) == (int)dsdbm_fleetType_t.DSUSDBM_MPT1327_ENTRY_TYPE_DIRECT;
 
             return XpaCore.CommonGlobals.NotifyAndReturn(TierSupportHelpers.Support(tier).Ann.ValidateANNUnitID(
                 tier.CurrentProvider,
-                tier.CurrentProvider.Items[(int)DataSchemaItems.DSDBM_CHANNEL_RX_ID],
+                tier.CurrentProvider.Items[DataSchemaItems.DSDBM_CHANNEL_RX_ID],
                 newValue,
                 DataSchemaItems.DSDBM_MPT1327_CONVERSION_ANN_PREFIX_ID,
                 DataSchemaItems.DSDBM_MPT1327_CONVERSION_ANN_FLEET_ID,
-                tier.CurrentProvider.Items[(int)DataSchemaItems.DSDBM_MPT1327_CONVERSION_ID],
+                tier.CurrentProvider.Items[DataSchemaItems.DSDBM_MPT1327_CONVERSION_ID],
                 recordNumber,
                 recordNumber,
                 isDirectModeEntry,
@@ -159,7 +159,7 @@ namespace Tiers.TxTriMode
         {
             // Checks the current network's record, not a record number supplied by the caller.
             var recordNumber = TierSupportHelpers.Support(tier).MptTrunkedNetworks.GetCurrentNetworkRecordNumber(tier.CurrentProvider);
-            IDbItem dbItem = tier.CurrentProvider.Items[(int)DataSchemaItems.DSDBM_MPT1327_CONVERSION_ID];
+            IDbItem dbItem = tier.CurrentProvider.Items[DataSchemaItems.DSDBM_MPT1327_CONVERSION_ID];
             var fleetType = (dsdbm_fleetType_t)dbItem.Fields[DataSchemaItems.DSDBM_MPT1327_CONVERSION_ENTRY_TYPE_ID].get_ValueLong(recordNumber);
             // Only the ANN and MPT1343 dialling schemes are checked; any other scheme returns true
             // without a check.
@@ -226,7 +226,7 @@ namespace Tiers.TxTriMode
         /// <param name="recordNumber">Record number.</param>
         public virtual void PrepareConversion(IProvider provider, int recordNumber)
         {
-            IDbItem dbItem = provider.Items[(int)DataSchemaItems.DSDBM_MPT1327_CONVERSION_ID];
+            IDbItem dbItem = provider.Items[DataSchemaItems.DSDBM_MPT1327_CONVERSION_ID];
             // Clears both the MPT1343 and ANN inputs, so values from an earlier conversion cannot
             // carry into the next one, whatever the scheme.
             dbItem.Fields[DataSchemaItems.DSDBM_MPT1327_CONVERSION_MPT_1343_PREFIX_VIRTUAL_ID].ResetToDefault(recordNumber);
@@ -250,7 +250,7 @@ namespace Tiers.TxTriMode
         public virtual bool ProcessConversion(ITier tier, int recordNumber, string prefixUiid, string identUiid)
         {
             IProvider provider = tier.CurrentProvider;
-            IDbItem dbItem = provider.Items[(int)DataSchemaItems.DSDBM_MPT1327_CONVERSION_ID];
+            IDbItem dbItem = provider.Items[DataSchemaItems.DSDBM_MPT1327_CONVERSION_ID];
 
             var fleetType = (dsdbm_fleetType_t)dbItem.Fields[DataSchemaItems.DSDBM_MPT1327_CONVERSION_ENTRY_TYPE_ID].get_ValueLong(recordNumber);
             dsdbm_diallingScheme_t diallingScheme = TierSupportHelpers.Support(tier).FleetIdentity.GetDiallingScheme(provider, recordNumber);

@@ -19,7 +19,7 @@ namespace Tiers.TxTriMode
             // stored active state.
             if (this.IsAdjustablePAEnabled(provider))
             {
-                IDbItem dioi = provider.Items[(int)DataSchemaItems.DSDBM_DIGITAL_IO_INPUT_ID];
+                IDbItem dioi = provider.Items[DataSchemaItems.DSDBM_DIGITAL_IO_INPUT_ID];
                 foreach (var recordNumber in dioi.RecordNumbers)
                 {
                     // Only inputs assigned to the adjustable PA pin are set to active high; every

@@ -16,7 +16,7 @@ namespace Tiers.TxTriMode
         {
             // Sorted by network, then ident, then prefix, so the radio receives the groups in that
             // order and the write is repeatable.
-            provider.Items[(int)DataSchemaItems.DSDBM_MPT_GROUPS_ID].SortValuesByField(
+            provider.Items[DataSchemaItems.DSDBM_MPT_GROUPS_ID].SortValuesByField(
                 new[]
                 {
                     DataSchemaItems.DSDBM_MPT_GROUPS_NETWORK_ID_ID,

@@ -102,11 +102,11 @@ namespace Tiers.Common.MptDmrTrunking
 
         public virtual void OnEncryptionStateChanged(IProvider provider, int recordNumber, dsdbm_enable_t oldValue, bool tier2 = false)
         {
-            IDbField networkKey = provider.Items[(int)ItemId.DSDBM_DMR_ENCRYPTION].Fields["DSDBM_DMR_CRYPTO_NETWORK_KEY_ID"];
+            IDbField networkKey = provider.Items[ItemId.DSDBM_DMR_ENCRYPTION].Fields["DSDBM_DMR_CRYPTO_NETWORK_KEY_ID"];
 
             if (tier2 && Tier2ItemsExist(provider))
             {
-                networkKey = provider.Items[(int)ItemId.DSDBM_DMR_T2_ENCRYPTION].Fields["DSDBM_DMR_T2_CRYPTO_NETWORK_KEY_ID"];
+                networkKey = provider.Items[ItemId.DSDBM_DMR_T2_ENCRYPTION].Fields["DSDBM_DMR_T2_CRYPTO_NETWORK_KEY_ID"];
             }
 
             var organisation = provider.Torso();
@@ -124,7 +124,7 @@ namespace Tiers.Common.MptDmrTrunking
 
         public virtual bool KeyExists(IProvider provider)
         {
-            return provider.Items[(int)ItemId.DSDBM_DMR_ENCRYPTION_KEYS].RecordCount > 0;
+            return provider.Items[ItemId.DSDBM_DMR_ENCRYPTION_KEYS].RecordCount > 0;
         }
 
         public virtual bool ValidateNetworkTypeChange(IProvider provider, int recordNumber, dsdbm_dmrNetworkType_t newType)
@@ -136,10 +136,10 @@ namespace Tiers.Common.MptDmrTrunking
 
         public virtual bool FormValidateEncryption(ITier tier, FormValidationType validateType)
         {
-            var tierWorkingData = tier.CurrentProvider.Items[(int)ItemId.OPERATIONS_TEMPORARY_STORAGE];
+            var tierWorkingData = tier.CurrentProvider.Items[ItemId.OPERATIONS_TEMPORARY_STORAGE];
             var selectedKeyRow = tierWorkingData.Fields["DSDBM_CURRENT_DMR_ENCRYPTION_KEY_RECORD"].get_ValueLong(1);
 
-            var dmrCryptoKeys = tier.CurrentProvider.Items[(int)ItemId.DSDBM_DMR_ENCRYPTION_KEYS];
+            var dmrCryptoKeys = tier.CurrentProvider.Items[ItemId.DSDBM_DMR_ENCRYPTION_KEYS];
 
             if (selectedKeyRow == 0)
             {
@@ -167,7 +167,7 @@ namespace Tiers.Common.MptDmrTrunking
         /// </summary>
         public virtual bool ValidateKeyIdIsUnique(ITier tier, int recordNumber, int newValue)
         {
-            var dmrEncryptionKeys = tier.CurrentProvider.Items[(int)ItemId.DSDBM_DMR_ENCRYPTION_KEYS];
+            var dmrEncryptionKeys = tier.CurrentProvider.Items[ItemId.DSDBM_DMR_ENCRYPTION_KEYS];
 
             var key1Records = dmrEncryptionKeys.RecordNumbers.Where(keyRecord => keyRecord != recordNumber
                                                                               && dmrEncryptionKeys["DSDBM_DMR_CRYPTO_KEY_ID"].get_ValueLong(keyRecord) == newValue);
@@ -201,7 +201,7 @@ namespace Tiers.Common.MptDmrTrunking
 
         public void GenerateDmrKeyData(IProvider provider, int recordNumber, string password)
         {
-            var tierWorkingData = provider.Items[(int)ItemId.DSDBM_DMR_ENCRYPTION_KEYS];
+            var tierWorkingData = provider.Items[ItemId.DSDBM_DMR_ENCRYPTION_KEYS];
             byte[] passwordBytes = Encoding.UTF8.GetBytes(password);
             var keyBytes = Array.Empty<byte>();
             const int saltSize = 0;
@@ -236,7 +236,7 @@ namespace Tiers.Common.MptDmrTrunking
 
         public virtual bool IsArc4KeyRequired(IProvider provider)
         {
-            var item = provider.Items[(int)ItemId.DSDBM_DMR_ENCRYPTION_KEYS];
+            var item = provider.Items[ItemId.DSDBM_DMR_ENCRYPTION_KEYS];
             return item.RecordNumbers.Where(record => IsKeyAssigned(provider, record))
                        .Where(record => item["DSDBM_DMR_CRYPTO_KEY_TYPE"].get_ValueLong(record) == (long)cpdmcr_cryptoKeyType_t.cpdmcrVal_arc4_40)
                        .Any();
@@ -244,7 +244,7 @@ namespace Tiers.Common.MptDmrTrunking
 
         public virtual bool IsDesKeyRequired(IProvider provider)
         {
-            var item = provider.Items[(int)ItemId.DSDBM_DMR_ENCRYPTION_KEYS];
+            var item = provider.Items[ItemId.DSDBM_DMR_ENCRYPTION_KEYS];
             return item.RecordNumbers.Where(record => IsKeyAssigned(provider, record))
                        .Where(record => item["DSDBM_DMR_CRYPTO_KEY_TYPE"].get_ValueLong(record) == (long)cpdmcr_cryptoKeyType_t.cpdmcrVal_des)
                        .Any();
@@ -252,7 +252,7 @@ namespace Tiers.Common.MptDmrTrunking
 
         public virtual bool IsAesKeyRequired(IProvider provider)
         {
-            var item = provider.Items[(int)ItemId.DSDBM_DMR_ENCRYPTION_KEYS];
+            var item = provider.Items[ItemId.DSDBM_DMR_ENCRYPTION_KEYS];
             return item.RecordNumbers.Where(record => IsKeyAssigned(provider, record))
                        .Where(record => item["DSDBM_DMR_CRYPTO_KEY_TYPE"].get_ValueLong(record) == (long)cpdmcr_cryptoKeyType_t.cpdmcrVal_aes ||
                                         item["DSDBM_DMR_CRYPTO_KEY_TYPE"].get_ValueLong(record) == (long)cpdmcr_cryptoKeyType_t.cpdmcrVal_aes_256)
@@ -272,7 +272,7 @@ namespace Tiers.Common.MptDmrTrunking
             base.PreWriteProcessing(provider);
 
             // build the record number for each key ID first
-            var encryptionKeys = provider.Items[(int)ItemId.DSDBM_DMR_ENCRYPTION_KEYS];
+            var encryptionKeys = provider.Items[ItemId.DSDBM_DMR_ENCRYPTION_KEYS];
             var keyIndexesById = new Dictionary<int, int>();
 
             foreach (var keyRecord in encryptionKeys.RecordNumbers)
@@ -281,7 +281,7 @@ namespace Tiers.Common.MptDmrTrunking
             }
 
             // update the key record number for each network record
-            var cryptoItem = provider.Items[(int)ItemId.DSDBM_DMR_ENCRYPTION];
+            var cryptoItem = provider.Items[ItemId.DSDBM_DMR_ENCRYPTION];
 
             foreach (var cryptoRecord in cryptoItem.RecordNumbers)
             {
@@ -293,7 +293,7 @@ namespace Tiers.Common.MptDmrTrunking
             if (Tier2ItemsExist(provider))
             {
                 // update the T2 key record numbers
-                var t2CryptoItem = provider.Items[(int)ItemId.DSDBM_DMR_T2_ENCRYPTION];
+                var t2CryptoItem = provider.Items[ItemId.DSDBM_DMR_T2_ENCRYPTION];
 
                 foreach (var t2CryptoRecord in t2CryptoItem.RecordNumbers)
                 {
@@ -306,7 +306,7 @@ namespace Tiers.Common.MptDmrTrunking
 
         public virtual void PostAddProcessing(IProvider provider)
         {
-            IDbField keyIdField = provider.Items[(int)ItemId.DSDBM_DMR_ENCRYPTION_KEYS]["DSDBM_DMR_CRYPTO_KEY_ID"];
+            IDbField keyIdField = provider.Items[ItemId.DSDBM_DMR_ENCRYPTION_KEYS]["DSDBM_DMR_CRYPTO_KEY_ID"];
             int newRecordNumber = keyIdField.RecordCount;
             keyIdField.set_ValueLong(newRecordNumber, keyIdField.GetNextAvailableId(newRecordNumber));
         }
@@ -324,9 +324,9 @@ namespace Tiers.Common.MptDmrTrunking
 
         public virtual bool IsKeyAssigned(IProvider provider, int recordNumber)
         {
-            int id = provider.Items[(int)ItemId.DSDBM_DMR_ENCRYPTION_KEYS]["DSDBM_DMR_CRYPTO_KEY_ID"].get_ValueLong(recordNumber);
-            IDbField networkKeyIdField = provider.Items[(int)ItemId.DSDBM_DMR_ENCRYPTION]["DSDBM_DMR_CRYPTO_NETWORK_KEY_ID"];
-            IDbField t2NetworkKeyIdField = provider.Items[(int)ItemId.DSDBM_DMR_T2_ENCRYPTION]["DSDBM_DMR_T2_CRYPTO_NETWORK_KEY_ID"];
+            int id = provider.Items[ItemId.DSDBM_DMR_ENCRYPTION_KEYS]["DSDBM_DMR_CRYPTO_KEY_ID"].get_ValueLong(recordNumber);
+            IDbField networkKeyIdField = provider.Items[ItemId.DSDBM_DMR_ENCRYPTION]["DSDBM_DMR_CRYPTO_NETWORK_KEY_ID"];
+            IDbField t2NetworkKeyIdField = provider.Items[ItemId.DSDBM_DMR_T2_ENCRYPTION]["DSDBM_DMR_T2_CRYPTO_NETWORK_KEY_ID"];
 
             return networkKeyIdField.RecordNumbers.Select(networkKeyIdField.get_ValueLong).Contains(id) ||
                    t2NetworkKeyIdField.RecordNumbers.Select(t2NetworkKeyIdField.get_ValueLong).Contains(id);
@@ -395,7 +395,7 @@ namespace Tiers.Common.MptDmrTrunking
 
         public virtual bool Db124ToDb123(IProvider source)
         {
-            var encryptionItem = source.Items[(int)ItemId.DSDBM_DMR_ENCRYPTION_KEYS];
+            var encryptionItem = source.Items[ItemId.DSDBM_DMR_ENCRYPTION_KEYS];
             var messageBuilder = "";
             bool returnValue = true;
 
@@ -423,8 +423,8 @@ namespace Tiers.Common.MptDmrTrunking
 
         public virtual void Db123ToDb124(IProvider sourceProvider, IProvider destProvider)
         {
-            IDbItem sourceMptTrunks = sourceProvider.Items[(int)ItemId.DSDBM_MPT_NETWORKS];
-            IDbItem destDmrT2Networks = destProvider.Items[(int)ItemId.DSDBM_DMR_T2_ENCRYPTION];
+            IDbItem sourceMptTrunks = sourceProvider.Items[ItemId.DSDBM_MPT_NETWORKS];
+            IDbItem destDmrT2Networks = destProvider.Items[ItemId.DSDBM_DMR_T2_ENCRYPTION];
 
             foreach (int mptRecord in sourceMptTrunks.RecordNumbers)
             {

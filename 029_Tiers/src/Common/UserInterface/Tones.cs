@@ -285,9 +285,9 @@ namespace Tiers.Common.UserInterface
 
         public virtual void ConvertMinimumTonesVolumeEnumToLevel(IProvider sourceProvider, IProvider destinationProvider)
         {
-            var sourceMisc = sourceProvider.GetPartition(dsdbm_partition_t._MAIN_STRUCTURE_PARTITION).Items[(int)dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
+            var sourceMisc = sourceProvider.GetPartition(dsdbm_partition_t._MAIN_STRUCTURE_PARTITION).Items[dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
 
-            var destinationMisc = destinationProvider.GetPartition(dsdbm_partition_t._MAIN_STRUCTURE_PARTITION).Items[(int)dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
+            var destinationMisc = destinationProvider.GetPartition(dsdbm_partition_t._MAIN_STRUCTURE_PARTITION).Items[dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
             var headDestinationMisc = destinationProvider.Head().GetItems()[dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
 
             // Old enum steps map to a 0–255 level: step 4 gives 4 × 12.75 = 51, step 20 gives 255.
@@ -299,9 +299,9 @@ namespace Tiers.Common.UserInterface
         }
         public virtual void ConvertMinimumTonesVolumeLevelToEnum(IProvider sourceProvider, IProvider destinationProvider)
         {
-            var sourceMisc = sourceProvider.GetPartition(dsdbm_partition_t._MAIN_STRUCTURE_PARTITION).Items[(int)dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
+            var sourceMisc = sourceProvider.GetPartition(dsdbm_partition_t._MAIN_STRUCTURE_PARTITION).Items[dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
 
-            var destinationMisc = destinationProvider.GetPartition(dsdbm_partition_t._MAIN_STRUCTURE_PARTITION).Items[(int)dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
+            var destinationMisc = destinationProvider.GetPartition(dsdbm_partition_t._MAIN_STRUCTURE_PARTITION).Items[dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
             var headDestinationMisc = destinationProvider.Head().GetItems()[dsdbm_items_instance._SW_BASE_TERMINAL_MISC_FUNCTIONS].Fields["MinimumTone"];
 
             // Inverse of the enum-to-level scaling: level 51 gives 4, level 100 gives 7.84,

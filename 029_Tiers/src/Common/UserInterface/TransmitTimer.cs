@@ -11,10 +11,10 @@ namespace Tiers.Common.UserInterface
         public virtual void IncreaseTransmitTimerIfRequired(IProvider destinationProvider)
         {
             IncreaseTransmitTimerIfRequired(destinationProvider.GetPartition(dsdbm_partition_t._MAIN_STRUCTURE_PARTITION).
-                Items[(int)dsdbm_items_instance._PS_ZONE_CHANNELS].Fields["TxDurationTimer"]);
+                Items[dsdbm_items_instance._PS_ZONE_CHANNELS].Fields["TxDurationTimer"]);
 
             IncreaseTransmitTimerIfRequired(destinationProvider.GetPartition(dsdbm_partition_t._MAIN_STRUCTURE_PARTITION).
-                Items[(int)dsdbm_items_instance._SW_MPT_STRUCTURE].Fields["DSDBM_MPT_TT"]);
+                Items[dsdbm_items_instance._SW_MPT_STRUCTURE].Fields["DSDBM_MPT_TT"]);
         }
 
         /// <summary>
