@@ -150,14 +150,13 @@ namespace Tiers.CalTmbTpdTpg
 				{
 					Capacity = 5
 				};
-				VLong vLong2 = vLong;
 				// The five limits are gathered in order F0 to F4 into one list that is stored in
 				// this band's slot.
 				for (int i = 1; i <= 5; i++)
 				{
-					vLong2.Add(dbItem["DB_TX_DRIVER_BIAS_LIMIT_F" + Convert.ToString(i - 1)].get_ValueLong(1 + multibandInfo.Index));
+					vLong.Add(dbItem["DB_TX_DRIVER_BIAS_LIMIT_F" + Convert.ToString(i - 1)].get_ValueLong(1 + multibandInfo.Index));
 				}
-				dbItem["DB_TX_DRIVER_BIAS_LIMIT_5_POINTS"].set_ValueNumList(multibandInfo.Index + 1, vLong2);
+				dbItem["DB_TX_DRIVER_BIAS_LIMIT_5_POINTS"].set_ValueNumList(multibandInfo.Index + 1, vLong);
 			}
 			return true;
 		}

@@ -188,11 +188,10 @@ namespace Tiers.Common
 
         private TierItemConfiguration GetItemConfiguration()
         {
-            TierItemConfiguration itemConfiguration = new TierItemConfiguration(false)
+            return new TierItemConfiguration(false)
             {
                 {"DSDBM_WIFI_SSID", TierFieldConfiguration.SetFormat(() => "SSID{0}", false)}
             };
-            return itemConfiguration;
         }
 
         private bool AnyProfileExists(IProvider provider)

@@ -47,9 +47,7 @@ namespace Tiers.Tx9100
             }
 
             // Then execute any other backwards compatibility
-            var result = BackwardsCompatibility.RunBackwardsCompatibility(tier, sourceKey, sourceProvider, destKey, destProvider, lastBackwardsCompatibilityCall);
-
-            return result;
+            return BackwardsCompatibility.RunBackwardsCompatibility(tier, sourceKey, sourceProvider, destKey, destProvider, lastBackwardsCompatibilityCall);
         }
 
         /// <summary>

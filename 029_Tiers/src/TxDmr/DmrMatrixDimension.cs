@@ -43,11 +43,10 @@ namespace Tiers.TxDmr
 
 		public virtual IEnumerable<string> GetSpecialDimensionNames(IProvider provider)
 		{
-			var specialNames = new[]
+			return new[]
 			{
 				DimensionNameRowZero(provider),
 			};
-			return specialNames;
 		}
 
 		public void ResetSpecialDimensionNames(IProvider provider)
