@@ -267,8 +267,7 @@ namespace UI
                 var usageLabel = CreateLabel(uiidAndRowNumbers, FieldBackColour, FontStyle.Regular);
                 usageLabel.TextAlign = ContentAlignment.MiddleLeft;
                 var lm = usageLabel.Margin;
-                var lp = new Padding(20, lm.Top, lm.Right, lm.Bottom);
-                usageLabel.Margin = lp;
+                usageLabel.Margin = new Padding(20, lm.Top, lm.Right, lm.Bottom);
 
                 Button deleteButton = new Button();
                 deleteButton.Image = Properties.Resources.Delete;

@@ -994,9 +994,7 @@ namespace UI
 
         internal void Notify_GetValidationString(ControlItem item, GetStringEventArgs args)
         {
-            string value = ProjectGlobals.TransformerInterface.GetUIValidationByUIID(item.Field.GetUiid());
-
-            args.Value = value;
+            args.Value = ProjectGlobals.TransformerInterface.GetUIValidationByUIID(item.Field.GetUiid());
         }
 
         internal void Notify_GetLabel(GetLabelEventArgs args)

@@ -95,12 +95,11 @@ namespace UI
         {
             // Distinct runs before the suffix is added, so variants of the same base model appear
             // only once.
-            List<string> result = tierInfo.Select(t => TrimVariant(t))
-                                          .Distinct()
-                                          .OrderBy(t => t)
-                                          .Select(t => t + " " + type)
-                                          .ToList();
-            return result;
+            return tierInfo.Select(t => TrimVariant(t))
+                           .Distinct()
+                           .OrderBy(t => t)
+                           .Select(t => t + " " + type)
+                           .ToList();
         }
 
         private static string TrimVariant(ITierInfo t)
