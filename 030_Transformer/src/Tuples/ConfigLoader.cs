@@ -24,10 +24,10 @@ namespace Tuples
             try
             {
                 Types.ITierInfo tierInfo = core.TierRepository.GetTierInfo(tierType);
-                if ((object)tierInfo != null)
+                if (tierInfo != null)
                 {
                     versionInfo = tierInfo.GetVersion(version);
-                    if ((object)versionInfo != null)
+                    if (versionInfo != null)
                     {
                         versionRecognised = true;
                         proceed = true;
@@ -45,7 +45,7 @@ namespace Tuples
 
                 // Fleet data is checked even when the tier or version is unknown, so the fleet
                 // message takes priority over the version messages below.
-                if ((object)core.FleetPro != null)
+                if (core.FleetPro != null)
                 {
                     // The file's fleet data is read in as ConfigSaver writes it: the lines after
                     // the header and the comments (each ending in "###") up to "---".
