@@ -31,8 +31,8 @@ namespace Transformer.Mappings
                     // GetMappingMigrationPairs that returns StringPair items. Otherwise
                     // InvokeMember throws.
                     var copy = (IEnumerable<StringPair>) t.InvokeMember("GetMappingMigrationPairs",
-                        BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.InvokeMethod, null, (object) null,
-                        (object[]) null);
+                        BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.InvokeMethod, null, null,
+                        null);
 
                     mappingMigrationPairs.AddRange(copy);
                 }
