@@ -117,8 +117,10 @@ namespace Garteno.Utilities.Standard {
 
             if (_thread != null) {
                 _dataInQueue.Set();
-                _dataInQueue.Dispose();
+                // The worker may still reset or wait on the event until it sees Disposing, so the
+                // event is disposed only once the worker has ended.
                 _thread.Join();
+                _dataInQueue.Dispose();
             }
         }
 
