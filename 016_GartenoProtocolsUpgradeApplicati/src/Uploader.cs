@@ -464,9 +464,9 @@ namespace Garteno.Protocols.UpgradeApplication
             // The variant of the device is always reported in xGyyy, but the code we need to compare to is xGyy
             // We strip off the last digit for comparison, as G0.1 and G0.10 is too much of a difference.
             // Doing this allows bundles to be uploaded with both styles without coaxing for older devices.
-            if (type != ConfigType.RadioApplication)
+            if (type == ConfigType.RadioApplication)
             {
-                // Non-radio codes compare without their variant suffix; radio codes must match
+                // Radio codes compare without their variant suffix; other codes must match
                 // exactly.
                 return GetQCodeWithoutVariant(deviceCode) == GetQCodeWithoutVariant(fileCode);
             }

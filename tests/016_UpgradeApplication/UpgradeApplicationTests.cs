@@ -83,7 +83,7 @@ namespace Tests
             return path;
         }
 
-        private static string Record(string type, byte[] body)
+        internal static string Record(string type, byte[] body)
         {
             var bytes = new List<byte> { (byte)(body.Length + 1) };
             bytes.AddRange(body);
@@ -179,8 +179,9 @@ namespace Tests
     }
 
     /// <summary>
-    /// The upgrade commander against a stand-in DSB radio. (A class of its own: commanders alive at
-    /// the same time share the DSB objects of the one composition root.)
+    /// The upgrade commander against a stand-in radio of the test's own (a DSB radio, a radio without
+    /// a TMA hardware id). (A class of its own: commanders alive at the same time share the DSB
+    /// objects of the one composition root.)
     /// </summary>
     public class DsbUpgradeApplicationTests
     {
@@ -205,6 +206,36 @@ namespace Tests
                 commander.ReportConfiguration();
                 Assert.All(device.Configuration, c => Assert.Equal("FLT1", c.GroupId));
             }
+        }
+
+        [Fact]
+        public void Upload_OfAPackage_TakesTheShortRadioCodeForTheLongOneTheRadioReports()
+        {
+            // No TMA hardware id, so the package's components are checked against the radio's.
+            const string holds = @"{ 'serialNumber': 4712, 'devices': [ { 'networkId': 0, 'deviceId': 1,
+    'flash': [ { 'start': '0x0000', 'blockSize': 16384, 'blocks': 2 } ],
+    'components': [ { 'address': '0x0000', 'id': 'QMABF001_R1.00' } ], 'authorisations': [ { 'qcode': 'QMABF' } ] } ] }";
+            var cdt = Flash.Cdt("QMABF00_R2.00");
+            var image = string.Join("\n", UpgradeApplicationTests.Record("S0", new byte[] { 0, 0 }.Concat(Encoding.ASCII.GetBytes("QMABF00_R2.00")).ToArray()),
+                "MD1_000 \"QMABF\" 001", UpgradeApplicationTests.Record("S2", new byte[] { 0, 0x40, 0 }.Concat(cdt).ToArray()),
+                UpgradeApplicationTests.Record("S8", new byte[] { 0, 0, 0 }));
+            var package = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".zip");
+            using (var zip = new Ionic.Zip.ZipFile())
+            {
+                zip.AddEntry("manifest.xml", "<firmwareApplication id=\"P1\"><programmingDatabaseVersion>1</programmingDatabaseVersion>" +
+                                             "<calibrationDatabaseVersion>1</calibrationDatabaseVersion><features /></firmwareApplication>");
+                zip.AddEntry("QMABF00_R2.00.srec", image);
+                zip.Save(package);
+            }
+
+            using (var server = new RadioServer(new Radio(Holdings.Parse(holds)), 0))
+            using (var commander = new UpgradeApplicationCommanderFactory().Build(server.Address))
+            {
+                commander.Upload(package);
+
+                Assert.Equal(cdt, server.Radio.ReadFlash(0, 1, 0x4000, cdt.Length));
+            }
+            File.Delete(package);
         }
     }
 }
