@@ -156,9 +156,9 @@ namespace Garteno.Protocols.UpgradeApplication
         /// <returns>True if the string is a DSP component; otherwise, false.</returns>
         public static bool IsDspComponent(string component)
         {
-            // Only the last character is tested, and the test is case-sensitive. An empty
-            // component, which occurs when there is no separator, returns false.
-            return component.EndsWith("A");
+            // Only the first character is tested, and the test is case-sensitive: "V700" is a DSP
+            // component. An empty component, which occurs when there is no separator, returns false.
+            return component.StartsWith("V");
         }
 
         /// <summary>

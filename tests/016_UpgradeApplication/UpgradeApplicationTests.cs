@@ -151,6 +151,14 @@ namespace Tests
         }
 
         [Fact]
+        public void IsDspQCode_TakesTheDocumentedDspCodes()
+        {
+            Assert.True(QCodeHelper.IsDspQCode("V700_A00_R330"));
+            Assert.True(QCodeHelper.IsDspQCode("V700_E_R331"));
+            Assert.False(QCodeHelper.IsDspQCode("QMABF00_R1.00"));
+        }
+
+        [Fact]
         public void ReportConfiguration_TimesOutWhenTheRadioStopsAnswering()
         {
             // The radio goes quiet once logged in, when the uploader starts its report.
