@@ -992,6 +992,10 @@ namespace UI
                                 parentNode.ImageKey = "Link";
                             }
                         }
+                        else
+                        {
+                            hideForm = true;
+                        }
                     }
                     else
                     {
