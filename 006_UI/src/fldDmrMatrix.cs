@@ -92,12 +92,12 @@ namespace UI
             _dataGridView.ContextMenuStrip = _gridContextMenuStrip;
             _dataGridView.AllowDrop = true;
 
-            // The grid must be built before the paste support is created, because that support is
-            // handed the grid's InvalidateCell.
-            InitialiseGridDisplay();
-
+            // The paste support is created before the grid is built: the grid is in virtual mode and
+            // sizes its rows by all cells, so adding rows can ask for cell values, which read it.
             _dmrPasteSupport = new DmrMatrixPasteSupport(
                 BandUiids, AllAttributeUiids, ProjectGlobals.TransformerInterface, _dataGridView.InvalidateCell);
+
+            InitialiseGridDisplay();
 
             _findHelper = new GridFindHelper(_dataGridView, s => CellsContainingTextQuery(s));
         }
