@@ -113,6 +113,26 @@ namespace Tests
             Assert.Equal(1, Convert.ToInt32(_transformer.GetValueByUIID("ResetOnError", 1)));
         }
 
+        /// <summary>
+        /// A child page listed before any top-level page shown (as when the first top-level page is
+        /// hidden) has no node to sit under, so the tree is built without it.
+        /// </summary>
+        [Fact]
+        public void ChildPageBeforeAnyTopLevelPageIsLeftOut()
+        {
+            var forms = new FormsCollection
+            {
+                { "usrctlDTMF", new FormListForm { ControlId = "usrctlDTMF", MenuItem = "DTMF", Child = true } },
+                { "usrctlSpecifications", new FormListForm { ControlId = "usrctlSpecifications", MenuItem = "Specifications" } },
+            };
+
+            Assert.True(_mainForm.UpdateTreeItems(forms, string.Empty));
+            Application.DoEvents();
+
+            Assert.Equal("usrctlSpecifications", Tree.Nodes.Cast<TreeNode>().Single().Name);
+            Assert.Empty(Tree.Nodes[0].Nodes);
+        }
+
         [Fact]
         public void TierButtonChangesTheModel()
         {
