@@ -19,6 +19,11 @@ namespace Tiers.Common
         /// records.
         /// </summary>
         const int _firstDataColumn = 2;
+        /// <summary>
+        /// Set once an import has cleared the existing address book; a file rejected before that
+        /// leaves the book, and the entry shown, as they were.
+        /// </summary>
+        bool _addressBookCleared;
 
         public AddressBook(ICommonBackwardsCompatibility backwardsCompatibility)
         {
@@ -196,6 +201,7 @@ namespace Tiers.Common
             string fileToLoad = tier.CurrentProvider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_IMPORT]
                 .Fields["DSDBM_ADDRESS_BOOK_IMPORT_FILENAME"].get_ValueString(1);
 
+            _addressBookCleared = false;
             ValidationResult result2 = ImportAddressBookFromFile(tier, addressBookEntry, fileToLoad);
             if (result2.Successful)
             {
@@ -204,18 +210,23 @@ namespace Tiers.Common
             }
             else
             {
-                // Navigator position 0 marks that no entry is selected, because the book is empty
-                // after a failure; a successful import selects entry 1.
-                tier.CurrentProvider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_NAVIGATOR].Fields["DSDBM_CURRENT_ADDRESS_BOOK_ENTRY_NR"].set_ValueLong(1, 0);
                 tier.Messenger.Notify(
                     string.Format(Resources.AddressBookImportFailed_, result2.ErrorMessage),
                     NotifyStyle.Error);
 
-                // A failed import leaves partial data behind, so it is cleared again. One empty
-                // role record is then added so the roles item is not left with no records.
-                ClearAddressBookData(tier.CurrentProvider);
+                if (_addressBookCleared)
+                {
+                    // Navigator position 0 marks that no entry is selected, because the book is
+                    // empty after a failure; a successful import selects entry 1.
+                    tier.CurrentProvider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_NAVIGATOR].Fields["DSDBM_CURRENT_ADDRESS_BOOK_ENTRY_NR"].set_ValueLong(1, 0);
 
-                tier.CurrentProvider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_ROLES].AddRecord();
+                    // A failed import leaves partial data behind, so it is cleared again. One
+                    // empty role record is then added so the roles item is not left with no
+                    // records.
+                    ClearAddressBookData(tier.CurrentProvider);
+
+                    tier.CurrentProvider.Items[DSDBM_items.DSDBM_ADDRESS_BOOK_ROLES].AddRecord();
+                }
             }
 
             // Runs on both outcomes so unused-column results do not carry over into the next
@@ -271,6 +282,7 @@ namespace Tiers.Common
             // The existing address book is cleared before any sheet is read. A failure partway
             // leaves partial data, which ImportAddressBook clears again.
             ClearAddressBookData(tier.CurrentProvider);
+            _addressBookCleared = true;
 
             // Switch off some things that slow down the import and aren't required.
             tier.Messenger.ResetShowMessagesWhilePasting();
