@@ -116,6 +116,31 @@ namespace Tests
             Assert.Equal(ids[1], Convert.ToInt32(_core.GetValueByUIID("DSDBM_MPT_NETWORK_IDTRACKER", 3)));
         }
 
+        /// <summary>
+        /// Accepting FCC on a K7 radio lowers the power of a channel on a restricted frequency
+        /// even when a channel before it has no transmit frequency.
+        /// </summary>
+        [Fact]
+        public void FccLowersARestrictedChannelPastOneWithNoTxFrequency()
+        {
+            Assert.True(_core.RequestTierChange(TierType.TM9300));
+            var provider = ((ITier)typeof(TransformerCore).GetMethod("GetTier", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(_core, new object[] { null, true })).CurrentProvider;
+            _core.NotifyUser += (sender, e) => e.Result = NotifyResult.Yes;
+            provider.get_Field("Band_t9k").set_ValueLong(1, (int)Garteno.DataSchema.pcapps_radiobands_t.K7);
+            var channels = provider.Items[(int)Garteno.DataSchema.dsdbm_items_main.DSDBM_CHANNEL];
+            while (channels.RecordCount < 2)
+            {
+                channels.AddRecord();
+            }
+            channels.Fields["ChannelTxFreqUI"].set_ValueString(1, "");
+            channels.Fields["ChannelTxFreqUI"].set_ValueString(2, "769.0125");
+            channels.Fields["TxPower"].set_ValueLong(2, (int)Garteno.DataSchema.cpcmch_powerLevel_t.CPCMCH_POWER_HIGH);
+
+            Assert.True(_core.SetValueByUIID("DSDBM_FCC_COMPLIANT", "1", 1));
+            Assert.Equal(1, channels.Fields["TxPower"].get_ValueLong(2));
+        }
+
         [Fact]
         public void AKeyActionSurvivesProgrammingAndReadingBack()
         {

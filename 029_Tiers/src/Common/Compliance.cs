@@ -517,9 +517,12 @@ namespace Tiers.Common
         {
             foreach (var recordNumber in channels.RecordNumbers)
             {
-                // double.Parse throws if the UI frequency is not a number, aborting the loop part
-                // way through.
-                double txFrequency = double.Parse(channels.Fields["ChannelTxFreqUI"].get_ValueString(recordNumber));
+                // A channel whose UI frequency is not a number is left unchanged.
+                if (!double.TryParse(channels.Fields["ChannelTxFreqUI"].get_ValueString(recordNumber), out double txFrequency))
+                {
+                    continue;
+                }
+
                 if (IsChannelFccRestricted(txFrequency))
                 {
                     var txPower = (cpcmch_powerLevel_t)channels.Fields["TxPower"].get_ValueLong(recordNumber);
