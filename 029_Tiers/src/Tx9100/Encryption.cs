@@ -68,7 +68,7 @@ namespace Tiers.Tx9100
                     return cpdmcr_cryptoKeyType_t.Motorola_SINGLE_PRIVACY_KEY;
 
                 case dsdbm_privacyKeyType_t.DES_OFB:
-                    return cpdmcr_cryptoKeyType_t.AES_CIPHER;
+                    return cpdmcr_cryptoKeyType_t.des;
 
                 default:
                     throw new ArgumentOutOfRangeException(nameof(value));
