@@ -242,6 +242,23 @@ namespace Tests
 
 
         /// <summary>
+        /// Choosing DES or AES-256 as the global key type gives a fresh key of that type's length
+        /// (DES bytes start with odd parity).
+        /// </summary>
+        [Theory]
+        [InlineData("1", "0101 0101 0101 0101")]
+        [InlineData("2", "0000 0000 0000 0000 0000 0000 0000 0000 0000 0000 0000 0000 0000 0000 0000 0000")]
+        public void AGlobalKeyTypeChangeGivesAKeyOfItsLength(string keyType, string keyData)
+        {
+            using (var facade = Start())
+            {
+                Assert.True(facade.SetValue("DSDBM_ENCRYPTION_GLOBAL_CKR", 1, "1"));
+                Assert.True(facade.SetValue("DSDBM_ENCRYPTION_GLOBAL_KEY_TYPE", 1, keyType));
+                Assert.Equal(keyData, facade.GetValue("DSDBM_ENCRYPTION_GLOBAL_KEY_DATA_VIRTUAL", 1));
+            }
+        }
+
+        /// <summary>
         /// P25 Paging: an encode sequence of the single-tone type (the stored default) without a
         /// first tone is refused when the page is left.
         /// </summary>

@@ -54,8 +54,8 @@ namespace Tiers.Tx9100
 
         /// <summary>
         /// Maps the stored privacy key type to the crypto key type used by the base class. ARC4,
-        /// SINGLE_PRIVACY_KEY and DES_OFB are the only supported values, and any other value
-        /// throws.
+        /// DES, AES-256, SINGLE_PRIVACY_KEY and DES_OFB are the only supported values, and any
+        /// other value throws.
         /// </summary>
         protected override cpdmcr_cryptoKeyType_t ConvertKeyTypeIfRequired(int value)
         {
@@ -67,8 +67,12 @@ namespace Tiers.Tx9100
                 case dsdbm_privacyKeyType_t.SINGLE_PRIVACY_KEY:
                     return cpdmcr_cryptoKeyType_t.Motorola_SINGLE_PRIVACY_KEY;
 
+                case dsdbm_privacyKeyType_t.DSDBM_KEY_TYPE_DES:
                 case dsdbm_privacyKeyType_t.DES_OFB:
                     return cpdmcr_cryptoKeyType_t.des;
+
+                case dsdbm_privacyKeyType_t.DSDBM_KEY_TYPE_AES256:
+                    return cpdmcr_cryptoKeyType_t.aes256;
 
                 default:
                     throw new ArgumentOutOfRangeException(nameof(value));
