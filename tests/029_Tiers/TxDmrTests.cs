@@ -372,6 +372,31 @@ namespace Tests
         }
 
         /// <summary>
+        /// A rectangle region holds its two corners: a third point is refused.
+        /// </summary>
+        [Fact]
+        public void ARectangleRegionTakesNoThirdPoint()
+        {
+            using (var facade = Start())
+            {
+                var core = (TransformerCore)facade.TransformerInterface;
+                var tier = (ITier)typeof(TransformerCore).GetMethod("GetTier", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(core, new object[] { null, true });
+                var torso = tier.CurrentProvider.Torso();
+                var region = torso.DSDBM_GEO_FENCING_REGIONS.Add();
+                region.DSDBM_GEO_FENCING_REGION_ID = 1;
+                region.DSDBM_GEO_FENCING_REGION_TYPE = dsdbm_geoFencingRegion_t.DSDBM_GEO_FENCING_REGION_RECTANGLE;
+                torso.DSDBM_GLOBAL_NAVIGATOR_STORAGE_POSITIONS[1].DSDBM_CURRENT_GEO_FENCING_REGION_RECORD = region.RecordNumber;
+                torso.DSDBM_GEO_FENCING_POINTS_VIRTUAL.Add();
+                torso.DSDBM_GEO_FENCING_POINTS_VIRTUAL.Add();
+
+                int record = 3;
+                Assert.False(core.AddRecordByUIID("DSDBM_GEO_FENCING_POINT_LATITUDE_VIRTUAL", "GeoFencingPoints", ref record));
+                Assert.Equal(2, facade.GetRecordCount("DSDBM_GEO_FENCING_POINT_LATITUDE_VIRTUAL"));
+            }
+        }
+
+        /// <summary>
         /// A point typed in degrees, minutes and seconds with a comma before the fractional
         /// seconds keeps those seconds: 15,5 is 15.5 seconds, not 155.
         /// </summary>

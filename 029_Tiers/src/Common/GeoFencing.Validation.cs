@@ -202,12 +202,6 @@ namespace Tiers.Common {
             var regions = Item(provider);
             var currentRegion = regions[GetCurrentEntityRecord(provider)];
 
-            // A Line has exactly two points, so adding is allowed through here without any range
-            // check.
-            if (adding && currentRegion.DSDBM_GEO_FENCING_REGION_TYPE == dsdbm_geoFencingRegion_t.DSDBM_GEO_FENCING_REGION_RECTANGLE) {
-                return true;
-            }
-
             var minMaxPoints = GetPointRangeForRegionType(currentRegion.DSDBM_GEO_FENCING_REGION_TYPE);
             var numberOfCurrentPoints = virtualPoints.Count();
             // A count check runs before a row is added, so adding trips at count >= Max; otherwise
