@@ -223,9 +223,9 @@ namespace Tiers.Common
                 }
                 else if (type == dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_TRUNKED_ZONE)
                 {
-                    // The stored network id is compared after subtracting one, while MapToUI
-                    // copies the zone's network id unchanged, so the two directions use different
-                    // offsets for the network id.
+                    // The trunked networks' pre-write (TrunkedNetworks.OnPreWrite) has already
+                    // stored the zones' network ids one lower, while the action still holds the id
+                    // the user sees, so one is subtracted here.
                     var zone = zonesTable.FirstOrDefault(z => z.DSDBM_MPT_DMR_ZONES_NETWORK_ID == _networkIdGetter(row) - 1
                                                               && z.DSDBM_VIRTUAL_MATRIX_ZONE_NAME == _trunkedZoneGetter(row));
                     // The stored reference is the zone's record number less one; MapToUI adds the
