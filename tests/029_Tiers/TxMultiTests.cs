@@ -1,5 +1,11 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using Garteno.DataSchema;
+using Transformer;
+using Types;
+using Types.Handlers;
 using Xunit;
 
 namespace Tests
@@ -67,6 +73,39 @@ namespace Tests
                 Assert.Equal(2, facade.GetRecordCount("DSDBM_MESSAGELIST_SET_PROTOCOL_SELECTOR"));
                 facade.DeleteGridRecord("DSDBM_MESSAGELIST_SET_PROTOCOL_SELECTOR", "MessageLists", 2);
                 Assert.Equal("1", facade.GetValue("DSDBM_MESSAGELIST_SET_ID", 1));
+            }
+        }
+
+        /// <summary>
+        /// A geofencing action to the zone of the second of two trunked networks (each with a
+        /// "Zone 1") is written as that zone and read back on that network.
+        /// </summary>
+        [Fact]
+        public void ATrunkedZoneActionKeepsItsNetworkThroughWriteAndRead()
+        {
+            using (var facade = Start())
+            {
+                facade.AddGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 0);
+                facade.AddGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 0);
+                var core = (TransformerCore)facade.TransformerInterface;
+                var tier = (ITier)typeof(TransformerCore).GetMethod("GetTier", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(core, new object[] { null, true });
+                var torso = tier.CurrentProvider.Torso();
+                var zone = torso.DSDBM_MPT_DMR_ZONES.Last();
+                Assert.Equal(2, zone.DSDBM_MPT_DMR_ZONES_NETWORK_ID);
+                torso.DSDBM_GEO_FENCING_REGIONS.Add().DSDBM_GEO_FENCING_REGION_ID = 1;
+                torso.DSDBM_GEO_FENCING_POINTS.Add().DSDBM_GEO_FENCING_POINT_REGION_ID = 1;
+                var action = torso.DSDBM_GEO_FENCING_ACTIONS.Add();
+                action.DSDBM_GEO_FENCING_ACTION_REGION_ID = 1;
+                action.DSDBM_GEO_FENCING_ACTION = dsdbm_geoFencingAction_t.DSDBM_GEO_FENCING_ACTION_TRUNKED_ZONE;
+                action.DSDBM_GEO_FENCING_ACTION_MPT_DMR_TRUNKED_NETWORK_ID = 2;
+                action.DSDBM_GEO_FENCING_ACTION_MPT_DMR_TRUNKED_ZONE_NAME = zone.DSDBM_VIRTUAL_MATRIX_ZONE_NAME;
+
+                tier.ProviderOwner.PreWriteProcessing(tier.CurrentProvider, new OrderDependentHandlers());
+                Assert.Equal(zone.RecordNumber - 1, action.DSDBM_GEO_FENCING_ACTION_REF);
+
+                tier.ProviderOwner.PostReadProcessing(tier.CurrentProvider, new OrderDependentHandlers());
+                Assert.Equal(2, action.DSDBM_GEO_FENCING_ACTION_MPT_DMR_TRUNKED_NETWORK_ID);
             }
         }
     }

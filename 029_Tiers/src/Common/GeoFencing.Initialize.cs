@@ -178,9 +178,13 @@ namespace Tiers.Common
             #endregion
 
             #region Post Read Processing Handlers
-            // We use the base PostReadProcessing that was defined in the parent
+            // We use the base PostReadProcessing that was defined in the parent. The multi-mode
+            // tier raises the zones' trunked network ids in its own TrunkedNetworks step, so the
+            // trunked zone actions are mapped after it, as the DMR tier's order already does.
             tierHooks.RegisterPostReadProcessing(Method.Id(this, (geoFencing, provider) => geoFencing.PostReadProcessing(provider)),
-                Method.Id<IBluetooth>(bt => bt.OnPostRead(null)));
+                tierHooks.TierType == TierType.TxMulti
+                    ? new[] { Method.Id<IBluetooth>(bt => bt.OnPostRead(null)), Method.Id<TrunkedNetworks>(networks => networks.OnPostRead(null)) }
+                    : new[] { Method.Id<IBluetooth>(bt => bt.OnPostRead(null)) });
 
             #endregion
 
@@ -197,9 +201,13 @@ namespace Tiers.Common
                 preWriteDependency = Method.Id<DmrZones>(dmrZones => dmrZones.UpdateNotScannableField(null));
 
             // Geofencing pre-write is registered with the dependency chosen above, so it is
-            // sequenced after that step rather than in registration order.
+            // sequenced after that step rather than in registration order. The multi-mode tier
+            // also waits for its TrunkedNetworks step, which lowers the zones' network ids that
+            // the trunked zone actions are matched against.
             tierHooks.RegisterPreWriteProcessing(Method.Id(this, (geoFencing, provider) => geoFencing.PreWriteProcessing(provider)),
-                preWriteDependency);
+                tierHooks.TierType == TierType.TxMulti
+                    ? new[] { preWriteDependency, Method.Id<TrunkedNetworks>(networks => networks.OnPreWrite(null)) }
+                    : new[] { preWriteDependency });
 
             #endregion
 
