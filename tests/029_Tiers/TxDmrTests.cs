@@ -397,6 +397,31 @@ namespace Tests
         }
 
         /// <summary>
+        /// Call queuing on a conventional key only, with a single-site DMR network: the user is
+        /// asked whether the differing access is meant, and confirming (OK) lets final validation
+        /// go on.
+        /// </summary>
+        [Fact]
+        public void ConfirmingDifferentCallQueueAccessPasses()
+        {
+            using (var facade = Start())
+            {
+                facade.AddGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 0);
+                var core = (TransformerCore)facade.TransformerInterface;
+                var tier = (ITier)typeof(TransformerCore).GetMethod("GetTier", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(core, new object[] { null, true });
+                tier.CurrentProvider.Torso().DSDBM_MPT_NETWORKS[1].DSDBM_TRUNKED_NETWORK_TYPE = dsdbm_dmrNetworkType_t.DSDBM_DMR_NETWORK_TYPE_SINGLE;
+                var key = tier.CurrentProvider.Torso().DSDBM_FUNCTION_KEYS_UI[1];
+                key.DSDBM_PRIMARY_ACTION = pcapps_functionKey_t.CallQueueOnOff;
+                var prompts = new List<string>();
+                facade.TransformerInterface.NotifyUser += (sender, e) => { prompts.Add(e.Prompt); e.Result = NotifyResult.Ok; };
+
+                Assert.DoesNotContain(tier.Validator.RunFinalValidation(), r => r.Cancelled);
+                Assert.Contains(Resources.CallQueueAccessInconsistentAcrossModes, prompts);
+            }
+        }
+
+        /// <summary>
         /// A point typed in degrees, minutes and seconds with a comma before the fractional
         /// seconds keeps those seconds: 15,5 is 15.5 seconds, not 155.
         /// </summary>

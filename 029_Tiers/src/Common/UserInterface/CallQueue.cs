@@ -69,7 +69,7 @@ namespace Tiers.Common.UserInterface
             // Differing access between modes is allowed only if the user confirms; the || skips
             // the prompt when both modes agree.
             return (IsCallQueueAccessibleConventionalOrP25(provider, functionKeys, menu) == IsCallQueueAccessibleTrunked(provider, functionKeys, menu, trunkedNetworks))
-                || provider.Messenger.Notify(Properties.Resources.CallQueueAccessInconsistentAcrossModes, NotifyStyle.OkCancel) == NotifyResult.Yes;
+                || provider.Messenger.Notify(Properties.Resources.CallQueueAccessInconsistentAcrossModes, NotifyStyle.OkCancel) == NotifyResult.Ok;
         }
 
         public virtual void BackwardsCompatibilitySetCallQueueAutoView(IProvider destProvider)
