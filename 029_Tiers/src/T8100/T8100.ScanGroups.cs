@@ -74,7 +74,7 @@ namespace Tiers.T8100
                                     message = Resources.TheScanTypeMustBeBackgroundToHaveSelectedInThePriorityScanFieldIfYouProceedThenPriorityScanWillBeSet;
                                     }
                                 fieldLabel2 = tier.Messenger.GetFieldLabel("PriorityScan_t9k");
-                                if (messenger.Notify(message, NotifyStyle.OkCancel, fieldLabel2) == NotifyResult.Yes)
+                                if (messenger.Notify(message, NotifyStyle.OkCancel, fieldLabel2) == NotifyResult.Ok)
                                     {                                    
                                     provider.get_Field("PriorityScan_t9k").ResetToDefault(recordNr);
                                     // originalValue is still 0 here, so the dependent fields are
@@ -128,7 +128,7 @@ namespace Tiers.T8100
                         {
                         message = Resources.ThisCheckBoxMustBeSelectedToHaveSelectedInThePriorityScanFieldIfYouProceedThenPriorityScanWillBeSetT;
                         fieldLabel2 = tier.Messenger.GetFieldLabel("PriorityScan_t9k");
-                        if (messenger.Notify(message, NotifyStyle.OkCancel, fieldLabel, fieldLabel2) == NotifyResult.Yes)
+                        if (messenger.Notify(message, NotifyStyle.OkCancel, fieldLabel, fieldLabel2) == NotifyResult.Ok)
                             {
                             if (provider.get_Field("PriorityScan_t9k").get_ValueLong(recordNr) == 2)
                                 {
