@@ -231,5 +231,24 @@ namespace Tests
                 .Select(r => presets.Fields["DTMFChannelPresetSequenceUI"].get_ValueString(r));
             Assert.Equal(new[] { "11", "22", "33" }, stored);
         }
+
+        [Fact]
+        public void ATapAtTheReceivePreMutePointOffersItsOwnUnmuteConditions()
+        {
+            // A non-splice tap at the receive pre-mute point: the tap-out also offers Speaker
+            // Unmuted, and line 1's tap-in the input conditions.
+            var taps = _tier.CurrentProvider.Items[59];
+            var preMute = (int)Garteno.DataSchema.pscpro_audioPathProgId_t.CPCMAC_AUDIO_PRE_MUTE;
+            taps.Fields["AudioIOTapOut"].set_ValueLong(1, preMute);
+            taps.Fields["TapOutType"].set_ValueString(1, Tiers.Common.ProgIOBase.GetAudioIOTapTypeName((int)Garteno.DataSchema.cpcmac_audioTapType_t.CPCMAC_AUDIO_TAP_D_SPLIT));
+            taps.Fields["AudioIOTapIn"].set_ValueLong(1, preMute);
+            taps.Fields["TapInType"].set_ValueString(1, Tiers.Common.ProgIOBase.GetAudioIOTapTypeName((int)Garteno.DataSchema.cpcmac_audioTapType_t.CPCMAC_AUDIO_TAP_A_BYPASS_IN));
+
+            var combo = new ComboItems();
+            Tiers.Common.ProgIOBase.GetProgIOAudioTapOutUnmuteCombo(_tier.CurrentProvider, 1, combo);
+            Assert.Contains(TerminalSupportSoftwareResources.Properties.Resources.SpeakerUnmuted, combo.Keys);
+            Tiers.Common.ProgIOBase.GetProgIOAudioTapInUnmuteCombo(_tier.CurrentProvider, 1, combo);
+            Assert.Contains(TerminalSupportSoftwareResources.Properties.Resources.ExceptOnPtt, combo.Keys);
+        }
     }
 }

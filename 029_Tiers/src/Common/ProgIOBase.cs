@@ -2568,7 +2568,7 @@ namespace Tiers.Common
             if (ProgIOBase.GetAudioIOTapTypeName((int)cpcmac_audioTapType_t.CPCMAC_AUDIO_TAP_E_SPLICE) != provider.Field("59.TapInType").ValueString(recordNumber) &&
                 ProgIOBase.TapPointRxPath(provider.Field("59.AudioIOTapIn").ValueLong(recordNumber)))
             {
-                if (provider.Field("59.AudioIOTapIn").ValueLong(recordNumber) == (int)pscpro_audioPathProgId_t.CPCMAC_AUDIO_TX_PRE_MUTE)
+                if (provider.Field("59.AudioIOTapIn").ValueLong(recordNumber) == (int)pscpro_audioPathProgId_t.CPCMAC_AUDIO_PRE_MUTE)
                 {
                     // On this branch, record 1 offers the four input declare conditions, and other
                     // records offer only on PTT.
@@ -2633,7 +2633,7 @@ namespace Tiers.Common
             // gets the stream-filter condition.
             if (ProgIOBase.GetAudioIOTapTypeName((int)cpcmac_audioTapType_t.CPCMAC_AUDIO_TAP_E_SPLICE) != provider.Field("59.TapOutType").ValueString(recordNumber) &&
                 ProgIOBase.TapPointRxPath(provider.Field("59.AudioIOTapOut").ValueLong(recordNumber)) &&
-                provider.Field("59.AudioIOTapOut").ValueLong(recordNumber) == (int)pscpro_audioPathProgId_t.CPCMAC_AUDIO_TX_PRE_MUTE)
+                provider.Field("59.AudioIOTapOut").ValueLong(recordNumber) == (int)pscpro_audioPathProgId_t.CPCMAC_AUDIO_PRE_MUTE)
             {
                 comboItems.Add(ProgIOBase.GetUnmuteConditionName((int)pscmpa_rxDeclareConditions_t.RXDECL_IP_BUSY_DETECT));
                 comboItems.Add(ProgIOBase.GetUnmuteConditionName((int)pscmpa_rxDeclareConditions_t.RXDECL_IP_BUSY_DETECT_SUBAUDIO));
