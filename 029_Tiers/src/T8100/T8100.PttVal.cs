@@ -10,8 +10,9 @@ namespace Tiers.T8100
     internal static class PttVal
         {
         /// <summary>
-        /// Only a transmission type of 0 needs unique PTT priorities; any other value passes
-        /// without a check.
+        /// Type 0 (no transmission) disables that PTT's priority field, so it is refused while two
+        /// PTTs share a priority; any other value passes here. FormIsValid checks the priorities
+        /// whatever the types.
         /// </summary>
         public static bool ValidatePTTTransmissionType(ITier tier, int value)
             {
