@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using Transformer;
 using Types;
 using Xunit;
@@ -22,9 +21,7 @@ namespace Tests
         {
             _core = new TransformerCore(new DatFilePath { PrimaryDatFilePath = string.Empty, RadioAssemblyPath = "RadioAssemblyData" }, "1.0");
             Assert.True(_core.RequestTierChange(TierType.TM8200));
-            // The engine keeps the tier it made current to itself.
-            _tier = (ITier)typeof(TransformerCore).GetMethod("GetTier", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(_core, new object[] { null, true });
+            _tier = TierFacadeTests.CurrentTier(_core);
         }
 
         public void Dispose()
@@ -124,8 +121,7 @@ namespace Tests
         public void FccLowersARestrictedChannelPastOneWithNoTxFrequency()
         {
             Assert.True(_core.RequestTierChange(TierType.TM9300));
-            var provider = ((ITier)typeof(TransformerCore).GetMethod("GetTier", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(_core, new object[] { null, true })).CurrentProvider;
+            var provider = TierFacadeTests.CurrentTier(_core).CurrentProvider;
             _core.NotifyUser += (sender, e) => e.Result = NotifyResult.Yes;
             provider.get_Field("Band_t9k").set_ValueLong(1, (int)Garteno.DataSchema.pcapps_radiobands_t.K7);
             var channels = provider.Items[(int)Garteno.DataSchema.dsdbm_items_main.DSDBM_CHANNEL];

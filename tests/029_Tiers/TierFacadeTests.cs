@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Reflection;
 using CommandLineInterface;
+using Transformer;
 using Types;
 
 namespace Tests
@@ -29,6 +31,15 @@ namespace Tests
         protected TransformerFacade Start()
         {
             return new TransformerFacade(new DatFilePath { PrimaryDatFilePath = string.Empty, RadioAssemblyPath = "RadioAssemblyData" }, _model);
+        }
+
+        /// <summary>
+        /// The tier the engine made current, which it keeps to itself.
+        /// </summary>
+        internal static ITier CurrentTier(TransformerCore core)
+        {
+            return (ITier)typeof(TransformerCore).GetMethod("GetTier", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(core, new object[] { null, true });
         }
     }
 }

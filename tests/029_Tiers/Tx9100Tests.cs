@@ -84,8 +84,7 @@ namespace Tests
             using (var core = new Transformer.TransformerCore(new Types.DatFilePath { PrimaryDatFilePath = string.Empty, RadioAssemblyPath = "RadioAssemblyData" }, "1.0"))
             {
                 Assert.True(core.RequestTierChange(Types.TierType.TM9000));
-                var tier = (Types.ITier)typeof(Transformer.TransformerCore).GetMethod("GetTier", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(core, new object[] { null, true });
+                var tier = CurrentTier(core);
                 var before = System.Linq.Enumerable.Count(tier.Validator.RunFinalValidation(), r => !r.Successful);
 
                 int record = 0;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
 using Garteno.DataSchema;
 using TerminalSupportSoftwareResources.Properties;
 using Transformer;
@@ -349,8 +348,7 @@ namespace Tests
             using (var facade = Start())
             {
                 var core = (TransformerCore)facade.TransformerInterface;
-                var tier = (ITier)typeof(TransformerCore).GetMethod("GetTier", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(core, new object[] { null, true });
+                var tier = CurrentTier(core);
                 var torso = tier.CurrentProvider.Torso();
                 var region = torso.DSDBM_GEO_FENCING_REGIONS.Add();
                 region.DSDBM_GEO_FENCING_REGION_ID = 1;
@@ -380,8 +378,7 @@ namespace Tests
             using (var facade = Start())
             {
                 var core = (TransformerCore)facade.TransformerInterface;
-                var tier = (ITier)typeof(TransformerCore).GetMethod("GetTier", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(core, new object[] { null, true });
+                var tier = CurrentTier(core);
                 var torso = tier.CurrentProvider.Torso();
                 var region = torso.DSDBM_GEO_FENCING_REGIONS.Add();
                 region.DSDBM_GEO_FENCING_REGION_ID = 1;
@@ -408,8 +405,7 @@ namespace Tests
             {
                 facade.AddGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 0);
                 var core = (TransformerCore)facade.TransformerInterface;
-                var tier = (ITier)typeof(TransformerCore).GetMethod("GetTier", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(core, new object[] { null, true });
+                var tier = CurrentTier(core);
                 tier.CurrentProvider.Torso().DSDBM_MPT_NETWORKS[1].DSDBM_TRUNKED_NETWORK_TYPE = dsdbm_dmrNetworkType_t.DSDBM_DMR_NETWORK_TYPE_SINGLE;
                 var key = tier.CurrentProvider.Torso().DSDBM_FUNCTION_KEYS_UI[1];
                 key.DSDBM_PRIMARY_ACTION = pcapps_functionKey_t.CallQueueOnOff;

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using Garteno.DataSchema;
 using Transformer;
 using Types;
@@ -88,8 +87,7 @@ namespace Tests
                 facade.AddGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 0);
                 facade.AddGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 0);
                 var core = (TransformerCore)facade.TransformerInterface;
-                var tier = (ITier)typeof(TransformerCore).GetMethod("GetTier", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(core, new object[] { null, true });
+                var tier = CurrentTier(core);
                 var torso = tier.CurrentProvider.Torso();
                 var zone = torso.DSDBM_MPT_DMR_ZONES.Last();
                 Assert.Equal(2, zone.DSDBM_MPT_DMR_ZONES_NETWORK_ID);
