@@ -54,6 +54,8 @@ namespace Garteno.Utilities.Standard
             // The queue takes the thread's name, so the name must be set first.
             _data = new SynchronisedQueue<T>(_thread.Name, comparer, instrumentation, log);
             _processItem = processItem;
+            // Cleared here, not on the thread, so a Dispose before the thread runs is not undone.
+            _terminated = false;
 
             // Started last so that _data and _processItem are assigned before ServiceQueue first
             // reads them.
@@ -85,8 +87,6 @@ namespace Garteno.Utilities.Standard
         #region Public Methods
         private void ServiceQueue()
         {
-            _terminated = false;
-
             while (!_terminated)
             {
                 T item = _data.Dequeue(_waitTime);

@@ -67,6 +67,19 @@ namespace Tests
         }
 
         [Fact]
+        public void ThreadEventQueue_DisposedRightAfterConstructionStopsItsThread()
+        {
+            // Each queue is disposed before its thread has started running; Dispose must still
+            // end the thread instead of waiting on it for good.
+            for (var i = 0; i < 20; i++)
+            {
+                var disposer = new Thread(() => new ThreadEventQueue<string>("early", item => 0, new NullLog()).Dispose()) { IsBackground = true };
+                disposer.Start();
+                Assert.True(disposer.Join(5000), "Dispose still waiting after " + i + " queues");
+            }
+        }
+
+        [Fact]
         public void ActionWorkerQueue_RunsOnWorkerAndRethrows()
         {
             using (var worker = new ActionWorkerQueue("worker"))
