@@ -101,5 +101,24 @@ namespace Tests
                 Assert.Equal(before, System.Linq.Enumerable.Count(tier.Validator.RunFinalValidation(), r => !r.Successful));
             }
         }
+
+        /// <summary>
+        /// Trunked Channel IDs: a spacing that is not a number is refused with a message, and the
+        /// new channel id keeps its spacing.
+        /// </summary>
+        [Theory]
+        [InlineData("abc")]
+        public void AChannelIdSpacingThatIsNotANumberAboveZeroIsRefused(string spacing)
+        {
+            using (var facade = Start())
+            {
+                facade.AddGridRecord("DSDBM_APCO_CHANNELID_LIST_VFIELD_LABEL", "ChannelIdLists", 0);
+                Assert.True(facade.SetValue("DSDBM_CURRENT_CHANNELID_LIST_RECORD", 1, "1"));
+                facade.AddGridRecord("DSDBM_APCO_TRUNKED_CHANNEL_LABEL", "TrunkedChannelIDs", 0);
+
+                Assert.False(facade.SetValue("DSDBM_APCO_TRUNKED_CHANNEL_SPACING_UI", 1, spacing));
+                Assert.Equal("000000", facade.GetValue("DSDBM_APCO_TRUNKED_CHANNEL_SPACING_UI", 1));
+            }
+        }
     }
 }

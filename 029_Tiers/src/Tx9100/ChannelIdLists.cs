@@ -409,10 +409,15 @@ namespace Tiers.Tx9100
         {
             string hrName = tier.Messenger.GetFieldLabel(uiid);
 
+            if (!CommonGlobals.IsNumeric(value))
+            {
+                tier.Messenger.Notify(Resources.ValueIsNotANumber, NotifyStyle.Error);
+                return false;
+            }
+
             double tmp = Convert.ToDouble(value);
 
-            // Only the upper bound is checked here; non-numeric text would make the conversion
-            // throw.
+            // Only the upper bound is checked here.
             if (tmp > max)
             {
                 tier.Messenger.Notify(Resources.MaximumAllowedValueFor_Tk0_Is_Tk1_, NotifyStyle.Error, hrName, max.ToString());
