@@ -103,11 +103,13 @@ namespace Tests
         }
 
         /// <summary>
-        /// Trunked Channel IDs: a spacing that is not a number is refused with a message, and the
-        /// new channel id keeps its spacing.
+        /// Trunked Channel IDs: a spacing that is not a number above zero is refused with a message,
+        /// and the new channel id keeps its spacing (zero, not yet set), against which any offset
+        /// is a whole step.
         /// </summary>
         [Theory]
         [InlineData("abc")]
+        [InlineData("0")]
         public void AChannelIdSpacingThatIsNotANumberAboveZeroIsRefused(string spacing)
         {
             using (var facade = Start())
@@ -118,6 +120,7 @@ namespace Tests
 
                 Assert.False(facade.SetValue("DSDBM_APCO_TRUNKED_CHANNEL_SPACING_UI", 1, spacing));
                 Assert.Equal("000000", facade.GetValue("DSDBM_APCO_TRUNKED_CHANNEL_SPACING_UI", 1));
+                Assert.True(facade.SetValue("DSDBM_APCO_TRUNKED_CHANNEL_TX_OFFSET_UI", 1, "-2"));
             }
         }
     }

@@ -417,7 +417,13 @@ namespace Tiers.Tx9100
 
             double tmp = Convert.ToDouble(value);
 
-            // Only the upper bound is checked here.
+            // A spacing of zero or less gives no channel grid to check offsets against.
+            if (tmp <= 0)
+            {
+                tier.Messenger.Notify(Resources.AValueOf_Tk0_IsNotAllowed, NotifyStyle.Error, value);
+                return false;
+            }
+
             if (tmp > max)
             {
                 tier.Messenger.Notify(Resources.MaximumAllowedValueFor_Tk0_Is_Tk1_, NotifyStyle.Error, hrName, max.ToString());
@@ -571,7 +577,8 @@ namespace Tiers.Tx9100
         private static bool IsOffsetMultiple(string offset, int divisor)
         {
             // The offset is compared in whole Hz, so a step finer than 1 Hz cannot be expressed.
-            return CommonGlobals.ConvertMHzToHz(offset) % divisor == 0;
+            // A divisor of zero (a new record's spacing, not yet set) gives no step to check.
+            return divisor == 0 || CommonGlobals.ConvertMHzToHz(offset) % divisor == 0;
         }
 
         private int GetDivisorInHz(IProvider provider, int recordNumber)
@@ -584,8 +591,7 @@ namespace Tiers.Tx9100
             {
                 return 250000;
             }
-            // A spacing of zero would make this divisor zero and the modulo in IsOffsetMultiple
-            // would then throw, so spacing must be set before offsets are checked on these bands.
+            // A new record's spacing is zero until it is set, and so is this divisor then.
             return CommonGlobals.ConvertkHzToHz(
                     provider.Torso().DSDBM_APCO_TRUNKED_CHANNELIDS_VIRTUAL[recordNumber].DSDBM_APCO_TRUNKED_CHANNEL_SPACING_UI);
         }
