@@ -276,5 +276,26 @@ namespace Tests
                 facade.FormValidation("usrctlP25Paging");
             }
         }
+
+        /// <summary>
+        /// Audio Profiles: of two profiles added, the second gets ID 2 and with it the legacy label
+        /// and ALC type; the first, with ID 1, keeps its own.
+        /// </summary>
+        [Fact]
+        public void TheAudioProfileAddedWithId2IsTheOneMadeLegacy()
+        {
+            using (var facade = Start())
+            {
+                facade.AddGridRecord("DSDBM_AUDIO_PROFILE_VIRTUAL_LABEL_TEXT", "AudioProfiles", 0);
+                facade.AddGridRecord("DSDBM_AUDIO_PROFILE_VIRTUAL_LABEL_TEXT", "AudioProfiles", 0);
+                var last = facade.GetRecordCount("DSDBM_AUDIO_PROFILE_ID");
+
+                Assert.Equal("2", facade.GetValue("DSDBM_AUDIO_PROFILE_ID", last));
+                Assert.Equal("1", facade.GetValue("DSDBM_AUDIO_PROFILE_ALC_TYPE", last));
+                Assert.Equal("1", facade.GetValue("DSDBM_AUDIO_PROFILE_ID", last - 1));
+                Assert.Equal("Audio Profile 1", facade.GetValue("DSDBM_AUDIO_PROFILE_VIRTUAL_LABEL_TEXT", last - 1));
+                Assert.Equal("0", facade.GetValue("DSDBM_AUDIO_PROFILE_ALC_TYPE", last - 1));
+            }
+        }
     }
 }

@@ -174,11 +174,11 @@ namespace Tiers.Common
 
             var audioProfiles = Item.Invoke(provider);
             // A profile added with ID 2 is given the legacy label and legacy ALC, matching the
-            // custom-gain profile used in version migration.
+            // custom-gain profile used in version migration. The added profile is the last record.
             if (addedId == CustomGainCompatibilityProfileId)
             {
-                audioProfiles[CustomGainCompatibilityProfileId].DSDBM_AUDIO_PROFILE_VIRTUAL_LABEL_TEXT = Resources.AudioProfileLegacyProfileLabel;
-                audioProfiles[CustomGainCompatibilityProfileId].DSDBM_AUDIO_PROFILE_ALC_TYPE = auprof_alcType_t.AUPROF_ALC_TYPE_LEGACY;
+                audioProfiles[audioProfiles.DbItem.RecordCount].DSDBM_AUDIO_PROFILE_VIRTUAL_LABEL_TEXT = Resources.AudioProfileLegacyProfileLabel;
+                audioProfiles[audioProfiles.DbItem.RecordCount].DSDBM_AUDIO_PROFILE_ALC_TYPE = auprof_alcType_t.AUPROF_ALC_TYPE_LEGACY;
             }
             return addedId;
         }
