@@ -246,5 +246,17 @@ namespace Tests
             Tiers.Common.ProgIOBase.GetProgIOAudioTapInUnmuteCombo(_tier.CurrentProvider, 1, combo);
             Assert.Contains(TerminalSupportSoftwareResources.Properties.Resources.ExceptOnPtt, combo.Keys);
         }
+
+        [Fact]
+        public void TheIndicatorsOnShowStopAtTheSectionsMaximum()
+        {
+            // The two audible indicators the model shows are copied into the sorted section (item
+            // 1117) after a read; with room for one, the section is filled and no further.
+            var sorted = _tier.CurrentProvider.Items[1117];
+            Assert.Equal(2, sorted.RecordCount);
+            sorted.MaxRecords = 1;
+            _tier.ProviderOwner.PostReadProcessing(_tier.CurrentProvider, new Types.Handlers.OrderDependentHandlers());
+            Assert.Equal(1, sorted.RecordCount);
+        }
     }
 }

@@ -103,11 +103,14 @@ namespace Tiers.T8200
                 if (indicatorRecord != 0 &&
                     indicatorVisibilityFields.Any((string uiid) => indicators.Fields[uiid].get_ValueLong(indicatorRecord) == 1))
                 {
-                    // maxRecordsReached is only recorded here. Records are added whether or not it
-                    // is set.
-                    if (sortedIndicators.RecordCount > sortedIndicators.MaxRecords && !maxRecordsReached)
+                    // Once the section holds its maximum record count, no more indicators are added.
+                    if (sortedIndicators.RecordCount >= sortedIndicators.MaxRecords && !maxRecordsReached)
                     {
                         maxRecordsReached = true;
+                    }
+                    if (maxRecordsReached)
+                    {
+                        break;
                     }
 
                     var destRecordNumber = sortedIndicators.AddRecord();
