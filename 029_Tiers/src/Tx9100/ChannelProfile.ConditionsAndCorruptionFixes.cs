@@ -286,8 +286,7 @@ namespace Tiers.Tx9100
                 bool isTrunked = TierSupportHelpers.Support(provider).TrunkedNetwork.IsProfileTrunked(provider, recordNumber);
                 // P25 NMEA and any trunked profile need packet data services enabled, and for NMEA
                 // also NMEA-over-UDP. The P25 packed format on a trunked profile passes here only
-                // with packet data services, because it falls through to the exception in
-                // IsSendOverUdpIpEnabledForReportFormat.
+                // with packet data services.
                 if ((isReportingFormatSelectedP25Nmea || isTrunked) && IsUdpIPConfigurationInvalid(provider, newValue, recordNumber))
                 {
                     string typeName = newValue == locrep_gpsReportingFormat_t.locrep_gpsReportingFormat_nmea
@@ -320,7 +319,8 @@ namespace Tiers.Tx9100
         }
 
         /// <summary>
-        /// Only NMEA and P25 location are handled. Any other format throws an ArgumentException.
+        /// Only NMEA, P25 location and the P25 packed position report are handled. Any other
+        /// format throws an ArgumentException.
         /// </summary>
         public virtual bool IsSendOverUdpIpEnabledForReportFormat(IProvider provider, locrep_gpsReportingFormat_t reportFormat)
         {
@@ -328,9 +328,10 @@ namespace Tiers.Tx9100
             {
                 return TierSupportHelpers.Support(provider).Gps.IsNmeaOverUdpIpEnabled(provider);
             }
-            if (reportFormat == locrep_gpsReportingFormat_t.locrep_gpsReportingFormat_p25location)
+            if (reportFormat == locrep_gpsReportingFormat_t.locrep_gpsReportingFormat_p25location ||
+                reportFormat == locrep_gpsReportingFormat_t.locrep_gpsReportingFormat_p25packedPositionReport)
             {
-                // there is no option like NmeaOverUdpIp for P25 NMEA.  
+                // there is no option like NmeaOverUdpIp for P25 NMEA or the packed report.  
                 // use default value of Not NMEA Encode 
                 return true;
             }
