@@ -57,11 +57,11 @@ namespace Types
 
             if (y1.Length > x1.Length)
             {
-                returnVal = 1;
+                returnVal = -1;
             }
             else if (x1.Length > y1.Length)
             {
-                returnVal = -1;
+                returnVal = 1;
             }
             else
             {

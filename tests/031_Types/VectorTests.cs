@@ -94,6 +94,12 @@ namespace Tests
             names.Add("channel 2");
 
             Assert.Equal(new[] { "channel 2", "Channel 9", "Channel 10" }, names.ToArray());
+
+            // A name that another name starts with, followed by a number, comes first.
+            var zones = new VString { SortedNaturally = true };
+            zones.Add("Zone1");
+            zones.Add("Zone");
+            Assert.Equal(new[] { "Zone", "Zone1" }, zones.ToArray());
         }
     }
 }
