@@ -1,4 +1,6 @@
 using System.IO;
+using Garteno.DataSchema;
+using Transformer;
 using Xunit;
 
 namespace Tests
@@ -45,6 +47,26 @@ namespace Tests
                 // TxTriMode.TransmitTimer: 0 turns the timer off, otherwise it runs 10 s or more.
                 Assert.False(facade.SetValue("TxDurationTimer", 1, "5"));
                 Assert.Equal(before, facade.GetValue("TxDurationTimer", 1));
+            }
+        }
+
+        /// <summary>
+        /// The emergency, duress and cancel-call hold times are those of the emergency key: they
+        /// are enabled only once a key is set to emergency.
+        /// </summary>
+        [Fact]
+        public void KeyHoldTimesAreEnabledByAnEmergencyKey()
+        {
+            using (var facade = Start())
+            {
+                var core = (TransformerCore)facade.TransformerInterface;
+                var key = CurrentTier(core).CurrentProvider.Torso().DSDBM_FUNCTION_KEYS_UI[1];
+                Assert.False(key.IsMptOrDmrTrunked);
+                key.DSDBM_PRIMARY_ACTION = pcapps_functionKey_t.PCAPPS_FK_NONE;
+                Assert.False(core.GetEnabledDisabledByTriggerId("DSDBM_EMERGENCY_KEY_HOLD_TIME", 1));
+
+                key.DSDBM_PRIMARY_ACTION = pcapps_functionKey_t.Emergency_mode;
+                Assert.True(core.GetEnabledDisabledByTriggerId("DSDBM_EMERGENCY_KEY_HOLD_TIME", 1));
             }
         }
     }

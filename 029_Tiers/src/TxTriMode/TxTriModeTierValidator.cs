@@ -196,14 +196,14 @@ namespace Tiers.TxTriMode
                 case "DSDBM_EMERGENCY_KEY_HOLD_TIME":
                 case "DSDBM_DURESS_KEY_HOLD_TIME":
                 case "DSDBM_CANCEL_CALL_KEY_HOLD_TIME":
-                    // Hold-time fields follow the key page in use: the trunked key settings page
-                    // checks MPT or DMR trunked keys, any other page checks conventional or P25
-                    // keys.
+                    // The hold times are those of the emergency key, on the key page in use: the
+                    // trunked key settings page checks MPT or DMR trunked keys, any other page
+                    // checks conventional or P25 keys.
                     if (CommonGlobals.EqualsIgnoreCaseInvariant(_primaryTier.CurrentTierInfo.CurrentControlID, "USRCTLKEYSETTINGSTRIMODETRUNKED"))
                     {
-                        return suptport.KeySettings.IsFunctionAssignedToMptOrDmrTrunkedKey(_primaryTier.CurrentProvider, pcapps_functionKey_t.pcapps_functionkey_noaction);
+                        return suptport.KeySettings.IsFunctionAssignedToMptOrDmrTrunkedKey(_primaryTier.CurrentProvider, pcapps_functionKey_t.Emergency_mode);
                     }
-                    return suptport.KeySettings.IsFunctionAssignedToConventionalOrP25Key(_primaryTier.CurrentProvider, pcapps_functionKey_t.pcapps_functionkey_noaction);
+                    return suptport.KeySettings.IsFunctionAssignedToConventionalOrP25Key(_primaryTier.CurrentProvider, pcapps_functionKey_t.Emergency_mode);
                 case "DSDBM_MPT_PRIME_EMERGENCY_ADDRESS_NUM":
                 case "DSDBM_MPT_PRIME_EMERGENCY_PREFIX":
                 case "DSDBM_MPT_PRIME_EMERGENCY_ADDRESS_IDENT":
