@@ -2163,7 +2163,10 @@ namespace Tiers.TxDmr
                         cleanup.AddMessage(virtualItem.ItemId, Resources.TheFollowingAssignmentsWillBeRemoved, string.Format(Resources.Tk0_Dash_Tk1, workgroupName, zoneName));
                     }
                 }
-                cleanup.AddAction(rawItem.ItemId, assignmentRecord, rawRecord => { rawItem.DeleteRecord(rawRecordNumber); });
+                if (rawRecordNumber > 0)
+                {
+                    cleanup.AddAction(rawItem.ItemId, assignmentRecord, rawRecord => { rawItem.DeleteRecord(rawRecordNumber); });
+                }
             }
 
 
