@@ -263,6 +263,46 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Workgroup Subscriptions: a subscription made permanent on a network whose one
+        /// assignment is not a group (as a configuration loaded or read may hold) is refused, with
+        /// the message that says why and with its subscribed state left as it was; with the
+        /// assignment a group, permanent is taken.
+        /// </summary>
+        [Fact]
+        public void APermanentSubscriptionNeedsAGroupAssignment()
+        {
+            using (var facade = Start())
+            {
+                var prompts = new List<string>();
+                facade.TransformerInterface.NotifyUser += (sender, e) => prompts.Add(e.Prompt);
+                facade.AddGridRecord("DSDBM_MPT_NETWORK_IDTRACKER", "Trunked Networks", 0);
+                Assert.True(facade.SetValue("DSDBM_CURRENT_MPT_NETWORK_ID", 1, "1"));
+                Assert.True(facade.SetValue("DSDBM_MPT_USE_ZONE_WORKGROUP_UI", 1, "1"));
+                int zone = 2, workgroup = 2, assignment = 1;
+                Assert.True(facade.TransformerInterface.InsertRecordByUIID("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", "Matrix.Zone", ref zone));
+                Assert.True(facade.TransformerInterface.InsertRecordByUIID("DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME", "Matrix.Workgroup", ref workgroup));
+                // The matrix cell's assignment, made as fldDmrMatrix makes it, is a group.
+                Assert.True(facade.TransformerInterface.AddRecordByUIID("DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_NAME", "Matrix.Assignment", ref assignment));
+                facade.TransformerInterface.SetValueByUIID("DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_WORKGROUP_NAME", facade.GetValue("DSDBM_VIRTUAL_MATRIX_WORKGROUP_NAME", 2), assignment, true, false, false, false, false);
+                facade.TransformerInterface.SetValueByUIID("DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_ZONE_NAME", facade.GetValue("DSDBM_VIRTUAL_MATRIX_ZONE_NAME", 2), assignment, true, false, false, false, false);
+                Assert.True(facade.SetValue("DSDBM_MATRIX_ELEMENT_TYPE", assignment, (int)uimpdm_matrixElementType_t.UIMPDM_MATRIX_ELEMENT_GROUP));
+                facade.AddGridRecord("DSDBM_GROUP_MEMBERSHIP_GROUP_SELECT_ATTRIBUTES", "GroupMembershipWorkgroupAssignments", 0);
+                Assert.True(facade.SetValue("DSDBM_GROUP_MEMBERSHIP_GROUP_SELECT_ATTRIBUTES", 1, (int)dsdbm_groupSelect_t.DSDBM_GROUP_SELECT_SELECTABLE));
+
+                // The pages remove a subscription when its group assignment goes, so the one
+                // assignment is made an individual in the table, as a loaded file may hold it.
+                var row = CurrentTier((TransformerCore)facade.TransformerInterface).CurrentProvider.Torso().DSDBM_VIRTUAL_MATRIX_ASSIGNMENT[assignment];
+                row.DSDBM_MATRIX_ELEMENT_TYPE = uimpdm_matrixElementType_t.UIMPDM_MATRIX_ELEMENT_INDIVIDUAL;
+                Assert.False(facade.SetValue("DSDBM_GROUP_MEMBERSHIP_GROUP_SELECT_ATTRIBUTES", 1, (int)dsdbm_groupSelect_t.DSDBM_PERMANENT));
+                Assert.Contains(Resources.PermanentWorkgroupSubscriptionsRequireAGroupAssignment, prompts);
+                Assert.Equal("0", facade.GetValue("DSDBM_MPT_GROUP_IS_SUBSCRIBED", 1));
+
+                row.DSDBM_MATRIX_ELEMENT_TYPE = uimpdm_matrixElementType_t.UIMPDM_MATRIX_ELEMENT_GROUP;
+                Assert.True(facade.SetValue("DSDBM_GROUP_MEMBERSHIP_GROUP_SELECT_ATTRIBUTES", 1, (int)dsdbm_groupSelect_t.DSDBM_PERMANENT));
+            }
+        }
+
         [Fact]
         public void ZoneNameReservedBySelectorsIsRefused()
         {

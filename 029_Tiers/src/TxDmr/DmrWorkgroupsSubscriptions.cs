@@ -744,7 +744,7 @@ namespace Tiers.TxDmr
         {
             //check that there are group assignments to point at if we are going to allow permanent subscription
             if (groupSelectAttribute == dsdbm_groupSelect_t.DSDBM_PERMANENT &&
-                tier.CurrentProvider.Items[(int)tier.Support().DmrAssignments.VirtualItemNumber].FindMatch("DSDBM_MATRIX_ELEMENT_TYPE", uimpdm_matrixElementType_t.DSDBM_PDM_GROUP, MatchType.CaseInsensitive) == 0) //no groups in this network
+                tier.CurrentProvider.Items[(int)tier.Support().DmrAssignments.VirtualItemNumber].FindMatch("DSDBM_MATRIX_ELEMENT_TYPE", uimpdm_matrixElementType_t.DSDBM_PDM_GROUP, MatchType.CaseInsensitive) == -1) //no groups in this network
             {
                 tier.Messenger.Notify(Resources.PermanentWorkgroupSubscriptionsRequireAGroupAssignment);
                 return false;
