@@ -139,14 +139,15 @@ namespace UI
         }
 
         /// <summary>
-        /// Type matching compares against the displayed label, so a string copied under a different
-        /// label language fails to parse.
+        /// Type matching compares against the displayed label (the enum name for a type without a
+        /// label, as Serialise writes it), so a string copied under a different label language fails
+        /// to parse.
         /// </summary>
         private static uimpdm_matrixElementType_t GetTypeFromString(string typeString)
         {
             foreach (var possibleType in Enum<uimpdm_matrixElementType_t>.GetValues())
             {
-                if (typeString == GetTypeString(possibleType))
+                if (typeString == (GetTypeString(possibleType) ?? possibleType.ToString()))
                 {
                     return possibleType;
                 }
@@ -180,7 +181,7 @@ namespace UI
                 switch (index)
                 {
                     case TypeIndex:
-                        list.Add(GetTypeString());
+                        list.Add(GetTypeString() ?? this.AssignmentType.ToString());
                         break;
 
                     case NameIndex:

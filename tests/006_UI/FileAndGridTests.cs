@@ -423,6 +423,23 @@ namespace Tests
         }
 
         /// <summary>
+        /// A DMR matrix dial-string entry, written as a matrix cell's copy writes it, is read back
+        /// as a paste reads it: the same type, name, workgroup-name flag and dial string.
+        /// </summary>
+        [Fact]
+        public void CopiedMatrixDialStringEntryIsReadBack()
+        {
+            var copied = new DialStringMatrixAssignmentMapping("Depot", true, "123").Serialise();
+
+            var pasted = MatrixAssignmentMapping.Deserialise(copied);
+
+            Assert.IsType<DialStringMatrixAssignmentMapping>(pasted);
+            Assert.Equal("Depot", pasted.Name);
+            Assert.True(pasted.ReplaceWorkgroupName);
+            Assert.Equal("123", pasted.DialString);
+        }
+
+        /// <summary>
         /// The grid's find moves the current cell to the next cell holding the text.
         /// </summary>
         [Fact]
