@@ -576,7 +576,7 @@ namespace UI
             }
 
             dsdbm_enable_t replaceWorkgroupName = assignmentMapping.ReplaceWorkgroupName ? dsdbm_enable_t.On : dsdbm_enable_t.Off;
-            // All fields are written whatever the assignment type.
+            // The type is written before the fields that depend on it.
             var values = new Pair<string, object>[]
             {
                 new Pair<string, object>("DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_NAME", assignmentMapping.Name),
@@ -597,6 +597,13 @@ namespace UI
 
             foreach (var pair in values)
             {
+                // A field the assignment form disables for this type is left, as the form leaves
+                // it; its tier handler (the conventional zone's) would act on a type not using it.
+                if (!_transformer.GetEnabledDisabledByUIID(pair.First, recordNumber))
+                {
+                    continue;
+                }
+
                 // Stops at the first failed write, leaving earlier fields written.
                 // InsertDataFromPaste restores them from the saved values.
                 if (!SetAssignmentValue(pair.First, recordNumber, pair.Second))

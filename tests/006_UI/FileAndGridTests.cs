@@ -440,6 +440,40 @@ namespace Tests
         }
 
         /// <summary>
+        /// TM9300, a new network's matrix given a second workgroup (the model has no conventional
+        /// zones): the zone's two assignment cells are selected, edited and OK pressed; the second
+        /// cell takes the first one's no-action assignment, and no empty dial string is added.
+        /// </summary>
+        [Fact]
+        public void EditOfSeveralMatrixCellsCopiesTheAssignment()
+        {
+            var tiers = Field<ToolStrip>("tbrTiers");
+            typeof(MainForm).GetMethod("tbrTiers_ItemClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(_mainForm,
+                new object[] { tiers, new ToolStripItemClickedEventArgs(tiers.Items.OfType<ToolStripButton>().First(b => (TierType)b.Tag == TierType.TM9300)) });
+            Member<Button>(Descendants(OpenPage("usrctlTrunkedNetworks")).OfType<fldPageNavigator>().Single(), "cmdAdd").PerformClick();
+            var matrix = Descendants(OpenPage("usrctlDMRWorkgroupMatrix")).OfType<fldDmrMatrix>().Single();
+            Assert.True(matrix.InsertColumn(2));
+            Application.DoEvents();
+            var paste = Member<DmrMatrixPasteSupport>(matrix, "_dmrPasteSupport");
+            matrix._dataGridView.ClearSelection();
+            matrix._dataGridView.Rows[2].Cells[1].Selected = true;
+            matrix._dataGridView.Rows[2].Cells[2].Selected = true;
+
+            using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                // The assignment form is answered OK as it stands.
+                timer.Tick += (sender, e) => Application.OpenForms.OfType<SubForm>().FirstOrDefault(f => f.Visible)?.OKButton.PerformClick();
+                timer.Start();
+                matrix._editToolStripMenuItem.PerformClick();
+            }
+
+            AssertNoFaults();
+            Assert.Equal(2, _transformer.GetRecordCountByUIID("DSDBM_VIRTUAL_MATRIX_ASSIGNMENT_NAME"));
+            Assert.IsType<NoActionMatrixAssignmentMapping>(paste.GetAssignmentMappings(paste.GetRecordNumberOfPosition(2, 2)));
+            Assert.Equal(0, _transformer.GetRecordCountByUIID("DSDBM_DIAL_STRING"));
+        }
+
+        /// <summary>
         /// The grid's find moves the current cell to the next cell holding the text.
         /// </summary>
         [Fact]
