@@ -107,9 +107,6 @@ namespace Tiers.T8200
                     if (sortedIndicators.RecordCount >= sortedIndicators.MaxRecords && !maxRecordsReached)
                     {
                         maxRecordsReached = true;
-                    }
-                    if (maxRecordsReached)
-                    {
                         break;
                     }
 
